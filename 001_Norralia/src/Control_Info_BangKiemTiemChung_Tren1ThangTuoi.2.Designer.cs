@@ -1,0 +1,14 @@
+using Norralia;
+using Bradalia.Module;
+using Bradalia.UI;
+
+namespace Norralia {
+    public partial class Control_Info_BangKiemTiemChung_Tren1ThangTuoi : Control_Info_BenhAn {
+        private enum ProcessingType {
+            LoadDanhSach,
+            LoadData,
+            SaveData,
+            SaveMau,
+        };
+    }
+}

@@ -1,0 +1,465 @@
+namespace Norralia
+{
+    partial class Control_Info_BenhAnNoi_GayXuongChanThuong
+    {
+        private void InitializeComponentPart13()
+        {
+            this.tabB_TongKet.Text = "B - TỔNG KẾT BỆNH ÁN";
+            // 
+            // btnMauBenhAn
+            // 
+            this.btnMauBenhAn.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnMauBenhAn.AutoExpandOnClick = true;
+            this.btnMauBenhAn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnMauBenhAn.ColorTable = DevComponents.DotNetBar.eButtonColor.MagazineWithBackground;
+            this.btnMauBenhAn.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnMauBenhAn.Image = global::Norralia.Properties.Resources.Tag_32x32;
+            this.btnMauBenhAn.Location = new System.Drawing.Point(709, 1);
+            this.btnMauBenhAn.Name = "btnMauBenhAn";
+            this.btnMauBenhAn.Size = new System.Drawing.Size(140, 38);
+            this.btnMauBenhAn.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.lblGoiYNhapLieuBenhAn,
+            this.btnGoiYNhapLieuBenhAn,
+            this.labelItem2,
+            this.btnLuuThanhMau_BenhAn,
+            this.btnQuanLyMau_BenhAn,
+            this.lbMauRieng_BenhAn});
+            this.btnMauBenhAn.TabIndex = 270;
+            this.btnMauBenhAn.Text = "Mẫu Bệnh Án";
+            //
+            // lblGoiYNhapLieuBenhAn
+            //
+            this.lblGoiYNhapLieuBenhAn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.lblGoiYNhapLieuBenhAn.FontBold = true;
+            this.lblGoiYNhapLieuBenhAn.GlobalItem = false;
+            this.lblGoiYNhapLieuBenhAn.Name = "lblGoiYNhapLieuBenhAn";
+            this.lblGoiYNhapLieuBenhAn.PaddingBottom = 1;
+            this.lblGoiYNhapLieuBenhAn.PaddingLeft = 10;
+            this.lblGoiYNhapLieuBenhAn.PaddingRight = 1;
+            this.lblGoiYNhapLieuBenhAn.PaddingTop = 1;
+            this.lblGoiYNhapLieuBenhAn.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.lblGoiYNhapLieuBenhAn.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.labelItem6});
+            this.lblGoiYNhapLieuBenhAn.Text = "Gợi Ý Nhập Liệu";
+            //
+            // labelItem6
+            //
+            this.labelItem6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem6.GlobalItem = false;
+            this.labelItem6.Name = "labelItem6";
+            this.labelItem6.PaddingBottom = 1;
+            this.labelItem6.PaddingLeft = 10;
+            this.labelItem6.PaddingRight = 1;
+            this.labelItem6.PaddingTop = 1;
+            this.labelItem6.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem6.Text = "Mẫu Tổng Kết";
+            //
+            // btnGoiYNhapLieuBenhAn
+            //
+            this.btnGoiYNhapLieuBenhAn.GlobalItem = false;
+            this.btnGoiYNhapLieuBenhAn.Name = "btnGoiYNhapLieuBenhAn";
+            this.btnGoiYNhapLieuBenhAn.Text = "Gợi Ý Nhập Liệu";
+            this.btnGoiYNhapLieuBenhAn.Click += new System.EventHandler(this.btnGoiYNhapLieuBenhAn_Click);
+            //
+            // labelItem2
+            //
+            this.labelItem2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem2.FontBold = true;
+            this.labelItem2.GlobalItem = false;
+            this.labelItem2.Name = "labelItem2";
+            this.labelItem2.PaddingBottom = 1;
+            this.labelItem2.PaddingLeft = 10;
+            this.labelItem2.PaddingRight = 1;
+            this.labelItem2.PaddingTop = 1;
+            this.labelItem2.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem2.Text = "Mẫu Bệnh Án";
+            //
+            // btnLuuThanhMau_BenhAn
+            //
+            this.btnLuuThanhMau_BenhAn.GlobalItem = false;
+            this.btnLuuThanhMau_BenhAn.Name = "btnLuuThanhMau_BenhAn";
+            this.btnLuuThanhMau_BenhAn.Text = "Lưu Vào Mẫu Mới...";
+            this.btnLuuThanhMau_BenhAn.Click += new System.EventHandler(this.btnLuuThanhMau_BenhAn_Click);
+            //
+            // btnQuanLyMau_BenhAn
+            //
+            this.btnQuanLyMau_BenhAn.GlobalItem = false;
+            this.btnQuanLyMau_BenhAn.Name = "btnQuanLyMau_BenhAn";
+            this.btnQuanLyMau_BenhAn.Text = "Danh Sách Các Mẫu Đã Tạo";
+            this.btnQuanLyMau_BenhAn.Click += new System.EventHandler(this.btnQuanLyMau_BenhAn_Click);
+            //
+            // lbMauRieng_BenhAn
+            //
+            this.lbMauRieng_BenhAn.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            this.lbMauRieng_BenhAn.GlobalItem = false;
+            this.lbMauRieng_BenhAn.Name = "lbMauRieng_BenhAn";
+            this.lbMauRieng_BenhAn.PaddingBottom = 1;
+            this.lbMauRieng_BenhAn.PaddingLeft = 10;
+            this.lbMauRieng_BenhAn.PaddingRight = 1;
+            this.lbMauRieng_BenhAn.PaddingTop = 1;
+            this.lbMauRieng_BenhAn.SingleLineColor = System.Drawing.Color.FromArgb(197, 197, 197);
+            this.lbMauRieng_BenhAn.Text = "Danh Sách";
+            // 
+            // panelSave
+            // 
+            this.panelSave.CanvasColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.panelSave.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.panelSave.Controls.Add(this.btnBenhAn_Last);
+            this.panelSave.Controls.Add(this.btnMauTongKet_2);
+            this.panelSave.Controls.Add(this.btnMauTongKet);
+            this.panelSave.Controls.Add(this.btnMauBenhAn);
+            this.panelSave.Controls.Add(this.btnThuNho);
+            this.panelSave.Controls.Add(this.btnPhongTo);
+            this.panelSave.Controls.Add(this.btnSave);
+            this.panelSave.Controls.Add(this.btnPrintBenhAn);
+            this.panelSave.DisabledBackColor = System.Drawing.Color.Empty;
+            this.panelSave.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelSave.Location = new System.Drawing.Point(0, 679);
+            this.panelSave.Name = "panelSave";
+            this.panelSave.Padding = new System.Windows.Forms.Padding(1);
+            this.panelSave.Size = new System.Drawing.Size(1100, 40);
+            this.panelSave.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelSave.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.panelSave.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.panelSave.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.panelSave.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemBorderShadow;
+            this.panelSave.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top;
+            this.panelSave.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.panelSave.Style.GradientAngle = 90;
+            this.panelSave.TabIndex = 46;
+            // 
+            // btnBenhAn_Last
+            // 
+            this.btnBenhAn_Last.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnBenhAn_Last.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnBenhAn_Last.ColorTable = DevComponents.DotNetBar.eButtonColor.MagazineWithBackground;
+            this.btnBenhAn_Last.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnBenhAn_Last.Image = global::Norralia.Properties.Resources.Apply_32x32;
+            this.btnBenhAn_Last.Location = new System.Drawing.Point(269, 1);
+            this.btnBenhAn_Last.Name = "btnBenhAn_Last";
+            this.btnBenhAn_Last.Size = new System.Drawing.Size(160, 38);
+            this.btnBenhAn_Last.TabIndex = 271;
+            this.btnBenhAn_Last.Text = "Bệnh Án Gần Nhất";
+            this.btnBenhAn_Last.Click += new System.EventHandler(this.btnBALast_Click);
+            //
+            // btnMauTongKet_2
+            //
+            this.btnMauTongKet_2.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnMauTongKet_2.AutoExpandOnClick = true;
+            this.btnMauTongKet_2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnMauTongKet_2.ColorTable = DevComponents.DotNetBar.eButtonColor.MagazineWithBackground;
+            this.btnMauTongKet_2.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnMauTongKet_2.Image = global::Norralia.Properties.Resources.Tag_32x32;
+            this.btnMauTongKet_2.Location = new System.Drawing.Point(429, 1);
+            this.btnMauTongKet_2.Name = "btnMauTongKet_2";
+            this.btnMauTongKet_2.Size = new System.Drawing.Size(140, 38);
+            this.btnMauTongKet_2.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.labelItem4,
+            this.btnGoiYNhapLieuTongKet_2,
+            this.labelItem3,
+            this.btnLuuThanhMau_BenhAn_2,
+            this.btnQuanLyMau_TongKet_2,
+            this.lbMauRieng_TongKet_2});
+            this.btnMauTongKet_2.TabIndex = 280;
+            this.btnMauTongKet_2.Text = "Mẫu Tổng Kết";
+            //
+            // labelItem4
+            //
+            this.labelItem4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem4.FontBold = true;
+            this.labelItem4.GlobalItem = false;
+            this.labelItem4.Name = "labelItem4";
+            this.labelItem4.PaddingBottom = 1;
+            this.labelItem4.PaddingLeft = 10;
+            this.labelItem4.PaddingRight = 1;
+            this.labelItem4.PaddingTop = 1;
+            this.labelItem4.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem4.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.labelItem8});
+            this.labelItem4.Text = "Gợi Ý Nhập Liệu";
+            //
+            // labelItem8
+            //
+            this.labelItem8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem8.GlobalItem = false;
+            this.labelItem8.Name = "labelItem8";
+            this.labelItem8.PaddingBottom = 1;
+            this.labelItem8.PaddingLeft = 10;
+            this.labelItem8.PaddingRight = 1;
+            this.labelItem8.PaddingTop = 1;
+            this.labelItem8.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem8.Text = "Mẫu Tổng Kết";
+            //
+            // btnGoiYNhapLieuTongKet_2
+            //
+            this.btnGoiYNhapLieuTongKet_2.GlobalItem = false;
+            this.btnGoiYNhapLieuTongKet_2.Name = "btnGoiYNhapLieuTongKet_2";
+            this.btnGoiYNhapLieuTongKet_2.Text = "Gợi Ý Nhập Liệu";
+            this.btnGoiYNhapLieuTongKet_2.Click += new System.EventHandler(this.btnGoiYNhapLieuTongKet_2_Click);
+            //
+            // labelItem3
+            //
+            this.labelItem3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem3.FontBold = true;
+            this.labelItem3.GlobalItem = false;
+            this.labelItem3.Name = "labelItem3";
+            this.labelItem3.PaddingBottom = 1;
+            this.labelItem3.PaddingLeft = 10;
+            this.labelItem3.PaddingRight = 1;
+            this.labelItem3.PaddingTop = 1;
+            this.labelItem3.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem3.Text = "Mẫu Tổng Kết";
+            //
+            // btnLuuThanhMau_BenhAn_2
+            //
+            this.btnLuuThanhMau_BenhAn_2.GlobalItem = false;
+            this.btnLuuThanhMau_BenhAn_2.Name = "btnLuuThanhMau_BenhAn_2";
+            this.btnLuuThanhMau_BenhAn_2.Text = "Lưu Vào Mẫu Mới...";
+            this.btnLuuThanhMau_BenhAn_2.Click += new System.EventHandler(this.btnLuuThanhMau_BenhAn_2_Click);
+            //
+            // btnQuanLyMau_TongKet_2
+            //
+            this.btnQuanLyMau_TongKet_2.GlobalItem = false;
+            this.btnQuanLyMau_TongKet_2.Name = "btnQuanLyMau_TongKet_2";
+            this.btnQuanLyMau_TongKet_2.Text = "Danh Sách Các Mẫu Đã Tạo";
+            this.btnQuanLyMau_TongKet_2.Click += new System.EventHandler(this.btnQuanLyMau_TongKet_2_Click);
+            //
+            // lbMauRieng_TongKet_2
+            //
+            this.lbMauRieng_TongKet_2.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            this.lbMauRieng_TongKet_2.GlobalItem = false;
+            this.lbMauRieng_TongKet_2.Name = "lbMauRieng_TongKet_2";
+            this.lbMauRieng_TongKet_2.PaddingBottom = 1;
+            this.lbMauRieng_TongKet_2.PaddingLeft = 10;
+            this.lbMauRieng_TongKet_2.PaddingRight = 1;
+            this.lbMauRieng_TongKet_2.PaddingTop = 1;
+            this.lbMauRieng_TongKet_2.SingleLineColor = System.Drawing.Color.FromArgb(197, 197, 197);
+            this.lbMauRieng_TongKet_2.Text = "Danh Sách";
+            // 
+            // btnMauTongKet
+            // 
+            this.btnMauTongKet.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnMauTongKet.AutoExpandOnClick = true;
+            this.btnMauTongKet.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnMauTongKet.ColorTable = DevComponents.DotNetBar.eButtonColor.MagazineWithBackground;
+            this.btnMauTongKet.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnMauTongKet.Image = global::Norralia.Properties.Resources.Tag_32x32;
+            this.btnMauTongKet.Location = new System.Drawing.Point(569, 1);
+            this.btnMauTongKet.Name = "btnMauTongKet";
+            this.btnMauTongKet.Size = new System.Drawing.Size(140, 38);
+            this.btnMauTongKet.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.labelItem5,
+            this.btnGoiYNhapLieuTongKet,
+            this.labelItem1,
+            this.btnLuuThanhMau_TongKet,
+            this.btnQuanLyMau_TongKet,
+            this.lbMauRieng_TongKet});
+            this.btnMauTongKet.TabIndex = 272;
+            this.btnMauTongKet.Text = "Mẫu Tổng Kết";
+            //
+            // labelItem5
+            //
+            this.labelItem5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem5.FontBold = true;
+            this.labelItem5.GlobalItem = false;
+            this.labelItem5.Name = "labelItem5";
+            this.labelItem5.PaddingBottom = 1;
+            this.labelItem5.PaddingLeft = 10;
+            this.labelItem5.PaddingRight = 1;
+            this.labelItem5.PaddingTop = 1;
+            this.labelItem5.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem5.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.labelItem7});
+            this.labelItem5.Text = "Gợi Ý Nhập Liệu";
+            //
+            // labelItem7
+            //
+            this.labelItem7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem7.GlobalItem = false;
+            this.labelItem7.Name = "labelItem7";
+            this.labelItem7.PaddingBottom = 1;
+            this.labelItem7.PaddingLeft = 10;
+            this.labelItem7.PaddingRight = 1;
+            this.labelItem7.PaddingTop = 1;
+            this.labelItem7.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem7.Text = "Mẫu Tổng Kết";
+            //
+            // btnGoiYNhapLieuTongKet
+            //
+            this.btnGoiYNhapLieuTongKet.GlobalItem = false;
+            this.btnGoiYNhapLieuTongKet.Name = "btnGoiYNhapLieuTongKet";
+            this.btnGoiYNhapLieuTongKet.Text = "Gợi Ý Nhập Liệu";
+            this.btnGoiYNhapLieuTongKet.Click += new System.EventHandler(this.btnGoiYNhapLieuTongKet_Click);
+            //
+            // labelItem1
+            //
+            this.labelItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem1.FontBold = true;
+            this.labelItem1.GlobalItem = false;
+            this.labelItem1.Name = "labelItem1";
+            this.labelItem1.PaddingBottom = 1;
+            this.labelItem1.PaddingLeft = 10;
+            this.labelItem1.PaddingRight = 1;
+            this.labelItem1.PaddingTop = 1;
+            this.labelItem1.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem1.Text = "Mẫu Tổng Kết";
+            //
+            // btnLuuThanhMau_TongKet
+            //
+            this.btnLuuThanhMau_TongKet.GlobalItem = false;
+            this.btnLuuThanhMau_TongKet.Name = "btnLuuThanhMau_TongKet";
+            this.btnLuuThanhMau_TongKet.Text = "Lưu Vào Mẫu Mới...";
+            this.btnLuuThanhMau_TongKet.Click += new System.EventHandler(this.btnLuuThanhMau_TongKet_Click);
+            //
+            // btnQuanLyMau_TongKet
+            //
+            this.btnQuanLyMau_TongKet.GlobalItem = false;
+            this.btnQuanLyMau_TongKet.Name = "btnQuanLyMau_TongKet";
+            this.btnQuanLyMau_TongKet.Text = "Danh Sách Các Mẫu Đã Tạo";
+            this.btnQuanLyMau_TongKet.Click += new System.EventHandler(this.btnQuanLyMau_TongKet_Click);
+            //
+            // lbMauRieng_TongKet
+            //
+            this.lbMauRieng_TongKet.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            this.lbMauRieng_TongKet.GlobalItem = false;
+            this.lbMauRieng_TongKet.Name = "lbMauRieng_TongKet";
+            this.lbMauRieng_TongKet.PaddingBottom = 1;
+            this.lbMauRieng_TongKet.PaddingLeft = 10;
+            this.lbMauRieng_TongKet.PaddingRight = 1;
+            this.lbMauRieng_TongKet.PaddingTop = 1;
+            this.lbMauRieng_TongKet.SingleLineColor = System.Drawing.Color.FromArgb(197, 197, 197);
+            this.lbMauRieng_TongKet.Text = "Danh Sách";
+            // 
+            // btnThuNho
+            // 
+            this.btnThuNho.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnThuNho.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnThuNho.ColorTable = DevComponents.DotNetBar.eButtonColor.MagazineWithBackground;
+            this.btnThuNho.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnThuNho.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnThuNho.Image = global::Norralia.Properties.Resources.Collapse_64;
+            this.btnThuNho.Location = new System.Drawing.Point(126, 1);
+            this.btnThuNho.Name = "btnThuNho";
+            this.btnThuNho.Size = new System.Drawing.Size(125, 38);
+            this.btnThuNho.TabIndex = 21;
+            this.btnThuNho.Text = "Thu Nhỏ";
+            this.btnThuNho.Visible = false;
+            this.btnThuNho.Click += new System.EventHandler(this.btnThuNho_Click);
+            // 
+            // btnPhongTo
+            // 
+            this.btnPhongTo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnPhongTo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnPhongTo.ColorTable = DevComponents.DotNetBar.eButtonColor.MagazineWithBackground;
+            this.btnPhongTo.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnPhongTo.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnPhongTo.Image = global::Norralia.Properties.Resources.Expand_64;
+            this.btnPhongTo.Location = new System.Drawing.Point(1, 1);
+            this.btnPhongTo.Name = "btnPhongTo";
+            this.btnPhongTo.Size = new System.Drawing.Size(125, 38);
+            this.btnPhongTo.TabIndex = 20;
+            this.btnPhongTo.Text = "Phóng To";
+            this.btnPhongTo.Click += new System.EventHandler(this.btnPhongTo_Click);
+            // 
+            // btnSave
+            // 
+            this.btnSave.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnSave.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnSave.ColorTable = DevComponents.DotNetBar.eButtonColor.MagazineWithBackground;
+            this.btnSave.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnSave.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSave.Image = global::Norralia.Properties.Resources.Save_32x32;
+            this.btnSave.Location = new System.Drawing.Point(849, 1);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(125, 38);
+            this.btnSave.TabIndex = 0;
+            this.btnSave.Text = "Lưu";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // btnPrintBenhAn
+            // 
+            this.btnPrintBenhAn.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnPrintBenhAn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnPrintBenhAn.ColorTable = DevComponents.DotNetBar.eButtonColor.MagazineWithBackground;
+            this.btnPrintBenhAn.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnPrintBenhAn.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnPrintBenhAn.Image = global::Norralia.Properties.Resources.Print_32x32;
+            this.btnPrintBenhAn.Location = new System.Drawing.Point(974, 1);
+            this.btnPrintBenhAn.Name = "btnPrintBenhAn";
+            this.btnPrintBenhAn.Size = new System.Drawing.Size(125, 38);
+            this.btnPrintBenhAn.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.btnPrint_TrangBia,
+            this.btnPrint_Phan1,
+            this.btnPrint_Phan2,
+            this.btnPrint_Phan3});
+            this.btnPrintBenhAn.SubItemsExpandWidth = 15;
+            this.btnPrintBenhAn.TabIndex = 1;
+            this.btnPrintBenhAn.Text = "In Bệnh Án";
+            this.btnPrintBenhAn.Click += new System.EventHandler(this.btnPrintBenhAn_Click);
+            //
+            // btnPrint_TrangBia
+            //
+            this.btnPrint_TrangBia.GlobalItem = false;
+            this.btnPrint_TrangBia.Name = "btnPrint_TrangBia";
+            this.btnPrint_TrangBia.Text = "Trang Bìa";
+            this.btnPrint_TrangBia.Click += new System.EventHandler(this.btnPrint_TrangBia_Click);
+            //
+            // btnPrint_Phan1
+            //
+            this.btnPrint_Phan1.GlobalItem = false;
+            this.btnPrint_Phan1.Name = "btnPrint_Phan1";
+            this.btnPrint_Phan1.Text = "Phần 1 (Hành Chính)";
+            this.btnPrint_Phan1.Click += new System.EventHandler(this.btnPrint_Phan1_Click);
+            //
+            // btnPrint_Phan2
+            //
+            this.btnPrint_Phan2.GlobalItem = false;
+            this.btnPrint_Phan2.Name = "btnPrint_Phan2";
+            this.btnPrint_Phan2.Text = "Phần 2 (Bệnh Án)";
+            this.btnPrint_Phan2.Click += new System.EventHandler(this.btnPrint_Phan2_Click);
+            //
+            // btnPrint_Phan3
+            //
+            this.btnPrint_Phan3.GlobalItem = false;
+            this.btnPrint_Phan3.Name = "btnPrint_Phan3";
+            this.btnPrint_Phan3.Text = "Phần 3 (Tổng Kết Bệnh Án)";
+            this.btnPrint_Phan3.Click += new System.EventHandler(this.btnPrint_Phan3_Click);
+            // 
+            // Control_Info_BenhAnNoi_GayXuongChanThuong
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.MainTab);
+            this.Controls.Add(this.panelSave);
+            this.Name = Control_Info_BenhAnNoi_GayXuongChanThuong.TAG;
+            this.Size = new System.Drawing.Size(1100, 719);
+            this.Resize += new System.EventHandler(this.Control_Info_BenhAnNoi_GayXuongChanThuong_Resize);
+            ((System.ComponentModel.ISupportInitialize)(this.MainTab)).EndInit();
+            this.MainTab.ResumeLayout(false);
+            this.superTabControlPanel2.ResumeLayout(false);
+            this.panelBenhAn.ResumeLayout(false);
+            this.panelBenhAn.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.MenuVaoNgayBenh)).EndInit();
+            this.groupPanel8.ResumeLayout(false);
+            this.superTabControlPanel5.ResumeLayout(false);
+            this.panelEx1.ResumeLayout(false);
+            this.superTabControlPanel4.ResumeLayout(false);
+            this.panelTongKet_2.ResumeLayout(false);
+            this.panelTongKet_2.PerformLayout();
+            this.superTabControlPanel1.ResumeLayout(false);
+            this.panelMain.ResumeLayout(false);
+            this.groupPanel6.ResumeLayout(false);
+            this.groupPanel7.ResumeLayout(false);
+            this.groupPanel4.ResumeLayout(false);
+            this.groupPanel5.ResumeLayout(false);
+            this.groupPanel3.ResumeLayout(false);
+            this.groupPanel1.ResumeLayout(false);
+            this.groupPanel2.ResumeLayout(false);
+            this.groupInfo.ResumeLayout(false);
+            this.superTabControlPanel3.ResumeLayout(false);
+            this.panelTongKet.ResumeLayout(false);
+            this.panelSave.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}

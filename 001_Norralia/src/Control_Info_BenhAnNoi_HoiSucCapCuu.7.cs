@@ -1,0 +1,259 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.DotNetBar.TabStrip;
+using Bradalia.DanhMucMo;
+ 
+using DevComponents.DotNetBar.SuperGrid;
+using Bradalia.Utils;
+using SpreadsheetGear;
+using Newtonsoft.Json;
+ 
+using SpreadsheetGear.Shapes;
+using Bradalia.Module;
+ 
+using EForm;
+ 
+using Bradalia.Serial.LS;
+using IanhCore;
+using EForm.EFormEnum;
+using Bradalia.Serial.HSBA;
+using Aspose.Words;
+namespace Norralia
+{
+    public partial class Control_Info_BenhAnNoi_HoiSucCapCuu : Control_Info_DieuTri_HoSoBenhAn_Base
+    {
+        /// <summary>
+        /// Runs after every other part, because it adds MainTab and panelSave and ends
+        /// initialization and layout suspension for all panels.
+        /// </summary>
+        private void InitializeComponentPart15()
+        {
+            this.labelItem6.PaddingRight = 1;
+            this.labelItem6.PaddingTop = 1;
+            this.labelItem6.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))),((int)(((byte)(197)))),((int)(((byte)(197)))));
+            this.labelItem6.Text = "Mẫu Tổng Kết";
+            // 
+            // btnGoiYNhapLieuBenhAn
+            // 
+            this.btnGoiYNhapLieuBenhAn.GlobalItem = false;
+            this.btnGoiYNhapLieuBenhAn.Name = "btnGoiYNhapLieuBenhAn";
+            this.btnGoiYNhapLieuBenhAn.Text = "Gợi Ý Nhập Liệu";
+            this.btnGoiYNhapLieuBenhAn.Click += new System.EventHandler(this.btnGoiYNhapLieuBenhAn_Click);
+            // 
+            // labelItem3
+            // 
+            this.labelItem3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem3.FontBold = true;
+            this.labelItem3.GlobalItem = false;
+            this.labelItem3.Name = "labelItem3";
+            this.labelItem3.PaddingBottom = 1;
+            this.labelItem3.PaddingLeft = 10;
+            this.labelItem3.PaddingRight = 1;
+            this.labelItem3.PaddingTop = 1;
+            this.labelItem3.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem3.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.labelItem4});
+            this.labelItem3.Text = "Mẫu Bệnh Án Nội Trú";
+            // 
+            // labelItem4
+            // 
+            this.labelItem4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem4.GlobalItem = false;
+            this.labelItem4.Name = "labelItem4";
+            this.labelItem4.PaddingBottom = 1;
+            this.labelItem4.PaddingLeft = 10;
+            this.labelItem4.PaddingRight = 1;
+            this.labelItem4.PaddingTop = 1;
+            this.labelItem4.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem4.Text = "Mẫu Tổng Kết";
+            // 
+            // btnLuuThanhMau
+            // 
+            this.btnLuuThanhMau.GlobalItem = false;
+            this.btnLuuThanhMau.Name = "btnLuuThanhMau";
+            this.btnLuuThanhMau.Text = "Lưu Vào Mẫu Mới...";
+            this.btnLuuThanhMau.Click += new System.EventHandler(this.btnLuuThanhMau_Click);
+            // 
+            // btnQuanLyMau
+            // 
+            this.btnQuanLyMau.GlobalItem = false;
+            this.btnQuanLyMau.Name = "btnQuanLyMau";
+            this.btnQuanLyMau.Text = "Danh Sách Các Mẫu Đã Tạo";
+            this.btnQuanLyMau.Click += new System.EventHandler(this.btnQuanLyMau_Click);
+            // 
+            // lbMauRieng_BenhAn
+            // 
+            this.lbMauRieng_BenhAn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.lbMauRieng_BenhAn.GlobalItem = false;
+            this.lbMauRieng_BenhAn.Name = "lbMauRieng_BenhAn";
+            this.lbMauRieng_BenhAn.PaddingBottom = 1;
+            this.lbMauRieng_BenhAn.PaddingLeft = 10;
+            this.lbMauRieng_BenhAn.PaddingRight = 1;
+            this.lbMauRieng_BenhAn.PaddingTop = 1;
+            this.lbMauRieng_BenhAn.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.lbMauRieng_BenhAn.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.labelItem2});
+            this.lbMauRieng_BenhAn.Text = "Danh Sách";
+            // 
+            // labelItem2
+            // 
+            this.labelItem2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem2.GlobalItem = false;
+            this.labelItem2.Name = "labelItem2";
+            this.labelItem2.PaddingBottom = 1;
+            this.labelItem2.PaddingLeft = 10;
+            this.labelItem2.PaddingRight = 1;
+            this.labelItem2.PaddingTop = 1;
+            this.labelItem2.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem2.Text = "Mẫu Tổng Kết";
+            // 
+            // btnThuNho
+            // 
+            this.btnThuNho.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnThuNho.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnThuNho.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
+            this.btnThuNho.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnThuNho.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnThuNho.Image = global::Norralia.Properties.Resources.Collapse_64;
+            this.btnThuNho.Location = new System.Drawing.Point(126, 1);
+            this.btnThuNho.Name = "btnThuNho";
+            this.btnThuNho.Size = new System.Drawing.Size(125, 38);
+            this.btnThuNho.TabIndex = 21;
+            this.btnThuNho.Text = "Thu Nhỏ";
+            this.btnThuNho.Visible = false;
+            this.btnThuNho.Click += new System.EventHandler(this.btnThuNho_Click);
+            // 
+            // btnPhongTo
+            // 
+            this.btnPhongTo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnPhongTo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnPhongTo.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
+            this.btnPhongTo.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnPhongTo.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnPhongTo.Image = global::Norralia.Properties.Resources.Expand_64;
+            this.btnPhongTo.Location = new System.Drawing.Point(1, 1);
+            this.btnPhongTo.Name = "btnPhongTo";
+            this.btnPhongTo.Size = new System.Drawing.Size(125, 38);
+            this.btnPhongTo.TabIndex = 20;
+            this.btnPhongTo.Text = "Phóng To";
+            this.btnPhongTo.Click += new System.EventHandler(this.btnPhongTo_Click);
+            // 
+            // btnSave
+            // 
+            this.btnSave.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnSave.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnSave.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
+            this.btnSave.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnSave.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSave.Image = global::Norralia.Properties.Resources.Save_32x32;
+            this.btnSave.Location = new System.Drawing.Point(749, 1);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(125, 38);
+            this.btnSave.TabIndex = 0;
+            this.btnSave.Text = "Lưu";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // btnPrintBenhAn
+            // 
+            this.btnPrintBenhAn.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnPrintBenhAn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnPrintBenhAn.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
+            this.btnPrintBenhAn.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnPrintBenhAn.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnPrintBenhAn.Image = global::Norralia.Properties.Resources.Print_32x32;
+            this.btnPrintBenhAn.Location = new System.Drawing.Point(874, 1);
+            this.btnPrintBenhAn.Name = "btnPrintBenhAn";
+            this.btnPrintBenhAn.Size = new System.Drawing.Size(125, 38);
+            this.btnPrintBenhAn.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.btnPrint_TrangBia,
+            this.btnPrint_Phan1,
+            this.btnPrint_Phan2,
+            this.btnPrint_Phan3});
+            this.btnPrintBenhAn.SubItemsExpandWidth = 15;
+            this.btnPrintBenhAn.TabIndex = 1;
+            this.btnPrintBenhAn.Text = "In Bệnh Án";
+            this.btnPrintBenhAn.Click += new System.EventHandler(this.btnPrintBenhAn_Click);
+            // 
+            // btnPrint_TrangBia
+            // 
+            this.btnPrint_TrangBia.GlobalItem = false;
+            this.btnPrint_TrangBia.Name = "btnPrint_TrangBia";
+            this.btnPrint_TrangBia.Text = "Trang Bìa";
+            this.btnPrint_TrangBia.Click += new System.EventHandler(this.btnPrint_TrangBia_Click);
+            // 
+            // btnPrint_Phan1
+            // 
+            this.btnPrint_Phan1.GlobalItem = false;
+            this.btnPrint_Phan1.Name = "btnPrint_Phan1";
+            this.btnPrint_Phan1.Text = "Phần 1 (Hành Chính)";
+            this.btnPrint_Phan1.Click += new System.EventHandler(this.btnPrint_Phan1_Click);
+            // 
+            // btnPrint_Phan2
+            // 
+            this.btnPrint_Phan2.GlobalItem = false;
+            this.btnPrint_Phan2.Name = "btnPrint_Phan2";
+            this.btnPrint_Phan2.Text = "Phần 2 (Bệnh Án)";
+            this.btnPrint_Phan2.Click += new System.EventHandler(this.btnPrint_Phan2_Click);
+            // 
+            // btnPrint_Phan3
+            // 
+            this.btnPrint_Phan3.GlobalItem = false;
+            this.btnPrint_Phan3.Name = "btnPrint_Phan3";
+            this.btnPrint_Phan3.Text = "Phần 3 (Tổng Kết Bệnh Án)";
+            this.btnPrint_Phan3.Click += new System.EventHandler(this.btnPrint_Phan3_Click);
+            // 
+            // Control_Info_BenhAnNoi_HoiSucCapCuu
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.MainTab);
+            this.Controls.Add(this.panelSave);
+            this.Name = TAG;
+            this.Size = new System.Drawing.Size(1000, 676);
+            this.Resize += new System.EventHandler(this.Control_Info_BenhAnNoi_HoiSucCapCuu_Resize);
+            ((System.ComponentModel.ISupportInitialize)(this.MainTab)).EndInit();
+            this.MainTab.ResumeLayout(false);
+            this.superTabControlPanel3.ResumeLayout(false);
+            this.panelTongKet.ResumeLayout(false);
+            this.panelTongKet.PerformLayout();
+            this.groupPanel16.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txtNgayTongKetBenhAn)).EndInit();
+            this.groupPanel9.ResumeLayout(false);
+            this.groupPanel12.ResumeLayout(false);
+            this.groupPanel11.ResumeLayout(false);
+            this.groupPanel14.ResumeLayout(false);
+            this.groupPanel13.ResumeLayout(false);
+            this.groupPanel10.ResumeLayout(false);
+            this.superTabControlPanel4.ResumeLayout(false);
+            this.panelEx1.ResumeLayout(false);
+            this.superTabControlPanel2.ResumeLayout(false);
+            this.panelBenhAn.ResumeLayout(false);
+            this.panelBenhAn.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.MenuVaoNgayBenh)).EndInit();
+            this.groupPanel22.ResumeLayout(false);
+            this.groupPanel18.ResumeLayout(false);
+            this.groupPanel21.ResumeLayout(false);
+            this.groupPanel19.ResumeLayout(false);
+            this.groupPanel20.ResumeLayout(false);
+            this.groupPanel17.ResumeLayout(false);
+            this.groupPanel8.ResumeLayout(false);
+            this.superTabControlPanel1.ResumeLayout(false);
+            this.panelMain.ResumeLayout(false);
+            this.groupPanel6.ResumeLayout(false);
+            this.groupPanel7.ResumeLayout(false);
+            this.groupPanel4.ResumeLayout(false);
+            this.groupPanel5.ResumeLayout(false);
+            this.groupPanel3.ResumeLayout(false);
+            this.groupPanel1.ResumeLayout(false);
+            this.groupPanel2.ResumeLayout(false);
+            this.groupInfo.ResumeLayout(false);
+            this.panelSave.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+    }
+}

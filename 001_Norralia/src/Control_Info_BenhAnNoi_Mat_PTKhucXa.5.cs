@@ -1,0 +1,38 @@
+using System.Windows.Forms;
+using Bradalia.UI.Controls;
+using Bradalia.Utils.Components;
+using DevComponents.DotNetBar;
+using Bradalia.Utils;
+using Bradalia.Utils.Forms;
+using Bradalia.Utils.Reports;
+using Bradalia.Utils.DataTables;
+using Module_Pacs;
+using Bradalia.Utils.Core;
+using Bradalia.Utils.Enums;
+using Bradalia.Utils.Constants;
+using Bradalia.Utils.Attributes;
+using Bradalia.Control;
+using Bradalia.Utils.Utilities;
+using Bradalia.Utils.Files;
+using DevComponents.DotNetBar.Controls;
+using Aspose.Words;
+
+namespace Norralia
+{
+    public partial class Control_Info_BenhAnNoi_Mat_PTKhucXa : Control_Info_DieuTri_HoSoBenhAn_Base
+    {
+        /// <summary>
+        /// Handles the surgery menu's popup-open event, so the check runs each time the menu is
+        /// about to show, not once at load.
+        /// </summary>
+        private void btnMenu_PT_PopupOpen(object sender, PopupOpenEventArgs e)
+        {
+            if (!mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                // Cancelling the popup keeps the surgery menu items unreachable while the record
+                // may not be edited.
+                e.Cancel = true;
+            }
+        }
+    }
+}

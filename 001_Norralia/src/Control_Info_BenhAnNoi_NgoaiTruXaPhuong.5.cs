@@ -1,0 +1,697 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Bradalia.Util;
+using DevComponents.DotNetBar;
+
+using DevComponents.DotNetBar.SuperGrid;
+using System.Drawing;
+
+using System.Drawing.Imaging;
+using Bitmap = System.Drawing.Bitmap;
+using DevComponents.Editors.DateTimeAdv;
+using DevComponents.DotNetBar.SuperGrid.Style;
+using Newtonsoft.Json;
+
+namespace Norralia
+{
+    public partial class Control_Info_BenhAnNoi_NgoaiTruXaPhuong : Control_Info_DieuTri_HoSoBenhAn_Base
+    {        
+        /// <summary>
+        /// All controls must already exist; panelSave buttons dock right, so changing their
+        /// Controls.Add order rearranges them.
+        /// </summary>
+        private void InitializeComponentPart7()
+        {
+            // 
+            // labelX35
+            // 
+            this.labelX35.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX35.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX35.Location = new System.Drawing.Point(518, 235);
+            this.labelX35.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX35.Name = "labelX35";
+            this.labelX35.Size = new System.Drawing.Size(112, 23);
+            this.labelX35.TabIndex = 150;
+            this.labelX35.Text = "Tỉnh, thành phố";
+            // 
+            // txtDiaChi_Melneria_3
+            // 
+            this.txtDiaChi_Melneria_3.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtDiaChi_Melneria_3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtDiaChi_Melneria_3.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtDiaChi_Melneria_3.Checked = false;
+            this.txtDiaChi_Melneria_3.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtDiaChi_Melneria_3.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDiaChi_Melneria_3.ForeColor = System.Drawing.Color.Blue;
+            this.txtDiaChi_Melneria_3.Location = new System.Drawing.Point(464, 233);
+            this.txtDiaChi_Melneria_3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtDiaChi_Melneria_3.Name = "txtDiaChi_Melneria_3";
+            this.txtDiaChi_Melneria_3.Size = new System.Drawing.Size(27, 27);
+            this.txtDiaChi_Melneria_3.TabIndex = 148;
+            this.txtDiaChi_Melneria_3.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtDiaChi_Melneria_3.Value = "";
+            // 
+            // txtDiaChi_Melneria_2
+            // 
+            this.txtDiaChi_Melneria_2.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtDiaChi_Melneria_2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtDiaChi_Melneria_2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtDiaChi_Melneria_2.Checked = false;
+            this.txtDiaChi_Melneria_2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtDiaChi_Melneria_2.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDiaChi_Melneria_2.ForeColor = System.Drawing.Color.Blue;
+            this.txtDiaChi_Melneria_2.Location = new System.Drawing.Point(435, 233);
+            this.txtDiaChi_Melneria_2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtDiaChi_Melneria_2.Name = "txtDiaChi_Melneria_2";
+            this.txtDiaChi_Melneria_2.Size = new System.Drawing.Size(27, 27);
+            this.txtDiaChi_Melneria_2.TabIndex = 148;
+            this.txtDiaChi_Melneria_2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtDiaChi_Melneria_2.Value = "";
+            // 
+            // txtDiaChi_Melneria_1
+            // 
+            this.txtDiaChi_Melneria_1.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtDiaChi_Melneria_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtDiaChi_Melneria_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtDiaChi_Melneria_1.Checked = false;
+            this.txtDiaChi_Melneria_1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtDiaChi_Melneria_1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDiaChi_Melneria_1.ForeColor = System.Drawing.Color.Blue;
+            this.txtDiaChi_Melneria_1.Location = new System.Drawing.Point(406, 233);
+            this.txtDiaChi_Melneria_1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtDiaChi_Melneria_1.Name = "txtDiaChi_Melneria_1";
+            this.txtDiaChi_Melneria_1.Size = new System.Drawing.Size(27, 27);
+            this.txtDiaChi_Melneria_1.TabIndex = 147;
+            this.txtDiaChi_Melneria_1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtDiaChi_Melneria_1.Value = "";
+            // 
+            // labelX33
+            // 
+            this.labelX33.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX33.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX33.Location = new System.Drawing.Point(29, 235);
+            this.labelX33.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX33.Name = "labelX33";
+            this.labelX33.Size = new System.Drawing.Size(102, 23);
+            this.labelX33.TabIndex = 146;
+            this.labelX33.Text = "Huyện (Q, Tx)";
+            // 
+            // labelX31
+            // 
+            this.labelX31.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX31.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX31.Location = new System.Drawing.Point(518, 208);
+            this.labelX31.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX31.Name = "labelX31";
+            this.labelX31.Size = new System.Drawing.Size(85, 23);
+            this.labelX31.TabIndex = 144;
+            this.labelX31.Text = "Xã, phường";
+            // 
+            // labelX29
+            // 
+            this.labelX29.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX29.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX29.Location = new System.Drawing.Point(12, 208);
+            this.labelX29.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX29.Name = "labelX29";
+            this.labelX29.Size = new System.Drawing.Size(73, 23);
+            this.labelX29.TabIndex = 142;
+            this.labelX29.Text = "7. Địa chỉ:";
+            // 
+            // txtDanToc_2
+            // 
+            this.txtDanToc_2.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtDanToc_2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtDanToc_2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtDanToc_2.Checked = false;
+            this.txtDanToc_2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtDanToc_2.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDanToc_2.ForeColor = System.Drawing.Color.Blue;
+            this.txtDanToc_2.Location = new System.Drawing.Point(464, 177);
+            this.txtDanToc_2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtDanToc_2.Name = "txtDanToc_2";
+            this.txtDanToc_2.Size = new System.Drawing.Size(27, 27);
+            this.txtDanToc_2.TabIndex = 140;
+            this.txtDanToc_2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtDanToc_2.Value = "";
+            // 
+            // txtDanToc_1
+            // 
+            this.txtDanToc_1.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtDanToc_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtDanToc_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtDanToc_1.Checked = false;
+            this.txtDanToc_1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtDanToc_1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDanToc_1.ForeColor = System.Drawing.Color.Blue;
+            this.txtDanToc_1.Location = new System.Drawing.Point(435, 177);
+            this.txtDanToc_1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtDanToc_1.Name = "txtDanToc_1";
+            this.txtDanToc_1.Size = new System.Drawing.Size(27, 27);
+            this.txtDanToc_1.TabIndex = 139;
+            this.txtDanToc_1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtDanToc_1.Value = "";
+            // 
+            // txtNgheNghiep_2
+            // 
+            this.txtNgheNghiep_2.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtNgheNghiep_2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgheNghiep_2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgheNghiep_2.Checked = false;
+            this.txtNgheNghiep_2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgheNghiep_2.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgheNghiep_2.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgheNghiep_2.Location = new System.Drawing.Point(925, 148);
+            this.txtNgheNghiep_2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgheNghiep_2.Name = "txtNgheNghiep_2";
+            this.txtNgheNghiep_2.Size = new System.Drawing.Size(27, 27);
+            this.txtNgheNghiep_2.TabIndex = 138;
+            this.txtNgheNghiep_2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgheNghiep_2.Value = "";
+            // 
+            // txtNgoaiKieu_2
+            // 
+            this.txtNgoaiKieu_2.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtNgoaiKieu_2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgoaiKieu_2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgoaiKieu_2.Checked = false;
+            this.txtNgoaiKieu_2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgoaiKieu_2.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgoaiKieu_2.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgoaiKieu_2.Location = new System.Drawing.Point(925, 177);
+            this.txtNgoaiKieu_2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgoaiKieu_2.Name = "txtNgoaiKieu_2";
+            this.txtNgoaiKieu_2.Size = new System.Drawing.Size(27, 27);
+            this.txtNgoaiKieu_2.TabIndex = 138;
+            this.txtNgoaiKieu_2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgoaiKieu_2.Value = "";
+            // 
+            // txtNgheNghiep_1
+            // 
+            this.txtNgheNghiep_1.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtNgheNghiep_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgheNghiep_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgheNghiep_1.Checked = false;
+            this.txtNgheNghiep_1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgheNghiep_1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgheNghiep_1.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgheNghiep_1.Location = new System.Drawing.Point(896, 148);
+            this.txtNgheNghiep_1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgheNghiep_1.Name = "txtNgheNghiep_1";
+            this.txtNgheNghiep_1.Size = new System.Drawing.Size(27, 27);
+            this.txtNgheNghiep_1.TabIndex = 137;
+            this.txtNgheNghiep_1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgheNghiep_1.Value = "";
+            // 
+            // txtNgoaiKieu_1
+            // 
+            this.txtNgoaiKieu_1.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtNgoaiKieu_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgoaiKieu_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgoaiKieu_1.Checked = false;
+            this.txtNgoaiKieu_1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgoaiKieu_1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgoaiKieu_1.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgoaiKieu_1.Location = new System.Drawing.Point(896, 177);
+            this.txtNgoaiKieu_1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgoaiKieu_1.Name = "txtNgoaiKieu_1";
+            this.txtNgoaiKieu_1.Size = new System.Drawing.Size(27, 27);
+            this.txtNgoaiKieu_1.TabIndex = 137;
+            this.txtNgoaiKieu_1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgoaiKieu_1.Value = "";
+            // 
+            // labelX87
+            // 
+            this.labelX87.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX87.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX87.Location = new System.Drawing.Point(12, 152);
+            this.labelX87.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX87.Name = "labelX87";
+            this.labelX87.Size = new System.Drawing.Size(85, 23);
+            this.labelX87.TabIndex = 136;
+            this.labelX87.Text = "3. Giới tính:";
+            // 
+            // labelX191
+            // 
+            this.labelX191.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX191.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX191.Location = new System.Drawing.Point(518, 152);
+            this.labelX191.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX191.Name = "labelX191";
+            this.labelX191.Size = new System.Drawing.Size(116, 23);
+            this.labelX191.TabIndex = 136;
+            this.labelX191.Text = "4. Nghề nghiệp:";
+            // 
+            // labelX27
+            // 
+            this.labelX27.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX27.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX27.Location = new System.Drawing.Point(518, 181);
+            this.labelX27.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX27.Name = "labelX27";
+            this.labelX27.Size = new System.Drawing.Size(103, 23);
+            this.labelX27.TabIndex = 136;
+            this.labelX27.Text = "6. Ngoại kiều:";
+            // 
+            // labelX25
+            // 
+            this.labelX25.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX25.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX25.Location = new System.Drawing.Point(12, 179);
+            this.labelX25.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX25.Name = "labelX25";
+            this.labelX25.Size = new System.Drawing.Size(80, 23);
+            this.labelX25.TabIndex = 134;
+            this.labelX25.Text = "5. Dân tộc:";
+            // 
+            // txtNgaySinh_Nam4
+            // 
+            this.txtNgaySinh_Nam4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Nam4.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Nam4.Checked = false;
+            this.txtNgaySinh_Nam4.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgaySinh_Nam4.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgaySinh_Nam4.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgaySinh_Nam4.Location = new System.Drawing.Point(826, 119);
+            this.txtNgaySinh_Nam4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Nam4.Name = "txtNgaySinh_Nam4";
+            this.txtNgaySinh_Nam4.Size = new System.Drawing.Size(27, 27);
+            this.txtNgaySinh_Nam4.TabIndex = 127;
+            this.txtNgaySinh_Nam4.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgaySinh_Nam4.Value = "";
+            // 
+            // txtNgaySinh_Nam3
+            // 
+            this.txtNgaySinh_Nam3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Nam3.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Nam3.Checked = false;
+            this.txtNgaySinh_Nam3.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgaySinh_Nam3.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgaySinh_Nam3.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgaySinh_Nam3.Location = new System.Drawing.Point(797, 119);
+            this.txtNgaySinh_Nam3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Nam3.Name = "txtNgaySinh_Nam3";
+            this.txtNgaySinh_Nam3.Size = new System.Drawing.Size(27, 27);
+            this.txtNgaySinh_Nam3.TabIndex = 126;
+            this.txtNgaySinh_Nam3.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgaySinh_Nam3.Value = "";
+            // 
+            // txtNgaySinh_Nam2
+            // 
+            this.txtNgaySinh_Nam2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Nam2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Nam2.Checked = false;
+            this.txtNgaySinh_Nam2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgaySinh_Nam2.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgaySinh_Nam2.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgaySinh_Nam2.Location = new System.Drawing.Point(768, 119);
+            this.txtNgaySinh_Nam2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Nam2.Name = "txtNgaySinh_Nam2";
+            this.txtNgaySinh_Nam2.Size = new System.Drawing.Size(27, 27);
+            this.txtNgaySinh_Nam2.TabIndex = 125;
+            this.txtNgaySinh_Nam2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgaySinh_Nam2.Value = "";
+            // 
+            // txtNgaySinh_Nam1
+            // 
+            this.txtNgaySinh_Nam1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Nam1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Nam1.Checked = false;
+            this.txtNgaySinh_Nam1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgaySinh_Nam1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgaySinh_Nam1.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgaySinh_Nam1.Location = new System.Drawing.Point(739, 119);
+            this.txtNgaySinh_Nam1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Nam1.Name = "txtNgaySinh_Nam1";
+            this.txtNgaySinh_Nam1.Size = new System.Drawing.Size(27, 27);
+            this.txtNgaySinh_Nam1.TabIndex = 124;
+            this.txtNgaySinh_Nam1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgaySinh_Nam1.Value = "";
+            // 
+            // txtNgaySinh_Tuoi2
+            // 
+            this.txtNgaySinh_Tuoi2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Tuoi2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Tuoi2.Checked = false;
+            this.txtNgaySinh_Tuoi2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgaySinh_Tuoi2.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgaySinh_Tuoi2.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgaySinh_Tuoi2.Location = new System.Drawing.Point(925, 119);
+            this.txtNgaySinh_Tuoi2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Tuoi2.Name = "txtNgaySinh_Tuoi2";
+            this.txtNgaySinh_Tuoi2.Size = new System.Drawing.Size(27, 27);
+            this.txtNgaySinh_Tuoi2.TabIndex = 123;
+            this.txtNgaySinh_Tuoi2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgaySinh_Tuoi2.Value = "";
+            // 
+            // txtNgaySinh_Tuoi1
+            // 
+            this.txtNgaySinh_Tuoi1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Tuoi1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Tuoi1.Checked = false;
+            this.txtNgaySinh_Tuoi1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgaySinh_Tuoi1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgaySinh_Tuoi1.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgaySinh_Tuoi1.Location = new System.Drawing.Point(896, 119);
+            this.txtNgaySinh_Tuoi1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Tuoi1.Name = "txtNgaySinh_Tuoi1";
+            this.txtNgaySinh_Tuoi1.Size = new System.Drawing.Size(27, 27);
+            this.txtNgaySinh_Tuoi1.TabIndex = 122;
+            this.txtNgaySinh_Tuoi1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgaySinh_Tuoi1.Value = "";
+            // 
+            // txtNgaySinh_Thang2
+            // 
+            this.txtNgaySinh_Thang2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Thang2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Thang2.Checked = false;
+            this.txtNgaySinh_Thang2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgaySinh_Thang2.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgaySinh_Thang2.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgaySinh_Thang2.Location = new System.Drawing.Point(710, 119);
+            this.txtNgaySinh_Thang2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Thang2.Name = "txtNgaySinh_Thang2";
+            this.txtNgaySinh_Thang2.Size = new System.Drawing.Size(27, 27);
+            this.txtNgaySinh_Thang2.TabIndex = 117;
+            this.txtNgaySinh_Thang2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgaySinh_Thang2.Value = "";
+            // 
+            // txtNgaySinh_Thang1
+            // 
+            this.txtNgaySinh_Thang1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Thang1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Thang1.Checked = false;
+            this.txtNgaySinh_Thang1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgaySinh_Thang1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgaySinh_Thang1.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgaySinh_Thang1.Location = new System.Drawing.Point(681, 119);
+            this.txtNgaySinh_Thang1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Thang1.Name = "txtNgaySinh_Thang1";
+            this.txtNgaySinh_Thang1.Size = new System.Drawing.Size(27, 27);
+            this.txtNgaySinh_Thang1.TabIndex = 116;
+            this.txtNgaySinh_Thang1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgaySinh_Thang1.Value = "";
+            // 
+            // txtNgaySinh_Ngay2
+            // 
+            this.txtNgaySinh_Ngay2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Ngay2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Ngay2.Checked = false;
+            this.txtNgaySinh_Ngay2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgaySinh_Ngay2.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgaySinh_Ngay2.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgaySinh_Ngay2.Location = new System.Drawing.Point(652, 119);
+            this.txtNgaySinh_Ngay2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Ngay2.Name = "txtNgaySinh_Ngay2";
+            this.txtNgaySinh_Ngay2.Size = new System.Drawing.Size(27, 27);
+            this.txtNgaySinh_Ngay2.TabIndex = 115;
+            this.txtNgaySinh_Ngay2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgaySinh_Ngay2.Value = "";
+            // 
+            // txtNgaySinh_Ngay1
+            // 
+            this.txtNgaySinh_Ngay1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Ngay1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Ngay1.Checked = false;
+            this.txtNgaySinh_Ngay1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtNgaySinh_Ngay1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgaySinh_Ngay1.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgaySinh_Ngay1.Location = new System.Drawing.Point(623, 119);
+            this.txtNgaySinh_Ngay1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Ngay1.Name = "txtNgaySinh_Ngay1";
+            this.txtNgaySinh_Ngay1.Size = new System.Drawing.Size(27, 27);
+            this.txtNgaySinh_Ngay1.TabIndex = 114;
+            this.txtNgaySinh_Ngay1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtNgaySinh_Ngay1.Value = "";
+            // 
+            // labelX16
+            // 
+            this.labelX16.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX16.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX16.Location = new System.Drawing.Point(896, 95);
+            this.labelX16.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX16.Name = "labelX16";
+            this.labelX16.Size = new System.Drawing.Size(56, 23);
+            this.labelX16.TabIndex = 111;
+            this.labelX16.Text = "Tuổi";
+            this.labelX16.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // labelX15
+            // 
+            this.labelX15.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX15.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX15.Location = new System.Drawing.Point(518, 123);
+            this.labelX15.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX15.Name = "labelX15";
+            this.labelX15.Size = new System.Drawing.Size(103, 23);
+            this.labelX15.TabIndex = 111;
+            this.labelX15.Text = "2. Sinh ngày:";
+            // 
+            // labelX18
+            // 
+            this.labelX18.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX18.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX18.Location = new System.Drawing.Point(12, 123);
+            this.labelX18.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX18.Name = "labelX18";
+            this.labelX18.Size = new System.Drawing.Size(173, 23);
+            this.labelX18.TabIndex = 111;
+            this.labelX18.Text = "1. Họ và tên (IN HOA):";
+            // 
+            // labelX7
+            // 
+            this.labelX7.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX7.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX7.Location = new System.Drawing.Point(12, 63);
+            this.labelX7.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX7.Name = "labelX7";
+            this.labelX7.Size = new System.Drawing.Size(85, 23);
+            this.labelX7.TabIndex = 111;
+            this.labelX7.Text = "Khoa: ";
+            // 
+            // labelX11
+            // 
+            this.labelX11.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX11.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX11.Location = new System.Drawing.Point(731, 35);
+            this.labelX11.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX11.Name = "labelX11";
+            this.labelX11.Size = new System.Drawing.Size(82, 23);
+            this.labelX11.TabIndex = 111;
+            this.labelX11.Text = "Mã y tế: ";
+            // 
+            // labelX5
+            // 
+            this.labelX5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX5.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX5.Location = new System.Drawing.Point(12, 35);
+            this.labelX5.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX5.Name = "labelX5";
+            this.labelX5.Size = new System.Drawing.Size(85, 23);
+            this.labelX5.TabIndex = 111;
+            this.labelX5.Text = "Bệnh viện: ";
+            // 
+            // labelX9
+            // 
+            this.labelX9.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX9.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX9.Location = new System.Drawing.Point(731, 7);
+            this.labelX9.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX9.Name = "labelX9";
+            this.labelX9.Size = new System.Drawing.Size(82, 23);
+            this.labelX9.TabIndex = 111;
+            this.labelX9.Text = "Số lưu trữ: ";
+            // 
+            // labelX3
+            // 
+            this.labelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX3.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX3.Location = new System.Drawing.Point(12, 7);
+            this.labelX3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX3.Name = "labelX3";
+            this.labelX3.Size = new System.Drawing.Size(85, 23);
+            this.labelX3.TabIndex = 111;
+            this.labelX3.Text = "Sở Y Tế: ";
+            // 
+            // labelX20
+            // 
+            this.labelX20.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX20.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX20.FontBold = true;
+            this.labelX20.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.labelX20.Location = new System.Drawing.Point(377, 55);
+            this.labelX20.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX20.Name = "labelX20";
+            this.labelX20.Size = new System.Drawing.Size(350, 33);
+            this.labelX20.TabIndex = 110;
+            this.labelX20.Text = "(Dùng cho tuyến xã, phường)";
+            this.labelX20.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // labelX2
+            // 
+            this.labelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX2.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX2.FontBold = true;
+            this.labelX2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.labelX2.Location = new System.Drawing.Point(388, 19);
+            this.labelX2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX2.Name = "labelX2";
+            this.labelX2.Size = new System.Drawing.Size(328, 33);
+            this.labelX2.TabIndex = 110;
+            this.labelX2.Text = "BỆNH ÁN NGOẠI TRÚ";
+            this.labelX2.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // labelX4
+            // 
+            this.labelX4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX4.Font = new System.Drawing.Font("Times New Roman", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX4.FontBold = true;
+            this.labelX4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.labelX4.Location = new System.Drawing.Point(12, 93);
+            this.labelX4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX4.Name = "labelX4";
+            this.labelX4.Size = new System.Drawing.Size(187, 23);
+            this.labelX4.TabIndex = 110;
+            this.labelX4.Text = "I. HÀNH CHÍNH:";
+            // 
+            // tabTrang1
+            // 
+            this.tabTrang1.AttachedControl = this.superTabControlPanel1;
+            this.tabTrang1.GlobalItem = false;
+            this.tabTrang1.Name = "tabTrang1";
+            this.tabTrang1.Text = "TRANG 1";
+            // 
+            // panelSave
+            // 
+            this.panelSave.CanvasColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.panelSave.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.panelSave.Controls.Add(this.btnBenhAn_Last);
+            this.panelSave.Controls.Add(this.btnMauTongKet_2);
+            this.panelSave.Controls.Add(this.btnMauBenhAn);
+            this.panelSave.Controls.Add(this.btnThuNho);
+            this.panelSave.Controls.Add(this.btnPhongTo);
+            this.panelSave.Controls.Add(this.btnSave);
+            this.panelSave.Controls.Add(this.btnPrintBenhAn);
+            this.panelSave.DisabledBackColor = System.Drawing.Color.Empty;
+            this.panelSave.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelSave.Location = new System.Drawing.Point(0, 926);
+            this.panelSave.Name = "panelSave";
+            this.panelSave.Padding = new System.Windows.Forms.Padding(1);
+            this.panelSave.Size = new System.Drawing.Size(1000, 40);
+            this.panelSave.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelSave.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.panelSave.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.panelSave.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.panelSave.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemPressedBorder;
+            this.panelSave.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right;
+            this.panelSave.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemText;
+            this.panelSave.Style.GradientAngle = 90;
+            this.panelSave.TabIndex = 46;
+            // 
+            // btnBenhAn_Last
+            // 
+            this.btnBenhAn_Last.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnBenhAn_Last.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnBenhAn_Last.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+            this.btnBenhAn_Last.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnBenhAn_Last.Image = global::Norralia.Properties.Resources.Apply_32x32;
+            this.btnBenhAn_Last.Location = new System.Drawing.Point(309, 1);
+            this.btnBenhAn_Last.Name = "btnBenhAn_Last";
+            this.btnBenhAn_Last.Size = new System.Drawing.Size(160, 38);
+            this.btnBenhAn_Last.TabIndex = 277;
+            this.btnBenhAn_Last.Text = "Bệnh Án Gần Nhất";
+            this.btnBenhAn_Last.Click += new System.EventHandler(this.btnBenhAn_Last_Click);
+            // 
+            // btnMauTongKet_2
+            // 
+            this.btnMauTongKet_2.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnMauTongKet_2.AutoExpandOnClick = true;
+            this.btnMauTongKet_2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+            this.btnMauTongKet_2.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+            this.btnMauTongKet_2.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnMauTongKet_2.Image = global::Norralia.Properties.Resources.Tag_32x32;
+            this.btnMauTongKet_2.Location = new System.Drawing.Point(469, 1);
+            this.btnMauTongKet_2.Name = "btnMauTongKet_2";
+            this.btnMauTongKet_2.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.labelItem1,
+            this.btnGoiYNhapLieuTongKet,
+            this.labelItem5,
+            this.btnLuuThanhMau_BenhAn_2,
+            this.btnQuanLyMau_TongKet_2,
+            this.lbMauRieng_TongKet_2});
+            this.btnMauTongKet_2.Size = new System.Drawing.Size(140, 38);
+            this.btnMauTongKet_2.TabIndex = 289;
+            this.btnMauTongKet_2.Text = "Mẫu Tổng Kết";
+            // 
+            // labelItem1
+            // 
+            this.labelItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem1.FontBold = true;
+            this.labelItem1.GlobalItem = false;
+            this.labelItem1.Name = "labelItem1";
+            this.labelItem1.PaddingBottom = 1;
+            this.labelItem1.PaddingLeft = 10;
+            this.labelItem1.PaddingRight = 1;
+            this.labelItem1.PaddingTop = 1;
+            this.labelItem1.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem1.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.labelItem7});
+            this.labelItem1.Text = "Gợi Ý Nhập Liệu";
+            // 
+            // labelItem7
+            // 
+            this.labelItem7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem7.GlobalItem = false;
+            this.labelItem7.Name = "labelItem7";
+            this.labelItem7.PaddingBottom = 1;
+            this.labelItem7.PaddingLeft = 10;
+            this.labelItem7.PaddingRight = 1;
+            this.labelItem7.PaddingTop = 1;
+            this.labelItem7.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem7.Text = "Mẫu Tổng Kết";
+            // 
+            // btnGoiYNhapLieuTongKet
+            // 
+            this.btnGoiYNhapLieuTongKet.GlobalItem = false;
+            this.btnGoiYNhapLieuTongKet.Name = "btnGoiYNhapLieuTongKet";
+            this.btnGoiYNhapLieuTongKet.Text = "Gợi Ý Nhập Liệu";
+            this.btnGoiYNhapLieuTongKet.Click += new System.EventHandler(this.btnGoiYNhapLieuTongKet_Click);
+            // 
+            // labelItem5
+            // 
+            this.labelItem5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.labelItem5.FontBold = true;
+            this.labelItem5.GlobalItem = false;
+            this.labelItem5.Name = "labelItem5";
+            this.labelItem5.PaddingBottom = 1;
+            this.labelItem5.PaddingLeft = 10;
+            this.labelItem5.PaddingRight = 1;
+            this.labelItem5.PaddingTop = 1;
+            this.labelItem5.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+            this.labelItem5.Text = "Mẫu Tổng Kết";
+            // 
+            // btnLuuThanhMau_BenhAn_2
+            // 
+            this.btnLuuThanhMau_BenhAn_2.GlobalItem = false;
+            this.btnLuuThanhMau_BenhAn_2.Name = "btnLuuThanhMau_BenhAn_2";
+            this.btnLuuThanhMau_BenhAn_2.Text = "Lưu Vào Mẫu Mới...";
+            this.btnLuuThanhMau_BenhAn_2.Click += new System.EventHandler(this.btnLuuThanhMau_BenhAn_2_Click);
+            // 
+            // btnQuanLyMau_TongKet_2
+            // 
+            this.btnQuanLyMau_TongKet_2.GlobalItem = false;
+            this.btnQuanLyMau_TongKet_2.Name = "btnQuanLyMau_TongKet_2";
+            this.btnQuanLyMau_TongKet_2.Text = "Danh Sách Các Mẫu Đã Tạo";
+            this.btnQuanLyMau_TongKet_2.Click += new System.EventHandler(this.btnQuanLyMau_TongKet_2_Click);
+            // 
+            // lbMauRieng_TongKet_2
+            // 
+            this.lbMauRieng_TongKet_2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.lbMauRieng_TongKet_2.GlobalItem = false;
+            this.lbMauRieng_TongKet_2.Name = "lbMauRieng_TongKet_2";
+            this.lbMauRieng_TongKet_2.PaddingBottom = 1;
+        }
+
+    }
+}

@@ -1,0 +1,689 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Rendering;
+using Bradalia.Managers;
+using Bradalia.Utilities.Const;
+using Bradalia.Module.SoftwareManager;
+using Bradalia.Module;
+using Bradalia.Module.Reports;
+
+namespace Norralia
+{
+    public partial class Control_Info_BenhAnNoi_ThanKinh : Norralia.Control_Info_DieuTri_HoSoBenhAn_Base
+    {
+        #region [ Component Designer generated code ]
+        /// <summary>
+        /// Only sets properties and adds child controls; every control field must already exist
+        /// before this runs, or a NullReferenceException is thrown.
+        /// </summary>
+        private void InitializeComponentPart10()
+        {
+            this.labelX31.Margin = new Padding(3, 4, 3, 4);
+            this.labelX31.Name = "labelX31";
+            this.labelX31.Size = new Size(85, 23);
+            this.labelX31.TabIndex = 144;
+            this.labelX31.Text = "Xã, phường";
+            this.labelX29.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX29.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.labelX29.Location = new Point(12, 208);
+            this.labelX29.Margin = new Padding(3, 4, 3, 4);
+            this.labelX29.Name = "labelX29";
+            this.labelX29.Size = new Size(73, 23);
+            this.labelX29.TabIndex = 142;
+            this.labelX29.Text = "7. Địa chỉ:";
+            // 
+            // txtDanToc_2
+            // 
+            this.txtDanToc_2.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtDanToc_2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtDanToc_2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtDanToc_2.Checked = false;
+            this.txtDanToc_2.Cursor = Cursors.Hand;
+            this.txtDanToc_2.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtDanToc_2.ForeColor = Color.Blue;
+            this.txtDanToc_2.Location = new Point(464, 177);
+            this.txtDanToc_2.Margin = new Padding(3, 4, 3, 4);
+            this.txtDanToc_2.Name = "txtDanToc_2";
+            this.txtDanToc_2.Size = new Size(27, 27);
+            this.txtDanToc_2.TabIndex = 140;
+            this.txtDanToc_2.TextAlignment = StringAlignment.Center;
+            this.txtDanToc_2.Value = "";
+            // 
+            // txtDanToc_1
+            // 
+            this.txtDanToc_1.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtDanToc_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtDanToc_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtDanToc_1.Checked = false;
+            this.txtDanToc_1.Cursor = Cursors.Hand;
+            this.txtDanToc_1.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtDanToc_1.ForeColor = Color.Blue;
+            this.txtDanToc_1.Location = new Point(435, 177);
+            this.txtDanToc_1.Margin = new Padding(3, 4, 3, 4);
+            this.txtDanToc_1.Name = "txtDanToc_1";
+            this.txtDanToc_1.Size = new Size(27, 27);
+            this.txtDanToc_1.TabIndex = 139;
+            this.txtDanToc_1.TextAlignment = StringAlignment.Center;
+            this.txtDanToc_1.Value = "";
+            // 
+            // txtNgheNghiep_2
+            // 
+            this.txtNgheNghiep_2.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtNgheNghiep_2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgheNghiep_2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgheNghiep_2.Checked = false;
+            this.txtNgheNghiep_2.Cursor = Cursors.Hand;
+            this.txtNgheNghiep_2.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgheNghiep_2.ForeColor = Color.Blue;
+            this.txtNgheNghiep_2.Location = new Point(925, 148);
+            this.txtNgheNghiep_2.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgheNghiep_2.Name = "txtNgheNghiep_2";
+            this.txtNgheNghiep_2.Size = new Size(27, 27);
+            this.txtNgheNghiep_2.TabIndex = 138;
+            this.txtNgheNghiep_2.TextAlignment = StringAlignment.Center;
+            this.txtNgheNghiep_2.Value = "";
+            // 
+            // txtNgoaiKieu_2
+            // 
+            this.txtNgoaiKieu_2.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtNgoaiKieu_2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgoaiKieu_2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgoaiKieu_2.Checked = false;
+            this.txtNgoaiKieu_2.Cursor = Cursors.Hand;
+            this.txtNgoaiKieu_2.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgoaiKieu_2.ForeColor = Color.Blue;
+            this.txtNgoaiKieu_2.Location = new Point(925, 177);
+            this.txtNgoaiKieu_2.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgoaiKieu_2.Name = "txtNgoaiKieu_2";
+            this.txtNgoaiKieu_2.Size = new Size(27, 27);
+            this.txtNgoaiKieu_2.TabIndex = 138;
+            this.txtNgoaiKieu_2.TextAlignment = StringAlignment.Center;
+            this.txtNgoaiKieu_2.Value = "";
+            // 
+            // txtNgheNghiep_1
+            // 
+            this.txtNgheNghiep_1.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtNgheNghiep_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgheNghiep_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgheNghiep_1.Checked = false;
+            this.txtNgheNghiep_1.Cursor = Cursors.Hand;
+            this.txtNgheNghiep_1.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgheNghiep_1.ForeColor = Color.Blue;
+            this.txtNgheNghiep_1.Location = new Point(896, 148);
+            this.txtNgheNghiep_1.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgheNghiep_1.Name = "txtNgheNghiep_1";
+            this.txtNgheNghiep_1.Size = new Size(27, 27);
+            this.txtNgheNghiep_1.TabIndex = 137;
+            this.txtNgheNghiep_1.TextAlignment = StringAlignment.Center;
+            this.txtNgheNghiep_1.Value = "";
+            // 
+            // txtNgoaiKieu_1
+            // 
+            this.txtNgoaiKieu_1.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtNgoaiKieu_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgoaiKieu_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgoaiKieu_1.Checked = false;
+            this.txtNgoaiKieu_1.Cursor = Cursors.Hand;
+            this.txtNgoaiKieu_1.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgoaiKieu_1.ForeColor = Color.Blue;
+            this.txtNgoaiKieu_1.Location = new Point(896, 177);
+            this.txtNgoaiKieu_1.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgoaiKieu_1.Name = "txtNgoaiKieu_1";
+            this.txtNgoaiKieu_1.Size = new Size(27, 27);
+            this.txtNgoaiKieu_1.TabIndex = 137;
+            this.txtNgoaiKieu_1.TextAlignment = StringAlignment.Center;
+            this.txtNgoaiKieu_1.Value = "";
+            // 
+            // labelX191
+            // 
+            this.labelX191.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX191.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.labelX191.Location = new Point(518, 150);
+            this.labelX191.Margin = new Padding(3, 4, 3, 4);
+            this.labelX191.Name = "labelX191";
+            this.labelX191.Size = new Size(116, 23);
+            this.labelX191.TabIndex = 136;
+            this.labelX191.Text = "4. Nghề nghiệp:";
+            this.labelX27.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX27.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.labelX27.Location = new Point(518, 181);
+            this.labelX27.Margin = new Padding(3, 4, 3, 4);
+            this.labelX27.Name = "labelX27";
+            this.labelX27.Size = new Size(103, 23);
+            this.labelX27.TabIndex = 136;
+            this.labelX27.Text = "6. Ngoại kiều:";
+            this.labelX25.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX25.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.labelX25.Location = new Point(12, 179);
+            this.labelX25.Margin = new Padding(3, 4, 3, 4);
+            this.labelX25.Name = "labelX25";
+            this.labelX25.Size = new Size(80, 23);
+            this.labelX25.TabIndex = 134;
+            this.labelX25.Text = "5. Dân tộc:";
+            // 
+            // txtGioiTinh_Nu
+            // 
+            this.txtGioiTinh_Nu.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtGioiTinh_Nu.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtGioiTinh_Nu.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtGioiTinh_Nu.Checked = false;
+            this.txtGioiTinh_Nu.Cursor = Cursors.Hand;
+            this.txtGioiTinh_Nu.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtGioiTinh_Nu.ForeColor = Color.Blue;
+            this.txtGioiTinh_Nu.Location = new Point(299, 149);
+            this.txtGioiTinh_Nu.Margin = new Padding(3, 4, 3, 4);
+            this.txtGioiTinh_Nu.Name = "txtGioiTinh_Nu";
+            this.txtGioiTinh_Nu.Size = new Size(27, 27);
+            this.txtGioiTinh_Nu.TabIndex = 129;
+            this.txtGioiTinh_Nu.TextAlignment = StringAlignment.Center;
+            this.txtGioiTinh_Nu.Value = "";
+            // 
+            // txtGioiTinh_Nam
+            // 
+            this.txtGioiTinh_Nam.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtGioiTinh_Nam.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtGioiTinh_Nam.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtGioiTinh_Nam.Checked = false;
+            this.txtGioiTinh_Nam.Cursor = Cursors.Hand;
+            this.txtGioiTinh_Nam.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtGioiTinh_Nam.ForeColor = Color.Blue;
+            this.txtGioiTinh_Nam.Location = new Point(195, 149);
+            this.txtGioiTinh_Nam.Margin = new Padding(3, 4, 3, 4);
+            this.txtGioiTinh_Nam.Name = "txtGioiTinh_Nam";
+            this.txtGioiTinh_Nam.Size = new Size(27, 27);
+            this.txtGioiTinh_Nam.TabIndex = 130;
+            this.txtGioiTinh_Nam.TextAlignment = StringAlignment.Center;
+            this.txtGioiTinh_Nam.Value = "";
+            // 
+            // labelX22
+            // 
+            this.labelX22.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX22.Font = new Font("Times New Roman", 12.75F, FontStyle.Italic, GraphicsUnit.Point, (0));
+            this.labelX22.Location = new Point(243, 151);
+            this.labelX22.Margin = new Padding(3, 4, 3, 4);
+            this.labelX22.Name = "labelX22";
+            this.labelX22.Size = new Size(51, 23);
+            this.labelX22.TabIndex = 131;
+            this.labelX22.Text = "2. Nữ";
+            this.labelX23.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX23.Font = new Font("Times New Roman", 12.75F, FontStyle.Italic, GraphicsUnit.Point, (0));
+            this.labelX23.Location = new Point(128, 151);
+            this.labelX23.Margin = new Padding(3, 4, 3, 4);
+            this.labelX23.Name = "labelX23";
+            this.labelX23.Size = new Size(55, 23);
+            this.labelX23.TabIndex = 132;
+            this.labelX23.Text = "1. Nam";
+            this.labelX10.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX10.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.labelX10.Location = new Point(12, 151);
+            this.labelX10.Margin = new Padding(3, 4, 3, 4);
+            this.labelX10.Name = "labelX10";
+            this.labelX10.Size = new Size(61, 23);
+            this.labelX10.TabIndex = 128;
+            this.labelX10.Text = "3. Giới:";
+            // 
+            // txtNgaySinh_Nam4
+            // 
+            this.txtNgaySinh_Nam4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Nam4.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Nam4.Checked = false;
+            this.txtNgaySinh_Nam4.Cursor = Cursors.Hand;
+            this.txtNgaySinh_Nam4.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgaySinh_Nam4.ForeColor = Color.Blue;
+            this.txtNgaySinh_Nam4.Location = new Point(826, 119);
+            this.txtNgaySinh_Nam4.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Nam4.Name = "txtNgaySinh_Nam4";
+            this.txtNgaySinh_Nam4.Size = new Size(27, 27);
+            this.txtNgaySinh_Nam4.TabIndex = 127;
+            this.txtNgaySinh_Nam4.TextAlignment = StringAlignment.Center;
+            this.txtNgaySinh_Nam4.Value = "";
+            // 
+            // txtNgaySinh_Nam3
+            // 
+            this.txtNgaySinh_Nam3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Nam3.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Nam3.Checked = false;
+            this.txtNgaySinh_Nam3.Cursor = Cursors.Hand;
+            this.txtNgaySinh_Nam3.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgaySinh_Nam3.ForeColor = Color.Blue;
+            this.txtNgaySinh_Nam3.Location = new Point(797, 119);
+            this.txtNgaySinh_Nam3.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Nam3.Name = "txtNgaySinh_Nam3";
+            this.txtNgaySinh_Nam3.Size = new Size(27, 27);
+            this.txtNgaySinh_Nam3.TabIndex = 126;
+            this.txtNgaySinh_Nam3.TextAlignment = StringAlignment.Center;
+            this.txtNgaySinh_Nam3.Value = "";
+            // 
+            // txtNgaySinh_Nam2
+            // 
+            this.txtNgaySinh_Nam2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Nam2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Nam2.Checked = false;
+            this.txtNgaySinh_Nam2.Cursor = Cursors.Hand;
+            this.txtNgaySinh_Nam2.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgaySinh_Nam2.ForeColor = Color.Blue;
+            this.txtNgaySinh_Nam2.Location = new Point(768, 119);
+            this.txtNgaySinh_Nam2.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Nam2.Name = "txtNgaySinh_Nam2";
+            this.txtNgaySinh_Nam2.Size = new Size(27, 27);
+            this.txtNgaySinh_Nam2.TabIndex = 125;
+            this.txtNgaySinh_Nam2.TextAlignment = StringAlignment.Center;
+            this.txtNgaySinh_Nam2.Value = "";
+            // 
+            // txtNgaySinh_Nam1
+            // 
+            this.txtNgaySinh_Nam1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Nam1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Nam1.Checked = false;
+            this.txtNgaySinh_Nam1.Cursor = Cursors.Hand;
+            this.txtNgaySinh_Nam1.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgaySinh_Nam1.ForeColor = Color.Blue;
+            this.txtNgaySinh_Nam1.Location = new Point(739, 119);
+            this.txtNgaySinh_Nam1.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Nam1.Name = "txtNgaySinh_Nam1";
+            this.txtNgaySinh_Nam1.Size = new Size(27, 27);
+            this.txtNgaySinh_Nam1.TabIndex = 124;
+            this.txtNgaySinh_Nam1.TextAlignment = StringAlignment.Center;
+            this.txtNgaySinh_Nam1.Value = "";
+            // 
+            // txtNgaySinh_Tuoi2
+            // 
+            this.txtNgaySinh_Tuoi2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Tuoi2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Tuoi2.Checked = false;
+            this.txtNgaySinh_Tuoi2.Cursor = Cursors.Hand;
+            this.txtNgaySinh_Tuoi2.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgaySinh_Tuoi2.ForeColor = Color.Blue;
+            this.txtNgaySinh_Tuoi2.Location = new Point(925, 119);
+            this.txtNgaySinh_Tuoi2.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Tuoi2.Name = "txtNgaySinh_Tuoi2";
+            this.txtNgaySinh_Tuoi2.Size = new Size(27, 27);
+            this.txtNgaySinh_Tuoi2.TabIndex = 123;
+            this.txtNgaySinh_Tuoi2.TextAlignment = StringAlignment.Center;
+            this.txtNgaySinh_Tuoi2.Value = "";
+            // 
+            // txtNgaySinh_Tuoi1
+            // 
+            this.txtNgaySinh_Tuoi1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Tuoi1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Tuoi1.Checked = false;
+            this.txtNgaySinh_Tuoi1.Cursor = Cursors.Hand;
+            this.txtNgaySinh_Tuoi1.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgaySinh_Tuoi1.ForeColor = Color.Blue;
+            this.txtNgaySinh_Tuoi1.Location = new Point(896, 119);
+            this.txtNgaySinh_Tuoi1.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Tuoi1.Name = "txtNgaySinh_Tuoi1";
+            this.txtNgaySinh_Tuoi1.Size = new Size(27, 27);
+            this.txtNgaySinh_Tuoi1.TabIndex = 122;
+            this.txtNgaySinh_Tuoi1.TextAlignment = StringAlignment.Center;
+            this.txtNgaySinh_Tuoi1.Value = "";
+            // 
+            // txtNgaySinh_Thang2
+            // 
+            this.txtNgaySinh_Thang2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Thang2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Thang2.Checked = false;
+            this.txtNgaySinh_Thang2.Cursor = Cursors.Hand;
+            this.txtNgaySinh_Thang2.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgaySinh_Thang2.ForeColor = Color.Blue;
+            this.txtNgaySinh_Thang2.Location = new Point(710, 119);
+            this.txtNgaySinh_Thang2.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Thang2.Name = "txtNgaySinh_Thang2";
+            this.txtNgaySinh_Thang2.Size = new Size(27, 27);
+            this.txtNgaySinh_Thang2.TabIndex = 117;
+            this.txtNgaySinh_Thang2.TextAlignment = StringAlignment.Center;
+            this.txtNgaySinh_Thang2.Value = "";
+            // 
+            // txtNgaySinh_Thang1
+            // 
+            this.txtNgaySinh_Thang1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Thang1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Thang1.Checked = false;
+            this.txtNgaySinh_Thang1.Cursor = Cursors.Hand;
+            this.txtNgaySinh_Thang1.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgaySinh_Thang1.ForeColor = Color.Blue;
+            this.txtNgaySinh_Thang1.Location = new Point(681, 119);
+            this.txtNgaySinh_Thang1.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Thang1.Name = "txtNgaySinh_Thang1";
+            this.txtNgaySinh_Thang1.Size = new Size(27, 27);
+            this.txtNgaySinh_Thang1.TabIndex = 116;
+            this.txtNgaySinh_Thang1.TextAlignment = StringAlignment.Center;
+            this.txtNgaySinh_Thang1.Value = "";
+            // 
+            // txtNgaySinh_Ngay2
+            // 
+            this.txtNgaySinh_Ngay2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Ngay2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Ngay2.Checked = false;
+            this.txtNgaySinh_Ngay2.Cursor = Cursors.Hand;
+            this.txtNgaySinh_Ngay2.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgaySinh_Ngay2.ForeColor = Color.Blue;
+            this.txtNgaySinh_Ngay2.Location = new Point(652, 119);
+            this.txtNgaySinh_Ngay2.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Ngay2.Name = "txtNgaySinh_Ngay2";
+            this.txtNgaySinh_Ngay2.Size = new Size(27, 27);
+            this.txtNgaySinh_Ngay2.TabIndex = 115;
+            this.txtNgaySinh_Ngay2.TextAlignment = StringAlignment.Center;
+            this.txtNgaySinh_Ngay2.Value = "";
+            // 
+            // txtNgaySinh_Ngay1
+            // 
+            this.txtNgaySinh_Ngay1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgaySinh_Ngay1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtNgaySinh_Ngay1.Checked = false;
+            this.txtNgaySinh_Ngay1.Cursor = Cursors.Hand;
+            this.txtNgaySinh_Ngay1.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtNgaySinh_Ngay1.ForeColor = Color.Blue;
+            this.txtNgaySinh_Ngay1.Location = new Point(623, 119);
+            this.txtNgaySinh_Ngay1.Margin = new Padding(3, 4, 3, 4);
+            this.txtNgaySinh_Ngay1.Name = "txtNgaySinh_Ngay1";
+            this.txtNgaySinh_Ngay1.Size = new Size(27, 27);
+            this.txtNgaySinh_Ngay1.TabIndex = 114;
+            this.txtNgaySinh_Ngay1.TextAlignment = StringAlignment.Center;
+            this.txtNgaySinh_Ngay1.Value = "";
+            // 
+            // groupPanel3
+            // 
+            this.groupPanel3.BackColor = SystemColors.Window;
+            this.groupPanel3.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.groupPanel3.Controls.Add(this.txtTongSoNDT_3);
+            this.groupPanel3.Controls.Add(this.txtChuyenDen);
+            this.groupPanel3.Controls.Add(this.txtTongSoNDT_2);
+            this.groupPanel3.Controls.Add(this.txtTongSoNDT_1);
+            this.groupPanel3.Controls.Add(this.txtRaVien_ThoiGian);
+            this.groupPanel3.Controls.Add(this.labelX81);
+            this.groupPanel3.Controls.Add(this.txtRaVien_DuaVe);
+            this.groupPanel3.Controls.Add(this.labelX77);
+            this.groupPanel3.Controls.Add(this.txtRaVien_BoVe);
+            this.groupPanel3.Controls.Add(this.txtRaVien_XinVe);
+            this.groupPanel3.Controls.Add(this.txtRaVien_RaVien);
+            this.groupPanel3.Controls.Add(this.labelX78);
+            this.groupPanel3.Controls.Add(this.labelX79);
+            this.groupPanel3.Controls.Add(this.labelX80);
+            this.groupPanel3.Controls.Add(this.labelX76);
+            this.groupPanel3.Controls.Add(this.labelX74);
+            this.groupPanel3.Controls.Add(this.txtChuyenVien_CK);
+            this.groupPanel3.Controls.Add(this.txtChuyenVien_TuyenDuoi);
+            this.groupPanel3.Controls.Add(this.txtChuyenVien_TuyenTren);
+            this.groupPanel3.Controls.Add(this.labelX70);
+            this.groupPanel3.Controls.Add(this.labelX71);
+            this.groupPanel3.Controls.Add(this.labelX72);
+            this.groupPanel3.Controls.Add(this.labelX73);
+            this.groupPanel3.DisabledBackColor = Color.Empty;
+            this.groupPanel3.Location = new Point(496, 453);
+            this.groupPanel3.Name = "groupPanel3";
+            this.groupPanel3.Size = new Size(485, 173);
+            // 
+            // 
+            // 
+            this.groupPanel3.Style.BackColor = Color.White;
+            this.groupPanel3.Style.BackColor2 = Color.White;
+            this.groupPanel3.Style.BackColorGradientAngle = 90;
+            this.groupPanel3.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel3.Style.BorderBottomWidth = 1;
+            this.groupPanel3.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel3.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel3.Style.BorderLeftWidth = 1;
+            this.groupPanel3.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel3.Style.BorderRightWidth = 1;
+            this.groupPanel3.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel3.Style.BorderTopWidth = 1;
+            this.groupPanel3.Style.CornerDiameter = 4;
+            this.groupPanel3.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupPanel3.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.groupPanel3.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.groupPanel3.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            // 
+            // 
+            // 
+            this.groupPanel3.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            // 
+            // 
+            // 
+            this.groupPanel3.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupPanel3.TabIndex = 113;
+            // 
+            // txtTongSoNDT_3
+            // 
+            this.txtTongSoNDT_3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtTongSoNDT_3.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtTongSoNDT_3.Checked = false;
+            this.txtTongSoNDT_3.Cursor = Cursors.Hand;
+            this.txtTongSoNDT_3.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtTongSoNDT_3.ForeColor = Color.Blue;
+            this.txtTongSoNDT_3.Location = new Point(453, 139);
+            this.txtTongSoNDT_3.Margin = new Padding(3, 4, 3, 4);
+            this.txtTongSoNDT_3.Name = "txtTongSoNDT_3";
+            this.txtTongSoNDT_3.Size = new Size(27, 27);
+            this.txtTongSoNDT_3.TabIndex = 195;
+            this.txtTongSoNDT_3.TextAlignment = StringAlignment.Center;
+            this.txtTongSoNDT_3.Value = "";
+            // 
+            // txtChuyenDen
+            // 
+            this.txtChuyenDen.BackColor = Color.White;
+            // 
+            // 
+            // 
+            this.txtChuyenDen.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtChuyenDen.Border.BorderBottomWidth = 2;
+            this.txtChuyenDen.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtChuyenDen.Border.BorderLeftWidth = 2;
+            this.txtChuyenDen.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtChuyenDen.Border.BorderRightWidth = 2;
+            this.txtChuyenDen.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtChuyenDen.Border.BorderTopWidth = 2;
+            this.txtChuyenDen.Border.Class = "TextBoxBorder";
+            this.txtChuyenDen.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtChuyenDen.Cursor = Cursors.Arrow;
+            this.txtChuyenDen.FocusHighlightColor = Color.Ivory;
+            this.txtChuyenDen.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtChuyenDen.ForeColor = Color.Blue;
+            this.txtChuyenDen.Location = new Point(108, 32);
+            this.txtChuyenDen.Multiline = true;
+            this.txtChuyenDen.Name = "txtChuyenDen";
+            this.txtChuyenDen.PreventEnterBeep = true;
+            this.txtChuyenDen.ReadOnly = true;
+            this.txtChuyenDen.ScrollBars = ScrollBars.Both;
+            this.txtChuyenDen.Size = new Size(372, 46);
+            this.txtChuyenDen.TabIndex = 0;
+            this.txtChuyenDen.Value = "";
+            // 
+            // txtTongSoNDT_2
+            // 
+            this.txtTongSoNDT_2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtTongSoNDT_2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtTongSoNDT_2.Checked = false;
+            this.txtTongSoNDT_2.Cursor = Cursors.Hand;
+            this.txtTongSoNDT_2.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtTongSoNDT_2.ForeColor = Color.Blue;
+            this.txtTongSoNDT_2.Location = new Point(427, 139);
+            this.txtTongSoNDT_2.Margin = new Padding(3, 4, 3, 4);
+            this.txtTongSoNDT_2.Name = "txtTongSoNDT_2";
+            this.txtTongSoNDT_2.Size = new Size(27, 27);
+            this.txtTongSoNDT_2.TabIndex = 194;
+            this.txtTongSoNDT_2.TextAlignment = StringAlignment.Center;
+            this.txtTongSoNDT_2.Value = "";
+            // 
+            // txtTongSoNDT_1
+            // 
+            this.txtTongSoNDT_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtTongSoNDT_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtTongSoNDT_1.Checked = false;
+            this.txtTongSoNDT_1.Cursor = Cursors.Hand;
+            this.txtTongSoNDT_1.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtTongSoNDT_1.ForeColor = Color.Blue;
+            this.txtTongSoNDT_1.Location = new Point(401, 139);
+            this.txtTongSoNDT_1.Margin = new Padding(3, 4, 3, 4);
+            this.txtTongSoNDT_1.Name = "txtTongSoNDT_1";
+            this.txtTongSoNDT_1.Size = new Size(27, 27);
+            this.txtTongSoNDT_1.TabIndex = 193;
+            this.txtTongSoNDT_1.TextAlignment = StringAlignment.Center;
+            this.txtTongSoNDT_1.Value = "";
+            // 
+            // txtRaVien_ThoiGian
+            // 
+            this.txtRaVien_ThoiGian.BackColor = Color.White;
+            // 
+            // 
+            // 
+            this.txtRaVien_ThoiGian.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtRaVien_ThoiGian.Border.BorderBottomWidth = 2;
+            this.txtRaVien_ThoiGian.Border.BorderLeftWidth = -1;
+            this.txtRaVien_ThoiGian.Border.BorderRightWidth = -1;
+            this.txtRaVien_ThoiGian.Border.BorderTopWidth = -1;
+            this.txtRaVien_ThoiGian.Border.Class = "TextBoxBorder";
+            this.txtRaVien_ThoiGian.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtRaVien_ThoiGian.Cursor = Cursors.Arrow;
+            this.txtRaVien_ThoiGian.DisabledBackColor = Color.White;
+            this.txtRaVien_ThoiGian.FocusHighlightColor = Color.Ivory;
+            this.txtRaVien_ThoiGian.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtRaVien_ThoiGian.ForeColor = Color.Blue;
+            this.txtRaVien_ThoiGian.Location = new Point(108, 80);
+            this.txtRaVien_ThoiGian.Name = "txtRaVien_ThoiGian";
+            this.txtRaVien_ThoiGian.PreventEnterBeep = true;
+            this.txtRaVien_ThoiGian.ReadOnly = true;
+            this.txtRaVien_ThoiGian.ScrollBars = ScrollBars.Both;
+            this.txtRaVien_ThoiGian.Size = new Size(372, 27);
+            this.txtRaVien_ThoiGian.TabIndex = 0;
+            this.txtRaVien_ThoiGian.Value = "";
+            // 
+            // labelX81
+            // 
+            this.labelX81.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX81.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.labelX81.Location = new Point(6, 141);
+            this.labelX81.Margin = new Padding(3, 4, 3, 4);
+            this.labelX81.Name = "labelX81";
+            this.labelX81.Size = new Size(207, 23);
+            this.labelX81.TabIndex = 192;
+            this.labelX81.Text = "19. Tổng số ngày điều trị:";
+            // 
+            // txtRaVien_DuaVe
+            // 
+            this.txtRaVien_DuaVe.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtRaVien_DuaVe.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtRaVien_DuaVe.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtRaVien_DuaVe.Checked = false;
+            this.txtRaVien_DuaVe.Cursor = Cursors.Hand;
+            this.txtRaVien_DuaVe.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtRaVien_DuaVe.ForeColor = Color.Blue;
+            this.txtRaVien_DuaVe.Location = new Point(453, 110);
+            this.txtRaVien_DuaVe.Margin = new Padding(3, 4, 3, 4);
+            this.txtRaVien_DuaVe.Name = "txtRaVien_DuaVe";
+            this.txtRaVien_DuaVe.Size = new Size(27, 27);
+            this.txtRaVien_DuaVe.TabIndex = 190;
+            this.txtRaVien_DuaVe.TextAlignment = StringAlignment.Center;
+            this.txtRaVien_DuaVe.Value = "";
+            // 
+            // labelX77
+            // 
+            this.labelX77.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX77.Font = new Font("Times New Roman", 12.75F, FontStyle.Italic, GraphicsUnit.Point, (0));
+            this.labelX77.Location = new Point(376, 112);
+            this.labelX77.Margin = new Padding(3, 4, 3, 4);
+            this.labelX77.Name = "labelX77";
+            this.labelX77.Size = new Size(69, 23);
+            this.labelX77.TabIndex = 191;
+            this.labelX77.Text = "4. Đưa về";
+            // 
+            // txtRaVien_BoVe
+            // 
+            this.txtRaVien_BoVe.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtRaVien_BoVe.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtRaVien_BoVe.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtRaVien_BoVe.Checked = false;
+            this.txtRaVien_BoVe.Cursor = Cursors.Hand;
+            this.txtRaVien_BoVe.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtRaVien_BoVe.ForeColor = Color.Blue;
+            this.txtRaVien_BoVe.Location = new Point(337, 110);
+            this.txtRaVien_BoVe.Margin = new Padding(3, 4, 3, 4);
+            this.txtRaVien_BoVe.Name = "txtRaVien_BoVe";
+            this.txtRaVien_BoVe.Size = new Size(27, 27);
+            this.txtRaVien_BoVe.TabIndex = 184;
+            this.txtRaVien_BoVe.TextAlignment = StringAlignment.Center;
+            this.txtRaVien_BoVe.Value = "";
+            // 
+            // txtRaVien_XinVe
+            // 
+            this.txtRaVien_XinVe.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtRaVien_XinVe.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtRaVien_XinVe.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtRaVien_XinVe.Checked = false;
+            this.txtRaVien_XinVe.Cursor = Cursors.Hand;
+            this.txtRaVien_XinVe.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtRaVien_XinVe.ForeColor = Color.Blue;
+            this.txtRaVien_XinVe.Location = new Point(224, 110);
+            this.txtRaVien_XinVe.Margin = new Padding(3, 4, 3, 4);
+            this.txtRaVien_XinVe.Name = "txtRaVien_XinVe";
+            this.txtRaVien_XinVe.Size = new Size(27, 27);
+            this.txtRaVien_XinVe.TabIndex = 185;
+            this.txtRaVien_XinVe.TextAlignment = StringAlignment.Center;
+            this.txtRaVien_XinVe.Value = "";
+            // 
+            // txtRaVien_RaVien
+            // 
+            this.txtRaVien_RaVien.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtRaVien_RaVien.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtRaVien_RaVien.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtRaVien_RaVien.Checked = false;
+            this.txtRaVien_RaVien.Cursor = Cursors.Hand;
+            this.txtRaVien_RaVien.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.txtRaVien_RaVien.ForeColor = Color.Blue;
+            this.txtRaVien_RaVien.Location = new Point(107, 110);
+            this.txtRaVien_RaVien.Margin = new Padding(3, 4, 3, 4);
+            this.txtRaVien_RaVien.Name = "txtRaVien_RaVien";
+            this.txtRaVien_RaVien.Size = new Size(27, 27);
+            this.txtRaVien_RaVien.TabIndex = 186;
+            this.txtRaVien_RaVien.TextAlignment = StringAlignment.Center;
+            this.txtRaVien_RaVien.Value = "";
+            // 
+            // labelX78
+            // 
+            this.labelX78.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX78.Font = new Font("Times New Roman", 12.75F, FontStyle.Italic, GraphicsUnit.Point, (0));
+            this.labelX78.Location = new Point(270, 112);
+            this.labelX78.Margin = new Padding(3, 4, 3, 4);
+            this.labelX78.Name = "labelX78";
+            this.labelX78.Size = new Size(59, 23);
+            this.labelX78.TabIndex = 187;
+            this.labelX78.Text = "3. Bỏ về";
+            // 
+            // labelX79
+            // 
+            this.labelX79.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX79.Font = new Font("Times New Roman", 12.75F, FontStyle.Italic, GraphicsUnit.Point, (0));
+            this.labelX79.Location = new Point(153, 112);
+            this.labelX79.Margin = new Padding(3, 4, 3, 4);
+            this.labelX79.Name = "labelX79";
+            this.labelX79.Size = new Size(65, 23);
+            this.labelX79.TabIndex = 188;
+            this.labelX79.Text = "2. Xin về";
+            // 
+            // labelX80
+            // 
+            this.labelX80.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX80.Font = new Font("Times New Roman", 12.75F, FontStyle.Italic, GraphicsUnit.Point, (0));
+            this.labelX80.Location = new Point(29, 112);
+            this.labelX80.Margin = new Padding(3, 4, 3, 4);
+            this.labelX80.Name = "labelX80";
+            this.labelX80.Size = new Size(72, 23);
+            this.labelX80.TabIndex = 189;
+            this.labelX80.Text = "1. Ra viện";
+            // 
+            // labelX76
+            // 
+            this.labelX76.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX76.Font = new Font("Times New Roman", 12.75F, FontStyle.Regular, GraphicsUnit.Point, (0));
+            this.labelX76.Location = new Point(6, 84);
+            this.labelX76.Margin = new Padding(3, 4, 3, 4);
+            this.labelX76.Name = "labelX76";
+            this.labelX76.Size = new Size(95, 23);
+            this.labelX76.TabIndex = 183;
+            this.labelX76.Text = "18. Ra viện:";
+        }
+        #endregion [ Component Designer generated code ]
+    }
+}

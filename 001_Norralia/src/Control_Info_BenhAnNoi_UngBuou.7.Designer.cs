@@ -1,0 +1,694 @@
+using Medibox.Class;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Norralia
+{
+    public partial class Control_Info_BenhAnNoi_UngBuou : Control_Info_DieuTri_HoSoBenhAn_Base
+    {
+        private void InitializeComponentPart15()
+        {
+            //
+            //txtChuyenKhoa2_SNDT_2
+            //
+            this.txtChuyenKhoa2_SNDT_2.ForeColor = System.Drawing.Color.Blue;
+            this.txtChuyenKhoa2_SNDT_2.Location = new System.Drawing.Point(453, 110);
+            this.txtChuyenKhoa2_SNDT_2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtChuyenKhoa2_SNDT_2.Name = "txtChuyenKhoa2_SNDT_2";
+            this.txtChuyenKhoa2_SNDT_2.Size = new System.Drawing.Size(27, 27);
+            this.txtChuyenKhoa2_SNDT_2.TabIndex = 187;
+            this.txtChuyenKhoa2_SNDT_2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtChuyenKhoa2_SNDT_2.Value = "";
+            //
+            //txtChuyenKhoa2_SNDT_1
+            //
+            this.txtChuyenKhoa2_SNDT_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtChuyenKhoa2_SNDT_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtChuyenKhoa2_SNDT_1.Checked = false;
+            this.txtChuyenKhoa2_SNDT_1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtChuyenKhoa2_SNDT_1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtChuyenKhoa2_SNDT_1.ForeColor = System.Drawing.Color.Blue;
+            this.txtChuyenKhoa2_SNDT_1.Location = new System.Drawing.Point(427, 110);
+            this.txtChuyenKhoa2_SNDT_1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtChuyenKhoa2_SNDT_1.Name = "txtChuyenKhoa2_SNDT_1";
+            this.txtChuyenKhoa2_SNDT_1.Size = new System.Drawing.Size(27, 27);
+            this.txtChuyenKhoa2_SNDT_1.TabIndex = 186;
+            this.txtChuyenKhoa2_SNDT_1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtChuyenKhoa2_SNDT_1.Value = "";
+            //
+            //labelX67
+            //
+            this.labelX67.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX67.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX67.Location = new System.Drawing.Point(29, 112);
+            this.labelX67.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX67.Name = "labelX67";
+            this.labelX67.Size = new System.Drawing.Size(72, 23);
+            this.labelX67.TabIndex = 185;
+            this.labelX67.Text = "Khoa";
+            //
+            //txtChuyenKhoa1
+            //
+            this.txtChuyenKhoa1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtChuyenKhoa1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtChuyenKhoa1.Checked = false;
+            this.txtChuyenKhoa1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtChuyenKhoa1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtChuyenKhoa1.ForeColor = System.Drawing.Color.Blue;
+            this.txtChuyenKhoa1.Location = new System.Drawing.Point(100, 81);
+            this.txtChuyenKhoa1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtChuyenKhoa1.Name = "txtChuyenKhoa1";
+            this.txtChuyenKhoa1.Size = new System.Drawing.Size(148, 27);
+            this.txtChuyenKhoa1.TabIndex = 183;
+            this.txtChuyenKhoa1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtChuyenKhoa1.Value = "";
+            //
+            //labelX66
+            //
+            this.labelX66.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX66.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX66.Location = new System.Drawing.Point(3, 83);
+            this.labelX66.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX66.Name = "labelX66";
+            this.labelX66.Size = new System.Drawing.Size(98, 23);
+            this.labelX66.TabIndex = 182;
+            this.labelX66.Text = "16. Chuyển";
+            //
+            //txtChuyenKhoa1_SNDT_2
+            //
+            this.txtChuyenKhoa1_SNDT_2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtChuyenKhoa1_SNDT_2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtChuyenKhoa1_SNDT_2.Checked = false;
+            this.txtChuyenKhoa1_SNDT_2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtChuyenKhoa1_SNDT_2.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtChuyenKhoa1_SNDT_2.ForeColor = System.Drawing.Color.Blue;
+            this.txtChuyenKhoa1_SNDT_2.Location = new System.Drawing.Point(453, 81);
+            this.txtChuyenKhoa1_SNDT_2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtChuyenKhoa1_SNDT_2.Name = "txtChuyenKhoa1_SNDT_2";
+            this.txtChuyenKhoa1_SNDT_2.Size = new System.Drawing.Size(27, 27);
+            this.txtChuyenKhoa1_SNDT_2.TabIndex = 181;
+            this.txtChuyenKhoa1_SNDT_2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtChuyenKhoa1_SNDT_2.Value = "";
+            //
+            //txtChuyenKhoa1_SNDT_1
+            //
+            this.txtChuyenKhoa1_SNDT_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtChuyenKhoa1_SNDT_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtChuyenKhoa1_SNDT_1.Checked = false;
+            this.txtChuyenKhoa1_SNDT_1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtChuyenKhoa1_SNDT_1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtChuyenKhoa1_SNDT_1.ForeColor = System.Drawing.Color.Blue;
+            this.txtChuyenKhoa1_SNDT_1.Location = new System.Drawing.Point(427, 81);
+            this.txtChuyenKhoa1_SNDT_1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtChuyenKhoa1_SNDT_1.Name = "txtChuyenKhoa1_SNDT_1";
+            this.txtChuyenKhoa1_SNDT_1.Size = new System.Drawing.Size(27, 27);
+            this.txtChuyenKhoa1_SNDT_1.TabIndex = 180;
+            this.txtChuyenKhoa1_SNDT_1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtChuyenKhoa1_SNDT_1.Value = "";
+            //
+            //txtVaoKhoa
+            //
+            this.txtVaoKhoa.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtVaoKhoa.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtVaoKhoa.Checked = false;
+            this.txtVaoKhoa.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtVaoKhoa.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtVaoKhoa.ForeColor = System.Drawing.Color.Blue;
+            this.txtVaoKhoa.Location = new System.Drawing.Point(100, 32);
+            this.txtVaoKhoa.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtVaoKhoa.Name = "txtVaoKhoa";
+            this.txtVaoKhoa.Size = new System.Drawing.Size(148, 27);
+            this.txtVaoKhoa.TabIndex = 178;
+            this.txtVaoKhoa.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtVaoKhoa.Value = "";
+            //
+            //labelX63
+            //
+            this.labelX63.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX63.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX63.Location = new System.Drawing.Point(153, 3);
+            this.labelX63.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX63.Name = "labelX63";
+            this.labelX63.Size = new System.Drawing.Size(56, 23);
+            this.labelX63.TabIndex = 172;
+            this.labelX63.Text = "Khoa";
+            //
+            //labelX62
+            //
+            this.labelX62.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX62.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX62.Location = new System.Drawing.Point(3, 34);
+            this.labelX62.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX62.Name = "labelX62";
+            this.labelX62.Size = new System.Drawing.Size(98, 23);
+            this.labelX62.TabIndex = 171;
+            this.labelX62.Text = "15. Vào khoa";
+            //
+            //txtVaoKhoa_SNDT_2
+            //
+            this.txtVaoKhoa_SNDT_2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtVaoKhoa_SNDT_2.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtVaoKhoa_SNDT_2.Checked = false;
+            this.txtVaoKhoa_SNDT_2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtVaoKhoa_SNDT_2.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtVaoKhoa_SNDT_2.ForeColor = System.Drawing.Color.Blue;
+            this.txtVaoKhoa_SNDT_2.Location = new System.Drawing.Point(453, 32);
+            this.txtVaoKhoa_SNDT_2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtVaoKhoa_SNDT_2.Name = "txtVaoKhoa_SNDT_2";
+            this.txtVaoKhoa_SNDT_2.Size = new System.Drawing.Size(27, 27);
+            this.txtVaoKhoa_SNDT_2.TabIndex = 129;
+            this.txtVaoKhoa_SNDT_2.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtVaoKhoa_SNDT_2.Value = "";
+            //
+            //txtVaoKhoa_SNDT_1
+            //
+            this.txtVaoKhoa_SNDT_1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtVaoKhoa_SNDT_1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtVaoKhoa_SNDT_1.Checked = false;
+            this.txtVaoKhoa_SNDT_1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtVaoKhoa_SNDT_1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtVaoKhoa_SNDT_1.ForeColor = System.Drawing.Color.Blue;
+            this.txtVaoKhoa_SNDT_1.Location = new System.Drawing.Point(427, 32);
+            this.txtVaoKhoa_SNDT_1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtVaoKhoa_SNDT_1.Name = "txtVaoKhoa_SNDT_1";
+            this.txtVaoKhoa_SNDT_1.Size = new System.Drawing.Size(27, 27);
+            this.txtVaoKhoa_SNDT_1.TabIndex = 128;
+            this.txtVaoKhoa_SNDT_1.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtVaoKhoa_SNDT_1.Value = "";
+            //
+            //labelX6
+            //
+            this.labelX6.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX6.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX6.Location = new System.Drawing.Point(395, 3);
+            this.labelX6.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX6.Name = "labelX6";
+            this.labelX6.Size = new System.Drawing.Size(85, 23);
+            this.labelX6.TabIndex = 120;
+            this.labelX6.Text = "Số ngày ĐTr";
+            this.labelX6.TextAlignment = System.Drawing.StringAlignment.Far;
+            //
+            //labelX61
+            //
+            this.labelX61.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX61.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX61.Location = new System.Drawing.Point(283, 3);
+            this.labelX61.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX61.Name = "labelX61";
+            this.labelX61.Size = new System.Drawing.Size(104, 23);
+            this.labelX61.TabIndex = 120;
+            this.labelX61.Text = "ng / th / năm";
+            this.labelX61.TextAlignment = System.Drawing.StringAlignment.Center;
+            //
+            //groupInfo
+            //
+            this.groupInfo.BackColor = System.Drawing.SystemColors.Window;
+            this.groupInfo.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.groupInfo.Controls.Add(this.txtVaoKhoaDieuTri);
+            this.groupInfo.Controls.Add(this.txtVaoKKB);
+            this.groupInfo.Controls.Add(this.txtVaoCapCuu);
+            this.groupInfo.Controls.Add(this.labelX21);
+            this.groupInfo.Controls.Add(this.labelX20);
+            this.groupInfo.Controls.Add(this.labelX19);
+            this.groupInfo.Controls.Add(this.txtNgayVaoVien);
+            this.groupInfo.Controls.Add(this.labelX14);
+            this.groupInfo.Controls.Add(this.labelX1);
+            this.groupInfo.DisabledBackColor = System.Drawing.Color.Empty;
+            this.groupInfo.Location = new System.Drawing.Point(12, 383);
+            this.groupInfo.Name = "groupInfo";
+            this.groupInfo.Size = new System.Drawing.Size(485, 71);
+            this.groupInfo.Style.BackColor = System.Drawing.Color.White;
+            this.groupInfo.Style.BackColor2 = System.Drawing.Color.White;
+            this.groupInfo.Style.BackColorGradientAngle = 90;
+            this.groupInfo.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupInfo.Style.BorderBottomWidth = 1;
+            this.groupInfo.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupInfo.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupInfo.Style.BorderLeftWidth = 1;
+            this.groupInfo.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupInfo.Style.BorderRightWidth = 1;
+            this.groupInfo.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupInfo.Style.BorderTopWidth = 1;
+            this.groupInfo.Style.CornerDiameter = 4;
+            this.groupInfo.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupInfo.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.groupInfo.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.groupInfo.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.groupInfo.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupInfo.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupInfo.TabIndex = 113;
+            // 
+            // txtVaoKhoaDieuTri
+            // 
+            this.txtVaoKhoaDieuTri.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtVaoKhoaDieuTri.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtVaoKhoaDieuTri.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtVaoKhoaDieuTri.Checked = false;
+            this.txtVaoKhoaDieuTri.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtVaoKhoaDieuTri.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtVaoKhoaDieuTri.ForeColor = System.Drawing.Color.Blue;
+            this.txtVaoKhoaDieuTri.Location = new System.Drawing.Point(453, 36);
+            this.txtVaoKhoaDieuTri.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtVaoKhoaDieuTri.Name = "txtVaoKhoaDieuTri";
+            this.txtVaoKhoaDieuTri.Size = new System.Drawing.Size(27, 27);
+            this.txtVaoKhoaDieuTri.TabIndex = 111;
+            this.txtVaoKhoaDieuTri.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtVaoKhoaDieuTri.Value = "";
+            // 
+            // txtVaoKKB
+            // 
+            this.txtVaoKKB.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtVaoKKB.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtVaoKKB.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtVaoKKB.Checked = false;
+            this.txtVaoKKB.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtVaoKKB.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtVaoKKB.ForeColor = System.Drawing.Color.Blue;
+            this.txtVaoKKB.Location = new System.Drawing.Point(304, 36);
+            this.txtVaoKKB.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtVaoKKB.Name = "txtVaoKKB";
+            this.txtVaoKKB.Size = new System.Drawing.Size(27, 27);
+            this.txtVaoKKB.TabIndex = 111;
+            this.txtVaoKKB.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtVaoKKB.Value = "";
+            // 
+            // txtVaoCapCuu
+            // 
+            this.txtVaoCapCuu.BackgroundStyle.BorderLeftWidth = 1;
+            this.txtVaoCapCuu.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtVaoCapCuu.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.txtVaoCapCuu.Checked = false;
+            this.txtVaoCapCuu.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtVaoCapCuu.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtVaoCapCuu.ForeColor = System.Drawing.Color.Blue;
+            this.txtVaoCapCuu.Location = new System.Drawing.Point(216, 36);
+            this.txtVaoCapCuu.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.txtVaoCapCuu.Name = "txtVaoCapCuu";
+            this.txtVaoCapCuu.Size = new System.Drawing.Size(27, 27);
+            this.txtVaoCapCuu.TabIndex = 111;
+            this.txtVaoCapCuu.TextAlignment = System.Drawing.StringAlignment.Center;
+            this.txtVaoCapCuu.Value = "";
+            // 
+            // labelX21
+            // 
+            this.labelX21.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX21.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX21.Location = new System.Drawing.Point(337, 38);
+            this.labelX21.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX21.Name = "labelX21";
+            this.labelX21.Size = new System.Drawing.Size(115, 23);
+            this.labelX21.TabIndex = 111;
+            this.labelX21.Text = "3. Khoa điều trị";
+            // 
+            // labelX20
+            // 
+            this.labelX20.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX20.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX20.Location = new System.Drawing.Point(248, 38);
+            this.labelX20.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX20.Name = "labelX20";
+            this.labelX20.Size = new System.Drawing.Size(51, 23);
+            this.labelX20.TabIndex = 111;
+            this.labelX20.Text = "2. KKB";
+            // 
+            // labelX19
+            // 
+            this.labelX19.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX19.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX19.Location = new System.Drawing.Point(133, 38);
+            this.labelX19.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX19.Name = "labelX19";
+            this.labelX19.Size = new System.Drawing.Size(84, 23);
+            this.labelX19.TabIndex = 111;
+            this.labelX19.Text = "1. Cấp cứu";
+            // 
+            // txtNgayVaoVien
+            // 
+            this.txtNgayVaoVien.BackColor = System.Drawing.Color.White;
+            this.txtNgayVaoVien.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtNgayVaoVien.Border.BorderBottomWidth = 2;
+            this.txtNgayVaoVien.Border.BorderLeftWidth = -1;
+            this.txtNgayVaoVien.Border.BorderRightWidth = -1;
+            this.txtNgayVaoVien.Border.BorderTopWidth = -1;
+            this.txtNgayVaoVien.Border.Class = "TextBoxBorder";
+            this.txtNgayVaoVien.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtNgayVaoVien.Cursor = System.Windows.Forms.Cursors.Arrow;
+            this.txtNgayVaoVien.DisabledBackColor = System.Drawing.Color.White;
+            this.txtNgayVaoVien.FocusHighlightColor = System.Drawing.Color.Ivory;
+            this.txtNgayVaoVien.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNgayVaoVien.ForeColor = System.Drawing.Color.Blue;
+            this.txtNgayVaoVien.Location = new System.Drawing.Point(107, 7);
+            this.txtNgayVaoVien.Name = "txtNgayVaoVien";
+            this.txtNgayVaoVien.PreventEnterBeep = true;
+            this.txtNgayVaoVien.ReadOnly = true;
+            this.txtNgayVaoVien.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtNgayVaoVien.Size = new System.Drawing.Size(373, 27);
+            this.txtNgayVaoVien.TabIndex = 0;
+            this.txtNgayVaoVien.Value = "";
+            // 
+            // labelX14
+            // 
+            this.labelX14.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX14.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX14.Location = new System.Drawing.Point(3, 38);
+            this.labelX14.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX14.Name = "labelX14";
+            this.labelX14.Size = new System.Drawing.Size(124, 23);
+            this.labelX14.TabIndex = 111;
+            this.labelX14.Text = "13. Trực tiếp vào:";
+            // 
+            // labelX1
+            // 
+            this.labelX1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX1.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX1.Location = new System.Drawing.Point(3, 11);
+            this.labelX1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX1.Name = "labelX1";
+            this.labelX1.Size = new System.Drawing.Size(98, 23);
+            this.labelX1.TabIndex = 111;
+            this.labelX1.Text = "12. Vào viện:";
+            // 
+            // labelX16
+            // 
+            this.labelX16.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX16.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX16.Location = new System.Drawing.Point(896, 95);
+            this.labelX16.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX16.Name = "labelX16";
+            this.labelX16.Size = new System.Drawing.Size(56, 23);
+            this.labelX16.TabIndex = 111;
+            this.labelX16.Text = "Tuổi";
+            this.labelX16.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // labelX15
+            // 
+            this.labelX15.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX15.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX15.Location = new System.Drawing.Point(518, 123);
+            this.labelX15.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX15.Name = "labelX15";
+            this.labelX15.Size = new System.Drawing.Size(103, 23);
+            this.labelX15.TabIndex = 111;
+            this.labelX15.Text = "2. Sinh ngày:";
+            // 
+            // labelX13
+            // 
+            this.labelX13.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX13.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX13.Location = new System.Drawing.Point(12, 1308);
+            this.labelX13.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX13.Name = "labelX13";
+            this.labelX13.Size = new System.Drawing.Size(198, 23);
+            this.labelX13.TabIndex = 111;
+            this.labelX13.Text = "...";
+            // 
+            // labelX18
+            // 
+            this.labelX18.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX18.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX18.Location = new System.Drawing.Point(12, 123);
+            this.labelX18.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX18.Name = "labelX18";
+            this.labelX18.Size = new System.Drawing.Size(173, 23);
+            this.labelX18.TabIndex = 111;
+            this.labelX18.Text = "1. Họ và tên (IN HOA):";
+            // 
+            // labelX7
+            // 
+            this.labelX7.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX7.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX7.Location = new System.Drawing.Point(12, 63);
+            this.labelX7.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX7.Name = "labelX7";
+            this.labelX7.Size = new System.Drawing.Size(85, 23);
+            this.labelX7.TabIndex = 111;
+            this.labelX7.Text = "Khoa: ";
+            // 
+            // labelX11
+            // 
+            this.labelX11.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX11.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX11.Location = new System.Drawing.Point(727, 35);
+            this.labelX11.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX11.Name = "labelX11";
+            this.labelX11.Size = new System.Drawing.Size(82, 23);
+            this.labelX11.TabIndex = 111;
+            this.labelX11.Text = "Mã y tế: ";
+            // 
+            // labelX5
+            // 
+            this.labelX5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX5.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX5.Location = new System.Drawing.Point(12, 35);
+            this.labelX5.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX5.Name = "labelX5";
+            this.labelX5.Size = new System.Drawing.Size(85, 23);
+            this.labelX5.TabIndex = 111;
+            this.labelX5.Text = "Bệnh viện: ";
+            // 
+            // labelX9
+            // 
+            this.labelX9.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX9.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX9.Location = new System.Drawing.Point(727, 7);
+            this.labelX9.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX9.Name = "labelX9";
+            this.labelX9.Size = new System.Drawing.Size(82, 23);
+            this.labelX9.TabIndex = 111;
+            this.labelX9.Text = "Số lưu trữ: ";
+            // 
+            // labelX3
+            // 
+            this.labelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX3.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX3.Location = new System.Drawing.Point(12, 7);
+            this.labelX3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX3.Name = "labelX3";
+            this.labelX3.Size = new System.Drawing.Size(85, 23);
+            this.labelX3.TabIndex = 111;
+            this.labelX3.Text = "Sở Y Tế: ";
+            // 
+            // labelX2
+            // 
+            this.labelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX2.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX2.FontBold = true;
+            this.labelX2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.labelX2.Location = new System.Drawing.Point(382, 2);
+            this.labelX2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX2.Name = "labelX2";
+            this.labelX2.Size = new System.Drawing.Size(328, 33);
+            this.labelX2.TabIndex = 110;
+            this.labelX2.Text = "BỆNH ÁN UNG BƯỚU";
+            this.labelX2.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // labelX17
+            // 
+            this.labelX17.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX17.Font = new System.Drawing.Font("Times New Roman", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX17.FontBold = true;
+            this.labelX17.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.labelX17.Location = new System.Drawing.Point(12, 354);
+            this.labelX17.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX17.Name = "labelX17";
+            this.labelX17.Size = new System.Drawing.Size(265, 23);
+            this.labelX17.TabIndex = 110;
+            this.labelX17.Text = "II. QUẢN LÝ NGƯỜI BỆNH:";
+            // 
+            // labelX4
+            // 
+            this.labelX4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX4.Font = new System.Drawing.Font("Times New Roman", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX4.FontBold = true;
+            this.labelX4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.labelX4.Location = new System.Drawing.Point(12, 93);
+            this.labelX4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX4.Name = "labelX4";
+            this.labelX4.Size = new System.Drawing.Size(187, 23);
+            this.labelX4.TabIndex = 110;
+            this.labelX4.Text = "I. HÀNH CHÍNH:";
+            //
+            //tabTrang1
+            //
+            this.tabTrang1.AttachedControl = this.superTabControlPanel1;
+            this.tabTrang1.GlobalItem = false;
+            this.tabTrang1.Name = "tabTrang1";
+            this.tabTrang1.Text = "TRANG 1";
+            //
+            //superTabControlPanel4
+            //
+            this.superTabControlPanel4.Controls.Add(this.panelEx6);
+            this.superTabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.superTabControlPanel4.Location = new System.Drawing.Point(0, 31);
+            this.superTabControlPanel4.Name = "superTabControlPanel4";
+            this.superTabControlPanel4.Size = new System.Drawing.Size(1000, 646);
+            this.superTabControlPanel4.TabIndex = 17;
+            this.superTabControlPanel4.TabItem = this.tabTrangBia;
+            //
+            //panelEx6
+            //
+            this.panelEx6.AutoScroll = true;
+            this.panelEx6.CanvasColor = System.Drawing.Color.FromArgb(246, 246, 246);
+            this.panelEx6.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.panelEx6.Controls.Add(this.labelX213);
+            this.panelEx6.Controls.Add(this.txtBia_RaVien);
+            this.panelEx6.Controls.Add(this.txtBia_VaoVien);
+            this.panelEx6.Controls.Add(this.txtBia_NgaySinh);
+            this.panelEx6.Controls.Add(this.txtBia_HoTen);
+            this.panelEx6.Controls.Add(this.txtBia_DiaChi);
+            this.panelEx6.Controls.Add(this.txtBia_GioiTinh);
+            this.panelEx6.Controls.Add(this.txtBia_KhoaDieuTri);
+            this.panelEx6.Controls.Add(this.txtBia_BenhVien);
+            this.panelEx6.Controls.Add(this.txtBia_SoYTe);
+            this.panelEx6.Controls.Add(this.txtBia_MaNguoiBenh);
+            this.panelEx6.Controls.Add(this.txtBia_MaYTe);
+            this.panelEx6.Controls.Add(this.txtBia_SoLuuTru);
+            this.panelEx6.Controls.Add(this.labelX214);
+            this.panelEx6.Controls.Add(this.labelX222);
+            this.panelEx6.Controls.Add(this.labelX223);
+            this.panelEx6.Controls.Add(this.labelX224);
+            this.panelEx6.Controls.Add(this.labelX225);
+            this.panelEx6.Controls.Add(this.labelX226);
+            this.panelEx6.Controls.Add(this.labelX227);
+            this.panelEx6.Controls.Add(this.labelX228);
+            this.panelEx6.Controls.Add(this.labelX229);
+            this.panelEx6.Controls.Add(this.labelX230);
+            this.panelEx6.DisabledBackColor = System.Drawing.Color.Empty;
+            this.panelEx6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelEx6.Location = new System.Drawing.Point(0, 0);
+            this.panelEx6.Name = "panelEx6";
+            this.panelEx6.Size = new System.Drawing.Size(1000, 646);
+            this.panelEx6.Style.BackColor1.Color = System.Drawing.Color.White;
+            this.panelEx6.Style.BackColor2.Color = System.Drawing.Color.White;
+            this.panelEx6.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.panelEx6.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.panelEx6.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left;
+            this.panelEx6.TabIndex = 39;
+            //
+            //labelX213
+            //
+            this.labelX213.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX213.Font = new System.Drawing.Font("Times New Roman", 30F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX213.FontBold = true;
+            this.labelX213.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.labelX213.Location = new System.Drawing.Point(12, 107);
+            this.labelX213.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.labelX213.Name = "labelX213";
+            this.labelX213.Size = new System.Drawing.Size(969, 50);
+            this.labelX213.TabIndex = 114;
+            this.labelX213.Text = "BỆNH ÁN UNG BƯỚU";
+            this.labelX213.TextAlignment = System.Drawing.StringAlignment.Center;
+            //
+            //txtBia_RaVien
+            //
+            this.txtBia_RaVien.BackColor = System.Drawing.Color.White;
+            this.txtBia_RaVien.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtBia_RaVien.Border.BorderBottomWidth = 2;
+            this.txtBia_RaVien.Border.BorderLeftWidth = -1;
+            this.txtBia_RaVien.Border.BorderRightWidth = -1;
+            this.txtBia_RaVien.Border.BorderTopWidth = -1;
+            this.txtBia_RaVien.Border.Class = "TextBoxBorder";
+            this.txtBia_RaVien.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtBia_RaVien.Cursor = System.Windows.Forms.Cursors.Arrow;
+            this.txtBia_RaVien.DisabledBackColor = System.Drawing.Color.White;
+            this.txtBia_RaVien.FocusHighlightColor = System.Drawing.Color.Ivory;
+            this.txtBia_RaVien.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBia_RaVien.ForeColor = System.Drawing.Color.Blue;
+            this.txtBia_RaVien.Location = new System.Drawing.Point(510, 346);
+            this.txtBia_RaVien.Name = "txtBia_RaVien";
+            this.txtBia_RaVien.PreventEnterBeep = true;
+            this.txtBia_RaVien.ReadOnly = true;
+            this.txtBia_RaVien.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtBia_RaVien.Size = new System.Drawing.Size(385, 27);
+            this.txtBia_RaVien.TabIndex = 0;
+            this.txtBia_RaVien.Value = "";
+            //
+            //txtBia_VaoVien
+            //
+            this.txtBia_VaoVien.BackColor = System.Drawing.Color.White;
+            this.txtBia_VaoVien.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtBia_VaoVien.Border.BorderBottomWidth = 2;
+            this.txtBia_VaoVien.Border.BorderLeftWidth = -1;
+            this.txtBia_VaoVien.Border.BorderRightWidth = -1;
+            this.txtBia_VaoVien.Border.BorderTopWidth = -1;
+            this.txtBia_VaoVien.Border.Class = "TextBoxBorder";
+            this.txtBia_VaoVien.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtBia_VaoVien.Cursor = System.Windows.Forms.Cursors.Arrow;
+            this.txtBia_VaoVien.DisabledBackColor = System.Drawing.Color.White;
+            this.txtBia_VaoVien.FocusHighlightColor = System.Drawing.Color.Ivory;
+            this.txtBia_VaoVien.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBia_VaoVien.ForeColor = System.Drawing.Color.Blue;
+            this.txtBia_VaoVien.Location = new System.Drawing.Point(189, 351);
+            this.txtBia_VaoVien.Name = "txtBia_VaoVien";
+            this.txtBia_VaoVien.PreventEnterBeep = true;
+            this.txtBia_VaoVien.ReadOnly = true;
+            this.txtBia_VaoVien.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtBia_VaoVien.Size = new System.Drawing.Size(245, 27);
+            this.txtBia_VaoVien.TabIndex = 0;
+            this.txtBia_VaoVien.Value = "";
+            //
+            //txtBia_NgaySinh
+            //
+            this.txtBia_NgaySinh.BackColor = System.Drawing.Color.White;
+            this.txtBia_NgaySinh.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtBia_NgaySinh.Border.BorderBottomWidth = 2;
+            this.txtBia_NgaySinh.Border.BorderLeftWidth = -1;
+            this.txtBia_NgaySinh.Border.BorderRightWidth = -1;
+            this.txtBia_NgaySinh.Border.BorderTopWidth = -1;
+            this.txtBia_NgaySinh.Border.Class = "TextBoxBorder";
+            this.txtBia_NgaySinh.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtBia_NgaySinh.Cursor = System.Windows.Forms.Cursors.Arrow;
+            this.txtBia_NgaySinh.DisabledBackColor = System.Drawing.Color.White;
+            this.txtBia_NgaySinh.FocusHighlightColor = System.Drawing.Color.Ivory;
+            this.txtBia_NgaySinh.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBia_NgaySinh.ForeColor = System.Drawing.Color.Blue;
+            this.txtBia_NgaySinh.Location = new System.Drawing.Point(189, 287);
+            this.txtBia_NgaySinh.Name = "txtBia_NgaySinh";
+            this.txtBia_NgaySinh.PreventEnterBeep = true;
+            this.txtBia_NgaySinh.ReadOnly = true;
+            this.txtBia_NgaySinh.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtBia_NgaySinh.Size = new System.Drawing.Size(706, 27);
+            this.txtBia_NgaySinh.TabIndex = 0;
+            this.txtBia_NgaySinh.Value = "";
+            //
+            //txtBia_HoTen
+            //
+            this.txtBia_HoTen.BackColor = System.Drawing.Color.White;
+            this.txtBia_HoTen.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtBia_HoTen.Border.BorderBottomWidth = 2;
+            this.txtBia_HoTen.Border.BorderLeftWidth = -1;
+            this.txtBia_HoTen.Border.BorderRightWidth = -1;
+            this.txtBia_HoTen.Border.BorderTopWidth = -1;
+            this.txtBia_HoTen.Border.Class = "TextBoxBorder";
+            this.txtBia_HoTen.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtBia_HoTen.Cursor = System.Windows.Forms.Cursors.Arrow;
+            this.txtBia_HoTen.DisabledBackColor = System.Drawing.Color.White;
+            this.txtBia_HoTen.FocusHighlightColor = System.Drawing.Color.Ivory;
+            this.txtBia_HoTen.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBia_HoTen.ForeColor = System.Drawing.Color.Blue;
+            this.txtBia_HoTen.Location = new System.Drawing.Point(299, 223);
+            this.txtBia_HoTen.Name = "txtBia_HoTen";
+            this.txtBia_HoTen.PreventEnterBeep = true;
+            this.txtBia_HoTen.ReadOnly = true;
+            this.txtBia_HoTen.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtBia_HoTen.Size = new System.Drawing.Size(596, 27);
+            this.txtBia_HoTen.TabIndex = 0;
+            this.txtBia_HoTen.Value = "";
+            //
+            //txtBia_DiaChi
+            //
+            this.txtBia_DiaChi.BackColor = System.Drawing.Color.White;
+            this.txtBia_DiaChi.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+            this.txtBia_DiaChi.Border.BorderBottomWidth = 2;
+            this.txtBia_DiaChi.Border.BorderLeftWidth = -1;
+            this.txtBia_DiaChi.Border.BorderRightWidth = -1;
+            this.txtBia_DiaChi.Border.BorderTopWidth = -1;
+            this.txtBia_DiaChi.Border.Class = "TextBoxBorder";
+            this.txtBia_DiaChi.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtBia_DiaChi.Cursor = System.Windows.Forms.Cursors.Arrow;
+            this.txtBia_DiaChi.DisabledBackColor = System.Drawing.Color.White;
+            this.txtBia_DiaChi.FocusHighlightColor = System.Drawing.Color.Ivory;
+        }
+    }
+}

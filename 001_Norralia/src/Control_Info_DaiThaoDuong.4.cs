@@ -1,0 +1,20 @@
+namespace Norralia
+{
+    using Aspose.Words;
+    using Aspose.Words.Tables;
+    using Norralia.Model;
+
+    public partial class Control_Info_DaiThaoDuong : Control_Info_BenhAn
+    {
+        /// <summary>
+        /// Kinds of work this record section does: list, load, save, remove.
+        /// </summary>
+        private enum ProcessingType
+        {
+            LoadDanhSach = 0,
+            LoadData = 1,
+            SaveData = 2,
+            Remove = 3
+        }
+    }
+}

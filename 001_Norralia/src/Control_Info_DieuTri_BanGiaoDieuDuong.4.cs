@@ -1,0 +1,47 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.DotNetBar.Keyboard;
+using DevComponents.DotNetBar.Rendering;
+using Logger.Custom;
+using Norralia.Model;
+using Newtonsoft.Json;
+using Bradalia.Module;
+using Bradalia.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.Core;
+using Bradalia.Utility.UI;
+using Bradalia.Utility.Validation;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using ADD_CheckedComboBoxItem = Bradalia.UI.ADD_CheckedComboBoxItem;
+using Image = System.Drawing.Image;
+
+namespace Norralia
+{
+    public partial class Control_Info_DieuTri_BanGiaoDieuDuong : Control_Info_BenhAn
+    {
+        #region ------------------ Processing Worker -----------------
+
+        /// <summary>
+        /// Each value names one kind of background job this tab runs; the explicit numbers keep a
+        /// stored or passed integer mapped to the same job if members are reordered.
+        /// </summary>
+        private enum ProcessingType
+        {
+            LoadDanhSach = 0,
+            LoadData = 1,
+            SaveData = 2,
+            /// <summary>
+            /// Copies an earlier handover into the current one.
+            /// </summary>
+            SaoChep = 3,
+            /// <summary>
+            /// Saves the current entry as a reusable template.
+            /// </summary>
+            SaveMau = 4
+        }
+
+        #endregion
+    }
+}

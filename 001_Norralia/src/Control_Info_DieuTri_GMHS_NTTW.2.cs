@@ -1,0 +1,28 @@
+using DevComponents.DotNetBar;
+using Norralia.Model;
+using Medibox.Utility;
+using Bradalia.Utility.Model;
+using Bradalia.Utility.Model.EMR;
+using Bradalia.Utility.UI;
+using Bradalia.Utility.Utils;
+using SpreadsheetGear;
+using System.Windows.Forms;
+
+namespace Norralia
+{
+	public partial class Control_Info_DieuTri_GMHS_NTTW : Control_Info_BenhAn
+	{
+		/// <summary>
+		/// Kinds of background work this treatment sheet can run, one value per operation.
+		/// </summary>
+		private enum ProcessingType
+		{
+			LoadDanhSach,
+			LoadData,
+			SaveData,
+			SaoChep,
+			SaveMau,
+			CapNhatTuPhieuGayMe
+		}
+	}
+}

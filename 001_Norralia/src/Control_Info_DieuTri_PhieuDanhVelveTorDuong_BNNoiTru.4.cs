@@ -1,0 +1,34 @@
+#region Imports
+
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using Bradalia.Core.Utility;
+using Bradalia.Module;
+using Bradalia.Module.Control;
+using Bradalia.Module.File;
+using Bradalia.Model;
+using Bradalia.Model.Control;
+using Bradalia.UI;
+using Bradalia.Utility;
+using Norralia.Model.HoSoBenhAn;
+using Norralia.Model;
+using System.Data.SqlClient;
+
+#endregion
+
+namespace Norralia
+{
+    public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_BNNoiTru : Control_Info_BenhAn
+    {
+        /// <summary>
+        /// Tells apart the screen's three kinds of background work: listing forms, loading a chosen
+        /// form, saving changes.
+        /// </summary>
+        private enum ProcessingType
+        {
+            LoadDanhSach,
+            LoadData,
+            SaveData
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+using Medibox.Base;
+using Bradalia.Core;
+using Bradalia.Utility;
+using Bradalia.Utility.Common;
+using Bradalia.Utility.Enums;
+using Bradalia.Utility.Forms;
+using Bradalia.Utility.Objects;
+using DA = Bradalia.Core.DataAccess;
+using Cel = SpreadsheetGear.Cells;
+
+namespace Norralia
+{
+    public partial class Control_Info_DieuTri_PhieuTomTatHSBA : Control_Info_BenhAn
+    {
+        /// <summary>
+        /// One value per operation the panel runs: load the form list, load a form, save it, or
+        /// refresh from the record.
+        /// </summary>
+        enum ProcessingType { LoadDanhSach, LoadData, SaveData, CapNhatTuBenhAn }
+    }
+}

@@ -1,0 +1,520 @@
+using Bradalia.Utility.UI;
+using Bradalia.UI.Controls;
+using System;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using DevComponents.DotNetBar;
+using System.Drawing;
+using System.Drawing.Design;
+using Bradalia.Utility.Win32;
+
+namespace Norralia
+{
+    public partial class Control_Info_DieuTri_TheoDoiChamSoc_TT32 : Control_Info_BenhAn
+    {
+		#region Component Designer generated code
+
+		private void InitializeComponentPart6()
+		{
+			this.labelX9.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.labelX9.Location = new System.Drawing.Point(27, 922);
+			this.labelX9.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.labelX9.Name = "labelX9";
+			this.labelX9.Size = new System.Drawing.Size(100, 23);
+			this.labelX9.TabIndex = 208;
+			this.labelX9.Text = "Phản xạ Đồng tử";
+			this.labelX38.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+			this.labelX38.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.labelX38.Location = new System.Drawing.Point(27, 649);
+			this.labelX38.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.labelX38.Name = "labelX38";
+			this.labelX38.Size = new System.Drawing.Size(100, 23);
+			this.labelX38.TabIndex = 208;
+			this.labelX38.Text = "Tính chất mạch";
+			this.labelX4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+			this.labelX4.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.labelX4.Location = new System.Drawing.Point(27, 823);
+			this.labelX4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.labelX4.Name = "labelX4";
+			this.labelX4.Size = new System.Drawing.Size(82, 23);
+			this.labelX4.TabIndex = 208;
+			this.labelX4.Text = "Tình trạng";
+			this.labelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+			this.labelX2.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.labelX2.Location = new System.Drawing.Point(27, 427);
+			this.labelX2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.labelX2.Name = "labelX2";
+			this.labelX2.Size = new System.Drawing.Size(82, 23);
+			this.labelX2.TabIndex = 208;
+			this.labelX2.Text = "Môi";
+			this.labelX43.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+			this.labelX43.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.labelX43.Location = new System.Drawing.Point(27, 748);
+			this.labelX43.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.labelX43.Name = "labelX43";
+			this.labelX43.Size = new System.Drawing.Size(82, 23);
+			this.labelX43.TabIndex = 208;
+			this.labelX43.Text = "Tình trạng";
+			this.tabThongTin.AttachedControl = this.superTabControlPanel2;
+			this.tabThongTin.GlobalItem = false;
+			this.tabThongTin.Name = "tabThongTin";
+			this.tabThongTin.Text = "Trang 1";
+			this.panelMain.AutoScroll = true;
+			this.panelMain.CanvasColor = System.Drawing.SystemColors.Control;
+			this.panelMain.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+			this.panelMain.Controls.Add(this.KyTaiLieuMenuBar);
+			this.panelMain.Controls.Add(this.DataProgress_List);
+			this.panelMain.Controls.Add(this.mListViewData);
+			this.panelMain.DisabledBackColor = System.Drawing.Color.Empty;
+			this.panelMain.Dock = System.Windows.Forms.DockStyle.Left;
+			this.panelMain.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.panelMain.Location = new System.Drawing.Point(0, 0);
+			this.panelMain.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.panelMain.Name = "panelMain";
+			this.panelMain.Padding = new System.Windows.Forms.Padding(1);
+			this.panelMain.Size = new System.Drawing.Size(189, 1961);
+			this.panelMain.Style.Alignment = System.Drawing.StringAlignment.Center;
+			this.panelMain.Style.BackColor1.Color = System.Drawing.SystemColors.Control;
+			this.panelMain.Style.BackColor2.Color = System.Drawing.SystemColors.Control;
+			this.panelMain.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+			this.panelMain.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+			this.panelMain.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)));
+			this.panelMain.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemText;
+			this.panelMain.Style.GradientAngle = 90;
+			this.panelMain.TabIndex = 327;
+			this.KyTaiLieuMenuBar.AntiAlias = true;
+			this.KyTaiLieuMenuBar.SetContextMenuEx(this.KyTaiLieuMenuBar, this.MenuKyTaiLieu);
+			this.KyTaiLieuMenuBar.DockSide = DevComponents.DotNetBar.eDockSide.Top;
+			this.KyTaiLieuMenuBar.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.KyTaiLieuMenuBar.IsMaximized = false;
+			this.KyTaiLieuMenuBar.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.MenuKyTaiLieu});
+			this.KyTaiLieuMenuBar.Location = new System.Drawing.Point(34, 31);
+			this.KyTaiLieuMenuBar.Name = "KyTaiLieuMenuBar";
+			this.KyTaiLieuMenuBar.Size = new System.Drawing.Size(77, 25);
+			this.KyTaiLieuMenuBar.Stretch = true;
+			this.KyTaiLieuMenuBar.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+			this.KyTaiLieuMenuBar.TabIndex = 270;
+			this.KyTaiLieuMenuBar.TabStop = false;
+			this.MenuKyTaiLieu.AutoExpandOnClick = true;
+			this.MenuKyTaiLieu.Name = "MenuKyTaiLieu";
+			this.MenuKyTaiLieu.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.labelItem1,
+            this.btnKyTheo769});
+			this.MenuKyTaiLieu.Text = "Tài Liệu";
+			// 
+			// labelItem1
+			// 
+			this.labelItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+			this.labelItem1.BorderSide = DevComponents.DotNetBar.eBorderSide.Bottom;
+			this.labelItem1.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;
+			this.labelItem1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(21)))), ((int)(((byte)(110)))));
+			this.labelItem1.Name = "labelItem1";
+			this.labelItem1.PaddingBottom = 1;
+			this.labelItem1.PaddingLeft = 10;
+			this.labelItem1.PaddingTop = 1;
+			this.labelItem1.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+			this.labelItem1.Text = "Tài Liệu";
+			this.btnKyTheo769.Image = global::Norralia.Properties.Resources.SIGN_OK_20;
+			this.btnKyTheo769.Name = "btnKyTheo769";
+			this.btnKyTheo769.Text = "Ký Tài Liệu Tự Động";
+			this.btnKyTheo769.Click += new System.EventHandler(this.btnKyTheo769_Click);
+			// 
+			// mListViewData
+			// 
+			this.mListViewData.AllColumns.Add(this.olvColumn2);
+			this.mListViewData.AllColumns.Add(this.olvColumnStatusPhieu);
+			this.mListViewData.AllColumns.Add(this.olvColumnMaPhieu);
+			this.mListViewData.AlternateRowBackColor = System.Drawing.Color.WhiteSmoke;
+			this.mListViewData.AutoArrange = false;
+			this.mListViewData.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
+			this.mListViewData.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.mListViewData.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.olvColumn2,
+            this.olvColumnStatusPhieu,
+            this.olvColumnMaPhieu});
+			this.KyTaiLieuMenuBar.SetContextMenuEx(this.mListViewData, this.MenuKyTaiLieu);
+			this.mListViewData.Cursor = System.Windows.Forms.Cursors.Default;
+			this.mListViewData.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.mListViewData.FullRowSelect = true;
+			this.mListViewData.GridLines = true;
+			this.mListViewData.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.None;
+			this.mListViewData.HeaderUsesThemes = false;
+			this.mListViewData.HideSelection = false;
+			this.mListViewData.Location = new System.Drawing.Point(1, 1);
+			this.mListViewData.MenuLabelSortAscending = "Sắp xếp tăng dần theo \'{0}\'";
+			this.mListViewData.Name = "mListViewData";
+			this.mListViewData.OwnerDraw = true;
+			this.mListViewData.ShowGroups = false;
+			this.mListViewData.Size = new System.Drawing.Size(187, 1959);
+			this.mListViewData.SmallImageList_SAMPLE = null;
+			this.mListViewData.SortGroupItemsByPrimaryColumn = false;
+			this.mListViewData.TabIndex = 31;
+			this.mListViewData.UnfocusedHighlightBackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(153)))), ((int)(((byte)(255)))));
+			this.mListViewData.UnfocusedHighlightForegroundColor = System.Drawing.Color.White;
+			this.mListViewData.UseAlternatingBackColors = true;
+			this.mListViewData.UseCellFormatEvents = true;
+			this.mListViewData.UseCompatibleStateImageBehavior = false;
+			this.mListViewData.UseCustomSelectionColors = true;
+			this.mListViewData.UseFiltering = true;
+			this.mListViewData.UseHotControls = true;
+			this.mListViewData.View = System.Windows.Forms.View.Details;
+			this.mListViewData.FormatCell += new System.EventHandler<Bradalia.Utility.UI.FormatCellEventArgs>(this.mListViewData_FormatCell);
+			this.mListViewData.SelectedIndexChanged += new System.EventHandler(this.mListViewData_SelectedIndexChanged);
+			// 
+			// olvColumn2
+			// 
+			this.olvColumn2.AspectName = "MedicalRecord_TheoDoiChamSoc_TT32ID";
+			this.olvColumn2.CellPadding = null;
+			this.olvColumn2.Text = "ID";
+			this.olvColumn2.Width = 0;
+			// 
+			// olvColumnStatusPhieu
+			// 
+			this.olvColumnStatusPhieu.AspectName = "";
+			this.olvColumnStatusPhieu.CellPadding = null;
+			this.olvColumnStatusPhieu.HeaderTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.olvColumnStatusPhieu.Text = "";
+			this.olvColumnStatusPhieu.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.olvColumnStatusPhieu.Width = 5;
+			// 
+			// olvColumnMaPhieu
+			// 
+			this.olvColumnMaPhieu.AspectName = "TenPhieu";
+			this.olvColumnMaPhieu.CellPadding = null;
+			this.olvColumnMaPhieu.FillsFreeSpace = true;
+			this.olvColumnMaPhieu.Text = "Tên Phiếu";
+			this.olvColumnMaPhieu.Width = 120;
+			// 
+			// DataProgress_List
+			// 
+			this.DataProgress_List.AnimationSpeed = 85;
+			this.DataProgress_List.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
+			this.DataProgress_List.CircleColor = System.Drawing.Color.Blue;
+			this.DataProgress_List.IsRunning = false;
+			this.DataProgress_List.Location = new System.Drawing.Point(77, 223);
+			this.DataProgress_List.Name = "DataProgress_List";
+			this.DataProgress_List.Percentage = 0F;
+			this.DataProgress_List.Size = new System.Drawing.Size(63, 63);
+			this.DataProgress_List.TabIndex = 266;
+			this.DataProgress_List.Visible = false;
+			// 
+			// TimerAutoSave
+			// 
+			this.TimerAutoSave.Tick += new System.EventHandler(this.TimerAutoSave_Tick);
+			// 
+			// panelSave
+			// 
+			this.panelSave.CanvasColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.panelSave.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+			this.panelSave.Controls.Add(this.btnMauPhieu);
+			this.panelSave.Controls.Add(this.btnThem);
+			this.panelSave.Controls.Add(this.btnCopy);
+			this.panelSave.Controls.Add(this.btnThuNho);
+			this.panelSave.Controls.Add(this.btnPhongTo);
+			this.panelSave.Controls.Add(this.btnXoa);
+			this.panelSave.Controls.Add(this.btnSave);
+			this.panelSave.Controls.Add(this.btnPrintPhieuChamSoc);
+			this.panelSave.DisabledBackColor = System.Drawing.Color.Empty;
+			this.panelSave.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.panelSave.Location = new System.Drawing.Point(0, 1961);
+			this.panelSave.Name = "panelSave";
+			this.panelSave.Padding = new System.Windows.Forms.Padding(1);
+			this.panelSave.Size = new System.Drawing.Size(1083, 39);
+			this.panelSave.Style.Alignment = System.Drawing.StringAlignment.Center;
+			this.panelSave.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.panelSave.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.panelSave.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+			this.panelSave.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+			this.panelSave.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top)));
+			this.panelSave.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+			this.panelSave.Style.GradientAngle = 90;
+			this.panelSave.TabIndex = 208;
+			this.btnMauPhieu.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			this.btnMauPhieu.AutoExpandOnClick = true;
+			this.btnMauPhieu.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.btnMauPhieu.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+			this.btnMauPhieu.Dock = System.Windows.Forms.DockStyle.Right;
+			this.btnMauPhieu.Image = global::Norralia.Properties.Resources.Tag_32x32;
+			this.btnMauPhieu.Location = new System.Drawing.Point(453, 1);
+			this.btnMauPhieu.Name = "btnMauPhieu";
+			this.btnMauPhieu.Size = new System.Drawing.Size(130, 37);
+			this.btnMauPhieu.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.btnLuuThanhMau,
+            this.btnQuanLyMau,
+            this.lbMauRieng});
+			this.btnMauPhieu.TabIndex = 284;
+			this.btnMauPhieu.Text = "Mẫu ";
+			// 
+			// btnLuuThanhMau
+			// 
+			this.btnLuuThanhMau.GlobalItem = false;
+			this.btnLuuThanhMau.Name = "btnLuuThanhMau";
+			this.btnLuuThanhMau.Text = "Lưu Vào Mẫu Mới...";
+			this.btnLuuThanhMau.Click += new System.EventHandler(this.btnLuuThanhMau_Click);
+			// 
+			// btnQuanLyMau
+			// 
+			this.btnQuanLyMau.GlobalItem = false;
+			this.btnQuanLyMau.Name = "btnQuanLyMau";
+			this.btnQuanLyMau.Text = "Danh Sách Các Mẫu Đã Tạo";
+			this.btnQuanLyMau.Click += new System.EventHandler(this.btnQuanLyMau_Click);
+			// 
+			// lbMauRieng
+			// 
+			this.lbMauRieng.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+			this.lbMauRieng.GlobalItem = false;
+			this.lbMauRieng.Name = "lbMauRieng";
+			this.lbMauRieng.PaddingBottom = 1;
+			this.lbMauRieng.PaddingLeft = 10;
+			this.lbMauRieng.PaddingRight = 1;
+			this.lbMauRieng.PaddingTop = 1;
+			this.lbMauRieng.SingleLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(197)))));
+			this.lbMauRieng.Text = "Mẫu Phiếu";
+			this.btnThem.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			this.btnThem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.btnThem.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+			this.btnThem.Dock = System.Windows.Forms.DockStyle.Right;
+			this.btnThem.Image = global::Norralia.Properties.Resources.add_32;
+			this.btnThem.Location = new System.Drawing.Point(583, 1);
+			this.btnThem.Name = "btnThem";
+			this.btnThem.Size = new System.Drawing.Size(90, 37);
+			this.btnThem.TabIndex = 211;
+			this.btnThem.Text = "Thêm";
+			this.btnThem.Click += new System.EventHandler(this.btnThem_Click);
+			this.btnCopy.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			this.btnCopy.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.btnCopy.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+			this.btnCopy.Dock = System.Windows.Forms.DockStyle.Right;
+			this.btnCopy.Image = global::Norralia.Properties.Resources.AddFile_32x32;
+			this.btnCopy.Location = new System.Drawing.Point(673, 1);
+			this.btnCopy.Name = "btnCopy";
+			this.btnCopy.Size = new System.Drawing.Size(100, 37);
+			this.btnCopy.TabIndex = 283;
+			this.btnCopy.Text = "Sao Chép";
+			this.btnCopy.Click += new System.EventHandler(this.btnCopy_Click);
+			this.btnThuNho.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			this.btnThuNho.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.btnThuNho.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+			this.btnThuNho.Dock = System.Windows.Forms.DockStyle.Left;
+			this.btnThuNho.Image = global::Norralia.Properties.Resources.Collapse_64;
+			this.btnThuNho.Location = new System.Drawing.Point(101, 1);
+			this.btnThuNho.Name = "btnThuNho";
+			this.btnThuNho.Size = new System.Drawing.Size(100, 37);
+			this.btnThuNho.TabIndex = 219;
+			this.btnThuNho.Text = "Thu Nhỏ";
+			this.btnThuNho.Visible = false;
+			this.btnThuNho.Click += new System.EventHandler(this.btnThuNho_Click);
+			this.btnPhongTo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			this.btnPhongTo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.btnPhongTo.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+			this.btnPhongTo.Dock = System.Windows.Forms.DockStyle.Left;
+			this.btnPhongTo.Image = global::Norralia.Properties.Resources.Expand_64;
+			this.btnPhongTo.Location = new System.Drawing.Point(1, 1);
+			this.btnPhongTo.Name = "btnPhongTo";
+			this.btnPhongTo.Size = new System.Drawing.Size(100, 37);
+			this.btnPhongTo.TabIndex = 218;
+			this.btnPhongTo.Text = "Phóng To";
+			this.btnPhongTo.Click += new System.EventHandler(this.btnPhongTo_Click);
+			this.btnXoa.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			this.btnXoa.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.btnXoa.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+			this.btnXoa.Dock = System.Windows.Forms.DockStyle.Right;
+			this.btnXoa.Image = global::Norralia.Properties.Resources.delete_32;
+			this.btnXoa.Location = new System.Drawing.Point(773, 1);
+			this.btnXoa.Name = "btnXoa";
+			this.btnXoa.Size = new System.Drawing.Size(90, 37);
+			this.btnXoa.TabIndex = 210;
+			this.btnXoa.Text = "Xóa";
+			this.btnXoa.Click += new System.EventHandler(this.btnXoa_Click);
+			this.btnSave.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			this.btnSave.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.btnSave.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+			this.btnSave.Dock = System.Windows.Forms.DockStyle.Right;
+			this.btnSave.Image = global::Norralia.Properties.Resources.Save_32x32;
+			this.btnSave.Location = new System.Drawing.Point(863, 1);
+			this.btnSave.Name = "btnSave";
+			this.btnSave.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
+			this.btnSave.Size = new System.Drawing.Size(129, 37);
+			this.btnSave.TabIndex = 207;
+			this.btnSave.Text = "Lưu (Ctrl+S)";
+			this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+			this.btnPrintPhieuChamSoc.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			this.btnPrintPhieuChamSoc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.btnPrintPhieuChamSoc.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+			this.btnPrintPhieuChamSoc.Dock = System.Windows.Forms.DockStyle.Right;
+			this.btnPrintPhieuChamSoc.Image = global::Norralia.Properties.Resources.Print_32x32;
+			this.btnPrintPhieuChamSoc.Location = new System.Drawing.Point(992, 1);
+			this.btnPrintPhieuChamSoc.Name = "btnPrintPhieuChamSoc";
+			this.btnPrintPhieuChamSoc.Size = new System.Drawing.Size(90, 37);
+			this.btnPrintPhieuChamSoc.TabIndex = 206;
+			this.btnPrintPhieuChamSoc.Text = "In";
+			this.btnPrintPhieuChamSoc.Click += new System.EventHandler(this.btnPrintPhieuChamSoc_Click);
+			// 
+			// panelCenter
+			// 
+			this.panelCenter.CanvasColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.panelCenter.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+			this.panelCenter.Controls.Add(this.btnThemPhieuChamSoc);
+			this.panelCenter.DisabledBackColor = System.Drawing.Color.Empty;
+			this.panelCenter.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.panelCenter.Location = new System.Drawing.Point(0, 0);
+			this.panelCenter.Name = "panelCenter";
+			this.panelCenter.Size = new System.Drawing.Size(1083, 2000);
+			this.panelCenter.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.panelCenter.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.panelCenter.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+			this.panelCenter.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+			this.panelCenter.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left;
+			this.panelCenter.TabIndex = 220;
+			this.panelCenter.Resize += new System.EventHandler(this.panelCenter_Resize);
+			this.btnThemPhieuChamSoc.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			this.btnThemPhieuChamSoc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
+			this.btnThemPhieuChamSoc.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+			this.btnThemPhieuChamSoc.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.btnThemPhieuChamSoc.Image = global::Norralia.Properties.Resources.add_32;
+			this.btnThemPhieuChamSoc.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+			this.btnThemPhieuChamSoc.Location = new System.Drawing.Point(195, 154);
+			this.btnThemPhieuChamSoc.Name = "btnThemPhieuChamSoc";
+			this.btnThemPhieuChamSoc.Size = new System.Drawing.Size(300, 100);
+			this.btnThemPhieuChamSoc.TabIndex = 212;
+			this.btnThemPhieuChamSoc.Text = "Thêm Phiếu Theo Dõi Và Chăm Sóc";
+			this.btnThemPhieuChamSoc.Click += new System.EventHandler(this.btnThem_Click);
+			// 
+			// mDescribedTaskRenderer
+			// 
+			this.mDescribedTaskRenderer.CanWrap = true;
+			this.mDescribedTaskRenderer.DescriptionAspectName = "ThongTinBenhNhan";
+			this.mDescribedTaskRenderer.DescriptionColor = System.Drawing.Color.Black;
+			this.mDescribedTaskRenderer.DescriptionFont = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.mDescribedTaskRenderer.GhiChuAspectName = null;
+			this.mDescribedTaskRenderer.TitleFont = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.mDescribedTaskRenderer.UseGdiTextRendering = false;
+			this.mDescribedTaskRenderer.Wraptext = false;
+			// 
+			// mListViewThuoc
+			// 
+			this.mListViewThuoc.AllColumns.Add(this.olvColumn3);
+			this.mListViewThuoc.AllColumns.Add(this.olvColumn4);
+			this.mListViewThuoc.AllColumns.Add(this.olvColumnTenThuoc);
+			this.mListViewThuoc.AllColumns.Add(this.olvColumn5);
+			this.mListViewThuoc.AllColumns.Add(this.olvColumn6);
+			this.mListViewThuoc.AllColumns.Add(this.olvColumnCachDung_Thuoc);
+			this.mListViewThuoc.BackColor = System.Drawing.SystemColors.Window;
+			this.mListViewThuoc.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.mListViewThuoc.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.olvColumn3,
+            this.olvColumn4,
+            this.olvColumnTenThuoc,
+            this.olvColumn5,
+            this.olvColumn6,
+            this.olvColumnCachDung_Thuoc});
+			this.mListViewThuoc.Cursor = System.Windows.Forms.Cursors.Default;
+			this.mListViewThuoc.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.mListViewThuoc.FullRowSelect = true;
+			this.mListViewThuoc.GridLines = true;
+			this.mListViewThuoc.HideSelection = false;
+			this.mListViewThuoc.Location = new System.Drawing.Point(0, 0);
+			this.mListViewThuoc.MenuLabelSortAscending = "Sắp xếp tăng dần theo \'{0}\'";
+			this.mListViewThuoc.MultiSelect = false;
+			this.mListViewThuoc.Name = "mListViewThuoc";
+			this.mListViewThuoc.ShowGroups = false;
+			this.mListViewThuoc.Size = new System.Drawing.Size(510, 57);
+			this.mListViewThuoc.SmallImageList_SAMPLE = null;
+			this.mListViewThuoc.TabIndex = 1113;
+			this.mListViewThuoc.UnfocusedHighlightBackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(153)))), ((int)(((byte)(255)))));
+			this.mListViewThuoc.UnfocusedHighlightForegroundColor = System.Drawing.Color.White;
+			this.mListViewThuoc.UseCompatibleStateImageBehavior = false;
+			this.mListViewThuoc.UseCustomSelectionColors = true;
+			this.mListViewThuoc.UseFiltering = true;
+			this.mListViewThuoc.UseHotControls = true;
+			this.mListViewThuoc.View = System.Windows.Forms.View.Details;
+			// 
+			// olvColumn3
+			// 
+			this.olvColumn3.AspectName = "STT";
+			this.olvColumn3.CellPadding = null;
+			this.olvColumn3.HeaderTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.olvColumn3.Text = "STT";
+			this.olvColumn3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.olvColumn3.Width = 40;
+			// 
+			// olvColumn4
+			// 
+			this.olvColumn4.AspectName = "ServiceID";
+			this.olvColumn4.AspectToStringFormat = "";
+			this.olvColumn4.CellPadding = null;
+			this.olvColumn4.HeaderTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.olvColumn4.Text = "ID";
+			this.olvColumn4.Width = 0;
+			// 
+			// olvColumnTenThuoc
+			// 
+			this.olvColumnTenThuoc.AspectName = "ServiceName";
+			this.olvColumnTenThuoc.CellPadding = null;
+			this.olvColumnTenThuoc.Text = "Tên Thuốc";
+			this.olvColumnTenThuoc.Width = 200;
+			// 
+			// olvColumn5
+			// 
+			this.olvColumn5.AspectName = "ServiceUnit";
+			this.olvColumn5.CellPadding = null;
+			this.olvColumn5.Text = "ĐV";
+			// 
+			// olvColumn6
+			// 
+			this.olvColumn6.AspectName = "SoTalmerex";
+			this.olvColumn6.CellPadding = null;
+			this.olvColumn6.HeaderTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.olvColumn6.Text = "SL";
+			this.olvColumn6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// olvColumnCachDung_Thuoc
+			// 
+			this.olvColumnCachDung_Thuoc.AspectName = "CachDung";
+			this.olvColumnCachDung_Thuoc.CellPadding = null;
+			this.olvColumnCachDung_Thuoc.Text = "Cách Dùng";
+			this.olvColumnCachDung_Thuoc.Width = 150;
+			// 
+			// Control_Info_DieuTri_TheoDoiChamSoc_TT32
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.panelData);
+			this.Controls.Add(this.panelSave);
+			this.Controls.Add(this.panelCenter);
+			this.DoubleBuffered = true;
+			this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.Name = TAG;
+			this.Size = new System.Drawing.Size(1083, 2000);
+			this.Load += new System.EventHandler(this.Control_Info_KhamBenh_LamSang_Load);
+			this.Resize += new System.EventHandler(this.Control_Info_DieuTri_TheoDoiChamSoc_TT32_Resize);
+			this.panelData.ResumeLayout(false);
+			this.panel_ThongTin.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.MainTab)).EndInit();
+			this.MainTab.ResumeLayout(false);
+			this.superTabControlPanel3.ResumeLayout(false);
+			this.panelTheDoi.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.DichXuat_NuocTieu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DichXuat_Non)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DichNhap_Mau)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DichXuat_DanLuu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CanBangNhapXuat)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DichNhap_AnUong)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DichXuat_Phan)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DichNhap_DichTruyen)).EndInit();
+			this.superTabControlPanel2.ResumeLayout(false);
+			this.panelThongTin.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.txtNgayNhap)).EndInit();
+			this.panelMain.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.KyTaiLieuMenuBar)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.mListViewData)).EndInit();
+			this.panelSave.ResumeLayout(false);
+			this.panelCenter.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.mListViewThuoc)).EndInit();
+			this.ResumeLayout(false);
+		}
+		#endregion
+    }
+}

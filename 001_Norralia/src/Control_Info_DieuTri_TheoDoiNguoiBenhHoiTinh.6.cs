@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+using Bradalia.Util.ProcessUtil;
+using Bradalia.Util.TextUtil;
+using Bradalia.Util.UIUtil;
+using Bradalia.Util;
+using Bradalia.Util.GridUtil;
+using Bradalia.Model.Entity;
+using Bradalia.Action.Controller;
+using Bradalia.Util.ProgramUtil;
+using DevComponents.DotNetBar;
+using Bradalia.Controller;
+using Bradalia.Action.Controller.TextTemplate;
+using Bradalia.Util.UIUtil.EasyAccess;
+using Newtonsoft.Json;
+
+namespace Norralia
+{
+    public partial class Control_Info_DieuTri_TheoDoiNguoiBenhHoiTinh : Control_Info_BenhAn
+    {
+        #region Enum
+        /// <summary>
+        /// Kinds of background work this screen runs; members take values 0 to 4 in declaration
+        /// order, so reordering them changes their numbers.
+        /// </summary>
+        enum ProcessingType
+        {
+            LoadDanhSach,
+            LoadData,
+            SaveData,
+            SaoChep,
+            SaveMau,
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,24 @@
+using DevComponents.DotNetBar;
+using Bradalia.BaoCaoBenhVien;
+using Bradalia.Module.Businesses;
+using Bradalia.UI;
+using Bradalia.Utilities.Forms;
+using System.Windows.Forms;
+
+namespace Norralia
+{
+    public partial class Control_Info_DieuTri_TuVanHuongDanGDSK_WeldeVo : Control_Info_BenhAn
+    {
+        private enum ProcessingType
+        {
+            LoadData = 1,
+            /// <summary>
+            /// Takes 2 implicitly because it follows LoadData; moving or renumbering LoadData would
+            /// change this value.
+            /// </summary>
+            SaveData,
+            LoadDanhSach = 0,
+            SaveMau = 3
+        }
+    }
+}

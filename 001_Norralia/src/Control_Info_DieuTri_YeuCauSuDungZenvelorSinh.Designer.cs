@@ -1,0 +1,157 @@
+namespace Norralia
+{
+    public partial class Control_Info_DieuTri_YeuCauSuDungZenvelorSinh
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        #region Fields
+        private global::DevComponents.DotNetBar.PanelEx panelData;
+        private System.Windows.Forms.Timer TimerAutoSave;
+        private global::DevComponents.DotNetBar.LabelX labelX6;
+        private global::DevComponents.DotNetBar.LabelX txtNguoiNhap;
+        private global::DevComponents.DotNetBar.LabelX labelX7;
+        private global::DevComponents.DotNetBar.ContextMenuBar DichVuMenuBar;
+        private global::DevComponents.DotNetBar.ButtonItem PhieuChamSocMenu;
+        private global::DevComponents.DotNetBar.PanelEx panelSave;
+        private global::DevComponents.DotNetBar.ButtonX btnThem;
+        private global::DevComponents.DotNetBar.ButtonX btnXoa;
+        private global::DevComponents.DotNetBar.ButtonX btnSave;
+        private global::DevComponents.DotNetBar.ButtonX btnPrintPhieuChamSoc;
+        private global::DevComponents.DotNetBar.PanelEx panelCenter;
+        private global::DevComponents.DotNetBar.ButtonX btnThemPhieuChamSoc;
+
+        private global::DevComponents.DotNetBar.LabelX labelX16;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX txtChanTalmefen_ICD10;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX txtChanTalmefen;
+        private global::DevComponents.Editors.DateTimeAdv.DateTimeInput txtNgayNhap;
+
+        private global::DevComponents.DotNetBar.ButtonX btnMauChamSoc;
+        private global::DevComponents.DotNetBar.ButtonItem btnLuuThanhMau;
+
+        private global::DevComponents.DotNetBar.ButtonItem btnQuanLyMau;
+        private global::DevComponents.DotNetBar.LabelItem lbMauRieng;
+        private global::DevComponents.DotNetBar.ButtonX btnPhieuChamSocCu;
+        private global::DevComponents.DotNetBar.ButtonX btnThuNho;
+        private global::DevComponents.DotNetBar.ButtonX btnPhongTo;
+        private global::DevComponents.DotNetBar.PanelEx panelMain;
+
+        private Bradalia.Utility.UI.ProgressIndicator DataProgress_List;
+        private Bradalia.Utility.UI.ObjectListView mListViewData;
+        private Bradalia.Utility.UI.OLVColumn olvColumn2;
+        private Bradalia.Utility.UI.OLVColumn olvColumnStatusPhieu;
+        private Bradalia.Utility.UI.OLVColumn olvColumnMaPhieu;
+        private Bradalia.Utility.UI.DescribedTaskRenderer mDescribedTaskRenderer;
+
+        private global::DevComponents.DotNetBar.ButtonX btnNhapBenhKemTheo;
+        private global::DevComponents.DotNetBar.LabelX txtBenhKemTheo;
+        private global::DevComponents.DotNetBar.LabelX labelX1;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_Double txtCanNang;
+        private global::DevComponents.DotNetBar.LabelX labelX2;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtDiUng;
+        private global::DevComponents.DotNetBar.LabelX labelX3;
+        private global::DevComponents.DotNetBar.LabelX labelX40;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsShockNhiemKhuan;
+        private global::DevComponents.DotNetBar.LabelX labelX41;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsNhiemKhuanHuyet;
+        private global::DevComponents.DotNetBar.LabelX labelX42;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsVPMayTho;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsVPBenhVien;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsVPCongDong;
+        private global::DevComponents.DotNetBar.LabelX labelX45;
+        private global::DevComponents.DotNetBar.LabelX labelX44;
+        private global::DevComponents.DotNetBar.LabelX labelX43;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsNKOBung;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsNKTietNieu;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsViemMangNao;
+        private global::DevComponents.DotNetBar.LabelX labelX48;
+        private global::DevComponents.DotNetBar.LabelX labelX47;
+        private global::DevComponents.DotNetBar.LabelX labelX46;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsNKKhac;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsNKDaMoMem;
+        private global::DevComponents.DotNetBar.LabelX labelX50;
+        private global::DevComponents.DotNetBar.LabelX labelX49;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_Double txtNhietDo;
+        private global::DevComponents.DotNetBar.LabelX labelX52;
+        private global::DevComponents.DotNetBar.LabelX labelX51;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtTinhTrangKhiHoiChan;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtKetQuaCLSGanNhat;
+        private global::DevComponents.DotNetBar.LabelX labelX53;
+        private System.Windows.Forms.LinkLabel btnChon_KQCLS;
+        private System.Windows.Forms.LinkLabel btnChon_KQKhac;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtKhac_DichNaoTuy;
+        private global::DevComponents.DotNetBar.LabelX labelX54;
+        private global::DevComponents.DotNetBar.LabelX labelX55;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtCreatinin;
+        private global::DevComponents.DotNetBar.LabelX labelX56;
+        private global::DevComponents.DotNetBar.LabelX labelX58;
+        private global::DevComponents.DotNetBar.LabelX labelX57;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsLocMauHD_K;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsLocMauHD_C;
+        private global::DevComponents.DotNetBar.LabelX labelX60;
+        private global::DevComponents.DotNetBar.LabelX labelX59;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsLocMauLienTuc_K;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsLocMauLienTuc_C;
+        private global::DevComponents.DotNetBar.LabelX labelX64;
+        private global::DevComponents.DotNetBar.LabelX labelX63;
+        private global::DevComponents.DotNetBar.LabelX labelX61;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtXetNghiemViSinh;
+        private global::DevComponents.DotNetBar.LabelX labelX65;
+        private global::DevComponents.DotNetBar.LabelX labelX62;
+        private global::Bradalia.Utility.UI.ObjectListView mListView_XNVS;
+        private Bradalia.Utility.UI.OLVColumn olvColumn1;
+        private Bradalia.Utility.UI.OLVColumn olvColumn3;
+        private Bradalia.Utility.UI.OLVColumn olvColumn4;
+        private Bradalia.Utility.UI.OLVColumn olvColumnNgayCay_NgayTra;
+        private Bradalia.Utility.UI.OLVColumn olvColumn6;
+        private global::Bradalia.Utility.UI.ObjectListView mListView_PhacDo;
+        private Bradalia.Utility.UI.OLVColumn olvColumn7;
+        private Bradalia.Utility.UI.OLVColumn olvColumn8;
+        private Bradalia.Utility.UI.OLVColumn olvColumn9;
+        private global::DevComponents.DotNetBar.LabelX labelX66;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsLyDo_KhongDapUng;
+        private global::DevComponents.DotNetBar.LabelX labelX67;
+        private global::DevComponents.DotNetBar.LabelX labelX68;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsLyDo_Khac;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsLyDo_ZenvelorThuoc;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsLyDo_GapADR;
+        private global::DevComponents.DotNetBar.LabelX labelX71;
+        private global::DevComponents.DotNetBar.LabelX labelX69;
+        private global::DevComponents.DotNetBar.LabelX labelX70;
+        private global::DevComponents.DotNetBar.ButtonX btnThem_PhacDo;
+        private global::DevComponents.DotNetBar.ButtonX btnThem_XNVS;
+        private global::DevComponents.DotNetBar.ButtonX btnThem_ZenvelorSinh;
+        private global::Bradalia.Utility.UI.ObjectListView mListView_ZenvelorSinh;
+        private Bradalia.Utility.UI.OLVColumn olvColumn10;
+        private Bradalia.Utility.UI.OLVColumn olvColumnZenvelorSinh;
+        private Bradalia.Utility.UI.OLVColumn olvColumn13;
+        private Bradalia.Utility.UI.OLVColumn olvColumn14;
+        private global::DevComponents.DotNetBar.LabelX labelX72;
+        private Bradalia.Utility.UI.OLVColumn olvColumn15;
+        private Bradalia.Utility.UI.OLVColumn olvColumn16;
+        private global::DevComponents.DotNetBar.LabelX labelX73;
+        private global::DevComponents.DotNetBar.LabelX labelX74;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsYKien_K;
+        private global::DevComponents.DotNetBar.LabelXBorderEdit txtIsYKien_C;
+        private global::DevComponents.DotNetBar.LabelX labelX76;
+        private global::DevComponents.DotNetBar.LabelX labelX75;
+        private global::DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtYKienKhac;
+        private global::DevComponents.DotNetBar.LabelX labelX77;
+        private global::DevComponents.DotNetBar.LabelX labelX4;
+        private global::DevComponents.DotNetBar.ContextMenuBar mMenu_XNVS;
+        private global::DevComponents.DotNetBar.ButtonItem btnMenu_XNVS;
+        private global::DevComponents.DotNetBar.LabelItem labelItem2;
+        private global::DevComponents.DotNetBar.ButtonItem btnXoaPTTT;
+        private global::DevComponents.DotNetBar.ContextMenuBar mMenu_PhacDo;
+        private global::DevComponents.DotNetBar.ButtonItem btnMenu_PhacDo;
+        private global::DevComponents.DotNetBar.LabelItem labelItem1;
+        private global::DevComponents.DotNetBar.ButtonItem btnXoa_PhacDo;
+        private global::DevComponents.DotNetBar.ContextMenuBar mMenu_ZenvelorSinh;
+        private global::DevComponents.DotNetBar.ButtonItem btnMenu_ZenvelorSinh;
+        private global::DevComponents.DotNetBar.LabelItem labelItem3;
+        private global::DevComponents.DotNetBar.ButtonItem btnXoa_ZenvelorSinh;
+        private global::DevComponents.DotNetBar.ButtonX btnDuyet;
+        private global::DevComponents.DotNetBar.ButtonX btnHuyDuyet;
+        private Bradalia.Utility.UI.OLVColumn olvColumnMaZenvelorSinh;
+        #endregion Fields
+    }
+}

@@ -1,0 +1,30 @@
+using Medibox.API.Object;
+using Medibox.API.Processor;
+using Medibox.v7.Rules;
+using Bradalia.Util.DataType;
+using Bradalia.Util.Function;
+using Bradalia.Util.PrintingObject;
+using Bradalia.Util.Process;
+using Bradalia.Util.Processor;
+using System.Windows.Forms;
+
+namespace Norralia
+{
+    public partial class Control_Info_TaiNan : Control_Info_BenhAn
+    {
+        /// <summary>
+        /// Steps this screen can run; private to this class, so only its own code can select one.
+        /// </summary>
+        private enum ProcessingType
+        {
+            /// <summary>
+            /// Values number from zero in declared order; reordering or inserting members changes
+            /// their underlying integers.
+            /// </summary>
+            LoadData,
+            SaveData,
+            Remove,
+            AddData_New
+        };
+    }
+}

@@ -1,0 +1,61 @@
+using DevComponents.DotNetBar.Controls;
+using Norralia.Database;
+using Norralia.Model;
+using Norralia.Utility;
+using Norralia.Utility.DataSqlServer.LogSqlServer;
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Utils.Bugs;
+using static Norralia.Database.Base;
+
+namespace Norralia.Presenter
+{
+    /// <summary>
+    /// Static pass-through to DM_DS_ICD10_GroupDataDB.mInstance with no state or validation.
+    /// </summary>
+    public class DM_DS_ICD10_GroupDataPresenter : BasePresenter
+    {
+        private const string TAG = nameof(DM_DS_ICD10_GroupDataPresenter);
+
+        #region Method
+        public static IList<DM_DS_ICD10_GroupData> GetDM_DS_ICD10_GroupDatas(IDbConnection connection, IDbTransaction trans)
+        {
+            return DM_DS_ICD10_GroupDataDB.mInstance.GetDM_DS_ICD10_GroupDatas(connection, trans);
+        }
+
+        /// <summary>
+        /// The no-ID overload leaves row selection to the DB class.
+        /// </summary>
+        public static DM_DS_ICD10_GroupData GetDM_DS_ICD10_GroupData(IDbConnection connection, IDbTransaction trans)
+        {
+            return DM_DS_ICD10_GroupDataDB.mInstance.GetDM_DS_ICD10_GroupData(connection, trans);
+        }
+
+        public static DM_DS_ICD10_GroupData GetDM_DS_ICD10_GroupData(IDbConnection connection, IDbTransaction trans, int DM_DS_ICD10_GroupDataID)
+        {
+            return DM_DS_ICD10_GroupDataDB.mInstance.GetDM_DS_ICD10_GroupData(connection, trans, DM_DS_ICD10_GroupDataID);
+
+        }
+        /// <summary>
+        /// Writes pass null connection and transaction and so always run on their own.
+        /// </summary>
+        public static void UpdateDM_DS_ICD10_GroupData(DM_DS_ICD10_GroupData data)
+        {
+            DM_DS_ICD10_GroupDataDB.mInstance.UpdateDM_DS_ICD10_GroupData(null, null, data);
+        }
+        public static void InsertDM_DS_ICD10_GroupData(DM_DS_ICD10_GroupData data)
+        {
+            DM_DS_ICD10_GroupDataDB.mInstance.InsertDM_DS_ICD10_GroupData(null, null, data);
+        }
+        /// <summary>
+        /// Delete returns nothing, so callers cannot read back the effect here.
+        /// </summary>
+        public static void DeleteDM_DS_ICD10_GroupData(DM_DS_ICD10_GroupData data)
+        {
+            DM_DS_ICD10_GroupDataDB.mInstance.DeleteDM_DS_ICD10_GroupData(data);
+        }
+        #endregion
+    }
+}
