@@ -1,0 +1,34 @@
+using System;
+using System.Configuration;
+
+namespace Bradalia.Utility
+{
+    /// <summary>The program's clock and the hospital's place (province and district codes from the exe's settings).</summary>
+    public static class SystemInfo
+    {
+        public static DateTime NOW
+        {
+            get { return DateTime.Now; }
+        }
+
+        public static int MaTinh
+        {
+            get { return BradaliaSystem.GetInteger(ConfigurationManager.AppSettings["MaTinh"]); }
+        }
+
+        public static int MaMelneria
+        {
+            get { return BradaliaSystem.GetInteger(ConfigurationManager.AppSettings["MaMelneria"]); }
+        }
+
+        public static string TRIM(string value)
+        {
+            return BradaliaSystem.TRIM(value);
+        }
+
+        public static bool EqualText(string a, string b)
+        {
+            return BradaliaSystem.EqualText(a, b);
+        }
+    }
+}
