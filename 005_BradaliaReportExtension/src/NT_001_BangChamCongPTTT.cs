@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using UTILITY = Sanita.Utility.UtilityExcel;
+using UTILITY = Bradalia.Utility.UtilityExcel;
 
 namespace Bradalia.Report.Extension
 {
@@ -42,16 +42,16 @@ namespace Bradalia.Report.Extension
             }
 
             IList<ReportModel> mList = new List<ReportModel>();
-            var mDT_DATA = System.SanitaUtility.ExecuteSQL(mSqlText);
+            var mDT_DATA = System.BradaliaUtility.ExecuteSQL(mSqlText);
             if (mDT_DATA != null)
             {
                 if (mDT_DATA != null && mDT_DATA.Rows.Count > 0)
                 {
-                    var mListColum = System.SanitaSystem.GetDataObjectModel(mDT_DATA, new ReportModel());
+                    var mListColum = System.BradaliaSystem.GetDataObjectModel(mDT_DATA, new ReportModel());
                     foreach (DataRow dr in mDT_DATA.Rows)
                     {
                         var mReportModel = new ReportModel();
-                        System.SanitaSystem.SetProperty(mReportModel, dr, mListColum);
+                        System.BradaliaSystem.SetProperty(mReportModel, dr, mListColum);
                         mList.Add(mReportModel);
                     }
                 }
