@@ -26,7 +26,7 @@ namespace System
         }
 
         /// <summary>The non-empty trimmed entries of a ";"-separated text.</summary>
-        public static IList<string> GetListString(string value)
+        public static IList<string> GetListString(this string value)
         {
             if (string.IsNullOrEmpty(value))
             {
@@ -50,19 +50,19 @@ namespace System
         }
 
         /// <summary>Joins IDs with ";".</summary>
-        public static string SetListID(IEnumerable<int> list)
+        public static string SetListID(this IEnumerable<int> list)
         {
             return list == null ? string.Empty : string.Join(SEPARATOR.ToString(), list.Select(p => p.ToString(CultureInfo.InvariantCulture)));
         }
 
         /// <summary>The positive IDs of a ";"-separated text.</summary>
-        public static IList<int> GetListID(string value)
+        public static IList<int> GetListID(this string value)
         {
             return GetListIDFull(value).Where(p => p > 0).ToList();
         }
 
         /// <summary>Every whole number of a ";"-separated text, zero and negative ones included.</summary>
-        public static IList<int> GetListIDFull(string value)
+        public static IList<int> GetListIDFull(this string value)
         {
             var result = new List<int>();
             foreach (var item in GetListString(value))
@@ -100,7 +100,7 @@ namespace System
         }
 
         /// <summary>The object stored as JSON text; empty or unreadable text gives default(T).</summary>
-        public static T DeserializerObject_JSON<T>(string json)
+        public static T DeserializerObject_JSON<T>(this string json)
         {
             if (string.IsNullOrWhiteSpace(json))
             {
