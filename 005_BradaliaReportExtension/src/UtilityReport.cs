@@ -3,7 +3,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Collections.Generic;
-using Medibox.Utility;
+using Norralia.Utility;
 using SpreadsheetGear;
 
 namespace Bradalia.Report.Extension

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Medibox.Utility;
+using Norralia.Utility;
 using Bradalia.Utility;
 using SpreadsheetGear;
 namespace Bradalia.Report.Extension

@@ -1,6 +1,4 @@
-using Medibox.Utility;
-using Bradalia.Core.Entity;
-using Bradalia.Core.Systems;
+using Norralia.Utility;
 using Bradalia.Utility;
 using SpreadsheetGear;
 using System;
