@@ -4,11 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Layout;
 
-using Bradalia.Utils;
-using Bradalia.Utils.Windows.Forms.Controls;
-using Bradalia.DAL;
-using Bradalia.Utils.UI;
-using Norralia.Forms;
 
 using DevComponents.DotNetBar;
 using DevComponents.Editors;

@@ -1,20 +1,12 @@
-using Aspose.Words;
-using Aspose.Words.Tables;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Bradalia.McLanguage;
-using Bradalia.MeDiBoX.Main;
-using Bradalia.MeDiBox.Entity;
-using Bradalia.MeDiBox.Fuction;
 using SpreadsheetGear;
-using SpreadsheetGear.Advanced.Cells;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using VNEID;
 
 namespace Norralia
 {

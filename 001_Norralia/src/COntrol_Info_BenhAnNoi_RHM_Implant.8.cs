@@ -2,11 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Bradalia_UI.Controler;
-using Bradalia_Utils.CLasses;
 using DevComponents.DotNetBar;
-using DevComponents.Editors.ComboTree;
-using Bradalia_Global.Interface;
 
 namespace Norralia
 {

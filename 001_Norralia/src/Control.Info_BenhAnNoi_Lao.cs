@@ -2,17 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Bradalia.UI.Controls;
-using Bradalia.UI.Forms;
-using Bradalia.Util.Functions;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using SpreadsheetGear;
-using Bradalia.Util.Types;
-using Bradalia.Module.Module.Core.Functions;
-using Bradalia.Module.Module.Core;
-using Bradalia.DataLayer;
-using Bradalia.Util.Constants;
 
 namespace Norralia
 {

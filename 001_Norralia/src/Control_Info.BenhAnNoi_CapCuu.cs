@@ -1,11 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Util;
-using Bradalia.Util.ControlUtils;
-using Bradalia.Util.DataUtils;
-using Bradalia.Util.Enum;
-using Bradalia.Util.Function;
-using Bradalia.Util.Serializer;
 
 namespace Norralia
 {

@@ -1,21 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Aspose.Words;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Controls.Core;
 using Norralia.Model;
-using Medibox.Utilities;
 using Newtonsoft.Json;
 using SpreadsheetGear;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Extensions;
-using Bradalia.Util.Utils;
-using Bradalia.Util.Constant;
-using Bradalia.Util.Enums;
-using Bradalia.Util.Forms;
-using Bradalia.Util.Utils.Validations;
-using Bradalia.Util.COM;
 
 namespace Norralia
 {

@@ -2,7 +2,6 @@ using System;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Windows.Forms;
-using Bradalia.UI;
 using System.Drawing;
 
 namespace Norralia

@@ -1,11 +1,6 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.UI;
-using Medibox.UI.Report;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using System;
 using System.Data;

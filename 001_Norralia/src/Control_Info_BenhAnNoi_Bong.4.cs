@@ -3,19 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.Editors;
-using Bradalia.Utils.Classes;
-using Bradalia.Utils.Ultilities.Bases;
-using Bradalia.Utils.Forms;
-using Bradalia.Utils;
-using Bradalia.ActionForm.Forms;
 using DevComponents.DotNetBar;
-using DataTransfer;
 using SpreadsheetGear;
-using Bradalia.Utils.Classes.TiepNhan;
-using Bradalia.Controls.Classes;
-using SpreadsheetGear.Drawing;
-using DataTransfer.TransferControls.TiepNhanKhoaNoiTru.Bong;
-using Runtime;
 using DevComponents.DotNetBar.Controls;
 
 namespace Norralia

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevComponents.DotNetBar;

@@ -1,20 +1,11 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
-using Bradalia.Util.Class;
-using Bradalia.Util.Common;
-using Bradalia.Util.ConfigObject;
-using Bradalia.Util.Constant;
-using Bradalia.Util.Controller;
-using Bradalia.Util.ControlUI;
-using Bradalia.Util.DAO;
-using Bradalia.Util.Util;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using Tine.Module.DIEUTRI.TaoHoSo;
 namespace Norralia;
 public partial class Control_Info_BenhAnNoi_Bong : Control_Info_DieuTri_HoSoBenhAn_Base
 {

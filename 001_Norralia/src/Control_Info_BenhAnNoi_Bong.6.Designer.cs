@@ -8,9 +8,6 @@ namespace Norralia
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Linq;
 
-	using Bradalia.Utils;
-	using Bradalia.Controls;
-	using Bradalia.Controls.UI.Implement;
 
 	public partial class Control_Info_BenhAnNoi_Bong
 	{

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Norralia.UI.UserControls;
 using System.Drawing;
 using System.Windows.Forms.Design;
 using Bradalia.Utility;
@@ -8,7 +7,6 @@ using System.ComponentModel;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Bradalia.UI;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_Bong : Control_Info_DieuTri_HoSoBenhAn_Base

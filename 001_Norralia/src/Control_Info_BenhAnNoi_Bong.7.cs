@@ -1,13 +1,9 @@
-using Bradalia.Utils;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Controls.UI;
-using Bradalia.Module.ProgramGlobalResource;
-using static Bradalia.ProgramGlobalResource.Class_ParameterResource;
 
 namespace Norralia
 {

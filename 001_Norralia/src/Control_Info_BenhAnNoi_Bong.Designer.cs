@@ -3,16 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Norralia.Properties;
-using Bradalia.DataAccess.Common;
-using Bradalia.DataAccess.Database;
-using Bradalia.Module.Common;
-using Medibox.Forms;
-using Bradalia.WebUtility;
-using Bradalia.Utility.DataStruct;
 using Newtonsoft.Json;
-using Bradalia.DataAccess.DataStruct;
-using Bradalia.UI.Common;
 
 namespace Norralia
 {

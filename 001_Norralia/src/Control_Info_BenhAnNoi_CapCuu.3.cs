@@ -7,8 +7,6 @@ using DevComponents.DotNetBar;
 
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using System.Linq;
 namespace Norralia

@@ -1,14 +1,5 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Bradalia.UI.Classes;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Forms.Medibox;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Constants;
-using Bradalia.Utility.Forms;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,36 +1,12 @@
 using System;
 using System.Windows.Forms;
 using Bradalia.Utility;
-using StringUtility = Bradalia.Utility.StringUtility;
-using Bradalia.Utility.Forms;
-using Bradalia.UI.ThanhPho.Collections;
-using Bradalia.Utility.Forms.Msg;
-using Bradalia.Utility.Functions;
-using Bradalia.Module;
-using Bradalia.Util;
-using Medibox.Functions;
-using Medibox.Index;
 using Norralia.Model;
-using Medibox.Message;
 using Bradalia.Utility.UI;
-using StringUtil._String;
 using MyColor = System.Drawing.Color;
-using ColorUtility= Bradalia.Utility.ColorUtility;
-using Bradalia.Utility.Controls;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Collection;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using System.Drawing;
-using SpreadsheetGear.Data;
-using Core.Communicate;
-using Bradalia.Core.Aspose.AsposeWord;
-using Bradalia.Core.SpreadSheetGear;
-using Aspose.Words.Tables;
-using UI_System.Forms.Other;
-using Enum_D_Medibox;
-using Bradalia.Util.Extension;
-using Bradalia.Util.System;
 
 namespace Norralia
 {
@@ -38,8 +14,6 @@ namespace Norralia
     {
         #region Declaration
 
-        // Khởi tạo
-        private const string TAG = "Control_Info_BenhAnNoi_CapCuu";
 
         #endregion Declaration
 

@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using DevComponents.Editors.ComboItem;
 using Norralia.Model;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.Files;
-using Bradalia.Utility.String;
 
 namespace Norralia;
 

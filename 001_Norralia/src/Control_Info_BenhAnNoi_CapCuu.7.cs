@@ -2,14 +2,8 @@ namespace Norralia
 {
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.Rendering;
     using DevComponents.Editors;
     using DevComponents.Editors.DateTimeAdv;
-    using Bradalia.Module.Data;
-    using Bradalia.Module.Data.Medibox.MOD;
-    using Bradalia.Module.Data.Web;
-    using Bradalia.UI.Controls;
-    using Bradalia.Utility.Forms;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -2,12 +2,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Norralia.Objs;
-using Bradalia.DAL;
-using Bradalia.DAL.EMR;
-using Bradalia.DAL.Norralia;
-using Bradalia.Module.Acm;
-using Bradalia.Utilities;
 
 namespace Norralia
 {

@@ -7,9 +7,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 
-using DevComponents.AdvTree;
 
-using Bradalia.UI.Controls;
 
 namespace Norralia
 {

@@ -2,13 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Bradalia.Core.Vps;
-using Bradalia.Utility.ClassExtension;
-using Bradalia.Utility.Functions;
-using Bradalia.Utility.StringClassExtension;
-using Bradalia.Utility.WebClientSocket;
-using Bradalia.Utility.WinForm.MessageBox;
-using Bradalia.Utility.WinForm.SHIELD;
 using System.Windows.Forms;
 
 namespace Norralia

@@ -5,10 +5,8 @@ using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using Bradalia.UI.Controls;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro.ColorTables;
 using System.Drawing;
 using DevComponents.Editors;
 

@@ -2,18 +2,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.Utils;
-using Bradalia.Utils.StringUtils;
-using Bradalia.Utils.UIUtils;
-using Bradalia.ModuleControls.UI;
-using Bradalia.UI;
-using Bradalia.Util;
-using Bradalia.Util.Forms;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Module.Globals;
 using Control = System.Windows.Forms.Control;
-using Bradalia.Module.BIZ;
 
 namespace Norralia
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia_Utils;
 
 namespace Norralia
 {

@@ -1,19 +1,9 @@
 using DevComponents.DotNetBar;
 using System;
 using System.Windows.Forms;
-using BaoCao;
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia_ModSearch;
 using System.Drawing;
-using Aspose.Words.Tables;
-using Aspose.Words;
 using SpreadsheetGear;
-using SpreadsheetGear.Advanced.Cells;
-using SpreadsheetGear.Advanced.Ranges;
 using System.Drawing.Printing;
-using Norralia.Properties;
-using Row = Aspose.Words.Tables.Row;
-using Style = Aspose.Words.Style;
 using System.Collections.Generic;
 
 namespace Norralia

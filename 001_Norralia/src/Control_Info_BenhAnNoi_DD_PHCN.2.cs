@@ -1,8 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Ultilities;
-using Medibox.Utility;
-using BradaliaControl;
 using System;
 using System.Windows.Forms;
 

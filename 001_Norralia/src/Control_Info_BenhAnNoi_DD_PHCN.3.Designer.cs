@@ -10,24 +10,14 @@ using System.Reflection;
 using System.Drawing.Printing;
 
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
 using DevComponents.Editors;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Forms;
-using Bradalia.Core.Classes;
-using Bradalia.Module.Class;
 using Newtonsoft.Json;
 using System.Reflection.Emit;
-using static Bradalia.Module.Class.ModuleBenhAn;
 using System.Runtime.CompilerServices;
 using System.Runtime.Remoting.Lifetime;
 using System.ComponentModel.Design.Serialization;
-using static Bradalia.Module.Class.UCR_SuKien;
 using System.ComponentModel.Design;
-using Bradalia.Module.ElectronicMedicalRecord;
-using Bradalia.Core.Msg;
 #endregion
 
 namespace Norralia

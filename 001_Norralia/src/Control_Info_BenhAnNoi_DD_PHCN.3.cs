@@ -3,17 +3,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Classes;
 
 using Newtonsoft.Json;
 
-using Norralia.BenhAnNoi;
 
 
 namespace Norralia
 {
-    public partial class Control_Info_BenhAnNoi_DD_PHCN : Clinic.HospitalCom.Control_Info_DieuTri_HoSoBenhAn_Base
+    public partial class Control_Info_BenhAnNoi_DD_PHCN : Control_Info_DieuTri_HoSoBenhAn_Base
     {
         /// <summary>
         /// Lays out the summary tab and cover page; only the first two summary boxes skip

@@ -1,14 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia;
-using Norralia.Control;
-using Norralia.Control.Item;
-using Norralia.Controls;
-using Norralia.Controls.Rename.Dialogs;
-using Bradalia.Core;
-using Bradalia.UI.Tools;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Classes.SignalR;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Text;
 using SpreadsheetGear;
 
 namespace Norralia

@@ -4,31 +4,9 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Script.Common;
-using Bradalia.Utils;
-using Bradalia.UI.ThapTim;
-using Bradalia.UI.Utils;
-using Bradalia.Util;
-using Bradalia.Util.Forms;
 using SpreadsheetGear;
-using SpreadsheetGear.Windows.Forms;
-using DevComponents.DotNetBar.Layout;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.AdvTree;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Bradalia.DataMethod.DienTu;
-using Bradalia.Util.DataTransfer;
-using Bradalia.Script.Common.Methods;
-using DevComponents.Editors.ComboItem;
-using Bradalia.Util.MoreForms;
-using Bradalia.UI.Utils.MoreForms;
-using Bradalia.Util.TextControl;
-using DevComponents.Schedule;
-using Bradalia.KYTUCXA;
-using Bradalia.Script.BenhVien;
 
 namespace Norralia
 {

@@ -3,16 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 using DevComponents.Editors;
-using DevComponents.Editors.IPAddressEditor;
 using System.Windows.Forms;
-using Bradalia.Util;
 using System.Data.OleDb;
-using Bradalia.Utility.Linq;
-using Com.Bradalia.Utils;
 using Bradalia.Utility;
-using Medibox.Function;
 
 namespace Norralia
 {

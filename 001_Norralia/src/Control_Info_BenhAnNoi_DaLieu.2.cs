@@ -2,23 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Medibox.Core.Data;
-using Medibox.ENG;
-using Medibox.Medibox;
-using Medibox.Medibox.Component;
 using Norralia.Model;
-using Medibox.Report;
-using Medibox.Report.Template;
-using Medibox.UI;
-using Medibox.UI.Component;
-using Medibox.Utility;
-using Medibox.UC;
-using Medibox.ClassWork;
 using DevComponents.DotNetBar;
-using Medibox.Utility.PMTS_MOEMREntity;
 using SpreadsheetGear;
-using SpreadsheetGear.Drawing;
-using SpreadsheetGear.Windows.Forms;
 
 namespace Norralia
 {

@@ -1,11 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using DevComponents.Editors.ComboBoxEx;
-using Bradalia.Core.Data;
-using Bradalia.Module;
 using Bradalia.Utility;
-using Bradalia.Utility.Classes;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

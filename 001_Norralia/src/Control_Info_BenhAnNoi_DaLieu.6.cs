@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Aspose.Words.Tables;
-using Bradalia.Utility.Words;
-using Aspose.Words;
 
 namespace Norralia
 {

@@ -1,22 +1,9 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors.DateTimeAdv;
-using Bradalia.Code;
-using Bradalia.Module;
-using Bradalia.Module.Code;
-using Bradalia.Module.Spire;
-using Bradalia.Module.Word;
-using Bradalia.UI.Control;
-using Bradalia.UI.Control.Visual;
 using Bradalia.Utility;
-using Bradalia.Utility.Code;
-using Bradalia.Utility.Data;
-using Bradalia.Utility.Module;
-using Bradalia.Utility.Plugins;
 using Bradalia.Utility.UI;
 using SpreadsheetGear;
-using SumatraPDFWrapper;
 using System.Windows.Forms;
 
 namespace Norralia

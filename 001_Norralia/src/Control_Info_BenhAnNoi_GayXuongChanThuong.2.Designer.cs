@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using Bradalia.Core;
 using Bradalia.Utility;
 using System.ComponentModel;
 

@@ -1,26 +1,13 @@
 using System;
 using System.Windows.Forms;
 
-using Data.Helper;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using Utility;
-using Utility.Notify_Form;
 using System.Net.Http.Headers;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Utility.ModuleCore;
-using Bradalia.Util;
-using Aspose.Words;
 using System.Drawing;
-using Utility.Enum;
-using Utility.Model;
-using Bradalia.Util.Helper;
-using Infragistics.Win.Misc;
-using Utility.Win;
-using Bradalia.Controls.ClientUtil;
 using Control = System.Windows.Forms.Control;
-using Medibox.Dictionaries;
 
 namespace Norralia
 {

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Module;
 using DevComponents.DotNetBar;
 
 namespace Norralia

@@ -3,19 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Control;
 using SpreadsheetGear;
-using Bradalia.Util.ValueMember;
-using Bradalia.Util;
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
-using Res.Properties;
 using DevComponents.Editors;
-using DevComponents.WinForms;
-using Inits;
-using Bradalia.Util.Constant;
-using Res;
-using Bradalia.Util.Forms;
 
 namespace Norralia
 {

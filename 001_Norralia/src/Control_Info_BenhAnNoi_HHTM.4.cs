@@ -5,20 +5,8 @@ using DevComponents.DotNetBar;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar.Controls;
 using System.Data.SqlTypes;
-using Bradalia.Utils;
-using Bradalia.Utils.ClassUtils;
-using Bradalia.Utils.UIHelper;
-using Bradalia.Utils.SpreadSheet;
-using Bradalia.Utils.Aspose;
-using Norralia.a_Chung;
-using Bradalia.CServices.Resources;
 using System.Runtime.InteropServices.ComTypes;
-using Bradalia.Ultils.ClassUtils;
-using Bradalia.ZExtra.Pix;
-using Bradalia.CServices;
 using Newtonsoft.Json;
-using Bradalia.CService.Models;
-using Bradalia.CService;
 
 namespace Norralia
 {

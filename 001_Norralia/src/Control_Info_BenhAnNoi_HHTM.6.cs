@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Medibox.Info;
-using Medibox.Library;
-using Bradalia.Util.FileMang;
-using Bradalia.Module.Medibox;
-using Bradalia.Module.Medibox.Info;
 
 namespace Norralia
 {

@@ -8,9 +8,6 @@ namespace Norralia
 	using DevComponents.DotNetBar.Controls;
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Linq;
-	using Bradalia.Core;
-	using Bradalia.UI;
-	using Bradalia.UI.Control;
 	using Bradalia.Utility;
 
 	public partial class Control_Info_BenhAnNoi_HHTM : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Report;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using System;

@@ -2,13 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Module;
-using Bradalia.Core;
-using Bradalia.Module.BAL;
-using Bradalia.Util.Function;
 using SpreadsheetGear;
-using Bradalia.Util.Constant;
-using DevComponents.AdvTree;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_HoiSucCapCuu : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -5,16 +5,8 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using Bradalia.Utils;
-using Bradalia.Util.Objects;
-using Globals = Bradalia.Module.Globals;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.UI.Controls;
-using Bradalia.Util.Text;
-using DevComponents.DotNetBar.Validator;
-using Bradalia.Util.Templates;
 using SpreadsheetGear;
 
 namespace Norralia

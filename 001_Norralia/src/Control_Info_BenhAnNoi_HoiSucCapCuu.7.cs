@@ -4,24 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.TabStrip;
-using Bradalia.DanhMucMo;
  
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.Utils;
 using SpreadsheetGear;
 using Newtonsoft.Json;
  
-using SpreadsheetGear.Shapes;
-using Bradalia.Module;
  
-using EForm;
  
-using Bradalia.Serial.LS;
-using IanhCore;
-using EForm.EFormEnum;
-using Bradalia.Serial.HSBA;
-using Aspose.Words;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_HoiSucCapCuu : Control_Info_DieuTri_HoSoBenhAn_Base

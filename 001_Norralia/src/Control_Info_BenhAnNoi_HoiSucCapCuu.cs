@@ -2,25 +2,9 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia;
 using Newtonsoft.Json;
-using Bradalia.Core.Classes;
-using Bradalia.Core.Extensions;
-using Bradalia.Data;
 using Bradalia.Extension;
-using Bradalia.Formula;
-using Bradalia.Utils;
-using Bradalia.UI.Uc;
-using Bradalia.Module.Models;
-using Bradalia.Module.Models.ThongKe;
 using System.Windows.Forms;
-using Bradalia.Core;
-using Bradalia.Module;
-using Bradalia.Module.Models.Control;
-using Bradalia.Module.Models.Info;
-using Bradalia.Module.Models.Report;
-using Bradalia.Module.Models.Utils;
-using Bradalia.Defined;
 using Bradalia.Utility;
-using Bradalia.Utility.Adapter;
 using Bradalia.Report;
 
 namespace Norralia

@@ -2,13 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Bradalia.DAL;
-using Bradalia.Util;
-using Bradalia.Util.DM_DungChung;
-using Bradalia.Util.Appearance;
-using Bradalia.Util.Columns;
-using Bradalia.Util.Combo;
-using Bradalia.Module.Controls;
 
 namespace Norralia
 {

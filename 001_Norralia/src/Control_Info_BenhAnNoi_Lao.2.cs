@@ -1,12 +1,10 @@
 using Norralia.Model;
-using Medibox.Utility;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility.UI;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 
 namespace Norralia
 {

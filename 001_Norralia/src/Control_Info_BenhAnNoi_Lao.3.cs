@@ -1,8 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Windows.Forms;

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.ClassSqlDB;
-using Bradalia.ClassToType;
-using Bradalia.Util;
-using Bradalia.Util.ClassLib;
 using Norralia;
 
 

@@ -4,12 +4,6 @@ using System.Drawing;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevComponents.DotNetBar;
-using Norralia.Bradalia.Utils;
-using Norralia.API;
-using Norralia.Core;
-using Norralia.RIS.RISCore;
-using Norralia.RIS.RISUtility;
-using Norralia.BO;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_Lao : Control_Info_DieuTri_HoSoBenhAn_Base

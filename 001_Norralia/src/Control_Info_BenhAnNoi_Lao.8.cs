@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BYTBradalia;
-using B2V_Bradalia.Controls.Util;
-using Norralia.Utils;
 using Bradalia;
 using Newtonsoft.Json.Linq;
 using DevComponents.DotNetBar;

@@ -1,13 +1,6 @@
 #region Using Directives
 
-using DataAccess;
-using DataAccess.Benhan;
-using DataEntities;
-using DataEntities.Enums;
-using DataEntities.Phieuchidinh;
-using DataEntities.TienSuBenhAn;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Report;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.UI;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

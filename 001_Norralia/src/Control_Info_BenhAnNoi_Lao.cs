@@ -2,17 +2,11 @@ namespace Norralia
 {
     using System.Data.SqlClient;
 
-    using Module = Bradalia.Module.Base.Module;
     using System.Windows.Forms;
 
-    using Bradalia.Util.Class;
-    using Bradalia.Util;
-    using Bradalia.UI.Controls;
-    using Bradalia.Util.Helper;
     using Newtonsoft.Json;
     using DevComponents.DotNetBar;
     using System.Data.OleDb;
-    using Bradalia.Core.Common;
 
     public partial class Control_Info_BenhAnNoi_Lao : Control_Info_DieuTri_HoSoBenhAn_Base
     {

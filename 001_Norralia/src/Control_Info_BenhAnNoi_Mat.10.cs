@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using Medibox.Core;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,6 +1,4 @@
 using System;
-using Bradalia.Util;
-using Bradalia.Util.Utilities;
 using System.Drawing;
 using SpreadsheetGear;
 using System.Windows.Forms;

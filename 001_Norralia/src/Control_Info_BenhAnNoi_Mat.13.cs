@@ -1,15 +1,7 @@
 using DevComponents.DotNetBar;
 using System;
-using Bradalia.Utils;
-using Bradalia.Utils.Forms;
-using Bradalia.Utils.Extensions;
-using Bradalia.Utils.Class;
-using Bradalia.Utils.Enums;
-using Bradalia.Utils.Keys;
 using System.Windows.Forms;
-using Bradalia.Utils.CONSTANTs;
 using System.Drawing;
-using Bradalia.Utils.Controls;
 
 namespace Norralia
 {

@@ -5,16 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
-using Norralia.Properties;
-using Bradalia.Module;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Win;
-using Bradalia.Util;
-using Medibox.Function;
-using Bradalia.UI.Controls;
-using Bradalia.Utility.Functions;
-using Bradalia.Core;
-using Bradalia.lib.Models;
 
 namespace Norralia
 {

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
-using DevComponents.AdvTree;
 using Newtonsoft.Json.Serialization;
 using Font = System.Drawing.Font;
 

@@ -1,16 +1,6 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using KD_Aspose;
 using Norralia.Model;
-using Medibox.Module;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.Control;
-using Bradalia.Dao;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
 using SpreadsheetGear;
 using System;

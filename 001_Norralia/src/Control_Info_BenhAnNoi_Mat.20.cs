@@ -3,12 +3,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
-using Bradalia.Data.Model_DM_Base;
-using Bradalia.Data.Model_DM_Input;
-using Bradalia.Data.Model_DM_Selected;
-using Bradalia.Module.Commons;
-using Bradalia.Module.Function;
-using Bradalia.Module.Global;
 
 namespace Norralia
 {

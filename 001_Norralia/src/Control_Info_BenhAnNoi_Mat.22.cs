@@ -2,11 +2,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.ComponentModel;
 using System.Drawing;
-using Bradalia.Module;
-using Bradalia.Util;
-using Medibox.Control;
 using Newtonsoft.Json;
-using Bradalia.Util.Utils;
 
 namespace Norralia
 {

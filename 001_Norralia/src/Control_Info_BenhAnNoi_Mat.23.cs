@@ -1,6 +1,3 @@
-using Bradalia.UI.Control;
-using Bradalia.UI.Control1;
-using Bradalia.Utility.Core;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,17 +6,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar;
-using Aspose.Words;
-using Bradalia.Core.DraggableListView;
-using Bradalia.System.Deverloper;
-using Bradalia.Utility.Printer.SpreadSheetGear;
-using Bradalia.UI.Logic;
 using SpreadsheetGear;
-using Bradalia.Core.Api;
-using Finch.Api.Tarss;
-using Bradalia.UI.Control.Contextmenu;
-using Bradalia.Utility.Printer.Aspose.Adapter;
-using Bradalia.Utility.Printer.Aspose;
 using System.Collections.Concurrent;
 
 namespace Norralia

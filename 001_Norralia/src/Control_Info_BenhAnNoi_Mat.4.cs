@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
-using SpreadsheetGear.Advanced.Cells;
 using System;
 using System.Linq;
 using System.Windows.Forms;

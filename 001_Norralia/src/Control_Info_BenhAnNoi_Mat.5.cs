@@ -1,17 +1,10 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.Metro;
-using MediOffice;
 using System.Data.SqlClient;
-using Medibox.Library;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Classes;
-using Aspose.Words;
 using SpreadsheetGear;
 using Bradalia.Utility;
-using Bradalia.Utility.UI.VenoBoxIcons;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_Mat : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -4,10 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Data;
-using Medibox.Objects;
-using Bradalia.Control;
-using Bradalia.Util;
 
 
 namespace Norralia

@@ -1,17 +1,8 @@
 using System.Windows.Forms;
-using Norralia.Object;
 using Norralia.Objects; using Systems.Objects;
 using Norralia;
-using Norralia.Inventory;
 using DevComponents.DotNetBar;
-using Norralia.Object.Object;
-using Systems.Object;
-using NorraLia.Framework;
-using Norralia.Extension;
-using Systems.Objects.Core.Log;
-using Norralia.ActionType;
 using DevComponents.DotNetBar.Controls;
-using Norralia.ActionTypes;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_Mat : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,7 +1,6 @@
 using System;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using System.Windows.Forms;

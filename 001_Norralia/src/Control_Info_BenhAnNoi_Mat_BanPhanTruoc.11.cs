@@ -1,11 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.UI;
-using Bradalia.UI.Forms;
-using Bradalia.Util;
-using Bradalia.Util.Forms;
-using Bradalia.Util.Functions;
-using Bradalia.Module.Specialized;
 
 
 namespace Norralia

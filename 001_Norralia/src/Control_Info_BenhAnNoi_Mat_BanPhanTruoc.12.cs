@@ -2,15 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Core.Classes;
-using Bradalia.Core.Enums;
-using Bradalia.Core.Interface;
-using Bradalia.Module.BenhAn;
-using Bradalia.Module.CLS;
-using Bradalia.Module.KCB;
-using Bradalia.UI.Classes;
-using Bradalia.UI.Forms;
-using Bradalia.Utility.Classes;
 
 namespace Norralia
 {

@@ -1,7 +1,5 @@
 using DevComponents.Editors.DateTimeAdv;
 using Newtonsoft.Json.Linq;
-using Bradalia.ChuKySo.DAO;
-using Bradalia.Util.Class;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -3,17 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Bradalia.Util.Function;
-using Bradalia.Util.Class;
-using Bradalia.Controls;
-using Norralia.Util.Class;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.Tree;
 using Newtonsoft.Json;
-using Bradalia.Util.DTO;
-using Print_DigitalSignature;
 using SpreadsheetGear;
 using System.ComponentModel;
 namespace Norralia

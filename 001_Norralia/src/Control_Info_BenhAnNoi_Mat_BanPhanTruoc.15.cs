@@ -1,13 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using HIS_Client_Bradalia;
-using HIS_Client_Bradalia.Entity;
-using HIS_Client_Bradalia.ThongTinDuocDung;
-using Bradalia.Core.Dictionary;
-using Bradalia.Core.Extension;
-using Bradalia.Module.DB;
 using SpreadsheetGear;
-using SpreadsheetGear.Advanced.Cells;
 using System;
 using System.ComponentModel;
 using System.Drawing;

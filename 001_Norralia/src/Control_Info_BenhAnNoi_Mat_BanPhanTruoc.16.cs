@@ -2,15 +2,11 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia;
-using Bradalia.UI.BHYT;
 using Bradalia.Utility;
-using Bradalia.Utility.Modun;
-using Bradalia.Utility.Script;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static Bradalia.Utility.Enums;
 
 namespace Norralia
 {

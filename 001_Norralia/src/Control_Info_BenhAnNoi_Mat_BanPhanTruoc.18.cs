@@ -2,14 +2,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Config.Base;
-using Bradalia.Module.Controls.UI.BaseControl;
-using Bradalia.Module.Model.LogicServices;
-using Bradalia.Module.VisualData;
-using Bradalia.UI.Utilities;
 using Bradalia.Utility;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Module.Entity.NghiepVu;
 
 namespace Norralia
 {

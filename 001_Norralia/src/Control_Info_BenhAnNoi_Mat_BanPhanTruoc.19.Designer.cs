@@ -1,4 +1,3 @@
-using Bradalia.Util;
 namespace Norralia
 {
 partial class Control_Info_BenhAnNoi_Mat_BanPhanTruoc

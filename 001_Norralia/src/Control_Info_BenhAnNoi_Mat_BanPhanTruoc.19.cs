@@ -1,14 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Core.Module;
-using Bradalia.UI.Forms;
 using Bradalia.Utility;
-using Bradalia.Utility.Constants;
-using Bradalia.Utility.Controls;
-using Bradalia.Utility.Controls.Controls;
-using Bradalia.Utility.Controls.PopupControl;
-using Bradalia.Utility.Controls.TextBoxControl;
-using Bradalia.Utility.Objects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,16 +1,8 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility.Controls;
-using Bradalia.UI.Controls;
-using Bradalia.Utility.Controls;
-using Bradalia.Utility.Forms;
 using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Medibox.Utility;
-using Medibox.Utility.Config;
-using DevComponents.DotNetBar.Rendering;
-using Medibox.DAL;
 using Norralia.Presenter;
 using Newtonsoft.Json;
 

@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Forms.DanhMuc;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,13 +1,7 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using DevComponents.Tree;
-using Bradalia.Core;
-using Bradalia.Module.Report;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.Extension;
-using Bradalia.Utility.IO;
 
 namespace Norralia
 {

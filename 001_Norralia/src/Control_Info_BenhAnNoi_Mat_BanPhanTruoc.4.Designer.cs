@@ -1,16 +1,8 @@
-using Aspose.Words.Tables;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Medibox.Library;
-using Medibox.Library.DTO;
 using DevComponents.DotNetBar.Controls;
-using Aspose.Words;
-using Aspose.Words.Drawing;
-using SpreadsheetGear.Shapes;
-using Medibox.Library.Core;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Font = System.Drawing.Font;
 using Point = System.Drawing.Point;

@@ -1,8 +1,6 @@
 using System;
-using static System.SanitaSystem;
 using System.Windows.Forms;
 using System.Linq;
-using Norralia.Module;
 using Norralia.Model;
 using Norralia.Utility;
 using Newtonsoft.Json;

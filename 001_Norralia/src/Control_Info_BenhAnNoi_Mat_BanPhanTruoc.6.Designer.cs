@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Bradalia.Code;
-using Bradalia.Util;
-using Bradalia.Util.Code;
 using DevComponents.DotNetBar;
-using Bradalia.Code.ReportSetting;
 using System.Drawing;
 
 namespace Norralia

@@ -2,22 +2,11 @@ using System;
 using System.Collections.Generic;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using Bradalia.Util;
-using Bradalia.Util.Class;
-using Bradalia.Util.ControlCollection;
 using System.Windows.Forms;
-using Bradalia.Util.Defs;
-using Bradalia.Util.ExportExcel;
 using System.Drawing;
 using System.Drawing.Printing;
 using Newtonsoft.Json;
-using Modules.Class.Json;
-using Bradalia.Util.ClassCollection;
 using System.Timers;
-using Modules.Class;
-using Aspose.Words;
-using Bradalia.Control.Base;
-using Bradalia.Util.Class.Users;
 using System.Security.Policy;
 
 namespace Norralia

@@ -1,4 +1,3 @@
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.Drawing;

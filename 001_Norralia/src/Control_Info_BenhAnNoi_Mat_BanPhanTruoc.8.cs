@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Module;
 using System.Drawing;
 
 namespace Norralia

@@ -2,27 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using EMR.BENHVIEN.DTO;
-using EMR.KY.DTO;
-using EMR.DANHMUC.DTO;
-using EMR.PHAUTHUAT.DTO;
-using EMR.BENHVIEN.BUS;
-using EMR.KY.BUS;
-using EMR.DANHMUC.BUS;
-using EMR.PHAUTHUAT.BUS;
-using EMR.Utility;
-using EMR.COMMON;
-using Bradalia.Utils.Controls;
 using DevComponents.DotNetBar.Controls;
-using EMR.ThongTinChung.DTO;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar;
-using EMR.DULIEUDUNG.DTO;
-using EMR.VAOVIEN.DTO;
-using EMR.DULIEUDUNG.BUS;
-using Utils.Controls;
-using DevComponents.DotNetBar.Layout;
-using PrisaNor.EMR.CONTROLS;
 
 namespace Norralia
 {

@@ -3,17 +3,9 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Units.Printing;
 
-using Bradalia.Main.Classes;
-using Bradalia.Main.Forms;
-using Bradalia.Main.Units;
 
-using Bradalia.Control.Classes;
 
 namespace Norralia
 {

@@ -2,9 +2,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 

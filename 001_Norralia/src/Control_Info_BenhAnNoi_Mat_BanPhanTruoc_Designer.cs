@@ -1,4 +1,3 @@
-using Bradalia.UI;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,16 +1,9 @@
 using System;
  using System.Windows.Forms;
-using Medibox.Controls;
 using SpreadsheetGear;
 using System.Drawing;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Functions;
-using Bradalia.Utility.Extension;
-using Bradalia.Utility.Constant;
 using Newtonsoft.Json;
-using Bradalia.Utility.Boxes;
-using Bradalia.Data;
-using Bradalia.UI.Extentions;
 
 namespace Norralia
 {

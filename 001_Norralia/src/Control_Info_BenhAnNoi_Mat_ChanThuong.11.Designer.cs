@@ -2,29 +2,14 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Norralia;
-using Norralia.UI;
-using Norralia.Common;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using DevComponents.Schedule.Model;
-using Norralia.Client.Service;
-using Norralia.Module.Phieu;
-using Norralia.Base.Entity;
-using Norralia.Core;
 using SpreadsheetGear;
-using Norralia.Logic;
-using SpreadsheetGear.Drawing;
-using Norralia.Printer;
-using Norralia.Component;
 
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.DotNetBar.Rendering;
-using Norralia.Base.Entity.Tools;
-using Aspose.Words.Drawing;
-using Norralia.Skin.WS;
 
 namespace Norralia
 {

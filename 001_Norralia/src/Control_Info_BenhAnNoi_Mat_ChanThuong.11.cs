@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Core;
 using System.Drawing;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

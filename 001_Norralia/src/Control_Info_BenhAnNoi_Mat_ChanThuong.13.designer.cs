@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using DevComponents.DotNetBar.SuperGrid;
 using System.Windows.Forms;
 namespace Norralia
 {

@@ -4,9 +4,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using SpreadsheetGear;
 using System.Data.SqlClient;
-using Aspose.Words;
-using Aspose.Words.Saving;
-using Aspose.Words.Tables;
 
 namespace Norralia
 {

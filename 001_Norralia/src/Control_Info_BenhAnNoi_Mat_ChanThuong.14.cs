@@ -1,15 +1,6 @@
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.Core.EConsultation;
-using Bradalia.Core.EConsultation.Models;
-using Bradalia.Core.Models;
-using Bradalia.Core.SyncSsh;
-using Bradalia.GrpcService;
-using Bradalia.Module;
-using Bradalia.UI.Controls;
 using Bradalia.Utility;
-using Bradalia.WinForm.AutoSave;
 using SpreadsheetGear;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
-using Bradalia.Utility.DAO;
 using System.Windows.Forms;
 
 namespace Norralia

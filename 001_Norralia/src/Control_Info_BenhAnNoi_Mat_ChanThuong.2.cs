@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.Core.C;
 using Bradalia.Utility;
-using Bradalia.Utility.C.Control;
 
 namespace Norralia
 {

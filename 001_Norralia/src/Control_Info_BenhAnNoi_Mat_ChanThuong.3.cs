@@ -1,13 +1,5 @@
 using System.Windows.Forms;
 
-using Bradalia.Utils;
-using Bradalia.Utils.UI;
-using Bradalia.Utils.Logging;
-using Bradalia.Utils.Mathematic;
-using Bradalia.Utils.Notification;
-using Bradalia.Utils.Constants.Patient;
-using Bradalia.Util.Helper.MedicalRecords;
-using Bradalia.Util.Constant.MedicalRecords.Prevent;
 
 namespace Norralia
 {

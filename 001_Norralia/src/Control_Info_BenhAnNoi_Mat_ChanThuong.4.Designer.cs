@@ -1,11 +1,6 @@
 using System;
-using Bradalia.Util;
-using Bradalia.Util.Constant;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.UI.Controls;
-using Bradalia.Util.api;
-using Med.Utils;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_Mat_ChanThuong : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,30 +1,14 @@
-using Bradalia.UI;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Util;
-using Module.MedicalForm;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using Bradalia.Util.Events;
-using Medibox.TheoDoiLopHieu;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.AdvTree;
-using Module.Common;
 using SpreadsheetGear;
-using Bradalia.Utility.Helpers;
 using System.Windows;
 using Newtonsoft.Json;
-using Module.MedicalForm.BenhAn;
-using Bradalia.Module;
-using Module.MedicalForm.BenhNhan;
-using Medibox.Code.DongBenhAn._3_Info.PhieuDieuTri;
-using Medibox.Cover;
-using Bradalia.Control;
-using Module.MedicalForm.DanhMuc;
-using Medibox.DanhMuc.BenhMucTieu;
 
 namespace Norralia
 {

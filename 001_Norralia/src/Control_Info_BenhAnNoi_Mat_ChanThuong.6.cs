@@ -2,13 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using Norralia;
 using System.Drawing.Imaging;
-using static Norralia.DieuTriClassModels;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Norralia.Objs.Core;
 
 namespace Norralia
 {

@@ -5,25 +5,7 @@ using Norralia;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
-using Bradalia.Util;
-using Bradalia.Util.Script;
-using Bradalia.Util.Controls;
-using Bradalia.Core.AutoExamination;
-using Bradalia.Util.Forms;
-using Medibox.Service;
-using Bradalia.Util.Error;
-using Bradalia.Util.Orientation;
-using Bradalia.Core.BaseFunction;
-using Medibox.Constants;
 using Newtonsoft.Json.Linq;
-using Bradalia.UI;
-using Bradalia.Module.Service;
-using Bradalia.Module.Trans.Dto;
-using CacheConst = Bradalia.Util.Constants.CacheConst;
-using HoSoBenhAn = Bradalia.Module.Trans.HoSoBenhAn;
-using Bradalia.Controls.Validator;
-using Medibox.Constants.MngCache;
-using Medibox.Constants.MngButtons;
 
 namespace Norralia
 {

@@ -2,30 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Bradalia.CommonModule.Control;
-using Bradalia.Utility.Base.Utility;
-using Bradalia.Utility.Enums;
-using Bradalia.Utility.Model;
-using Bradalia.UtilityExt.Events;
 
-using Word = Aspose.Words;
-using Bradalia.Inside.AppConfig;
-using Bradalia.Utility.AppConfig;
-using Bradalia.Core.WorkFlow;
-using Bradalia.Control.Subclinical.Control;
-using Bradalia.Control.Subclinical.Control.UploadFile;
-using Bradalia.Control.Clinical.Diagnostic;
-using Bradalia.CommonModule.ListCommon.Model;
-using static Bradalia.Control.Subclinical.Control.UploadFile.Upload_CassetteProcess_Page;
 using Newtonsoft.Json;
-using Bradalia.Utility.Base.Model;
-using Bradalia.UtilityExt.Utility;
-using Bradalia.Control.Subclinical;
-using Bradalia.Control.ProteanIntegration;
 using DevComponents.Editors;
-using Bradalia.Control.Wrapers;
-using Bradalia.Utility.Base;
-using Bradalia.Control.FileSystem;
 
 namespace Norralia
 {

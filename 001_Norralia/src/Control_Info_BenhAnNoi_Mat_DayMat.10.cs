@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Helpers;
-using Bradalia.Utility.Utilities;
-using Flags = Bradalia.Utility.Utilities.Flags;
 
 namespace Norralia
 {

@@ -6,9 +6,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using Bradalia.Util;
 using System.Drawing.Printing;
-using Bradalia.UI;
 
 namespace Norralia
 {

@@ -4,14 +4,6 @@ using DevComponents.DotNetBar.Controls;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using Bradalia.Util.Controls;
-using Bradalia.Util.Function;
-using Bradalia.Util.Extension;
-using Bradalia.Util.Const;
-using Bradalia.Util;
-using Norralia.Properties;
-using Bradalia.Util.Func;
-using Medibox.Class;
 
 namespace Norralia
 {

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using System;
 using System.Windows.Forms;
-using Bradalia.Control;
 
 namespace Norralia
 {

@@ -1,9 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Norralia.Library;
-using Norralia.View;
-using Bradalia.Core.Model;
-using Bradalia.UI.DLG;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows;

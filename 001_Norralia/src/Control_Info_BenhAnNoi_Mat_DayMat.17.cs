@@ -3,23 +3,9 @@
 using System.Windows.Forms;
 
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Class;
-using Bradalia.Utility.Constant;
-using Bradalia.Utility.Functions;
-using Bradalia.Utility.Resources;
-using Bradalia.Utility.Variable;
 
-using Norralia.Properties;
 
-using Bradalia.Module.Business;
-using Bradalia.Module.Business.BenhVien;
-using Bradalia.Module.Business.Invoice;
-using Bradalia.UI.Control;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Util;
 
-using Bradalia.Core.Forms;
 
 #endregion
 

@@ -3,14 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using Bradalia_Utils;
-using Bradalia_Utils.Control;
-using Bradalia_Utils.Core;
-using Bradalia_Utils.Function;
-using Bradalia_Utils.Module;
-using Bradalia_Utils.Object;
-using Bradalia_Utils.Utility;
 
 namespace Norralia
 {

@@ -2,16 +2,9 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using Sanita.Util;
-using Sanita.Util.Forms;
-using Sanita.Control.Databinding.Spinners;
-using Sanita.Control.Databinding.Spinners.Models;
-using System.SanitaApp.Util;
 using Norralia;
 using Norralia.Utility;
 using Norralia.Presenter;
-using Sanita.Utils.UIHelpers;
 using Norralia.Model;
 
 namespace Norralia

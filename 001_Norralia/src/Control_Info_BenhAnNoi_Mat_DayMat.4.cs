@@ -2,14 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using SpreadsheetGear;
-using Sanita.Utils.Excel;
-using System.SanitaSystem;
 using Norralia.Model;
-using Sanita.Language;
-using Sanita.Utils.DataBase;
-using static Norralia.Model.MyVar;
 namespace Norralia
 { 
     public partial class Control_Info_BenhAnNoi_Mat_DayMat : Control_Info_DieuTri_HoSoBenhAn_Base

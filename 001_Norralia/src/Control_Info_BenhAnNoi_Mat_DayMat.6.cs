@@ -1,10 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 using Norralia;
-using Medibox.Core_Functions;
-using Medibox.Csla_Functions;
-using Bradalia.IconMessageBox;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Utils;
-using Bradalia.Utils.Windows.Forms;
-using Bradalia.Utils.Ultilities;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using Bradalia.Utils.Extensions;
 using System.Drawing;
 namespace Norralia
 {

@@ -1,8 +1,4 @@
 using DevComponents.DotNetBar;
-using Medibox.Data;
-using Medibox.DataSet;
-using Medibox.Utility;
-using Bradalia.Module;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,18 +3,9 @@ using System.Windows.Forms;
 
 
 using Bradalia.Utility;
-using Bradalia.Utility.Attributes;
-using Bradalia.Utility.Phrase;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Words;
-using Bradalia.Utility.Class;
-using Bradalia.UI.Forms;
 using DevComponents.DotNetBar;
 
-using Bradalia.Util.ActionResult;
 
-using Medibox.Object;
-using Medibox.ListObject;
 
 namespace Norralia
 {

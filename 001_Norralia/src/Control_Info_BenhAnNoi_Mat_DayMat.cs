@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using Newtonsoft.Json;
 
-using Bradalia.Core;
 
 namespace Norralia
 {

@@ -1,9 +1,4 @@
     using DevComponents.DotNetBar.Controls;
-    using Bradalia.Core;
-    using Bradalia.Module.DanhMuc;
-    using Bradalia.Module.DanhMuc.NgoaiTru;
-    using Bradalia.Module.NgoaiTru;
-    using Bradalia.UI.TimKiem;
     using Bradalia.Utility;
     using System.ComponentModel;
     using System.Data.SqlClient;

@@ -4,20 +4,9 @@ namespace Norralia
 	using System;
 	using System.Drawing;
 	using DevComponents.DotNetBar;
-	using DevComponents.DotNetBar.SuperGrid.Style;
-	using DevComponents.DotNetBar.Schedule;
 	using DevComponents.DotNetBar.Controls;
 	using DevComponents.Editors;
-	using DevComponents.Tree;
-	using DevComponents.DotNetBar.Metro;
-	using Bradalia.Util.Forms;
 	using System.Windows.Forms;
-	using Bradalia.Util.Function;
-	using Bradalia.Util;
-	using Bradalia.Util.Threading;
-	using DevComponents.DotNetBar.Rendering;
-	using Employee;
-	using DataEntity;
 
 
 	public partial class Control_Info_BenhAnNoi_Mat_Glocom : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -2,13 +2,8 @@ using System;
  
 using System.Windows.Forms;
 
-using Bradalia.UI.Win;
-using Bradalia.Util.Function;
-using Bradalia.Util.Constant;
-using Bradalia.Util.Class;
 
 
-using Bradalia.Util.TranslateDocx;
 
 
 namespace Norralia

@@ -2,8 +2,6 @@ using DevComponents.DotNetBar;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia_Utils;
-using Bradalia_Utils_Control;
 namespace Norralia
 {
     /// <summary>

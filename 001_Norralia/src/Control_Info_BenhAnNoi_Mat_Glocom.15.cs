@@ -2,13 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.UI;
 using Bradalia.Utility;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Newtonsoft.Json;
-using static Norralia.Control_Info_THEO_QD_40_AN_DAXQ;
-using Bradalia.Module;
 
 namespace Norralia
 {

@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Core;
-using Bradalia.UI.Forms;
-using Bradalia.Language;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 

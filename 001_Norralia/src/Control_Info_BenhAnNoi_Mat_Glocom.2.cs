@@ -1,14 +1,5 @@
-using Norralia.BaseObject;
-using Norralia.DataLayer;
-using Bradalia.Utils.Object;
-using Norralia.DataProxy;
 using System.Windows.Forms;
-using Norralia.Object;
-using Bradalia.Langues;
 using DevComponents.DotNetBar;
-using Bradalia.Utils;
-using DevComponents.DotNetBar.Rendering;
-using Norralia.Utilities;
 
 namespace Norralia
 {

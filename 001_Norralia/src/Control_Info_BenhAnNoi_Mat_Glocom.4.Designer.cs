@@ -3,27 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Schedule.Model;
-using Norralia.UI;
 using Newtonsoft.Json;
-using Bradalia.BenhNhan.Classes;
-using Bradalia.BenhNhan.Enums;
-using Bradalia.DanhMuc.Classes;
-using Bradalia.DanhMuc.Forms;
-using Bradalia.DanhMuc.Models;
-using Bradalia.DieuTri.Forms;
-using Bradalia.DieuTri.Models;
-using Bradalia.DieuTri.Proxy;
-using Bradalia.DieuTri.Utility;
-using Bradalia.LichHen.Enums;
-using Bradalia.Module;
-using Bradalia.Module.Forms;
-using Bradalia.Module.Proxy;
-using Bradalia.TiepNhan.Classes;
-using Bradalia.TiepNhan.Enums;
-using Bradalia.TiepNhan.Forms;
-using Bradalia.TiepNhan.Utility;
-using Bradalia.TiepNhan.Widgets;
 using SpreadsheetGear;
 
 namespace Norralia

@@ -5,13 +5,9 @@ using System.Xml.Schema;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.CommonDialog;
-using Bradalia.Utils;
-using Norralia.Info;
 using SpreadsheetGear;
 using System.Collections.Generic;
 using System.Security.Cryptography;
-using Bradalia.Components;
 
 namespace Norralia
 {

@@ -1,12 +1,6 @@
-using Bradalia.Utility.Classes;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Bradalia.Utility.Forms;
-using Bradalia.Core.BaseClasses;
-using Bradalia.Core.Forms.DanhMuc;
-using Bradalia.Utility.Constants;
-using Bradalia.Utility.Extensions;
 
 namespace Norralia
 {

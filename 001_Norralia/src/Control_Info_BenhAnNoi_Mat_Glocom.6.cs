@@ -3,14 +3,9 @@ using System.Drawing;
 
 using DevComponents.DotNetBar;
 
-using Bradalia.Utils;
-using Bradalia.Utils.Types;
 
-using Medibox.BackEnd;
-using BackEnd_MainForm.Controls;
 
 using Control = System.Windows.Forms.Control;
-using BackEnd_Control.BackEnd;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar.Controls;
 

@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Core;
-using Bradalia.UI;
 using System;
 using System.ComponentModel;
 using System.Drawing;

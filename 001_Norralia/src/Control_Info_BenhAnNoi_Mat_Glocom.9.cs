@@ -4,10 +4,8 @@ namespace Norralia
 	
 	using DevComponents.DotNetBar;
 	
-	using Bradalia.UI;
 	using Bradalia.Utility;
 	
-	using Bradalia.Module;
 
 	
 	/// <summary>

@@ -3,13 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 using DevComponents.Editors.DateTimeAdv;
 using System.Data.SqlClient;
 using DevComponents.Editors;
 using SpreadsheetGear;
-using DevComponents.DotNetBar.SuperGrid;
-using SpreadsheetGear.Data;
 
 namespace Norralia
 {

@@ -1,8 +1,4 @@
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Module.SYS;
-using Bradalia.UI;
-using Bradalia.UI.Controls;
-using Bradalia.Utility.Extensions;
 using System;
 using System.Windows.Forms;
 

@@ -4,11 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.Module.Properties;
-using Bradalia.UI.Forms;
-using Bradalia.Util.ControlBradalia;
-using Bradalia.Util.Function;
 
 #endregion
 

@@ -4,12 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Norralia.Module;
-using Bradalia.Core;
-using Bradalia.Core.Data;
 using Bradalia.Utility;
-using Bradalia.Utility.Common;
-using Bradalia.Utility.Events;
 
 namespace Norralia
 {

@@ -1,12 +1,6 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Module.MyLib;
-using Bradalia.UI.Validation;
 using Bradalia.Utility;
-using Bradalia.Utility.Class;
-using SpreadsheetGear.Functions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

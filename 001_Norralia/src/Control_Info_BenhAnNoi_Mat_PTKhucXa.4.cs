@@ -1,14 +1,9 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Control;
-using Bradalia.UI;
-using Bradalia.Utility.Common;
 using System;
 using System.Windows.Forms;
 using Norralia.Presenter;
-using Medibox.Forms;
 
 namespace Norralia
 {

@@ -1,21 +1,6 @@
 using System.Windows.Forms;
-using Bradalia.UI.Controls;
-using Bradalia.Utils.Components;
 using DevComponents.DotNetBar;
-using Bradalia.Utils;
-using Bradalia.Utils.Forms;
-using Bradalia.Utils.Reports;
-using Bradalia.Utils.DataTables;
-using Module_Pacs;
-using Bradalia.Utils.Core;
-using Bradalia.Utils.Enums;
-using Bradalia.Utils.Constants;
-using Bradalia.Utils.Attributes;
-using Bradalia.Control;
-using Bradalia.Utils.Utilities;
-using Bradalia.Utils.Files;
 using DevComponents.DotNetBar.Controls;
-using Aspose.Words;
 
 namespace Norralia
 {

@@ -1,7 +1,6 @@
 using Norralia.Model;
 using System;
 using System.Windows.Forms;
-using Medibox.Utility;
 using System.Linq;
 
 namespace Norralia

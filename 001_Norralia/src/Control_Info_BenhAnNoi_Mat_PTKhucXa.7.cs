@@ -5,15 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using Norralia.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
 using SpreadsheetGear;
 using Norralia.Utility;
-using Norralia.Report;
-using Norralia.Model.MyExceptions;
-using Norralia.Model.Constants;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_Mat_PTKhucXa : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Bradalia.Util.ClassHelpper;
 using DevComponents.DotNetBar;
 
 namespace Norralia

@@ -1,19 +1,8 @@
 using System.Windows.Forms;
 
-using Bradalia.UI.Controls;
-using Bradalia.UI.Forms;
 using Bradalia.Utility;
-using Bradalia.Utility.DateTimeTime;
-using Bradalia.Utility.Ultility;
-using Bradalia.Module.ClientSite;
-using Bradalia.Core.General;
-using Bradalia.Module.Script;
 
 using SpreadsheetGear;
-using Bradalia.Core.MemoryData;
-using Bradalia.Utility.Constants;
-using Bradalia.Control;
-using Bradalia.Module.Core;
 
 namespace Norralia
 {

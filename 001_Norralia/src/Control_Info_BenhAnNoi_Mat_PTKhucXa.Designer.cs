@@ -6,11 +6,6 @@ namespace Norralia
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using Bradalia.Core.Module;
-    using Bradalia.Core.Module.Data;
-    using Bradalia.Core.Module.Util;
-    using Bradalia.UI;
-    using Bradalia.UI.Controls;
 
     public partial class Control_Info_BenhAnNoi_Mat_PTKhucXa : Control_Info_DieuTri_HoSoBenhAn_Base
     {

@@ -1,9 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Bradalia.Core;
 using Bradalia.Utility;
-using Bradalia.Utility.Json;
 using Bradalia.Utility.UI;
 using System.Windows.Forms;
 

@@ -3,22 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
-using Norralia.Properties;
 using Newtonsoft.Json;
-using Bradalia.Core.Classes;
-using Bradalia.Core.DataAccess;
-using Bradalia.Core.Interfaces;
-using Bradalia.Core.Model;
-using Bradalia.Module;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Controls.Grid;
-using Bradalia.UI.Controls.ReportItems;
-using Bradalia.UI.Controls.RichEditor;
-using Bradalia.UI.Forms;
-using Bradalia.Utility.Extensions;
-using Bradalia.Utility.Helpers;
-using Bradalia.Utility.Utilities;
 
 namespace Norralia;
 

@@ -6,11 +6,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Commons;
 using Newtonsoft.Json;
-using Bradalia.Utility.Class;
 using Norralia.Model;
-using static Bradalia.Utility.UI.UserControl_Report;
 
 namespace Norralia
 {

@@ -1,7 +1,5 @@
 using Norralia.Model;
-using Medibox.Utility;
 using Newtonsoft.Json;
-using Bradalia.Control;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;

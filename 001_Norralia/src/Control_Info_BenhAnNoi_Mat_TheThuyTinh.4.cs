@@ -1,16 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Business;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Object;
-using Medibox.Utility;
-using DevComponents.DotNetBar.SuperGrid;
-using Medibox.Template.WordReportTemplateWH.BenhAn;
-using Bradalia.Util;
-using Bradalia.Util.IO;
-using Bradalia.Module;
 
 namespace Norralia
 {

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Bradalia.Core;
 using Bradalia.Utility;
 using System;
 using System.ComponentModel;

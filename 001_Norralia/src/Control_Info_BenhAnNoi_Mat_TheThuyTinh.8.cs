@@ -1,19 +1,8 @@
 using DevComponents.DotNetBar;
 using System;
 using System.Windows.Forms;
-using Bradalia.Core;
-using Bradalia.UI.Utility;
-using Bradalia.UI.Utility.Forms;
-using Bradalia.UI.Utility.Reports;
-using Bradalia.UI.Utility.Controls;
-using Bradalia.Core.DataAccess;
-using Bradalia.Core.Utility;
-using Bradalia.Core.Model;
-using Bradalia.Core.SystemBusiness;
-using Bradalia.UI.Utility.Resources;
 using SpreadsheetGear;
 using System.ComponentModel;
-using Bradalia.UI.Utility.Delegates;
 
 namespace Norralia
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Bradalia.Utility;
-using Bradalia.Core;
-using Bradalia.Utility.Classes;
 using Bradalia.Utility.UI;
 using DevComponents.Editors.DateTimeAdv;
 

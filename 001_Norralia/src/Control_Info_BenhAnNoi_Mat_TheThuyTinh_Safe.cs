@@ -1,10 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Hook;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using System;

@@ -5,23 +5,12 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.Editors;
-using DevComponents.Editors.ComboTree;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Editors;
-using Bradalia.Core;
-using Bradalia.Core.BarcodeTools;
-using Bradalia.Core.Object.DBTable;
-using Bradalia.Core.Utility;
-using Bradalia.Core.Utility.Forms;
 using Bradalia.Utility;
-using Bradalia.Utility.Classes;
 using Bradalia.Utility.UI;
-using Bradalia.Module;
-using Bradalia.Module.UC;
 using SpreadsheetGear;
-using Bradalia.Utility.Adapter;
 
 namespace Norralia
 {

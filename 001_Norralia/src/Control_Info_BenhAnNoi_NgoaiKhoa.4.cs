@@ -1,15 +1,10 @@
 using DevComponents.DotNetBar;
-using Bradalia.Util;
-using Bradalia.Util.BusinessLogic;
-using Bradalia.Util.GridEx;
-using Bradalia.Util.Helpers;
 using SpreadsheetGear;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static Bradalia.Util.KhamBenhUtil;
 
 namespace Norralia
 {

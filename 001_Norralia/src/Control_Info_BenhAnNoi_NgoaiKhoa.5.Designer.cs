@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.WinForm;
 using System.Drawing.Drawing2D;
 
 

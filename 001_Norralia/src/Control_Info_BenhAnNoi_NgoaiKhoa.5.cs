@@ -1,20 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Util;
-using Bradalia.Util.Function;
 using System.Transactions;
-using ISandAPI;
 using DevComponents.DotNetBar;
-using Bradalia.Module.Controls.LookUpGrid;
 using SpreadsheetGear;
 using Newtonsoft.Json;
-using Bradalia.Util.Commons;
-using Bradalia.Modulers.Common;
-using MedicResource;
 using Microsoft.VisualBasic.Logging;
-using SpreadsheetGear.Advanced.Cells;
-using Bradalia.Util.Objects.Entity;
 using System.Web;
 
 namespace Norralia

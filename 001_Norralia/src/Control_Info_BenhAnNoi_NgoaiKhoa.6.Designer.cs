@@ -7,7 +7,6 @@ namespace Norralia
     using DevComponents.DotNetBar.Controls;
     using DevComponents.Editors;
     using SpreadsheetGear;
-    using Bradalia.Utility.Class;
 
     public partial class Control_Info_BenhAnNoi_NgoaiKhoa : Control_Info_DieuTri_HoSoBenhAn_Base
     {

@@ -4,17 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.UI;
-using Bradalia.Utils;
-using Bradalia.Utils.Controls;
-using Norralia.API;
-using Bradalia.Module;
-using Bradalia.Utils.DataUtils;
-using Bradalia.Utils.Types;
-using Bradalia.Utils.Constants;
 using SpreadsheetGear;
-using Norralia.Dynamic;
-using Norralia.Dynamic.Variable;
 using Newtonsoft.Json;
 
 namespace Norralia

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using System.ComponentModel;
 using System.Windows.Forms;
 

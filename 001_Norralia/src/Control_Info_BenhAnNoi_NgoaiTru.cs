@@ -1,36 +1,10 @@
-using Medibox.User.Menu.BaoCao.XML;
-using Medibox.Utility;
-using Medibox_Class;
 using Newtonsoft.Json;
-using Bradalia.Core.Utility;
-using Bradalia.Module;
-using Bradalia.UI.Classes;
-using Bradalia.UI.Classes.Interfaces;
-using SMedibox.UI.Menu.BaoCao.XML;
-using SMedibox.UI.Menu.BaoCao.XML.MedSign;
-using SMedibox.UI.Menu.BaoCao.XML.XmlMau;
-using SMedibox.UI.Menu.NhanVien;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Classes.Extensions;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.Utility.Phrases;
-using Bradalia.Utility.Script;
 using SpreadsheetGear;
 using System.Windows.Forms;
 
 namespace Norralia
 {
-    using global::Medibox.Utility;
-    using global::Bradalia.Utility.Classes;
-    using global::Bradalia.UI.Classes.Interfaces;
-    using global::Bradalia.Utility.Classes.Interface;
-    using global::Bradalia.UI.Classes;
-    using global::Bradalia.Utility.Phrases;
-    using SMedibox.UI.Menu.BaoCao.XML;
-    using SMedibox.UI.Menu.BaoCao.XML.MedSign;
-    using Medibox.User.Menu.BaoCao.XML;
-    using global::Medibox_Class;
 
     [System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "<Pending>")]
     public partial class Control_Info_BenhAnNoi_NgoaiTru : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Norralia.Model;
-using Medibox.Utility;
 
 namespace Norralia
 {

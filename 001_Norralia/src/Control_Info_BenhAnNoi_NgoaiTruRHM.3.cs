@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using SpreadsheetGear;
-using DevComponents.DotNetBar.TabStrip;
 using Bradalia.Utility;
 using Norralia.Model;
 using Norralia;

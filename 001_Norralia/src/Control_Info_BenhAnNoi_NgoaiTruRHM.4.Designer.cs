@@ -3,18 +3,9 @@ using System;
 
 using System.Windows.Forms;
 
-using Bradalia.Util;
-using Bradalia.Util.Process;
-using Bradalia.Util.Functions;
-using Bradalia.Util.Constants;
-
-using Bradalia.Module;
-using Bradalia.Module.BOL;
-using Bradalia.Module.UserControls;
 
 
-using static Bradalia.Util.Functions.Helper_Function;
-using static Bradalia.Util.Functions.Helper_Validate;
+
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -4,23 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using FormioJson2Xml;
-using Medibox.Object;
-using Medibox.Object.Class;
-using Bradalia.Control;
-using Bradalia.Control.QueueCalling;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Theme;
-using Bradalia.UI.Theme.Office2010;
-using Bradalia.UI.Theme.Office2010.Blue;
-using Bradalia.UI.Theme.Office2010.Blue.Metro;
 using Bradalia.Utility;
-using Bradalia.Utility.Enums;
-using Bradalia.Utility.Generates;
-using SpreadsheetGear.Windows.Forms;
 
 namespace Norralia
 {

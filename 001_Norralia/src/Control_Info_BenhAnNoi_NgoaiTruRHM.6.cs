@@ -1,6 +1,4 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 
-using Medibox.Utility;
 using Norralia.Model;
 
-using Aspose.Words;
 
 namespace Norralia
 {

@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using SpreadsheetGear;
-using Bradalia.Utility.Class;
 using Newtonsoft.Json;
-using Bradalia.UI.Presenter;
 using Bradalia.Utility;
 using Norralia.Utility;
 using DevComponents.DotNetBar;
-using Bradalia.Core;
 
 namespace Norralia
 {

@@ -3,15 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using BrightIdeasSoftware;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Norralia.Properties;
-using Medibox.SYS_Data;
-using Bradalia.DM_Module;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Globals;
-using Bradalia.Utility.SQL;
 
 namespace Norralia
 {

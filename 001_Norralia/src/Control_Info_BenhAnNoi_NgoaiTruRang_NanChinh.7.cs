@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using Norralia.Class;
 using Newtonsoft.Json.Linq;
 using Bradalia.Utility;
 using SpreadsheetGear;

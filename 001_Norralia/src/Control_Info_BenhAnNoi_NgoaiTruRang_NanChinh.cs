@@ -1,11 +1,7 @@
 using System.Windows.Forms;
-using Bradalia.UI.Forms;
 using DevComponents.Editors;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Drawing;
-using Bradalia.Utility.LINQ;
 
 
 namespace Norralia

@@ -156,36 +156,36 @@ namespace Norralia
             // The upper tooth row is split into exactly 14 cells, and indexes 0 to 13 are read, so
             // GetListString_YHCT must return at least 14 items even when the stored text is
             // shorter or empty.
-            Text_TrongMieng_Tren_1.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[0];
-            Text_TrongMieng_Tren_2.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[1];
-            Text_TrongMieng_Tren_3.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[2];
-            Text_TrongMieng_Tren_4.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[3];
-            Text_TrongMieng_Tren_5.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[4];
-            Text_TrongMieng_Tren_6.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[5];
-            Text_TrongMieng_Tren_7.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[6];
-            Text_TrongMieng_Tren_8.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[7];
-            Text_TrongMieng_Tren_9.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[8];
-            Text_TrongMieng_Tren_10.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[9];
-            Text_TrongMieng_Tren_11.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[10];
-            Text_TrongMieng_Tren_12.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[11];
-            Text_TrongMieng_Tren_13.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[12];
-            Text_TrongMieng_Tren_14.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[13];
+            Text_TrongMieng_Tren_1.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[0];
+            Text_TrongMieng_Tren_2.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[1];
+            Text_TrongMieng_Tren_3.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[2];
+            Text_TrongMieng_Tren_4.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[3];
+            Text_TrongMieng_Tren_5.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[4];
+            Text_TrongMieng_Tren_6.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[5];
+            Text_TrongMieng_Tren_7.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[6];
+            Text_TrongMieng_Tren_8.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[7];
+            Text_TrongMieng_Tren_9.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[8];
+            Text_TrongMieng_Tren_10.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[9];
+            Text_TrongMieng_Tren_11.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[10];
+            Text_TrongMieng_Tren_12.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[11];
+            Text_TrongMieng_Tren_13.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[12];
+            Text_TrongMieng_Tren_14.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, 14)[13];
             // The lower row follows the same 14-cell rule as the upper row; a cell count other
             // than 14 must change both the split size and the 14 boxes together.
-            Text_TrongMieng_Duoi_1.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[0];
-            Text_TrongMieng_Duoi_2.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[1];
-            Text_TrongMieng_Duoi_3.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[2];
-            Text_TrongMieng_Duoi_4.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[3];
-            Text_TrongMieng_Duoi_5.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[4];
-            Text_TrongMieng_Duoi_6.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[5];
-            Text_TrongMieng_Duoi_7.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[6];
-            Text_TrongMieng_Duoi_8.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[7];
-            Text_TrongMieng_Duoi_9.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[8];
-            Text_TrongMieng_Duoi_10.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[9];
-            Text_TrongMieng_Duoi_11.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[10];
-            Text_TrongMieng_Duoi_12.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[11];
-            Text_TrongMieng_Duoi_13.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[12];
-            Text_TrongMieng_Duoi_14.Value = System.SanitaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[13];
+            Text_TrongMieng_Duoi_1.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[0];
+            Text_TrongMieng_Duoi_2.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[1];
+            Text_TrongMieng_Duoi_3.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[2];
+            Text_TrongMieng_Duoi_4.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[3];
+            Text_TrongMieng_Duoi_5.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[4];
+            Text_TrongMieng_Duoi_6.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[5];
+            Text_TrongMieng_Duoi_7.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[6];
+            Text_TrongMieng_Duoi_8.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[7];
+            Text_TrongMieng_Duoi_9.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[8];
+            Text_TrongMieng_Duoi_10.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[9];
+            Text_TrongMieng_Duoi_11.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[10];
+            Text_TrongMieng_Duoi_12.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[11];
+            Text_TrongMieng_Duoi_13.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[12];
+            Text_TrongMieng_Duoi_14.Value = System.BradaliaUtility.GetListString_YHCT(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, 14)[13];
             // The treatment progress list is filled here, before the discharge fields below.
             DoSetQuaTrinhDieuTri();
             txtB_CDRaVien_Code.Value = mData.ChanTalmefenRaVien_ICD10;

@@ -1,14 +1,9 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Norralia.API;
-using Norralia.Control;
 using Norralia.Model;
 using Norralia.Presenter;
-using Norralia.UseControl;
 using Norralia.Utility;
-using mSC;
 using Newtonsoft.Json;
-using BradaliaUIControl.Components;
 using System;
 using System.Collections.Generic;
 using System.Linq;

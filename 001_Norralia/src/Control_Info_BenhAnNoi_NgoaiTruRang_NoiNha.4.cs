@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility;
 using Norralia.Model;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using Norralia.Properties;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

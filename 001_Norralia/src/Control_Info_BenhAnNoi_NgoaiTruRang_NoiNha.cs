@@ -1,9 +1,6 @@
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.AdvTree;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Resources;
@@ -11,7 +8,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using SpreadsheetGear;
 using DateTimePicker = System.Windows.Forms.DateTimePicker;
-using Bradalia.Core;
 using Newtonsoft.Json;
 
 namespace Norralia

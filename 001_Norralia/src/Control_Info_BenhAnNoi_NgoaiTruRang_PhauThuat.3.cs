@@ -1,14 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Medibox.DB;
-using Medibox.DB_User;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Core;
-using Bradalia.Module;
 using Bradalia.Utility;
-using Bradalia.Utility.Control;
 using Bradalia.Utility.UI;
 
 namespace Norralia

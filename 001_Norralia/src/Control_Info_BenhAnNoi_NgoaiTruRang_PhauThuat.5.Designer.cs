@@ -1,6 +1,6 @@
 namespace Norralia
 {
-    public partial class Control_Info_BenhAnNoi_NgoaiTruRang_PhauThuat : Bradalia.UI.Control_Info_DieuTri_HoSoBenhAn_Base
+    public partial class Control_Info_BenhAnNoi_NgoaiTruRang_PhauThuat : Control_Info_DieuTri_HoSoBenhAn_Base
     {
         private void InitializeComponentPart9()
         {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Aspose.Words;
 
 namespace Norralia
 {

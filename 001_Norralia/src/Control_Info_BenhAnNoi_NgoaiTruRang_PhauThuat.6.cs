@@ -4,23 +4,9 @@ using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Util.Class;
-using Globals;
-using Bradalia.Util.Forms;
-using Bradalia.Util;
-using Bradalia.Util.Function.Class;
-using Bradalia.Util.Function;
 using SpreadsheetGear;
-using Bradalia.Util.DAL;
 using DevComponents.Editors;
 using Newtonsoft.Json;
-using Bradalia.Util.Constant;
-using Bradalia.Util.Printing;
-using DevComponents.DotNetBar.Ribbon;
-using TabStrip = DevComponents.DotNetBar.TabStrip;
-using Bradalia.Util.Dialog;
-using Bradalia.Forms.Script;
-using Bradalia.Model.Script;
 using DevComponents.DotNetBar.Controls;
 
 namespace Norralia

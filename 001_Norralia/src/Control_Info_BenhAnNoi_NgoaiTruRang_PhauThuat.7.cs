@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Core;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
 
 namespace Norralia

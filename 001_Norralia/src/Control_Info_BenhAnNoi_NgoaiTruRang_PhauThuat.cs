@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
-using Medibox.ViewModels;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

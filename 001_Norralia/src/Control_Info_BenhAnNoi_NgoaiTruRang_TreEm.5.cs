@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia;
-using Bradalia.Util;
 
 namespace Norralia
 {

@@ -3,13 +3,7 @@ using DevComponents.DotNetBar.Controls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Utils.Forms;
-using Bradalia.Util.Model;
 using System.Drawing.Imaging;
-using DevComponents.DotNetBar.Layout;
-using Bradalia.Util.Function;
-using Bradalia.Module.Bussiness;
-using Bradalia.Util.Config;
 
 namespace Norralia
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using static System.SanitaUtility;
 using Norralia.Model;
-using Medibox.Utility;
 
 namespace Norralia
 {

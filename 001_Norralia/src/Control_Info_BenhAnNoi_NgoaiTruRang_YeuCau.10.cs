@@ -4,22 +4,10 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using SpreadsheetGear;
-using Bradalia.Utils;
-using Bradalia.Utils.Enums;
-using Bradalia.Utils.Export;
-using Bradalia.Utils.Forms;
-using Bradalia.Utils.PrintHelpers;
-using Bradalia.Utils.UI;
-using Bradalia.Utils.UI.Controls;
-using Bradalia.Utils.CommandLine;
-using Bradalia.Utils.TreatmentUtils.AppToHMIS;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Bradalia.Utils.EMRUntils;
 using Newtonsoft.Json.Converters;
-using Bradalia.Utils.TreatmentUtils;
 
 namespace Norralia
 {

@@ -3,14 +3,9 @@ using System.Data.SqlClient;
 
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 
-using Bradalia.Utility.Json;
 
 using Bradalia.Utility;
-using Bradalia.CollectionClass;
-using Aspose.Words;
-using Script.CollectionClass;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_NgoaiTruRang_YeuCau : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -4,10 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility;
-using Bradalia.Utility.Common;
-using Bradalia.UI.Utility;
-using Bradalia.Utility.BradaliaAttribute;
-using AttributeType = Bradalia.Utility.Common.AttributeType;
 
 namespace Norralia
 {

@@ -1,11 +1,9 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Drawing.Printing;

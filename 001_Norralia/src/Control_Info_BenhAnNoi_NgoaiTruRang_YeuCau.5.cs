@@ -1,5 +1,4 @@
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Instrumentation;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -10,17 +9,8 @@ using DevComponents.Editors;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utils.Forms;
-using Bradalia.Module.Component;
-using Bradalia.Utils;
-using Bradalia.Core;
-using Bradalia.UI;
 using Newtonsoft.Json;
-using static Norralia.Info;
-using static Norralia.Control_Info_DieuTri_HoSoBenhAn_Base;
-using static Bradalia.Utils.Components.DateTimePoupup;
 using System.Runtime.ConstrainedExecution;
-using Aspose.Words.Tables;
 using System.Security.Cryptography;
 
 namespace Norralia

@@ -1,20 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.UI;
 using System.Data.Common;
-using Bradalia.Core;
-using Bradalia.Core.Resources;
-using Bradalia.Utils;
-using Bradalia.Utils.LookUp;
-using Bradalia.Utils.PrintUtil;
-using Bradalia.Utils.GenericUtils;
-using Bradalia.Utils.RuleUtils;
-using Bradalia.Core.Utils;
-using DevComponents.AdvTree;
 using SpreadsheetGear;
-using SpreadsheetGear.Advanced.Cells;
-using DevComponents.Timeline.Views;
-using Bradalia.Core.Utilities.Enums;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_NgoaiTruRang_YeuCau : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,13 +1,10 @@
 using DevComponents.DotNetBar;
-using Bradalia.Utils;
 using Bradalia;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Bradalia.Controls;
-using Aspose.Words;
 namespace Norralia
 {
     partial class Control_Info_BenhAnNoi_NgoaiTruRang_YeuCau

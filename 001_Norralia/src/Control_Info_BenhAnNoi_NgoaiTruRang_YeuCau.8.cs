@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Bradalia.Util.Function;
-using Bradalia.Util.Classess;
 using DevComponents.DotNetBar;
-using Bradalia.Util;
 
 namespace Norralia
 {

@@ -4,12 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.DAL;
 using SpreadsheetGear;
 
 namespace Norralia

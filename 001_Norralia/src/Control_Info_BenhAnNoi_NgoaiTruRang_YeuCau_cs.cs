@@ -3,19 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Tree;
 
-using Medibox.Main;
-using Norralia.Properties;
-using Medibox.User;
-using Bradalia.UserControls;
-using Bradalia.UserControls.ChanTalmefenHinhAnh;
-using Bradalia.UserControls.XetNghiem;
-using Bradalia.Util;
 
 namespace Norralia
 {

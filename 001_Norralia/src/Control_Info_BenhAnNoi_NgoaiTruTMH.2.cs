@@ -5,9 +5,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Utility;
-using Bradalia.Util;
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
 using Bradalia.Utility.UI;
 
 namespace Norralia

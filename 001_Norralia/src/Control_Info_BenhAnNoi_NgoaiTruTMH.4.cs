@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Norralia.Report;
 using Norralia.Utility;
 using Newtonsoft.Json;
 

@@ -1,14 +1,11 @@
 using Norralia.Model;
-using Medibox.Utility;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Validator;
 using DevComponents.Editors;
 using Bradalia.Utility;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Medibox.Report;
 using Bradalia.Utility.UI;
 using Newtonsoft.Json;
 

@@ -6,17 +6,9 @@ using System.Data.SqlClient;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utils;
-using Bradalia.Control;
 using Microsoft.Win32;
 using DevComponents.Editors.DateTimeAdv;
 using System.Runtime.CompilerServices;
-using Bradalia.Properties;
-using Bradalia.LibCore.Security;
-using Bradalia.Core;
-using Medibox.Chemistry;
-using Bradalia.Chemistry;
-using DevComponents.DotNetBar.SuperGrid;
 
 namespace Norralia
 {

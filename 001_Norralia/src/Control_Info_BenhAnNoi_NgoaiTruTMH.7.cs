@@ -1,22 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Helpers;
-using Bradalia.Module.ClinicalModule;
-using Bradalia.Module.Functions;
-using Bradalia.Module.Consts;
-using Bradalia.Module.ThanhToanBaoHiem;
-using Bradalia.Module.Objects.ChiDinhMayThietBi;
-using Bradalia.Category;
-using Bradalia.Core.Common;
-using Bradalia.Module.Objects.Common;
-using Bradalia.UI.Helpers.DevExpressHelper;
-using Bradalia.Module.Common;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.MisaSSO;
 
 namespace Norralia
 {

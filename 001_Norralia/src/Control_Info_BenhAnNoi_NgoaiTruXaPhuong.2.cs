@@ -1,8 +1,5 @@
 using DevComponents.DotNetBar.Controls;
-using Medibox.BenhThuong.InBenhAn;
-using Medibox.Form_Main.MenuKeToan;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using System;

@@ -1,11 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Utils.UI;
-using Bradalia.Utils;
 using DevComponents.DotNetBar;
 using System.Data.Common;
-using Bradalia.Module;
-using Bradalia.Core;
 using Newtonsoft.Json;
 using System.Linq.Expressions;
 

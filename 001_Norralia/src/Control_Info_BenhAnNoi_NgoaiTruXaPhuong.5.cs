@@ -1,16 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Bradalia.Util;
 using DevComponents.DotNetBar;
 
-using DevComponents.DotNetBar.SuperGrid;
 using System.Drawing;
 
 using System.Drawing.Imaging;
 using Bitmap = System.Drawing.Bitmap;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using Newtonsoft.Json;
 
 namespace Norralia

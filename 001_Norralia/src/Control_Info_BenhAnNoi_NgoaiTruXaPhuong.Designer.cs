@@ -4,21 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Core;
-using Medibox.Core.Helper;
-using Medibox.Dialog;
-using Medibox.Dialog.ChanTalmefen;
-using Medibox.Dialog.KetQuaXetNghiem;
 using Norralia.Model;
-using Norralia.Model.ChuKy;
-using Norralia.Model.TheDichVu;
-using Medibox.Utility.Commons;
 using Newtonsoft.Json;
-using Bradalia.Inforgraphic.Controls;
-using Bradalia.Inforgraphic.Controls.Form;
-using Bradalia.Inforgraphic.Controls.Object;
-using Bradalia.Inforgraphic.Core;
-using Bradalia.Inforgraphic.Core.Mau_33.Web;
 
 namespace Norralia;
 

@@ -1,12 +1,9 @@
 namespace Norralia
 {
-    using Bradalia.Core.Control.DragDropLvForm;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.Schedule;
     using DevComponents.Editors;
     using DevComponents.Editors.DateTimeAdv;
-    using DevComponents.Tree;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Core;
-using Bradalia.UI.Function;
 using DevComponents.DotNetBar;
 
 

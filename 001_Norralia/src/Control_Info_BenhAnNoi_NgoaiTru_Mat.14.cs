@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Layout;
-using Bradalia.UI.Controls;
 using System.ComponentModel;
 using System.Drawing;
 

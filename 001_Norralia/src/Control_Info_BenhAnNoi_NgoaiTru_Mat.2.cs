@@ -5,13 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Utility;
 using Bradalia.Utility.UI;
 using System.Data;
-using Medibox.WCF_FileCompress;
 using System.Collections;
-using Bradalia.Module.LN_Print;
-using Bradalia.Module.LN_Print.Medibox;
 using Norralia.Model;
 
 namespace Norralia

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using Bradalia.UI;
-using Bradalia.UI.Win;
 using System.Reflection;
 using System.Windows.Forms;
 using Newtonsoft.Json;

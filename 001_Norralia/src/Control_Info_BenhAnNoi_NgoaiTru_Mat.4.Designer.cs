@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Forms;
-using Bradalia.Util.Constants;
 using System.Collections.Generic;
 using DevComponents.DotNetBar;
 namespace Norralia

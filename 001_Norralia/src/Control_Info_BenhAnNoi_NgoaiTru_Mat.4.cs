@@ -3,12 +3,8 @@ using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
-using Norralia.UserControls;
-using Norralia.MsgControls;
-using Norralia.SystemControls;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Bradalia.Utilities;
 namespace Norralia
 {
   public partial class Control_Info_BenhAnNoi_NgoaiTru_Mat : Control_Info_DieuTri_HoSoBenhAn_Base

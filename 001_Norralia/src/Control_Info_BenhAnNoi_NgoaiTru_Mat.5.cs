@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
-using Norralia.Report.output;
 using Norralia.Utility;
-using Sanita.Utility.IO;
 
 namespace Norralia
 {
@@ -28,11 +26,11 @@ namespace Norralia
             // it, and that is compared as is.
             bEnableSave |= !mMedicalRecord_BenhAn.DM_BloodTypeID.Equals(DM_BloodType.GetID_Name(txtNhomMau.Value));
             bEnableSave |= !mMedicalRecord_BenhAn.DM_Blood_RH_TypeID.Equals(DM_Blood_RH_Type.GetID_Name(txtRH.Value));
-            // Free-text fields go through SanitaSystem.EqualText rather than Equals, so text
+            // Free-text fields go through BradaliaSystem.EqualText rather than Equals, so text
             // comparisons follow that helper's rules. Typed fields further down use Equals, which
             // is an exact value match.
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.LyDoVaoVien, txtLyDoVaoVien.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.QuaTrinhBenhLy, txtQuaTrinhBenhLy.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.LyDoVaoVien, txtLyDoVaoVien.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.QuaTrinhBenhLy, txtQuaTrinhBenhLy.Value);
             // The stored value is the receiver of Equals. A null stored value here would throw
             // rather than count as a change.
             bEnableSave |= !mMedicalRecord_BenhAn.IsPhauThuat.Equals(txtPhauThuat.Value);
@@ -63,85 +61,85 @@ namespace Norralia
             bEnableSave |= !mMedicalRecord_BenhAn.NhipTho.Equals(txtNhipTho.Value);
             bEnableSave |= !mMedicalRecord_BenhAn.CanNang.Equals(txtCanNang.Value);
             bEnableSave |= !mMedicalRecord_BenhAn.ChieuCao.Equals(txtChieuCao.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.KhamToanThan, txtToanThan.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.XetNghiemCanLam, txtXetNghiemCLS.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.TomTatBenhAn, txtTomTatBenhAn.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.HuongDieuTri, txtHuongDieuTri.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.KhamToanThan, txtToanThan.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.XetNghiemCanLam, txtXetNghiemCLS.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TomTatBenhAn, txtTomTatBenhAn.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.HuongDieuTri, txtHuongDieuTri.Value);
 
 
             // From here on, the fields come from the eye-specific record rather than the general
             // record. A new field has to be compared against the object it is saved to, or save
             // will not react to it.
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.QuaTrinhDieuTri_NoiKhoa, txtQuaTrinhDieuTri_NoiKhoa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.QuaTrinhDieuTri_NoiKhoa, txtQuaTrinhDieuTri_NoiKhoa.Value);
 
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DiUng, Text_DiUng.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TaiMat, Text_TaiMat.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_BanThan, Text_BanThan.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_VelveTor, Text_VelveTor.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DiUng, Text_DiUng.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TaiMat, Text_TaiMat.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_BanThan, Text_BanThan.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_VelveTor, Text_VelveTor.Value);
 
             // MP and MT pairs are the two eyes. Each eye has its own stored field and control, and
             // both must be listed for a change to either side to enable save.
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLuc_MP_KhongKinh, Text_ThiLuc_MP_KhongKinh.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLuc_MT_KhongKinh, Text_ThiLuc_MT_KhongKinh.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLuc_MP_CoKinh, Text_ThiLuc_MP_CoKinh.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLuc_MT_CoKinh, Text_ThiLuc_MT_CoKinh.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanAp_MP, Text_NhanAp_MP.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanAp_MT, Text_NhanAp_MT.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLuc_MP_KhongKinh, Text_ThiLuc_MP_KhongKinh.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLuc_MT_KhongKinh, Text_ThiLuc_MT_KhongKinh.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLuc_MP_CoKinh, Text_ThiLuc_MP_CoKinh.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLuc_MT_CoKinh, Text_ThiLuc_MT_CoKinh.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanAp_MP, Text_NhanAp_MP.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanAp_MT, Text_NhanAp_MT.Value);
 
             // Every examined structure has a description per eye. The matching
             // BinhThuong/BatThuong checkboxes for the same structure are compared in the block
             // below.
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_HocMat_MP_MoTa, Text_HocMat_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_HocMat_MT_MoTa, Text_HocMat_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanCau_MP_MoTa, Text_NhanCau_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanCau_MT_MoTa, Text_NhanCau_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_VanNhan_MP_MoTa, Text_VanNhan_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_VanNhan_MT_MoTa, Text_VanNhan_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_LeDao_MP_MoTa, Text_LeDao_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_LeDao_MT_MoTa, Text_LeDao_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_MiMat_MP_MoTa, Text_MiMat_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_MiMat_MT_MoTa, Text_MiMat_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_KetMac_MP_MoTa, Text_KetMac_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_KetMac_MT_MoTa, Text_KetMac_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_GiacMac_MP_MoTa, Text_GiacMac_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_GiacMac_MT_MoTa, Text_GiacMac_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_CungMac_MP_MoTa, Text_CungMac_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_CungMac_MT_MoTa, Text_CungMac_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TienPhong_MP_MoTa, Text_TienPhong_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TienPhong_MT_MoTa, Text_TienPhong_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_MongMat_MP_MoTa, Text_MongMat_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_MongMat_MT_MoTa, Text_MongMat_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DongTu_MP_MoTa, Text_DongTu_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DongTu_MT_MoTa, Text_DongTu_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TTT_MP_MoTa, Text_TTT_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TTT_MT_MoTa, Text_TTT_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DichKinh_MP_MoTa, Text_DichKinh_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DichKinh_MT_MoTa, Text_DichKinh_MT_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DayMat_MP_MoTa, Text_DayMat_MP_MoTa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DayMat_MT_MoTa, Text_DayMat_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_HocMat_MP_MoTa, Text_HocMat_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_HocMat_MT_MoTa, Text_HocMat_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanCau_MP_MoTa, Text_NhanCau_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanCau_MT_MoTa, Text_NhanCau_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_VanNhan_MP_MoTa, Text_VanNhan_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_VanNhan_MT_MoTa, Text_VanNhan_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_LeDao_MP_MoTa, Text_LeDao_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_LeDao_MT_MoTa, Text_LeDao_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_MiMat_MP_MoTa, Text_MiMat_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_MiMat_MT_MoTa, Text_MiMat_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_KetMac_MP_MoTa, Text_KetMac_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_KetMac_MT_MoTa, Text_KetMac_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_GiacMac_MP_MoTa, Text_GiacMac_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_GiacMac_MT_MoTa, Text_GiacMac_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_CungMac_MP_MoTa, Text_CungMac_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_CungMac_MT_MoTa, Text_CungMac_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TienPhong_MP_MoTa, Text_TienPhong_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TienPhong_MT_MoTa, Text_TienPhong_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_MongMat_MP_MoTa, Text_MongMat_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_MongMat_MT_MoTa, Text_MongMat_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DongTu_MP_MoTa, Text_DongTu_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DongTu_MT_MoTa, Text_DongTu_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TTT_MP_MoTa, Text_TTT_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TTT_MT_MoTa, Text_TTT_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DichKinh_MP_MoTa, Text_DichKinh_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DichKinh_MT_MoTa, Text_DichKinh_MT_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DayMat_MP_MoTa, Text_DayMat_MP_MoTa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_DayMat_MT_MoTa, Text_DayMat_MT_MoTa.Value);
 
             // Each diagnosis is stored as a code and a name and compared separately. Picking a
             // different name with the same code still enables save.
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BenhChinh_Code, CD_BenhChinh_Code.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BenhChinh_Name, CD_BenhChinh_Name.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BenhKT_Code, CD_BenhKT_Code.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BenhKT_Name, CD_BenhKT_Name.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BienChung_Code, CD_BienChung_Code.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BienChung_Name, CD_BienChung_Name.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BenhChinh_Code, CD_BenhChinh_Code.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BenhChinh_Name, CD_BenhChinh_Name.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BenhKT_Code, CD_BenhKT_Code.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BenhKT_Name, CD_BenhKT_Name.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BienChung_Code, CD_BienChung_Code.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.CD_BienChung_Name, CD_BienChung_Name.Value);
 
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TienTalmerexGan, Text_TienTalmerexGan.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TienTalmerexXa, Text_TienTalmerexXa.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TuVan, Text_TuVan.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_CDRV_MP, Text_CDRV_MP.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_CDRV_MT, Text_CDRV_MT.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TinhTrangRV_MP, Text_TinhTrangRV_MP.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TinhTrangRV_MT, Text_TinhTrangRV_MT.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLucRV_MP, Text_ThiLucRV_MP.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLucRV_MT, Text_ThiLucRV_MT.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLucCK_MP, Text_ThiLucCK_MP.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLucCK_MT, Text_ThiLucCK_MT.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanApRV_MP, Text_NhanApRV_MP.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanApRV_MT, Text_NhanApRV_MT.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TienTalmerexGan, Text_TienTalmerexGan.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TienTalmerexXa, Text_TienTalmerexXa.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TuVan, Text_TuVan.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_CDRV_MP, Text_CDRV_MP.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_CDRV_MT, Text_CDRV_MT.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TinhTrangRV_MP, Text_TinhTrangRV_MP.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_TinhTrangRV_MT, Text_TinhTrangRV_MT.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLucRV_MP, Text_ThiLucRV_MP.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLucRV_MT, Text_ThiLucRV_MT.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLucCK_MP, Text_ThiLucCK_MP.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_ThiLucCK_MT, Text_ThiLucCK_MT.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanApRV_MP, Text_NhanApRV_MP.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn_NgoaiTru_Mat.Text_NhanApRV_MT, Text_NhanApRV_MT.Value);
 
             // The K and C checkboxes are stored as two separate fields, not one value. Both
             // members of each pair are compared so that flipping either box is detected.
@@ -226,12 +224,12 @@ namespace Norralia
 
             // Discharge condition and next-step treatment come from the general record, not the
             // eye record.
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.TinhTrangNguoiRaVien, txtTinhTrangBenhNhanRaVien.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.HuongDieuTriTiepTheo, txtHuongDieuTriTiepTheo.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TinhTrangNguoiRaVien, txtTinhTrangBenhNhanRaVien.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.HuongDieuTriTiepTheo, txtHuongDieuTriTiepTheo.Value);
 
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.PhuongPhapDieuTri, txtPhuongPhapDieuTri.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.TinhTrangNguoiRaVien, txtTinhTrangBenhNhanRaVien.Value);
-            bEnableSave |= !System.SanitaSystem.EqualText(mMedicalRecord_BenhAn.HuongDieuTriTiepTheo, txtHuongDieuTriTiepTheo.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PhuongPhapDieuTri, txtPhuongPhapDieuTri.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TinhTrangNguoiRaVien, txtTinhTrangBenhNhanRaVien.Value);
+            bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.HuongDieuTriTiepTheo, txtHuongDieuTriTiepTheo.Value);
 
             // Enabled is assigned on every call, so this method alone decides the button state
             // whenever a field changes.

@@ -3,15 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using Bradalia.Utils;
-using Bradalia.Utils.Keyboard;
-using Bradalia.Utils.String;
-using Bradalia.Utils.MsgBox;
-using Bradalia.Utils.FileSystem;
-using Bradalia.Utils.CrossThreading;
-using Bradalia.Utils.Images;
-using Bradalia.CustomControl.FormControl;
-using Core.Crypto;
 
 namespace Norralia
 {

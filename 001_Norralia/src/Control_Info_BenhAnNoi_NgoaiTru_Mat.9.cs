@@ -1,16 +1,10 @@
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using Module_Common_VB;
-using Module_Common;
-using Bradalia_Ultilities;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia_Control;
-using Medibox.Control_Info;
-using DevComponents.DotNetBar.SuperGrid;
 
 namespace Norralia
 {

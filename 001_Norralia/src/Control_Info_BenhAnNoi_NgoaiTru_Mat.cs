@@ -1,13 +1,5 @@
-using Medibox.Report;
-using Medibox.Utilities;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Bradalia.Module;
-using Bradalia.Module.Data;
-using Bradalia.Module.Report;
-using Bradalia.Module.Utilities;
-using Bradalia.UI;
-using Bradalia.Utility.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 

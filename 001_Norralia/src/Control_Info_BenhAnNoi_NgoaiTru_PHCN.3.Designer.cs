@@ -1,4 +1,3 @@
-using Norralia.Properties;
 
 namespace Norralia
 {

@@ -1,12 +1,7 @@
 using System.Windows.Forms;
-using Aspose.Words;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using Norralia.MediEMR.Controls.HSBA.NgoaiTru.Updates;
-using Bradalia.Core;
-using Bradalia.Utility.Classess;
-using Bradalia.Utility.Forms;
 using SpreadsheetGear;
 namespace Norralia
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -4,21 +4,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Norralia.LIS.Utility;
 using Norralia.Model;
-using Norralia.Module;
-using Norralia.PrintForm;
 using Norralia.Presenter;
-using Norralia.Report;
-using Norralia.Report.Forms;
-using Norralia.Scripts;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.Protection;
-using Bradalia.UI;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Utility;
 using Bradalia.Utility;
 
 namespace Norralia

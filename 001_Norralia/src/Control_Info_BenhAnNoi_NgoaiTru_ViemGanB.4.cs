@@ -1,13 +1,9 @@
 using System.Windows.Forms;
 using Bradalia.Utility;
 using Norralia.Model;
-using Bradalia.Utility.Infomation;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.UI.Controls;
-using Norralia.Properties;
 using DevComponents.DotNetBar;
 using SpreadsheetGear;
-using Medibox.Code.ReportTemplate;
 
 namespace Norralia
 {

@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Module;
-using Bradalia.UI;
 
 namespace Norralia;
 

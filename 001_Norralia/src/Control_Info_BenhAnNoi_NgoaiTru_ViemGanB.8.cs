@@ -2,9 +2,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using System;
 using System.Windows.Forms;
-using Utility;
-using DevComponents.DotNetBar.Rendering;
-using Module.ThongTinBenhNhan;
 
 namespace Norralia
 {

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Bradalia.Module.Core;
-using Bradalia.Util;
-using Norralia.Utils;
 
 namespace Norralia
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.Module;
 using Bradalia.Utility;
 using SpreadsheetGear;
 

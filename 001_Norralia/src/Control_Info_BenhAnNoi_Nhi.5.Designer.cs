@@ -4,21 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Schedule;
-using Bradalia.Module.Information;
-using Bradalia.UI.Control;
-using Bradalia.Utility.FileUtility;
-using Bradalia.Utility.Helper;
-using Bradalia.Utility.StringUtility;
-using Medibox.Module;
-using DevComponents.AdvTree;
 using DevComponents.Editors;
-using Bradalia.UI.Form;
-using Bradalia.Module;
-using Bradalia.Core.EMR;
-using Medibox.Core.Control;
-using Bradalia.Core.Global;
-using Bradalia.Module.ProcessHandler;
 
 namespace Norralia
 {

@@ -3,14 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.Utils.Constants.MyLinq;
-using Bradalia.Utils;
-using MyLib;
 using DevComponents.DotNetBar;
 using Control = System.Windows.Forms.Control;
-using Bradalia.Utils.Constants;
-using DevComponents.DotNetBar.Rendering;
 
 namespace Norralia
 {

@@ -4,12 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Text;
-using Bradalia.Util;
-using Bradalia.Control.SYSTEM.ApplicationCare.SaveUserControlInfo;
-using Bradalia.Util.OpenFileControl;
-using Bradalia.Util.CalendarControl;
-using Utility.DAL;
-using DevComponents.DotNetBar.SuperGrid;
 
 namespace Norralia
 {

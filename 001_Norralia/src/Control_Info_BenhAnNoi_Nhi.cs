@@ -1,21 +1,12 @@
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
-using Bradalia.Utility.Controllers;
-using Bradalia.UI.Forms;
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
-using Bradalia.UI;
 using Norralia.Model;
 using System;
-using hplus.ParamPrinter;
 using Norralia.Presenter;
 using SpreadsheetGear;
 using Newtonsoft.Json.Linq;
-using Norralia.Utility.XML;
-using Aspose.Words;
-using SpreadsheetGear.Advanced.Cells;
 using Norralia.Utility;
-using Norralia.Model.Code;
 
 namespace Norralia
 {

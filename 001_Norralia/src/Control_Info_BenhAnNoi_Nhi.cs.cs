@@ -3,10 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using SpreadsheetGear;
-using Bradalia.Module_Medibox;
-using Bradalia.Util;
-using Bradalia.Module_Medibox_Social;
-using Bradalia.Module_Medibox_SocialHospital;
 
 namespace Norralia
 {

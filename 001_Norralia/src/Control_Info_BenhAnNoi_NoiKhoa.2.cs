@@ -5,23 +5,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using Bradalia.UI;
-using Bradalia.Utils;
-using Bradalia.Utils.Excel.Entities;
-using Bradalia.Utils.Forms;
-using Bradalia.Handler;
 using Newtonsoft.Json;
 
 using Norralia.Model;
-using Medibox.Report;
 using Norralia.Presenter;
 using Newtonsoft.Json.Linq;
 using System.Data;
-using Bradalia.Utils.Excel;
-using PropertyObject;
 using System.IO.Compression;
-using Bradalia.Utility.File;
-using Bradalia.Handler.API.DVC;
 
 namespace Norralia
 {

@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Norralia.Properties;
 using Bradalia.Utility;
-using Bradalia.Utility.Extentions;
-using Bradalia.Utility.Xml;
 
 namespace Norralia
 {

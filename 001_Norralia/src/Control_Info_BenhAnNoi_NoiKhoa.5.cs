@@ -1,19 +1,10 @@
-using Aspose.Words.Tables;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.AsposeWords;
 using Norralia.Model;
-using Medibox.ModuleUtility;
-using Medibox.Utility;
-using Medibox.Views;
 using Newtonsoft.Json;
-using Bradalia.AspNetApi.HDSC;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static Norralia.ModuleUtility.CommonEvent;
-using static Norralia.ModuleUtility.Constant;
-using static Norralia.ModuleUtility.modFunction;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_NoiKhoa : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,12 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Models;
 using Newtonsoft.Json;
-using Bradalia.DAL;
-using Bradalia.Module;
-using Bradalia.Util;
-using Bradalia.Util.Helper;
-using Bradalia.Util.Static;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Editors.IPAddress;
-using DevComponents.Tree;
-using Bradalia.Util.Function;
-using DevComponents.DotNetBar.Metro;
 
 namespace Norralia
 {

@@ -4,11 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using Medibox.Config;
-using Medibox.Object;
-using Bradalia.Form;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Forms;
 using TextBoxX = DevComponents.DotNetBar.Controls.TextBoxX;
 
 namespace Norralia

@@ -1,15 +1,8 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Editors.IntegerInput;
 using SpreadsheetGear;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Core.Enum;
-using Bradalia.Module.Forms;
-using Bradalia.Module.Objects;
-using Bradalia.Utility.Helper;
 using Bradalia.Utility.UI;
 using System.Collections.Generic;
 using System.Drawing;

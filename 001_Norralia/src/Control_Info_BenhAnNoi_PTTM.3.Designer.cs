@@ -1,6 +1,4 @@
 using DevComponents.DotNetBar.Controls;
-using Medibox.PhongChanTalmefen;
-using MediBox.UserControls.Info;
 using DevComponents.DotNetBar;
 
 namespace Norralia

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Medibox.Utility;
 using Norralia.Model;
 using System.Windows.Forms;
-using LibraryHIS.HISPublic;
-using LibraryHIS.HIS.HISForm.Assessment;
-using LibraryHIS.HIS.HISPublic;
 
 namespace Norralia
 {

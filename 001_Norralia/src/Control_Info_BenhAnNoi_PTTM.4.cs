@@ -11,7 +11,6 @@ using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
 
-using Medibox.Utility;
 
 namespace Norralia
 {

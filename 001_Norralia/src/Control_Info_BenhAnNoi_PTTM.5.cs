@@ -3,12 +3,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using Bradalia.Core;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
 using Newtonsoft.Json;
-using Bradalia.UI;
-using Medibox.Addtion;
 using Norralia.Model;
 
 namespace Norralia

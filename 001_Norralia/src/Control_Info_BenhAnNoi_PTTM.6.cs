@@ -1,7 +1,6 @@
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Norralia.Model;
-using Medibox.Utility;
 using DevComponents.DotNetBar;
 using System;
 using System.Collections.Generic;

@@ -5,12 +5,8 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Control;
 using Bradalia.Utility;
-using static Norralia.Control_Info_DieuTri_HoSoBenhAn_Base;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_PhuKhoa : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,4 +1,3 @@
-using Bradalia.UI.Object;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_PhuKhoa : Control_Info_DieuTri_HoSoBenhAn_Base
@@ -577,40 +576,6 @@ namespace Norralia
             this.txtTienSuBenh_VelveTor.Name = "txtTienSuBenh_VelveTor";
         }
         #region BienDoi
-        private DevComponents.DotNetBar.LabelX labelX139;
-        private DevComponents.DotNetBar.LabelX labelX147;
-        private DevComponents.DotNetBar.LabelX labelX143;
-        private DevComponents.DotNetBar.LabelX labelX146;
-        private DevComponents.DotNetBar.LabelX labelX140;
-        private DevComponents.DotNetBar.LabelX labelX145;
-        private DevComponents.DotNetBar.LabelX labelX142;
-        private DevComponents.DotNetBar.LabelX labelX134;
-        private DevComponents.DotNetBar.LabelX labelX39;
-        private DevComponents.DotNetBar.LabelX labelX109;
-        private DevComponents.DotNetBar.LabelX labelX88;
-        private DevComponents.DotNetBar.LabelX labelX12;
-        private DevComponents.DotNetBar.LabelX labelX64;
-        private DevComponents.DotNetBar.LabelX labelX118;
-        private DevComponents.DotNetBar.LabelX labelX32;
-        private DevComponents.DotNetBar.LabelX labelX54;
-        private Bradalia.UI.Object.TextBoxX txtHuongDieuTri;
-        private Bradalia.UI.Object.TextBoxX txtBenhKemTheo;
-        private Bradalia.UI.Object.TextBoxX txtTrong_CacTuiCung;
-        private Bradalia.UI.Object.TextBoxX txtKhac;
-        private Bradalia.UI.Object.TextBoxX txtTienTalmerex;
-        private Bradalia.UI.Object.TextBoxX txtTomTatBenhAn;
-        private Bradalia.UI.Object.TextBoxX txtXetNghiemCLS;
-        private Bradalia.UI.Object.TextBoxX txtThanKinh;
-        private Bradalia.UI.Object.TextBoxX txtCoXuongKhop;
-        private Bradalia.UI.Object.TextBoxX txtThan_TietNieu;
-        private Bradalia.UI.Object.TextBoxX txtTieuHoa;
-        private Bradalia.UI.Object.TextBoxX txtHoHap;
-        private Bradalia.UI.Object.TextBoxX txtNhungBenhPKDaDT;
-        private Bradalia.UI.Object.TextBoxX txtTuanHoan;
-        private Bradalia.UI.Object.TextBoxX txtVu;
-        private Bradalia.UI.Object.TextBoxX txtHach;
-        private Bradalia.UI.Object.TextBoxX txtToanThan;
-        private Bradalia.UI.Object.TextBoxX txtTienSuBenh_VelveTor;
         #endregion
     }
 }

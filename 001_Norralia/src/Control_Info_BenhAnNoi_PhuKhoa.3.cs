@@ -1,26 +1,12 @@
 using System;
 using System.Windows.Forms;
-using Common;
 using DevComponents.DotNetBar;
-using Bradalia.Module;
 using DevComponents.Editors.DateTimeAdv;
 using Bradalia.Utility.UI;
 using spg = SpreadsheetGear;
 using Bradalia.Utility;
-using DevComponents.AdvTree;
 using System.Collections.Generic;
-using Bradalia.Utility.MiscUtil;
-using Bradalia.Utility.PharmacyUtils;
-using Aspose.Words.Drawing;
-using Bradalia.Utility.MedicalUtils;
-using Bradalia.Utility.DataEntity;
-using Bradalia.Module.DataEntity;
-using Bradalia.Utility.CsvUtils;
-using Bradalia.Utility.QueryLib;
-using Bradalia.Utility.DatabaseUtils;
-using Bradalia.UI.Sys.Control;
 using System.Drawing;
-using Bradalia.Utility.Constant;
 
 namespace Norralia
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 using Bradalia.Utility;
-using Bradalia.Utility.Class;
 using DevComponents.Editors;
 
 namespace Norralia

@@ -1,8 +1,5 @@
-using Aspose.Words;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.Rendering;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;

@@ -1,10 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Layout;
-using Norralia.Main.Object;
 using Newtonsoft.Json;
-using Bradalia.Controls.Utils;
-using BradaliaNet.Main.Utils;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -4,13 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using Microsoft.VisualBasic;
-using Module.Common;
 using Newtonsoft.Json;
-using Bradalia.Module.Common.Classes;
-using Bradalia.Utility.Classes;
-using Unit;
 
 namespace Norralia;
 

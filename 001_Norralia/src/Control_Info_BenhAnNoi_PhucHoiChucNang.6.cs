@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utility.Forms;
-using Bradalia.Utils.Enums;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 using SpreadsheetGear;
 

@@ -1,43 +1,17 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-using Medibox.Common.Attribute;
 using SpreadsheetGear;
-using Bradalia.Control;
-using Bradalia.Control.TextArea;
 using Bradalia.Utility;
-using Bradalia.Utility.Function;
-using Bradalia.Utility.Attributes;
-using Bradalia.Utility.Constant;
-using Bradalia.Utility.Function.Text;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Extensions;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using Bradalia.Module.Service;
-using Bradalia.Module.Entity;
-using Bradalia.Module.Service.Produces;
-using Bradalia.Module.Service.Consumers;
-using Bradalia.Module.Entity.Filter;
-using Bradalia.Module.Entity.Initialize;
-using Bradalia.Module.Forms;
-using Bradalia.Module.Forms.Config;
 
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Validator;
 
-using Bradalia.UI;
-using Bradalia.UI.Forms.BradaliaStudio;
-using Bradalia.UI.Forms.Khac.KeToan;
-using Bradalia.UI.Forms.Khac;
-using Bradalia.UI.Forms;
-using Bradalia.UI.ExLibs;
-using Bradalia.UI.Controls;
 
 
 namespace Norralia

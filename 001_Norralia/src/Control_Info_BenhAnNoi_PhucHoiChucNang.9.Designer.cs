@@ -3,23 +3,12 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Drawing;
-using Medibox.Library;
-using Bradalia.Util;
-using Bradalia.Util.Class;
-using Bradalia.DesignPattern;
-using Bradalia.UI.Controls;
 using System.ComponentModel;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using Bradalia.DataAccess;
 using DevComponents.Editors;
-using Bradalia.BarcodeInterface;
-using Medibox.System;
 using System.Data.OleDb;
-using Bradalia.Util.Function;
 using System.Data.SqlClient;
-using Medibox.Library.Class;
-using DevComponents.AdvTree;
 
 namespace Norralia
 {

@@ -1,27 +1,8 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.HoSoBenhAn;
-using Medibox.HoSoBenhAn.Template;
 using Newtonsoft.Json;
-using Bradalia.Core.Common.Api;
-using Bradalia.Core.Common.Collections;
-using Bradalia.Core.Common.Helpers;
-using Bradalia.Core.Models.Database.Context;
-using Bradalia.Core.Models.Database.DanhMuc;
-using Bradalia.Core.Models.Database.DieuTri;
-using Bradalia.Core.Models.Database.HoSoBenhAn;
-using Bradalia.Core.Models.Database.QuanTriHeThong;
-using Bradalia.Module.Telerik;
-using Bradalia.Utility.Extensions;
 using SpreadsheetGear;
-using SrcEntHoSoBenhAn;
-using SrcHoSoBenhAn;
-using SrcSysCategories;
-using SrcSystem;
-using SrcSysUsers;
 using System.Windows.Forms;
-using Bradalia.Module.Legend;
-using Bradalia.Core.Models.Database.BenhNhan;
 
 namespace Norralia
 {

@@ -1,10 +1,8 @@
 namespace Norralia
 {
-    using DevComponents.AdvTree;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using DevComponents.Editors;
-    using DevComponents.Schedule;
     using System.ComponentModel;
     using System.Windows.Forms;
 

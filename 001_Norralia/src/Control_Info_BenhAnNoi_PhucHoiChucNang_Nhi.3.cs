@@ -1,17 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.SuperGrid;
-using Medibox.API;
-using Medibox.Classes;
 using Norralia.Model;
-using Norralia.Properties;
-using Medibox.Report;
-using Medibox.Utility;
-using Bradalia.Module.Interface;
 using Bradalia.Utility;
-using Bradalia.Utility.API;
-using Bradalia.Utility.Helper;
 using Bradalia.Utility.UI;
 using SpreadsheetGear;
 using System;

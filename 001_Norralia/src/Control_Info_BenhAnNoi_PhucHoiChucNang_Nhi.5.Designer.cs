@@ -8,7 +8,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
 using Bradalia.Utility;
-using Bradalia.Module;
 
 
 

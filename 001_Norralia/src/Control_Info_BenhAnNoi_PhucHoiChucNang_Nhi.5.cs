@@ -6,12 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using System.Data.SqlClient;
-using Bradalia.Util;
-using Bradalia.Module.Core;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar;
-using Bradalia.UI.Forms;
-using Medibox.Common.Utils;
 #endregion
 
 namespace Norralia

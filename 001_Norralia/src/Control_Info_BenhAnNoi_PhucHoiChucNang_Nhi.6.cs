@@ -1,8 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Norralia.BHYT.XML;
-using Norralia.DienTu;
-using Norralia.UI;
 using System;
 using System.Windows.Forms;
 

@@ -4,16 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using SpreadsheetGear;
-using Bradalia.Utils;
-using Medibox.Class.Report;
 using System.Xml.Serialization;
-using Bradalia.Util.Components;
-using Bradalia.Util.Class;
-using Bradalia.Util.DomainModels;
-using Bradalia.Util.Helper;
-using Bradalia.Util.Constants;
-using Medibox.Controls.BaseClass;
-using ws_bradalia_module.MedicalRecord.Sidebar;
 
 namespace Norralia
 {

@@ -1,6 +1,4 @@
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Core;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System.Windows.Forms;
 

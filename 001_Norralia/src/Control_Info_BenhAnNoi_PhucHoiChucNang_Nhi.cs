@@ -1,10 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using MediBoxController;
-using MediBoxModule;
-using Bradalia.UI;
-using Bradalia.Util;
-using Bradalia.Util.Define;
 using System.Windows.Forms;
 
 namespace Norralia

@@ -1,4 +1,3 @@
-using Medibox.Control;
 using DevComponents.DotNetBar;
 
 namespace Norralia

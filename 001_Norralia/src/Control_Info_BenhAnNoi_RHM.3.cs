@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using Bradalia.Core;
 using System;
 using System.Windows.Forms;
 namespace Norralia

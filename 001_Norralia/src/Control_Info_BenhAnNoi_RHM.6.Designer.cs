@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Utils;
-using Bradalia.Classes;
 
 namespace Norralia
 {

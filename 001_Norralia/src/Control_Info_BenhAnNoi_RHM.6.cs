@@ -1,11 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.Model;
-using Medical.Utils;
-using Norralia.Utils;
-using Bradalia.Core;
-using Bradalia.Module;
-using Bradalia.UI.Dialog;
 using Bradalia.Utility;
 using System.Drawing;
 using System.Windows.Forms;

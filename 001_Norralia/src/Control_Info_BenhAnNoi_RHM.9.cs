@@ -1,34 +1,12 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BaoHiem;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Layout;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Tree;
-using Bradalia.HaoSoBenhAn;
-using Bradalia.QuanTri;
 using Bradalia.Report;
-using Bradalia.Core.Enums;
-using Bradalia.Core;
-using Bradalia.UI;
-using Bradalia.UI.Control;
-using Bradalia.UI.Control.Components;
-using Bradalia.UI.Drawing;
-using Bradalia.UI.Win;
-using Bradalia.Util.Extensions;
-using Bradalia.Util.String.Extensions;
-using Bradalia.Util.Functions;
 using Bradalia.Utility;
-using Bradalia.Core.Components.Reflection;
 using SpreadsheetGear;
-using Bradalia.Core.Components.Report.DocMau;
-using Bradalia.QuanLyThuocVTYT;
-using Bradalia.Util.Drawing;
-using Norralia.Properties;
-using Bradalia.AppConfig;
-using Medibox.Class;
 
 namespace Norralia
 {

@@ -4,27 +4,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using QTHT_BaoMat;
-using Bradalia.Util;
-using Bradalia.Util.Business;
-using Bradalia.Util.Presenter.FormElement;
-using Bradalia.Util.Proc;
-using Bradalia.Util.Structure;
-using Bradalia.UtilPrint;
-using Bradalia.Util.Form;
-using Bradalia.Util.DTO;
-using Bradalia.UtilPrint.DTO;
-using Bradalia.UserControl.Pictures;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Util.Hepler;
-using Aspose.Words;
-using Aspose.Words.Tables;
 using System.Runtime.CompilerServices;
-using Bradalia.UtilPrint.Helper;
 using Newtonsoft.Json;
-using Bradalia.UserControl;
-using Bradalia.Utils.Business;
 
 namespace Norralia
 {

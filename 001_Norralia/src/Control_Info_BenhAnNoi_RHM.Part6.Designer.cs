@@ -1,6 +1,5 @@
 using System;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utility.Format;
 
 namespace Norralia
 {

@@ -1,8 +1,4 @@
 using DevComponents.DotNetBar;
-using Norralia.Properties;
-using Bradalia.Data.MSSQL;
-using Bradalia.Technical;
-using Bradalia.UI;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -1,17 +1,13 @@
 namespace Norralia
 {
-    using Classes;
     using System;
     using System.Drawing;
     using System.Windows.Forms;
     using Utility;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.Rendering;
     using System.Data.SqlClient;
-    using HistoryChange;
     using Newtonsoft.Json;
-    using Bradalia.Utils;
 
     public partial class Control_Info_BenhAnNoi_RHM_Implant : Control_Info_DieuTri_HoSoBenhAn_Base
     {

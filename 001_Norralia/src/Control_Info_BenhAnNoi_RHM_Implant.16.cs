@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Medibox.Utility;
-using Bradalia.Utils;
-using Medibox.Class;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Norralia

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Bradalia.Util;
-using Bradalia.Util.Control;
 using Control = System.Windows.Forms.Control;
-using Bradalia.Module.RunProcess;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Common.Util;
-using Aspose.Words;
 
 namespace Norralia
 {

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using SpreadsheetGear;
-using DevComponents.DotNetBar.SuperGrid;
 
 #endregion
 

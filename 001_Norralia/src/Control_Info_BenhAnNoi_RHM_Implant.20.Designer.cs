@@ -2,24 +2,14 @@ using System.Windows.Forms;
 
 
 using DevComponents.DotNetBar.Controls;
-using DmitrySkiba;
 using System.Windows.Input;
 
 using SpreadsheetGear;
 using Newtonsoft.Json;
-using Bradalia.Util;
-using Bradalia.Util.Controls;
-using DevComponents.AdvTree;
-using Bradalia.UI.Controls.OfflineSigningHelper;
 
 using DevComponents.DotNetBar;
 
-using Aspose.Words;
-using Aspose.Words.Drawing;
 using System.Drawing;
-using Bradalia.Utility.Controls;
-using Bradalia.Utility.Win32;
-using SpreadsheetGear.Advanced.Cells;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.Editors;
 namespace Norralia

@@ -315,22 +315,6 @@ namespace Norralia
 			this.ResumeLayout(false);
 		}
 
-        DevComponents.DotNetBar.PanelControl groupPanel16;
-        System.Windows.Forms.LinkLabel btnThoiGianHienTai;
-        System.Windows.Forms.LinkLabel btnBacSiHienTai;
-        System.Windows.Forms.LinkLabel btnBacSiDangDieuTri;
-        DevComponents.DotNetBar.Controls.TextBoxX txtBacSiLamBenhAn;
-        DevComponents.DotNetBar.Controls.TextBoxX txtBacSiTongKet;
-        DevComponents.Editors.DateTimeAdv.DateTimeInput txtNgayTongKetBenhAn;
-        DevComponents.DotNetBar.LabelX lbNgayTongKetBenhAn;
-        DevComponents.DotNetBar.LabelX lbBacSiLamBenhAn;
-        DevComponents.DotNetBar.LabelX lbBacSiTongKet;
-        DevComponents.DotNetBar.PanelControl groupPanel9;
-        DevComponents.DotNetBar.Controls.TextBoxX txtNguoiNhanHoSo;
-        DevComponents.DotNetBar.Controls.TextBoxX txtNguoiGiaoHoSo;
-        DevComponents.DotNetBar.LabelX lbNguoiNhanHoSo;
-        DevComponents.DotNetBar.LabelX lbNguoiGiaoHoSo;
-        DevComponents.DotNetBar.Controls.Line line8;
         #endregion
     }
 }

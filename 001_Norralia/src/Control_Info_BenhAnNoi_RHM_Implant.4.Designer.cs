@@ -5,14 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 
-using Bradalia.Core.Data;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.Data;
-using Bradalia.Utility.Graph;
-using Bradalia.Module.BusinessLogic.IP;
 
 namespace Norralia
 {

@@ -1,12 +1,6 @@
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using Bradalia.Utils.Env;
-    using Bradalia.Utils.UI;
-    using Bradalia.Utils;
-    using Bradalia.Utils.FormConfigSignature;
-    using Bradalia.Utils.UI.Service;
-    using Bradalia.Utils.UI.Service.Instances;
 
     namespace Norralia
     {

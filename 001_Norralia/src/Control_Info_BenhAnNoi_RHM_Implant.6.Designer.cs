@@ -5,8 +5,6 @@
 using System;
 using System.Drawing;
 using DevComponents.DotNetBar;
-using Norralia.BradaliaControl;
-using Norralia.MyTextBox;
 #endregion
 
 namespace Norralia

@@ -1,5 +1,3 @@
-using Aspose.Words;
-using Aspose.Words.Tables;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
@@ -10,7 +8,6 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using Norralia.Properties;
 namespace Norralia;
 
 public partial class Control_Info_BenhAnNoi_RHM_Implant : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,14 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Norralia.Properties;
-using MediBox.Controls;
-using Bradalia.Core;
-using Bradalia.IO;
-using Bradalia.Module;
-using Bradalia.UI;
-using Bradalia.UI.Windows.Controls;
-using Bradalia.Utility.ExtensionMethod;
-using Bradalia.Utility.Text;
 using SpreadsheetGear;
 using System.Drawing;
 using System.Runtime.CompilerServices;

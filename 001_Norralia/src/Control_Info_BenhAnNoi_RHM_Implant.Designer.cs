@@ -2,16 +2,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Class;
-using Medibox.UserControls.Control_NoiTruPhauThuatNhiem;
 using Newtonsoft.Json;
-using Bradalia.UI.Control;
-using Bradalia.UI.Ultity;
-using Bradalia.Util;
-using Bradalia.Utility.CrossThreadControlsHelper;
-using Bradalia.Utility.PhongKham;
 using Bradalia.Utility.UI;
-using tsGlobal = Medibox.Class.tsGlobal;
 
 namespace Norralia;
 

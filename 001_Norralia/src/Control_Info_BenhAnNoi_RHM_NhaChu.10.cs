@@ -1,7 +1,7 @@
 #pragma warning disable 108
 namespace Norralia
 {
-    public partial class Control_Info_BenhAnNoi_RHM_NhaChu : Bradalia.UI.Control_Info_DieuTri_HoSoBenhAn_Base
+    public partial class Control_Info_BenhAnNoi_RHM_NhaChu : Control_Info_DieuTri_HoSoBenhAn_Base
     {
 		/// <summary>
 		/// Sets up the _33 boxes and groupPanel46; every box hooks ConTrol_TextChanged.

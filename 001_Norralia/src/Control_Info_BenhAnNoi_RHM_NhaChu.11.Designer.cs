@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utility.Reports;
-using Bradalia.Utility.Classes;
 
 namespace Norralia
 {

@@ -1,4 +1,3 @@
-using MediBoxController;
 using System;
 using System.Windows.Forms;
 using SpreadsheetGear;

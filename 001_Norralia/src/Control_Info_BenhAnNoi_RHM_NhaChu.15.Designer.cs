@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.CodeDom.Compiler;
-using Bradalia.Core;
-using Bradalia.UI;
 using Bradalia.Utility;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;

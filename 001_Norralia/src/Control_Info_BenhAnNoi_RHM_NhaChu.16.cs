@@ -4,11 +4,7 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 
-using Bradalia.Util.Function;
 
-using Bradalia.Control.UI;
-using Bradalia.Module.KetNoiBase;
-using Bradalia.Module.HoSoBenhAn.TuongTac;
 
 namespace Norralia
 {

@@ -3,20 +3,13 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
-using Bradalia.Module.Info;
-using Bradalia.Core.Helper;
 
-using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.Controls;
 
 using DevComponents.Editors;
-using DevComponents.AdvTree;
 using DevComponents.Editors.DateTimeAdv;
 
-using Bradalia.Utility.Constant;
-using Bradalia.Utility.Classes;
 
 
 namespace Norralia

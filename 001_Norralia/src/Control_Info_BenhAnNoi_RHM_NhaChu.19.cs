@@ -1,11 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Microsoft.Win32;
-using Bradalia.DataAccess;
-using Bradalia.Util;
-using Bradalia.Util.Constant;
-using Bradalia.Util.Function;
-using Bradalia.Util.ValueList;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -1,10 +1,8 @@
 using Norralia;
-using Medibox.Utility;
 using Norralia.Model;
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using Medibox.System;
 
 namespace Norralia
 {

@@ -1,18 +1,12 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Norralia.Model.Report;
-using Medibox.Resources;
-using Medibox.Utility;
-using Medibox.Utility.Reports;
-using Medibox.Utility.Reports.Word;
 using Newtonsoft.Json;
-using Bradalia.Utility.Constant;
 using System;
 using System.Collections.Generic;
 
 namespace Norralia
 {
-	public class Control_Info_BenhAnNoi_RHM_NhaChu : Control_Info_DieuTri_HoSoBenhAn_Base
+	public partial class Control_Info_BenhAnNoi_RHM_NhaChu : Control_Info_DieuTri_HoSoBenhAn_Base
 	{
 		/// <summary>
 		/// Save handler. The checks run in a fixed order: signing status, then the two text-length

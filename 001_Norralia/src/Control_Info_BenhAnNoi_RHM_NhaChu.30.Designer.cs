@@ -6,14 +6,7 @@ using System.Resources;
 using System.Security.Policy;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Core;
-using Bradalia.Core.Jsons;
-using Bradalia.UI;
-using Bradalia.UI.Control;
-using Bradalia.UI.SystemHelpper;
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Words;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_RHM_NhaChu : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,7 +1,4 @@
 using DevComponents.Editors;
-using DevComponents.Editors.ComboTree;
-using DevComponents.Instrumentation;
-using Norralia.Properties;
 
 namespace Norralia;
 

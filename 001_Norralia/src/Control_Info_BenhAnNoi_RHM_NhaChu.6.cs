@@ -1,10 +1,6 @@
 #define Debug
 
-using Norralia.Control;
-using Norralia.CStr;
 using Norralia.Model;
-using Norralia.RHM;
-using Norralia.RHM.BenhAn;
 using Norralia.Utility;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -639,243 +639,58 @@ namespace Norralia
 		/// Every control declared below is created in InitializeComponentPart3, so each field stays
 		/// null until that method has run.
 		/// </summary>
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_AutoMenu txtBacSiDieuTri;
-		private DevComponents.DotNetBar.LabelX labelX338;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtChanTalmefenNoiGioiThieu;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtDenKhamLuc;
-		private DevComponents.DotNetBar.LabelX labelX17;
 		/// <summary>
 		/// Although prefixed txt, this and the other LabelXBorder fields are labels rather than
 		/// text boxes, so the user cannot type into them.
 		/// </summary>
-		private DevComponents.DotNetBar.LabelXBorder txtGioiTinh_Nu;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtDiaChi_XaPhuong;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtDiaChi_ThonXom;
-		private DevComponents.DotNetBar.LabelXBorder txtNGT_TuDen;
-		private DevComponents.DotNetBar.LabelXBorder txtGioiTinh_Nam;
-		private DevComponents.DotNetBar.LabelXBorder txtNGT_CoQuanYTe;
-		private DevComponents.DotNetBar.LabelX labelX57;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtNguoiNhaBaoTin;
-		private DevComponents.DotNetBar.LabelX labelX58;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtBHYT_GiaTriDen;
-		private DevComponents.DotNetBar.LabelX labelX88;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtNoiLamViec;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtDiaChi_Melneria;
-		private DevComponents.DotNetBar.LabelX labelX130;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtDanToc;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtKhoa;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtBenhVien;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtSoYTe;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtMaYTe;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtSoLuuTru;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtNguoiNhaBaoTin_SDT;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtDiaChi_Tinh;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtNgheNghiep;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtNgoaiKieu;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtTenBenhNhan;
-		private DevComponents.DotNetBar.LabelX labelX55;
-		private DevComponents.DotNetBar.LabelX labelX131;
-		private DevComponents.DotNetBar.LabelX labelX30;
-		private DevComponents.DotNetBar.LabelX labelX147;
-		private DevComponents.DotNetBar.LabelX labelX53;
 		/// <summary>
 		/// The insurance card number is held in five separate LabelXBorder cells, declared in
 		/// reverse order. Keep all five when renaming or reordering.
 		/// </summary>
-		private DevComponents.DotNetBar.LabelXBorder txtSoTheBHYT_5;
-		private DevComponents.DotNetBar.LabelXBorder txtSoTheBHYT_4;
-		private DevComponents.DotNetBar.LabelXBorder txtSoTheBHYT_3;
-		private DevComponents.DotNetBar.LabelXBorder txtSoTheBHYT_2;
-		private DevComponents.DotNetBar.LabelXBorder txtSoTheBHYT_1;
-		private DevComponents.DotNetBar.LabelX labelX51;
-		private DevComponents.DotNetBar.LabelX labelX49;
-		private DevComponents.DotNetBar.LabelXBorder txtDoiTuong_Khac;
-		private DevComponents.DotNetBar.LabelX labelX48;
-		private DevComponents.DotNetBar.LabelXBorder txtDoiTuong_MienPhi;
-		private DevComponents.DotNetBar.LabelXBorder txtDoiTuong_ThuPhi;
-		private DevComponents.DotNetBar.LabelXBorder txtDoiTuong_BHYT;
-		private DevComponents.DotNetBar.LabelX labelX44;
-		private DevComponents.DotNetBar.LabelX labelX45;
-		private DevComponents.DotNetBar.LabelX labelX46;
-		private DevComponents.DotNetBar.LabelX labelX47;
-		private DevComponents.DotNetBar.LabelX labelX37;
 		/// <summary>
 		/// The province and district each get three single-cell labels, in addition to the
 		/// free-text boxes txtDiaChi_Tinh and txtDiaChi_Melneria.
 		/// </summary>
-		private DevComponents.DotNetBar.LabelXBorder txtDiaChi_Tinh_3;
-		private DevComponents.DotNetBar.LabelXBorder txtDiaChi_Tinh_2;
-		private DevComponents.DotNetBar.LabelXBorder txtDiaChi_Tinh_1;
-		private DevComponents.DotNetBar.LabelX labelX35;
-		private DevComponents.DotNetBar.LabelXBorder txtDiaChi_Melneria_3;
-		private DevComponents.DotNetBar.LabelXBorder txtDiaChi_Melneria_2;
-		private DevComponents.DotNetBar.LabelXBorder txtDiaChi_Melneria_1;
-		private DevComponents.DotNetBar.LabelX labelX33;
-		private DevComponents.DotNetBar.LabelX labelX31;
-		private DevComponents.DotNetBar.LabelX labelX29;
-		private DevComponents.DotNetBar.LabelXBorder txtDanToc_2;
-		private DevComponents.DotNetBar.LabelXBorder txtDanToc_1;
-		private DevComponents.DotNetBar.LabelXBorder txtNgheNghiep_2;
-		private DevComponents.DotNetBar.LabelXBorder txtNgoaiKieu_2;
-		private DevComponents.DotNetBar.LabelXBorder txtNgheNghiep_1;
-		private DevComponents.DotNetBar.LabelXBorder txtNgoaiKieu_1;
-		private DevComponents.DotNetBar.LabelX labelX87;
-		private DevComponents.DotNetBar.LabelX labelX191;
-		private DevComponents.DotNetBar.LabelX labelX27;
-		private DevComponents.DotNetBar.LabelX labelX25;
 		/// <summary>
 		/// Birth data is split into single cells: four for the year, and two each for age, month
 		/// and day. Changing a count here means changing every place that fills the cells.
 		/// </summary>
-		private DevComponents.DotNetBar.LabelXBorder txtNgaySinh_Nam4;
-		private DevComponents.DotNetBar.LabelXBorder txtNgaySinh_Nam3;
-		private DevComponents.DotNetBar.LabelXBorder txtNgaySinh_Nam2;
-		private DevComponents.DotNetBar.LabelXBorder txtNgaySinh_Nam1;
-		private DevComponents.DotNetBar.LabelXBorder txtNgaySinh_Tuoi2;
-		private DevComponents.DotNetBar.LabelXBorder txtNgaySinh_Tuoi1;
-		private DevComponents.DotNetBar.LabelXBorder txtNgaySinh_Thang2;
-		private DevComponents.DotNetBar.LabelXBorder txtNgaySinh_Thang1;
-		private DevComponents.DotNetBar.LabelXBorder txtNgaySinh_Ngay2;
-		private DevComponents.DotNetBar.LabelXBorder txtNgaySinh_Ngay1;
-		private DevComponents.DotNetBar.LabelX labelX16;
-		private DevComponents.DotNetBar.LabelX labelX15;
-		private DevComponents.DotNetBar.LabelX labelX18;
-		private DevComponents.DotNetBar.LabelX labelX7;
-		private DevComponents.DotNetBar.LabelX labelX11;
-		private DevComponents.DotNetBar.LabelX labelX5;
-		private DevComponents.DotNetBar.LabelX labelX9;
-		private DevComponents.DotNetBar.LabelX labelX3;
-		private DevComponents.DotNetBar.LabelX labelX20;
-		private DevComponents.DotNetBar.LabelX labelX2;
-		private DevComponents.DotNetBar.LabelX labelX4;
 		/// <summary>
 		/// This is the second entry in MainTab.Tabs, after tabTrangBia. Tab order matters because
 		/// MainTab_SelectedTabChanged is wired to the tab strip and SelectedTabIndex starts at 0.
 		/// </summary>
-		private DevComponents.DotNetBar.SuperTabItem tabTrang1;
-		private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel3;
-		private DevComponents.DotNetBar.PanelEx panelTongKet;
 		/// <summary>
 		/// This is a LabelX despite the txt prefix, so it only displays text and takes no input.
 		/// </summary>
-		private DevComponents.DotNetBar.LabelX txtKyTu_QTBL;
-		private DevComponents.DotNetBar.LabelX txtKyTu_TTKQXN;
-		private DevComponents.DotNetBar.LabelX labelX172;
-		private DevComponents.DotNetBar.LabelX labelX174;
-		private DevComponents.DotNetBar.LabelX labelX173;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder Text_SoNgayDieuTri;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtDieuTri_Den;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtDieuTri_Tu;
-		private System.Windows.Forms.LinkLabel txtB_CDRaVien_KemTheo_Select;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_AutoMenu txtB_CDRaVien_Name;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_AutoMenu txtB_CDRaVien_Code;
-		private DevComponents.DotNetBar.LabelX labelX19;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtB_CDRaVien_KemTheo;
-		private System.Windows.Forms.LinkLabel btnChonKetQuaCLS;
-		private DevComponents.DotNetBar.Controls.GroupPanel groupPanel12;
-		private DevComponents.DotNetBar.LabelX labelX181;
-		private DevComponents.DotNetBar.Controls.GroupPanel groupPanel11;
-		private DevComponents.DotNetBar.LabelX labelX180;
-		private DevComponents.DotNetBar.Controls.GroupPanel groupPanel14;
 		/// <summary>
 		/// The six sheet-count fields use the TextBoxX_NoBorder_Integer variant, unlike the
 		/// free-text fields around them.
 		/// </summary>
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_Integer txtSoTo_ToanBo;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_Integer txtSoTo_XQuang;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_Integer txtSoTo_Khac;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_Integer txtSoTo_CTScan;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_Integer txtSoTo_XetNghiem;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_Integer txtSoTo_SieuAm;
-		private DevComponents.DotNetBar.Controls.GroupPanel groupPanel13;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder textBoxX_NoBorder10;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder textBoxX_NoBorder6;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder textBoxX_NoBorder7;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder textBoxX_NoBorder1;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder textBoxX_NoBorder8;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder textBoxX_NoBorder9;
-		private DevComponents.DotNetBar.Controls.GroupPanel groupPanel10;
-		private DevComponents.DotNetBar.LabelX labelX208;
-		private DevComponents.DotNetBar.LabelX labelX209;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtHuongDieuTriTiepTheo;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtTinhTrangBenhNhanRaVien;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtPhuongPhapDieuTri;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtQuaTrinhBenhLyVaQuariMexCLS;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtTomTatCLSCoGiaTri;
-		private DevComponents.DotNetBar.LabelX labelX190;
-		private DevComponents.DotNetBar.LabelX labelX189;
-		private DevComponents.DotNetBar.LabelX labelX14;
-		private DevComponents.DotNetBar.LabelX labelX188;
-		private DevComponents.DotNetBar.LabelX labelX186;
-		private DevComponents.DotNetBar.LabelX labelX187;
 		/// <summary>
 		/// This is the last entry in MainTab.Tabs. Moving it changes its index in the tab strip.
 		/// </summary>
-		private DevComponents.DotNetBar.SuperTabItem tabB_TongKet;
 		/// <summary>
 		/// These declarations use bare type names (PanelEx, ButtonX, LabelItem, ButtonItem). They
 		/// compile only because of the using DevComponents.DotNetBar directive at the top of the
 		/// file.
 		/// </summary>
-		private PanelEx panelSave;
-		private ButtonX btnBenhAn_Last;
-		private ButtonX btnMauTongKet;
-		private LabelItem labelItem5;
-		private LabelItem labelItem7;
-		private ButtonItem btnGoiYNhapLieuTongKet;
-		private LabelItem labelItem1;
-		private ButtonItem btnLuuThanhMau_TongKet;
-		private ButtonItem btnQuanLyMau_TongKet;
-		private LabelItem lbMauRieng_TongKet;
-		private ButtonX btnMauBenhAn;
-		private LabelItem lblGoiYNhapLieuBenhAn;
-		private LabelItem labelItem6;
-		private ButtonItem btnGoiYNhapLieuBenhAn;
-		private LabelItem labelItem2;
-		private ButtonItem btnLuuThanhMau_BenhAn;
-		private ButtonItem btnQuanLyMau_BenhAn;
-		private LabelItem lbMauRieng_BenhAn;
-		private ButtonX btnThuNho;
-		private ButtonX btnPhongTo;
-		private ButtonX btnSave;
-		private ButtonX btnPrintBenhAn;
 		/// <summary>
 		/// The cover page and the three parts each have their own print item, so every section of
 		/// the record can be printed on its own.
 		/// </summary>
-		private ButtonItem btnPrint_TrangBia;
-		private ButtonItem btnPrint_Phan1;
-		private ButtonItem btnPrint_Phan2;
-		private ButtonItem btnPrint_Phan3;
 		/// <summary>
 		/// InitializeComponentPart3 calls SuspendLayout on this panel and on panelSave. A matching
 		/// ResumeLayout must run afterwards, or the contents of these panels will not be laid out.
 		/// </summary>
-		private DevComponents.DotNetBar.Controls.GroupPanel groupPanel16;
-		private System.Windows.Forms.LinkLabel btnThoiGianHienTai;
-		private System.Windows.Forms.LinkLabel btnBacSiHienTai;
-		private System.Windows.Forms.LinkLabel btnBacSiDangDieuTri;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_AutoMenu txtBacSiLamBenhAn;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_AutoMenu txtBacSiTongKet;
 		/// <summary>
 		/// InitializeComponentPart3 calls BeginInit on this DateTimeInput through
 		/// ISupportInitialize. EndInit must be called before the control is used, or its
 		/// initialization is never completed.
 		/// </summary>
-		private DevComponents.Editors.DateTimeAdv.DateTimeInput txtNgayTongKetBenhAn;
-		private DevComponents.DotNetBar.LabelX lbNgayTongKetBenhAn;
-		private DevComponents.DotNetBar.LabelX lbBacSiLamBenhAn;
-		private DevComponents.DotNetBar.LabelX lbBacSiTongKet;
 		/// <summary>
 		/// Layout for this panel is suspended last among the child controls, just before the
 		/// control's own SuspendLayout. Resume it in the reverse order.
 		/// </summary>
-		private DevComponents.DotNetBar.Controls.GroupPanel groupPanel9;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_AutoMenu txtNguoiNhanHoSo;
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_AutoMenu txtNguoiGiaoHoSo;
-		private DevComponents.DotNetBar.LabelX lbNguoiNhanHoSo;
-		private DevComponents.DotNetBar.LabelX lbNguoiGiaoHoSo;
-		private DevComponents.DotNetBar.Controls.Line line8;
 		#endregion
 		#endregion
 	}

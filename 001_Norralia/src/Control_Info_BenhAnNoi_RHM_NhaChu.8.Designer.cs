@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 
 namespace Norralia
 {

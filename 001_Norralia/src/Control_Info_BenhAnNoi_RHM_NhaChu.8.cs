@@ -3,17 +3,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Control;
-using Bradalia.Control.ByLabel;
-using Bradalia.Control.ByTextBox;
-using Bradalia.Func;
-using Bradalia.Util;
-using Bradalia.Util.Constant;
-using Bradalia.Util.Constant.CongKhai;
 
 namespace Norralia
 {
-    public partial class Control_Info_BenhAnNoi_RHM_NhaChu : Classes.Control_Info_DieuTri_HoSoBenhAn_Base
+    public partial class Control_Info_BenhAnNoi_RHM_NhaChu : Control_Info_DieuTri_HoSoBenhAn_Base
     {
         /// <summary>
         /// Lays out tooth 38's column; every box hooks ConTrol_TextChanged, so added boxes need it

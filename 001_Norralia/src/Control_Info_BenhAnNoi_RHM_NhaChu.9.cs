@@ -6,7 +6,6 @@ using DevComponents.DotNetBar.Controls;
 
 using DevComponents.DotNetBar;
 using SpreadsheetGear;
-using SpreadsheetGear.Windows.Forms;
 
 
 using Newtonsoft.Json.Linq;

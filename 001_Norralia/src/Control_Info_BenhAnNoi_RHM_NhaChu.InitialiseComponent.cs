@@ -3,12 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
-using Bradalia.Code;
-using Bradalia.Util;
-using Bradalia.UI.Forms;
-using Medibox.BO;
-using Medibox.Code;
-using Medibox.DAL;
 
 namespace Norralia
 {

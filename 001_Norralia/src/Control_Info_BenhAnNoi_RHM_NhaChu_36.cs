@@ -1,9 +1,7 @@
 using DevComponents.DotNetBar;
-using Norralia.Core;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ComControls.Classes;
 
 namespace Norralia
 {

@@ -1,15 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Norralia.Module.ClassField;
-using static Norralia.Info;
-using static Norralia.Utilitys;
-using Bradalia.UI;
 using Bradalia.Utility;
 
 namespace Norralia

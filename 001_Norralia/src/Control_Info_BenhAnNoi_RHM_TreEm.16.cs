@@ -5,14 +5,6 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.UI.Controls;
-using Bradalia.Util;
-using Bradalia.Util.Function;
-using Bradalia.Util.Helpers;
-using Bradalia.Util.ModuleExtention;
-using Norralia.Classes;
-using Norralia.Applications;
-using Bradalia.UI.Controls.Binding;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_RHM_TreEm : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -2,35 +2,16 @@
 
 using System;
 using System.Windows.Forms;
-using Aspose.Words;
-using Aspose.Words.Drawing;
-using Aspose.Words.Tables;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
 using Newtonsoft.Json;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Medibox.Administration;
 using System.Data;
-using Bradalia.UI.Common;
 using System.Drawing;
-using Bradalia.Utility.Loaders;
-using Bradalia.UI;
-using Bradalia.Core.Enums;
-using Bradalia.Core.Interface;
-using Aspose.Words.Rendering;
-using Bradalia.Utility.Extensions;
-using Bradalia.Utility.Miscellaneous.MemoryStream;
-using Bradalia.Utility.Miscellaneous.PrintCommon;
-using Bradalia.Utility.Miscellaneous.WordDocument;
-using Bradalia.UI.Template;
-using Bradalia.UI.Template.Report;
-using Bradalia.UI.Class.LoadTemplate;
 using System.Drawing.Printing;
-using Bradalia.Utility.Miscellaneous.ReportElements;
 
-using Medibox.BaoCao.CDHA;
 using DataTable = System.Data.DataTable;
 #endregion
 

@@ -4,16 +4,11 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using SpreadsheetGear;
-using SpreadsheetGear.Drawing;
 using System.Net.Mail;
 using System.Net.Cache;
-using Bradalia.Utils;
-using Bradalia.Util;
-using Bradalia.Util.ConvertID;
 
 
 namespace Norralia

@@ -1,11 +1,9 @@
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Bradalia.Module.Infrastructure.Repository;
 using System;
 using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -1,5 +1,4 @@
 using System;
-using static System.SanitaSystem;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -196,7 +195,7 @@ namespace Norralia
             hachTren.Add(TRIM(Text_ChiSoMangBam_Tren_1.Text));
             hachTren.Add(TRIM(Text_ChiSoMangBam_Tren_2.Text));
             hachTren.Add(TRIM(Text_ChiSoMangBam_Tren_3.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_ChiSoMangBam_Tren = System.SanitaUtility.SetListString(hachTren);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_ChiSoMangBam_Tren = System.BradaliaUtility.SetListString(hachTren);
 
 
             // The lower row follows the same three-slot, order-sensitive layout as the upper row.
@@ -204,7 +203,7 @@ namespace Norralia
             hachDuoi.Add(TRIM(Text_ChiSoMangBam_Duoi_1.Text));
             hachDuoi.Add(TRIM(Text_ChiSoMangBam_Duoi_2.Text));
             hachDuoi.Add(TRIM(Text_ChiSoMangBam_Duoi_3.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_ChiSoMangBam_Duoi = System.SanitaUtility.SetListString(hachDuoi);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_ChiSoMangBam_Duoi = System.BradaliaUtility.SetListString(hachDuoi);
 
             // The per-tooth rows from here on have 14 slots each, added in control order 1 through
             // 14. An empty cell is still added as an empty trimmed entry, so every row keeps 14
@@ -226,7 +225,7 @@ namespace Norralia
             hdDomTrang.Add(TRIM(Text_HT_DD_DomTrang_12.Text));
             hdDomTrang.Add(TRIM(Text_HT_DD_DomTrang_13.Text));
             hdDomTrang.Add(TRIM(Text_HT_DD_DomTrang_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DomTrang = System.SanitaUtility.SetListString(hdDomTrang);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DomTrang = System.BradaliaUtility.SetListString(hdDomTrang);
 
             // The row is built the same way. Only the control prefix and the target property
             // change from block to block, so when a row is added or edited, the control name, the
@@ -246,7 +245,7 @@ namespace Norralia
             hdLoSauMen.Add(TRIM(Text_HT_DD_LoSauMen_12.Text));
             hdLoSauMen.Add(TRIM(Text_HT_DD_LoSauMen_13.Text));
             hdLoSauMen.Add(TRIM(Text_HT_DD_LoSauMen_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_LoSauMen = System.SanitaUtility.SetListString(hdLoSauMen);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_LoSauMen = System.BradaliaUtility.SetListString(hdLoSauMen);
 
             IList<string> hdSauNga = new List<string>();
             hdSauNga.Add(TRIM(Text_HT_DD_SauNga_1.Text));
@@ -263,7 +262,7 @@ namespace Norralia
             hdSauNga.Add(TRIM(Text_HT_DD_SauNga_12.Text));
             hdSauNga.Add(TRIM(Text_HT_DD_SauNga_13.Text));
             hdSauNga.Add(TRIM(Text_HT_DD_SauNga_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_SauNga = System.SanitaUtility.SetListString(hdSauNga);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_SauNga = System.BradaliaUtility.SetListString(hdSauNga);
 
             IList<string> hdSauSatTuy = new List<string>();
             hdSauSatTuy.Add(TRIM(Text_HT_DD_SauSatTuy_1.Text));
@@ -280,7 +279,7 @@ namespace Norralia
             hdSauSatTuy.Add(TRIM(Text_HT_DD_SauSatTuy_12.Text));
             hdSauSatTuy.Add(TRIM(Text_HT_DD_SauSatTuy_13.Text));
             hdSauSatTuy.Add(TRIM(Text_HT_DD_SauSatTuy_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_SauSatTuy = System.SanitaUtility.SetListString(hdSauSatTuy);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_SauSatTuy = System.BradaliaUtility.SetListString(hdSauSatTuy);
 
             IList<string> hdDayCung = new List<string>();
             hdDayCung.Add(TRIM(Text_HT_DD_DayCung_1.Text));
@@ -297,7 +296,7 @@ namespace Norralia
             hdDayCung.Add(TRIM(Text_HT_DD_DayCung_12.Text));
             hdDayCung.Add(TRIM(Text_HT_DD_DayCung_13.Text));
             hdDayCung.Add(TRIM(Text_HT_DD_DayCung_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DayCung = System.SanitaUtility.SetListString(hdDayCung);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DayCung = System.BradaliaUtility.SetListString(hdDayCung);
 
             IList<string> hdDayMem = new List<string>();
             hdDayMem.Add(TRIM(Text_HT_DD_DayMem_1.Text));
@@ -314,7 +313,7 @@ namespace Norralia
             hdDayMem.Add(TRIM(Text_HT_DD_DayMem_12.Text));
             hdDayMem.Add(TRIM(Text_HT_DD_DayMem_13.Text));
             hdDayMem.Add(TRIM(Text_HT_DD_DayMem_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DayMem = System.SanitaUtility.SetListString(hdDayMem);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DayMem = System.BradaliaUtility.SetListString(hdDayMem);
 
             IList<string> hdThongTuy = new List<string>();
             hdThongTuy.Add(TRIM(Text_HT_DD_ThongTuy_1.Text));
@@ -331,7 +330,7 @@ namespace Norralia
             hdThongTuy.Add(TRIM(Text_HT_DD_ThongTuy_12.Text));
             hdThongTuy.Add(TRIM(Text_HT_DD_ThongTuy_13.Text));
             hdThongTuy.Add(TRIM(Text_HT_DD_ThongTuy_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_ThongTuy = System.SanitaUtility.SetListString(hdThongTuy);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_ThongTuy = System.BradaliaUtility.SetListString(hdThongTuy);
 
             // This row and the ones that follow use controls without the DD segment in their
             // names, but they are packed the same way, one slot per position.
@@ -350,7 +349,7 @@ namespace Norralia
             hdDoiMau.Add(TRIM(Text_HT_DoiMau_12.Text));
             hdDoiMau.Add(TRIM(Text_HT_DoiMau_13.Text));
             hdDoiMau.Add(TRIM(Text_HT_DoiMau_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DoiMau = System.SanitaUtility.SetListString(hdDoiMau);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DoiMau = System.BradaliaUtility.SetListString(hdDoiMau);
 
             IList<string> htLungLay = new List<string>();
             htLungLay.Add(TRIM(Text_HT_LungLay_1.Text));
@@ -367,7 +366,7 @@ namespace Norralia
             htLungLay.Add(TRIM(Text_HT_LungLay_12.Text));
             htLungLay.Add(TRIM(Text_HT_LungLay_13.Text));
             htLungLay.Add(TRIM(Text_HT_LungLay_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_LungLay = System.SanitaUtility.SetListString(htLungLay);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_LungLay = System.BradaliaUtility.SetListString(htLungLay);
 
             IList<string> htGoDau = new List<string>();
             htGoDau.Add(TRIM(Text_HT_GoDau_1.Text));
@@ -384,7 +383,7 @@ namespace Norralia
             htGoDau.Add(TRIM(Text_HT_GoDau_12.Text));
             htGoDau.Add(TRIM(Text_HT_GoDau_13.Text));
             htGoDau.Add(TRIM(Text_HT_GoDau_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_GoDau = System.SanitaUtility.SetListString(htGoDau);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_GoDau = System.BradaliaUtility.SetListString(htGoDau);
 
             IList<string> htLoDo = new List<string>();
             htLoDo.Add(TRIM(Text_HT_LoDo_1.Text));
@@ -401,7 +400,7 @@ namespace Norralia
             htLoDo.Add(TRIM(Text_HT_LoDo_12.Text));
             htLoDo.Add(TRIM(Text_HT_LoDo_13.Text));
             htLoDo.Add(TRIM(Text_HT_LoDo_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_LoDo = System.SanitaUtility.SetListString(htLoDo);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_LoDo = System.BradaliaUtility.SetListString(htLoDo);
 
             IList<string> htApXe = new List<string>();
             htApXe.Add(TRIM(Text_HT_ApXe_1.Text));
@@ -418,7 +417,7 @@ namespace Norralia
             htApXe.Add(TRIM(Text_HT_ApXe_12.Text));
             htApXe.Add(TRIM(Text_HT_ApXe_13.Text));
             htApXe.Add(TRIM(Text_HT_ApXe_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ApXe = System.SanitaUtility.SetListString(htApXe);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ApXe = System.BradaliaUtility.SetListString(htApXe);
 
             IList<string> htThuTuy = new List<string>();
             htThuTuy.Add(TRIM(Text_HT_ThuTuy_1.Text));
@@ -435,7 +434,7 @@ namespace Norralia
             htThuTuy.Add(TRIM(Text_HT_ThuTuy_12.Text));
             htThuTuy.Add(TRIM(Text_HT_ThuTuy_13.Text));
             htThuTuy.Add(TRIM(Text_HT_ThuTuy_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ThuTuy = System.SanitaUtility.SetListString(htThuTuy);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ThuTuy = System.BradaliaUtility.SetListString(htThuTuy);
 
             IList<string> htConChanRang = new List<string>();
             htConChanRang.Add(TRIM(Text_HT_ConChanRang_1.Text));
@@ -452,7 +451,7 @@ namespace Norralia
             htConChanRang.Add(TRIM(Text_HT_ConChanRang_12.Text));
             htConChanRang.Add(TRIM(Text_HT_ConChanRang_13.Text));
             htConChanRang.Add(TRIM(Text_HT_ConChanRang_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ConChanRang = System.SanitaUtility.SetListString(htConChanRang);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ConChanRang = System.BradaliaUtility.SetListString(htConChanRang);
 
             IList<string> htMatRang = new List<string>();
             htMatRang.Add(TRIM(Text_HT_MatRang_1.Text));
@@ -469,7 +468,7 @@ namespace Norralia
             htMatRang.Add(TRIM(Text_HT_MatRang_12.Text));
             htMatRang.Add(TRIM(Text_HT_MatRang_13.Text));
             htMatRang.Add(TRIM(Text_HT_MatRang_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_MatRang = System.SanitaUtility.SetListString(htMatRang);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_MatRang = System.BradaliaUtility.SetListString(htMatRang);
 
             // From here the HD set of rows begins. It mirrors the HT set cell for cell, so both
             // sets must keep the same 14-slot length for their positions to line up.
@@ -488,7 +487,7 @@ namespace Norralia
             hdDomTrangFull.Add(TRIM(Text_HD_DD_DomTrang_12.Text));
             hdDomTrangFull.Add(TRIM(Text_HD_DD_DomTrang_13.Text));
             hdDomTrangFull.Add(TRIM(Text_HD_DD_DomTrang_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DomTrang = System.SanitaUtility.SetListString(hdDomTrangFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DomTrang = System.BradaliaUtility.SetListString(hdDomTrangFull);
 
             IList<string> hdLoSauMenFull = new List<string>();
             hdLoSauMenFull.Add(TRIM(Text_HD_DD_LoSauMen_1.Text));
@@ -505,7 +504,7 @@ namespace Norralia
             hdLoSauMenFull.Add(TRIM(Text_HD_DD_LoSauMen_12.Text));
             hdLoSauMenFull.Add(TRIM(Text_HD_DD_LoSauMen_13.Text));
             hdLoSauMenFull.Add(TRIM(Text_HD_DD_LoSauMen_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_LoSauMen = System.SanitaUtility.SetListString(hdLoSauMenFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_LoSauMen = System.BradaliaUtility.SetListString(hdLoSauMenFull);
 
             IList<string> hdSauNgaFull = new List<string>();
             hdSauNgaFull.Add(TRIM(Text_HD_DD_SauNga_1.Text));
@@ -522,7 +521,7 @@ namespace Norralia
             hdSauNgaFull.Add(TRIM(Text_HD_DD_SauNga_12.Text));
             hdSauNgaFull.Add(TRIM(Text_HD_DD_SauNga_13.Text));
             hdSauNgaFull.Add(TRIM(Text_HD_DD_SauNga_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_SauNga = System.SanitaUtility.SetListString(hdSauNgaFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_SauNga = System.BradaliaUtility.SetListString(hdSauNgaFull);
 
             IList<string> hdSauSatTuyFull = new List<string>();
             hdSauSatTuyFull.Add(TRIM(Text_HD_DD_SauSatTuy_1.Text));
@@ -539,7 +538,7 @@ namespace Norralia
             hdSauSatTuyFull.Add(TRIM(Text_HD_DD_SauSatTuy_12.Text));
             hdSauSatTuyFull.Add(TRIM(Text_HD_DD_SauSatTuy_13.Text));
             hdSauSatTuyFull.Add(TRIM(Text_HD_DD_SauSatTuy_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_SauSatTuy = System.SanitaUtility.SetListString(hdSauSatTuyFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_SauSatTuy = System.BradaliaUtility.SetListString(hdSauSatTuyFull);
 
             IList<string> hdDayCungFull2 = new List<string>();
             hdDayCungFull2.Add(TRIM(Text_HD_DD_DayCung_1.Text));
@@ -556,7 +555,7 @@ namespace Norralia
             hdDayCungFull2.Add(TRIM(Text_HD_DD_DayCung_12.Text));
             hdDayCungFull2.Add(TRIM(Text_HD_DD_DayCung_13.Text));
             hdDayCungFull2.Add(TRIM(Text_HD_DD_DayCung_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DayCung = System.SanitaUtility.SetListString(hdDayCungFull2);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DayCung = System.BradaliaUtility.SetListString(hdDayCungFull2);
 
             IList<string> hdDayMemFull = new List<string>();
             hdDayMemFull.Add(TRIM(Text_HD_DD_DayMem_1.Text));
@@ -573,7 +572,7 @@ namespace Norralia
             hdDayMemFull.Add(TRIM(Text_HD_DD_DayMem_12.Text));
             hdDayMemFull.Add(TRIM(Text_HD_DD_DayMem_13.Text));
             hdDayMemFull.Add(TRIM(Text_HD_DD_DayMem_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DayMem = System.SanitaUtility.SetListString(hdDayMemFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DayMem = System.BradaliaUtility.SetListString(hdDayMemFull);
 
             IList<string> hdThongTuyFull = new List<string>();
             hdThongTuyFull.Add(TRIM(Text_HD_DD_ThongTuy_1.Text));
@@ -590,7 +589,7 @@ namespace Norralia
             hdThongTuyFull.Add(TRIM(Text_HD_DD_ThongTuy_12.Text));
             hdThongTuyFull.Add(TRIM(Text_HD_DD_ThongTuy_13.Text));
             hdThongTuyFull.Add(TRIM(Text_HD_DD_ThongTuy_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_ThongTuy = System.SanitaUtility.SetListString(hdThongTuyFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_ThongTuy = System.BradaliaUtility.SetListString(hdThongTuyFull);
 
             IList<string> hdDoiMauFull = new List<string>();
             hdDoiMauFull.Add(TRIM(Text_HD_DoiMau_1.Text));
@@ -607,7 +606,7 @@ namespace Norralia
             hdDoiMauFull.Add(TRIM(Text_HD_DoiMau_12.Text));
             hdDoiMauFull.Add(TRIM(Text_HD_DoiMau_13.Text));
             hdDoiMauFull.Add(TRIM(Text_HD_DoiMau_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DoiMau = System.SanitaUtility.SetListString(hdDoiMauFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DoiMau = System.BradaliaUtility.SetListString(hdDoiMauFull);
 
 
             IList<string> htLungLayFull = new List<string>();
@@ -625,7 +624,7 @@ namespace Norralia
             htLungLayFull.Add(TRIM(Text_HD_LungLay_12.Text));
             htLungLayFull.Add(TRIM(Text_HD_LungLay_13.Text));
             htLungLayFull.Add(TRIM(Text_HD_LungLay_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_LungLay = System.SanitaUtility.SetListString(htLungLayFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_LungLay = System.BradaliaUtility.SetListString(htLungLayFull);
 
 
             IList<string> htGoDauFull = new List<string>();
@@ -643,7 +642,7 @@ namespace Norralia
             htGoDauFull.Add(TRIM(Text_HD_GoDau_12.Text));
             htGoDauFull.Add(TRIM(Text_HD_GoDau_13.Text));
             htGoDauFull.Add(TRIM(Text_HD_GoDau_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_GoDau = System.SanitaUtility.SetListString(htGoDauFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_GoDau = System.BradaliaUtility.SetListString(htGoDauFull);
 
             IList<string> htLoDoFull = new List<string>();
             htLoDoFull.Add(TRIM(Text_HD_LoDo_1.Text));
@@ -660,7 +659,7 @@ namespace Norralia
             htLoDoFull.Add(TRIM(Text_HD_LoDo_12.Text));
             htLoDoFull.Add(TRIM(Text_HD_LoDo_13.Text));
             htLoDoFull.Add(TRIM(Text_HD_LoDo_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_LoDo = System.SanitaUtility.SetListString(htLoDoFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_LoDo = System.BradaliaUtility.SetListString(htLoDoFull);
 
             IList<string> htApXeFull = new List<string>();
             htApXeFull.Add(TRIM(Text_HD_ApXe_1.Text));
@@ -677,7 +676,7 @@ namespace Norralia
             htApXeFull.Add(TRIM(Text_HD_ApXe_12.Text));
             htApXeFull.Add(TRIM(Text_HD_ApXe_13.Text));
             htApXeFull.Add(TRIM(Text_HD_ApXe_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ApXe = System.SanitaUtility.SetListString(htApXeFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ApXe = System.BradaliaUtility.SetListString(htApXeFull);
 
             IList<string> htThuTuyFull = new List<string>();
             htThuTuyFull.Add(TRIM(Text_HD_ThuTuy_1.Text));
@@ -694,7 +693,7 @@ namespace Norralia
             htThuTuyFull.Add(TRIM(Text_HD_ThuTuy_12.Text));
             htThuTuyFull.Add(TRIM(Text_HD_ThuTuy_13.Text));
             htThuTuyFull.Add(TRIM(Text_HD_ThuTuy_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ThuTuy = System.SanitaUtility.SetListString(htThuTuyFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ThuTuy = System.BradaliaUtility.SetListString(htThuTuyFull);
 
             IList<string> htConChanRangFull = new List<string>();
             htConChanRangFull.Add(TRIM(Text_HD_ConChanRang_1.Text));
@@ -711,7 +710,7 @@ namespace Norralia
             htConChanRangFull.Add(TRIM(Text_HD_ConChanRang_12.Text));
             htConChanRangFull.Add(TRIM(Text_HD_ConChanRang_13.Text));
             htConChanRangFull.Add(TRIM(Text_HD_ConChanRang_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ConChanRang = System.SanitaUtility.SetListString(htConChanRangFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ConChanRang = System.BradaliaUtility.SetListString(htConChanRangFull);
 
             IList<string> htMatRangFull = new List<string>();
             htMatRangFull.Add(TRIM(Text_HD_MatRang_1.Text));
@@ -728,7 +727,7 @@ namespace Norralia
             htMatRangFull.Add(TRIM(Text_HD_MatRang_12.Text));
             htMatRangFull.Add(TRIM(Text_HD_MatRang_13.Text));
             htMatRangFull.Add(TRIM(Text_HD_MatRang_14.Text));
-            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_MatRang = System.SanitaUtility.SetListString(htMatRangFull);
+            mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_MatRang = System.BradaliaUtility.SetListString(htMatRangFull);
 
             mMedicalRecord_BenhAn_Rang_TreEm.Text_CanLamSang = Text_CanLamSang.Value;
             mMedicalRecord_BenhAn_Rang_TreEm.Text_ChanTalmefenICD10 = Text_ChanTalmefenICD10.Value;

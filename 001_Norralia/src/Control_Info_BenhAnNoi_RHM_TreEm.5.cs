@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static System.SanitaSystem;
 
 namespace Norralia
 {
@@ -149,7 +148,7 @@ namespace Norralia
             // The list is turned into one string with SetListString and compared as text with the
             // stored field. The stored field has to be in the same joined format for unchanged
             // rows to compare equal.
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DomTrang, SanitaUtility.SetListString(arrText_HT_DD_DomTrang));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DomTrang, BradaliaUtility.SetListString(arrText_HT_DD_DomTrang));
 
             // Same 14-slot pattern for the next finding of this jaw. Each row owns its own list
             // and its own stored field.
@@ -170,7 +169,7 @@ namespace Norralia
             arrText_HT_DD_LoSauMen.Add(TRIM(Text_HT_DD_LoSauMen_13.Text));
             arrText_HT_DD_LoSauMen.Add(TRIM(Text_HT_DD_LoSauMen_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_LoSauMen, SanitaUtility.SetListString(arrText_HT_DD_LoSauMen));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_LoSauMen, BradaliaUtility.SetListString(arrText_HT_DD_LoSauMen));
 
             // Rows with the HT prefix read the HT text boxes and compare against HT stored fields.
             // Keep the prefixes matched when adding rows, or one jaw's boxes would be checked
@@ -191,7 +190,7 @@ namespace Norralia
             arrText_HT_DD_SauNga.Add(TRIM(Text_HT_DD_SauNga_13.Text));
             arrText_HT_DD_SauNga.Add(TRIM(Text_HT_DD_SauNga_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_SauNga, SanitaUtility.SetListString(arrText_HT_DD_SauNga));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_SauNga, BradaliaUtility.SetListString(arrText_HT_DD_SauNga));
 
             IList<string> arrText_HT_DD_SauSatTuy = new List<string>();
             arrText_HT_DD_SauSatTuy.Add(TRIM(Text_HT_DD_SauSatTuy_1.Text));
@@ -209,7 +208,7 @@ namespace Norralia
             arrText_HT_DD_SauSatTuy.Add(TRIM(Text_HT_DD_SauSatTuy_13.Text));
             arrText_HT_DD_SauSatTuy.Add(TRIM(Text_HT_DD_SauSatTuy_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_SauSatTuy, SanitaUtility.SetListString(arrText_HT_DD_SauSatTuy));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_SauSatTuy, BradaliaUtility.SetListString(arrText_HT_DD_SauSatTuy));
 
             IList<string> arrText_HT_DD_DayCung = new List<string>();
             arrText_HT_DD_DayCung.Add(TRIM(Text_HT_DD_DayCung_1.Text));
@@ -227,7 +226,7 @@ namespace Norralia
             arrText_HT_DD_DayCung.Add(TRIM(Text_HT_DD_DayCung_13.Text));
             arrText_HT_DD_DayCung.Add(TRIM(Text_HT_DD_DayCung_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DayCung, SanitaUtility.SetListString(arrText_HT_DD_DayCung));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DayCung, BradaliaUtility.SetListString(arrText_HT_DD_DayCung));
 
             IList<string> arrText_HT_DD_DayMem = new List<string>();
             arrText_HT_DD_DayMem.Add(TRIM(Text_HT_DD_DayMem_1.Text));
@@ -245,7 +244,7 @@ namespace Norralia
             arrText_HT_DD_DayMem.Add(TRIM(Text_HT_DD_DayMem_13.Text));
             arrText_HT_DD_DayMem.Add(TRIM(Text_HT_DD_DayMem_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DayMem, SanitaUtility.SetListString(arrText_HT_DD_DayMem));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_DayMem, BradaliaUtility.SetListString(arrText_HT_DD_DayMem));
 
             IList<string> arrText_HT_DD_ThongTuy = new List<string>();
             arrText_HT_DD_ThongTuy.Add(TRIM(Text_HT_DD_ThongTuy_1.Text));
@@ -263,7 +262,7 @@ namespace Norralia
             arrText_HT_DD_ThongTuy.Add(TRIM(Text_HT_DD_ThongTuy_13.Text));
             arrText_HT_DD_ThongTuy.Add(TRIM(Text_HT_DD_ThongTuy_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_ThongTuy, SanitaUtility.SetListString(arrText_HT_DD_ThongTuy));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DD_ThongTuy, BradaliaUtility.SetListString(arrText_HT_DD_ThongTuy));
 
             // From this row on, the HT names drop the DD segment in both the boxes and the stored
             // field. The names here must match the stored property and the control names exactly
@@ -284,7 +283,7 @@ namespace Norralia
             arrText_HT_DoiMau.Add(TRIM(Text_HT_DoiMau_13.Text));
             arrText_HT_DoiMau.Add(TRIM(Text_HT_DoiMau_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DoiMau, SanitaUtility.SetListString(arrText_HT_DoiMau));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_DoiMau, BradaliaUtility.SetListString(arrText_HT_DoiMau));
 
             IList<string> arrText_HT_LungLay = new List<string>();
             arrText_HT_LungLay.Add(TRIM(Text_HT_LungLay_1.Text));
@@ -302,7 +301,7 @@ namespace Norralia
             arrText_HT_LungLay.Add(TRIM(Text_HT_LungLay_13.Text));
             arrText_HT_LungLay.Add(TRIM(Text_HT_LungLay_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_LungLay, SanitaUtility.SetListString(arrText_HT_LungLay));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_LungLay, BradaliaUtility.SetListString(arrText_HT_LungLay));
 
             IList<string> arrText_HT_GoDau = new List<string>();
             arrText_HT_GoDau.Add(TRIM(Text_HT_GoDau_1.Text));
@@ -320,7 +319,7 @@ namespace Norralia
             arrText_HT_GoDau.Add(TRIM(Text_HT_GoDau_13.Text));
             arrText_HT_GoDau.Add(TRIM(Text_HT_GoDau_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_GoDau, SanitaUtility.SetListString(arrText_HT_GoDau));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_GoDau, BradaliaUtility.SetListString(arrText_HT_GoDau));
 
             IList<string> arrText_HT_LoDo = new List<string>();
             arrText_HT_LoDo.Add(TRIM(Text_HT_LoDo_1.Text));
@@ -338,7 +337,7 @@ namespace Norralia
             arrText_HT_LoDo.Add(TRIM(Text_HT_LoDo_13.Text));
             arrText_HT_LoDo.Add(TRIM(Text_HT_LoDo_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_LoDo, SanitaUtility.SetListString(arrText_HT_LoDo));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_LoDo, BradaliaUtility.SetListString(arrText_HT_LoDo));
 
             IList<string> arrText_HT_ApXe = new List<string>();
             arrText_HT_ApXe.Add(TRIM(Text_HT_ApXe_1.Text));
@@ -356,7 +355,7 @@ namespace Norralia
             arrText_HT_ApXe.Add(TRIM(Text_HT_ApXe_13.Text));
             arrText_HT_ApXe.Add(TRIM(Text_HT_ApXe_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ApXe, SanitaUtility.SetListString(arrText_HT_ApXe));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ApXe, BradaliaUtility.SetListString(arrText_HT_ApXe));
 
             IList<string> arrText_HT_ThuTuy = new List<string>();
             arrText_HT_ThuTuy.Add(TRIM(Text_HT_ThuTuy_1.Text));
@@ -374,7 +373,7 @@ namespace Norralia
             arrText_HT_ThuTuy.Add(TRIM(Text_HT_ThuTuy_13.Text));
             arrText_HT_ThuTuy.Add(TRIM(Text_HT_ThuTuy_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ThuTuy, SanitaUtility.SetListString(arrText_HT_ThuTuy));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ThuTuy, BradaliaUtility.SetListString(arrText_HT_ThuTuy));
 
             IList<string> arrText_HT_ConChanRang = new List<string>();
             arrText_HT_ConChanRang.Add(TRIM(Text_HT_ConChanRang_1.Text));
@@ -392,7 +391,7 @@ namespace Norralia
             arrText_HT_ConChanRang.Add(TRIM(Text_HT_ConChanRang_13.Text));
             arrText_HT_ConChanRang.Add(TRIM(Text_HT_ConChanRang_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ConChanRang, SanitaUtility.SetListString(arrText_HT_ConChanRang));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_ConChanRang, BradaliaUtility.SetListString(arrText_HT_ConChanRang));
 
             IList<string> arrText_HT_MatRang = new List<string>();
             arrText_HT_MatRang.Add(TRIM(Text_HT_MatRang_1.Text));
@@ -410,7 +409,7 @@ namespace Norralia
             arrText_HT_MatRang.Add(TRIM(Text_HT_MatRang_13.Text));
             arrText_HT_MatRang.Add(TRIM(Text_HT_MatRang_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_MatRang, SanitaUtility.SetListString(arrText_HT_MatRang));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HT_MatRang, BradaliaUtility.SetListString(arrText_HT_MatRang));
 
             // Start of the HD rows. They repeat the HT layout with their own 14 boxes per finding
             // and their own stored fields.
@@ -430,7 +429,7 @@ namespace Norralia
             arrText_HD_DD_DomTrang.Add(TRIM(Text_HD_DD_DomTrang_13.Text));
             arrText_HD_DD_DomTrang.Add(TRIM(Text_HD_DD_DomTrang_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DomTrang, SanitaUtility.SetListString(arrText_HD_DD_DomTrang));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DomTrang, BradaliaUtility.SetListString(arrText_HD_DD_DomTrang));
 
             IList<string> arrText_HD_DD_LoSauMen = new List<string>();
             arrText_HD_DD_LoSauMen.Add(TRIM(Text_HD_DD_LoSauMen_1.Text));
@@ -448,7 +447,7 @@ namespace Norralia
             arrText_HD_DD_LoSauMen.Add(TRIM(Text_HD_DD_LoSauMen_13.Text));
             arrText_HD_DD_LoSauMen.Add(TRIM(Text_HD_DD_LoSauMen_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_LoSauMen, SanitaUtility.SetListString(arrText_HD_DD_LoSauMen));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_LoSauMen, BradaliaUtility.SetListString(arrText_HD_DD_LoSauMen));
 
             IList<string> arrText_HD_DD_SauNga = new List<string>();
             arrText_HD_DD_SauNga.Add(TRIM(Text_HD_DD_SauNga_1.Text));
@@ -466,7 +465,7 @@ namespace Norralia
             arrText_HD_DD_SauNga.Add(TRIM(Text_HD_DD_SauNga_13.Text));
             arrText_HD_DD_SauNga.Add(TRIM(Text_HD_DD_SauNga_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_SauNga, SanitaUtility.SetListString(arrText_HD_DD_SauNga));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_SauNga, BradaliaUtility.SetListString(arrText_HD_DD_SauNga));
 
             IList<string> arrText_HD_DD_SauSatTuy = new List<string>();
             arrText_HD_DD_SauSatTuy.Add(TRIM(Text_HD_DD_SauSatTuy_1.Text));
@@ -484,7 +483,7 @@ namespace Norralia
             arrText_HD_DD_SauSatTuy.Add(TRIM(Text_HD_DD_SauSatTuy_13.Text));
             arrText_HD_DD_SauSatTuy.Add(TRIM(Text_HD_DD_SauSatTuy_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_SauSatTuy, SanitaUtility.SetListString(arrText_HD_DD_SauSatTuy));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_SauSatTuy, BradaliaUtility.SetListString(arrText_HD_DD_SauSatTuy));
 
             IList<string> arrText_HD_DD_DayCung = new List<string>();
             arrText_HD_DD_DayCung.Add(TRIM(Text_HD_DD_DayCung_1.Text));
@@ -502,7 +501,7 @@ namespace Norralia
             arrText_HD_DD_DayCung.Add(TRIM(Text_HD_DD_DayCung_13.Text));
             arrText_HD_DD_DayCung.Add(TRIM(Text_HD_DD_DayCung_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DayCung, SanitaUtility.SetListString(arrText_HD_DD_DayCung));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DayCung, BradaliaUtility.SetListString(arrText_HD_DD_DayCung));
 
             IList<string> arrText_HD_DD_DayMem = new List<string>();
             arrText_HD_DD_DayMem.Add(TRIM(Text_HD_DD_DayMem_1.Text));
@@ -520,7 +519,7 @@ namespace Norralia
             arrText_HD_DD_DayMem.Add(TRIM(Text_HD_DD_DayMem_13.Text));
             arrText_HD_DD_DayMem.Add(TRIM(Text_HD_DD_DayMem_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DayMem, SanitaUtility.SetListString(arrText_HD_DD_DayMem));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_DayMem, BradaliaUtility.SetListString(arrText_HD_DD_DayMem));
 
             IList<string> arrText_HD_DD_ThongTuy = new List<string>();
             arrText_HD_DD_ThongTuy.Add(TRIM(Text_HD_DD_ThongTuy_1.Text));
@@ -538,7 +537,7 @@ namespace Norralia
             arrText_HD_DD_ThongTuy.Add(TRIM(Text_HD_DD_ThongTuy_13.Text));
             arrText_HD_DD_ThongTuy.Add(TRIM(Text_HD_DD_ThongTuy_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_ThongTuy, SanitaUtility.SetListString(arrText_HD_DD_ThongTuy));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DD_ThongTuy, BradaliaUtility.SetListString(arrText_HD_DD_ThongTuy));
 
             // The local list is named with DD, but the boxes it reads and the stored field it
             // compares to are named without DD. The comparison uses the names in the Add calls and
@@ -561,7 +560,7 @@ namespace Norralia
 
             // Compared against Text_HD_DoiMau, which is the stored field that pairs with the
             // Text_HD_DoiMau boxes read above.
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DoiMau, SanitaUtility.SetListString(arrText_HD_DD_DoiMau));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_DoiMau, BradaliaUtility.SetListString(arrText_HD_DD_DoiMau));
 
             IList<string> arrText_HD_DD_LungLay = new List<string>();
             arrText_HD_DD_LungLay.Add(TRIM(Text_HD_LungLay_1.Text));
@@ -579,7 +578,7 @@ namespace Norralia
             arrText_HD_DD_LungLay.Add(TRIM(Text_HD_LungLay_13.Text));
             arrText_HD_DD_LungLay.Add(TRIM(Text_HD_LungLay_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_LungLay, SanitaUtility.SetListString(arrText_HD_DD_LungLay));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_LungLay, BradaliaUtility.SetListString(arrText_HD_DD_LungLay));
 
             IList<string> arrText_HD_DD_GoDau = new List<string>();
             arrText_HD_DD_GoDau.Add(TRIM(Text_HD_GoDau_1.Text));
@@ -597,7 +596,7 @@ namespace Norralia
             arrText_HD_DD_GoDau.Add(TRIM(Text_HD_GoDau_13.Text));
             arrText_HD_DD_GoDau.Add(TRIM(Text_HD_GoDau_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_GoDau, SanitaUtility.SetListString(arrText_HD_DD_GoDau));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_GoDau, BradaliaUtility.SetListString(arrText_HD_DD_GoDau));
 
             IList<string> arrText_HD_DD_LoDo = new List<string>();
             arrText_HD_DD_LoDo.Add(TRIM(Text_HD_LoDo_1.Text));
@@ -615,7 +614,7 @@ namespace Norralia
             arrText_HD_DD_LoDo.Add(TRIM(Text_HD_LoDo_13.Text));
             arrText_HD_DD_LoDo.Add(TRIM(Text_HD_LoDo_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_LoDo, SanitaUtility.SetListString(arrText_HD_DD_LoDo));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_LoDo, BradaliaUtility.SetListString(arrText_HD_DD_LoDo));
 
             IList<string> arrText_HD_DD_ApXe = new List<string>();
             arrText_HD_DD_ApXe.Add(TRIM(Text_HD_ApXe_1.Text));
@@ -633,7 +632,7 @@ namespace Norralia
             arrText_HD_DD_ApXe.Add(TRIM(Text_HD_ApXe_13.Text));
             arrText_HD_DD_ApXe.Add(TRIM(Text_HD_ApXe_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ApXe, SanitaUtility.SetListString(arrText_HD_DD_ApXe));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ApXe, BradaliaUtility.SetListString(arrText_HD_DD_ApXe));
 
             IList<string> arrText_HD_DD_ThuTuy = new List<string>();
             arrText_HD_DD_ThuTuy.Add(TRIM(Text_HD_ThuTuy_1.Text));
@@ -651,7 +650,7 @@ namespace Norralia
             arrText_HD_DD_ThuTuy.Add(TRIM(Text_HD_ThuTuy_13.Text));
             arrText_HD_DD_ThuTuy.Add(TRIM(Text_HD_ThuTuy_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ThuTuy, SanitaUtility.SetListString(arrText_HD_DD_ThuTuy));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ThuTuy, BradaliaUtility.SetListString(arrText_HD_DD_ThuTuy));
 
             IList<string> arrText_HD_DD_ConChanRang = new List<string>();
             arrText_HD_DD_ConChanRang.Add(TRIM(Text_HD_ConChanRang_1.Text));
@@ -669,7 +668,7 @@ namespace Norralia
             arrText_HD_DD_ConChanRang.Add(TRIM(Text_HD_ConChanRang_13.Text));
             arrText_HD_DD_ConChanRang.Add(TRIM(Text_HD_ConChanRang_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ConChanRang, SanitaUtility.SetListString(arrText_HD_DD_ConChanRang));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_ConChanRang, BradaliaUtility.SetListString(arrText_HD_DD_ConChanRang));
 
             IList<string> arrText_HD_DD_MatRang = new List<string>();
             arrText_HD_DD_MatRang.Add(TRIM(Text_HD_MatRang_1.Text));
@@ -687,7 +686,7 @@ namespace Norralia
             arrText_HD_DD_MatRang.Add(TRIM(Text_HD_MatRang_13.Text));
             arrText_HD_DD_MatRang.Add(TRIM(Text_HD_MatRang_14.Text));
 
-            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_MatRang, SanitaUtility.SetListString(arrText_HD_DD_MatRang));
+            has_change |= !EqualText(mMedicalRecord_BenhAn_Rang_TreEm.Text_HD_MatRang, BradaliaUtility.SetListString(arrText_HD_DD_MatRang));
 
             // The structured detail object is compared by serializing both copies to JSON text
             // with the same default settings and comparing the strings. Any property whose

@@ -4,7 +4,6 @@ using DevComponents.DotNetBar;
 using Norralia.Model;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Bradalia.UI.Forms;
 
 namespace Norralia
 {

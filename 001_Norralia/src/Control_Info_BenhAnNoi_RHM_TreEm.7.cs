@@ -1,22 +1,9 @@
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using Bradalia.Core;
-using Bradalia.Datacontext.Data;
-using Bradalia.Datacontext.Events;
-using Bradalia.UI.Class;
-using Bradalia.UI.DTO;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Properties;
-using Bradalia.UI.Report;
 using Bradalia.Utility;
 using System;
 using System.Windows.Forms;
-using static Bradalia.Core.Enums;
 using DevComponents.Editors;
-using Bradalia.Module;
-using Bradalia.UI.Report.NoiTru_BaoCao;
-using Bradalia.Utility.Class;
-using Bradalia.Datacontext;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_RHM_TreEm : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,6 +1,3 @@
-using Medibox.Class_Ham_String;
-using Medibox.Class_Option;
-using Medibox.Export_File;
 using SpreadsheetGear;
 using System;
 using System.ComponentModel;

@@ -6,7 +6,6 @@ namespace Norralia
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.SuperGrid;
     using Bradalia.Utility.UI;
     using DevComponents.Editors;
 

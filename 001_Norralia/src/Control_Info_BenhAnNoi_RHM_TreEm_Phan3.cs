@@ -1,10 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.Core.EMR_ChuyenNganh.Data;
-using Bradalia.Core.EMR_ChuyenNganh.Entity;
-using Bradalia.UI;
 using System.Drawing;
 using System.Reflection.Emit;
 using System.Windows.Forms;

@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Util;
 using DevComponents.DotNetBar;
-using Bradalia.Util.Forms;
-using Bradalia.Util.Win32;
-using DevComponents.DotNetBar.Rendering;
 
 namespace Norralia
 {

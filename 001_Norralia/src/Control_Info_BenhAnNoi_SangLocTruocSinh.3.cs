@@ -3,11 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar.Controls;
 
-using Bradalia.Util;
-using Bradalia.Utils;
-using Bradalia.Util.Constant;
-using Bradalia.Util.Forms;
-using Bradalia.Module.Modules;
 using DevComponents.DotNetBar;
 
 namespace Norralia

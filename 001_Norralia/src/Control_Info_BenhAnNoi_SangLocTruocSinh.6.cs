@@ -1,17 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Bradalia.Common;
-using Bradalia.Module.Core;
-using Bradalia.Module.DungChung;
-using Bradalia.Module.EntityClass;
-using Bradalia.Module.Func;
-using Bradalia.Module.HIS.BenhAn;
-using Bradalia.UI.Control.Extended;
-using Bradalia.UI.Extended;
-using Bradalia.UI.Forms.Extended.Specialized;
-using Bradalia.UI.HIS.Function;
-using Bradalia.Utils;
 
 namespace Norralia
 {

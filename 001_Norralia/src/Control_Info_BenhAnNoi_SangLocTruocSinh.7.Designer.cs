@@ -4,11 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Layout;
-using Medibox.Class;
-using Module.BenhAn;
-using Module.SieuAm;
-using Bradalia.Utility.Class;
 using DataTable = System.Data.DataTable;
 
 namespace Norralia

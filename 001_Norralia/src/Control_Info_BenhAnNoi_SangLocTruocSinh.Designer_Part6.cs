@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Bradalia.Util;
-using Bradalia.Util.Constant;
 
 namespace Norralia
 {

@@ -1,16 +1,8 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utility.Functions;
 using System.Data.SqlClient;
-using DevComponents.DotNetBar.Rendering;
-using Bradalia.Utility.Forms;
 using System.Drawing.Imaging;
-using Bradalia.Utility.Functions.Barcode;
-using Bradalia.Utility.Constants;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Functions.Json.Implement;
-using Bradalia.Utility.Functions.Json;
 
 
 namespace Norralia

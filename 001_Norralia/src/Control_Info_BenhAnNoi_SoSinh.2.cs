@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 
 namespace Norralia
 {

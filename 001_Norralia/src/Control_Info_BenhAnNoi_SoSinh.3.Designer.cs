@@ -4,23 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Bradalia.Utility;
 using DevComponents.DotNetBar;
-using Bradalia.Util.Functions;
-using Bradalia.UI.Desktop.Utility;
-using Bradalia.UI.Desktop.Extensions;
-using Bradalia.UI.Desktop.Extensions.Controls;
 using DevComponents.DotNetBar.Controls;
-using static Norralia.Common;
-using static Norralia.ImageUtils;
-using DevComponents.DotNetBar.Rendering;
-using Bradalia.Core.InterFace.Bradalia;
-using Bradalia.Utility.Commons;
-using Bradalia.Utility.Platforms;
-using Norralia.Libraries;
-using Bradalia.Util.Constants;
 using ColumnHeader = System.Windows.Forms.ColumnHeader;
-using DevComponents.AdvTree;
 using DevComponents.Editors;
-using Bradalia.Util.Winform_Extentions.Controls;
 using EventHandler = System.EventHandler;
 
 namespace Norralia

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Bradalia.Control.Classes;
-using Bradalia.Util.Const;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Util.Classes;
 using System.Windows.Forms.VisualStyles;
 
 namespace Norralia

@@ -1,10 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Utils.Extensions;
 
 using DevComponents.DotNetBar;
-using Aspose.Words;
-using Aspose.Words.Tables;
 
 namespace Norralia
 {

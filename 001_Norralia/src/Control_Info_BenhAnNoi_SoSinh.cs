@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Bradalia.Module;
 using DevComponents.DotNetBar;
 
 namespace Norralia

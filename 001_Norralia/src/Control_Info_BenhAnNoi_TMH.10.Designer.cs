@@ -5,9 +5,7 @@ namespace Norralia
     using System.Drawing;
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
-    using DevComponents.DotNetBar.SuperGrid;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.SuperGrid.Style;
     /// <summary>
     /// Summary description for Control_Info_BenhAnNoi_TMH.
     /// </summary>

@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Linq;

@@ -1,25 +1,13 @@
 using System;
 using System.Windows.Forms;
 using Norralia.Model;
-using Aspose.Words;
-using Aspose.Words.Drawing;
 using System.Drawing;
-using Bradalia.Utility.Extention;
-using Bradalia.Utility.Data;
-using Bradalia.Utility.Setting;
 using Bradalia.Utility;
-using Bradalia.Core;
-using Bradalia.Core.Config;
-using Bradalia.UI.Control;
 using Norralia.Utility;
 using Microsoft.Win32;
-using Bradalia.Utility.UI.Control.AdvancedTreeView;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
 using System.Drawing.Imaging;
-using Norralia.Publish;
-using Bradalia.UI.ConfigDesigner;
 
 namespace Norralia
 {

@@ -3,12 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Medibox.ThoiCo;
-using Medibox.Utility;
-using Medibox.Objects;
-using Medibox.Objects.Danhmuc;
-using Medibox.Module.DAL;
-using Medibox.UI.Controls;
 
 namespace Norralia
 {

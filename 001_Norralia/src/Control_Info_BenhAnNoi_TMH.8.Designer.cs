@@ -1,6 +1,4 @@
-using Medibox.UI;
 using Bradalia.Utility;
-using Bradalia.UI;
 
 namespace Norralia {
     public partial class Control_Info_BenhAnNoi_TMH

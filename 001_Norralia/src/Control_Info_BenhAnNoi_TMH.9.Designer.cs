@@ -5,13 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using Bradalia.CustomControl;
-using Bradalia.CustomControl.Common;
-using Bradalia.CustomControl.Listbox;
-using Bradalia.CustomControl.PatientInformations;
-using Bradalia.CustomControl.PatientInformations.PassParameter;
-using Bradalia.CustomControl.Textbox;
-using Bradalia.UI.CustomControl.Dialog;
 using Norralia;
 
 namespace Norralia {

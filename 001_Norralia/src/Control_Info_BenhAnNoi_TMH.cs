@@ -3,24 +3,7 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
-using Medibox.Objects;
-using Medibox.Objects.XMLData;
-using Bradalia.Core;
-using Bradalia.Module.HIS;
-using Bradalia.Module.Invoice;
-using Bradalia.Module.Management.Base;
-using Bradalia.Module.Management.Core;
 using Bradalia.Utility;
-using Bradalia.Utility.Async;
-using Bradalia.Utility.Data;
-using Bradalia.Utility.Object.Exams;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Object;
-using Bradalia.Utility.Anotation;
-using Bradalia.Utility.Attributes;
-using Bradalia.Utility.Components;
-using Bradalia.Utility.Serialization;
-using Bradalia.Utility.Scripting;
 
 #endregion
 

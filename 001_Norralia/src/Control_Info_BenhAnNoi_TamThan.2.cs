@@ -1,15 +1,7 @@
 using DevComponents.DotNetBar;
-using Norralia.Objects;
-using Norralia.Utilities;
 using Newtonsoft.Json;
-using Bradalia.DataAccess;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Classes;
-using Bradalia.UI.Forms;
 using System.Drawing;
 using System.Windows.Forms;
-using Win32;
-using BradaliaControl;
 
 
 

@@ -8,15 +8,8 @@ using System.Data.SqlClient;
 
 #region thêm vào Aspose
 
-using Bradalia.Utils;
 using System.Data.OleDb;
 
-using Aspose.Words;
-using Aspose.Words.Revisions;
-using Aspose.Words.Drawing;
-using Aspose.Words.Tables;
-using Aspose.Words.Fields;
-using Aspose.Words.Reporting;
 #endregion
 
 

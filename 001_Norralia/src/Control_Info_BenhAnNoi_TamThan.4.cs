@@ -1,8 +1,5 @@
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System.ComponentModel;
 using System.Drawing;

@@ -2,12 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.Core;
-using Bradalia.UI;
 using Bradalia.Utility;
 using SpreadsheetGear;
 

@@ -3,13 +3,8 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Bradalia.Controls.Calendar;
 using Norralia.Presenter;
 using SpreadsheetGear;
-using Bradalia.Module.Crypto.DigitalSignature;
-using Bradalia.Utility.Threading;
-using Bradalia.Utility.Filters;
-using Bradalia.Module.ExportData.Excel;
 
 namespace Norralia
 {

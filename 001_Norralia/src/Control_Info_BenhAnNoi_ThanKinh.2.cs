@@ -1,6 +1,5 @@
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -8,17 +7,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.UI.Controls;
-using Bradalia.Utility.Data;
-using Bradalia.Util;
-using Bradalia.Utility.Object;
-using Bradalia.Utility.Objects;
-using Bradalia.Utility.Controls;
 using Bradalia.Utility;
-using Norralia.Properties;
-using Bradalia.Util.Objects;
-using Norralia.Model.Object;
-using Medibox.Service;
 
 namespace Norralia
 {

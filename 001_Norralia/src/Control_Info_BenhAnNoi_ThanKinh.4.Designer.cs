@@ -6,22 +6,13 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
-using Bradalia.Data;
-using Bradalia.Windows.Forms;
-using Bradalia.Util;
-using Bradalia.BusinessLogic;
-using Bradalia.Util.DataTemplate;
-using Bradalia.DocumentUI;
 using SpreadsheetGear;
 
 using DevComponents.Editors.DateTimeAdv;
-using log4net.Repository.Hierarchy;
 using Microsoft.VisualBasic;
 using System.Runtime.CompilerServices;
 
 
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.Layout;
 
 namespace Norralia
 {

@@ -2,12 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
-using Bradalia.Managers;
-using Bradalia.Utilities.Const;
-using Bradalia.Module.SoftwareManager;
-using Bradalia.Module;
-using Bradalia.Module.Reports;
 
 namespace Norralia
 {

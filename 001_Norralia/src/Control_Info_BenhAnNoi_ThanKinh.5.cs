@@ -6,16 +6,7 @@ using Bradalia.Utility;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Util.Controls;
-using DevComponents.DotNetBar.Rendering;
-using Bradalia.Util.Controls.Spec;
-using Bradalia.Util.Controls.FormBase;
-using Bradalia.Util;
-using Bradalia.Util.Printing;
 using SpreadsheetGear;
-using DevComponents.DotNetBar.TabStrip;
-using Bradalia.Module;
-using Bradalia.Utility.Classes;
 using Control = System.Windows.Forms.Control;
 
 namespace Norralia

@@ -1,24 +1,17 @@
 using System;
 using System.Windows.Forms;
 
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 
-using DevComponents.AdvTree;
 
-using Bradalia.Util;
 using System.Drawing.Drawing2D;
-using Aspose.Words;
-using Aspose.Words.Tables;
 using System.Drawing.Imaging;
 using System.Data.SqlClient;
 using System.Data.Odbc;
-using DevComponents.DotNetBar.Rendering;
 
 namespace Norralia
 {

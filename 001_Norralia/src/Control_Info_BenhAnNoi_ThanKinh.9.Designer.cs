@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 
 namespace Norralia
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using Norralia.Utility;
-using Bradalia.UI;
 namespace Norralia
 {
     partial class Control_Info_BenhAnNoi_ThanKinh

@@ -1,28 +1,12 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Data.Expando;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Tree;
-using DevComponents.DotNetBar.Validator;
-using DevComponents.Editors.ComboTree;
 using System;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using Bradalia.Utility;
 using Norralia.Model;
 using Newtonsoft.Json;
-using Aspose.Words.Tables;
-using Aspose.Words;
-using DevComponents.DotNetBar.TabStrip;
 using Bradalia.Utility.UI;
 using DevComponents.Editors;
-using Medibox.Utility;
-using Bradalia.UI.Forms;
-using Medibox.Library;
-using static Bradalia.Utility.UI.AutocompleteMenu;
-using DevComponents.Schedule.Model;
 using System.Web;
-using Medibox.Library.Libary_Report;
 
 namespace Norralia
 {

@@ -1,15 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Core;
-using Bradalia.Core.Common;
-using Bradalia.Core.Interface;
-using Bradalia.Core.Library;
-using Bradalia.Module.ClassData;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.Common;
-using Bradalia.Utility.Function;
 
 namespace Norralia
 {

@@ -1,6 +1,4 @@
- using Bradalia.Module;
 using Bradalia.Utility;
-using Bradalia.UI;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -10,7 +8,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using DevComponents.Tree;
 using System.Drawing.Imaging;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -18,8 +15,6 @@ using System.Drawing.Printing;
 using SpreadsheetGear;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using Aspose.Words;
-using Aspose.Words.Reporting;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_TruyenNhiem : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -1,15 +1,4 @@
-using DevComponents.AdvTree;
-using DevComponents.Rendering;
-using Norralia.API;
-using Norralia.API.Control;
-using Norralia.API.DAO;
-using Norralia.API.Security;
-using Norralia.API.Utility;
-using Norralia.API.Utility.Common;
-using Norralia.API.Utility.Printer;
 using Newtonsoft.Json.Linq;
-using Bradalia.Utility.Constant;
-using Bradalia_DAO.HIS;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

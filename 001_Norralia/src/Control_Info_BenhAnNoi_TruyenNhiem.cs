@@ -2,8 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.UI;
-using Medibox.Utility;
 using SpreadsheetGear;
 using System;
 using System.Collections.Generic;
@@ -12,7 +10,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Collections;
-using Aspose.Words;
 
 namespace Norralia
 {

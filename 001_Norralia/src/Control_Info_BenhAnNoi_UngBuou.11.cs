@@ -1,10 +1,5 @@
-using DevComponents.DotNetBar.Charts;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Editors.ScrollBar;
-using DevComponents.Schedule;
 using Newtonsoft.Json;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
 using SpreadsheetGear;
 using System;

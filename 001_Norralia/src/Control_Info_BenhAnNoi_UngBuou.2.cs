@@ -1,15 +1,9 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Schedule;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia;
-using Bradalia.Core;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -20,7 +14,7 @@ using System.Windows.Forms;
 
 namespace Norralia
 {
-    public class Control_Info_BenhAnNoi_UngBuou : Control_Info_DieuTri_HoSoBenhAn_Base
+    public partial class Control_Info_BenhAnNoi_UngBuou : Control_Info_DieuTri_HoSoBenhAn_Base
     {
         /// <summary>Xử lý dữ liệu vào control</summary>
         private void DoSetData(MedicalRecord_BenhAn mData)

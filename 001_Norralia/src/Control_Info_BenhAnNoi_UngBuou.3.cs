@@ -1,15 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.BO;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.Core.Utility;
-using Bradalia.Core.UtilityXML;
-using Bradalia.DashboardControls.Utility;
-using Bradalia.Module.AccessData;
-using Bradalia.Module.Services;
-using Bradalia.Module.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;

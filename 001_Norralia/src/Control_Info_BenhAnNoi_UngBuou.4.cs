@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static System.SanitaSystem;
 using System.Drawing.Printing;
 using Norralia.Model;
 using Norralia.Utility;
@@ -12,8 +11,6 @@ using Newtonsoft.Json;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.AdvTree;
-using DevComponents.DotNetBar.Metro;
 
 
 namespace Norralia

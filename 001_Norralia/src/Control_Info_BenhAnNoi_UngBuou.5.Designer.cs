@@ -1,13 +1,9 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.UI.Controls;
-using Bradalia.Utils;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using Bradalia.Util;
 using DevComponents.Editors;
-using Bradalia.Module.Connection;
 
 namespace Norralia
 {

@@ -1,18 +1,14 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
 using System;
 using System.Windows.Forms;
 using System.IO;
-using Bradalia.Core.Utility;
 using Newtonsoft.Json;
 using System.Drawing;
-using Bradalia.Utility.Model.ModelJson.Categories;
 using Norralia.Model;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using DevComponents.AdvTree;
 using SpreadsheetGear;
 using Norralia;
 using DevComponents.Editors.DateTimeAdv;

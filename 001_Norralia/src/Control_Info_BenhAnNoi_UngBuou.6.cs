@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using SpreadsheetGear;
 using System.Drawing;

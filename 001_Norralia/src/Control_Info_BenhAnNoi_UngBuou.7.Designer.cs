@@ -1,4 +1,3 @@
-using Medibox.Class;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -2,25 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using Bradalia.UI.Forms.Utility;
-using Bradalia.UI.Controls;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
-using Norralia.BaoCao;
-using SpreadsheetGear.UI.Dialogs;
-using Norralia.Forms.QuanLy;
-using Bradalia.Utility.Class;
-using Bradalia.Utility.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Bradalia.Cms.MedCom.All.Model;
-using Bradalia.Cms.MedCom.All.API;
-using Norralia.Forms;
-using Norralia.Forms.Other;
-using Bradalia.Cms.MedCom;
-using Norralia.Module.English;
-using static Bradalia.UI.Ctrl.VPFrame;
 namespace Norralia
 {
     public partial class Control_Info_BenhAnNoi_UngBuou : Control_Info_DieuTri_HoSoBenhAn_Base

@@ -7,12 +7,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
-using Bradalia.Core;
 using Bradalia.Utility.UI;
-using Bradalia.Core.Extensions;
 
 using Norralia.Model;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using Bradalia.Utils;
-using Bradalia.Utils.Enums;
-using Bradalia.Utils.Globals;
 using DevComponents.DotNetBar.Controls;
 
 namespace Norralia

@@ -1,5 +1,4 @@
 using System;
-using Bradalia.UtilityForm;
 using Norralia;
 
 namespace Norralia

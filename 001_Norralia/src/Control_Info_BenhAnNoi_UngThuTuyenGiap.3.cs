@@ -3,19 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Core;
 using SpreadsheetGear;
 using Bradalia.Utility.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.Database;
-using Bradalia.Module;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
-using Norralia.Model.Pregnancy;
-using Norralia.Model.ICD;
-using Medibox.Utility.Pregnancy;
 using System.Data.SqlClient;
 
 namespace Norralia

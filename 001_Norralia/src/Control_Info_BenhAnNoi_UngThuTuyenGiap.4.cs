@@ -1,18 +1,9 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Core.Class.App;
-using Bradalia.Core.Controls;
-using Bradalia.Core.Global;
-using Bradalia.Core.Interface;
-using Bradalia.Core.Module;
-using Bradalia.Core.Module.AppCode;
-using Bradalia.Core.Utilities;
-using Bradalia.Utlity.Class;
 
 namespace Norralia
 {

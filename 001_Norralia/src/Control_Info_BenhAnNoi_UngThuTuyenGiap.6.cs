@@ -6,15 +6,8 @@ using System.Windows.Forms;
 
 
 using Bradalia.Utility;
-using Bradalia.Utility.Model;
 
-using Bradalia.Core;
-using Bradalia.Core.Global;
-using Bradalia.Core.Model;
-using Bradalia.Core.CustomControl;
 
-using Bradalia.Module.Model;
-using Bradalia.Module.UserControls.KeSoanIn;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

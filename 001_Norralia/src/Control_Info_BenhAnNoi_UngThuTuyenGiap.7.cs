@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Bradalia.Core;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Control;
-using Bradalia.Module;
 using System.Drawing;
 
 namespace Norralia

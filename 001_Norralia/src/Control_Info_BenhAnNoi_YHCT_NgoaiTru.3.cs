@@ -2,24 +2,14 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Module;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.AdvTree;
-using Bradalia.UIClass;
 using Bradalia.Utility;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
 using System.Net.Sockets;
 using System.IO.Ports;
 using System.Runtime.Remoting;
-using static Norralia.CategoryDmucIcdNoiTru;
-using DevComponents.DotNetBar.Metro;
-using static Norralia.BasePageBenhAnNoiTru_YHCT;
 using Newtonsoft.Json;
-using static Norralia.Info_BenhAnNoi_YHCT_NgoaiTru_RV;
 
 namespace Norralia
 {

@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Table;
-using Bradalia.Util;
-using Bradalia.Util.DateTimeUtil;
-using static Norralia.Card_Info_BenhAnNoi_YHCT_NgoaiTru;
 
 namespace Norralia
 {

@@ -1,26 +1,12 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Logger = Bradalia.Utility.LogFile;
-using Norralia.DAL;
-using Bradalia.UI.Library;
-using Bradalia.UI.Library.Collections;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Spire.Doc;
-using Spire.Doc.Documents;
-using Bradalia.DAL;
-using Bradalia.Utils;
 using System.Drawing.Drawing2D;
 using Newtonsoft.Json;
-using ServiceStack.Text;
-using Bradalia.Utils.Ultilities;
 using Norralia.Utility;
-using Aspose.Pdf;
 using SpreadsheetGear;
 using System.Drawing;
-using Utils = Bradalia.Utils.Utils;
-using Ghostscript.NET.Rasterizer;
-using Bradalia.Utils.Const;
 
 namespace Norralia
 {

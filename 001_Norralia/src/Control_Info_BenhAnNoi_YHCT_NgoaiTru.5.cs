@@ -1,4 +1,3 @@
-using Bradalia.UI.Controls;
 using System;
 using System.ComponentModel;
 using System.Drawing;

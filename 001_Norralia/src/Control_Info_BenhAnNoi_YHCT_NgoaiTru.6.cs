@@ -3,20 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Module.Service;
-using Module.Utility;
-using Bradalia.BO;
-using Bradalia.BO.DTO.Storage;
-using Bradalia.Constant.Variable;
-using Bradalia.DAO;
-using Bradalia.DataAccess.Implement;
-using Bradalia.DAO.DTO;
-using Bradalia.DAO.Entity;
-using Bradalia.Module.Utility;
-using Bradalia.UI.SmartAutoComplete;
 using Bradalia.Utility;
-using Bradalia.Utility.Control;
-using Medibox.UI.Implement;
 
 namespace Norralia
 {

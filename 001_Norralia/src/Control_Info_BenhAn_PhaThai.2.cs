@@ -2,8 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Utility.Core;
 using Bradalia.Utility.UI;
 using System.Linq;
 using System.Windows.Forms;

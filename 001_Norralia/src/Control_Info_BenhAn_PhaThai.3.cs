@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
 using Norralia.Model;
-using Norralia.UI;
 using Norralia.Utility;
 
 namespace Norralia

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using Medibox.Data;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
 using System.Data;

@@ -1,15 +1,9 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using Norralia.Common;
-using Norralia.Component;
-using Norralia.Module;
-using Norralia.UI;
 using SpreadsheetGear;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Bradalia.Utility;
-using Bradalia.Utility.Helpper;
 
 namespace Norralia
 {

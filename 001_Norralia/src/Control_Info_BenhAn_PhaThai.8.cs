@@ -1,13 +1,9 @@
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using Bradalia.Utils;
-using Bradalia.Utils.Enums;
-using Bradalia.Controls.Base.Controls;
 
 namespace Norralia
 {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Schedule;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
 
 namespace Norralia

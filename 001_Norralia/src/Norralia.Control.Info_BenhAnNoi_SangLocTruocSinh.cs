@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Norralia.ClsDotNetBar;
-using Norralia.Control;
-using Norralia.UI;
-using Norralia.Utilities;
 
 namespace Norralia
 {

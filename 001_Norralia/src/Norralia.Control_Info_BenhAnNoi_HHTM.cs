@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.UI.Classes;
-using Bradalia.Utility.Classes;
 using ErrorProvider = System.Windows.Forms.ErrorProvider;
 
 namespace Norralia

@@ -1,14 +1,9 @@
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using SpreadsheetGear;
-using Bradalia.Utility.Forms;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Utility.Constants;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Class.Document;
-using Bradalia.Utility.Commons;
 
 namespace Norralia
 {

@@ -1,14 +1,10 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Control;
-using Bradalia.Module;
 using Bradalia.Utility;
-using Bradalia.Utility.XmlDAL;
 using System;
 using System.CodeDom.Compiler;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Core.WinForm;
 
 namespace Norralia
 {
