@@ -19,14 +19,14 @@ namespace Norralia
         {
             // AutoScroll is turned off while the scroll values are set and then turned back on, so
             // the panel shows from its top-left corner.
-            System.SanitaUtility.SuspendDrawing(this);
+            System.BradaliaUtility.SuspendDrawing(this);
             this.SuspendLayout();
             panelData.AutoScroll = false;
             panelData.HorizontalScroll.Value = 0;
             panelData.VerticalScroll.Value = 0;
             panelData.AutoScroll = true;
             this.ResumeLayout();
-            System.SanitaUtility.ResumeDrawing(this);
+            System.BradaliaUtility.ResumeDrawing(this);
             // Only a saved checklist (ID above zero) on an editable screen can be deleted.
             if (mData != null && mData.MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID > 0 && !IsReadOnly)
             {
@@ -48,7 +48,7 @@ namespace Norralia
                         ToastNotification.Show(this, "Bảng này đã được tạo tài liệu điện tử !".Translate_UI());
                         SetData(mData);
                     }
-                    else if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa bảng này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    else if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa bảng này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiPresenter.DeleteMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi(mData);
                         bwAsync_Start(ProcessingType.LoadDanhSach);
@@ -172,7 +172,7 @@ namespace Norralia
                     //Lấy từ DB lên vì trong list source thì giới hạn trường Data rồi
                     mMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_Temp = MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_TempPresenter.GetMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_Temp(null, null, mMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_Temp.MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_TempID);
 
-                    var mTemp = System.SanitaUtility.DeserializerObject_JSON<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>(mMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_Temp.Data);
+                    var mTemp = System.BradaliaUtility.DeserializerObject_JSON<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>(mMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_Temp.Data);
                     mTemp = mTemp ?? new MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi();
                     // Entry date, author and document link stay those of the current checklist, so
                     // applying a template never changes them.
@@ -213,7 +213,7 @@ namespace Norralia
                     //Lấy từ DB lên vì trong list source thì giới hạn trường Data rồi
                     var mTemp = MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_TempPresenter.GetMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_Temp(null, null, f.mMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_Temp.MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_TempID);
 
-                    var mTemp2 = System.SanitaUtility.DeserializerObject_JSON<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>(mTemp.Data);
+                    var mTemp2 = System.BradaliaUtility.DeserializerObject_JSON<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>(mTemp.Data);
                     mTemp2 = mTemp2 ?? new MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi();
                     mTemp2.NgayNhap = mData.NgayNhap;
                     mTemp2.NguoiNhap = mData.NguoiNhap;

@@ -564,7 +564,7 @@ namespace Norralia
                         // whether or not the save failed.
                         if (!string.IsNullOrEmpty(Norralia.Model.MyVar.Instance.LastErrorMessage))
                         {
-                            System.SanitaMessageBox.Show(Norralia.Model.MyVar.Instance.LastErrorMessage.Translate_UI(), "Thông Báo".Translate_UI());
+                            System.BradaliaMessageBox.Show(Norralia.Model.MyVar.Instance.LastErrorMessage.Translate_UI(), "Thông Báo".Translate_UI());
                         }
 
                         // After an insert, the whole list is reloaded so the new checklist appears

@@ -23,74 +23,74 @@ namespace Norralia
                 valueChanged = valueChanged || !mData.NgayNhap.Equals(txtNgayNhap.Value);
                 // Text is trimmed before comparing, so added leading or trailing spaces alone do
                 // not count as a change.
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.ChanTalmefen, SanitaSystem.TRIM(txtChanTalmefen.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.ChanTalmefenICD10, SanitaSystem.TRIM(txtChanTalmefenICD10.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Truoc_Gac40, SanitaSystem.TRIM(Truoc_Gac40.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Gac40_1, SanitaSystem.TRIM(Them_Gac40_1.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Gac40_2, SanitaSystem.TRIM(Them_Gac40_2.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Gac40_3, SanitaSystem.TRIM(Them_Gac40_3.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Gac40_4, SanitaSystem.TRIM(Them_Gac40_4.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Gac40_5, SanitaSystem.TRIM(Them_Gac40_5.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongKhoang_Gac40, SanitaSystem.TRIM(DongKhoang_Gac40.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongDa_Gac40, SanitaSystem.TRIM(DongDa_Gac40.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Truoc_Gac10, SanitaSystem.TRIM(Truoc_Gac10.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Gac10_1, SanitaSystem.TRIM(Them_Gac10_1.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Gac10_2, SanitaSystem.TRIM(Them_Gac10_2.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Gac10_3, SanitaSystem.TRIM(Them_Gac10_3.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Gac10_4, SanitaSystem.TRIM(Them_Gac10_4.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Gac10_5, SanitaSystem.TRIM(Them_Gac10_5.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongKhoang_Gac10, SanitaSystem.TRIM(DongKhoang_Gac10.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongDa_Gac10, SanitaSystem.TRIM(DongDa_Gac10.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Truoc_Kim, SanitaSystem.TRIM(Truoc_Kim.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Kim_1, SanitaSystem.TRIM(Them_Kim_1.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Kim_2, SanitaSystem.TRIM(Them_Kim_2.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Kim_3, SanitaSystem.TRIM(Them_Kim_3.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Kim_4, SanitaSystem.TRIM(Them_Kim_4.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Kim_5, SanitaSystem.TRIM(Them_Kim_5.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongKhoang_Kim, SanitaSystem.TRIM(DongKhoang_Kim.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongDa_Kim, SanitaSystem.TRIM(DongDa_Kim.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Truoc_Dao, SanitaSystem.TRIM(Truoc_Dao.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Dao_1, SanitaSystem.TRIM(Them_Dao_1.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Dao_2, SanitaSystem.TRIM(Them_Dao_2.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Dao_3, SanitaSystem.TRIM(Them_Dao_3.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Dao_4, SanitaSystem.TRIM(Them_Dao_4.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Dao_5, SanitaSystem.TRIM(Them_Dao_5.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongKhoang_Dao, SanitaSystem.TRIM(DongKhoang_Dao.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongDa_Dao, SanitaSystem.TRIM(DongDa_Dao.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Truoc_DC, SanitaSystem.TRIM(Truoc_DC.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_DC_1, SanitaSystem.TRIM(Them_DC_1.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_DC_2, SanitaSystem.TRIM(Them_DC_2.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_DC_3, SanitaSystem.TRIM(Them_DC_3.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_DC_4, SanitaSystem.TRIM(Them_DC_4.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_DC_5, SanitaSystem.TRIM(Them_DC_5.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongKhoang_DC, SanitaSystem.TRIM(DongKhoang_DC.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongDa_DC, SanitaSystem.TRIM(DongDa_DC.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongKhac, SanitaSystem.TRIM(DongKhac.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Truoc_Khac, SanitaSystem.TRIM(Truoc_Khac.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Khac_1, SanitaSystem.TRIM(Them_Khac_1.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Khac_2, SanitaSystem.TRIM(Them_Khac_2.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Khac_3, SanitaSystem.TRIM(Them_Khac_3.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Khac_4, SanitaSystem.TRIM(Them_Khac_4.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.Them_Khac_5, SanitaSystem.TRIM(Them_Khac_5.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongKhoang_Khac, SanitaSystem.TRIM(DongKhoang_Khac.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.DongDa_Khac, SanitaSystem.TRIM(DongDa_Khac.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.ChanTalmefen, BradaliaSystem.TRIM(txtChanTalmefen.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.ChanTalmefenICD10, BradaliaSystem.TRIM(txtChanTalmefenICD10.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Truoc_Gac40, BradaliaSystem.TRIM(Truoc_Gac40.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Gac40_1, BradaliaSystem.TRIM(Them_Gac40_1.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Gac40_2, BradaliaSystem.TRIM(Them_Gac40_2.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Gac40_3, BradaliaSystem.TRIM(Them_Gac40_3.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Gac40_4, BradaliaSystem.TRIM(Them_Gac40_4.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Gac40_5, BradaliaSystem.TRIM(Them_Gac40_5.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongKhoang_Gac40, BradaliaSystem.TRIM(DongKhoang_Gac40.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongDa_Gac40, BradaliaSystem.TRIM(DongDa_Gac40.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Truoc_Gac10, BradaliaSystem.TRIM(Truoc_Gac10.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Gac10_1, BradaliaSystem.TRIM(Them_Gac10_1.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Gac10_2, BradaliaSystem.TRIM(Them_Gac10_2.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Gac10_3, BradaliaSystem.TRIM(Them_Gac10_3.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Gac10_4, BradaliaSystem.TRIM(Them_Gac10_4.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Gac10_5, BradaliaSystem.TRIM(Them_Gac10_5.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongKhoang_Gac10, BradaliaSystem.TRIM(DongKhoang_Gac10.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongDa_Gac10, BradaliaSystem.TRIM(DongDa_Gac10.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Truoc_Kim, BradaliaSystem.TRIM(Truoc_Kim.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Kim_1, BradaliaSystem.TRIM(Them_Kim_1.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Kim_2, BradaliaSystem.TRIM(Them_Kim_2.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Kim_3, BradaliaSystem.TRIM(Them_Kim_3.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Kim_4, BradaliaSystem.TRIM(Them_Kim_4.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Kim_5, BradaliaSystem.TRIM(Them_Kim_5.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongKhoang_Kim, BradaliaSystem.TRIM(DongKhoang_Kim.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongDa_Kim, BradaliaSystem.TRIM(DongDa_Kim.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Truoc_Dao, BradaliaSystem.TRIM(Truoc_Dao.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Dao_1, BradaliaSystem.TRIM(Them_Dao_1.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Dao_2, BradaliaSystem.TRIM(Them_Dao_2.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Dao_3, BradaliaSystem.TRIM(Them_Dao_3.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Dao_4, BradaliaSystem.TRIM(Them_Dao_4.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Dao_5, BradaliaSystem.TRIM(Them_Dao_5.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongKhoang_Dao, BradaliaSystem.TRIM(DongKhoang_Dao.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongDa_Dao, BradaliaSystem.TRIM(DongDa_Dao.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Truoc_DC, BradaliaSystem.TRIM(Truoc_DC.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_DC_1, BradaliaSystem.TRIM(Them_DC_1.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_DC_2, BradaliaSystem.TRIM(Them_DC_2.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_DC_3, BradaliaSystem.TRIM(Them_DC_3.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_DC_4, BradaliaSystem.TRIM(Them_DC_4.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_DC_5, BradaliaSystem.TRIM(Them_DC_5.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongKhoang_DC, BradaliaSystem.TRIM(DongKhoang_DC.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongDa_DC, BradaliaSystem.TRIM(DongDa_DC.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongKhac, BradaliaSystem.TRIM(DongKhac.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Truoc_Khac, BradaliaSystem.TRIM(Truoc_Khac.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Khac_1, BradaliaSystem.TRIM(Them_Khac_1.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Khac_2, BradaliaSystem.TRIM(Them_Khac_2.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Khac_3, BradaliaSystem.TRIM(Them_Khac_3.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Khac_4, BradaliaSystem.TRIM(Them_Khac_4.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.Them_Khac_5, BradaliaSystem.TRIM(Them_Khac_5.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongKhoang_Khac, BradaliaSystem.TRIM(DongKhoang_Khac.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.DongDa_Khac, BradaliaSystem.TRIM(DongDa_Khac.Text));
                 // Check boxes are stored as 1 or 0, so Checked is mapped to the same int before
                 // comparing. For example, a ticked box against a stored 0 counts as a change.
                 valueChanged = valueChanged || !(mData.IsKetThucPT_KiemDu.Equals(this.IsKetThucPT_KiemDu.Checked ? 1 : 0));
                 valueChanged = valueChanged || !(mData.IsKetThucPT_KhongDu.Equals(this.IsKetThucPT_KhongDu.Checked ? 1 : 0));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.MoTa, SanitaSystem.TRIM(MoTa.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.MoTa, BradaliaSystem.TRIM(MoTa.Text));
                 valueChanged = valueChanged || !(mData.IsThongBao_Khong.Equals(this.IsThongBao_Khong.Checked ? 1 : 0));
                 valueChanged = valueChanged || !(mData.IsThongBao_Co.Equals(this.IsThongBao_Co.Checked ? 1 : 0));
                 valueChanged = valueChanged || !(mData.IsKiemTraXQ_Khong.Equals(this.IsKiemTraXQ_Khong.Checked ? 1 : 0));
                 valueChanged = valueChanged || !(mData.IsKiemTraXQ_Co.Equals(this.IsKiemTraXQ_Co.Checked ? 1 : 0));
                 valueChanged = valueChanged || !(mData.IsKetQua_TimDuoc.Equals(this.IsKetQua_TimDuoc.Checked ? 1 : 0));
                 valueChanged = valueChanged || !(mData.IsKetQua_KhongTimDuoc.Equals(this.IsKetQua_KhongTimDuoc.Checked ? 1 : 0));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.KetQua_GhiRo, SanitaSystem.TRIM(KetQua_GhiRo.Text));
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.XuLy, SanitaSystem.TRIM(XuLy.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.KetQua_GhiRo, BradaliaSystem.TRIM(KetQua_GhiRo.Text));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.XuLy, BradaliaSystem.TRIM(XuLy.Text));
                 // The custom-row list is compared by serializing it to JSON and comparing the text
                 // with the stored TuyBien_Json. Any difference in row order or formatting also
                 // counts as a change.
-                valueChanged = valueChanged || !SanitaSystem.EqualText(mData.TuyBien_Json, Newtonsoft.Json.JsonConvert.SerializeObject(mMedicalRecord_BangKiemGac_TuyBienList));
+                valueChanged = valueChanged || !BradaliaSystem.EqualText(mData.TuyBien_Json, Newtonsoft.Json.JsonConvert.SerializeObject(mMedicalRecord_BangKiemGac_TuyBienList));
             }
 
             btnSave.Enabled = valueChanged;
@@ -171,7 +171,7 @@ namespace Norralia
                     SetData();
                     return;
                 }
-                if (System.SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                if (System.BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     Norralia.Presenter.MedicalRecord_BangKiemGacPresenter.DeleteMedicalRecord_BangKiemGac(mData);
                     // The list is reloaded after the delete, so the screen no longer shows the

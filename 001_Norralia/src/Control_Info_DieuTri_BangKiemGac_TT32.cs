@@ -7,9 +7,9 @@ using Sanita.CoreHIS;
 using Sanita.Module;
 using Sanita.Module.UI;
 using Sanita.Module.Utility;
-using Sanita.Utility;
-using Sanita.Utility.ExtendedThread;
-using Sanita.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.ExtendedThread;
+using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -55,11 +55,11 @@ namespace Norralia
         private DevComponents.DotNetBar.ButtonX btnXoa;
         private DevComponents.DotNetBar.ButtonX btnSave;
         private DevComponents.DotNetBar.ButtonX btnPrintPhieuTruyenDich;
-        private Sanita.Utility.UI.OLVColumn olvColumn5;
+        private Bradalia.Utility.UI.OLVColumn olvColumn5;
         private DevComponents.DotNetBar.ButtonItem PhieuTruyenDichMenu;
         private DevComponents.DotNetBar.ContextMenuBar DichVuMenuBar;
         private DevComponents.DotNetBar.ButtonItem PhieuThuPhanUngThuocMenu;
-        private Sanita.Utility.UI.OLVColumn olvColumn2;
+        private Bradalia.Utility.UI.OLVColumn olvColumn2;
         private DevComponents.DotNetBar.PanelEx panelCenter;
         private DevComponents.DotNetBar.ButtonX btnThemGiayThuPhanUngThuoc;
         private DevComponents.DotNetBar.LabelX labelX16;
@@ -81,12 +81,12 @@ namespace Norralia
         private DevComponents.DotNetBar.Controls.TextBoxX txtChanTalmefen;
         private DevComponents.DotNetBar.LabelItem labelItem3;
         private DevComponents.DotNetBar.ButtonItem btnXoaTuyBien;
-        private Sanita.Utility.UI.ObjectListView mListViewTuyBien;
-        private Sanita.Utility.UI.OLVColumn olvColumn4;
-        private Sanita.Utility.UI.OLVColumn olvColumn7;
-        private Sanita.Utility.UI.OLVColumn olvColumn3;
-        private Sanita.Utility.UI.OLVColumn olvColumn6;
-        private Sanita.Utility.UI.OLVColumn olvColumn1;
+        private Bradalia.Utility.UI.ObjectListView mListViewTuyBien;
+        private Bradalia.Utility.UI.OLVColumn olvColumn4;
+        private Bradalia.Utility.UI.OLVColumn olvColumn7;
+        private Bradalia.Utility.UI.OLVColumn olvColumn3;
+        private Bradalia.Utility.UI.OLVColumn olvColumn6;
+        private Bradalia.Utility.UI.OLVColumn olvColumn1;
         private DevComponents.DotNetBar.Controls.TextBoxX Them_Gac40_5;
         private DevComponents.DotNetBar.Controls.TextBoxX Them_Gac40_3;
         private DevComponents.DotNetBar.Controls.TextBoxX Them_Gac40_4;
@@ -166,7 +166,7 @@ namespace Norralia
 
         #region BackgroudWorker
 
-        private Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
+        private Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
 
         public Control_Info_DieuTri_BangKiemGac_TT32_DanhSach mControl_Info_DieuTri_BangKiemGac_TT32_DanhSach = null;
         /// <summary>
@@ -205,7 +205,7 @@ namespace Norralia
                 // always sees the type of the job that just finished rather than a later request
                 // that was refused.
                 mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
 

@@ -18,7 +18,7 @@ namespace Norralia
         //
         public Control_Info_DieuTri_BangKiemNhanDien_DanhSach mControl_Info_DieuTri_BangKiemNhanDien_DanhSach = null;
         private ProcessingType mProcessingType = ProcessingType.LoadDanhSach;
-        private Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread = null;
+        private Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread = null;
         private Model.MedicalRecord mMedicalRecordLast = new Model.MedicalRecord();
         private Norralia.Model.MedicalRecord mMedicalRecord = new Norralia.Model.MedicalRecord();
         private DateTime txtLastEdit;
@@ -33,7 +33,7 @@ namespace Norralia
         private bool IsInsert = false;
         private bool IsReadOnly = false;
         private string TenMau = "";
-        private Sanita.Utility.UI.AutocompleteMenu mAutoMennu_Khoa = new Sanita.Utility.UI.AutocompleteMenu();
+        private Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_Khoa = new Bradalia.Utility.UI.AutocompleteMenu();
         private enum ProcessingType
         {
             LoadDanhSach,
@@ -58,7 +58,7 @@ namespace Norralia
             panelSave.Visible = false;
             btnThemPhieuHoiChan.ColorTable = DevComponents.DotNetBar.eButtonColor.Magenta;
             //
-            mThread = new Sanita.Utility.ExtendedThread.ExBackgroundWorker(TAG);
+            mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker(TAG);
             mThread.WorkerReportsProgress = true;
             mThread.WorkerSupportsCancellation = true;
             this.mThread.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(bwAsync_WorkerChanged);
@@ -94,7 +94,7 @@ namespace Norralia
             if (!mThread.IsBusy)
             {
                 mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
 
@@ -128,7 +128,7 @@ namespace Norralia
                             Model.MyVar.Instance.mAutoMennu_NhanVien_CodeName.SetAutocompleteMenu(UserDieuDuongID);
                             this.UserDieuDuongID.KeyDown += new System.Windows.Forms.KeyEventHandler(this.VeKhoaID_KeyDown);
                             //
-                            mAutoMennu_Khoa = new Sanita.Utility.UI.AutocompleteMenu();
+                            mAutoMennu_Khoa = new Bradalia.Utility.UI.AutocompleteMenu();
                             mAutoMennu_Khoa.ComboboxMode = true;
                             mAutoMennu_Khoa.MaximumSize = new System.Drawing.Size(txtKhoa.Width - 4, 300);
                             mAutoMennu_Khoa.SetAutocompleteItems(Norralia.Model.MyVar.Instance.mListDepartment.Select(p => p.DepartmentName).ToList());
@@ -275,7 +275,7 @@ namespace Norralia
                     // replaces mData.
                     mMedicalRecord_BangKiemNhanDien_Data_INPUT = mData;
                     mMedicalRecord_BangKiemNhanDien_Data_INPUT.MedicalRecord_BangKiemNhanDienID = 0;
-                    mMedicalRecord_BangKiemNhanDien_Data_INPUT.NgayNhap = Sanita.Utility.SystemInfo.NOW;
+                    mMedicalRecord_BangKiemNhanDien_Data_INPUT.NgayNhap = Bradalia.Utility.SystemInfo.NOW;
                     mMedicalRecord_BangKiemNhanDien_Data_INPUT.NguoiNhap = Norralia.Model.MyVar.Instance.mNhanVien.NhanVienID;
                     mMedicalRecord_BangKiemNhanDien_Data_INPUT.MediboxDocumentID = 0;
                     Norralia.Presenter.MedicalRecord_BangKiemNhanDienPresenter.InsertMedicalRecord_BangKiemNhanDien(null, null, mMedicalRecord_BangKiemNhanDien_Data_INPUT);
@@ -296,14 +296,14 @@ namespace Norralia
         public override void SetData(Model.MedicalRecord medicalrecord, bool _IsReadOnly)
         {
             //
-            SanitaUtility.SuspendDrawing(this);
+            BradaliaUtility.SuspendDrawing(this);
             SuspendLayout();
             panelData.AutoScroll = false;
             panelData.HorizontalScroll.Value = 0;
             panelData.VerticalScroll.Value = 0;
             panelData.AutoScroll = true;
             ResumeLayout();
-            SanitaUtility.ResumeDrawing(this);
+            BradaliaUtility.ResumeDrawing(this);
             //
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
@@ -328,14 +328,14 @@ namespace Norralia
         public void SetDataPhieu(Model.MedicalRecord medicalrecord, Model.MedicalRecord_BangKiemNhanDien _mMedicalRecord_BangKiemNhanDien, bool _IsReadOnly)
         {
             //
-            SanitaUtility.SuspendDrawing(this);
+            BradaliaUtility.SuspendDrawing(this);
             SuspendLayout();
             panelData.AutoScroll = false;
             panelData.HorizontalScroll.Value = 0;
             panelData.VerticalScroll.Value = 0;
             panelData.AutoScroll = true;
             ResumeLayout();
-            SanitaUtility.ResumeDrawing(this);
+            BradaliaUtility.ResumeDrawing(this);
             //
             btnDanhSach.Visible = false;
             //
@@ -367,11 +367,11 @@ namespace Norralia
             mListMedicalRecord_BangKiemNhanDien_Data = mListMedicalRecord_BangKiemNhanDien_Data.OrderBy(p => p.ThoiGian).ToList();
             if (mMedicalRecord_BangKiemNhanDien_Data != null)
             {
-                Sanita.Utility.UtilityListView.ListViewRefresh(mListViewThoiGian, mListMedicalRecord_BangKiemNhanDien_Data, mMedicalRecord_BangKiemNhanDien_Data.STT.ToString(), 0);
+                Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewThoiGian, mListMedicalRecord_BangKiemNhanDien_Data, mMedicalRecord_BangKiemNhanDien_Data.STT.ToString(), 0);
             }
             else
             {
-                Sanita.Utility.UtilityListView.ListViewRefresh(mListViewThoiGian, mListMedicalRecord_BangKiemNhanDien_Data, "", 0);
+                Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewThoiGian, mListMedicalRecord_BangKiemNhanDien_Data, "", 0);
             }
         }
 
@@ -537,14 +537,14 @@ namespace Norralia
 
         private void btnXoa_Click(object sender, EventArgs e)
         {
-            SanitaUtility.SuspendDrawing(this);
+            BradaliaUtility.SuspendDrawing(this);
             SuspendLayout();
             panelData.AutoScroll = false;
             panelData.HorizontalScroll.Value = 0;
             panelData.VerticalScroll.Value = 0;
             panelData.AutoScroll = true;
             ResumeLayout();
-            SanitaUtility.ResumeDrawing(this);
+            BradaliaUtility.ResumeDrawing(this);
             //
             if (mData != null && mData.MedicalRecord_BangKiemNhanDienID > 0 && !IsReadOnly)
             {
@@ -569,7 +569,7 @@ namespace Norralia
                     return;
                 }
                 //
-                if (SanitaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Bạn có chắc chắn muốn xóa phiếu này không ?"), LanguageExtensions_UI.Translate_UI("Thông Báo"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                if (BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Bạn có chắc chắn muốn xóa phiếu này không ?"), LanguageExtensions_UI.Translate_UI("Thông Báo"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     Norralia.Presenter.MedicalRecord_BangKiemNhanDienPresenter.DeleteMedicalRecord_BangKiemNhanDien(mData);
                     bwAsync_Start(ProcessingType.LoadDanhSach);
@@ -682,7 +682,7 @@ namespace Norralia
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            using (FormSelectDateTime_Simple form = new FormSelectDateTime_Simple(Sanita.Utility.SystemInfo.NOW))
+            using (FormSelectDateTime_Simple form = new FormSelectDateTime_Simple(Bradalia.Utility.SystemInfo.NOW))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
@@ -690,7 +690,7 @@ namespace Norralia
                     // and deletes find entries by time.
                     if (mListMedicalRecord_BangKiemNhanDien_Data.Any(p => p.ThoiGian == form.dtBegin))
                     {
-                        SanitaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Thời gian bạn chọn đã tồn tại !"), LanguageExtensions_UI.Translate_UI("Thông Báo"));
+                        BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Thời gian bạn chọn đã tồn tại !"), LanguageExtensions_UI.Translate_UI("Thông Báo"));
                         return;
                     }
                     mMedicalRecord_BangKiemNhanDien_Data = new Model.MedicalRecord_BangKiemNhanDien_Data();
@@ -731,7 +731,7 @@ namespace Norralia
             Norralia.Model.MedicalRecord_BangKiemNhanDien_Data objRemove = mListViewThoiGian.SelectedObject as Norralia.Model.MedicalRecord_BangKiemNhanDien_Data;
             if (objRemove != null)
             {
-                if (SanitaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Bạn có chắc chắn muốn xóa thời gian này không ?"), LanguageExtensions_UI.Translate_UI("Thông Báo"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                if (BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Bạn có chắc chắn muốn xóa thời gian này không ?"), LanguageExtensions_UI.Translate_UI("Thông Báo"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     // Removes every entry with the same time as the selected one.
                     mListMedicalRecord_BangKiemNhanDien_Data = mListMedicalRecord_BangKiemNhanDien_Data.Where(p => p.ThoiGian != objRemove.ThoiGian).ToList();
@@ -759,14 +759,14 @@ namespace Norralia
             if (mMedicalRecord_BangKiemNhanDien_Data != null)
             {
                 mMedicalRecord_BangKiemNhanDien_Data.ThoiGian = txtThoiGian.Value;
-                mMedicalRecord_BangKiemNhanDien_Data.DepartmentID = Norralia.Model.Department.GetID_TenKhoa(SanitaSystem.TRIM(txtKhoa.Text));
-                mMedicalRecord_BangKiemNhanDien_Data.NoiDung = SanitaSystem.TRIM(txtNoiDung.Text);
-                mMedicalRecord_BangKiemNhanDien_Data.HoTen = SanitaSystem.TRIM(txtHoTen.Text);
-                mMedicalRecord_BangKiemNhanDien_Data.NamSinh = SanitaSystem.TRIM(txtNamSinh.Text);
-                mMedicalRecord_BangKiemNhanDien_Data.DiaChi = SanitaSystem.TRIM(txtDiaChi.Text);
-                mMedicalRecord_BangKiemNhanDien_Data.LuuY = SanitaSystem.TRIM(txtLuuY.Text);
-                mMedicalRecord_BangKiemNhanDien_Data.DoiChieu = SanitaSystem.TRIM(txtDoiChieu.Text);
-                mMedicalRecord_BangKiemNhanDien_Data.UserDieuDuongID = Norralia.Model.NhanVien.GetID_CodeName(SanitaSystem.TRIM(UserDieuDuongID.Text));
+                mMedicalRecord_BangKiemNhanDien_Data.DepartmentID = Norralia.Model.Department.GetID_TenKhoa(BradaliaSystem.TRIM(txtKhoa.Text));
+                mMedicalRecord_BangKiemNhanDien_Data.NoiDung = BradaliaSystem.TRIM(txtNoiDung.Text);
+                mMedicalRecord_BangKiemNhanDien_Data.HoTen = BradaliaSystem.TRIM(txtHoTen.Text);
+                mMedicalRecord_BangKiemNhanDien_Data.NamSinh = BradaliaSystem.TRIM(txtNamSinh.Text);
+                mMedicalRecord_BangKiemNhanDien_Data.DiaChi = BradaliaSystem.TRIM(txtDiaChi.Text);
+                mMedicalRecord_BangKiemNhanDien_Data.LuuY = BradaliaSystem.TRIM(txtLuuY.Text);
+                mMedicalRecord_BangKiemNhanDien_Data.DoiChieu = BradaliaSystem.TRIM(txtDoiChieu.Text);
+                mMedicalRecord_BangKiemNhanDien_Data.UserDieuDuongID = Norralia.Model.NhanVien.GetID_CodeName(BradaliaSystem.TRIM(UserDieuDuongID.Text));
                 //
                 mListMedicalRecord_BangKiemNhanDien_Data = mListMedicalRecord_BangKiemNhanDien_Data.Where(p => p.ThoiGian != mMedicalRecord_BangKiemNhanDien_Data.ThoiGian).ToList();
                 mListMedicalRecord_BangKiemNhanDien_Data.Add(mMedicalRecord_BangKiemNhanDien_Data);
@@ -783,14 +783,14 @@ namespace Norralia
             if (mMedicalRecord_BangKiemNhanDien_Data != null && mMedicalRecord_BangKiemNhanDien_Data.ThoiGian.Year > 2001)
             {
                 IsChanged |= !mMedicalRecord_BangKiemNhanDien_Data.ThoiGian.Equals(txtThoiGian.Value);
-                IsChanged |= !SanitaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.NoiDung, SanitaSystem.TRIM(txtNoiDung.Text));
-                IsChanged |= !SanitaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.HoTen, SanitaSystem.TRIM(txtHoTen.Text));
-                IsChanged |= !SanitaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.NamSinh, SanitaSystem.TRIM(txtNamSinh.Text));
-                IsChanged |= !SanitaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.DiaChi, SanitaSystem.TRIM(txtDiaChi.Text));
-                IsChanged |= !SanitaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.DoiChieu, SanitaSystem.TRIM(txtDoiChieu.Text));
-                IsChanged |= !SanitaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.LuuY, SanitaSystem.TRIM(txtLuuY.Text));
-                IsChanged |= !mMedicalRecord_BangKiemNhanDien_Data.DepartmentID.Equals(Norralia.Model.Department.GetID_TenKhoa(SanitaSystem.TRIM(txtKhoa.Text)));
-                IsChanged |= !mMedicalRecord_BangKiemNhanDien_Data.UserDieuDuongID.Equals(Norralia.Model.NhanVien.GetID_CodeName(SanitaSystem.TRIM(UserDieuDuongID.Text)));
+                IsChanged |= !BradaliaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.NoiDung, BradaliaSystem.TRIM(txtNoiDung.Text));
+                IsChanged |= !BradaliaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.HoTen, BradaliaSystem.TRIM(txtHoTen.Text));
+                IsChanged |= !BradaliaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.NamSinh, BradaliaSystem.TRIM(txtNamSinh.Text));
+                IsChanged |= !BradaliaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.DiaChi, BradaliaSystem.TRIM(txtDiaChi.Text));
+                IsChanged |= !BradaliaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.DoiChieu, BradaliaSystem.TRIM(txtDoiChieu.Text));
+                IsChanged |= !BradaliaSystem.EqualText(mMedicalRecord_BangKiemNhanDien_Data.LuuY, BradaliaSystem.TRIM(txtLuuY.Text));
+                IsChanged |= !mMedicalRecord_BangKiemNhanDien_Data.DepartmentID.Equals(Norralia.Model.Department.GetID_TenKhoa(BradaliaSystem.TRIM(txtKhoa.Text)));
+                IsChanged |= !mMedicalRecord_BangKiemNhanDien_Data.UserDieuDuongID.Equals(Norralia.Model.NhanVien.GetID_CodeName(BradaliaSystem.TRIM(UserDieuDuongID.Text)));
             }
             //
             btnLuu.Enabled = IsChanged;
@@ -814,7 +814,7 @@ namespace Norralia
                 // The copy is a separate object stamped with the current time and a new STT, so it
                 // does not share state with the selected entry.
                 mMedicalRecord_BangKiemNhanDien_Data = ObjectClone.Clone(mMedicalRecord_BangKiemNhanDien_Data_SAMPLE);
-                mMedicalRecord_BangKiemNhanDien_Data.ThoiGian = Sanita.Utility.SystemInfo.NOW;
+                mMedicalRecord_BangKiemNhanDien_Data.ThoiGian = Bradalia.Utility.SystemInfo.NOW;
                 if (mListMedicalRecord_BangKiemNhanDien_Data.Count > 0)
                 {
                     IList<int> lstSTTTemp = mListMedicalRecord_BangKiemNhanDien_Data.Select(p => p.STT).OrderByDescending(p => p).ToList();

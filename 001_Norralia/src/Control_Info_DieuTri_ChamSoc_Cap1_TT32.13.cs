@@ -6,7 +6,7 @@ using Sanita.DateTimeControl;
 using Sanita.Gui;
 using Sanita.ReportViewer;
 using Medibox.Module;
-using Sanita.Utility;
+using Bradalia.Utility;
 using SpreadsheetGear;
 using Sanita.Util;
 using System.Data;
@@ -25,8 +25,8 @@ using System.Web.Services.Description;
 using DevComponents.DotNetBar.Controls;
 using Sanita.UI;
 using System.Security.Policy;
-using static System.SanitaSystem;
-using static System.SanitaUtility;
+using static System.BradaliaSystem;
+using static System.BradaliaUtility;
 
 namespace Norralia
 {
@@ -82,7 +82,7 @@ namespace Norralia
                             // GetListString splits the value box into individual value codes.
                             // Empty pieces are dropped next, so stray separators do not show up as
                             // unknown values.
-                            var GiaTris = SanitaUtility.GetListString(TRIM(TuyBien_80_GiaTriOther.Text));
+                            var GiaTris = BradaliaUtility.GetListString(TRIM(TuyBien_80_GiaTriOther.Text));
                             GiaTris = GiaTris.Where(p => !string.IsNullOrEmpty(p)).ToList();
 
                             foreach (var giatri_code in GiaTris)
@@ -153,7 +153,7 @@ namespace Norralia
                         DauHieu = obj.DauHieu;
                         if (!string.IsNullOrEmpty(TRIM(TuyBien_81_GiaTriOther.Text)))
                         {
-                            var GiaTris = SanitaUtility.GetListString(TRIM(TuyBien_81_GiaTriOther.Text));
+                            var GiaTris = BradaliaUtility.GetListString(TRIM(TuyBien_81_GiaTriOther.Text));
                             GiaTris = GiaTris.Where(p => !string.IsNullOrEmpty(p)).ToList();
 
                             foreach (var giatri_code in GiaTris)
@@ -210,7 +210,7 @@ namespace Norralia
                         DauHieu = obj.DauHieu;
                         if (!string.IsNullOrEmpty(TRIM(TuyBien_82_GiaTriOther.Text)))
                         {
-                            var GiaTris = SanitaUtility.GetListString(TRIM(TuyBien_82_GiaTriOther.Text));
+                            var GiaTris = BradaliaUtility.GetListString(TRIM(TuyBien_82_GiaTriOther.Text));
                             GiaTris = GiaTris.Where(p => !string.IsNullOrEmpty(p)).ToList();
 
                             foreach (var giatri_code in GiaTris)

@@ -1,6 +1,6 @@
 using SpreadsheetGear;
 using System.Linq;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.View;

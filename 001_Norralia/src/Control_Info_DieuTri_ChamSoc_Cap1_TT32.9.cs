@@ -10,7 +10,7 @@ using Sanita.Core.CoreClass.DbContextSanita;
 using Sanita.UI.Windows.Forms;
 using Sanita.UI.Windows.Forms.Appearance;
 using Sanita.UI.Windows.Forms.Controls;
-using Sanita.Utility;
+using Bradalia.Utility;
 using SpreadsheetGear;
 using SpreadsheetGear.Windows.Forms;
 using System;
@@ -18,7 +18,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 namespace Norralia
 {
@@ -81,7 +81,7 @@ namespace Norralia
                         {
                             // Blank items from the split list are dropped, so stray separators in
                             // the value box do not turn into unknown values.
-                            var data = SanitaUtility.GetListString(TRIM(TuyBien_27_GiaTriOther.Text));
+                            var data = BradaliaUtility.GetListString(TRIM(TuyBien_27_GiaTriOther.Text));
                             data = data.Where(p => !string.IsNullOrEmpty(p)).ToList();
                             foreach (var giatri_code in data)
                             {
@@ -120,7 +120,7 @@ namespace Norralia
                 }
                 else if (false_code.Count > 0)
                 {
-                    ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", SanitaUtility.SetListString(false_code)).Translate_UI());
+                    ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", BradaliaUtility.SetListString(false_code)).Translate_UI());
                 }
                 else if (TuyBien_27_MaHoaOther.Focused)
                 {
@@ -171,7 +171,7 @@ namespace Norralia
 
                         if (!string.IsNullOrEmpty(TRIM(TuyBien_63_GiaTriOther.Text)))
                         {
-                            var data = SanitaUtility.GetListString(TRIM(TuyBien_63_GiaTriOther.Text));
+                            var data = BradaliaUtility.GetListString(TRIM(TuyBien_63_GiaTriOther.Text));
                             data = data.Where(p => !string.IsNullOrEmpty(p)).ToList();
                             foreach (var giatri_code in data)
                             {
@@ -199,7 +199,7 @@ namespace Norralia
                 }
                 else if (false_code.Count > 0)
                 {
-                    ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", SanitaUtility.SetListString(false_code)).Translate_UI());
+                    ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", BradaliaUtility.SetListString(false_code)).Translate_UI());
                 }
                 else if (TuyBien_63_MaHoaOther.Focused)
                 {
@@ -249,7 +249,7 @@ namespace Norralia
 
                         if (!string.IsNullOrEmpty(TRIM(TuyBien_61_GiaTriOther.Text)))
                         {
-                            var data = SanitaUtility.GetListString(TRIM(TuyBien_61_GiaTriOther.Text));
+                            var data = BradaliaUtility.GetListString(TRIM(TuyBien_61_GiaTriOther.Text));
                             data = data.Where(p => !string.IsNullOrEmpty(p)).ToList();
                             foreach (var giatri_code in data)
                             {
@@ -277,7 +277,7 @@ namespace Norralia
                 }
                 else if (false_code.Count > 0)
                 {
-                    ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", SanitaUtility.SetListString(false_code)).Translate_UI());
+                    ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", BradaliaUtility.SetListString(false_code)).Translate_UI());
                 }
                 else if (TuyBien_61_MaHoaOther.Focused)
                 {
@@ -327,7 +327,7 @@ namespace Norralia
 
                         if (!string.IsNullOrEmpty(TRIM(TuyBien_62_GiaTriOther.Text)))
                         {
-                            var data = SanitaUtility.GetListString(TRIM(TuyBien_62_GiaTriOther.Text));
+                            var data = BradaliaUtility.GetListString(TRIM(TuyBien_62_GiaTriOther.Text));
                             data = data.Where(p => !string.IsNullOrEmpty(p)).ToList();
                             foreach (var giatri_code in data)
                             {
@@ -355,7 +355,7 @@ namespace Norralia
                 }
                 else if (false_code.Count > 0)
                 {
-                    ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", SanitaUtility.SetListString(false_code)).Translate_UI());
+                    ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", BradaliaUtility.SetListString(false_code)).Translate_UI());
                 }
                 else if (TuyBien_62_MaHoaOther.Focused)
                 {

@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Norralia.Model;
-using Sanita.Utility;
+using Bradalia.Utility;
 using System.Linq;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 
 namespace Norralia

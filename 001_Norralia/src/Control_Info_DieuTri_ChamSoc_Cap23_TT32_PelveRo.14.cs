@@ -2,14 +2,14 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Sanita.UI;
-using Sanita.Utility;
+using Bradalia.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 namespace Norralia
 {
@@ -84,7 +84,7 @@ namespace Norralia
                         // value box keeps its text, but the meaning box is still cleared below.
                         if (!string.IsNullOrEmpty(TRIM(TuyBien_19_GiaTriOther.Text)))
                         {
-                            IList<string> mListGiaTri = SanitaUtility.GetListString(TRIM(TuyBien_19_GiaTriOther.Text));
+                            IList<string> mListGiaTri = BradaliaUtility.GetListString(TRIM(TuyBien_19_GiaTriOther.Text));
                             // Empty pieces from the split are dropped, so stray separators do not
                             // produce unknown-value warnings.
                             mListGiaTri = mListGiaTri.Where(p => !string.IsNullOrEmpty(p)).ToList();
@@ -128,7 +128,7 @@ namespace Norralia
                 {
                     // This is reached only when the item was found. An unknown item code
                     // suppresses the unknown-value warning, because values are not checked then.
-                    DevComponents.DotNetBar.ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", SanitaUtility.SetListString(mGiaTri_Khac)).Translate_UI());
+                    DevComponents.DotNetBar.ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", BradaliaUtility.SetListString(mGiaTri_Khac)).Translate_UI());
                 }
                 else if (TuyBien_19_MaHoaOther.Focused)
                 {
@@ -187,7 +187,7 @@ namespace Norralia
 
                         if (!string.IsNullOrEmpty(TRIM(TuyBien_20_GiaTriOther.Text)))
                         {
-                            IList<string> mListGiaTri = SanitaUtility.GetListString(TRIM(TuyBien_20_GiaTriOther.Text));
+                            IList<string> mListGiaTri = BradaliaUtility.GetListString(TRIM(TuyBien_20_GiaTriOther.Text));
                             mListGiaTri = mListGiaTri.Where(p => !string.IsNullOrEmpty(p)).ToList();
                             foreach (var giatri_code in mListGiaTri)
                             {
@@ -219,7 +219,7 @@ namespace Norralia
                 }
                 else if (mGiaTri_Khac.Count > 0)
                 {
-                    DevComponents.DotNetBar.ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", SanitaUtility.SetListString(mGiaTri_Khac)).Translate_UI());
+                    DevComponents.DotNetBar.ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", BradaliaUtility.SetListString(mGiaTri_Khac)).Translate_UI());
                 }
                 else if (TuyBien_20_MaHoaOther.Focused)
                 {
@@ -277,7 +277,7 @@ namespace Norralia
 
                         if (!string.IsNullOrEmpty(TRIM(TuyBien_21_GiaTriOther.Text)))
                         {
-                            IList<string> mListGiaTri = SanitaUtility.GetListString(TRIM(TuyBien_21_GiaTriOther.Text));
+                            IList<string> mListGiaTri = BradaliaUtility.GetListString(TRIM(TuyBien_21_GiaTriOther.Text));
                             mListGiaTri = mListGiaTri.Where(p => !string.IsNullOrEmpty(p)).ToList();
                             foreach (var giatri_code in mListGiaTri)
                             {
@@ -309,7 +309,7 @@ namespace Norralia
                 }
                 else if (mGiaTri_Khac.Count > 0)
                 {
-                    DevComponents.DotNetBar.ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", SanitaUtility.SetListString(mGiaTri_Khac)).Translate_UI());
+                    DevComponents.DotNetBar.ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", BradaliaUtility.SetListString(mGiaTri_Khac)).Translate_UI());
                 }
                 else if (TuyBien_21_MaHoaOther.Focused)
                 {
@@ -367,7 +367,7 @@ namespace Norralia
 
                         if (!string.IsNullOrEmpty(TRIM(TuyBien_22_GiaTriOther.Text)))
                         {
-                            IList<string> mListGiaTri = SanitaUtility.GetListString(TRIM(TuyBien_22_GiaTriOther.Text));
+                            IList<string> mListGiaTri = BradaliaUtility.GetListString(TRIM(TuyBien_22_GiaTriOther.Text));
                             mListGiaTri = mListGiaTri.Where(p => !string.IsNullOrEmpty(p)).ToList();
                             foreach (var giatri_code in mListGiaTri)
                             {
@@ -399,7 +399,7 @@ namespace Norralia
                 }
                 else if (mGiaTri_Khac.Count > 0)
                 {
-                    DevComponents.DotNetBar.ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", SanitaUtility.SetListString(mGiaTri_Khac)).Translate_UI());
+                    DevComponents.DotNetBar.ToastNotification.Show(this, string.Format("Không tìm thấy giá trị: {0}", BradaliaUtility.SetListString(mGiaTri_Khac)).Translate_UI());
                 }
                 else if (TuyBien_22_MaHoaOther.Focused)
                 {

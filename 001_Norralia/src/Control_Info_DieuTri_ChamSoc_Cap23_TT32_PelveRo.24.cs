@@ -4,8 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using static System.SanitaSystem;
-using static System.SanitaUtility;
+using static System.BradaliaSystem;
+using static System.BradaliaUtility;
 
 namespace Norralia
 {

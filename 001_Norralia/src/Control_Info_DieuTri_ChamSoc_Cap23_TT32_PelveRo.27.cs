@@ -30,7 +30,7 @@ namespace Norralia
 				// entries share a code name, the earlier one in the list wins. If nothing matches,
 				// the result is null.
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_48_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_48_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -63,7 +63,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_49_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_49_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -86,7 +86,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_50_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_50_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -109,7 +109,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_51_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_51_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -132,7 +132,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_52_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_52_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -155,7 +155,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_53_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_53_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -178,7 +178,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_54_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_54_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -201,7 +201,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_55_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_55_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -224,7 +224,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_56_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_56_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -247,7 +247,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_57_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_57_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -270,7 +270,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_58_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_58_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -293,7 +293,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_59_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_59_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -316,7 +316,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_60_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_60_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -339,7 +339,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_61_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_61_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -362,7 +362,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_62_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_62_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -385,7 +385,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_63_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_63_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -408,7 +408,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_64_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_64_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -431,7 +431,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_65_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_65_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -454,7 +454,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_66_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_66_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -477,7 +477,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_67_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_67_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -500,7 +500,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_68_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_68_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{
@@ -523,7 +523,7 @@ namespace Norralia
 			if (e.KeyValue == 13)
 			{
 				DM_MaHoaPhieuChamSoc dM_MaHoaPhieuChamSoc = (from p in MyVar.Instance.mListDM_MaHoaPhieuChamSoc
-				where p.MaHoaPhieuChamSocCodeName == SanitaSystem.TRIM(TuyBien_69_TenOther.Text)
+				where p.MaHoaPhieuChamSocCodeName == BradaliaSystem.TRIM(TuyBien_69_TenOther.Text)
 				select p).FirstOrDefault();
 				if (dM_MaHoaPhieuChamSoc != null)
 				{

@@ -4,7 +4,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 namespace Norralia
 {

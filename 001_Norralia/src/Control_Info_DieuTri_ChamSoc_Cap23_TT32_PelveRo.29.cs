@@ -23,7 +23,7 @@ namespace Norralia
             // first so surrounding spaces do not affect what it receives. The code field is only
             // read here and is never written back.
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_8_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_8_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_8_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_8_MaHoaOther.Text)))
             {
                 // The fields are overwritten only when the dialog returns OK. On cancel or close,
                 // the row keeps its previous text.
@@ -33,10 +33,10 @@ namespace Norralia
                     // with the first meaning, and so on. Sorting or filtering one projection
                     // without the other would pair values with the wrong meanings. Whatever
                     // SetListString produces for an empty selection replaces the old text too.
-                    TuyBien_8_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_8_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
                     // This must run inside the using block. The list is read from the dialog
                     // before the dialog is disposed.
-                    TuyBien_8_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_8_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -47,13 +47,13 @@ namespace Norralia
         private void TuyBien_9_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_9_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_9_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_9_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_9_MaHoaOther.Text)))
             {
                 // Row 9 is left unchanged unless the dialog returns OK.
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_9_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_9_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_9_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_9_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -64,13 +64,13 @@ namespace Norralia
         private void TuyBien_10_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_10_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_10_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_10_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_10_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     // Value and meaning come from one selection list, so they stay index-aligned.
-                    TuyBien_10_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_10_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_10_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_10_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -81,12 +81,12 @@ namespace Norralia
         private void TuyBien_11_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_11_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_11_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_11_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_11_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_11_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_11_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_11_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_11_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -97,12 +97,12 @@ namespace Norralia
         private void TuyBien_12_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_12_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_12_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_12_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_12_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_12_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_12_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_12_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_12_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -113,12 +113,12 @@ namespace Norralia
         private void TuyBien_13_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_13_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_13_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_13_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_13_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_13_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_13_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_13_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_13_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -129,12 +129,12 @@ namespace Norralia
         private void TuyBien_14_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_14_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_14_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_14_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_14_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_14_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_14_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_14_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_14_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -145,12 +145,12 @@ namespace Norralia
         private void TuyBien_15_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_15_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_15_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_15_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_15_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_15_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_15_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_15_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_15_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -161,12 +161,12 @@ namespace Norralia
         private void TuyBien_16_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_16_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_16_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_16_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_16_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_16_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_16_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_16_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_16_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -177,12 +177,12 @@ namespace Norralia
         private void TuyBien_17_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_17_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_17_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_17_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_17_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_17_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_17_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_17_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_17_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -193,12 +193,12 @@ namespace Norralia
         private void TuyBien_18_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_18_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_18_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_18_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_18_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_18_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_18_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_18_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_18_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -209,12 +209,12 @@ namespace Norralia
         private void TuyBien_19_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_19_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_19_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_19_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_19_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_19_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_19_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_19_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_19_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -225,12 +225,12 @@ namespace Norralia
         private void TuyBien_20_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_20_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_20_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_20_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_20_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_20_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_20_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_20_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_20_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -241,12 +241,12 @@ namespace Norralia
         private void TuyBien_21_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_21_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_21_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_21_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_21_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_21_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_21_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_21_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_21_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -257,12 +257,12 @@ namespace Norralia
         private void TuyBien_22_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_22_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_22_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_22_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_22_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_22_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_22_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_22_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_22_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -275,12 +275,12 @@ namespace Norralia
         {
             // Row 23's code text is passed in but is not updated from the selection.
             using (FormSelectMaHoaPhieuChamSoc_Multi form = new FormSelectMaHoaPhieuChamSoc_Multi(
-                SanitaSystem.TRIM(TuyBien_23_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_23_MaHoaOther.Text)))
+                BradaliaSystem.TRIM(TuyBien_23_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_23_MaHoaOther.Text)))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_23_GiaTriOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_23_YNghiaOther.Text = SanitaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_23_GiaTriOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_23_YNghiaOther.Text = BradaliaUtility.SetListString(form.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }

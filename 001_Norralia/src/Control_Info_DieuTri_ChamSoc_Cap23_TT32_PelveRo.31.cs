@@ -4,7 +4,7 @@ using SpreadsheetGear;
 using System.Windows.Forms;
 using System.Data;
 using System.SanitaView;
-using System.SanitaUtility;
+using System.BradaliaUtility;
 using Newtonsoft.Json;
 using Sanita.Module.Enum;
 using Medibox.Enum;
@@ -28,7 +28,7 @@ namespace Norralia
             // The picker gets the row's current value box and its coding box, both trimmed, so it
             // can open with the row's existing choices. The coding box is only read here and is
             // never written back by this handler.
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_40_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_40_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_40_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_40_MaHoaOther.Text)))
             {
                 // Any result other than OK leaves both boxes of the row exactly as they were.
                 if (frm.ShowDialog() == DialogResult.OK)
@@ -48,7 +48,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_41_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_41_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_41_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_41_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_41_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -63,7 +63,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_42_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_42_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_42_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_42_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_42_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -78,7 +78,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_43_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_43_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_43_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_43_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_43_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -93,7 +93,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_44_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_44_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_44_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_44_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_44_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -108,7 +108,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_45_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_45_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_45_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_45_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_45_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -123,7 +123,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_46_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_46_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_46_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_46_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_46_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -138,7 +138,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_47_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_47_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_47_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_47_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_47_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -153,7 +153,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_48_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_48_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_48_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_48_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_48_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -168,7 +168,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_49_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_49_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_49_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_49_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_49_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -183,7 +183,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_50_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_50_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_50_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_50_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_50_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -198,7 +198,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_51_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_51_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_51_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_51_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_51_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -213,7 +213,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_52_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_52_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_52_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_52_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_52_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -228,7 +228,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_53_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_53_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_53_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_53_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_53_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -243,7 +243,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_54_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_54_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_54_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_54_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_54_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -258,7 +258,7 @@ namespace Norralia
         /// </summary>
         private void TuyBien_55_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(SanitaSystem.TRIM(TuyBien_55_GiaTriOther.Text), SanitaSystem.TRIM(TuyBien_55_MaHoaOther.Text)))
+            using (var frm = new FormSelectMaHoaPhieuChamSoc_Multi(BradaliaSystem.TRIM(TuyBien_55_GiaTriOther.Text), BradaliaSystem.TRIM(TuyBien_55_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {

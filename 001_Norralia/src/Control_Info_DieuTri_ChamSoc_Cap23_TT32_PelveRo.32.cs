@@ -20,8 +20,8 @@ namespace Norralia
             // hidden rather than disposed when it closes, so without this block each click would
             // leave one more form undisposed.
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_56_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_56_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_56_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_56_MaHoaOther.Text)))
             {
                 // Only OK writes back. Cancel or closing the window leaves both boxes exactly as
                 // they were, including text the user typed by hand.
@@ -33,10 +33,10 @@ namespace Norralia
                     // misalign codes and meanings. Both boxes are overwritten, not appended to, so
                     // whatever the dialog returns replaces the earlier contents. If nothing is
                     // selected, both boxes get whatever SetListString produces for an empty list.
-                    TuyBien_56_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_56_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
                     // Written right after the value box from the same selection, so the two boxes
                     // stay in step after every confirmed pick.
-                    TuyBien_56_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_56_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -46,13 +46,13 @@ namespace Norralia
         private void TuyBien_57_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_57_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_57_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_57_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_57_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_57_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_57_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_57_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_57_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -62,13 +62,13 @@ namespace Norralia
         private void TuyBien_58_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_58_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_58_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_58_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_58_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_58_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_58_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_58_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_58_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -78,13 +78,13 @@ namespace Norralia
         private void TuyBien_59_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_59_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_59_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_59_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_59_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_59_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_59_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_59_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_59_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -94,13 +94,13 @@ namespace Norralia
         private void TuyBien_60_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_60_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_60_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_60_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_60_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_60_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_60_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_60_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_60_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -110,13 +110,13 @@ namespace Norralia
         private void TuyBien_61_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_61_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_61_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_61_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_61_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_61_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_61_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_61_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_61_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -126,13 +126,13 @@ namespace Norralia
         private void TuyBien_62_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_62_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_62_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_62_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_62_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_62_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_62_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_62_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_62_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -142,13 +142,13 @@ namespace Norralia
         private void TuyBien_63_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_63_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_63_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_63_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_63_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_63_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_63_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_63_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_63_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -158,13 +158,13 @@ namespace Norralia
         private void TuyBien_64_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_64_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_64_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_64_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_64_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_64_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_64_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_64_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_64_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -174,13 +174,13 @@ namespace Norralia
         private void TuyBien_65_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_65_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_65_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_65_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_65_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_65_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_65_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_65_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_65_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -190,13 +190,13 @@ namespace Norralia
         private void TuyBien_66_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_66_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_66_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_66_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_66_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_66_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_66_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_66_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_66_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -206,13 +206,13 @@ namespace Norralia
         private void TuyBien_67_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_67_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_67_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_67_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_67_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_67_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_67_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_67_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_67_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -222,13 +222,13 @@ namespace Norralia
         private void TuyBien_68_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_68_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_68_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_68_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_68_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_68_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_68_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_68_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_68_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -238,13 +238,13 @@ namespace Norralia
         private void TuyBien_69_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_69_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_69_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_69_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_69_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_69_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_69_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_69_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_69_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }
@@ -256,13 +256,13 @@ namespace Norralia
         private void TuyBien_70_YNghiaOther_ButtonCustomClick(object sender, EventArgs e)
         {
             using (FormSelectMaHoaPhieuChamSoc_Multi frm = new FormSelectMaHoaPhieuChamSoc_Multi(
-                System.SanitaSystem.TRIM(TuyBien_70_GiaTriOther.Text),
-                System.SanitaSystem.TRIM(TuyBien_70_MaHoaOther.Text)))
+                System.BradaliaSystem.TRIM(TuyBien_70_GiaTriOther.Text),
+                System.BradaliaSystem.TRIM(TuyBien_70_MaHoaOther.Text)))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    TuyBien_70_GiaTriOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
-                    TuyBien_70_YNghiaOther.Text = System.SanitaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
+                    TuyBien_70_GiaTriOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.GiaTri).ToList());
+                    TuyBien_70_YNghiaOther.Text = System.BradaliaUtility.SetListString(frm.mListMoTa.Select(p => p.YNghia).ToList());
                 }
             }
         }

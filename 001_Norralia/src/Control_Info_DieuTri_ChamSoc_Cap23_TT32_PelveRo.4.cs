@@ -4,7 +4,7 @@ using System.SanitaData;
 using System.SanitaModel;
 using System.Windows.Forms;
 using System.SanitaMessage;
-using System.SanitaUtility;
+using System.BradaliaUtility;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Utility;
@@ -63,9 +63,9 @@ namespace Norralia
             CS_ChieuCao.Text = mData.CS_ChieuCao;
             // BMI is not read from the record. It is recomputed from the weight and height strings
             // on each load, so the displayed value always follows those two fields. Both strings
-            // are converted with SanitaSystem.GetDouble before GetBMI is called, and what a blank
+            // are converted with BradaliaSystem.GetDouble before GetBMI is called, and what a blank
             // or non-numeric entry yields depends on those helpers.
-            txtBMI.Text = UtilityNorralia.GetBMI(SanitaSystem.GetDouble(mData.CS_CanNang), SanitaSystem.GetDouble(mData.CS_ChieuCao));
+            txtBMI.Text = UtilityNorralia.GetBMI(BradaliaSystem.GetDouble(mData.CS_CanNang), BradaliaSystem.GetDouble(mData.CS_ChieuCao));
             TT_TheTrang.Text = mData.TT_TheTrang;
             TT_ChiGiac.Text = mData.TT_ChiGiac;
             TT_Glassgow.Text = mData.TT_Glassgow;

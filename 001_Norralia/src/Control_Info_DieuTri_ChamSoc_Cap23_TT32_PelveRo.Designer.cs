@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using static System.SanitaSystem;
-using static System.SanitaUtility;
+using static System.BradaliaSystem;
+using static System.BradaliaUtility;
 #endregion
 
 namespace Norralia{

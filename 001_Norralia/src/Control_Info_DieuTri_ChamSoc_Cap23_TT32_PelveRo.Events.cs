@@ -5,8 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using static System.SanitaSystem;
-using static System.SanitaUtility;
+using static System.BradaliaSystem;
+using static System.BradaliaUtility;
 
 namespace Norralia
 {

@@ -14,7 +14,7 @@ namespace Norralia {
 		
 		
 		#region Thread - START - UPDATE - COMPLETE
-		Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
+		Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
 		private enum ProcessingType : int {
 			LoadData = 0,
 			SaveData = 1
@@ -26,7 +26,7 @@ namespace Norralia {
 			// lost.
 			if (!mThread.IsBusy) {
 				mProcessingType = type;
-				System.SanitaSystem.DoRunWorkerAsync(mThread,mProcessingType,this);
+				System.BradaliaSystem.DoRunWorkerAsync(mThread,mProcessingType,this);
 			}
 		}
 		private void bwAsync_WorkerChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e) {
@@ -84,22 +84,22 @@ namespace Norralia {
 				{
 					using (System.Data.IDbConnection mConnectionForData = Norralia.Presenter.SoftUpdatePresenter.GetConnection())
 					{
-						System.SanitaSystem.DoOpen(mConnectionForData, TAG);
+						System.BradaliaSystem.DoOpen(mConnectionForData, TAG);
 
 						mData = Norralia.Presenter.MedicalRecord_ChuyenDichVuCLSPresenter.GetMedicalRecord_ChuyenDichVuCLS(mConnectionForData, null, mDataLast.MedicalRecord_ChuyenDichVuCLSID);
-						mListChuyenDichVuCLS_Data = System.SanitaUtility.DeserializerObject_JSON<System.Collections.Generic.IList<Model.ChuyenDichVuCLS_Data>>(mData.ListDichVu);
+						mListChuyenDichVuCLS_Data = System.BradaliaUtility.DeserializerObject_JSON<System.Collections.Generic.IList<Model.ChuyenDichVuCLS_Data>>(mData.ListDichVu);
 						// An empty or unparsable service list becomes an empty list, so later
 						// sorting, adding and serialising never see null.
 						mListChuyenDichVuCLS_Data = mListChuyenDichVuCLS_Data == null ? new System.Collections.Generic.List<Model.ChuyenDichVuCLS_Data>() : mListChuyenDichVuCLS_Data;
 
-						System.SanitaSystem.DoClose(mConnectionForData, TAG);
+						System.BradaliaSystem.DoClose(mConnectionForData, TAG);
 					}
 				}
 				catch (System.Exception ex)
 				{
 					// On failure the error is only logged, and the completion handler still runs
 					// SetData with whatever mData and list were last assigned.
-					Sanita.Utility.Logger.SanitaLog.e(TAG, ex);
+					Bradalia.Utility.Logger.BradaliaLog.e(TAG, ex);
 				}
 				break;
 			case ProcessingType.SaveData:
@@ -134,7 +134,7 @@ namespace Norralia {
 			this.panelSave.Visible = false;
 
 			this.btnThemPhieuDanhVelveTorDuong.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-			this.mThread = new Sanita.Utility.ExtendedThread.ExBackgroundWorker(TAG);
+			this.mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker(TAG);
 			this.mThread.WorkerReportsProgress = true;
 			this.mThread.WorkerSupportsCancellation = true;
 			this.mThread.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwAsync_WorkerChanged);
@@ -280,7 +280,7 @@ namespace Norralia {
 				d.STT = index;
 				index++;
 			}
-			Sanita.Utility.UtilityListView.ListViewRefresh(mListViewData, mListChuyenDichVuCLS_Data);
+			Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewData, mListChuyenDichVuCLS_Data);
 		}
 
 		private void Control_Info_KhamBenh_LamSang_Load(object sender, System.EventArgs e) {
@@ -317,9 +317,9 @@ namespace Norralia {
 				return;
 			}
 			mData.NgayNhap = txtNgayNhap.Value;
-			this.mData.TenCoSo = System.SanitaSystem.TRIM(this.txtTenCoSo.Text);
-			this.mData.MauBenhPhamCuThe = System.SanitaSystem.TRIM(this.txtMauBenhPhamCuThe.Text);
-			this.mData.EvrofenNhanKhacCuThe = System.SanitaSystem.TRIM(this.txtEvrofenNhanKhacCuThe.Text);
+			this.mData.TenCoSo = System.BradaliaSystem.TRIM(this.txtTenCoSo.Text);
+			this.mData.MauBenhPhamCuThe = System.BradaliaSystem.TRIM(this.txtMauBenhPhamCuThe.Text);
+			this.mData.EvrofenNhanKhacCuThe = System.BradaliaSystem.TRIM(this.txtEvrofenNhanKhacCuThe.Text);
 			this.mData.IsNguoiBenh = this.txtIsNguoiBenh.Value;
 			this.mData.IsMauBenhPham = this.txtIsMauBenhPham.Value;
 			this.mData.IsHongThietBi = this.txtIsHongThietBi.Value;
@@ -344,9 +344,9 @@ namespace Norralia {
 			if (IsStartEdit)
 			{
 				IsEdited |= !mData.NgayNhap.Equals(this.txtNgayNhap.Value);
-				IsEdited |= !System.SanitaSystem.EqualText(this.mData.TenCoSo, System.SanitaSystem.TRIM(this.txtTenCoSo.Text));
-				IsEdited |= !System.SanitaSystem.EqualText(this.mData.MauBenhPhamCuThe, System.SanitaSystem.TRIM(this.txtMauBenhPhamCuThe.Text));
-				IsEdited |= !System.SanitaSystem.EqualText(this.mData.EvrofenNhanKhacCuThe, System.SanitaSystem.TRIM(this.txtEvrofenNhanKhacCuThe.Text));
+				IsEdited |= !System.BradaliaSystem.EqualText(this.mData.TenCoSo, System.BradaliaSystem.TRIM(this.txtTenCoSo.Text));
+				IsEdited |= !System.BradaliaSystem.EqualText(this.mData.MauBenhPhamCuThe, System.BradaliaSystem.TRIM(this.txtMauBenhPhamCuThe.Text));
+				IsEdited |= !System.BradaliaSystem.EqualText(this.mData.EvrofenNhanKhacCuThe, System.BradaliaSystem.TRIM(this.txtEvrofenNhanKhacCuThe.Text));
 				IsEdited |= !this.mData.IsNguoiBenh.Equals(this.txtIsNguoiBenh.Value);
 				IsEdited |= !this.mData.IsMauBenhPham.Equals(this.txtIsMauBenhPham.Value);
 				IsEdited |= !this.mData.IsHongThietBi.Equals(this.txtIsHongThietBi.Value);
@@ -437,7 +437,7 @@ namespace Norralia {
 						SetData();
 						return;
 					}
-					if (System.SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+					if (System.BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 					{
 						Norralia.Presenter.MedicalRecord_ChuyenDichVuCLSPresenter.DeleteMedicalRecord_ChuyenDichVuCLS(mData);
 						if (mParentControl != null)
@@ -473,7 +473,7 @@ namespace Norralia {
 			Norralia.Model.ChuyenDichVuCLS_Data d = mListViewData.SelectedObject as Norralia.Model.ChuyenDichVuCLS_Data;
             if (d != null && d.ServiceID > 0)
             {
-				if (System.SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa không ?", "Thông Báo".Translate_UI(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+				if (System.BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa không ?", "Thông Báo".Translate_UI(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 				{
 					// The row is removed by STT, which is unique only because ViewListData
 					// renumbers the rows.
@@ -533,15 +533,15 @@ namespace Norralia {
 		private DevComponents.DotNetBar.PanelEx panelData;
 		private DevComponents.DotNetBar.LabelX txtNguoiNhap;
 		private DevComponents.DotNetBar.LabelX labelX6;
-		private Norralia.Utility.UI.SanitaDateTimeInput_Label txtNgayNhap;
+		private Norralia.Utility.UI.BradaliaDateTimeInput_Label txtNgayNhap;
 		private DevComponents.DotNetBar.LabelX labelX58;
 		private DevComponents.DotNetBar.ButtonX btnThemPTTT;
 		private DevComponents.DotNetBar.ContextMenuBar mMenuPT;
 		private DevComponents.DotNetBar.ButtonItem btnMenu_PT;
 		private DevComponents.DotNetBar.LabelItem labelItem2;
 		private DevComponents.DotNetBar.ButtonItem btnXoaPTTT;
-		private Sanita.Utility.UI.ObjectListView mListViewData;
-		private Sanita.Utility.UI.OLVColumn olvColumn18;
+		private Bradalia.Utility.UI.ObjectListView mListViewData;
+		private Bradalia.Utility.UI.OLVColumn olvColumn18;
 		private DevComponents.DotNetBar.LabelXBorderEdit txtIsNguoiBenh;
 		private DevComponents.DotNetBar.Controls.TextBoxX txtMauBenhPhamCuThe;
 		private DevComponents.DotNetBar.LabelX labelX1;
@@ -562,11 +562,11 @@ namespace Norralia {
 		private DevComponents.DotNetBar.LabelXBorderEdit txtIsHetThoiHan;
 		private DevComponents.DotNetBar.LabelX labelX11;
 		private DevComponents.DotNetBar.LabelX labelX10;
-		private Sanita.Utility.UI.OLVColumn olvColumn1;
-		private Sanita.Utility.UI.OLVColumn olvColumnMaDichVu;
-		private Sanita.Utility.UI.OLVColumn olvColumnTenDichVu;
-		private Sanita.Utility.UI.OLVColumn olvColumnNguoiBenhDenLay;
-		private Sanita.Utility.UI.OLVColumn olvColumnMPBDaLay;
+		private Bradalia.Utility.UI.OLVColumn olvColumn1;
+		private Bradalia.Utility.UI.OLVColumn olvColumnMaDichVu;
+		private Bradalia.Utility.UI.OLVColumn olvColumnTenDichVu;
+		private Bradalia.Utility.UI.OLVColumn olvColumnNguoiBenhDenLay;
+		private Bradalia.Utility.UI.OLVColumn olvColumnMPBDaLay;
 		private DevComponents.DotNetBar.LabelX labelX12;
 		private DevComponents.DotNetBar.Controls.TextBoxX txtTenCoSo;
 		private DevComponents.DotNetBar.LabelX labelX13;
@@ -608,15 +608,15 @@ namespace Norralia {
 			this.btnMenu_PT = new DevComponents.DotNetBar.ButtonItem();
 			this.labelItem2 = new DevComponents.DotNetBar.LabelItem();
 			this.btnXoaPTTT = new DevComponents.DotNetBar.ButtonItem();
-			this.mListViewData = new Sanita.Utility.UI.ObjectListView();
-			this.olvColumn18 = new Sanita.Utility.UI.OLVColumn();
-			this.olvColumn1 = new Sanita.Utility.UI.OLVColumn();
-			this.olvColumnMaDichVu = new Sanita.Utility.UI.OLVColumn();
-			this.olvColumnTenDichVu = new Sanita.Utility.UI.OLVColumn();
-			this.olvColumnNguoiBenhDenLay = new Sanita.Utility.UI.OLVColumn();
-			this.olvColumnMPBDaLay = new Sanita.Utility.UI.OLVColumn();
+			this.mListViewData = new Bradalia.Utility.UI.ObjectListView();
+			this.olvColumn18 = new Bradalia.Utility.UI.OLVColumn();
+			this.olvColumn1 = new Bradalia.Utility.UI.OLVColumn();
+			this.olvColumnMaDichVu = new Bradalia.Utility.UI.OLVColumn();
+			this.olvColumnTenDichVu = new Bradalia.Utility.UI.OLVColumn();
+			this.olvColumnNguoiBenhDenLay = new Bradalia.Utility.UI.OLVColumn();
+			this.olvColumnMPBDaLay = new Bradalia.Utility.UI.OLVColumn();
 			this.labelX8 = new DevComponents.DotNetBar.LabelX();
-			this.txtNgayNhap = new Norralia.Utility.UI.SanitaDateTimeInput_Label();
+			this.txtNgayNhap = new Norralia.Utility.UI.BradaliaDateTimeInput_Label();
 			this.labelX5 = new DevComponents.DotNetBar.LabelX();
 			this.labelX58 = new DevComponents.DotNetBar.LabelX();
 			this.labelX13 = new DevComponents.DotNetBar.LabelX();

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
-using Sanita.Utility.UI;
+using Bradalia.Utility.UI;
 
 namespace Norralia
 {
@@ -68,7 +68,7 @@ namespace Norralia
                 case ProcessingType.SaveData:
                     using (System.Data.IDbConnection conn = global::Norralia.Database.MediboxDatabaseUtility.GetDatabaseDAO().GetConnection())
                     {
-                        System.SanitaSystem.DoOpen(conn, TAG);
+                        System.BradaliaSystem.DoOpen(conn, TAG);
                         using (System.Data.IDbTransaction tran = conn.BeginTransaction())
                         {
                             // An ID > 0 means the slip already exists and is updated; otherwise it
@@ -93,8 +93,8 @@ namespace Norralia
                             Presenter.PatientRecordPresenter.UpdatePatientRecord_XacDinhThoiHanThe(null, null, mMedicalRecord.mPatientRecord);
                             // Commit happens only after both writes return; an exception before it
                             // disposes tran without committing, dropping the slip write.
-                            System.SanitaSystem.DoCommit(tran, conn);
-                            System.SanitaSystem.DoClose(conn, TAG);
+                            System.BradaliaSystem.DoCommit(tran, conn);
+                            System.BradaliaSystem.DoClose(conn, TAG);
                         }
                     }
                     break;
@@ -219,7 +219,7 @@ namespace Norralia
                 }
             }
 
-            Sanita.Utility.UtilityListView.ListViewRefresh(this.mListViewData_PT, mListBenhAnSanKhoa_PhauThuat);
+            Bradalia.Utility.UtilityListView.ListViewRefresh(this.mListViewData_PT, mListBenhAnSanKhoa_PhauThuat);
             #endregion
 
             IsStartEdit = true;

@@ -24,7 +24,7 @@ namespace Norralia
 
             // The worker is named with TAG. Its handlers are attached once here, and the follow-up
             // for every job is chosen in bwAsync_WorkerCompleted from mProcessingType.
-            mThread = new Sanita.Utility.ExtendedThread.ExBackgroundWorker(TAG);
+            mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker(TAG);
             // Progress and cancellation must stay enabled, since ProgressChanged is handled and
             // the completion handler checks Cancelled.
             mThread.WorkerReportsProgress = true;
@@ -38,7 +38,7 @@ namespace Norralia
 
         #region Global Variable
 
-        private Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
+        private Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
         private DateTime txtLastEdit;
         private DevComponents.DotNetBar.PanelEx panelData;
         private System.Windows.Forms.Timer TimerAutoSave;
@@ -50,11 +50,11 @@ namespace Norralia
         private DevComponents.DotNetBar.ButtonX btnXoa;
         private DevComponents.DotNetBar.ButtonX btnSave;
         private DevComponents.DotNetBar.ButtonX btnPrintPhieuTruyenDich;
-        private Sanita.Utility.UI.OLVColumn olvColumn5;
+        private Bradalia.Utility.UI.OLVColumn olvColumn5;
         private DevComponents.DotNetBar.ButtonItem PhieuTruyenDichMenu;
         private DevComponents.DotNetBar.ContextMenuBar DichVuMenuBar;
         private DevComponents.DotNetBar.ButtonItem PhieuData;
-        private Sanita.Utility.UI.OLVColumn olvColumn2;
+        private Bradalia.Utility.UI.OLVColumn olvColumn2;
         private DevComponents.DotNetBar.PanelEx panelCenter;
         private DevComponents.DotNetBar.ButtonX btnThemGiayThuPhanUngThuoc;
         private DevComponents.DotNetBar.LabelX labelX16;
@@ -265,7 +265,7 @@ namespace Norralia
                 // This is set before starting because the completion handler dispatches on it. The
                 // IsBusy guard keeps it from changing while a job runs.
                 mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
 
@@ -374,7 +374,7 @@ namespace Norralia
                     // The message is shown but does not stop the follow-up step below, so the list
                     // is still reloaded after an insert that reported an error.
                     if (!string.IsNullOrEmpty(Norralia.Model.MyVar.Instance.LastErrorMessage))
-                        SanitaMessageBox.Show(LanguageExtensions_UI.Translate_UI(Norralia.Model.MyVar.Instance.LastErrorMessage), LanguageExtensions_UI.Translate_UI("Thông Báo"));
+                        BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI(Norralia.Model.MyVar.Instance.LastErrorMessage), LanguageExtensions_UI.Translate_UI("Thông Báo"));
 
                     // After an insert the list is reloaded so the new entry and the count on
                     // btnDanhSach appear; that load then chains into LoadData. After an update

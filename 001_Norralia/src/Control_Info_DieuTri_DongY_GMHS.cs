@@ -1,10 +1,10 @@
 using System;
 using System.Data;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Sanita.Utility.ExtendedThread;
+using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
 using Norralia.Presenter;
 using Medibox.Utility;
@@ -114,7 +114,7 @@ namespace Norralia
             if (!mThread.IsBusy)
             {
                 mProcessingType = type;
-                SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
 
@@ -238,7 +238,7 @@ namespace Norralia
                     // the reload below still runs.
                     if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
                     {
-                        SanitaMessageBox.Show(LanguageExtensions_UI.Translate_UI(MyVar.Instance.LastErrorMessage), LanguageExtensions_UI.Translate_UI("Thông Báo"));
+                        BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI(MyVar.Instance.LastErrorMessage), LanguageExtensions_UI.Translate_UI("Thông Báo"));
                     }
                     // After an insert the list is reloaded so the new form becomes the latest and
                     // is opened; after an update only the Save button state is refreshed.
@@ -412,22 +412,22 @@ namespace Norralia
             // The stored user ID is rebuilt from the code-name text shown in the label, so that
             // label must keep the format GetUserCodeName writes.
             mData.NguoiNhap =NhanVien.GetID_CodeName(txtNguoiNhap.Text);
-            mData.BenhKemTheo = SanitaSystem.TRIM(txtBenhKemTheo.Text);
+            mData.BenhKemTheo = BradaliaSystem.TRIM(txtBenhKemTheo.Text);
             mData.DonTiepPhongMo = txtDonTiepPhongMo.Value;
-            mData.Da = SanitaSystem.TRIM(txtDa.Text);
-            mData.NiemMac = SanitaSystem.TRIM(txtNiemMac.Text);
+            mData.Da = BradaliaSystem.TRIM(txtDa.Text);
+            mData.NiemMac = BradaliaSystem.TRIM(txtNiemMac.Text);
             mData.NhipTim = txtNhipTim.Value;
             mData.HuyetAp_H = txtHuyetAp_H.Value;
             mData.HuyetAp_L = txtHuyetAp_L.Value;
             mData.SpO2 = txtSpO2.Value;
             mData.SpO2_Oxy = txtSpO2_Oxy.Value;
-            mData.SinhHieuKhac = SanitaSystem.TRIM(txtSinhHieuKhac.Text);
+            mData.SinhHieuKhac = BradaliaSystem.TRIM(txtSinhHieuKhac.Text);
 
-            mData.DaiDien_HoTen = SanitaSystem.TRIM(txtDaiDien_HoTen.Text);
-            mData.DaiDien_NamSinh = SanitaSystem.TRIM(txtDaiDien_NamSinh.Text);
-            mData.DaiDien_DiaChi = SanitaSystem.TRIM(txtDaiDien_DiaChi.Text);
-            mData.DaiDien_DienThoai = SanitaSystem.TRIM(txtDaiDien_DienThoai.Text);
-            mData.DaiDien_CCCD = SanitaSystem.TRIM(txtDaiDien_CCCD.Text);
+            mData.DaiDien_HoTen = BradaliaSystem.TRIM(txtDaiDien_HoTen.Text);
+            mData.DaiDien_NamSinh = BradaliaSystem.TRIM(txtDaiDien_NamSinh.Text);
+            mData.DaiDien_DiaChi = BradaliaSystem.TRIM(txtDaiDien_DiaChi.Text);
+            mData.DaiDien_DienThoai = BradaliaSystem.TRIM(txtDaiDien_DienThoai.Text);
+            mData.DaiDien_CCCD = BradaliaSystem.TRIM(txtDaiDien_CCCD.Text);
 
 
             // The permission check only runs for real dates; the year test skips unset or default
@@ -543,7 +543,7 @@ namespace Norralia
                     SetData();
                     return;
                 }
-                if (SanitaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Bạn có chắc chắn muốn xóa phiếu này không ?"), LanguageExtensions_UI.Translate_UI("Thông Báo"),
+                if (BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Bạn có chắc chắn muốn xóa phiếu này không ?"), LanguageExtensions_UI.Translate_UI("Thông Báo"),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     // The delete runs on the UI thread; the list is then reloaded so the next

@@ -8,9 +8,9 @@ using Newtonsoft.Json;
 using Sanita.LanguageExtensions;
 using Sanita.SanitaDesignPattern;
 using Sanita.UI;
-using Sanita.Utility;
-using Sanita.Utility.ExtendedThread;
-using Sanita.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.ExtendedThread;
+using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -312,7 +312,7 @@ namespace Norralia
 
         /// <summary>
         /// Starts one background job of the given type on mThread through
-        /// SanitaSystem.DoRunWorkerAsync.
+        /// BradaliaSystem.DoRunWorkerAsync.
         /// </summary>
         private void bwAsync_Start(ProcessingType type)
         {
@@ -324,7 +324,7 @@ namespace Norralia
                 // overwrite the type of the job already running. The same value is passed as the
                 // worker argument.
                 mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
         private void bwAsync_WorkerChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)

@@ -1,8 +1,8 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Sanita.Utility;
-using Sanita.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -184,7 +184,7 @@ namespace Norralia
                     // The time is the key for vital-sign entries, so a duplicate is refused.
                     if(mListMedicalRecord_GayMeNoiSoi_Data.Any(p => p.ThoiGian == form.dtBegin))
                     {
-                        SanitaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
                         return;
                     }
                     mMedicalRecord_GayMeNoiSoi_Data = new MedicalRecord_GayMeNoiSoi_Data();
@@ -214,7 +214,7 @@ namespace Norralia
             var data = mListViewThoiGian.SelectedObject as MedicalRecord_GayMeNoiSoi_Data;
             if(data!=null)
             {
-                if(SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa thời gian này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if(BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa thời gian này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     // Every entry sharing the selected time is removed, and afterwards no entry is
                     // selected.

@@ -14,9 +14,9 @@ namespace Norralia
         private DevComponents.DotNetBar.ButtonX btnXoa;
         private DevComponents.DotNetBar.ButtonX btnSave;
         private DevComponents.DotNetBar.ButtonX btnPrintPhieuTruyenDich;
-        private Sanita.Utility.UI.OLVColumn olvColumn5;
+        private Bradalia.Utility.UI.OLVColumn olvColumn5;
         private DevComponents.DotNetBar.ButtonItem PhieuTruyenDichMenu;
-        private Sanita.Utility.UI.OLVColumn olvColumn2;
+        private Bradalia.Utility.UI.OLVColumn olvColumn2;
         private DevComponents.DotNetBar.PanelEx panelCenter;
         private DevComponents.DotNetBar.ButtonX btnThemGiayThuPhanUngThuoc;
         private DevComponents.Editors.DateTimeAdv.DateTimeInput txtNgayNhap;
@@ -85,7 +85,7 @@ namespace Norralia
             this.txtNguoiNhap = new DevComponents.DotNetBar.LabelX();
             this.labelX7 = new DevComponents.DotNetBar.LabelX();
             this.labelX6 = new DevComponents.DotNetBar.LabelX();
-            this.olvColumn5 = new Sanita.Utility.UI.OLVColumn();
+            this.olvColumn5 = new Bradalia.Utility.UI.OLVColumn();
             this.TimerAutoSave = new System.Windows.Forms.Timer(this.components);
             this.panelSave = new DevComponents.DotNetBar.PanelEx();
             this.btnThuNho = new DevComponents.DotNetBar.ButtonX();
@@ -96,7 +96,7 @@ namespace Norralia
             this.btnSave = new DevComponents.DotNetBar.ButtonX();
             this.btnPrintPhieuTruyenDich = new DevComponents.DotNetBar.ButtonX();
             this.PhieuTruyenDichMenu = new DevComponents.DotNetBar.ButtonItem();
-            this.olvColumn2 = new Sanita.Utility.UI.OLVColumn();
+            this.olvColumn2 = new Bradalia.Utility.UI.OLVColumn();
             this.panelCenter = new DevComponents.DotNetBar.PanelEx();
             this.btnThemGiayThuPhanUngThuoc = new DevComponents.DotNetBar.ButtonX();
             this.panelData.SuspendLayout();

@@ -22,7 +22,7 @@ namespace Norralia
 
         public Control_Info_DieuTri_GiayDeNghi_GiamDinhYKhoa_DanhSach mControl_Info_DieuTri_GiayDeNghi_GiamDinhYKhoa_DanhSach = null;
  
-        Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
+        Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
         /// <summary>
         /// One shared field tells the worker and the completion handler which job ran;
         /// bwAsync_Start only changes it when the worker is idle.
@@ -67,7 +67,7 @@ namespace Norralia
             btnThemGiayThuPhanUngThuoc.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
 
 
-            mThread = new Sanita.Utility.ExtendedThread.ExBackgroundWorker(TAG);
+            mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker(TAG);
             mThread.WorkerReportsProgress = true;
             mThread.WorkerSupportsCancellation = true;
             mThread.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(bwAsync_WorkerChanged);
@@ -96,7 +96,7 @@ namespace Norralia
             if (!mThread.IsBusy)
             {
                 mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
         void bwAsync_WorkerChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
@@ -366,7 +366,7 @@ namespace Norralia
             //================
             mData.NguoiNhap = Norralia.Model.NhanVien.GetID_CodeName(txtNguoiNhap.Text);
             // Overwritten at once by the date picker value, which is what gets saved.
-            mData.NgayNhap = Sanita.Utility.SystemInfo.NOW;
+            mData.NgayNhap = Bradalia.Utility.SystemInfo.NOW;
             mData.NgayNhap = txtNgayNhap.Value;
             mData.CMTND = txtCMTND.Text;
             mData.NgayCapCCCD = txtNgayCap.Value;
@@ -405,17 +405,17 @@ namespace Norralia
             if (IsStartEdit)
             {
                 IsChange |= mData.NgayNhap.Equals(txtNgayNhap.Value) == false;
-                IsChange |= System.SanitaSystem.EqualText(mData.CMTND, txtCMTND.Text) == false;
+                IsChange |= System.BradaliaSystem.EqualText(mData.CMTND, txtCMTND.Text) == false;
                 IsChange |= mData.NgayCapCCCD.Equals(txtNgayCap.Value) == false;
-                IsChange |= System.SanitaSystem.EqualText(mData.DoiTuong, txtDoiTuong.Text) == false;
-                IsChange |= System.SanitaSystem.EqualText(mData.NoiDung, txtNoiDung.Text) == false;
-                IsChange |= System.SanitaSystem.EqualText(mData.YeuCau, txtYeuCau.Text) == false;
-                IsChange |= System.SanitaSystem.EqualText(mData.CacLanDaThucHien, txtCacLanDaThucHien.Text) == false;
-                IsChange |= System.SanitaSystem.EqualText(mData.CacCheDoDangHuong, txtCacCheDoDangHuong.Text) == false;
-                IsChange |= System.SanitaSystem.EqualText(mData.DanhMucTaiLieu, txtDanhMucTaiLieu.Text) == false;
-                IsChange |= System.SanitaSystem.EqualText(mData.DeNghi, txtDeNghi.Text) == false;
-                IsChange |= System.SanitaSystem.EqualText(mData.NoiThuongTru, txtNoiThuongTru.Text) == false;
-                IsChange |= System.SanitaSystem.EqualText(mData.KhamGiamDinh, txtKhamGiamDinh.Text) == false;
+                IsChange |= System.BradaliaSystem.EqualText(mData.DoiTuong, txtDoiTuong.Text) == false;
+                IsChange |= System.BradaliaSystem.EqualText(mData.NoiDung, txtNoiDung.Text) == false;
+                IsChange |= System.BradaliaSystem.EqualText(mData.YeuCau, txtYeuCau.Text) == false;
+                IsChange |= System.BradaliaSystem.EqualText(mData.CacLanDaThucHien, txtCacLanDaThucHien.Text) == false;
+                IsChange |= System.BradaliaSystem.EqualText(mData.CacCheDoDangHuong, txtCacCheDoDangHuong.Text) == false;
+                IsChange |= System.BradaliaSystem.EqualText(mData.DanhMucTaiLieu, txtDanhMucTaiLieu.Text) == false;
+                IsChange |= System.BradaliaSystem.EqualText(mData.DeNghi, txtDeNghi.Text) == false;
+                IsChange |= System.BradaliaSystem.EqualText(mData.NoiThuongTru, txtNoiThuongTru.Text) == false;
+                IsChange |= System.BradaliaSystem.EqualText(mData.KhamGiamDinh, txtKhamGiamDinh.Text) == false;
             }
 
             btnSave.Enabled = IsChange;
@@ -494,7 +494,7 @@ namespace Norralia
                     }
 
                     //==================
-                    if (System.SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (System.BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                        
                         Presenter.MedicalRecord_GiayDeNghi_GiamDinhYKhoaPresenter.DeleteMedicalRecord_GiayDeNghi_GiamDinhYKhoa(mData);

@@ -7,11 +7,11 @@ using System.Windows.Forms;
 using Norralia.Model;
 using Medibox.Utility;
 using Norralia.Presenter;
-using Sanita.Utility.ExtendedThread;
-using Sanita.Utility.Logger;
-using Sanita.Utility;
+using Bradalia.Utility.ExtendedThread;
+using Bradalia.Utility.Logger;
+using Bradalia.Utility;
 using DevComponents.DotNetBar;
-using Sanita.Utility.UI;
+using Bradalia.Utility.UI;
 using System.Linq;
 
 namespace Norralia
@@ -73,18 +73,18 @@ namespace Norralia
         private DevComponents.DotNetBar.LabelItem labelItem2;
         private DevComponents.DotNetBar.ButtonItem btnBenhAn_LichSuKhamBenh;
         private DevComponents.DotNetBar.Controls.CircularProgress DataProgress_List;
-        private Sanita.Utility.UI.ObjectListView mListViewData;
-        private Sanita.Utility.UI.OLVColumn olvColumnStatusPhieu;
-        private Sanita.Utility.UI.OLVColumn olvColumn2;
+        private Bradalia.Utility.UI.ObjectListView mListViewData;
+        private Bradalia.Utility.UI.OLVColumn olvColumnStatusPhieu;
+        private Bradalia.Utility.UI.OLVColumn olvColumn2;
         private DevComponents.DotNetBar.Controls.ComboBoxEx txtPhongKham;
         private DevComponents.DotNetBar.Controls.TextBoxX txtSearch;
         private DevComponents.DotNetBar.LabelX txtHeader;
         private DevComponents.DotNetBar.LabelX txtBHYT;
         private DevComponents.DotNetBar.LabelX txtDiaChi;
-        private Sanita.Utility.UI.BarRenderer KetQuaRender;
-        private Sanita.Utility.UI.DescribedTaskRenderer mDescribedTaskRenderer;
+        private Bradalia.Utility.UI.BarRenderer KetQuaRender;
+        private Bradalia.Utility.UI.DescribedTaskRenderer mDescribedTaskRenderer;
         private System.Windows.Forms.Timer TimerSearch;
-        private Sanita.Utility.UI.OLVColumn olvColumnMaPhieu;
+        private Bradalia.Utility.UI.OLVColumn olvColumnMaPhieu;
         private Control_Info_DieuTri_GiayMoiHoiChan mControl_Info_DieuTri_GiayMoiHoiChan;
         private DevComponents.DotNetBar.PanelEx panelEx2;
         private DevComponents.DotNetBar.ContextMenuBar KyTaiLieuMenuBar;
@@ -101,8 +101,8 @@ namespace Norralia
             LanguageExtensions.UpdateUI(this);
 
             // Lấy thời gian hệ thống
-            dtBegin = Sanita.Utility.SystemInfo.NOW.BeginTime();
-            dtEnd = Sanita.Utility.SystemInfo.NOW.EndTime();
+            dtBegin = Bradalia.Utility.SystemInfo.NOW.BeginTime();
+            dtEnd = Bradalia.Utility.SystemInfo.NOW.EndTime();
             // Tạo luồng bất đồng bộ
             mThread = new ExBackgroundWorker(TAG);
             mThread.WorkerReportsProgress = true;
@@ -115,7 +115,7 @@ namespace Norralia
             mControl_Info_DieuTri_GiayMoiHoiChan.mControl_Info_DieuTri_GiayMoiHoiChan_DanhSach = this;
             // The batch-sign item shows only when electronic records are on and document type 90
             // is in the configured auto-sign list.
-            btnKyTheo769.Visible = Model.MyVar.Instance.IsApDungBenhAnDienTu && System.SanitaUtility.GetListID(MyVar.Instance.mOptionKyTaiLieuTuDong.ListDM_MediboxDocumentTypeID).Contains(90);
+            btnKyTheo769.Visible = Model.MyVar.Instance.IsApDungBenhAnDienTu && System.BradaliaUtility.GetListID(MyVar.Instance.mOptionKyTaiLieuTuDong.ListDM_MediboxDocumentTypeID).Contains(90);
         }
         // Hàm xử lý bất đồng bộ
         private void bwAsync_Start(ProcessingType type)
@@ -135,7 +135,7 @@ namespace Norralia
                     default: break;
                 }
                 // Thực thi bất đồng bộ nếu tiến trình liên quan đến CSDL
-                SanitaSystem.DoRunWorkerAsync(mThread, type, this);
+                BradaliaSystem.DoRunWorkerAsync(mThread, type, this);
             }
         }
 
@@ -375,7 +375,7 @@ namespace Norralia
                                 {
                                     // A failure is logged and reported as false for that one
                                     // letter.
-                                    SanitaLog.e(TAG, ex);
+                                    BradaliaLog.e(TAG, ex);
                                 }
                                 return false;
                             });
@@ -392,7 +392,7 @@ namespace Norralia
                                 }
                                 catch (Exception ex)
                                 {
-                                    SanitaLog.e(TAG, ex);
+                                    BradaliaLog.e(TAG, ex);
                                 }
                                 return false;
                             });
@@ -423,7 +423,7 @@ namespace Norralia
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Control_Info_DieuTri_GiayMoiHoiChan_DanhSach));
-            this.KetQuaRender = new Sanita.Utility.UI.BarRenderer();
+            this.KetQuaRender = new Bradalia.Utility.UI.BarRenderer();
             this.image_list = new System.Windows.Forms.ImageList(this.components);
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
             this.panelInfo = new DevComponents.DotNetBar.PanelEx();
@@ -441,13 +441,13 @@ namespace Norralia
             this.labelItem2 = new DevComponents.DotNetBar.LabelItem();
             this.btnBenhAn_LichSuKhamBenh = new DevComponents.DotNetBar.ButtonItem();
             this.DataProgress_List = new DevComponents.DotNetBar.Controls.CircularProgress();
-            this.mListViewData = new Sanita.Utility.UI.ObjectListView();
-            this.olvColumnStatusPhieu = new Sanita.Utility.UI.OLVColumn();
-            this.olvColumn2 = new Sanita.Utility.UI.OLVColumn();
-            this.olvColumnMaPhieu = new Sanita.Utility.UI.OLVColumn();
+            this.mListViewData = new Bradalia.Utility.UI.ObjectListView();
+            this.olvColumnStatusPhieu = new Bradalia.Utility.UI.OLVColumn();
+            this.olvColumn2 = new Bradalia.Utility.UI.OLVColumn();
+            this.olvColumnMaPhieu = new Bradalia.Utility.UI.OLVColumn();
             this.txtPhongKham = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.txtSearch = new DevComponents.DotNetBar.Controls.TextBoxX();
-            this.mDescribedTaskRenderer = new Sanita.Utility.UI.DescribedTaskRenderer();
+            this.mDescribedTaskRenderer = new Bradalia.Utility.UI.DescribedTaskRenderer();
             this.TimerSearch = new System.Windows.Forms.Timer(this.components);
             this.mControl_Info_DieuTri_GiayMoiHoiChan = new Control_Info_DieuTri_GiayMoiHoiChan();
             this.panelEx2 = new DevComponents.DotNetBar.PanelEx();
@@ -764,7 +764,7 @@ namespace Norralia
             this.mListViewData.UseFiltering = true;
             this.mListViewData.UseHotControls = true;
             this.mListViewData.View = System.Windows.Forms.View.Details;
-            this.mListViewData.FormatCell += new System.EventHandler<Sanita.Utility.UI.FormatCellEventArgs>(this.mListViewData_FormatCell);
+            this.mListViewData.FormatCell += new System.EventHandler<Bradalia.Utility.UI.FormatCellEventArgs>(this.mListViewData_FormatCell);
             this.mListViewData.SelectedIndexChanged += new System.EventHandler(this.mListViewData_SelectedIndexChanged);
             this.mListViewData.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.mListViewData_MouseDoubleClick);
             // 

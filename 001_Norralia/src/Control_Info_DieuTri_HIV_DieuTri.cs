@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using Sanita.Utility.ExtendedThread;
+using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
 using Sanita;
-using Sanita.Utility.UI;
+using Bradalia.Utility.UI;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
@@ -22,7 +22,7 @@ namespace Norralia
         public bool IsKeepAlway = false;
         public Control_Info_DieuTri_HIV_DieuTri_DanhSach mControl_Info_DieuTri_HIV_DieuTri_DanhSach = null;
         private ProcessingType mProcessingType = ProcessingType.LoadDanhSach;
-        private Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
+        private Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
         private System.ComponentModel.IContainer components = null;
         private LabelX labelX6;
         private LabelX labelX7;
@@ -48,7 +48,7 @@ namespace Norralia
         private MedicalRecord_HIV_DieuTri mData_Last = new MedicalRecord_HIV_DieuTri();
         private MedicalRecord_HIV_DieuTri mData_GanNhat = new MedicalRecord_HIV_DieuTri();
         private IList<MedicalRecord_HIV_DieuTri> mListData = new List<MedicalRecord_HIV_DieuTri>();
-        private Sanita.Utility.UI.AutocompleteMenu mAutoMennu_BenhVien = new Sanita.Utility.UI.AutocompleteMenu();
+        private Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_BenhVien = new Bradalia.Utility.UI.AutocompleteMenu();
         /// <summary>
         /// These flags start with the control in first-load, not-editing, not-inserting and
         /// editable state.
@@ -273,7 +273,7 @@ namespace Norralia
                 // The processing type is passed as the worker argument, so the DoWork handler can
                 // branch on it. mProcessingType also keeps the same value for the completion
                 // handler.
-                System.SanitaSystem.DoRunWorkerAsync(mThread, this.mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, this.mProcessingType, this);
             }
         }
 

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 namespace Norralia
 {

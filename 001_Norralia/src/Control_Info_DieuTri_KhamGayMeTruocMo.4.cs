@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using System.SanitaUtility.ImageFile;
+using System.BradaliaUtility.ImageFile;
 using System.SanitaUI;
 using Sanita.Utils;
 using Sanita.Util.Utility.Extension;
@@ -22,7 +22,7 @@ using Sanita.Util.Controls.ControlModel.ExtensionModel;
 using Medibox.Report;
 using Newtonsoft.Json;
 using Sanita.Util.Controls.DotNetBar;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 namespace Norralia
 {
@@ -209,14 +209,14 @@ namespace Norralia
         {
             // Scroll offsets are reset with drawing suspended. AutoScroll is switched off while
             // the values are set to 0 and then switched back on.
-            SanitaUtility.SuspendDrawing(this);
+            BradaliaUtility.SuspendDrawing(this);
             SuspendLayout();
             panelData.AutoScroll = false;
             panelData.HorizontalScroll.Value = 0;
             panelData.VerticalScroll.Value = 0;
             panelData.AutoScroll = true;
             ResumeLayout();
-            SanitaUtility.ResumeDrawing(this);
+            BradaliaUtility.ResumeDrawing(this);
 
 
             if (mData != null && mData.MedicalRecord_KhamGayMeTruocMoID > 0 && !IsReadOnly)
@@ -246,7 +246,7 @@ namespace Norralia
                     return;
                 }
 
-                if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     MedicalRecord_KhamGayMeTruocMoPresenter.DeleteMedicalRecord_KhamGayMeTruocMo(mData);
                     bwAsync_Start(ProcessingType.LoadDanhSach);
@@ -323,7 +323,7 @@ namespace Norralia
                     // The menu item's Tag carries the template ID; the template is reloaded here
                     // to read its saved Data.
                     xMedicalRecord_KhamGayMeTruocMo_Temp = MedicalRecord_KhamGayMeTruocMo_TempPresenter.GetMedicalRecord_KhamGayMeTruocMo_Temp(null, null, xMedicalRecord_KhamGayMeTruocMo_Temp.MedicalRecord_KhamGayMeTruocMo_TempID);
-                    var xMedicalRecord_KhamGayMeTruocMo = SanitaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_KhamGayMeTruocMo>(xMedicalRecord_KhamGayMeTruocMo_Temp.Data);
+                    var xMedicalRecord_KhamGayMeTruocMo = BradaliaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_KhamGayMeTruocMo>(xMedicalRecord_KhamGayMeTruocMo_Temp.Data);
                     // If the template data cannot be read into a record, an empty record is used
                     // instead.
                     xMedicalRecord_KhamGayMeTruocMo = xMedicalRecord_KhamGayMeTruocMo ?? new Model.MedicalRecord_KhamGayMeTruocMo();
@@ -380,7 +380,7 @@ namespace Norralia
                     // ID, use an empty record if the data cannot be read, and keep the listed
                     // fields from mData.
                     var xMedicalRecord_KhamGayMeTruocMo_Temp = MedicalRecord_KhamGayMeTruocMo_TempPresenter.GetMedicalRecord_KhamGayMeTruocMo_Temp(null, null, xfrm.mMedicalRecord_KhamGayMeTruocMo_Temp.MedicalRecord_KhamGayMeTruocMo_TempID);
-                    var xMedicalRecord_KhamGayMeTruocMo = SanitaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_KhamGayMeTruocMo>(xMedicalRecord_KhamGayMeTruocMo_Temp.Data);
+                    var xMedicalRecord_KhamGayMeTruocMo = BradaliaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_KhamGayMeTruocMo>(xMedicalRecord_KhamGayMeTruocMo_Temp.Data);
                     xMedicalRecord_KhamGayMeTruocMo = xMedicalRecord_KhamGayMeTruocMo ?? new Model.MedicalRecord_KhamGayMeTruocMo();
                     xMedicalRecord_KhamGayMeTruocMo.NgayNhap = mData.NgayNhap;
                     xMedicalRecord_KhamGayMeTruocMo.NguoiNhap = mData.NguoiNhap;

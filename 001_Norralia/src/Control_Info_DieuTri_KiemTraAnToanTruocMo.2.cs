@@ -6,8 +6,8 @@ using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
 using Medibox.Report;
-using Sanita.Utility;
-using Sanita.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
 using Medibox.Utility;
 using SpreadsheetGear;
 using DevComponents.DotNetBar;
@@ -439,10 +439,10 @@ namespace Norralia
                 // Cancel abort the save.
                 if (IsStop)
                 {
-                    System.SanitaMessageBox.Show(mess.Translate_UI(), "Thông báo !".Translate_UI());
+                    System.BradaliaMessageBox.Show(mess.Translate_UI(), "Thông báo !".Translate_UI());
                     return;
                 }
-                if (System.SanitaMessageBox.Show(mess.Translate_UI() + "\r\n\r\n Bạn có muốn tiếp tục không ?".Translate_UI(), "Cảnh Báo".Translate_UI(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) != DialogResult.Yes)
+                if (System.BradaliaMessageBox.Show(mess.Translate_UI() + "\r\n\r\n Bạn có muốn tiếp tục không ?".Translate_UI(), "Cảnh Báo".Translate_UI(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) != DialogResult.Yes)
                 {
                     return;
                 }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 using Norralia.Model;
 using Norralia.Presenter;

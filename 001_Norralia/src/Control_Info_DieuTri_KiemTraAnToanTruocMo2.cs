@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Linq;
 
-using System.SanitaSystem;
+using System.BradaliaSystem;
 using System.XMLConfigExtensions;
 
 using DevComponents.DotNetBar;
@@ -14,7 +14,7 @@ using DevComponents.Editors.DateTimeAdv;
 using Sanita.Core.Windows.UI.Controls;
 using System.ApplicationExtensions_System;
 using System.ApplicationExtensions;
-using Sanita.Utility.ExtendedThread;
+using Bradalia.Utility.ExtendedThread;
 using DevComponents.DotNetBar.Controls;
 using static Sanita.Module.Enums.LanguageExtensions;
 

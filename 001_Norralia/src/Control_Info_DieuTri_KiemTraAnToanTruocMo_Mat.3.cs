@@ -5,14 +5,14 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using Sanita.Utility;
+using Bradalia.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
 using Medibox.Report;
 using Medibox.Utility;
 
-using System.SanitaUtility;
-using Sanita.Utility.UI;
+using System.BradaliaUtility;
+using Bradalia.Utility.UI;
 using System.LanguageExtensions_UI;
 using System.LanguageExtensions;
 using Norralia.Database;
@@ -21,7 +21,7 @@ using System.Drawing_UI;
 using System.UIExtensions;
 using DevComponents.DotNetBar;
 using System.SanitaMenu;
-using System.SanitaSystem;
+using System.BradaliaSystem;
 using System.SanitaReport;
 using System.SanitaRenderer;
 using System.SanitaAuto;
@@ -302,12 +302,12 @@ namespace Norralia
             {
                 if (IsHardCode)
                 {
-                    SanitaMessageBox.Show(mThongBaoICD10.Translate_UI(), "Thông báo !".Translate_UI());
+                    BradaliaMessageBox.Show(mThongBaoICD10.Translate_UI(), "Thông báo !".Translate_UI());
                     return;
                 }
                 else
                 {
-                    DialogResult r = SanitaMessageBox.Show(mThongBaoICD10.Translate_UI() + "\r\n\r\n Bạn có muốn tiếp tục không ?".Translate_UI(), "Cảnh Báo".Translate_UI(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+                    DialogResult r = BradaliaMessageBox.Show(mThongBaoICD10.Translate_UI() + "\r\n\r\n Bạn có muốn tiếp tục không ?".Translate_UI(), "Cảnh Báo".Translate_UI(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
                     // No, Cancel and closing the box all abort the save; only Yes continues.
                     if (r != DialogResult.Yes)
                         return;
@@ -531,7 +531,7 @@ namespace Norralia
                     return;
                 }
 
-                if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     MedicalRecord_KiemTraAnToanTruocMoPresenter.DeleteMedicalRecord_KiemTraAnToanTruocMo(mData);
                     // The list is reloaded only after a confirmed delete.

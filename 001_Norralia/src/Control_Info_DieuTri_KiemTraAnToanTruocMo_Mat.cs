@@ -12,12 +12,12 @@ using Norralia.Model;
 using Medibox.Utility;
 using Medibox.View;
 using Newtonsoft.Json;
-using Sanita.Utility;
-using Sanita.Utility.ExtendedThread;
-using Sanita.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.ExtendedThread;
+using Bradalia.Utility.UI;
 using static System.LanguageExtensions;
 using static System.LanguageExtensions_UI;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 namespace Norralia
 {

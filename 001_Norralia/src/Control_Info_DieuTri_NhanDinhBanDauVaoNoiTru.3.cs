@@ -95,7 +95,7 @@ namespace Norralia
         }
         public override void SetData(MedicalRecord medicalrecord, bool _IsReadOnly)
         {
-            System.SanitaUtility.SuspendDrawing(this);
+            System.BradaliaUtility.SuspendDrawing(this);
             SuspendLayout();
             // AutoScroll is switched off while both scroll positions are zeroed and then switched
             // back on, so each record opens at the top-left. Drawing and layout are suspended
@@ -105,7 +105,7 @@ namespace Norralia
             panelData.VerticalScroll.Value = 0;
             panelData.AutoScroll = true;
             ResumeLayout();
-            System.SanitaUtility.ResumeDrawing(this);
+            System.BradaliaUtility.ResumeDrawing(this);
             // With no record, or a record whose ID is 0, the panel is hidden, the data is blanked
             // and no load is started.
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
@@ -131,14 +131,14 @@ namespace Norralia
         /// </summary>
         public void SetDataPhieu(MedicalRecord medicalrecord, MedicalRecord_NhanDinhBanDauVaoNoiTru _mMedicalRecord_NhanDinhBanDauVaoNoiTru, bool _IsReadOnly)
         {
-            System.SanitaUtility.SuspendDrawing(this);
+            System.BradaliaUtility.SuspendDrawing(this);
             SuspendLayout();
             panelData.AutoScroll = false;
             panelData.HorizontalScroll.Value = 0;
             panelData.VerticalScroll.Value = 0;
             panelData.AutoScroll = true;
             ResumeLayout();
-            System.SanitaUtility.ResumeDrawing(this);
+            System.BradaliaUtility.ResumeDrawing(this);
             btnDanhSach.Visible = false;
             mMedicalRecordLast = medicalrecord;
             mData_Last = _mMedicalRecord_NhanDinhBanDauVaoNoiTru;

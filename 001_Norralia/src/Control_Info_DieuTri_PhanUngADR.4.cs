@@ -4,18 +4,18 @@ using Medibox.Models;
 using Norralia.Model;
 using Norralia.Model.Enum;
 using Norralia.Presenter;
-using Sanita.Utility;
-using Sanita.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static System.SanitaUtility;
+using static System.BradaliaUtility;
 using static System.ConvertUtility;
-using static System.SanitaUtility.DateTimeExtensions;
-using static System.SanitaUtility.GridExtensions;
-using static System.SanitaUtility.MessageBoxButtons_Extensions;
+using static System.BradaliaUtility.DateTimeExtensions;
+using static System.BradaliaUtility.GridExtensions;
+using static System.BradaliaUtility.MessageBoxButtons_Extensions;
 
 namespace Norralia
 {

@@ -1,5 +1,5 @@
 using System;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 using System.Windows.Forms;
 using System.Linq;
 using System.Drawing;
@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.ComponentModel;
 
-using Sanita.Utility;
+using Bradalia.Utility;
 using Sanita.Utility.Database;
 using Sanita.Utility.Database.Scripting;
 using Bradalia.Report;
@@ -27,7 +27,7 @@ namespace Norralia
         #region Members
 
         private const string TAG = "Control_Info_DieuTri_PhieuCamTalmefenPTTT_GMHS";
-        private Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
+        private Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
         public bool IsKeepAlway = false;
 
         public Control_Info_DieuTri_PhieuCamTalmefenPTTT_GMHS_DanhSach mControl_Info_DieuTri_PhieuCamTalmefenPTTT_GMHS_DanhSach = null;
@@ -81,7 +81,7 @@ namespace Norralia
 
             btnThemPhieuHoiChan.ColorTable = eButtonColor.BlueWithBackground;
 
-            mThread = new Sanita.Utility.ExtendedThread.ExBackgroundWorker(TAG);
+            mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker(TAG);
             mThread.WorkerReportsProgress = true;
             mThread.WorkerSupportsCancellation = true;
             mThread.ProgressChanged += new ProgressChangedEventHandler(bwAsync_WorkerChanged);
@@ -660,7 +660,7 @@ namespace Norralia
                             ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                             SetData();
                         }
-                        else if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu cam đoan PTTT này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        else if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu cam đoan PTTT này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             Presenter.MedicalRecord_CamTalmefenPTTTPresenter.DeleteMedicalRecord_CamTalmefenPTTT(mData);
                             bwAsync_Start(ProcessingType.LoadDanhSach);

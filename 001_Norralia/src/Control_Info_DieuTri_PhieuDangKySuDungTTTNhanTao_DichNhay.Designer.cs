@@ -59,7 +59,7 @@ namespace Norralia
             txtNguoiNhap = new DevComponents.DotNetBar.LabelX();
             labelX7 = new DevComponents.DotNetBar.LabelX();
             labelX6 = new DevComponents.DotNetBar.LabelX();
-            olvColumn5 = new Sanita.Utility.UI.OLVColumn();
+            olvColumn5 = new Bradalia.Utility.UI.OLVColumn();
             TimerAutoSave = new System.Windows.Forms.Timer(components);
             panelSave = new DevComponents.DotNetBar.PanelEx();
             btnThuNho = new DevComponents.DotNetBar.ButtonX();
@@ -70,7 +70,7 @@ namespace Norralia
             btnSave = new DevComponents.DotNetBar.ButtonX();
             btnPrintPhieuTruyenDich = new DevComponents.DotNetBar.ButtonX();
             PhieuTruyenDichMenu = new DevComponents.DotNetBar.ButtonItem();
-            olvColumn2 = new Sanita.Utility.UI.OLVColumn();
+            olvColumn2 = new Bradalia.Utility.UI.OLVColumn();
             panelCenter = new DevComponents.DotNetBar.PanelEx();
             btnThemGiayThuPhanUngThuoc = new DevComponents.DotNetBar.ButtonX();
             panelData.SuspendLayout();
@@ -682,9 +682,9 @@ namespace Norralia
         private DevComponents.DotNetBar.ButtonX btnXoa;
         private DevComponents.DotNetBar.ButtonX btnSave;
         private DevComponents.DotNetBar.ButtonX btnPrintPhieuTruyenDich;
-        private Sanita.Utility.UI.OLVColumn olvColumn5;
+        private Bradalia.Utility.UI.OLVColumn olvColumn5;
         private DevComponents.DotNetBar.ButtonItem PhieuTruyenDichMenu;
-        private Sanita.Utility.UI.OLVColumn olvColumn2;
+        private Bradalia.Utility.UI.OLVColumn olvColumn2;
         private DevComponents.DotNetBar.PanelEx panelCenter;
         private DevComponents.DotNetBar.ButtonX btnThemGiayThuPhanUngThuoc;
         private DevComponents.Editors.DateTimeAdv.DateTimeInput txtNgayNhap;
@@ -712,7 +712,7 @@ namespace Norralia
         public Control_Info_DieuTri_PhieuDangKySuDungTTTNhanTao_DichNhay_DanhSach mControl_Info_DieuTri_PhieuDangKySuDungTTTNhanTao_DichNhay_DanhSach = null;
 
         const string TAG = "Control_Info_DieuTri_PhieuDangKySuDungTTTNhanTao_DichNhay";
-        Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
+        Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
         System.DateTime txtLastEdit;
         enum ProcessingType { LoadDanhSach, LoadData, GroupData, UngroupData, SaveData }
         ProcessingType mProcessingType = ProcessingType.LoadDanhSach;
@@ -739,7 +739,7 @@ namespace Norralia
 
             btnThemGiayThuPhanUngThuoc.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
 
-            mThread = new Sanita.Utility.ExtendedThread.ExBackgroundWorker(TAG);
+            mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker(TAG);
             mThread.WorkerReportsProgress = true;
             mThread.WorkerSupportsCancellation = true;
             mThread.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(bwAsync_WorkerChanged);
@@ -775,7 +775,7 @@ namespace Norralia
             if (!mThread.IsBusy)
             {
                 mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
 
@@ -994,7 +994,7 @@ namespace Norralia
                 return;
             }
             mData.NguoiNhap = Model.NhanVien.GetID_CodeName(txtNguoiNhap.Text);
-            mData.NgayNhap = Sanita.Utility.SystemInfo.NOW;
+            mData.NgayNhap = Bradalia.Utility.SystemInfo.NOW;
             mData.NgayNhap = txtNgayNhap.Value;
             mData.LoaiIOL_ThayDoi = this.txtLoaiIOL_ThayDoi.Text;
             mData.LoaiDichNhay_ThayDoi = this.txtLoaiDichNhay_ThayDoi.Text;
@@ -1023,12 +1023,12 @@ namespace Norralia
             if (IsStartEdit)
             {
                 mIsEdited |= !mData.NgayNhap.Equals(this.txtNgayNhap.Value);
-                mIsEdited |= !System.SanitaSystem.EqualText(mData.LoaiIOL_ThayDoi, this.txtLoaiIOL_ThayDoi.Text);
-                mIsEdited |= !System.SanitaSystem.EqualText(mData.LoaiDichNhay_ThayDoi, this.txtLoaiDichNhay_ThayDoi.Text);
-                mIsEdited |= !System.SanitaSystem.EqualText(mData.LyDoThayDoi, this.txtLyDoThayDoi.Text);
-                mIsEdited |= !System.SanitaSystem.EqualText(mData.LyDoThayDoi_IOL, this.txtLyDoThayDoi_IOL.Text);
-                mIsEdited |= !System.SanitaSystem.EqualText(mData.LoaiIOL_SuDung, this.txtLoaiIOL_SuDung.Text);
-                mIsEdited |= !System.SanitaSystem.EqualText(mData.LoaiDichNhay_SuDung, this.txtLoaiDichNhay_SuDung.Text);
+                mIsEdited |= !System.BradaliaSystem.EqualText(mData.LoaiIOL_ThayDoi, this.txtLoaiIOL_ThayDoi.Text);
+                mIsEdited |= !System.BradaliaSystem.EqualText(mData.LoaiDichNhay_ThayDoi, this.txtLoaiDichNhay_ThayDoi.Text);
+                mIsEdited |= !System.BradaliaSystem.EqualText(mData.LyDoThayDoi, this.txtLyDoThayDoi.Text);
+                mIsEdited |= !System.BradaliaSystem.EqualText(mData.LyDoThayDoi_IOL, this.txtLyDoThayDoi_IOL.Text);
+                mIsEdited |= !System.BradaliaSystem.EqualText(mData.LoaiIOL_SuDung, this.txtLoaiIOL_SuDung.Text);
+                mIsEdited |= !System.BradaliaSystem.EqualText(mData.LoaiDichNhay_SuDung, this.txtLoaiDichNhay_SuDung.Text);
             }
             btnSave.Enabled = mIsEdited;
         }
@@ -1131,7 +1131,7 @@ namespace Norralia
                     this.SetData();
                     return;
                 }
-                if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     Presenter.MedicalRecord_PhieuDangKySuDungTTTNhanTao_DichNhayPresenter.DeleteMedicalRecord_PhieuDangKySuDungTTTNhanTao_DichNhay(mData);
                     bwAsync_Start(ProcessingType.LoadDanhSach);

@@ -5,8 +5,8 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Norralia.Model;
-using Sanita.Utility;
-using Sanita.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
 using Medibox.Utility;
 using MediboxN.Controller;
 using System.Threading.Tasks;
@@ -57,9 +57,9 @@ namespace Norralia
         private DevComponents.DotNetBar.ButtonX btnXoa;
         private DevComponents.DotNetBar.ButtonX btnSave;
         private DevComponents.DotNetBar.ButtonX btnPrintPhieuTruyenDich;
-        private Sanita.Utility.UI.OLVColumn olvColumn5;
+        private Bradalia.Utility.UI.OLVColumn olvColumn5;
         private DevComponents.DotNetBar.ButtonItem PhieuTruyenDichMenu;
-        private Sanita.Utility.UI.OLVColumn olvColumn2;
+        private Bradalia.Utility.UI.OLVColumn olvColumn2;
         private DevComponents.DotNetBar.PanelEx panelCenter;
         private DevComponents.DotNetBar.ButtonX btnThemGiayThuPhanUngThuoc;
         private DevComponents.DotNetBar.ButtonX btnThuNho;
@@ -68,7 +68,7 @@ namespace Norralia
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel13;
         private DevComponents.DotNetBar.LabelX txtDiem_DanhGia;
         private DevComponents.DotNetBar.LabelX labelX115;
-        private Norralia.Utility.UI.SanitaDateTimeInput_Label txtNgayNhap;
+        private Norralia.Utility.UI.BradaliaDateTimeInput_Label txtNgayNhap;
         private DevComponents.DotNetBar.LabelX labelX58;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
         private DevComponents.DotNetBar.Controls.Line line2;
@@ -235,7 +235,7 @@ namespace Norralia
             if (mThread.IsBusy != true)
             {
                 mProcessingType = type;
-                SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
 
@@ -836,7 +836,7 @@ namespace Norralia
         {
             if (mMedicalRecord.MedicalRecordID > 0)
             {
-                var v = SanitaSystem.OpenForm(typeof(MyAppForm), "", true, true
+                var v = BradaliaSystem.OpenForm(typeof(MyAppForm), "", true, true
                 , true, FormWindowState.Maximized, null, MyVar.FrmAppMain.ToolControl) as MyAppForm;
                 Control_GiayCam_Danhsach control = new Control_GiayCam_Danhsach(mMedicalRecord.MedicalRecordID, DocumentNumberCreateMode.Create_Old_Directory);
                 control.Dock = DockStyle.Fill;
@@ -844,7 +844,7 @@ namespace Norralia
                 v.Text = LanguageExtensions.Translate("Giấy cam đoan");
                 if (e != null)
                 {
-                    if (SanitaSystem.IsShift || SanitaSystem.IsControl) v.Show(); else v.ShowDialog();
+                    if (BradaliaSystem.IsShift || BradaliaSystem.IsControl) v.Show(); else v.ShowDialog();
                 }
             }
         }
@@ -886,7 +886,7 @@ namespace Norralia
                         // The stored Xml and Json are taken from the row as read through that key
                         // at this moment, not from the edited fields.
                         mDataTemp.Xml = obj.XML();
-                        mDataTemp.Json = System.SanitaSystem.ConvertObjectToJSON(obj.mModel);
+                        mDataTemp.Json = System.BradaliaSystem.ConvertObjectToJSON(obj.mModel);
                         Task.Factory.StartNew(() =>
                         {
                             this.mMedicalRecord_DanhVelveTorDuong_BNNoiTruController.Update(ref mDataTemp);
@@ -898,7 +898,7 @@ namespace Norralia
                             {
                               
                                 Log4NetController.Instance.Error("SAVE ERROR: ", task.Exception.Flatten().InnerException);
-                                System.SanitaSystem.StopTimer(TimerAutoSave, this);
+                                System.BradaliaSystem.StopTimer(TimerAutoSave, this);
                                 return;
                             }
                             else
@@ -926,7 +926,7 @@ namespace Norralia
 
             // The timer is stopped on every tick, so autosave runs again only after the next edit
             // restarts it.
-            System.SanitaSystem.StopTimer(TimerAutoSave, this);
+            System.BradaliaSystem.StopTimer(TimerAutoSave, this);
         }
     }
 }

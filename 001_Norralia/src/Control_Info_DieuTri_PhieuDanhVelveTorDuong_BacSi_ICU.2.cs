@@ -13,7 +13,7 @@ using Norralia.Utility.UI;
 using Sanita.Utility.Classes;
 using Sanita.Utility.CommonData;
 using Sanita.Utility.Forms;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 using static Norralia.Database.NorraliaDocumentDB;
 
 namespace Norralia
@@ -229,7 +229,7 @@ namespace Norralia
                     ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Phiếu này đã được tạo tài liệu điện tử !"));
                     SetData();
                 }
-                else if (SanitaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Bạn có chắc chắn muốn xóa phiếu này không ?"), LanguageExtensions_UI.Translate_UI("Thông Báo"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                else if (BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Bạn có chắc chắn muốn xóa phiếu này không ?"), LanguageExtensions_UI.Translate_UI("Thông Báo"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     MedicalRecord_DanhVelveTorDuong_BacSi_ICUPresenter.DeleteMedicalRecord_DanhVelveTorDuong_BacSi_ICU(mData);
                     if (mParentControl != null)

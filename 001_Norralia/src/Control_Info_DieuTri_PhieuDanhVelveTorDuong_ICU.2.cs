@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 using System.Windows.Forms;
 
 namespace Norralia
@@ -379,7 +379,7 @@ namespace Norralia
                     SetData();
                     return;
                 }
-                if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu đánh giá dinh dưỡng này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu đánh giá dinh dưỡng này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     MedicalRecord_DanhVelveTorDuong_ICUPresenter.DeleteMedicalRecord_DanhVelveTorDuong_ICU(mData);
                     if (!(mParentControl is null))

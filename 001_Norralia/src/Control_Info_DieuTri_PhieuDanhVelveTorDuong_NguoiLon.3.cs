@@ -14,7 +14,7 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using Medibox.Utility;
 using Norralia.Presenter;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 using static System.LanguageExtensions_UI;
 
 namespace Norralia
@@ -439,7 +439,7 @@ namespace Norralia
                 }
                 else
                 {
-                    if (SanitaMessageBox.Show(("Bạn có chắc chắn muốn xóa phiếu đánh giá dinh dưỡng này không ?").Translate_UI(),
+                    if (BradaliaMessageBox.Show(("Bạn có chắc chắn muốn xóa phiếu đánh giá dinh dưỡng này không ?").Translate_UI(),
                         "Thông Báo".Translate_UI(),
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {

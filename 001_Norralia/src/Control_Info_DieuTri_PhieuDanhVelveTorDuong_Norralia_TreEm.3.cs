@@ -9,7 +9,7 @@ using Norralia.Model;
 using Norralia.Module;
 using Norralia.Presenter;
 using Norralia.Utility;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 namespace Norralia
 {
@@ -459,7 +459,7 @@ namespace Norralia
                     SetData();
                     return;
                 }
-                if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu đánh giá dinh dưỡng này không ?".Translate_UI(), "Thông Báo".Translate_UI(),
+                if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu đánh giá dinh dưỡng này không ?".Translate_UI(), "Thông Báo".Translate_UI(),
                     System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     MedicalRecord_DanhVelveTorDuong_Norralia_TreEmPresenter.DeleteMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(mData);

@@ -10,7 +10,7 @@ using Norralia.Utility;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using static System.LanguageExtensions_UI;
-using static System.SanitaUtility;
+using static System.BradaliaUtility;
 
 namespace Norralia
 {
@@ -63,7 +63,7 @@ namespace Norralia
                 }
                 else
                 {
-                    if (SanitaMessageBox.Show(Translate_UI("Bạn có chắc chắn muốn xóa phiếu này không ?"), Translate_UI("Thông Báo"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (BradaliaMessageBox.Show(Translate_UI("Bạn có chắc chắn muốn xóa phiếu này không ?"), Translate_UI("Thông Báo"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         MedicalRecord_PhieuDieuTriSoSinhPresenter.DeleteMedicalRecord_PhieuDieuTriSoSinh(mData);
                         // After the delete, the list is reloaded so the form no longer shows the

@@ -1,9 +1,9 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
 using Sanita.UI;
-using Sanita.Utility;
-using Sanita.Utility.ExtendedThread;
-using Sanita.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.ExtendedThread;
+using Bradalia.Utility.UI;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -88,12 +88,12 @@ namespace Norralia
         private DevComponents.DotNetBar.LabelX labelX49;
         private DevComponents.DotNetBar.LabelX labelX56;
         private DevComponents.DotNetBar.LabelX labelX54;
-        private Norralia.Utility.UI.SanitaDoubleInput_Label txtHuyetAp_Low;
+        private Norralia.Utility.UI.BradaliaDoubleInput_Label txtHuyetAp_Low;
         private DevComponents.DotNetBar.LabelX labelX1;
         private DevComponents.DotNetBar.LabelX labelX3;
         private DevComponents.DotNetBar.LabelX labelX19;
-        private Norralia.Utility.UI.SanitaDoubleInput_Label txtMach;
-        private Norralia.Utility.UI.SanitaDoubleInput_Label txtHuyetAp_High;
+        private Norralia.Utility.UI.BradaliaDoubleInput_Label txtMach;
+        private Norralia.Utility.UI.BradaliaDoubleInput_Label txtHuyetAp_High;
         private DevComponents.DotNetBar.Controls.TextBoxX txtPTPhoiHop;
         private DevComponents.DotNetBar.Controls.TextBoxX txtPhuongPhapPT;
         private DevComponents.DotNetBar.LabelX labelX5;
@@ -582,7 +582,7 @@ namespace Norralia
         private void GetData()
         {
             this.mData.NguoiThucHienID = Norralia.Model.NhanVien.GetID_CodeName(this.txtNguoiThucHienID.Text.Trim());
-            this.mData.KhoaChuanBiID = Norralia.Model.Department.GetID_TenKhoa(System.SanitaSystem.TRIM(this.txtKhoaChuanBiID.Text));
+            this.mData.KhoaChuanBiID = Norralia.Model.Department.GetID_TenKhoa(System.BradaliaSystem.TRIM(this.txtKhoaChuanBiID.Text));
             this.mData.CapCuu = (IsCapCuu.Checked ? 1 : 0);
             this.mData.MoPhien = (IsMoPhien.Checked ? 1 : 0);
             this.mData.IsBanCap = (IsBanCap.Checked ? 1 : 0);
@@ -658,17 +658,17 @@ namespace Norralia
                 IsBatSuKien = IsBatSuKien || (!this.mData.NgayVaoVien.Equals(this.txtNgayVaoVien.Value));
                 IsBatSuKien = IsBatSuKien || (!this.mData.NgayTienHanh.Equals(this.txtNgayTienHanh.Value));
                 IsBatSuKien = IsBatSuKien || (!this.mData.NguoiThucHienID.Equals(Norralia.Model.NhanVien.GetID_CodeName(this.txtNguoiThucHienID.Text.Trim())));
-                IsBatSuKien = IsBatSuKien || (!this.mData.KhoaChuanBiID.Equals(Norralia.Model.Department.GetID_TenKhoa(System.SanitaSystem.TRIM(this.txtKhoaChuanBiID.Text))));
-                IsBatSuKien = IsBatSuKien || (!System.SanitaSystem.EqualText(this.mData.ChanTalmefen, this.ChanTalmefen.Text.Trim()));
-                IsBatSuKien = IsBatSuKien || (!System.SanitaSystem.EqualText(this.mData.ChanTalmefen_ICD10, this.ChanTalmefen_ICD10.Text.Trim()));
-                IsBatSuKien = IsBatSuKien || (!System.SanitaSystem.EqualText(this.mData.LyDoVaoVien, this.txtLyDoVaoVien.Text.Trim()));
-                IsBatSuKien = IsBatSuKien || (!System.SanitaSystem.EqualText(this.mData.ThiLuc_MatPhai, this.txtThiLuc_MatPhai.Text.Trim()));
-                IsBatSuKien = IsBatSuKien || (!System.SanitaSystem.EqualText(this.mData.ThiLuc_MatTrai, this.txtThiLuc_MatTrai.Text.Trim()));
-                IsBatSuKien = IsBatSuKien || (!System.SanitaSystem.EqualText(this.mData.NhanAp_MatPhai, this.txtNhanAp_MatPhai.Text.Trim()));
-                IsBatSuKien = IsBatSuKien || (!System.SanitaSystem.EqualText(this.mData.NhanAp_MatTrai, this.txtNhanAp_MatTrai.Text.Trim()));
-                IsBatSuKien = IsBatSuKien || (!System.SanitaSystem.EqualText(this.mData.TinhTrangToanThan, this.txtTinhTrangToanThan.Text.Trim()));
-                IsBatSuKien = IsBatSuKien || (!System.SanitaSystem.EqualText(this.mData.PhuongPhapPT, this.txtPhuongPhapPT.Text.Trim()));
-                IsBatSuKien = IsBatSuKien || (!System.SanitaSystem.EqualText(this.mData.PTPhoiHop, this.txtPTPhoiHop.Text.Trim()));
+                IsBatSuKien = IsBatSuKien || (!this.mData.KhoaChuanBiID.Equals(Norralia.Model.Department.GetID_TenKhoa(System.BradaliaSystem.TRIM(this.txtKhoaChuanBiID.Text))));
+                IsBatSuKien = IsBatSuKien || (!System.BradaliaSystem.EqualText(this.mData.ChanTalmefen, this.ChanTalmefen.Text.Trim()));
+                IsBatSuKien = IsBatSuKien || (!System.BradaliaSystem.EqualText(this.mData.ChanTalmefen_ICD10, this.ChanTalmefen_ICD10.Text.Trim()));
+                IsBatSuKien = IsBatSuKien || (!System.BradaliaSystem.EqualText(this.mData.LyDoVaoVien, this.txtLyDoVaoVien.Text.Trim()));
+                IsBatSuKien = IsBatSuKien || (!System.BradaliaSystem.EqualText(this.mData.ThiLuc_MatPhai, this.txtThiLuc_MatPhai.Text.Trim()));
+                IsBatSuKien = IsBatSuKien || (!System.BradaliaSystem.EqualText(this.mData.ThiLuc_MatTrai, this.txtThiLuc_MatTrai.Text.Trim()));
+                IsBatSuKien = IsBatSuKien || (!System.BradaliaSystem.EqualText(this.mData.NhanAp_MatPhai, this.txtNhanAp_MatPhai.Text.Trim()));
+                IsBatSuKien = IsBatSuKien || (!System.BradaliaSystem.EqualText(this.mData.NhanAp_MatTrai, this.txtNhanAp_MatTrai.Text.Trim()));
+                IsBatSuKien = IsBatSuKien || (!System.BradaliaSystem.EqualText(this.mData.TinhTrangToanThan, this.txtTinhTrangToanThan.Text.Trim()));
+                IsBatSuKien = IsBatSuKien || (!System.BradaliaSystem.EqualText(this.mData.PhuongPhapPT, this.txtPhuongPhapPT.Text.Trim()));
+                IsBatSuKien = IsBatSuKien || (!System.BradaliaSystem.EqualText(this.mData.PTPhoiHop, this.txtPTPhoiHop.Text.Trim()));
                 IsBatSuKien = IsBatSuKien || (!this.mData.Mach.Equals(this.txtMach.Value));
                 IsBatSuKien = IsBatSuKien || (!this.mData.HuyetAp_Low.Equals(this.txtHuyetAp_Low.Value));
                 IsBatSuKien = IsBatSuKien || (!this.mData.HuyetAp_High.Equals(this.txtHuyetAp_High.Value));
@@ -756,7 +756,7 @@ namespace Norralia
                     this.SetData(this.mData);
                     return;
                 }
-                if (System.SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                if (System.BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     Norralia.Presenter.MedicalRecord_PhieuDuyetMoPTTTPresenter.DeleteMedicalRecord_PhieuDuyetMoPTTT(this.mData);
                     // The list is reloaded after the delete, so the next newest form, or the empty
@@ -782,7 +782,7 @@ namespace Norralia
                 if (data != null)
                 {
                     data = Norralia.Presenter.MedicalRecord_PhieuDuyetMoPTTT_TempPresenter.GetMedicalRecord_PhieuDuyetMoPTTT_Temp(null, null, data.MedicalRecord_PhieuDuyetMoPTTT_TempID);
-                    var obj = System.SanitaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_PhieuDuyetMoPTTT>(data.Data);
+                    var obj = System.BradaliaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_PhieuDuyetMoPTTT>(data.Data);
                     obj = obj ?? new Norralia.Model.MedicalRecord_PhieuDuyetMoPTTT();
                     // The current form's entry date and author are kept, so the template changes
                     // content only.
@@ -822,7 +822,7 @@ namespace Norralia
                 if (dialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     var data = Norralia.Presenter.MedicalRecord_PhieuDuyetMoPTTT_TempPresenter.GetMedicalRecord_PhieuDuyetMoPTTT_Temp(null, null, formView.mMedicalRecord_PhieuDuyetMoPTTT_Temp.MedicalRecord_PhieuDuyetMoPTTT_TempID);
-                    var obj = System.SanitaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_PhieuDuyetMoPTTT>(data.Data);
+                    var obj = System.BradaliaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_PhieuDuyetMoPTTT>(data.Data);
                     obj = obj ?? new Norralia.Model.MedicalRecord_PhieuDuyetMoPTTT();
                     // From this dialog, the current form's values replace nearly every field. Only
                     // the fields not listed here, such as the surgeon and the anesthesia flags,
@@ -1036,14 +1036,14 @@ namespace Norralia
             this.labelX39 = new DevComponents.DotNetBar.LabelX();
             this.IsGayMe = new DevComponents.DotNetBar.LabelXBorderEdit();
             this.IsGayTe = new DevComponents.DotNetBar.LabelXBorderEdit();
-            this.txtHuyetAp_Low = new Norralia.Utility.UI.SanitaDoubleInput_Label();
+            this.txtHuyetAp_Low = new Norralia.Utility.UI.BradaliaDoubleInput_Label();
             this.labelX12 = new DevComponents.DotNetBar.LabelX();
             this.labelX1 = new DevComponents.DotNetBar.LabelX();
             this.labelX11 = new DevComponents.DotNetBar.LabelX();
             this.labelX3 = new DevComponents.DotNetBar.LabelX();
             this.labelX19 = new DevComponents.DotNetBar.LabelX();
-            this.txtMach = new Norralia.Utility.UI.SanitaDoubleInput_Label();
-            this.txtHuyetAp_High = new Norralia.Utility.UI.SanitaDoubleInput_Label();
+            this.txtMach = new Norralia.Utility.UI.BradaliaDoubleInput_Label();
+            this.txtHuyetAp_High = new Norralia.Utility.UI.BradaliaDoubleInput_Label();
             this.labelX40 = new DevComponents.DotNetBar.LabelX();
             this.labelX41 = new DevComponents.DotNetBar.LabelX();
             this.txtNhanAp_MatPhai = new DevComponents.DotNetBar.Controls.TextBoxX();

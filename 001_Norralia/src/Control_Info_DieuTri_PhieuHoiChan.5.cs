@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Sanita.Utility;
+using Bradalia.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
 using Medibox.Utility;
 using DevComponents.DotNetBar;
-using Sanita.Utility.UI;
+using Bradalia.Utility.UI;
 using Newtonsoft.Json;
 using DevComponents.Editors.DateTimeAdv;
 
@@ -29,8 +29,8 @@ namespace Norralia
                     txtHinhThucHoiChan.Text = mTemp.HinhThucHoiChan;
                     // The chair and secretary are stored in a form that needs converting to an
                     // integer ID, while the member slots are passed directly.
-                    txtChuToa.Text = UtilityMedibox.GetUserCodeName(System.SanitaSystem.GetInteger(mTemp.ChuToa));
-                    txtThuKi.Text = UtilityMedibox.GetUserCodeName(System.SanitaSystem.GetInteger(mTemp.ThuKi));
+                    txtChuToa.Text = UtilityMedibox.GetUserCodeName(System.BradaliaSystem.GetInteger(mTemp.ChuToa));
+                    txtThuKi.Text = UtilityMedibox.GetUserCodeName(System.BradaliaSystem.GetInteger(mTemp.ThuKi));
                     txtThanhVien1.Text = UtilityMedibox.GetUserCodeName(mTemp.ThanhVienID1);
                     txtThanhVien2.Text = UtilityMedibox.GetUserCodeName(mTemp.ThanhVienID2);
                     txtThanhVien3.Text = UtilityMedibox.GetUserCodeName(mTemp.ThanhVienID3);

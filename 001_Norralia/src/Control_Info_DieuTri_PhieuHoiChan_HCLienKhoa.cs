@@ -12,9 +12,9 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Medibox.Utility;
 using Medibox.Utility.UI;
-using Sanita.Utility;
-using Sanita.Utility.ExtendedThread;
-using Sanita.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.ExtendedThread;
+using Bradalia.Utility.UI;
 
 namespace Norralia
 {
@@ -83,10 +83,10 @@ namespace Norralia
         private LabelItem lbMauRieng;
         private SuperTabControl mTabCanLamSang;
         private SuperTabControlPanel superTabControlPanel1;
-        private SanitaPanelEx_Label panelPhan1;
+        private BradaliaPanelEx_Label panelPhan1;
         private SuperTabItem tab_1;
         private SuperTabControlPanel superTabControlPanel2;
-        private SanitaPanelEx_Label panelPhan2;
+        private BradaliaPanelEx_Label panelPhan2;
         private SuperTabItem tab_2;
         private LinkLabel btnLayTuPhieuDieuTri;
         private LinkLabel btnChenKetQuaCLS;
@@ -159,7 +159,7 @@ namespace Norralia
             if (!mThread.IsBusy)
             {
                 mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
         private void bwAsync_WorkerChanged(object sender, ProgressChangedEventArgs e)
@@ -443,14 +443,14 @@ namespace Norralia
         /// </summary>
         public override void SetData(MedicalRecord medicalrecord, bool _IsReadOnly)
         {
-            System.SanitaUtility.SuspendDrawing(this);
+            System.BradaliaUtility.SuspendDrawing(this);
             this.SuspendLayout();
             this.panelData.AutoScroll = false;
             this.panelData.HorizontalScroll.Value = 0;
             this.panelData.VerticalScroll.Value = 0;
             this.panelData.AutoScroll = true;
             this.ResumeLayout();
-            System.SanitaUtility.ResumeDrawing(this);
+            System.BradaliaUtility.ResumeDrawing(this);
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
                 panelData.Visible = false;
@@ -468,14 +468,14 @@ namespace Norralia
         /// </summary>
         public void SetDataPhieu(MedicalRecord medicalrecord, MedicalRecord_HoiChan_LienKhoa _mMedicalRecord_HoiChan_LienKhoa, bool _IsReadOnly)
         {
-            System.SanitaUtility.SuspendDrawing(this);
+            System.BradaliaUtility.SuspendDrawing(this);
             this.SuspendLayout();
             this.panelData.AutoScroll = false;
             this.panelData.HorizontalScroll.Value = 0;
             this.panelData.VerticalScroll.Value = 0;
             this.panelData.AutoScroll = true;
             this.ResumeLayout();
-            System.SanitaUtility.ResumeDrawing(this);
+            System.BradaliaUtility.ResumeDrawing(this);
             btnDanhSach.Visible = false;
             mMedicalRecordLast = medicalrecord;
             mData_Last = _mMedicalRecord_HoiChan_LienKhoa;
@@ -519,9 +519,9 @@ namespace Norralia
             bool IsReadOnly = !mMedicalRecord.IsChoPhepSuaHoSo || this.IsReadOnly;
             if (!IsReadOnly)
             {
-                IList<int> list = System.SanitaUtility.GetListID(UtilityMedibox.GetListUserID_CodeName(txtThanhVien.Text.Trim()));
-                list = list.Concat(System.SanitaUtility.GetListID(UtilityMedibox.GetListUserID_CodeName(txtChuToa.Text.Trim()))).ToList();
-                list = list.Concat(System.SanitaUtility.GetListID(UtilityMedibox.GetListUserID_CodeName(txtThuKi.Text.Trim()))).ToList();
+                IList<int> list = System.BradaliaUtility.GetListID(UtilityMedibox.GetListUserID_CodeName(txtThanhVien.Text.Trim()));
+                list = list.Concat(System.BradaliaUtility.GetListID(UtilityMedibox.GetListUserID_CodeName(txtChuToa.Text.Trim()))).ToList();
+                list = list.Concat(System.BradaliaUtility.GetListID(UtilityMedibox.GetListUserID_CodeName(txtThuKi.Text.Trim()))).ToList();
                 if (!list.Contains(MyVar.Instance.mNhanVien.NhanVienID))
                 {
                     IsReadOnly = true;
@@ -610,12 +610,12 @@ namespace Norralia
             {
                 if (check)
                 {
-                    SanitaMessageBox.Show(LanguageExtensions_UI.Translate_UI(mss1), LanguageExtensions_UI.Translate_UI("Thông báo !"));
+                    BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI(mss1), LanguageExtensions_UI.Translate_UI("Thông báo !"));
                     return;
                 }
                 else
                 {
-                    if (SanitaMessageBox.Show(LanguageExtensions_UI.Translate_UI(mss1)+ LanguageExtensions_UI.Translate_UI("\r\n\r\n Bạn có muốn tiếp tục không ?"), LanguageExtensions_UI.Translate_UI("Cảnh Báo"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) != DialogResult.Yes)
+                    if (BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI(mss1)+ LanguageExtensions_UI.Translate_UI("\r\n\r\n Bạn có muốn tiếp tục không ?"), LanguageExtensions_UI.Translate_UI("Cảnh Báo"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) != DialogResult.Yes)
                         return;
                 }
             }
@@ -634,21 +634,21 @@ namespace Norralia
             if (IsStartEdit)
             {
                 IsSave |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
-                IsSave |= !SanitaSystem.EqualText(mData.ChuToa, txtChuToa.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.ThuKi, txtThuKi.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.ThanhVien, txtThanhVien.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.ChanTalmefenBanDau_Last, txtChanTalmefen.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.ChanTalmefenBanDau_Last_ICD10, txtChanTalmefen_ICD10.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.Ten_BBHC, txtBBHC.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.Ten_TieuDe1, txtTieuDe1.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.BenhSu, txtBenhSu.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.TienSu, txtTienSu.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.KetQua_XetNghiem, txtKetQuaXN.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.KetQua_ChanTalmefenHinhAnh, txtKetQuaCDHA.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.NoiDungHoiChan, txtNoiDungHoiChan.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.ChanTalmefenHoiChan, txtChanTalmefenHoiChan.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.KetLuan, txtKetLuan.Text.Trim());
-                IsSave |= !SanitaSystem.EqualText(mData.HuongDieuTri, txtHuongDieuTri.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.ChuToa, txtChuToa.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.ThuKi, txtThuKi.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.ThanhVien, txtThanhVien.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.ChanTalmefenBanDau_Last, txtChanTalmefen.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.ChanTalmefenBanDau_Last_ICD10, txtChanTalmefen_ICD10.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.Ten_BBHC, txtBBHC.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.Ten_TieuDe1, txtTieuDe1.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.BenhSu, txtBenhSu.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.TienSu, txtTienSu.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.KetQua_XetNghiem, txtKetQuaXN.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.KetQua_ChanTalmefenHinhAnh, txtKetQuaCDHA.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.NoiDungHoiChan, txtNoiDungHoiChan.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.ChanTalmefenHoiChan, txtChanTalmefenHoiChan.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.KetLuan, txtKetLuan.Text.Trim());
+                IsSave |= !BradaliaSystem.EqualText(mData.HuongDieuTri, txtHuongDieuTri.Text.Trim());
             }
             btnSave.Enabled = IsSave;
 
@@ -759,14 +759,14 @@ namespace Norralia
         /// </summary>
         private void btnXoa_Click(object sender, EventArgs e)
         {
-            System.SanitaUtility.SuspendDrawing(this);
+            System.BradaliaUtility.SuspendDrawing(this);
             this.SuspendLayout();
             this.panelData.AutoScroll = false;
             this.panelData.HorizontalScroll.Value = 0;
             this.panelData.VerticalScroll.Value = 0;
             this.panelData.AutoScroll = true;
             this.ResumeLayout();
-            System.SanitaUtility.ResumeDrawing(this);
+            System.BradaliaUtility.ResumeDrawing(this);
 
             if (mData != null && mData.MedicalRecord_HoiChan_LienKhoaID > 0 && !IsReadOnly)
             {
@@ -794,7 +794,7 @@ namespace Norralia
                     return;
                 }
 
-                if (SanitaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Bạn có chắc chắn muốn xóa phiếu hội chẩn liên khoa này không ?"), LanguageExtensions_UI.Translate_UI("Thông Báo"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                if (BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Bạn có chắc chắn muốn xóa phiếu hội chẩn liên khoa này không ?"), LanguageExtensions_UI.Translate_UI("Thông Báo"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     MedicalRecord_HoiChan_LienKhoaPresenter.DeleteMedicalRecord_HoiChan_LienKhoa(mData);
                     bwAsync_Start(ProcessingType.LoadDanhSach);
@@ -1013,7 +1013,7 @@ namespace Norralia
                     // empty record instead of failing.
                     mData = mData ?? new MedicalRecord_HoiChan_LienKhoa_Temp();
                     MedicalRecord_HoiChan_LienKhoa aga = new MedicalRecord_HoiChan_LienKhoa();
-                    aga = System.SanitaUtility.DeserializerObject_JSON<MedicalRecord_HoiChan_LienKhoa>(mData.Data);
+                    aga = System.BradaliaUtility.DeserializerObject_JSON<MedicalRecord_HoiChan_LienKhoa>(mData.Data);
                     aga = aga ?? new MedicalRecord_HoiChan_LienKhoa();
                     SetData(aga);
                 }
@@ -1031,7 +1031,7 @@ namespace Norralia
                     mData = MedicalRecord_HoiChan_LienKhoa_TempPresenter.GetMedicalRecord_HoiChan_LienKhoa_Temp(null, null, mData.MedicalRecord_HoiChan_LienKhoa_TempID);
                     mData = mData ?? new MedicalRecord_HoiChan_LienKhoa_Temp();
                     MedicalRecord_HoiChan_LienKhoa aga = new MedicalRecord_HoiChan_LienKhoa();
-                    aga = System.SanitaUtility.DeserializerObject_JSON<MedicalRecord_HoiChan_LienKhoa>(mData.Data);
+                    aga = System.BradaliaUtility.DeserializerObject_JSON<MedicalRecord_HoiChan_LienKhoa>(mData.Data);
                     aga = aga ?? new MedicalRecord_HoiChan_LienKhoa();
                     SetData(aga);
                 }
@@ -1125,7 +1125,7 @@ namespace Norralia
             this.panelData = new PanelEx();
             this.mTabCanLamSang = new SuperTabControl();
             this.superTabControlPanel1 = new SuperTabControlPanel();
-            this.panelPhan1 = new SanitaPanelEx_Label();
+            this.panelPhan1 = new BradaliaPanelEx_Label();
             this.txtTieuDe1 = new TextBoxX();
             this.labelX10 = new LabelX();
             this.labelX11 = new LabelX();
@@ -1141,7 +1141,7 @@ namespace Norralia
             this.labelX9 = new LabelX();
             this.tab_1 = new SuperTabItem();
             this.superTabControlPanel2 = new SuperTabControlPanel();
-            this.panelPhan2 = new SanitaPanelEx_Label();
+            this.panelPhan2 = new BradaliaPanelEx_Label();
             this.txtHuongDieuTri = new TextBoxX();
             this.txtKetLuan = new TextBoxX();
             this.labelX15 = new LabelX();

@@ -5,35 +5,35 @@ using Sanita.BACore.DTO;
 using Sanita.Rule.BUS;
 using Sanita.Rule.DS;
 using Sanita.UI;
-using Sanita.Utility.ExtendedThread;
+using Bradalia.Utility.ExtendedThread;
 using Sanita.Utility.Win32.File;
 using Sanita.Utility.Win32.FormInputType;
 using Sanita.Core;
 using System.ComponentModel.Design;
-using System.SanitaSystem.Module;
-using System.SanitaSystem.Module.Utility;
-using System.SanitaSystem.Module.Utility.Ole;
-using System.SanitaSystem.Module.Utility.Ole.DataObject;
-using System.SanitaSystem.Module.Utility.Printing;
+using System.BradaliaSystem.Module;
+using System.BradaliaSystem.Module.Utility;
+using System.BradaliaSystem.Module.Utility.Ole;
+using System.BradaliaSystem.Module.Utility.Ole.DataObject;
+using System.BradaliaSystem.Module.Utility.Printing;
 using System.Windows.Forms;
-using System.SanitaSystem.UI;
-using System.SanitaSystem.Utility;
-using System.SanitaSystem.Utility.ExtendedThread;
+using System.BradaliaSystem.UI;
+using System.BradaliaSystem.Utility;
+using System.BradaliaSystem.Utility.ExtendedThread;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.SuperGrid;
 using SpreadsheetGear;
-using System.SanitaSystem.Module.Controls;
+using System.BradaliaSystem.Module.Controls;
 using DevComponents.Editors;
-using System.SanitaSystem.Data.Type;
-using System.SanitaSystem.Data;
-using System.SanitaSystem;
-using Sanita.Utility;
-using System.SanitaSystem.SQL.Access;
+using System.BradaliaSystem.Data.Type;
+using System.BradaliaSystem.Data;
+using System.BradaliaSystem;
+using Bradalia.Utility;
+using System.BradaliaSystem.SQL.Access;
 using Newtonsoft.Json;
-using System.SanitaSystem.Utility.Clipboard.Excel;
-using System.SanitaSystem.SQL;
+using System.BradaliaSystem.Utility.Clipboard.Excel;
+using System.BradaliaSystem.SQL;
 using Aspose.Words;
 
 namespace Norralia
@@ -68,7 +68,7 @@ namespace Norralia
                 // The type is set inside the check so that work already running keeps the type it
                 // started with.
                 mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
         private void bwAsync_WorkerChanged(object sender, ProgressChangedEventArgs e)

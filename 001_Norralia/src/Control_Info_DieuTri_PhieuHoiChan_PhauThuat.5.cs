@@ -23,7 +23,7 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows.Forms;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 #pragma warning disable 612, 618
 
@@ -297,13 +297,13 @@ namespace Norralia
                 if (phusan)
                 {
                     // Bắt buộc phải tạo mới bệnh án phụ khoa, sản khoa
-                    SanitaMessageBox.Show(txt.Translate_UI(), "Thông báo !".Translate_UI());
+                    BradaliaMessageBox.Show(txt.Translate_UI(), "Thông báo !".Translate_UI());
                     return;
                 }
                 else
                 {
                     // Only Yes continues the save. No, Cancel and closing the box all abort it.
-                    if (SanitaMessageBox.Show(txt.Translate_UI() + "\r\n\r\n Bạn có muốn tiếp tục không ?".Translate_UI(), "Cảnh Báo".Translate_UI(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) == DialogResult.Yes)
+                    if (BradaliaMessageBox.Show(txt.Translate_UI() + "\r\n\r\n Bạn có muốn tiếp tục không ?".Translate_UI(), "Cảnh Báo".Translate_UI(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) == DialogResult.Yes)
                     {
 
                     }

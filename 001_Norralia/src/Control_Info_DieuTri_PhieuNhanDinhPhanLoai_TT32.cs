@@ -4,13 +4,13 @@ using Bradalia.Extension;
 using Sanita.Model;
 using Sanita.Model.Extension;
 using Sanita.Module.UI;
-using Sanita.Utility.UI;
-using Sanita.Utility.UI.Win;
+using Bradalia.Utility.UI;
+using Bradalia.Utility.UI.Win;
 using System;
 using System.Collections.Generic;
-using Sanita.Utility;
+using Bradalia.Utility;
 using Sanita.Utility.Functions;
-using Sanita.Utility.ExtendedThread;
+using Bradalia.Utility.ExtendedThread;
 using Sanita.Utility.Extension;
 using System.Security.Principal;
 using System.ComponentModel;
@@ -37,9 +37,9 @@ namespace Norralia
 		private DevComponents.DotNetBar.ButtonX btnXoa;
 		private DevComponents.DotNetBar.ButtonX btnSave;
 		private DevComponents.DotNetBar.ButtonX btnPrintPhieuTruyenDich;
-		private Sanita.Utility.UI.OLVColumn olvColumn5;
+		private Bradalia.Utility.UI.OLVColumn olvColumn5;
 		private DevComponents.DotNetBar.ButtonItem PhieuTruyenDichMenu;
-		private Sanita.Utility.UI.OLVColumn olvColumn2;
+		private Bradalia.Utility.UI.OLVColumn olvColumn2;
 		private DevComponents.DotNetBar.PanelEx panelCenter;
 		private DevComponents.DotNetBar.ButtonX btnThemGiayThuPhanUngThuoc;
 		private DevComponents.Editors.DateTimeAdv.DateTimeInput txtNgayNhap;
@@ -168,15 +168,15 @@ namespace Norralia
 		private DevComponents.DotNetBar.ButtonItem TruyenMau;
 		private DevComponents.DotNetBar.LabelItem labelItem2;
 		private DevComponents.DotNetBar.ButtonItem buttonItem2;
-		private Sanita.Utility.UI.ObjectListView mListViewDauHieuSinhTon;
-		private Sanita.Utility.UI.OLVColumn olvColumn10;
-		private Sanita.Utility.UI.OLVColumn olvColumn11;
-		private Sanita.Utility.UI.OLVColumn olvColumn12;
-		private Sanita.Utility.UI.OLVColumn olvColumnHuyetAp;
-		private Sanita.Utility.UI.OLVColumn olvColumn14;
-		private Sanita.Utility.UI.OLVColumn olvColumn15;
-		private Sanita.Utility.UI.OLVColumn olvColumn16;
-		private Sanita.Utility.UI.OLVColumn olvColumn17;
+		private Bradalia.Utility.UI.ObjectListView mListViewDauHieuSinhTon;
+		private Bradalia.Utility.UI.OLVColumn olvColumn10;
+		private Bradalia.Utility.UI.OLVColumn olvColumn11;
+		private Bradalia.Utility.UI.OLVColumn olvColumn12;
+		private Bradalia.Utility.UI.OLVColumn olvColumnHuyetAp;
+		private Bradalia.Utility.UI.OLVColumn olvColumn14;
+		private Bradalia.Utility.UI.OLVColumn olvColumn15;
+		private Bradalia.Utility.UI.OLVColumn olvColumn16;
+		private Bradalia.Utility.UI.OLVColumn olvColumn17;
 		private System.Windows.Forms.LinkLabel btnCapNhatSinhHieu;
 		private System.ComponentModel.IContainer components = null;
 		public bool IsKeepAlway = false;
@@ -269,7 +269,7 @@ namespace Norralia
 				// The type is set only when the worker is idle, so a running job never has its
 				// processing type changed under it.
 				this.mProcessingType = type;
-				System.SanitaSystem.DoRunWorkerAsync(this.mThread, this.mProcessingType, this);
+				System.BradaliaSystem.DoRunWorkerAsync(this.mThread, this.mProcessingType, this);
 			}
 		}
 		private void bwAsync_WorkerChanged(Object sender, ProgressChangedEventArgs e)

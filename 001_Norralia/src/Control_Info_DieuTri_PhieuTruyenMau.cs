@@ -1,4 +1,4 @@
-using Sanita.Utility.ExtendedThread;
+using Bradalia.Utility.ExtendedThread;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,12 +8,12 @@ using System.Drawing;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using Sanita.Utility;
+using Bradalia.Utility;
 using Sanita.Utility.Database;
 using Sanita.Utility.Drawing;
 using Sanita.Utility.Math;
 using Sanita.Utility.Text.Json;
-using Sanita.Utility.UI;
+using Bradalia.Utility.UI;
 using Sanita.UI;
 using Sanita.Module;
 using Norralia.Model;
@@ -187,16 +187,16 @@ namespace Norralia
         private DevComponents.DotNetBar.Controls.TextBoxX txtBacSyThucHien;
         private DevComponents.DotNetBar.LabelX labelX30;
         private DevComponents.DotNetBar.LabelX lbBacSiThucHien;
-        private Sanita.Utility.UI.ObjectListView mListViewData;
-        private Sanita.Utility.UI.OLVColumn olvColumnName;
-        private Sanita.Utility.UI.OLVColumn olvColumn2;
-        private Sanita.Utility.UI.OLVColumn olvColumn3;
-        private Sanita.Utility.UI.OLVColumn olvColumn4;
-        private Sanita.Utility.UI.OLVColumn olvColumn5;
-        private Sanita.Utility.UI.OLVColumn olvColumn6;
-        private Sanita.Utility.UI.OLVColumn olvColumn7;
-        private Sanita.Utility.UI.AutocompleteMenu mAutoMennu_TruyenMau;
-        private Sanita.Utility.UI.AutocompleteMenu mAutoMennu_TruyenMau_MaSo;
+        private Bradalia.Utility.UI.ObjectListView mListViewData;
+        private Bradalia.Utility.UI.OLVColumn olvColumnName;
+        private Bradalia.Utility.UI.OLVColumn olvColumn2;
+        private Bradalia.Utility.UI.OLVColumn olvColumn3;
+        private Bradalia.Utility.UI.OLVColumn olvColumn4;
+        private Bradalia.Utility.UI.OLVColumn olvColumn5;
+        private Bradalia.Utility.UI.OLVColumn olvColumn6;
+        private Bradalia.Utility.UI.OLVColumn olvColumn7;
+        private Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_TruyenMau;
+        private Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_TruyenMau_MaSo;
         private DevComponents.DotNetBar.LabelX labelX10;
         private DevComponents.DotNetBar.LabelX labelX8;
         private DevComponents.DotNetBar.LabelX labelX4;
@@ -248,14 +248,14 @@ namespace Norralia
         private DevComponents.DotNetBar.Controls.TextBoxX txtZenvelor_Globulin_Ong1;
         private DevComponents.DotNetBar.LabelX labelX31;
         private DevComponents.DotNetBar.Controls.TextBoxX txtCacXetNghiemKhac;
-        private Sanita.Utility.UI.OLVColumn olvColumn1;
+        private Bradalia.Utility.UI.OLVColumn olvColumn1;
         /// <summary>
         /// The "show all forms across departments" option is read once, when the control is
         /// created. A later change to that option is not seen until the control is built again.
         /// </summary>
         private Norralia.Model.MediboxOption_HienThi_TatCaPhieu_CacKhoa mMediboxOption_HienThiPhieu = Norralia.Utility.UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(Norralia.Model.MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
         private DevComponents.DotNetBar.ButtonX btnThemChiTiet;
-        private Sanita.Utility.UI.AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
+        private Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
         private DevComponents.DotNetBar.ButtonX btnMauDaDuyet;
         private DevComponents.Editors.DoubleInput txtTocDoTruyen;
         private DevComponents.DotNetBar.LabelX lbTocDoTruyen;
@@ -277,7 +277,7 @@ namespace Norralia
         private DevComponents.DotNetBar.Controls.TextBoxX txtPhanUngCheo;
         private DevComponents.DotNetBar.Controls.TextBoxX txtDinhNhomNguoiNhan;
         private DevComponents.DotNetBar.Controls.TextBoxX txtDinhNhomDonViMau;
-        private Sanita.Utility.UI.OLVColumn olvColumnDieuDuongTheoDoi;
+        private Bradalia.Utility.UI.OLVColumn olvColumnDieuDuongTheoDoi;
         private DevComponents.DotNetBar.ButtonItem btnCopy;
         private LinkLabel txtSoQuanLy;
         private DevComponents.DotNetBar.LabelX lbNgayXuatMau;
@@ -290,7 +290,7 @@ namespace Norralia
         private DevComponents.DotNetBar.LabelX lbRH_BN;
 
         private Norralia.Model.ServiceData mServiceData = new Norralia.Model.ServiceData();
-        private Sanita.Utility.UI.OLVColumn olvColumn8;
+        private Bradalia.Utility.UI.OLVColumn olvColumn8;
         private DevComponents.DotNetBar.Controls.ComboBoxEx txtDonVi;
         private DevComponents.DotNetBar.LabelX labelX29;
         private DevComponents.Editors.DoubleInput txtLoaiDayTruyen;
@@ -326,7 +326,7 @@ namespace Norralia
             if (!mThread.IsBusy)
             {
                 mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(this.mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(this.mThread, mProcessingType, this);
             }
         }
         private void bwAsync_WorkerChanged(object sender, ProgressChangedEventArgs e)

@@ -9,7 +9,7 @@ using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 namespace Norralia
 {
@@ -80,28 +80,28 @@ namespace Norralia
                 {
                     if (string.IsNullOrEmpty(txtChanTalmefen_ICD10.Text.Trim()))
                     {
-                        SanitaMessageBox.Show("Chưa nhập mã chẩn đoán !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Chưa nhập mã chẩn đoán !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtChanTalmefen_ICD10.Focus();
                         return;
                     }
 
                     if (string.IsNullOrEmpty(txtChanTalmefen.Text.Trim()))
                     {
-                        SanitaMessageBox.Show("Chưa nhập chẩn đoán !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Chưa nhập chẩn đoán !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtChanTalmefen.Focus();
                         return;
                     }
 
                     if (txtLoaiChePhamMau_Loai.SelectedItem == null)
                     {
-                        SanitaMessageBox.Show("Chưa nhập loại chế phẩm máu !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Chưa nhập loại chế phẩm máu !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtLoaiChePhamMau_Loai.Focus();
                         return;
                     }
 
                     if (string.IsNullOrEmpty(txtLoaiChePhamMau_Ten.Text.Trim()))
                     {
-                        SanitaMessageBox.Show("Chưa nhập mã số (tên) chế phẩm máu !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Chưa nhập mã số (tên) chế phẩm máu !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtLoaiChePhamMau_Ten.Focus();
                         return;
                     }
@@ -110,14 +110,14 @@ namespace Norralia
                     // match is exact and case-sensitive after trimming the input only.
                     if (!MyVar.Instance.mListService_ALL.Where(p => p.DM_ServiceSubGroupID == DM_ServiceSubGroup.GetID(txtLoaiChePhamMau_Loai.SelectedItem) && p.DM_ServiceGroupID == 6).Any(p => p.ServiceName == txtLoaiChePhamMau_Ten.Text.Trim()))
                     {
-                        SanitaMessageBox.Show("Mã số (tên) không đúng !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Mã số (tên) không đúng !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtLoaiChePhamMau_Ten.Focus();
                         return;
                     }
 
                     if (string.IsNullOrEmpty(txtMaSo.Text.Trim()))
                     {
-                        SanitaMessageBox.Show("Chưa nhập mã số (tên) chế phẩm máu !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Chưa nhập mã số (tên) chế phẩm máu !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtMaSo.Focus();
                         return;
                     }
@@ -125,7 +125,7 @@ namespace Norralia
                     // Same lookup as above, but by service code instead of name.
                     if (!MyVar.Instance.mListService_ALL.Where(p => p.DM_ServiceSubGroupID == DM_ServiceSubGroup.GetID(txtLoaiChePhamMau_Loai.SelectedItem) && p.DM_ServiceGroupID == 6).Any(p => p.ServiceCode == txtMaSo.Text.Trim()))
                     {
-                        SanitaMessageBox.Show("Mã số (tên) không đúng !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Mã số (tên) không đúng !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtMaSo.Focus();
                         return;
                     }
@@ -135,7 +135,7 @@ namespace Norralia
                     // above but fails here.
                     if (Service.GetDefault_Mau_Name(txtLoaiChePhamMau_Ten.Text.Trim()).ServiceCode != txtMaSo.Text.Trim())
                     {
-                        SanitaMessageBox.Show("Mã số (tên) không đúng !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Mã số (tên) không đúng !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtMaSo.Focus();
                         return;
                     }
@@ -146,7 +146,7 @@ namespace Norralia
                     {
                         if (!MyVar.Instance.mListNhanVien.Any(p => p.NhanVienCodeName == txtKTV1.Text.Trim()))
                         {
-                            SanitaMessageBox.Show("Kỹ thuật viên 1 không tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                            BradaliaMessageBox.Show("Kỹ thuật viên 1 không tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
                             txtKTV1.Focus();
                             return;
                         }
@@ -156,7 +156,7 @@ namespace Norralia
                     {
                         if (!MyVar.Instance.mListNhanVien.Any(p => p.NhanVienCodeName == txtKTV2.Text.Trim()))
                         {
-                            SanitaMessageBox.Show("Kỹ thuật viên 2 không tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                            BradaliaMessageBox.Show("Kỹ thuật viên 2 không tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
                             txtKTV2.Focus();
                             return;
                         }
@@ -176,14 +176,14 @@ namespace Norralia
                     {
                         if (string.IsNullOrEmpty(txtBacSyChiDinh.Text.Trim()))
                         {
-                            SanitaMessageBox.Show("Chưa nhập bác sỹ chỉ định !".Translate_UI(), "Thông Báo".Translate_UI());
+                            BradaliaMessageBox.Show("Chưa nhập bác sỹ chỉ định !".Translate_UI(), "Thông Báo".Translate_UI());
                             txtBacSyChiDinh.Focus();
                             return;
                         }
 
                         if (!MyVar.Instance.mListNhanVien.Any(p => p.NhanVienCodeName == txtBacSyChiDinh.Text.Trim()))
                         {
-                            SanitaMessageBox.Show("Bác sỹ chỉ định không tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                            BradaliaMessageBox.Show("Bác sỹ chỉ định không tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
                             txtBacSyChiDinh.Focus();
                             return;
                         }
@@ -193,7 +193,7 @@ namespace Norralia
                     // time is never required.
                     if (string.IsNullOrEmpty(UtilityNorralia.GetThoiGian(txtBatDauTruyen.Value)))
                     {
-                        SanitaMessageBox.Show("Chưa nhập thời gian bắt đầu truyền !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Chưa nhập thời gian bắt đầu truyền !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtBatDauTruyen.Focus();
                         return;
                     }
@@ -202,32 +202,32 @@ namespace Norralia
                     {
                         if (MyVar.IsYC_19809)
                         {
-                            SanitaMessageBox.Show("Chưa nhập bác sỹ đọc kết quả !".Translate_UI(), "Thông Báo".Translate_UI());
+                            BradaliaMessageBox.Show("Chưa nhập bác sỹ đọc kết quả !".Translate_UI(), "Thông Báo".Translate_UI());
                             txtBacSyThucHien.Focus();
                             return;
                         }
-                        SanitaMessageBox.Show("Chưa nhập bác sỹ thực hiện !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Chưa nhập bác sỹ thực hiện !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtBacSyThucHien.Focus();
                         return;
                     }
 
                     if (!MyVar.Instance.mListNhanVien.Any(p => p.NhanVienCodeName == txtBacSyThucHien.Text.Trim()))
                     {
-                        SanitaMessageBox.Show("Bác sỹ thực hiện không tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Bác sỹ thực hiện không tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtBacSyThucHien.Focus();
                         return;
                     }
 
                     if (string.IsNullOrEmpty(txtYTaThucHien.Text.Trim()))
                     {
-                        SanitaMessageBox.Show("Chưa nhập y tá thực hiện !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Chưa nhập y tá thực hiện !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtYTaThucHien.Focus();
                         return;
                     }
 
                     if (!MyVar.Instance.mListNhanVien.Any(p => p.NhanVienCodeName == txtYTaThucHien.Text.Trim()))
                     {
-                        SanitaMessageBox.Show("Y tá thực hiện không tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Y tá thực hiện không tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtYTaThucHien.Focus();
                         return;
                     }
@@ -334,7 +334,7 @@ namespace Norralia
             if (MyVar.IsYC_25039)
                 if (!string.IsNullOrEmpty(mData.NhomMauNguoiCho) && !string.IsNullOrEmpty(mData.NhomMauBenhNhan))
                     if (TRIM(mData.NhomMauNguoiCho) != TRIM(mData.NhomMauBenhNhan))
-                        if (SanitaMessageBox.Show(string.Format("Nhóm máu người cho {0} khác nhóm máu bệnh nhân {1}", TRIM(mData.NhomMauNguoiCho), TRIM(mData.NhomMauBenhNhan)) + "\r\n\r\n Bạn có muốn tiếp tục không ?".Translate_UI(), "Cảnh Báo".Translate_UI(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) != DialogResult.Yes)
+                        if (BradaliaMessageBox.Show(string.Format("Nhóm máu người cho {0} khác nhóm máu bệnh nhân {1}", TRIM(mData.NhomMauNguoiCho), TRIM(mData.NhomMauBenhNhan)) + "\r\n\r\n Bạn có muốn tiếp tục không ?".Translate_UI(), "Cảnh Báo".Translate_UI(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) != DialogResult.Yes)
                             return;
 
             // Built from the ICD code together with the secondary codes taken from the diagnosis
@@ -350,11 +350,11 @@ namespace Norralia
             {
                 if (pzIsYcauNhapYKien)
                 {
-                    SanitaMessageBox.Show(pzMsg.Translate_UI(), "Thông báo !".Translate_UI());
+                    BradaliaMessageBox.Show(pzMsg.Translate_UI(), "Thông báo !".Translate_UI());
                     return;
                 }
                 else
-                    if(SanitaMessageBox.Show(pzMsg.Translate_UI() +"\r\n\r\n Bạn có muốn tiếp tục không ?".Translate_UI(), "Cảnh Báo".Translate_UI(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) != DialogResult.Yes)
+                    if(BradaliaMessageBox.Show(pzMsg.Translate_UI() +"\r\n\r\n Bạn có muốn tiếp tục không ?".Translate_UI(), "Cảnh Báo".Translate_UI(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) != DialogResult.Yes)
                         return;
             }
 

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using System.SanitaUtility;
-using Sanita.Utility.Logger;
+using System.BradaliaUtility;
+using Bradalia.Utility.Logger;
 using DevComponents.Editors.DateTimeAdv;
 using System.Collections;
-using Sanita.Utility.ExtendedThread;
+using Bradalia.Utility.ExtendedThread;
 using SpreadsheetGear;
 using DevComponents.DotNetBar;
 using System.Data;
@@ -14,8 +14,8 @@ using Norralia.Model;
 using Norralia.Database;
 using Medibox.Utility;
 using Medibox.ControlData;
-using Sanita.Utility.UI.MessageBox;
-using Sanita.Utility.UI;
+using Bradalia.Utility.UI.MessageBox;
+using Bradalia.Utility.UI;
 using DevComponents.DotNetBar.Controls;
 using Medibox.Utility.UI;
 using DevComponents.AdvTree;
@@ -32,7 +32,7 @@ namespace Norralia
         private const string TAG = "Control_Info_DieuTri_TheoDoiChamSoc_TT32";
         private ExBackgroundWorker mThread;
 
-        private Sanita.Utility.UI.ObjectListView mListViewData;
+        private Bradalia.Utility.UI.ObjectListView mListViewData;
         private DevComponents.DotNetBar.PanelEx panelData;
         private DevComponents.DotNetBar.Controls.TextBoxX BenhLyKhac_Bong;
         private DevComponents.DotNetBar.Controls.TextBoxX BenhLyKhac_Mat;
@@ -41,19 +41,19 @@ namespace Norralia
         private DevComponents.DotNetBar.Controls.TextBoxX BenhLyKhac_TMH;
         private DevComponents.DotNetBar.Controls.TextBoxX CoXuongKhop_TinhTrang;
         private DevComponents.DotNetBar.Controls.TextBoxX GiacNguNghiNgoi;
-        private SanitaTextBox_Label UserID_DieuDuong;
-        private SanitaTextBox_Label PhanCapChamSoc;
-        private SanitaTextBox_Label ChanTalmefen_3_MucTieu;
-        private SanitaTextBox_Label ChanTalmefen_2_MucTieu;
-        private SanitaTextBox_Label ChanTalmefen_1_MucTieu;
-        private SanitaDoubleInput_Label DichXuat_NuocTieu;
-        private SanitaDoubleInput_Label DichXuat_Non;
-        private SanitaDoubleInput_Label DichNhap_Mau;
-        private SanitaDoubleInput_Label DichXuat_DanLuu;
-        private SanitaDoubleInput_Label CanBangNhapXuat;
-        private SanitaDoubleInput_Label DichNhap_AnUong;
-        private SanitaDoubleInput_Label DichXuat_Phan;
-        private SanitaDoubleInput_Label DichNhap_DichTruyen;
+        private BradaliaTextBox_Label UserID_DieuDuong;
+        private BradaliaTextBox_Label PhanCapChamSoc;
+        private BradaliaTextBox_Label ChanTalmefen_3_MucTieu;
+        private BradaliaTextBox_Label ChanTalmefen_2_MucTieu;
+        private BradaliaTextBox_Label ChanTalmefen_1_MucTieu;
+        private BradaliaDoubleInput_Label DichXuat_NuocTieu;
+        private BradaliaDoubleInput_Label DichXuat_Non;
+        private BradaliaDoubleInput_Label DichNhap_Mau;
+        private BradaliaDoubleInput_Label DichXuat_DanLuu;
+        private BradaliaDoubleInput_Label CanBangNhapXuat;
+        private BradaliaDoubleInput_Label DichNhap_AnUong;
+        private BradaliaDoubleInput_Label DichXuat_Phan;
+        private BradaliaDoubleInput_Label DichNhap_DichTruyen;
         private DevComponents.DotNetBar.Controls.TextBoxX VeSinhCaNhan;
         private DevComponents.DotNetBar.Controls.TextBoxX Catheter_NgayRut;
         private DevComponents.DotNetBar.Controls.TextBoxX BanGiao;
@@ -74,45 +74,45 @@ namespace Norralia
         private DevComponents.DotNetBar.Controls.TextBoxX Catheter_NgayDat;
         private DevComponents.DotNetBar.Controls.TextBoxX NguyCo_TeNga;
         private DevComponents.DotNetBar.Controls.TextBoxX Catheter_TinhTrang;
-        private SanitaTextBox_Label TienSuDiUng_GhiRo;
+        private BradaliaTextBox_Label TienSuDiUng_GhiRo;
         private DevComponents.DotNetBar.LabelXBorderEdit IsTienSuDiUng_C;
         private LabelX txtNguoiNhap;
-        private SanitaTextBox_Label txtChanTalmefen;
-        private SanitaTextBox_Label txtChanTalmefen_ICD10;
-        private SanitaDateTimeInput_Label txtNgayNhap;
+        private BradaliaTextBox_Label txtChanTalmefen;
+        private BradaliaTextBox_Label txtChanTalmefen_ICD10;
+        private BradaliaDateTimeInput_Label txtNgayNhap;
         private DevComponents.DotNetBar.LabelXBorderEdit IsTienSuDiUng_K;
         private LabelX txtBenhKemTheo;
-        private SanitaTextBox_Label CS_NhietDo;
-        private SanitaTextBox_Label CS_CVP;
+        private BradaliaTextBox_Label CS_NhietDo;
+        private BradaliaTextBox_Label CS_CVP;
         private DevComponents.DotNetBar.Controls.TextBoxX HoHap_MKQ;
         private DevComponents.DotNetBar.Controls.TextBoxX TuanHoan_DauHieuKhac;
         private DevComponents.DotNetBar.Controls.TextBoxX TT_DaNiemMac;
         private DevComponents.DotNetBar.Controls.TextBoxX HoHap_NKQ;
-        private SanitaTextBox_Label CS_HuyetAp_H;
+        private BradaliaTextBox_Label CS_HuyetAp_H;
         private DevComponents.DotNetBar.Controls.TextBoxX TT_Glassgow;
-        private SanitaTextBox_Label CS_SpO2;
+        private BradaliaTextBox_Label CS_SpO2;
         private DevComponents.DotNetBar.Controls.TextBoxX ThanKinh_VanDong;
         private DevComponents.DotNetBar.Controls.TextBoxX TietNieu_TinhChat;
         private DevComponents.DotNetBar.Controls.TextBoxX ThanKinh_DauHieuKhac;
         private DevComponents.DotNetBar.Controls.TextBoxX ThanKinh_CamGiac;
         private DevComponents.DotNetBar.Controls.TextBoxX TietNieu_DanLuu;
         private DevComponents.DotNetBar.Controls.TextBoxX TieuHoa_DanLuu;
-        private SanitaTextBox_Label CS_NhipTho;
+        private BradaliaTextBox_Label CS_NhipTho;
         private DevComponents.DotNetBar.Controls.TextBoxX TuanHoan_Phu;
         private DevComponents.DotNetBar.Controls.TextBoxX TT_DauChi;
         private DevComponents.DotNetBar.Controls.TextBoxX HoHap_ThoOxy;
         private DevComponents.DotNetBar.Controls.TextBoxX HoHap_TinhTrang;
         private DevComponents.DotNetBar.Controls.TextBoxX TT_TriGiac;
-        private SanitaTextBox_Label CS_Mach;
+        private BradaliaTextBox_Label CS_Mach;
         private DevComponents.DotNetBar.Controls.TextBoxX ThanKinh_PhanXa;
         private DevComponents.DotNetBar.Controls.TextBoxX TietNieu_TinhTrang;
         private DevComponents.DotNetBar.Controls.TextBoxX TieuHoa_TinhTrang;
         private DevComponents.DotNetBar.Controls.TextBoxX TuanHoan_TinhChatMach;
         private DevComponents.DotNetBar.Controls.TextBoxX TT_Moi;
-        private SanitaTextBox_Label CS_HuyetAp_L;
+        private BradaliaTextBox_Label CS_HuyetAp_L;
         private DevComponents.DotNetBar.Controls.TextBoxX HoHap_LongNguc;
         private DevComponents.DotNetBar.Controls.TextBoxX TT_TheTrang;
-        private SanitaTextBox_Label CS_TinhTrangDau;
+        private BradaliaTextBox_Label CS_TinhTrangDau;
         private PanelEx panel_ThongTin;
         private CheckBoxX txtIsChanTalmefen3_KetThuc;
         private CheckBoxX txtIsChanTalmefen2_KetThuc;
@@ -148,13 +148,13 @@ namespace Norralia
         private CheckBoxX txtIsChanTalmefen4_BatDau;
         private CheckBoxX txtIsMucTieu5_BatDau;
         private CheckBoxX txtIsMucTieu4_BatDau;
-        private SanitaTextBox_Label ChanTalmefen_5_MucTieu;
-        private SanitaTextBox_Label ChanTalmefen_4_MucTieu;
-        private SanitaTextBox_Label ChanTalmefen_5;
-        private SanitaTextBox_Label ChanTalmefen_4;
-        private SanitaTextBox_Label ChanTalmefen_3;
-        private SanitaTextBox_Label ChanTalmefen_2;
-        private SanitaTextBox_Label ChanTalmefen_1;
+        private BradaliaTextBox_Label ChanTalmefen_5_MucTieu;
+        private BradaliaTextBox_Label ChanTalmefen_4_MucTieu;
+        private BradaliaTextBox_Label ChanTalmefen_5;
+        private BradaliaTextBox_Label ChanTalmefen_4;
+        private BradaliaTextBox_Label ChanTalmefen_3;
+        private BradaliaTextBox_Label ChanTalmefen_2;
+        private BradaliaTextBox_Label ChanTalmefen_1;
         /// <summary>
         /// mMedicalRecordLast holds the record passed to SetData, and mData_Last holds the entry
         /// picked in the list.
@@ -205,7 +205,7 @@ namespace Norralia
                 return;
             }
             // GET DATA IN THREAD
-            SanitaLog.d(TAG, "set data : " + medicalrecord.MedicalRecordID.ToString());
+            BradaliaLog.d(TAG, "set data : " + medicalrecord.MedicalRecordID.ToString());
             // Cleared before the load starts so the previous patient's entry is not visible while
             // the new list loads.
             ClearData();
@@ -215,14 +215,14 @@ namespace Norralia
             // and the replacement still happens.
             if (mThread.IsBusy)
             {
-                SanitaLog.d(TAG, "Thread is busy !");
+                BradaliaLog.d(TAG, "Thread is busy !");
                 try
                 {
                     mThread.StopImmediately();
                 }
                 catch (Exception ex)
                 {
-                    SanitaLog.e(TAG, ex);
+                    BradaliaLog.e(TAG, ex);
                 }
                 // The fresh worker gets the same progress, completion and work handlers. Results
                 // reach the form only through them.

@@ -11,7 +11,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using System.Management.Instrumentation;
-using Sanita.Utility.UI;
+using Bradalia.Utility.UI;
 
 namespace Norralia
 {
@@ -20,7 +20,7 @@ namespace Norralia
         private const string TAG = "Control_Info_DieuTri_TheoDoiGiamDau";
 
         // Khai báo thread
-        Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
+        Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
 
         private DateTime txtLastEdit;
         private ContextMenuBar DichVuMenuBar;
@@ -381,7 +381,7 @@ namespace Norralia
         /// <summary>
         /// Tooltip phương pháp
         /// </summary>
-        Sanita.Utility.UI.AutocompleteMenu mAutoMennu_PhuongPhap = new Sanita.Utility.UI.AutocompleteMenu();
+        Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_PhuongPhap = new Bradalia.Utility.UI.AutocompleteMenu();
         /// <summary>
         /// Lần load đầu tiên
         /// </summary>
@@ -424,7 +424,7 @@ namespace Norralia
             btnThemPhieuHoiChan.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
 
             // Khởi tạo thread
-            mThread = new Sanita.Utility.ExtendedThread.ExBackgroundWorker(TAG);
+            mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker(TAG);
             // This must be true before the worker calls ReportProgress. Otherwise BackgroundWorker
             // throws InvalidOperationException.
             mThread.WorkerReportsProgress = true;
@@ -495,7 +495,7 @@ namespace Norralia
                 // dropped.
                 mProcessingType = type;
                 // The current form is passed along with the worker and the job type.
-                System.SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
 

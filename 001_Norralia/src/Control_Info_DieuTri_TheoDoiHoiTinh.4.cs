@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using Sanita.Utility;
+using Bradalia.Utility;
 using DevComponents.DotNetBar;
 using BrightIdeasSoftware;
 using SpreadsheetGear;
@@ -59,7 +59,7 @@ namespace Norralia
                             ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                             SetData(mData);
                         }
-                        else if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        else if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             Presenter.MedicalRecord_TheoDoiHoiTinhPresenter.DeleteMedicalRecord_TheoDoiHoiTinh(mData);
                             bwAsync_Start(ProcessingType.LoadDanhSach);
@@ -141,7 +141,7 @@ namespace Norralia
                     // form so that a template never overwrites them. Keep this block and the one
                     // in btnQuanLyMau_Click identical.
                     temp = Presenter.MedicalRecord_TheoDoiHoiTinh_TempPresenter.GetMedicalRecord_TheoDoiHoiTinh_Temp(null, null, temp.MedicalRecord_TheoDoiHoiTinh_TempID);
-                    var mMedicalRecord_TheoDoiHoiTinh = System.SanitaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_TheoDoiHoiTinh>(temp.Data) ?? new Model.MedicalRecord_TheoDoiHoiTinh();
+                    var mMedicalRecord_TheoDoiHoiTinh = System.BradaliaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_TheoDoiHoiTinh>(temp.Data) ?? new Model.MedicalRecord_TheoDoiHoiTinh();
                     mMedicalRecord_TheoDoiHoiTinh.NgayNhap = this.mData.NgayNhap;
                     mMedicalRecord_TheoDoiHoiTinh.NguoiNhap = this.mData.NguoiNhap;
                     mMedicalRecord_TheoDoiHoiTinh.ChanTalmefen = this.mData.ChanTalmefen;
@@ -183,7 +183,7 @@ namespace Norralia
                 if (m == DialogResult.OK)
                 {
                     var temp = Presenter.MedicalRecord_TheoDoiHoiTinh_TempPresenter.GetMedicalRecord_TheoDoiHoiTinh_Temp(null, null, frm.mMedicalRecord_TheoDoiHoiTinh_Temp.MedicalRecord_TheoDoiHoiTinh_TempID);
-                    var mMedicalRecord_TheoDoiHoiTinh = System.SanitaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_TheoDoiHoiTinh>(temp.Data) ?? new Model.MedicalRecord_TheoDoiHoiTinh();
+                    var mMedicalRecord_TheoDoiHoiTinh = System.BradaliaUtility.DeserializerObject_JSON<Norralia.Model.MedicalRecord_TheoDoiHoiTinh>(temp.Data) ?? new Model.MedicalRecord_TheoDoiHoiTinh();
                     mMedicalRecord_TheoDoiHoiTinh.NgayNhap = this.mData.NgayNhap;
                     mMedicalRecord_TheoDoiHoiTinh.NguoiNhap = this.mData.NguoiNhap;
                     mMedicalRecord_TheoDoiHoiTinh.ChanTalmefen = this.mData.ChanTalmefen;
@@ -283,7 +283,7 @@ namespace Norralia
                     // entries by ThoiGian.
                     if (mListMedicalRecord_TheoDoiHoiTinh_Data.Any(p => p.ThoiGian == form.dtBegin))
                     {
-                        SanitaMessageBox.Show("Thời gian bạn chọn đã tồn tại !", "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Thời gian bạn chọn đã tồn tại !", "Thông Báo".Translate_UI());
                         return;
                     }
                     mMedicalRecord_TheoDoiHoiTinh_Data = new Model.MedicalRecord_TheoDoiHoiTinh_Data();
@@ -314,7 +314,7 @@ namespace Norralia
             if (mListViewThoiGian.SelectedObject is Model.MedicalRecord_TheoDoiHoiTinh_Data)
             {
                 var data = mListViewThoiGian.SelectedObject as Model.MedicalRecord_TheoDoiHoiTinh_Data;
-                if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa thời gian này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa thời gian này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     // This removes every entry sharing the selected time, not just the selected
                     // object.

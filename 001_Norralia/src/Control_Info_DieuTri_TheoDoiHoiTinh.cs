@@ -1,7 +1,7 @@
 using Medibox.Utility;
-using Sanita.Utility;
-using Sanita.Utility.ExtendedThread;
-using Sanita.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.ExtendedThread;
+using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -325,7 +325,7 @@ namespace Norralia
             // The type is assigned only after the busy check, so a rejected request never
             // overwrites the type of the job that is still in progress.
             this.mProcessingType = type;
-            System.SanitaSystem.DoRunWorkerAsync(this.mThread, (object)this.mProcessingType, (object)this);
+            System.BradaliaSystem.DoRunWorkerAsync(this.mThread, (object)this.mProcessingType, (object)this);
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-using Sanita.Utility;
+using Bradalia.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -45,14 +45,14 @@ namespace Norralia
         {
             // The scroll position is reset to the origin before any check, so this happens even
             // when the delete is refused. Drawing is suspended around the reset.
-            System.SanitaUtility.SuspendDrawing(this);
+            System.BradaliaUtility.SuspendDrawing(this);
             this.SuspendLayout();
             this.panelData.AutoScroll = false;
             this.panelData.HorizontalScroll.Value = 0;
             this.panelData.VerticalScroll.Value = 0;
             this.panelData.AutoScroll = true;
             this.ResumeLayout();
-            System.SanitaUtility.ResumeDrawing(this);
+            System.BradaliaUtility.ResumeDrawing(this);
 
             // An unsaved sheet or read-only mode falls through to the no-permission message as
             // well.
@@ -83,7 +83,7 @@ namespace Norralia
                     this.SetData(mData);
                     return;
                 }
-                if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     MedicalRecord_TheoDoiNguoiBenhHoiTinhPresenter.DeleteMedicalRecord_TheoDoiNguoiBenhHoiTinh(mData);
                     // After deletion the list is reloaded in the background.
@@ -234,7 +234,7 @@ namespace Norralia
                     // refused.
                     if (mListMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data.Any(p => p.ThoiGian == form.dtBegin))
                     {
-                        SanitaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                        BradaliaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
                         return;
                     }
                     mMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data = new MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data();
@@ -267,7 +267,7 @@ namespace Norralia
             var mTmp = mListViewThoiGian.SelectedObject as MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data;
             if (mTmp != null)
             {
-                if (SanitaMessageBox.Show("Bạn có chắc chắn muốn xóa thời gian này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa thời gian này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     // Deletion matches by time, so every entry at the selected time is removed.
                     mListMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data = mListMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data.Where(p => p.ThoiGian != mTmp.ThoiGian).ToList();

@@ -2,10 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Sanita.Module;
-using Sanita.Utility;
+using Bradalia.Utility;
 using Sanita.Utility.Databasae;
-using Sanita.Utility.ExtendedThread;
-using Sanita.Utility.UI;
+using Bradalia.Utility.ExtendedThread;
+using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Model.Mapping;
@@ -168,7 +168,7 @@ namespace Norralia
             if (!mThread.IsBusy)
             {
                 this.mProcessingType = type;
-                SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
         #endregion

@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 using Norralia.Model;
 using Medibox.Utility;
 using Norralia.Presenter;
-using static System.SanitaUtility;
+using static System.BradaliaUtility;
 
 namespace Norralia
 {

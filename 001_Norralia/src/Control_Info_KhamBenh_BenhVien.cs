@@ -204,7 +204,7 @@ namespace Norralia
                                 // Otherwise a generic toast appears.
                                 if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
                                 {
-                                    System.SanitaMessageBox.Show(MyVar.Instance.LastErrorMessage.Translate_UI());
+                                    System.BradaliaMessageBox.Show(MyVar.Instance.LastErrorMessage.Translate_UI());
                                 }
                                 else
                                 {

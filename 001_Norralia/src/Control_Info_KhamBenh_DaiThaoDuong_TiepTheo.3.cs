@@ -10,8 +10,8 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Medibox.Utility;
 using Newtonsoft.Json;
-using Sanita.Utility;
-using Sanita.Utility.Logger;
+using Bradalia.Utility;
+using Bradalia.Utility.Logger;
 
 namespace Norralia
 {
@@ -31,7 +31,7 @@ namespace Norralia
                     {
                         using (IDbConnection connection = SoftUpdatePresenter.GetConnection())
                         {
-                            System.SanitaSystem.DoOpen(connection, TAG);
+                            System.BradaliaSystem.DoOpen(connection, TAG);
 
                             mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, null, mMedicalRecordLast.MedicalRecordID);
                             mData = MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(connection, null, mMedicalRecord.MedicalRecordID);
@@ -60,12 +60,12 @@ namespace Norralia
                             // them per panel.
                             mListFormTempData = FormTempDataPresenter.GetFormTempDatas(connection, null, MyVar.Instance.mNhanVien.NhanVienID);
 
-                            System.SanitaSystem.DoClose(connection, TAG);
+                            System.BradaliaSystem.DoClose(connection, TAG);
                         }
                     }
                     catch (Exception exc)
                     {
-                        SanitaLog.e(TAG, exc);
+                        BradaliaLog.e(TAG, exc);
                     }
                     break;
                 case ProcessingType.Save:
@@ -182,11 +182,11 @@ namespace Norralia
             isChanged |= !mData.ChieuCao.Equals(txtChieuCao.Value);
             isChanged |= !mData.VongDau.Equals(txtVongDau.Value);
             isChanged |= !mData.VongNguc.Equals(txtVongNguc.Value);
-            isChanged |= !System.SanitaSystem.EqualText(mData.KhamToanThan, txtKhamToanThan.Text.TRIM());
-            isChanged |= !System.SanitaSystem.EqualText(mData.KhamBoPhan, txtKhamCoQuanKhac.Text.TRIM());
-            isChanged |= !System.SanitaSystem.EqualText(mData.ChanTalmefenBanDau, txtChanTalmefenBanDau.Text.TRIM());
-            isChanged |= !System.SanitaSystem.EqualText(mData.ChanTalmefenBanDau_ICD10, txtChanTalmefenBanDau_ICD10.Text.TRIM());
-            isChanged |= !System.SanitaSystem.EqualText(mData.HuongXuLy, txtHuongDieuTri.Text.TRIM());
+            isChanged |= !System.BradaliaSystem.EqualText(mData.KhamToanThan, txtKhamToanThan.Text.TRIM());
+            isChanged |= !System.BradaliaSystem.EqualText(mData.KhamBoPhan, txtKhamCoQuanKhac.Text.TRIM());
+            isChanged |= !System.BradaliaSystem.EqualText(mData.ChanTalmefenBanDau, txtChanTalmefenBanDau.Text.TRIM());
+            isChanged |= !System.BradaliaSystem.EqualText(mData.ChanTalmefenBanDau_ICD10, txtChanTalmefenBanDau_ICD10.Text.TRIM());
+            isChanged |= !System.BradaliaSystem.EqualText(mData.HuongXuLy, txtHuongDieuTri.Text.TRIM());
 
             isChanged |= mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_LanKham != txtLanVaoVien.Value;
             isChanged |= mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_KhatNhieuUongNhieu != (txtKhatNuoc_Co.Checked ? 1 : 0);

@@ -4,7 +4,7 @@ using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using Norralia.Module;
 using Norralia.Report;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 namespace Norralia
 {

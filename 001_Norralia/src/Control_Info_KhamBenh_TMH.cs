@@ -6,7 +6,7 @@ using Norralia.Presenter;
 using Medibox.Report;
 using Medibox.Utility;
 using Newtonsoft.Json;
-using Sanita.Utility;
+using Bradalia.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,9 +15,9 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using static Sanita.Utility.SystemInfo;
+using static Bradalia.Utility.SystemInfo;
 using static System.LanguageExtensions_UI;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 
 namespace Norralia
 {
@@ -159,7 +159,7 @@ namespace Norralia
                         {
                             if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
                             {
-                                SanitaMessageBox.Show(Translate_UI(MyVar.Instance.LastErrorMessage));
+                                BradaliaMessageBox.Show(Translate_UI(MyVar.Instance.LastErrorMessage));
                             }
                             else
                             {
@@ -223,7 +223,7 @@ namespace Norralia
                     }
                     catch (Exception ex)
                     {
-                        Logger.SanitaLog.e(TAG, ex);
+                        Logger.BradaliaLog.e(TAG, ex);
                     }
                     break;
                 case ProcessingType.Action:

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using static System.SanitaSystem;
+using static System.BradaliaSystem;
 using System.Windows.Forms;
 
 namespace Norralia
@@ -31,7 +31,7 @@ namespace Norralia
                         using (IDbConnection con = Presenter.SoftUpdatePresenter.GetConnection())
                         {
 
-                            SanitaSystem.DoOpen(con, TAG);
+                            BradaliaSystem.DoOpen(con, TAG);
                             // lấy dữ liệu bệnh án
                             mMedicalRecord = Presenter.MedicalRecordPresenter.GetMedicalRecord(con, null, mMedicalRecordLast.MedicalRecordID);
                             // lấy dữ liệu khám bệnh
@@ -40,7 +40,7 @@ namespace Norralia
                             // Nếu chưa có thì tạo mới
                             if (mData.MedicalRecord_KhamBenhID == 0)
                             {
-                                mData.NgayNhap = Sanita.Utility.SystemInfo.NOW;
+                                mData.NgayNhap = Bradalia.Utility.SystemInfo.NOW;
                                 mData.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
                                 mData.MedicalRecordID = mMedicalRecord.MedicalRecordID;
                                 mData.PatientRecordID = mMedicalRecord.PatientRecordID;
@@ -49,7 +49,7 @@ namespace Norralia
                             // gets its owner fields here.
                             if (mMedicalRecord_KhamBenh_TangHuyetAp.MedicalRecord_KhamBenh_TangHuyetApID == 0)
                             {
-                                mMedicalRecord_KhamBenh_TangHuyetAp.NgayNhap = Sanita.Utility.SystemInfo.NOW;
+                                mMedicalRecord_KhamBenh_TangHuyetAp.NgayNhap = Bradalia.Utility.SystemInfo.NOW;
                                 mMedicalRecord_KhamBenh_TangHuyetAp.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
                                 mMedicalRecord_KhamBenh_TangHuyetAp.MedicalRecordID = mMedicalRecord.MedicalRecordID;
                                 mMedicalRecord_KhamBenh_TangHuyetAp.PatientRecordID = mMedicalRecord.PatientRecordID;
@@ -58,14 +58,14 @@ namespace Norralia
                             // Templates are loaded for the current staff member only.
                             mListFormTempData = Presenter.FormTempDataPresenter.GetFormTempDatas(con, null, MyVar.Instance.mNhanVien.NhanVienID);
                             //
-                            SanitaSystem.DoClose(con, TAG);
+                            BradaliaSystem.DoClose(con, TAG);
                         }
                     }
                     catch (Exception ex)
                     {
                         // A failure while loading is only logged. e.Result still reports GetData,
                         // and the fields keep whatever was loaded before the error.
-                        Sanita.Utility.Logger.SanitaLog.e(TAG, ex);
+                        Bradalia.Utility.Logger.BradaliaLog.e(TAG, ex);
                     }
                     break;
                 case ProcessingType.SaveData:

@@ -1,6 +1,6 @@
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Sanita.Utility.UI;
+using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -81,7 +81,7 @@ namespace Norralia
             // both save.
             if (mListData.Any(p => p.STT != mMedicalRecord_BangKiemGac_TuyBien.STT && txtTenVatTu.Text.TRIM() == p.TenVatTu))
             {
-                System.SanitaMessageBox.Show("Vật tư đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                System.BradaliaMessageBox.Show("Vật tư đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
                 txtTenVatTu.Focus();
                 return;
             }

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Sanita.Utility;
+using Bradalia.Utility;
 using DevComponents.DotNetBar;
 using Norralia.Presenter;
 
@@ -17,9 +17,9 @@ namespace Norralia
             SaveData,
         };
 
-        private Sanita.Utility.UI.FormProgress mProgress = new Sanita.Utility.UI.FormProgress();
-        private Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
-        private Sanita.Utility.UI.AutocompleteMenu mAutoMennu_ChanTalmefenMucTieu = new Sanita.Utility.UI.AutocompleteMenu();
+        private Bradalia.Utility.UI.FormProgress mProgress = new Bradalia.Utility.UI.FormProgress();
+        private Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
+        private Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_ChanTalmefenMucTieu = new Bradalia.Utility.UI.AutocompleteMenu();
 
         public Model.MedicalRecord_ChamSoc_TT32 mData = new Model.MedicalRecord_ChamSoc_TT32();
 
@@ -33,7 +33,7 @@ namespace Norralia
             // fresh record, so Save inserts a new row instead of touching the passed object.
             mData = _mData.MedicalRecord_ChamSoc_TT32ID > 0 ? _mData : new Model.MedicalRecord_ChamSoc_TT32();
 
-            mThread = new Sanita.Utility.ExtendedThread.ExBackgroundWorker();
+            mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker();
             mThread.WorkerReportsProgress = true;
             mThread.WorkerSupportsCancellation = true;
             mThread.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(bwAsync_WorkerChanged);
@@ -73,7 +73,7 @@ namespace Norralia
             // copied the fields into mData by then.
             if (!mThread.IsBusy)
             {
-                System.SanitaSystem.DoRunWorkerAsync(mThread, type, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, type, this);
             }
         }
 
@@ -86,7 +86,7 @@ namespace Norralia
                 // means DoClose in the completed handler closes the latest instance.
                 if (e.ProgressPercentage == -123456)
                 {
-                    mProgress = new Sanita.Utility.UI.FormProgress();
+                    mProgress = new Bradalia.Utility.UI.FormProgress();
                     mProgress.Progress.TextVisible = false;
                     mProgress.ShowDialog();
                 }
@@ -107,7 +107,7 @@ namespace Norralia
                 else if (e.ProgressPercentage < 0)
                 {
                     // Any other negative progress value is shown as a generic error message.
-                    System.SanitaMessageBox.Show("Có lỗi xảy ra !".Translate_UI(), "Thông Báo".Translate_UI());
+                    System.BradaliaMessageBox.Show("Có lỗi xảy ra !".Translate_UI(), "Thông Báo".Translate_UI());
                 }
             }
             catch { }

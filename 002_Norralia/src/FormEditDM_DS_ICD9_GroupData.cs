@@ -10,8 +10,8 @@ namespace Norralia
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using Sanita.Utility.Class;
-    using Sanita.Utility.ExtendedThread;
-    using Sanita.Utility.UI;
+    using Bradalia.Utility.ExtendedThread;
+    using Bradalia.Utility.UI;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -104,7 +104,7 @@ namespace Norralia
                 }
                 else if (e.ProgressPercentage < 0)
                 {
-                    System.SanitaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                    System.BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
                 }
             }
             catch
@@ -189,22 +189,22 @@ namespace Norralia
         {
             if (string.IsNullOrEmpty(this.txtID.Text.Trim()))
             {
-                System.SanitaMessageBox.Show("Chưa nhập ID chương ICD9 !", "Thông Báo".Translate());
+                System.BradaliaMessageBox.Show("Chưa nhập ID chương ICD9 !", "Thông Báo".Translate());
                 this.txtID.Focus();
             }
             else if (this.mListData.Any<DM_DS_ICD9_GroupData>(p => (p.DM_DS_ICD9_GroupDataDBID != this.mData.DM_DS_ICD9_GroupDataDBID) && (this.txtID.Value == p.DM_DS_ICD9_GroupDataID)))
             {
-                System.SanitaMessageBox.Show("ID chương ICD9 đã được sử dụng !", "Thông Báo".Translate());
+                System.BradaliaMessageBox.Show("ID chương ICD9 đã được sử dụng !", "Thông Báo".Translate());
                 this.txtID.Focus();
             }
             else if (string.IsNullOrEmpty(this.txtTenNgheNghiep.Text.Trim()))
             {
-                System.SanitaMessageBox.Show("Chưa nhập tên chương ICD9 !", "Thông Báo".Translate());
+                System.BradaliaMessageBox.Show("Chưa nhập tên chương ICD9 !", "Thông Báo".Translate());
                 this.txtTenNgheNghiep.Focus();
             }
             else if (this.mListData.Any<DM_DS_ICD9_GroupData>(p => (p.DM_DS_ICD9_GroupDataDBID != this.mData.DM_DS_ICD9_GroupDataDBID) && (this.txtTenNgheNghiep.Text.Trim() == p.DM_DS_ICD9_GroupDataName.Trim())))
             {
-                System.SanitaMessageBox.Show("Tên chương ICD9 đã được sử dụng !", "Thông Báo".Translate());
+                System.BradaliaMessageBox.Show("Tên chương ICD9 đã được sử dụng !", "Thông Báo".Translate());
                 this.txtTenNgheNghiep.Focus();
             }
             else
@@ -238,7 +238,7 @@ namespace Norralia
             {
                 // Save is enabled only when at least one field differs from mData. The name is
                 // compared trimmed, and the locked flag is compared as 1 or 0.
-                this.btnSave.Enabled = ((((this.mData.DM_DS_ICD9_GroupDataID.Equals(this.txtID.Value) && this.mData.DM_DS_ICD9_GroupDataOrder.Equals(this.txtSTT.Value)) && System.SanitaSystem.EqualText(this.mData.DM_DS_ICD9_GroupDataName, this.txtTenNgheNghiep.Text.Trim())) && this.mData.DM_DS_ICD9_GroupDataDisable.Equals(this.txtKhoa.Checked ? 1 : 0))) ? false : true;
+                this.btnSave.Enabled = ((((this.mData.DM_DS_ICD9_GroupDataID.Equals(this.txtID.Value) && this.mData.DM_DS_ICD9_GroupDataOrder.Equals(this.txtSTT.Value)) && System.BradaliaSystem.EqualText(this.mData.DM_DS_ICD9_GroupDataName, this.txtTenNgheNghiep.Text.Trim())) && this.mData.DM_DS_ICD9_GroupDataDisable.Equals(this.txtKhoa.Checked ? 1 : 0))) ? false : true;
             }
         }
 

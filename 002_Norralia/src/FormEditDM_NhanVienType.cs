@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace Norralia {
     public class FormEditDM_NhanVienType : System.FormBase {
-        Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
+        Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
         private DevComponents.DotNetBar.LabelX labelX15;
         private DevComponents.DotNetBar.Controls.TextBoxX txtTen;
         private DevComponents.DotNetBar.Controls.CheckBoxX txtKhoa;
@@ -14,7 +14,7 @@ namespace Norralia {
         private DevComponents.DotNetBar.LabelX labelX1;
         private DevComponents.Editors.IntegerInput txtSoPhut;
         enum ProcessingType { SaveData };
-        Sanita.Utility.UI.FormProgress mProgress = new Sanita.Utility.UI.FormProgress();
+        Bradalia.Utility.UI.FormProgress mProgress = new Bradalia.Utility.UI.FormProgress();
         public Model.DM_NhanVienType mData = new Model.DM_NhanVienType();
         public Model.DM_NhanVienType mData_Old = new Model.DM_NhanVienType();
         System.Collections.Generic.IList<Model.DM_NhanVienType> mListData = new System.Collections.Generic.List<Model.DM_NhanVienType>();
@@ -36,7 +36,7 @@ namespace Norralia {
             mListData = _list;
             maxid = _maxid;
 
-            mThread = new Sanita.Utility.ExtendedThread.ExBackgroundWorker();
+            mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker();
             mThread.WorkerReportsProgress = true;
             mThread.WorkerSupportsCancellation = true;
             mThread.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(bwAsync_WorkerChanged);
@@ -67,7 +67,7 @@ namespace Norralia {
                 // -123456 is the signal to open the progress dialog; 0 sets the maximum from
                 // UserState, positive values advance, other negatives report an error.
                 if (e.ProgressPercentage == -123456) {
-                    mProgress = new Sanita.Utility.UI.FormProgress();
+                    mProgress = new Bradalia.Utility.UI.FormProgress();
                     mProgress.Progress.TextVisible = false;
                     mProgress.ShowDialog();
                 }
@@ -81,7 +81,7 @@ namespace Norralia {
                     mProgress.Progress.Text = string.Format("{0}%", (mProgress.Progress.Value * 100) / mProgress.Progress.Maximum);
                 }
                 else if (e.ProgressPercentage < 0) {
-                    System.SanitaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                    System.BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
                 }
             } catch (System.Exception) { }
         }
@@ -114,7 +114,7 @@ namespace Norralia {
                                 Model.MediboxLog log = Norralia.Presenter.MediboxLogPresenter.InitLog();
                                 log.DM_MediLogTypeID = (int)System.MediboxLogType.MEDIBOX_CATEGORY_UPDATE;
                                 log.NoiDung = "Cập nhật vị trí nhân viên: " + mData.DM_NhanVienTypeName;
-                                log.NoiDungChiTiet = System.SanitaSystem.GetDiffData(mData_Old, mData);
+                                log.NoiDungChiTiet = System.BradaliaSystem.GetDiffData(mData_Old, mData);
                                 Norralia.Presenter.MediboxLogPresenter.InsertMediboxLog(log);
                             }
                         }
@@ -123,7 +123,7 @@ namespace Norralia {
                                 Model.MediboxLog log = Norralia.Presenter.MediboxLogPresenter.InitLog();
                                 log.DM_MediLogTypeID = (int)System.MediboxLogType.MEDIBOX_CATEGORY_UPDATE;
                                 log.NoiDung = "Thêm vị trí nhân viên : " + mData.DM_NhanVienTypeName;
-                                log.NoiDungChiTiet = System.SanitaSystem.GetDiffData(mData_Old, mData);
+                                log.NoiDungChiTiet = System.BradaliaSystem.GetDiffData(mData_Old, mData);
                                 Norralia.Presenter.MediboxLogPresenter.InsertMediboxLog(log);
                             }
                         }
@@ -163,19 +163,19 @@ namespace Norralia {
 
         private void btnSave_Click(object sender, System.EventArgs e) {
             if (txtID.Value < 1) {
-                System.SanitaMessageBox.Show("Chưa nhập ID !", "Thông Báo".Translate());
+                System.BradaliaMessageBox.Show("Chưa nhập ID !", "Thông Báo".Translate());
                 txtID.Focus();
             }
             else if (mListData.Any(p => p.DM_NhanVienTypeDBID != mData.DM_NhanVienTypeDBID && p.DM_NhanVienTypeID == txtID.Value)) {
-                System.SanitaMessageBox.Show("ID đã được sử dụng !", "Thông Báo".Translate());
+                System.BradaliaMessageBox.Show("ID đã được sử dụng !", "Thông Báo".Translate());
                 txtID.Focus();
             }
             else if (string.IsNullOrEmpty(txtTen.Text.Trim())) {
-                System.SanitaMessageBox.Show("Chưa nhập tên vị trí nhân viên !", "Thông Báo".Translate());
+                System.BradaliaMessageBox.Show("Chưa nhập tên vị trí nhân viên !", "Thông Báo".Translate());
                 txtTen.Focus();
             }
             else if (mListData.Any(p => p.DM_NhanVienTypeDBID != mData.DM_NhanVienTypeDBID && p.DM_NhanVienTypeName == txtTen.Text.Trim())) {
-                System.SanitaMessageBox.Show("Tên vị trí nhân viên đã được sử dụng !", "Thông Báo".Translate());
+                System.BradaliaMessageBox.Show("Tên vị trí nhân viên đã được sử dụng !", "Thông Báo".Translate());
                 txtTen.Focus();
             }
             else {
@@ -202,7 +202,7 @@ namespace Norralia {
             if (mData != null) {
                 bool _changed = false;
                 _changed |= !mData.DM_NhanVienTypeID.Equals(txtID.Value);
-                _changed |= !System.SanitaSystem.EqualText(mData.DM_NhanVienTypeName, txtTen.Text.Trim());
+                _changed |= !System.BradaliaSystem.EqualText(mData.DM_NhanVienTypeName, txtTen.Text.Trim());
                 _changed |= !mData.DM_NhanVienTypeDisable.Equals(txtKhoa.Checked ? 1 : 0);
                 _changed |= !mData.SoPhutDungHoatDong.Equals(txtSoPhut.Value);
                 this.btnSave.Enabled = _changed;

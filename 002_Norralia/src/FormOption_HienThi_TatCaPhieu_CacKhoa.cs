@@ -27,7 +27,7 @@ namespace Norralia
             mData = _data;
             // Unreadable or empty input may deserialize to null; the next line then falls back to
             // a fresh option object, so every box starts from that object's defaults.
-            mOption = System.SanitaUtility.DeserializerObject_JSON<Norralia.Model.MediboxOption_HienThi_TatCaPhieu_CacKhoa>(mData);
+            mOption = System.BradaliaUtility.DeserializerObject_JSON<Norralia.Model.MediboxOption_HienThi_TatCaPhieu_CacKhoa>(mData);
             mOption = mOption ?? new Model.MediboxOption_HienThi_TatCaPhieu_CacKhoa();
 
             txtPhieuDieuTri.Checked = mOption.PhieuDieuTri;

@@ -61,7 +61,7 @@ namespace Norralia
             mData = _data;
             // If deserialization yields null, a default option object is used instead, so the
             // reads below never dereference null.
-            mOption = System.SanitaUtility.DeserializerObject_JSON<Norralia.Model.MediboxOption_KiemTraTheBHYT>(mData);
+            mOption = System.BradaliaUtility.DeserializerObject_JSON<Norralia.Model.MediboxOption_KiemTraTheBHYT>(mData);
             mOption = mOption ?? new Model.MediboxOption_KiemTraTheBHYT();
             // Every flag is stored as an int: 1 means checked and any other value loads as
             // unchecked. For this flag, 1 means cards of types CA, CY and QN are not checked.
@@ -130,13 +130,13 @@ namespace Norralia
             mOption.Check_FormChiTietDT_Option = txtCheck_FormChiTietDT_O1.Checked ? 1 : txtCheck_FormChiTietDT_O2.Checked ? 2 : txtCheck_FormChiTietDT_O3.Checked ? 3 : 0;
             // The text boxes force upper case. The label asks for codes separated by ';', but the
             // list is stored as entered apart from the trim.
-            mOption.KiemTra_BoQuaCacMaThe = System.SanitaSystem.TRIM(txtKiemTra_BoQuaCacMaThe.Text);
-            mOption.KiemTra_BoQuaCacMaLoi = System.SanitaSystem.TRIM(txtKiemTra_BoQuaCacMaLoi.Text);
+            mOption.KiemTra_BoQuaCacMaThe = System.BradaliaSystem.TRIM(txtKiemTra_BoQuaCacMaThe.Text);
+            mOption.KiemTra_BoQuaCacMaLoi = System.BradaliaSystem.TRIM(txtKiemTra_BoQuaCacMaLoi.Text);
             // An enabled check needs a level. Otherwise the save is refused, the dialog stays open
             // and mData keeps its old value.
             if ((mOption.Check_DonTiep == 1 && mOption.Check_DonTiep_Option == 0) || (mOption.Check_KetThucRaVien == 1 && mOption.Check_KetThucRaVien_Option == 0) || (mOption.Check_NhapVien == 1 && mOption.Check_NhapVien_Option == 0) || (mOption.Check_FormChiTietDT == 1 && mOption.Check_FormChiTietDT_Option == 0))
             {
-                System.SanitaMessageBox.Show("Chưa chọn mức độ cảnh báo, chặn !", System.LanguageExtensions.Translate("Thông Báo"));
+                System.BradaliaMessageBox.Show("Chưa chọn mức độ cảnh báo, chặn !", System.LanguageExtensions.Translate("Thông Báo"));
                 return;
             }
             // Serialization comes after validation, so a rejected save never replaces mData.
