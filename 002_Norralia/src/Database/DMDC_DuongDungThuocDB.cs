@@ -1,8 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using Bradalia.Utility.Database.Utility;
-using Bradalia.Utility.Database.Utility.Core;
 using Norralia.Model;
 
 namespace Norralia.Database 

@@ -1,13 +1,10 @@
+using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using Bradalia.Utility;
 using Bradalia.Utility.Database.Utility;
-using Bradalia.Utility.Database.Connectivity;
-using Bradalia.Utility.Database.Queries;
-using Bradalia.Utility.Tables;
-using Bradalia.PropertiesEditor.ClassReader;
 using Norralia.Model;
 
 namespace Norralia.Database

@@ -1,11 +1,10 @@
+using System;
 using System.Data;
 using System.Text;
 using System.Collections.Generic;
 using Norralia.Model;
 using Bradalia.Utility.Database.Utility;
 using Bradalia.Utility;
-using Bradalia.Utility.Utils;
-using Bradalia.Model;
 
 namespace Norralia.Database
 {

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Data.SqlClient;
 
@@ -6,17 +7,10 @@ using System.Text;
 using System.Collections;
 using System.Collections.Generic;
 
-using Bradalia.Utility.Services;
-using Bradalia.Utility.Database.Interface;
 using Bradalia.Utility.Database.Utility;
 
-using Norralia.Utility;
-using Norralia.Utility.Enums;
 
 using Norralia.Model;
-using Norralia.Model.CollectionDb;
-using Norralia.Model.Report;
-using Norralia.Model.In;
 
 namespace Norralia.Database
 {

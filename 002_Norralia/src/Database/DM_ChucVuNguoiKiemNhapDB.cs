@@ -1,12 +1,11 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
 using Norralia.Model;
 
-using System.Sanita;
-using System.Sanita.Util;
-using Sanita.Utility.Database.Utility;
 
 
 
@@ -187,7 +186,7 @@ str.Append("          " + DatabaseUtility2.Escape(data.DM_ChucVuNguoiKiemNhapDis
             DM_ChucVuNguoiKiemNhap data = new DM_ChucVuNguoiKiemNhap();
             if (row != null)
             {
-                SanitaSystem.SetProperty(data, row);
+                BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

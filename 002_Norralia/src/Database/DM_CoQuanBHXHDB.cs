@@ -1,12 +1,11 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
 using Norralia.Model;
 
-using System.Sanita;
-using System.Sanita.Util;
-using Sanita.Utility.Database.Utility;
 
 
 
@@ -186,7 +185,7 @@ str.Append("          " + DatabaseUtility2.Escape(data.DM_CoQuanBHXHDisable) + "
             return list;
         }
         /// <summary>
-        /// Fields are copied from the row by SanitaSystem.SetProperty; an absent row gives an empty
+        /// Fields are copied from the row by BradaliaSystem.SetProperty; an absent row gives an empty
         /// object.
         /// </summary>
         private DM_CoQuanBHXH MakeDM_CoQuanBHXH(DataRow row)
@@ -194,7 +193,7 @@ str.Append("          " + DatabaseUtility2.Escape(data.DM_CoQuanBHXHDisable) + "
             DM_CoQuanBHXH data = new DM_CoQuanBHXH();
             if (row != null)
             {
-                SanitaSystem.SetProperty(data, row);
+                BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

@@ -1,12 +1,11 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
 using Norralia.Model;
 
-using System.Sanita;
-using System.Sanita.Util;
-using Sanita.Utility.Database.Utility;
 
 
 
@@ -180,7 +179,7 @@ str.Append("          " + DatabaseUtility2.Escape(data.DM_DS_ICD9_GroupDataDisab
             DM_DS_ICD9_GroupData data = new DM_DS_ICD9_GroupData();
             if (row != null)
             {
-                SanitaSystem.SetProperty(data, row);
+                BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

@@ -5,7 +5,6 @@ using System.Data;
 
 using Norralia.Model;
 using Bradalia.Utility.Database.Utility;
-using Bradalia.Utility.Database.Interface;
 
 namespace Norralia.Database
 {

@@ -1,7 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
-using Bradalia.Utility.DataValue;
 using Bradalia.Utility.Database.Utility;
 using Norralia.Model;
 

@@ -1,9 +1,10 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 using System.Data;
 using Norralia.Model;
 using System.Data.SqlClient;
 using System.Text;
 using System.Collections.Generic;
-using Sanita.Utility.Database.Utility;
 
 namespace Norralia.Database
 {
@@ -173,7 +174,7 @@ namespace Norralia.Database
             DM_Invoice_QuyChiTraMienGiam data = new DM_Invoice_QuyChiTraMienGiam();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

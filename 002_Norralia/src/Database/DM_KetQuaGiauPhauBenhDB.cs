@@ -1,12 +1,10 @@
+using Bradalia.Utility.Database.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
 using Norralia.Model;
-using Sanita.Utility.Database.Connection;
-using Sanita.Utility.Database.DAO;
-using Sanita.Utility.Database.Utility;
 
 namespace Norralia.Database
 {
@@ -226,7 +224,7 @@ namespace Norralia.Database
         }
 
         /// <summary>
-        /// Columns are copied onto properties by SanitaSystem.SetProperty. A null row leaves every
+        /// Columns are copied onto properties by BradaliaSystem.SetProperty. A null row leaves every
         /// property at its default.
         /// </summary>
         private DM_KetQuaGiauPhauBenh MakeDM_KetQuaGiauPhauBenh(DataRow row)
@@ -234,7 +232,7 @@ namespace Norralia.Database
             var obj = new DM_KetQuaGiauPhauBenh();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(obj, row);
+                System.BradaliaSystem.SetProperty(obj, row);
             }
             return obj;
         }

@@ -1,12 +1,10 @@
+using Bradalia.Utility.Database.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
 using Norralia.Model;
-using Sanita.Utility.Database.Connection;
-using Sanita.Utility.Database.DAO;
-using Sanita.Utility.Database.Utility;
 
 namespace Norralia.Database
 {
@@ -218,7 +216,7 @@ namespace Norralia.Database
             var obj = new DM_LoaiChuyenKhoa();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(obj, row);
+                System.BradaliaSystem.SetProperty(obj, row);
             }
             return obj;
         }

@@ -1,13 +1,12 @@
+using Bradalia.Utility.Database;
+using Bradalia.Utility.Database.Utility;
 using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Sanita.Utility.Database;
 
 using Norralia.Model;
-using Sanita.Utility.Database.Utility;
-using Sanita.Utility.Database.Impl;
 
 
 namespace Norralia.Database
@@ -196,7 +195,7 @@ namespace Norralia.Database
 
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
 
             return data;

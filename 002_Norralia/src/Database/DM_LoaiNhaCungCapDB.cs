@@ -1,12 +1,10 @@
+using Bradalia.Utility.Database.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
 using Norralia.Model;
-using Sanita.Utility.Database.Connection;
-using Sanita.Utility.Database.DAO;
-using Sanita.Utility.Database.Utility;
 
 namespace Norralia.Database
 {
@@ -219,7 +217,7 @@ namespace Norralia.Database
             var obj = new DM_LoaiNhaCungCap();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(obj, row);
+                System.BradaliaSystem.SetProperty(obj, row);
             }
             return obj;
         }

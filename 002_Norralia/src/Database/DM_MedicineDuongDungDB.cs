@@ -1,8 +1,9 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;
 using System.Text;
 using Norralia.Model;
 using System.Data;
-using Sanita.Utility.Database.Utility;
 namespace Norralia.Database
 {
     /// <summary>
@@ -168,7 +169,7 @@ namespace Norralia.Database
             DM_MedicineDuongDung data = new DM_MedicineDuongDung();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

@@ -1,3 +1,4 @@
+using System;
 ///	Description:		Class thao tác đến CSDL bảng DM_MedicineLieuDung.
 /////////////////////////////////////////////////////////////////////
 
@@ -82,9 +83,9 @@ namespace Norralia.Database
 				StringBuilder sbSql = new StringBuilder();
 				sbSql.Append(" UPDATE tb_dm_medicinelieudung ");
 				sbSql.Append("  SET  ");
-				sbSql.Append("      DM_MedicineLieuDungCode = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungCode) + ", ");
-				sbSql.Append("      DM_MedicineLieuDungName = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungName) + ", ");
-				sbSql.Append("      DM_MedicineLieuDungDisable = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungDisable) + " ");
+				sbSql.Append("      DM_MedicineLieuDungCode = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungCode) + ", ");
+				sbSql.Append("      DM_MedicineLieuDungName = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungName) + ", ");
+				sbSql.Append("      DM_MedicineLieuDungDisable = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungDisable) + " ");
 				sbSql.Append("  WHERE DM_MedicineLieuDungID = " + data.DM_MedicineLieuDungID);
 				return this.baseDAO.DoUpdate(connection,trans,sbSql.ToString());
 			}
@@ -107,9 +108,9 @@ namespace Norralia.Database
 				sbSql.Append("            DM_MedicineLieuDungName,");
 				sbSql.Append("            DM_MedicineLieuDungDisable)");
 				sbSql.Append("  VALUES( ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungCode) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungName) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungDisable) + ") ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungCode) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungName) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungDisable) + ") ");
 				int newID = this.baseDAO.DoInsert(connection,trans,sbSql.ToString());
 				// Assigned even when the insert failed, so data's ID then holds the failure
 				// result.
@@ -133,7 +134,7 @@ namespace Norralia.Database
 				if (data == null) return -100;
 				StringBuilder sbSql = new StringBuilder();
 				sbSql.Append(" DELETE FROM tb_dm_medicinelieudung  ");
-				sbSql.Append("  WHERE DM_MedicineLieuDungID = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungID));
+				sbSql.Append("  WHERE DM_MedicineLieuDungID = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_MedicineLieuDungID));
 				return baseDAO.DoUpdate(sbSql.ToString());
 			}
 		}
@@ -158,7 +159,7 @@ namespace Norralia.Database
 			DM_MedicineLieuDung item = new DM_MedicineLieuDung();
 			if (row != null)
 			{
-				System.SanitaSystem.SetProperty(item, row);
+				System.BradaliaSystem.SetProperty(item, row);
 			}
 			return item;
 		}

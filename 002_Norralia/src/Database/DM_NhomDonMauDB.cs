@@ -1,8 +1,9 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;
 using System.Text;
 using Norralia.Model;
 using System.Data;
-using Sanita.Utility.Database.Utility;
 namespace Norralia.Database
 {
     /// <summary>
@@ -164,7 +165,7 @@ namespace Norralia.Database
             DM_NhomDonMau data = new DM_NhomDonMau();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

@@ -1,12 +1,11 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 namespace Norralia.Database
 {
     using Norralia.Model;
-    using Sanita.Utility.Database.Utility;
-    using Sanita.Utility.Forms;
     using System.Collections.Generic;
     using System.Data;
     using System.Runtime.CompilerServices;
-    using System.SanitaSystem;
     using System.Text;
     using System.Windows.Forms;
 
@@ -181,7 +180,7 @@ namespace Norralia.Database
         }
 
         /// <summary>
-        /// Copies matching columns into the new object via SanitaSystem.SetProperty; a null row
+        /// Copies matching columns into the new object via BradaliaSystem.SetProperty; a null row
         /// gives an all-default object.
         /// </summary>
         private DM_NoiCap_CCCD MakeDM_NoiCap_CCCD(DataRow row)
@@ -189,7 +188,7 @@ namespace Norralia.Database
             DM_NoiCap_CCCD data = new DM_NoiCap_CCCD();
             if (row != null)
             {
-                SanitaSystem.SetProperty(data, row);
+                BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

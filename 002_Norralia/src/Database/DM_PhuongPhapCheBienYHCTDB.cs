@@ -1,3 +1,4 @@
+using System;
 ///	Description:		Class thao tác đến CSDL bảng DM_PhuongPhapCheBienYHCT.
 /////////////////////////////////////////////////////////////////////
 
@@ -83,11 +84,11 @@ namespace Norralia.Database
 				StringBuilder sbSql = new StringBuilder();
 				sbSql.Append(" UPDATE tb_dm_phuongphapchebienyhct ");
 				sbSql.Append("  SET  ");
-				sbSql.Append("      DM_PhuongPhapCheBienYHCTID = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTID) + ", ");
-				sbSql.Append("      DM_PhuongPhapCheBienYHCTCode = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTCode) + ", ");
-				sbSql.Append("      DM_PhuongPhapCheBienYHCTName = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTName) + ", ");
-				sbSql.Append("      DM_PhuongPhapCheBienYHCTHardcode = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTHardcode) + ", ");
-				sbSql.Append("      DM_PhuongPhapCheBienYHCTDisable = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTDisable) + " ");
+				sbSql.Append("      DM_PhuongPhapCheBienYHCTID = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTID) + ", ");
+				sbSql.Append("      DM_PhuongPhapCheBienYHCTCode = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTCode) + ", ");
+				sbSql.Append("      DM_PhuongPhapCheBienYHCTName = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTName) + ", ");
+				sbSql.Append("      DM_PhuongPhapCheBienYHCTHardcode = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTHardcode) + ", ");
+				sbSql.Append("      DM_PhuongPhapCheBienYHCTDisable = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTDisable) + " ");
 				// The DBID is appended without Escape, unlike the SET values.
 				sbSql.Append("  WHERE DM_PhuongPhapCheBienYHCTDBID = " + data.DM_PhuongPhapCheBienYHCTDBID);
 				return this.baseDAO.DoUpdate(connection,trans,sbSql.ToString());
@@ -112,11 +113,11 @@ namespace Norralia.Database
 				sbSql.Append("            DM_PhuongPhapCheBienYHCTHardcode,");
 				sbSql.Append("            DM_PhuongPhapCheBienYHCTDisable)");
 				sbSql.Append("  VALUES( ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTID) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTCode) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTName) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTHardcode) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTDisable) + ") ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTID) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTCode) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTName) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTHardcode) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTDisable) + ") ");
 				int newID = this.baseDAO.DoInsert(connection,trans,sbSql.ToString());
 				// Assigned before the check, so a failed insert overwrites data's DBID with the
 				// failure result.
@@ -141,7 +142,7 @@ namespace Norralia.Database
 				if (data == null) return -100;
 				StringBuilder sbSql = new StringBuilder();
 				sbSql.Append(" DELETE FROM tb_dm_phuongphapchebienyhct  ");
-				sbSql.Append("  WHERE DM_PhuongPhapCheBienYHCTDBID = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTDBID));
+				sbSql.Append("  WHERE DM_PhuongPhapCheBienYHCTDBID = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_PhuongPhapCheBienYHCTDBID));
 				return baseDAO.DoUpdate(sbSql.ToString());
 			}
 		}
@@ -170,7 +171,7 @@ namespace Norralia.Database
 			DM_PhuongPhapCheBienYHCT item = new DM_PhuongPhapCheBienYHCT();
 			if (row != null)
 			{
-				System.SanitaSystem.SetProperty(item, row);
+				System.BradaliaSystem.SetProperty(item, row);
 			}
 			return item;
 		}

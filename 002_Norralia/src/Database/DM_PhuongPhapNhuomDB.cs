@@ -1,12 +1,11 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 namespace Norralia.Database
 {
     using Norralia.Model;
-    using Sanita.Utility.Database.Utility;
-    using Sanita.Utility.Forms;
     using System.Collections.Generic;
     using System.Data;
     using System.Runtime.CompilerServices;
-    using System.SanitaSystem;
     using System.Text;
     using System.Windows.Forms;
 
@@ -167,7 +166,7 @@ namespace Norralia.Database
             DM_PhuongPhapNhuom data = new DM_PhuongPhapNhuom();
             if (row != null)
             {
-                SanitaSystem.SetProperty(data, row);
+                BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

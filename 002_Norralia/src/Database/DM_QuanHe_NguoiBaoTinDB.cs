@@ -4,8 +4,6 @@ using System.Data;
 using System.Text;
 
 using Norralia.Model;
-using Bradalia.Utility.Database.Connection;
-using Bradalia.Utility.Database.Core;
 using Bradalia.Utility.Database.Utility;
 
 namespace Norralia.Database

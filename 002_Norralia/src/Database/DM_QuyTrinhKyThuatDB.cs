@@ -1,8 +1,9 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;
 using System.Text;
 using Norralia.Model;
 using System.Data;
-using Sanita.Utility.Database.Utility;
 namespace Norralia.Database
 {
     /// <summary>
@@ -156,7 +157,7 @@ namespace Norralia.Database
             DM_QuyTrinhKyThuat data = new DM_QuyTrinhKyThuat();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

@@ -1,13 +1,11 @@
+using System;
+using Bradalia.Utility;
+using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Norralia.Model;
 using System.Data;
-using Sanita.Utility;
-using Sanita.Core.Interfaces;
-using Sanita.Utility.Database.Utility;
-using Sanita.Utility.Helper.Model;
-using Sanita.Utility.Helper;
 
 namespace Norralia.Database
 {
@@ -186,7 +184,7 @@ namespace Norralia.Database
             // A null row yields an empty model with default fields, not null. Callers cannot
             // detect "not found" by a null check.
             if (row != null)
-                System.SanitaSystem.SetProperty(dMServicePriceDichVu, row);
+                System.BradaliaSystem.SetProperty(dMServicePriceDichVu, row);
             return dMServicePriceDichVu;
         }
         #endregion

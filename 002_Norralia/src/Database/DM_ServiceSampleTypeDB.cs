@@ -1,13 +1,11 @@
+using System;
+using Bradalia.Utility;
+using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Norralia.Model;
 using System.Data;
-using Sanita.Utility;
-using Sanita.Core.Interfaces;
-using Sanita.Utility.Database.Utility;
-using Sanita.Utility.Helper.Model;
-using Sanita.Utility.Helper;
 
 namespace Norralia.Database
 {
@@ -219,7 +217,7 @@ namespace Norralia.Database
             // A null row leaves a default model, so "not found" looks like an object with empty
             // fields.
             if (row != null)
-                System.SanitaSystem.SetProperty(dMServiceSampleType, row);
+                System.BradaliaSystem.SetProperty(dMServiceSampleType, row);
             return dMServiceSampleType;
         }
         #endregion

@@ -1,3 +1,4 @@
+using System;
 using Norralia.Model;
 using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;

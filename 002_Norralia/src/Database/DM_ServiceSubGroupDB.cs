@@ -1,9 +1,10 @@
+using System;
+using Bradalia.Utility.Database;
+using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using Norralia.Model;
-using Sanita.Utility.Database;
-using Sanita.Utility.Database.Utility;
 
 namespace Norralia.Database
 {
@@ -347,7 +348,7 @@ namespace Norralia.Database
             var item = new DM_ServiceSubGroup();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(item, row);
+                System.BradaliaSystem.SetProperty(item, row);
             }
             return item;
         }

@@ -1,3 +1,4 @@
+using System;
 ///	Description:		Class thao tác đến CSDL bảng DM_ServiceSubGroup_1.
 /////////////////////////////////////////////////////////////////////
 
@@ -86,7 +87,7 @@ namespace Norralia.Database
 				StringBuilder sbSql = new StringBuilder();
 				sbSql.Append(" UPDATE tb_dm_servicesubgroup_1 ");
 				sbSql.Append("  SET  ");
-				sbSql.Append("      DM_ServiceSubGroup_1Oder = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Oder) + " ");
+				sbSql.Append("      DM_ServiceSubGroup_1Oder = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Oder) + " ");
 				// The key is appended without Escape, unlike the SET values.
 				sbSql.Append("  WHERE DM_ServiceSubGroup_1DBID = " + data.DM_ServiceSubGroup_1DBID);
 				return this.baseDAO.DoUpdate(connection,trans,sbSql.ToString());
@@ -106,11 +107,11 @@ namespace Norralia.Database
 				StringBuilder sbSql = new StringBuilder();
 				sbSql.Append(" UPDATE tb_dm_servicesubgroup_1 ");
 				sbSql.Append("  SET  ");
-				sbSql.Append("      DM_ServiceSubGroup_1ID = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1ID) + ", ");
-				sbSql.Append("      DM_ServiceSubGroupID = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroupID) + ", ");
-				sbSql.Append("      DM_ServiceSubGroup_1Code = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Code) + ", ");
-				sbSql.Append("      DM_ServiceSubGroup_1Name = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Name) + ", ");
-				sbSql.Append("      DM_ServiceSubGroup_1Oder = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Oder) + " ");
+				sbSql.Append("      DM_ServiceSubGroup_1ID = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1ID) + ", ");
+				sbSql.Append("      DM_ServiceSubGroupID = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroupID) + ", ");
+				sbSql.Append("      DM_ServiceSubGroup_1Code = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Code) + ", ");
+				sbSql.Append("      DM_ServiceSubGroup_1Name = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Name) + ", ");
+				sbSql.Append("      DM_ServiceSubGroup_1Oder = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Oder) + " ");
 				sbSql.Append("  WHERE DM_ServiceSubGroup_1DBID = " + data.DM_ServiceSubGroup_1DBID);
 				return this.baseDAO.DoUpdate(connection,trans,sbSql.ToString());
 			}
@@ -134,11 +135,11 @@ namespace Norralia.Database
 				sbSql.Append("            DM_ServiceSubGroup_1Name,");
 				sbSql.Append("            DM_ServiceSubGroup_1Oder)");
 				sbSql.Append("  VALUES( ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1ID) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroupID) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Code) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Name) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Oder) + ") ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1ID) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroupID) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Code) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Name) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1Oder) + ") ");
 				int newID = this.baseDAO.DoInsert(connection,trans,sbSql.ToString());
 				// Assigned before the check, so a failed insert still overwrites data's DBID.
 				data.DM_ServiceSubGroup_1DBID = newID;
@@ -162,7 +163,7 @@ namespace Norralia.Database
 				if (data == null) return -100;
 				StringBuilder sbSql = new StringBuilder();
 				sbSql.Append(" DELETE FROM tb_dm_servicesubgroup_1  ");
-				sbSql.Append("  WHERE DM_ServiceSubGroup_1DBID = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1DBID));
+				sbSql.Append("  WHERE DM_ServiceSubGroup_1DBID = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1DBID));
 				return baseDAO.DoUpdate(sbSql.ToString());
 			}
 		}
@@ -188,7 +189,7 @@ namespace Norralia.Database
 			DM_ServiceSubGroup_1 item = new DM_ServiceSubGroup_1();
 			if (row != null)
 			{
-				System.SanitaSystem.SetProperty(item, row);
+				System.BradaliaSystem.SetProperty(item, row);
 			}
 			return item;
 		}

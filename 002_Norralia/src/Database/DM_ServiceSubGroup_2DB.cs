@@ -1,3 +1,4 @@
+using System;
 ///	Description:		Class thao tác đến CSDL bảng DM_ServiceSubGroup_2.
 /////////////////////////////////////////////////////////////////////
 
@@ -88,7 +89,7 @@ namespace Norralia.Database
 				StringBuilder sbSql = new StringBuilder();
 				sbSql.Append(" UPDATE tb_dm_servicesubgroup_2 ");
 				sbSql.Append("  SET  ");
-				sbSql.Append("      DM_ServiceSubGroup_2Oder = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Oder) + " ");
+				sbSql.Append("      DM_ServiceSubGroup_2Oder = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Oder) + " ");
 				// The key is appended as-is, so it must be the DBID of an existing row; a default
 				// 0 simply matches whatever row has that key.
 				sbSql.Append("  WHERE DM_ServiceSubGroup_2DBID = " + data.DM_ServiceSubGroup_2DBID);
@@ -109,11 +110,11 @@ namespace Norralia.Database
 				StringBuilder sbSql = new StringBuilder();
 				sbSql.Append(" UPDATE tb_dm_servicesubgroup_2 ");
 				sbSql.Append("  SET  ");
-				sbSql.Append("      DM_ServiceSubGroup_2ID = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2ID) + ", ");
-				sbSql.Append("      DM_ServiceSubGroup_1ID = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1ID) + ", ");
-				sbSql.Append("      DM_ServiceSubGroup_2Code = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Code) + ", ");
-				sbSql.Append("      DM_ServiceSubGroup_2Name = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Name) + ", ");
-				sbSql.Append("      DM_ServiceSubGroup_2Oder = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Oder) + " ");
+				sbSql.Append("      DM_ServiceSubGroup_2ID = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2ID) + ", ");
+				sbSql.Append("      DM_ServiceSubGroup_1ID = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1ID) + ", ");
+				sbSql.Append("      DM_ServiceSubGroup_2Code = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Code) + ", ");
+				sbSql.Append("      DM_ServiceSubGroup_2Name = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Name) + ", ");
+				sbSql.Append("      DM_ServiceSubGroup_2Oder = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Oder) + " ");
 				sbSql.Append("  WHERE DM_ServiceSubGroup_2DBID = " + data.DM_ServiceSubGroup_2DBID);
 				return this.baseDAO.DoUpdate(connection,trans,sbSql.ToString());
 			}
@@ -137,11 +138,11 @@ namespace Norralia.Database
 				sbSql.Append("            DM_ServiceSubGroup_2Name,");
 				sbSql.Append("            DM_ServiceSubGroup_2Oder)");
 				sbSql.Append("  VALUES( ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2ID) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1ID) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Code) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Name) + ", ");
-				sbSql.Append("          " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Oder) + ") ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2ID) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_1ID) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Code) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Name) + ", ");
+				sbSql.Append("          " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2Oder) + ") ");
 				int newID = this.baseDAO.DoInsert(connection,trans,sbSql.ToString());
 				// Assigned before the check, so even a failed insert overwrites data's DBID with
 				// that result.
@@ -167,7 +168,7 @@ namespace Norralia.Database
 				if (data == null) return -100;
 				StringBuilder sbSql = new StringBuilder();
 				sbSql.Append(" DELETE FROM tb_dm_servicesubgroup_2  ");
-				sbSql.Append("  WHERE DM_ServiceSubGroup_2DBID = " + Sanita.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2DBID));
+				sbSql.Append("  WHERE DM_ServiceSubGroup_2DBID = " + Bradalia.Utility.Database.Utility.DatabaseUtility.Escape(data.DM_ServiceSubGroup_2DBID));
 				return baseDAO.DoUpdate(sbSql.ToString());
 			}
 		}
@@ -196,7 +197,7 @@ namespace Norralia.Database
 			DM_ServiceSubGroup_2 item = new DM_ServiceSubGroup_2();
 			if (row != null)
 			{
-				System.SanitaSystem.SetProperty(item, row);
+				System.BradaliaSystem.SetProperty(item, row);
 			}
 			return item;
 		}

@@ -1,9 +1,8 @@
+using Bradalia.Utility.Database.Utility;
 using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
-using Sanita.Utility.Database.Utility;
-using Sanita.Utility.Database.DAO;
 using Norralia.Model;
 
 
@@ -209,7 +208,7 @@ namespace Norralia.Database
             DM_SuatAn_LoaiCheBien data = new DM_SuatAn_LoaiCheBien();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

@@ -1,9 +1,8 @@
+using Bradalia.Utility.Database.Utility;
 using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
-using Sanita.Utility.Database.Utility;
-using Sanita.Utility.Database.DAO;
 using Norralia.Model;
 
 
@@ -192,7 +191,7 @@ namespace Norralia.Database
             DM_TableCache data = new DM_TableCache();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

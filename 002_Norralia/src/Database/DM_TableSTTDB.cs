@@ -1,9 +1,8 @@
+using Bradalia.Utility.Database.Utility;
 using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
-using Sanita.Utility.Database.Utility;
-using Sanita.Utility.Database.DAO;
 using Norralia.Model;
 
 
@@ -200,7 +199,7 @@ namespace Norralia.Database
             DM_TableSTT data = new DM_TableSTT();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

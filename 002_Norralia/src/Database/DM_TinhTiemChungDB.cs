@@ -1,12 +1,11 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 namespace Norralia.Database
 {
     using Norralia.Model;
-    using Sanita.Utility.Database.Utility;
-    using Sanita.Utility.Forms;
     using System.Collections.Generic;
     using System.Data;
     using System.Runtime.CompilerServices;
-    using System.SanitaSystem;
     using System.Text;
     using System.Windows.Forms;
 
@@ -176,7 +175,7 @@ namespace Norralia.Database
             DM_TinhTiemChung data = new DM_TinhTiemChung();
             if (row != null)
             {
-                SanitaSystem.SetProperty(data, row);
+                BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

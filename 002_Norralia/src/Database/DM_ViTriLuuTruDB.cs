@@ -1,12 +1,11 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 namespace Norralia.Database
 {
     using Norralia.Model;
-    using Sanita.Utility.Database.Utility;
-    using Sanita.Utility.Forms;
     using System.Collections.Generic;
     using System.Data;
     using System.Runtime.CompilerServices;
-    using System.SanitaSystem;
     using System.Text;
     using System.Windows.Forms;
 
@@ -162,7 +161,7 @@ namespace Norralia.Database
             DM_ViTriLuuTru data = new DM_ViTriLuuTru();
             if (row != null)
             {
-                SanitaSystem.SetProperty(data, row);
+                BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

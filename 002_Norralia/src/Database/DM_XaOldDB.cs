@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
@@ -5,10 +6,6 @@ using System.Data;
 using Norralia.Model;
 
 using Bradalia.Utility.Database.Utility;
-using Bradalia.Core.Utilities.Internal;
-using Bradalia.Utility.DMS.Model;
-using Bradalia.Core.Constants.Internal;
-using Bradalia.Utility.DMS.Constants;
 
 namespace Norralia.Database
 {

@@ -1,7 +1,8 @@
+using System;
+using Bradalia.Utility.Database.Utility;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using Sanita.Utility.Database.Utility;
 using Norralia.Model;
 
 namespace Norralia.Database
@@ -173,7 +174,7 @@ namespace Norralia.Database
             {
                 // Fills data from the row's columns. Columns with no matching property depend on
                 // SetProperty.
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }
@@ -335,7 +336,7 @@ namespace Norralia.Database
             DM_LoaiPhieuChamSoc data = new DM_LoaiPhieuChamSoc();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }
@@ -399,7 +400,7 @@ namespace Norralia.Database
             System.Text.StringBuilder sql = new System.Text.StringBuilder();
             sql.Append(" SELECT * ");
             sql.Append(" FROM tb_DM_NhanVienType ");
-            sql.Append(" WHERE DM_NhanVienTypeID = " + Sanita.Utility.Database.Utility.DatabaseUtility2.Escape(DM_NhanVienTypeID));
+            sql.Append(" WHERE DM_NhanVienTypeID = " + Bradalia.Utility.Database.Utility.DatabaseUtility2.Escape(DM_NhanVienTypeID));
             System.Data.DataRow dr = baseDAO.DoGetDataRow(sql.ToString());
             // A miss returns an empty object rather than null, so callers must check a field to
             // detect "not found".
@@ -514,7 +515,7 @@ namespace Norralia.Database
             DM_NhanVienType data = new DM_NhanVienType();
             if (row != null)
             {
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }
@@ -681,7 +682,7 @@ namespace Norralia.Database
             {
                 // Properties are set only when a row exists. Otherwise the defaults of a new
                 // object are returned.
-                System.SanitaSystem.SetProperty(data, row);
+                System.BradaliaSystem.SetProperty(data, row);
             }
             return data;
         }

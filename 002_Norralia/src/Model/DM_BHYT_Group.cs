@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Bradalia.Util.Model;
 
 namespace Norralia.Model
 {

@@ -1,11 +1,8 @@
 #region Bradalia code // Sinh code tự động
-using MelleVio.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MelleVio.Utilities;
 using ProtoBuf;
-using MelleVio.BaseForm;
 
 namespace Norralia.Model
 {

@@ -3,9 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
-using DevComponents.Editors;
-using Bradalia.Utility.Forms;
 using System.Data;
 
 using System.Collections.Concurrent;
@@ -14,7 +11,6 @@ using System.Net.Sockets;
 
 
 using Bradalia.Utility;
-using Bradalia.Core;
 using Newtonsoft.Json;
 
 namespace Norralia.Model

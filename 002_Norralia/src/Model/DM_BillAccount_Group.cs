@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Medibox.Core;
 using System.Windows.Forms;
 using System.Collections;
 using ProtoBuf;

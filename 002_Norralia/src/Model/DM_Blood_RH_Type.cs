@@ -1,4 +1,4 @@
-using Bradalia.Utility.Utilities;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,5 +1,4 @@
 using System;
-using Bradalia.Utility.Database.DataObject;
 
 namespace Norralia.Model
 {

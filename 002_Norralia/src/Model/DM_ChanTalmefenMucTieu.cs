@@ -1,4 +1,3 @@
-using Medibox.Data;
 using Norralia.Model;
 using Bradalia.LanguageResources;
 using System;

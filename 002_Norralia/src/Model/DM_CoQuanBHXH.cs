@@ -1,10 +1,6 @@
-using DevComponents.DotNetBar.SuperGrid;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Medibox.Utility;
-using Bradalia.Utility.Base;
-using Bradalia.Utility.Controls;
 using ProtoBuf;
 
 namespace Norralia.Model

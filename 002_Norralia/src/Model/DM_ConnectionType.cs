@@ -1,7 +1,3 @@
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.Broker.Utilities;
-using Bradalia.Utilities.Helper;
-using Bradalia.Utilities.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Bradalia.Utils;
 using ProtoBuf;
 using System;
 using System.Collections.Generic;

@@ -162,23 +162,23 @@ namespace Norralia.Model
                 // On first use this branch returns the full list whatever include_deactive is.
                 // That matches the active view here, since every built-in starts enabled.
                 _DefaultList = new List<DM_DS_ICD9_GroupData>();
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(0, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT KHÔNG PHÂN LOẠI NƠI KHÁC")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(1, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT TRÊN HỆ THẦN KINH (01-05)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(2, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ NỘI TIẾT (06-07)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(3, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT MẮT (08-16)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(4, Bradalia.Utility.BradaliaSystem.ToUpperLeter("CÁC PHƯƠNG THỨC CHẨN ĐOÁN VÀ ĐIỀU TRỊ KHÁC (17)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(5, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT MŨI, MIỆNG, HỌNG (21-29)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(6, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ HÔ HẤP (30-34)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(7, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ TIM MẠCH (35-39)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(8, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ THỐNG TẠO MÁU VÀ LYMPHÔ (40-41)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(9, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ TIÊU HÓA (42-54)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_10, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ NIỆU (55-59)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_11, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT CƠ QUAN SINH DỤC NAM (60-64)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_12, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT CƠ QUAN SINH DỤC NỮ (65-71)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_13, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT, THỦ THUẬT SẢN KHOA (72-75)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_14, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ CƠ XƯƠNG (76-84)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_15, Bradalia.Utility.BradaliaSystem.ToUpperLeter("PHẪU THUẬT LỚP BAO PHỦ (85-86)")));
-                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_16, Bradalia.Utility.BradaliaSystem.ToUpperLeter("CÁC PHƯƠNG PHÁP ĐiỀU TRỊ VÀ CHẨN ĐOÁN KHÁC (87-99)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(0, BradaliaSystem.ToUpperLeter("PHẪU THUẬT KHÔNG PHÂN LOẠI NƠI KHÁC")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(1, BradaliaSystem.ToUpperLeter("PHẪU THUẬT TRÊN HỆ THẦN KINH (01-05)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(2, BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ NỘI TIẾT (06-07)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(3, BradaliaSystem.ToUpperLeter("PHẪU THUẬT MẮT (08-16)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(4, BradaliaSystem.ToUpperLeter("CÁC PHƯƠNG THỨC CHẨN ĐOÁN VÀ ĐIỀU TRỊ KHÁC (17)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(5, BradaliaSystem.ToUpperLeter("PHẪU THUẬT MŨI, MIỆNG, HỌNG (21-29)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(6, BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ HÔ HẤP (30-34)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(7, BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ TIM MẠCH (35-39)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(8, BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ THỐNG TẠO MÁU VÀ LYMPHÔ (40-41)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(9, BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ TIÊU HÓA (42-54)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_10, BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ NIỆU (55-59)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_11, BradaliaSystem.ToUpperLeter("PHẪU THUẬT CƠ QUAN SINH DỤC NAM (60-64)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_12, BradaliaSystem.ToUpperLeter("PHẪU THUẬT CƠ QUAN SINH DỤC NỮ (65-71)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_13, BradaliaSystem.ToUpperLeter("PHẪU THUẬT, THỦ THUẬT SẢN KHOA (72-75)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_14, BradaliaSystem.ToUpperLeter("PHẪU THUẬT HỆ CƠ XƯƠNG (76-84)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_15, BradaliaSystem.ToUpperLeter("PHẪU THUẬT LỚP BAO PHỦ (85-86)")));
+                _DefaultList.Add(new DM_DS_ICD9_GroupData(CHUONG_16, BradaliaSystem.ToUpperLeter("CÁC PHƯƠNG PHÁP ĐiỀU TRỊ VÀ CHẨN ĐOÁN KHÁC (87-99)")));
 
                 _DefaultList_Active = _DefaultList.Where(p => p.DM_DS_ICD9_GroupDataDisable == 0).ToList();
                 return _DefaultList;

@@ -1,4 +1,3 @@
-using Norralia.Utility;
 using System.Collections.Generic;
 using System.Linq;
 using System;

@@ -1,6 +1,5 @@
 using Norralia.Model;
 using ProtoBuf;
-using Bradalia.Utils.Classes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

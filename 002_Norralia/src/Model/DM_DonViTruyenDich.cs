@@ -1,6 +1,3 @@
-using Bradalia.Utils.Classes;
-using Bradalia.Utils.Controller;
-using Bradalia.Utils.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Bradalia.Utils.Classes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-using Norralia.Utils;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using Norralia.Utils;
 using ProtoBuf;
 using System;
 using System.Collections.Generic;

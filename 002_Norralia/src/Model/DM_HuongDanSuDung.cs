@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Bradalia.Utility.Forms;
-using DevComponents.DotNetBar;
 using System.Windows.Forms;
-using Medibox.Utility;
 using Bradalia.Utility;
 using ProtoBuf;
 

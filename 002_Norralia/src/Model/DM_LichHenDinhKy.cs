@@ -1,4 +1,3 @@
-using Bradalia.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Medibox.BaseClassLib;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Medibox.BaseClassLib;
 using ProtoBuf;
 using System;
 

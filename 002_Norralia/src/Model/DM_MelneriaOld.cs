@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ProtoBuf;
-using Medibox.Exchange;
 
 namespace Norralia.Model
 {

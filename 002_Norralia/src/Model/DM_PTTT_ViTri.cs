@@ -1,4 +1,3 @@
-using Bradalia.Utility.Class;
 using System;
 using System.Collections.Generic;
 using System.Linq;

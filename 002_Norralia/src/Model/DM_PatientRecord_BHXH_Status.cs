@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Bradalia.Util;
-using Bradalia.Language;
 using System.Linq;
 namespace Norralia.Model
 {

@@ -1,4 +1,3 @@
-using Bradalia.Utility.Utils;
 using System;
 using System.Collections.Generic;
 

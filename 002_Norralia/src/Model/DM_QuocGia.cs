@@ -1,4 +1,3 @@
-using Norralia.Model.Shared;
 using ProtoBuf;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,7 @@
-using Medibox.Utility;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Bradalia.Core;
 
 namespace Norralia.Model
 {

@@ -1,5 +1,3 @@
-using Medibox.Utility;
-using Bradalia.Core;
 using System;
 using System.Collections.Generic;
 using System.Linq;

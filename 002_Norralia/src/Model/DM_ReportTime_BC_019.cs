@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Medibox.Utility;
 using Bradalia.Utility;
-using DevComponents.DotNetBar.Rendering;
-using Bradalia.Core;
 
 namespace Norralia.Model
 {

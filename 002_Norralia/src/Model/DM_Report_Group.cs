@@ -1,11 +1,8 @@
-using Medibox.Utility;
-using Bradalia.Core;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ProtoBuf;
-using Medibox.Forms;
 
 namespace Norralia.Model
 {

@@ -1,4 +1,4 @@
-using Library.ORM.Define;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using Library.ORM.Define;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,3 @@
-using Bradalia.Util;
-using Bradalia.Util.DTO;
 using System;
 
 namespace Norralia.Model

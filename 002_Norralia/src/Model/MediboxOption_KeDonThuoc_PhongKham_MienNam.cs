@@ -1,4 +1,3 @@
-using Bradalia.Util;
 using System;
 
 namespace Norralia.Model

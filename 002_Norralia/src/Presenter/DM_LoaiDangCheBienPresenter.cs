@@ -1,6 +1,5 @@
 using Norralia.Database;
 using Norralia.Model;
-using Norralia.Utility;
 using System.Data;
 using System.Collections.Generic;
 

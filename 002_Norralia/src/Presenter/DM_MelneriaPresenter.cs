@@ -3,12 +3,6 @@ using System.Data;
 using Norralia;
 using Norralia.Model;
 using Norralia.Database;
-using Bradalia.Core;
-using Bradalia.Core.Helper;
-using Bradalia.Core.Contasks;
-using Bradalia.Core.Network;
-using Bradalia.Core.Management;
-using Bradalia.Utility.Global;
 
 namespace Norralia.Presenter
 {

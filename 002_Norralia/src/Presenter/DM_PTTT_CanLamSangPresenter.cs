@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Bradalia.Library;
 using Norralia.Model;
 using Norralia.Database;
-using Medibox.View;
 namespace Norralia.Presenter
 {
     /// <summary>

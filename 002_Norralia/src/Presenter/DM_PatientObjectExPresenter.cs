@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Bradalia.Library;
 using Norralia.Model;
 using Norralia.Database;
-using Medibox.View;
 namespace Norralia.Presenter
 {
     /// <summary>

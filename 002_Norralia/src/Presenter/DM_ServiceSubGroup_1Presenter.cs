@@ -1,6 +1,5 @@
 using Norralia.Database;
 using Norralia.Model;
-using Norralia.Utility;
 using System.Collections.Generic;
 using System.Data;
 

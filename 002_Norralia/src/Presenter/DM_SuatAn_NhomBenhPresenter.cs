@@ -1,14 +1,9 @@
-using DevComponents.DotNetBar.Controls;
 using Norralia.Database;
 using Norralia.Model;
-using Norralia.Utility;
-using Norralia.Utility.DataSqlServer.LogSqlServer;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Utils.Bugs;
-using static Norralia.Database.Base;
 
 namespace Norralia.Presenter
 {

@@ -2,7 +2,6 @@ using Norralia.Database;
 using Norralia.Model;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlServerCe;
 
 using System.Data.SqlClient;
 namespace Norralia.Presenter

@@ -46,6 +46,34 @@ namespace System
             return TRIM(value).ToUpper(CultureInfo.CurrentCulture);
         }
 
+        /// <summary>Compares two texts ignoring case; null and empty count as the same text.</summary>
+        public static bool EqualNoCase(this string a, string b)
+        {
+            return string.Equals(a ?? string.Empty, b ?? string.Empty, StringComparison.CurrentCultureIgnoreCase);
+        }
+
+        /// <summary>Compares two texts after trimming, ignoring case.</summary>
+        public static bool EqualNoCaseTrim(this string a, string b)
+        {
+            return EqualNoCase(TRIM(a), TRIM(b));
+        }
+
+        /// <summary>The number in Roman numerals (4 gives "IV"); 0 or less gives "".</summary>
+        public static string ToRomanNumeral(this int value)
+        {
+            var numbers = new[] { 1000, 900, 500, 400, 100, 90, 50, 40, 10, 9, 5, 4, 1 };
+            var letters = new[] { "M", "CM", "D", "CD", "C", "XC", "L", "XL", "X", "IX", "V", "IV", "I" };
+            var sb = new StringBuilder();
+            for (int i = 0; i < numbers.Length; i++)
+            {
+                for (; value >= numbers[i]; value -= numbers[i])
+                {
+                    sb.Append(letters[i]);
+                }
+            }
+            return sb.ToString();
+        }
+
         /// <summary>The text without Vietnamese diacritics (đ becomes d).</summary>
         public static string RemoveVietNamSign(this string value)
         {

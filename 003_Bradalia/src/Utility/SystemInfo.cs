@@ -11,14 +11,14 @@ namespace Bradalia.Utility
             get { return DateTime.Now; }
         }
 
-        public static int MaTinh
+        public static string MaTinh
         {
-            get { return BradaliaSystem.GetInteger(ConfigurationManager.AppSettings["MaTinh"]); }
+            get { return ConfigurationManager.AppSettings["MaTinh"] ?? ""; }
         }
 
-        public static int MaMelneria
+        public static string MaMelneria
         {
-            get { return BradaliaSystem.GetInteger(ConfigurationManager.AppSettings["MaMelneria"]); }
+            get { return ConfigurationManager.AppSettings["MaMelneria"] ?? ""; }
         }
 
         public static string TRIM(string value)
