@@ -19,7 +19,7 @@ namespace Tests
         private static readonly DateTime March = new DateTime(2024, 3, 1);
 
         /// <summary>Runs the report from the main window's reports page and returns the saved file's path.</summary>
-        private static string RunFromMainWindow(string code, DateTime from, DateTime to, string hinhThuc = "Tất cả")
+        private static string RunFromMainWindow(string code, DateTime from, DateTime to, string hinhThuc = "Tất cả", bool anPhieuHuyCungNgay = false)
         {
             Assert.True(DBA.InitConnection());
             using (var window = new MainWindow())
@@ -33,7 +33,18 @@ namespace Tests
                 ((DateTimePicker)window.Controls.Find("dtTo", true)[0]).Value = to;
                 var cboHinhThuc = (ComboBox)window.Controls.Find("cboHinhThuc", true)[0];
                 cboHinhThuc.SelectedItem = hinhThuc;
-                ModalDialogs.Run(() => ((Button)window.Controls.Find("btnRunReport", true)[0]).PerformClick());
+                // VP_005 first asks whether receipts cancelled on their own day are left out.
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var option = Application.OpenForms.OfType<VP_005_FormSelectOption>().FirstOrDefault();
+                    if (option == null) return;
+                    ((CheckBox)option.Controls.Find("chkAnPhieuThuHuyCungNgay", true)[0]).Checked = anPhieuHuyCungNgay;
+                    ((Button)option.Controls.Find("btnOK", true)[0]).PerformClick();
+                };
+                timer.Start();
+                ((Button)window.Controls.Find("btnRunReport", true)[0]).PerformClick();
+                timer.Stop();
                 return ((TextBox)window.Controls.Find("txtReportPath", true)[0]).Text;
             }
         }
@@ -55,7 +66,7 @@ namespace Tests
         [Theory]
         [InlineData("VP_001", "B7=Khoa Chẩn đoán hình ảnh|E7=300000|B9=Khoa Xét nghiệm|E9=200000")]
         [InlineData("VP_003", "A11=Nguyễn Thị Thu|F11=850000|D12=Nguyễn Văn A|F13=500000|A14=Trần Văn Bình|F14=300000")]
-        [InlineData("VP_005", "A11=Nguyễn Thị Thu|F11=850000|A14=Trần Văn Bình|F14=550000|G14=250000|H14=300000")]
+        [InlineData("VP_005", "A11=Nguyễn Thị Thu|F11=950000|G11=100000|H14=-100000|A16=Trần Văn Bình|F16=550000|G16=250000|H16=300000")]
         [InlineData("VP_006", "A9=Khám|B10=Khoa Cấp cứu|D11=250000|A12=Răng|E14=500000|G15=500000")]
         [InlineData("VP_008", "A9=Quỹ phát triển|E9=450000|A14=Quỹ phúc lợi|G17=650000")]
         [InlineData("NT_001", "A10=Phẫu thuật loại 1|B11=Lê Văn Cường|C11=Phẫu thuật viên chính|H11=1|B12=Phạm Thị Dung|A13=Thủ thuật loại 2|P14=1|C15=Gây mê")]
@@ -88,6 +99,18 @@ namespace Tests
             Assert.Equal("giữ nguyên", workbook.ActiveWorksheet.Cells[6, 0].Value);
             Assert.Null(workbook.ActiveWorksheet.Cells[7, 0].Value);
             Assert.False(workbook.ActiveWorksheet.Cells[4, 0].EntireRow.Hidden);
+        }
+
+        [Fact]
+        public void ReceiptCancelledOnItsOwnDayIsLeftOutWhenAsked()
+        {
+            var end = March.AddMonths(1).AddSeconds(-1);
+            var all = ReadSheet(RunFromMainWindow("VP_005", March, end)).Cells;
+            var left = ReadSheet(RunFromMainWindow("VP_005", March, end, anPhieuHuyCungNgay: true)).Cells;
+            Assert.Equal("5", all["B14"]);
+            Assert.Equal("950000", all["F11"]);
+            Assert.Equal("3", left["B13"]);
+            Assert.Equal("850000", left["F11"]);
         }
 
         [Fact]

@@ -21,8 +21,8 @@ namespace Bradalia.Report.Extension
             MinimizeBox = false;
             MaximizeBox = false;
             ClientSize = new System.Drawing.Size(320, 90);
-            chkAnPhieuThuHuyCungNgay = new CheckBox { Text = "Ẩn phiếu thu hủy cùng ngày", Left = 12, Top = 12, Width = 290 };
-            var btnOK = new Button { Text = "Đồng ý", Left = 222, Top = 50, DialogResult = DialogResult.OK };
+            chkAnPhieuThuHuyCungNgay = new CheckBox { Name = "chkAnPhieuThuHuyCungNgay", Text = "Ẩn phiếu thu hủy cùng ngày", Left = 12, Top = 12, Width = 290 };
+            var btnOK = new Button { Name = "btnOK", Text = "Đồng ý", Left = 222, Top = 50, DialogResult = DialogResult.OK };
             Controls.Add(chkAnPhieuThuHuyCungNgay);
             Controls.Add(btnOK);
             AcceptButton = btnOK;
