@@ -9,6 +9,13 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
+    /// <summary>What the code sets on the controls that DotNetBar derives from PopupItemControl (ButtonX, the inputs).</summary>
+    public interface PopupItemControl
+    {
+        eDotNetBarStyle Style { get; set; }
+        void RecalcLayout();
+    }
+
     /// <summary>Base of the controls that draw themselves from an ElementStyle.</summary>
     public class BaseItemControl : Control
     {
@@ -38,6 +45,10 @@ namespace DevComponents.DotNetBar
         public int PaddingTop { get; set; }
         public int PaddingBottom { get; set; }
         public bool FontBold { get; set; }
+        eBorderType borderType;
+        public eBorderType BorderType { get => borderType; set { borderType = value; Invalidate(); } }
+        public eBorderSide BorderSide { get; set; } = eBorderSide.All;
+        public Color BorderColor { get; set; } = Color.Black;
         public eOrientation TextOrientation { get; set; }
         public bool VerticalTextTopUp { get; set; }
         public Color SingleLineColor { get; set; }
@@ -50,6 +61,15 @@ namespace DevComponents.DotNetBar
             var r = ClientRectangle;
             if (!BackgroundStyle.BackColor.IsEmpty) using (var b = new SolidBrush(BackgroundStyle.BackColor)) e.Graphics.FillRectangle(b, r);
             Render.Borders(e.Graphics, r, BackgroundStyle, ForeColor);
+            if (BorderType != eBorderType.None)
+                using (var pen = new Pen(BorderColor))
+                {
+                    var s = BorderSide;
+                    if ((s & eBorderSide.Left) != 0) e.Graphics.DrawLine(pen, 0, 0, 0, r.Height - 1);
+                    if ((s & eBorderSide.Top) != 0) e.Graphics.DrawLine(pen, 0, 0, r.Width - 1, 0);
+                    if ((s & eBorderSide.Right) != 0) e.Graphics.DrawLine(pen, r.Width - 1, 0, r.Width - 1, r.Height - 1);
+                    if ((s & eBorderSide.Bottom) != 0) e.Graphics.DrawLine(pen, 0, r.Height - 1, r.Width - 1, r.Height - 1);
+                }
             var tr = new Rectangle(r.Left + PaddingLeft + BackgroundStyle.PaddingLeft, r.Top + PaddingTop + BackgroundStyle.PaddingTop,
                 r.Width - PaddingLeft - PaddingRight - BackgroundStyle.PaddingLeft - BackgroundStyle.PaddingRight,
                 r.Height - PaddingTop - PaddingBottom - BackgroundStyle.PaddingTop - BackgroundStyle.PaddingBottom);
@@ -70,7 +90,7 @@ namespace DevComponents.DotNetBar
     }
 
     /// <summary>A push button; its SubItems drop down as a menu (whole button when AutoExpandOnClick, else the arrow part).</summary>
-    public class ButtonX : Button
+    public class ButtonX : Button, PopupItemControl
     {
         public ButtonX()
         {

@@ -31,6 +31,8 @@ namespace DevComponents.DotNetBar.Controls
         public Color DisabledBackColor { get; set; } = Color.Empty;
         public bool PreventEnterBeep { get; set; }
         public eDotNetBarStyle Style { get; set; }
+        /// <summary>The text of the box.</summary>
+        public string Value { get => Text; set => Text = value ?? ""; }
 
         void UpdateBorder() => BorderStyle = Border.HasBorder || Border.Class == "TextBoxBorder" ? BorderStyle.FixedSingle : BorderStyle.None;
 
@@ -89,7 +91,7 @@ namespace DevComponents.DotNetBar.Controls
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public eCheckBoxStyle CheckBoxStyle { get; set; }
         public eDotNetBarStyle Style { get; set; }
-        public int CheckSignSize { get; set; } = 13;
+        public Size CheckSignSize { get; set; } = new Size(13, 13);
         public Color TextColor { get => ForeColor; set => ForeColor = value; }
         public bool TextVisible { get; set; } = true;
         public object CheckValueChecked { get; set; } = "Y";

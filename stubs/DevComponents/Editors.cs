@@ -27,7 +27,7 @@ namespace DevComponents.Editors
     }
 
     /// <summary>Base of the DotNetBar input boxes: a text box with DotNetBar's styles, buttons and focus highlight.</summary>
-    public class VisualControlBase : TextBox
+    public class VisualControlBase : TextBox, PopupItemControl
     {
         public VisualControlBase() { BorderStyle = BorderStyle.FixedSingle; }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
@@ -54,6 +54,7 @@ namespace DevComponents.Editors
         public event EventHandler LockUpdateChanged;
         public void BeginInit() { }
         public void EndInit() { }
+        public void RecalcLayout() => Invalidate();
         public eHorizontalAlignment InputHorizontalAlignment
         {
             get => TextAlign == HorizontalAlignment.Center ? eHorizontalAlignment.Center : TextAlign == HorizontalAlignment.Right ? eHorizontalAlignment.Right : eHorizontalAlignment.Left;

@@ -28,7 +28,7 @@ namespace DevComponents.DotNetBar
         public SuperTabItem() { }
         public SuperTabItem(string name) : base(name) { }
         Control attached;
-        public Control AttachedControl { get => attached; set { attached = value; if (value is SuperTabControlPanel p && p.TabItem != this) p.TabItem = this; } }
+        public Control AttachedControl { get => attached; set { attached = value; if (value is SuperTabControlPanel p && p.TabItem != this) p.TabItem = this; (ContainerControl as SuperTabControl)?.UpdateTabs(); } }
         public bool CloseButtonVisible { get; set; } = true;
         public Image Image { get; set; }
         public Color TextColor { get; set; }

@@ -13,10 +13,9 @@ namespace DevComponents.DotNetBar
     {
         string value = "";
         bool isChecked;
-        eBorderType borderType = eBorderType.SingleLine;
-
         public LabelXBorder()
         {
+            BorderType = eBorderType.SingleLine;
             TextAlignment = StringAlignment.Center;
             BackColor = Color.White;
         }
@@ -43,9 +42,8 @@ namespace DevComponents.DotNetBar
             }
         }
 
-        public eBorderType BorderType { get => borderType; set { borderType = value; Invalidate(); } }
         public bool ReadOnly { get; set; }
-        public int CheckSignSize { get; set; }
+        public Size CheckSignSize { get; set; }
         public Color TextColor { get => ForeColor; set => ForeColor = value; }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -59,7 +57,6 @@ namespace DevComponents.DotNetBar
                 CheckMark.Draw(e.Graphics, ClientRectangle, ForeColor);
             }
             else base.OnPaint(e);
-            if (BorderType != eBorderType.None) ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.Black, ButtonBorderStyle.Solid);
         }
     }
 
@@ -71,10 +68,9 @@ namespace DevComponents.DotNetBar
     public class LabelXBorderEdit : LabelX
     {
         int value;
-        eBorderType borderType = eBorderType.SingleLine;
-
         public LabelXBorderEdit()
         {
+            BorderType = eBorderType.SingleLine;
             TextAlignment = StringAlignment.Center;
             BackColor = Color.White;
             TabStop = true;
@@ -100,8 +96,7 @@ namespace DevComponents.DotNetBar
 
         public bool Checked { get => value != 0; set => Value = value ? 1 : 0; }
         public bool ReadOnly { get; set; }
-        public eBorderType BorderType { get => borderType; set { borderType = value; Invalidate(); } }
-        public int CheckSignSize { get; set; }
+        public Size CheckSignSize { get; set; }
         public Color TextColor { get => ForeColor; set => ForeColor = value; }
 
         /// <summary>Toggles the box, as a click does.</summary>
@@ -130,7 +125,6 @@ namespace DevComponents.DotNetBar
         {
             base.OnPaint(e);
             if (Checked) CheckMark.Draw(e.Graphics, ClientRectangle, ForeColor);
-            if (BorderType != eBorderType.None) ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.Black, ButtonBorderStyle.Solid);
             if (Focused) ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(ClientRectangle, -2, -2));
         }
     }

@@ -21,9 +21,6 @@ namespace DevComponents.DotNetBar.Controls
             Border.Changed += (s, e) => BorderStyle = Border.Class == "TextBoxBorder" && Multiline ? BorderStyle.FixedSingle : BorderStyle.None;
         }
 
-        /// <summary>The text of the field.</summary>
-        public string Value { get => Text; set => Text = value ?? ""; }
-
         /// <summary>Setting true focuses the field with the caret after its text.</summary>
         public bool mFocus
         {
