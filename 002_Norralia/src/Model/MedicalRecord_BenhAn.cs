@@ -581,7 +581,7 @@ namespace Norralia.Model
             set { UngBuou_Image = FromImage(value); }
         }
 
-        private static Image ToImage(string data)
+        internal static Image ToImage(string data)
         {
             if (string.IsNullOrEmpty(data))
             {
@@ -593,7 +593,7 @@ namespace Norralia.Model
             }
         }
 
-        private static string FromImage(Image image)
+        internal static string FromImage(Image image)
         {
             if (image == null)
             {
