@@ -132,7 +132,7 @@ namespace Norralia
                             {
                                 // Thực hiện ghi log Medibox
                                 var log = MediboxLogPresenter.InitLog();
-                                log.DM_MediLogTypeID = (int)EnumMediboxProcessType.EditResouce;
+                                log.DM_MediLogTypeID = (int)MediboxLogType.MEDIBOX_CATEGORY_UPDATE;
                                 log.NoiDung = "Cập nhật đường dùng : " + mData.DMDC_DuongDungThuocName;
                                 log.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
 
@@ -145,7 +145,7 @@ namespace Norralia
                             {
                                 // Thực hiện ghi log Medibox
                                 var log = MediboxLogPresenter.InitLog();
-                                log.DM_MediLogTypeID = (int)EnumMediboxProcessType.EditResouce;
+                                log.DM_MediLogTypeID = (int)MediboxLogType.MEDIBOX_CATEGORY_UPDATE;
                                 log.NoiDung = "Thêm đường dùng : " + mData.DMDC_DuongDungThuocName;
                                 log.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
 

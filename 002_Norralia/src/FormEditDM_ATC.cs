@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Editors.IPAddress;
 using Norralia;
 using Norralia.Model;
 using Norralia.Presenter;

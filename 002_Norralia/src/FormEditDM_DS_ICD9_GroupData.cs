@@ -2,14 +2,11 @@ namespace Norralia
 {
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.SuperGrid;
-    using DevComponents.DotNetBar.Validator;
     using DevComponents.Editors;
     using Norralia.Model;
     using Norralia.Presenter;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using Sanita.Utility.Class;
     using Bradalia.Utility.ExtendedThread;
     using Bradalia.Utility.UI;
     using System;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Core.Entities;
 
 namespace Norralia
 {

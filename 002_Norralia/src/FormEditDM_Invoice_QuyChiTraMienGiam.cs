@@ -7,16 +7,8 @@ namespace Norralia
     using Norralia.Model;
     using Norralia.Presenter;
     using Norralia.Properties;
-    using Norralia.BradaliaControl;
-    using Norralia.BradaliaForm;
     using Bradalia.Utility;
-    using Bradalia.Utility.Dao;
-    using Bradalia.Utility.Drawing;
     using Bradalia.Utility.ExtendedThread;
-    using Bradalia.Utility.Forms;
-    using Bradalia.Utility.Media;
-    using Bradalia.Utility.Reflection;
-    using Bradalia.Utility.Timing;
     using Bradalia.Utility.UI;
     using System;
     using System.Collections.Generic;

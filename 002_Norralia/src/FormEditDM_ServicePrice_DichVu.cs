@@ -134,7 +134,7 @@ namespace Norralia
                         if (DM_ServicePrice_DichVuPresenter.UpdateDM_ServicePrice_DichVu(mData) > 0)
                         {
                             log = MediboxLogPresenter.InitLog();
-                            log.DM_MediLogTypeID = (int)Bradalia.Utility.LogType.UPDATE;
+                            log.DM_MediLogTypeID = (int)MediboxLogType.MEDIBOX_CATEGORY_UPDATE;
                             log.NoiDung = "Cập nhật bảng giá dịch vụ : " + mData.DM_ServicePrice_DichVuName;
                             log.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                             MediboxLogPresenter.InsertMediboxLog(log);
@@ -145,7 +145,7 @@ namespace Norralia
                         if (DM_ServicePrice_DichVuPresenter.InsertDM_ServicePrice_DichVu(mData) > 0)
                         {
                             log = MediboxLogPresenter.InitLog();
-                            log.DM_MediLogTypeID = (int)Bradalia.Utility.LogType.UPDATE;
+                            log.DM_MediLogTypeID = (int)MediboxLogType.MEDIBOX_CATEGORY_UPDATE;
                             log.NoiDung = "Thêm bảng giá dịch vụ : " + mData.DM_ServicePrice_DichVuName;
                             log.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                             MediboxLogPresenter.InsertMediboxLog(log);

@@ -3,7 +3,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.ExtendedThread.Model;
 using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;

@@ -4,13 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Medibox.Enum_;
 using Norralia.Model;
 using Norralia.Presenter;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Class;
-using Bradalia.Core.Enum_;
 
 namespace Norralia
 {

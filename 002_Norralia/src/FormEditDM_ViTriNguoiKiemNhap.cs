@@ -134,24 +134,24 @@ namespace Norralia
             {
                 if (DM_ViTriNguoiKiemNhapPresenter.UpdateDM_ViTriNguoiKiemNhap(this.mData) > 0)
                 {
-                    NorraliaLog norraliaLog = NorraliaLogPresenter.InitLog();
+                    MediboxLog norraliaLog = MediboxLogPresenter.InitLog();
                     norraliaLog.DM_MediLogTypeID = 2;
                     norraliaLog.NoiDung = "Cập nhật vị trí người kiểm nhập : " + this.mData.DM_ViTriNguoiKiemNhapName;
                     // The log detail holds the differences between the snapshot from construction
                     // and the saved values.
                     norraliaLog.NoiDungChiTiet = this.mData_Old.GetDiffData(this.mData);
-                    NorraliaLogPresenter.InsertNorraliaLog(norraliaLog);
+                    MediboxLogPresenter.InsertMediboxLog(norraliaLog);
                 }
             }
             else
             {
                 if (DM_ViTriNguoiKiemNhapPresenter.InsertDM_ViTriNguoiKiemNhap(this.mData) > 0)
                 {
-                    NorraliaLog norraliaLog2 = NorraliaLogPresenter.InitLog();
+                    MediboxLog norraliaLog2 = MediboxLogPresenter.InitLog();
                     norraliaLog2.DM_MediLogTypeID = 2;
                     norraliaLog2.NoiDung = "Thêm vị trí người kiểm nhập : " + this.mData.DM_ViTriNguoiKiemNhapName;
                     norraliaLog2.NoiDungChiTiet = this.mData_Old.GetDiffData(this.mData);
-                    NorraliaLogPresenter.InsertNorraliaLog(norraliaLog2);
+                    MediboxLogPresenter.InsertMediboxLog(norraliaLog2);
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace Norralia
         /// Holds the setting text passed in and, after a save, its serialized replacement.
         /// </summary>
         public String mData = "";
-        MediboxOption_PKDaKhoa_ThongTinKhamBenh mOption = new MediboxOption_PKDaKhoa_ThongTinKhamBenh();
+        NorraliaOption_PKDaKhoa_ThongTinKhamBenh mOption = new NorraliaOption_PKDaKhoa_ThongTinKhamBenh();
         public FormOption_DaKhoa_ThongTinKhamBenh(String _data)
         {
             InitializeComponent();
@@ -19,10 +19,10 @@ namespace Norralia
             this.UpdateUI();
             base.DoInit();
             mData = _data;
-            mOption = mData.DeserializerObject_JSON<MediboxOption_PKDaKhoa_ThongTinKhamBenh>();
+            mOption = mData.DeserializerObject_JSON<NorraliaOption_PKDaKhoa_ThongTinKhamBenh>();
             // A null result from deserializing (such as an empty or absent setting) falls back to
             // a fresh option object, so the checkbox reads below never dereference null.
-            mOption = mOption ?? new MediboxOption_PKDaKhoa_ThongTinKhamBenh();
+            mOption = mOption ?? new NorraliaOption_PKDaKhoa_ThongTinKhamBenh();
 
             // Only the value 1 ticks a box; any other stored value, including 2 or -1, shows
             // unchecked and is rewritten as 0 on save.

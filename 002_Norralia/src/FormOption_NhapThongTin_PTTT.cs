@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using Norralia.Model;
 using Bradalia.Utility;
-using Norralia.Business;
-using Norralia.UI;
 using Norralia.Database;
-using Bradalia.Core;
-using Norralia.Share;
 
 namespace Norralia
 {
@@ -23,11 +19,11 @@ namespace Norralia
             this.UpdateUI();
             DoInit();
             mData = _data;
-            mOption = BradaliaUtility.DeserializerObject_JSON<NorraliaOption_NhapThongTin_PTTT >(mData);
+            mOption = BradaliaUtility.DeserializerObject_JSON<MediboxOption_NhapThongTin_PTTT >(mData);
             // A null result from deserialization is replaced with a fresh option object, so the
             // checkbox code below never sees null. In that case every box shows that option type's
             // default state.
-            mOption = mOption ?? new NorraliaOption_NhapThongTin_PTTT();
+            mOption = mOption ?? new MediboxOption_NhapThongTin_PTTT();
 
             //khởi tạo dữ liệu
 
@@ -102,7 +98,7 @@ namespace Norralia
         /// The constructor replaces this instance with the loaded one. Save writes into that loaded
         /// object.
         /// </summary>
-        NorraliaOption_NhapThongTin_PTTT mOption = new NorraliaOption_NhapThongTin_PTTT();
+        MediboxOption_NhapThongTin_PTTT mOption = new MediboxOption_NhapThongTin_PTTT();
        
 
 

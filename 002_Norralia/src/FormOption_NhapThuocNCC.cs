@@ -2,20 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using Norralia.Model;
 using Bradalia.Utility;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.Schedule;
 using Newtonsoft.Json;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Editors.IntegerInput;
-using Bradalia.Module.Extension;
-using DevComponents.Editors.DoubleInput;
 
 namespace Norralia
 {
@@ -23,7 +16,7 @@ namespace Norralia
     /// Dialog that edits the hide and mandatory flags for the tender fields in a
     /// NorraliaOption_NhapThuocNCC, read from a JSON text and written back to mData on save.
     /// </summary>
-    public class FormOption_NhapThuocNCC : Bradalia.Core.FormBase
+    public class FormOption_NhapThuocNCC : FormBase
     {
         private DevComponents.DotNetBar.PanelEx panelEx2;
         private DevComponents.DotNetBar.ButtonX btnSave;

@@ -222,7 +222,7 @@ namespace Norralia.Model
         /// flag is 0, and any other value returns every group. The cache is shared by the whole
         /// process and the first build has no lock.
         /// </summary>
-        public static IList<DM_HoatChatGroup> GetList(int include_deactive)
+        public static IList<DM_HoatChatGroup> GetList(int include_deactive = 0)
         {
             if (_DefaultList != null)
             {

@@ -395,7 +395,7 @@ namespace System
         /// The fields that differ between the copy taken before an edit and the edited object, one
         /// per line as "Name: old -> new"; an empty string when nothing changed.
         /// </summary>
-        public static string GetDiffData(object oldData, object newData)
+        public static string GetDiffData(this object oldData, object newData)
         {
             if (newData == null)
             {

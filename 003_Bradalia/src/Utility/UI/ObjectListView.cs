@@ -21,6 +21,11 @@ namespace Bradalia.Utility.UI
     /// </summary>
     public class ObjectListView : ListView
     {
+        /// <summary>Designer bracket around the list's settings; nothing to defer.</summary>
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public enum CellEditActivateMode
         {
             None,

@@ -34,6 +34,11 @@ namespace Bradalia.Utility.UI
 
         public float Percentage { get; set; }
 
+        /// <summary>The designer's settings of the ring: dot size (share of the dot step) and number of dots.</summary>
+        public float CircleSize { get; set; }
+
+        public int NumberOfCircles { get; set; }
+
         public int AnimationSpeed
         {
             get { return mTimer.Interval; }
