@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using Norralia.Objects; using Systems.Objects;
+
 using Norralia;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
