@@ -187,11 +187,16 @@ namespace DevComponents.Editors
 
 namespace DevComponents.Editors.DateTimeAdv
 {
-    /// <summary>Settings of the drop-down calendar.</summary>
+    /// <summary>Base of the calendar settings: their background style.</summary>
     [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class MonthCalendarItem
+    public class CalendarBase
     {
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+    }
+
+    /// <summary>Settings of the drop-down calendar.</summary>
+    public class MonthCalendarItem : CalendarBase
+    {
         public ElementStyle CommandsBackgroundStyle { get; } = new ElementStyle();
         public ElementStyle NavigationBackgroundStyle { get; } = new ElementStyle();
         public Size CalendarDimensions { get; set; } = new Size(1, 1);
