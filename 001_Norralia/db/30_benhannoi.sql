@@ -3245,3 +3245,6 @@ ALTER TABLE tb_medicalrecord_benhan_rang_phauthuat ADD COLUMN IF NOT EXISTS Text
 ALTER TABLE tb_medicalrecord_benhan_rang_phauthuat ADD COLUMN IF NOT EXISTS Text_TrongMieng_Duoi text;
 ALTER TABLE tb_medicalrecord_benhan_rang_phauthuat ADD COLUMN IF NOT EXISTS Text_TrongMieng_Khac text;
 ALTER TABLE tb_medicalrecord_benhan_rang_phauthuat ADD COLUMN IF NOT EXISTS Text_TrongMieng_Tren text;
+
+-- Texts suggested for the fields of the case-sheet screens (FormSelectDM_NhapLieuBenhAn)
+CREATE TABLE IF NOT EXISTS tb_dm_nhaplieubenhan (DM_NhapLieuBenhAnID serial primary key, FormName text, ControlName text, NoiDung text);
