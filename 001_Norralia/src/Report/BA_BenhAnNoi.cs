@@ -1,0 +1,132 @@
+using Norralia.Model;
+using Norralia.Presenter;
+
+namespace Norralia.Report
+{
+    /// <summary>
+    /// Print of an inpatient case sheet (the BA_... classes of the Control_Info_BenhAnNoi_* screens):
+    /// DoPrint(preview, part, medicalRecordID, medicalRecord_BenhAnID) writes the sheet of the
+    /// record, or the extended sheet with the given ID, with the parts of it the screen keeps
+    /// elsewhere. Part 0 is the whole sheet, 1 the administrative part, 2 the history and
+    /// examination, 3 the summary, 5 the cover.
+    /// </summary>
+    public abstract class BA_BenhAnNoi<T> : ReportBase<T> where T : BA_BenhAnNoi<T>, new()
+    {
+        protected abstract string Title { get; }
+
+        public string DoPrint(bool isPreview, int part, int medicalRecordID, int medicalRecord_BenhAnID)
+        {
+            var benhAn = medicalRecord_BenhAnID > 0
+                ? MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn(null, null, medicalRecord_BenhAnID)
+                : MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, MedicalRecordPresenter.GetMedicalRecord(medicalRecordID).PatientRecordID);
+            return Print(Title + PartName(part), medicalRecordID, benhAn, Part(benhAn));
+        }
+
+        /// <summary>The part of the sheet kept in its own table, if the screen has one.</summary>
+        protected virtual object Part(MedicalRecord_BenhAn benhAn)
+        {
+            return null;
+        }
+
+        private static string PartName(int part)
+        {
+            switch (part)
+            {
+                case 1: return " - Hành chính";
+                case 2: return " - Bệnh án";
+                case 3: return " - Tổng kết bệnh án";
+                case 5: return " - Trang bìa";
+                default: return "";
+            }
+        }
+    }
+
+    public class BA_001_A4_BenhAnNoiKhoa : BA_BenhAnNoi<BA_001_A4_BenhAnNoiKhoa>
+    {
+        public enum eBenhAnNoiKhoaReportType
+        {
+            TatCa = 0,
+            HanhChinh = 1,
+            BenhAn = 2,
+            TongKet = 3,
+            TangBia = 5,
+        }
+
+        protected override string Title { get { return "BỆNH ÁN NỘI KHOA"; } }
+    }
+
+    public class BA_008_A4_BenhAnDaLieu : BA_BenhAnNoi<BA_008_A4_BenhAnDaLieu>
+    {
+        protected override string Title { get { return "BỆNH ÁN DA LIỄU"; } }
+    }
+
+    public class BA_022_A4_BenhAnNgoaiTruTMH : BA_BenhAnNoi<BA_022_A4_BenhAnNgoaiTruTMH>
+    {
+        protected override string Title { get { return "BỆNH ÁN NGOẠI TRÚ TAI MŨI HỌNG"; } }
+    }
+
+    public class BA_027_A4_BenhAn_PhaThai : BA_BenhAnNoi<BA_027_A4_BenhAn_PhaThai>
+    {
+        protected override string Title { get { return "BỆNH ÁN PHÁ THAI"; } }
+    }
+
+    public class BA_045_A4_BenhAnThanhKinh : BA_BenhAnNoi<BA_045_A4_BenhAnThanhKinh>
+    {
+        protected override string Title { get { return "BỆNH ÁN THẦN KINH"; } }
+    }
+
+    public class BA_062_A4_BenhAnPhauThuatThamMy : BA_BenhAnNoi<BA_062_A4_BenhAnPhauThuatThamMy>
+    {
+        protected override string Title { get { return "BỆNH ÁN PHẪU THUẬT THẨM MỸ"; } }
+    }
+
+    public class BA_064_A4_BenhAnCapCuu : BA_BenhAnNoi<BA_064_A4_BenhAnCapCuu>
+    {
+        protected override string Title { get { return "BỆNH ÁN CẤP CỨU"; } }
+    }
+
+    public class BA_120_A4_BenhAn_SangLocTruocSinh : BA_BenhAnNoi<BA_120_A4_BenhAn_SangLocTruocSinh>
+    {
+        protected override string Title { get { return "BỆNH ÁN SÀNG LỌC TRƯỚC SINH"; } }
+    }
+
+    public class BA_134_A4_BenhAnUngThuTuyenGiap : BA_BenhAnNoi<BA_134_A4_BenhAnUngThuTuyenGiap>
+    {
+        protected override string Title { get { return "BỆNH ÁN UNG THƯ TUYẾN GIÁP"; } }
+    }
+
+    public class BA_137_A4_BenhAnHoiSucCapCuu : BA_BenhAnNoi<BA_137_A4_BenhAnHoiSucCapCuu>
+    {
+        protected override string Title { get { return "BỆNH ÁN HỒI SỨC CẤP CỨU"; } }
+    }
+
+    public class BA_139_A4_BenhAn_Mat_TheThuyTinh : BA_BenhAnNoi<BA_139_A4_BenhAn_Mat_TheThuyTinh>
+    {
+        protected override string Title { get { return "BỆNH ÁN MẮT - THỂ THỦY TINH"; } }
+
+        protected override object Part(MedicalRecord_BenhAn benhAn)
+        {
+            return MedicalRecord_BenhAn_Mat_TheThuyTinhPresenter.GetMedicalRecord_BenhAn_Mat_TheThuyTinh_BenhAnID(null, null, benhAn.MedicalRecord_BenhAnID);
+        }
+    }
+
+    public class BA_140_A4_BenhAn_Mat_PTKhucXa : BA_BenhAnNoi<BA_140_A4_BenhAn_Mat_PTKhucXa>
+    {
+        protected override string Title { get { return "BỆNH ÁN MẮT - PHẪU THUẬT KHÚC XẠ"; } }
+
+        protected override object Part(MedicalRecord_BenhAn benhAn)
+        {
+            return MedicalRecord_BenhAn_Mat_PTKhucXaPresenter.GetMedicalRecord_BenhAn_Mat_PTKhucXa_BenhAnID(null, null, benhAn.MedicalRecord_BenhAnID);
+        }
+    }
+
+    public class BA_141_A4_BenhAn_NgoaiTru_Mat : BA_BenhAnNoi<BA_141_A4_BenhAn_NgoaiTru_Mat>
+    {
+        protected override string Title { get { return "BỆNH ÁN NGOẠI TRÚ MẮT"; } }
+
+        protected override object Part(MedicalRecord_BenhAn benhAn)
+        {
+            return MedicalRecord_BenhAn_NgoaiTru_MatPresenter.GetMedicalRecord_BenhAn_NgoaiTru_Mat_BenhAnID(null, null, benhAn.MedicalRecord_BenhAnID);
+        }
+    }
+}
