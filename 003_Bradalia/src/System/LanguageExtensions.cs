@@ -42,9 +42,14 @@ namespace System
             }
         }
 
-        public static string Translate_UI(string text)
+        public static string Translate_UI(this string text)
         {
             return Translate(text);
+        }
+
+        public static void Translate_UI(this Control control)
+        {
+            Translate(control);
         }
 
         /// <summary>Brings the control's texts to the current language.</summary>
@@ -116,15 +121,19 @@ namespace System
         }
     }
 
-    /// <summary>The same translation under the name the screens use for their own texts.</summary>
+    /// <summary>
+    /// The same translation under the name the screens use for their own texts. The screens call
+    /// these by their plain name through "using static", which does not reach extension methods,
+    /// so the extension forms ("text".Translate_UI()) are the ones of LanguageExtensions.
+    /// </summary>
     public static class LanguageExtensions_UI
     {
-        public static string Translate_UI(this string text)
+        public static string Translate_UI(string text)
         {
             return LanguageExtensions.Translate(text);
         }
 
-        public static void Translate_UI(this Control control)
+        public static void Translate_UI(Control control)
         {
             LanguageExtensions.Translate(control);
         }
