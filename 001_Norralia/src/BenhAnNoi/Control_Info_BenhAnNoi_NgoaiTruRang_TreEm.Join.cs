@@ -1,0 +1,90 @@
+using Norralia.Model;
+using Norralia.Presenter;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Norralia
+{
+    public partial class Control_Info_BenhAnNoi_NgoaiTruRang_TreEm
+    {
+        protected MedicalRecord_BenhAn_Rang_TreEm mMedicalRecord_BenhAn_Rang_TreEm = new MedicalRecord_BenhAn_Rang_TreEm();
+
+        /// <summary>The MedicalRecord_BenhAn_Rang_TreEm part is read and written with the case sheet it belongs to.</summary>
+        protected override void bwAsync_Worker(object sender, DoWorkEventArgs e)
+        {
+            base.bwAsync_Worker(sender, e);
+            switch ((ProcessingType)e.Argument)
+            {
+                case ProcessingType.GetData:
+                    mMedicalRecord_BenhAn_Rang_TreEm = MedicalRecord_BenhAn_Rang_TreEmPresenter.GetMedicalRecord_BenhAn_Rang_TreEm_BenhAnID(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                    break;
+                case ProcessingType.Save:
+                    if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
+                    {
+                        mMedicalRecord_BenhAn_Rang_TreEm.MedicalRecord_BenhAnID = mMedicalRecord_BenhAn.MedicalRecord_BenhAnID;
+                        mMedicalRecord_BenhAn_Rang_TreEm.MedicalRecordID = mMedicalRecord_BenhAn.MedicalRecordID;
+                        mMedicalRecord_BenhAn_Rang_TreEm.PatientRecordID = mMedicalRecord_BenhAn.PatientRecordID;
+                        if (MedicalRecord_BenhAn_Rang_TreEmPresenter.UpdateMedicalRecord_BenhAn_Rang_TreEm(mMedicalRecord_BenhAn_Rang_TreEm) <= 0)
+                        {
+                            MyVar.Instance.LastErrorMessage = "Lỗi lưu bệnh án !";
+                        }
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>A loaded case sheet is shown in the screen's fields.</summary>
+        protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            base.bwAsync_WorkerCompleted(sender, e);
+            if (mProcessingType == ProcessingType.GetData)
+            {
+                DoSetData(mMedicalRecord_BenhAn);
+            }
+        }
+
+        // Enter in these fields moves on to the next one.
+        private void Text_ChanTalmefen_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_SoNgayDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Duoi_1_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Duoi_2_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_10_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_11_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_12_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_13_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_14_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_1_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_2_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_3_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_4_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_5_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_6_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_7_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_8_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void Text_TrongMieng_Tren_9_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtCanNang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtChieuCao_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtDieuTri_Den_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtDieuTri_Tu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtHuongDieuTriTiepTheo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtHuyetAp_H_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtHuyetAp_L_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtLyDoVaoVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtMach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtNhietDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtNhipTho_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtPhuongPhapDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtQuaTrinhBenhLyVaQuariMexCLS_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtQuaTrinhBenhLy_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtSoTo_CTScan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtSoTo_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtSoTo_SieuAm_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtSoTo_XQuang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtSoTo_XetNghiem_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtTS_BanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtTS_VelveTor_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtTinhTrangBenhNhanRaVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtToanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        private void txtTomTatCLSCoGiaTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+    }
+}
