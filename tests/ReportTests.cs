@@ -65,7 +65,7 @@ namespace Tests
 
         [Theory]
         [InlineData("VP_001", "B7=Khoa Chẩn đoán hình ảnh|E7=300000|B9=Khoa Xét nghiệm|E9=200000")]
-        [InlineData("VP_003", "A11=Nguyễn Thị Thu|F11=850000|D12=Nguyễn Văn A|F13=500000|A14=Trần Văn Bình|F14=300000")]
+        [InlineData("VP_003", "A11=Nguyễn Thị Thu|F11=850000|D12=Nguyễn Văn An|F13=500000|A14=Trần Văn Bình|F14=300000")]
         [InlineData("VP_005", "A11=Nguyễn Thị Thu|F11=950000|G11=100000|H14=-100000|A16=Trần Văn Bình|F16=550000|G16=250000|H16=300000")]
         [InlineData("VP_006", "A9=Khám|B10=Khoa Cấp cứu|D11=250000|A12=Răng|E14=500000|G15=500000")]
         [InlineData("VP_008", "A9=Quỹ phát triển|E9=450000|A14=Quỹ phúc lợi|G17=650000")]
