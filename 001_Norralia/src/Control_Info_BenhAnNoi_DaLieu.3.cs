@@ -1,3 +1,4 @@
+using System;
 namespace Norralia
 {
     partial class Control_Info_BenhAnNoi_DaLieu

@@ -1,3 +1,4 @@
+using System;
 using Norralia.Model;
 using System.ComponentModel;
 using System.Drawing;

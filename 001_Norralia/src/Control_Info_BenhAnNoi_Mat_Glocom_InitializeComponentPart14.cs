@@ -1,3 +1,4 @@
+using Norralia.Properties;
 #pragma warning disable IDE1006 // Naming Styles
 using System.Drawing;
 using System.Windows.Forms;

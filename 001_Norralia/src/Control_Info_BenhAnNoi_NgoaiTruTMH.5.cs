@@ -1,3 +1,4 @@
+using Norralia.Report;
 using Norralia.Model;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -1,3 +1,4 @@
+using Norralia.Properties;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

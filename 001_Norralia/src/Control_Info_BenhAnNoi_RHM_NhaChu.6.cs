@@ -1,3 +1,4 @@
+using Bradalia.Utility;
 #define Debug
 
 using Norralia.Model;
