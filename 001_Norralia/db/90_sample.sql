@@ -39,9 +39,9 @@ INSERT INTO tb_medicalrecord (PatientRecordID, PatientRecordID_VP, MedicalRecord
     ChanTalmefenBanDau_KemTheo_ICD10, ChanTalmefen_IN, ChanTalmefen_IN_ICD10, ChanTalmefen_IN_KemTheo, ChanTalmefen_IN_ICD10_KemTheo, ChanTalmefen, ChanTalmefen_ICD10,
     ChanTalmefen_KemTheo, ChanTalmefen_KemTheo_ICD10)
 VALUES
-(1, 1, 0, 2, 1, 3, 0, 0, 0, 0, 2, 2, 0, 'Giường 01', 0, 1, 0, 0, '2024-03-01 09:00:00', '2024-03-01 09:00:00', '0001-01-01',
+(1, 1, 0, 1, 1, 3, 0, 0, 0, 0, 2, 2, 0, 'Giường 01', 0, 1, 0, 0, '2024-03-01 09:00:00', '2024-03-01 09:00:00', '0001-01-01',
     'Viêm phổi', 'J18', 'Tăng huyết áp', 'I10', 'Viêm phổi', 'J18', 'Tăng huyết áp', 'I10', 'Viêm phổi', 'J18', 'Tăng huyết áp', 'I10'),
-(2, 2, 0, 1, 1, 1, 0, 0, 0, 0, 3, 3, 0, '', 0, 2, 0, 0, '2024-03-05 07:45:00', '2024-03-05 07:45:00', '0001-01-01',
+(2, 2, 0, 3, 1, 1, 0, 0, 0, 0, 3, 3, 0, '', 0, 2, 0, 0, '2024-03-05 07:45:00', '2024-03-05 07:45:00', '0001-01-01',
     'Viêm họng cấp', 'J02', '', '', '', '', '', '', 'Viêm họng cấp', 'J02', '', '');
 
 INSERT INTO tb_medicalrecord_khambenh (MedicalRecordID, PatientRecordID, DM_MedicalRecordKhamBenhTypeID, NgayNhap, NguoiNhap, LyDoDenKham, QuaTrinhBenhLy,
