@@ -1,5 +1,5 @@
-using Bradalia.Utility;
 #define Debug
+using Bradalia.Utility;
 
 using Norralia.Model;
 using Norralia.Utility;
