@@ -233,7 +233,7 @@ namespace DevComponents.DotNetBar
     }
 
     /// <summary>A panel drawn from an ElementStyle (back colour and borders); base of GroupPanel.</summary>
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl()
         {
@@ -247,6 +247,8 @@ namespace DevComponents.DotNetBar
         public eDotNetBarStyle ColorSchemeStyle { get; set; }
         public Color DisabledBackColor { get; set; }
         public bool AntiAlias { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public override string Text { get => base.Text; set { base.Text = value; Invalidate(); } }
 
@@ -263,7 +265,7 @@ namespace DevComponents.DotNetBar
     }
 
     /// <summary>A bar of items (tool bar or status bar): draws its items' texts in a row; clicking one raises its Click.</summary>
-    public class Bar : Control
+    public class Bar : Control, ISupportInitialize
     {
         public Bar()
         {

@@ -27,7 +27,7 @@ namespace DevComponents.Editors
     }
 
     /// <summary>Base of the DotNetBar input boxes: a text box with DotNetBar's styles, buttons and focus highlight.</summary>
-    public class VisualControlBase : TextBox, PopupItemControl
+    public class VisualControlBase : TextBox, PopupItemControl, ISupportInitialize
     {
         public VisualControlBase() { BorderStyle = BorderStyle.FixedSingle; }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();

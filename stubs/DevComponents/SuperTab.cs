@@ -52,7 +52,7 @@ namespace DevComponents.DotNetBar
     }
 
     /// <summary>Tabs over pages: clicking a tab (or setting SelectedTab/SelectedTabIndex) shows its page and raises SelectedTabChanged.</summary>
-    public class SuperTabControl : Control
+    public class SuperTabControl : Control, ISupportInitialize
     {
         const int StripHeight = 26;
         public SuperTabControl()
