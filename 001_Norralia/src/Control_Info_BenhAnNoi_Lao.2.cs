@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System;
 using Norralia.Model;
 using System.ComponentModel;

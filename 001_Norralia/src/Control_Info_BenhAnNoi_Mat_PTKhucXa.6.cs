@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using Norralia.Model;
 using System;
 using System.Windows.Forms;

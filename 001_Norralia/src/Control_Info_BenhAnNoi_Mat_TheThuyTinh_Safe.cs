@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using Norralia.Report;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

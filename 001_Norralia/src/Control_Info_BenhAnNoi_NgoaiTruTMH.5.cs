@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using Norralia.Report;
 using Norralia.Model;
 using DevComponents.DotNetBar;

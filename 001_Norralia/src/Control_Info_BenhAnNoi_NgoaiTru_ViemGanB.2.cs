@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using Norralia;
 using Norralia.Model;
 using System;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using Norralia.Presenter;
 using DevComponents.DotNetBar;
 using Norralia.Model;
