@@ -26,14 +26,6 @@ namespace Norralia
         const string TAG = "Control_Info_DieuTri_NDLKHTHChamSoc";
         
 
-        /// <summary>
-        /// LoadDanhSach is the only kind of work, and it is also the default value of
-        /// mProcessingType.
-        /// </summary>
-        private enum ProcessingType
-        {
-            LoadDanhSach
-        }
         private Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
         private PanelEx panelData;
         private ProcessingType mProcessingType = ProcessingType.LoadDanhSach;

@@ -66,7 +66,6 @@ namespace Norralia
 
         #region Controls
 
-        private IContainer components = null;
         private PanelEx panelData;
         private Timer TimerAutoSave;
         private LabelX labelX6;

@@ -52,7 +52,6 @@ namespace Norralia
         /// Column order in mListViewData follows the order the columns are added to the view, not
         /// the order they are declared here.
         /// </summary>
-        private Bradalia.Utility.UI.OLVColumn olvColumnStatusPhieu;
         private Bradalia.Utility.UI.OLVColumn olvColumnMaPhieu;
         private TextBoxX txtChanTalmefen_ICD10;
         private TextBoxX txtChanTalmefen;
@@ -256,7 +255,6 @@ namespace Norralia
         private LabelItem labelItem1;
         private ButtonItem btnKyTheo769;
         private LabelX labelX11;
-        private TextBoxX TheoDoiKhac;
         private LabelX labelX7;
         private TextBoxX CTDD_TuVan;
         private TextBoxX CTDD_ChamSoc;
@@ -301,11 +299,8 @@ namespace Norralia
         /// over them must use exactly these numbers rather than a continuous range.
         /// </summary>
         private TextBoxX TuyBien_27_TenOther;
-        private TextBoxX TuyBien_26_TenOther;
         private LabelX labelX320;
         private LabelX labelX321;
-        private TextBoxX TuyBien_22_TenOther;
-        private TextBoxX TuyBien_21_TenOther;
         private LabelX labelX264;
         private LabelX labelX263;
         private LabelX labelX262;
@@ -334,42 +329,13 @@ namespace Norralia
         private LabelX labelX337;
         private LabelX labelX250;
         private LabelX labelX372;
-        private TextBoxX TuyBien_10_TenOther;
         private LabelX labelX373;
-        private TextBoxX TuyBien_9_TenOther;
         private LabelX labelX374;
-        private TextBoxX TuyBien_8_TenOther;
         private LabelX labelX375;
-        private TextBoxX TuyBien_7_TenOther;
-        private TextBoxX TuyBien_10_YNghiaOther;
         private LabelX labelX376;
-        private TextBoxX TuyBien_10_GiaTriOther;
-        private TextBoxX TuyBien_6_TenOther;
-        private TextBoxX TuyBien_10_MaHoaOther;
-        private TextBoxX TuyBien_9_YNghiaOther;
-        private TextBoxX TuyBien_9_GiaTriOther;
-        private TextBoxX TuyBien_9_MaHoaOther;
-        private TextBoxX TuyBien_8_YNghiaOther;
-        private TextBoxX TuyBien_8_GiaTriOther;
         private TextBoxX TuyBien_27_YNghiaOther;
-        private TextBoxX TuyBien_8_MaHoaOther;
-        private TextBoxX TuyBien_22_YNghiaOther;
-        private TextBoxX TuyBien_7_YNghiaOther;
         private TextBoxX TuyBien_27_GiaTriOther;
-        private TextBoxX TuyBien_22_GiaTriOther;
-        private TextBoxX TuyBien_7_GiaTriOther;
         private TextBoxX TuyBien_27_MaHoaOther;
-        private TextBoxX TuyBien_22_MaHoaOther;
-        private TextBoxX TuyBien_26_YNghiaOther;
-        private TextBoxX TuyBien_7_MaHoaOther;
-        private TextBoxX TuyBien_21_YNghiaOther;
-        private TextBoxX TuyBien_6_YNghiaOther;
-        private TextBoxX TuyBien_26_GiaTriOther;
-        private TextBoxX TuyBien_21_GiaTriOther;
-        private TextBoxX TuyBien_6_GiaTriOther;
-        private TextBoxX TuyBien_26_MaHoaOther;
-        private TextBoxX TuyBien_21_MaHoaOther;
-        private TextBoxX TuyBien_6_MaHoaOther;
         private PanelEx panelEx1;
         /// <summary>
         /// Declared apart from the other ChanTalmefen_3 controls, but it belongs to the same goal set

@@ -32,7 +32,6 @@ namespace Norralia
         /// <summary>
         /// These are the jobs the single background worker can run. Only one job runs at a time.
         /// </summary>
-        private enum ProcessingType { LoadDanhSach, New, Save, SaveByVT, Delete };
         /// <summary>
         /// Starts as LoadDanhSach. bwAsync_Start assigns it only while the worker is idle.
         /// </summary>

@@ -29,7 +29,6 @@ namespace Norralia
     {
         #region -- Variables --
 
-        const string TAG = "Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo";
 
         ObjectListView mListViewData;
 
@@ -56,16 +55,9 @@ namespace Norralia
         private TextBoxX CTDD_Thuoc;
         private TextBoxX NhanDinhTheoDoi;
 
-        MedicalRecord mMedicalRecord;
-        MedicalRecord_ChamSoc_TT32 mData;
 
-        MedicalRecord_KhamBenh mMedicalRecord_KhamBenh;
 
-        bool IsFirstTime = false;
-        AutocompleteMenu mAutoMennu_ChanTalmefenMucTieu = null;
 
-        string TenMau = "";
-        bool IsChiaSeChoKhoa;
 
         #endregion
 

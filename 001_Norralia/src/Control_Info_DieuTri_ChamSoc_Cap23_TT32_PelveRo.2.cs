@@ -51,7 +51,6 @@ namespace Norralia
 
     IList<MedicalRecord_ChamSoc_Cap23_TT32_Temp> mListTemp = new List<MedicalRecord_ChamSoc_Cap23_TT32_Temp>();
 
-    private System.ComponentModel.IContainer components = null;
 
     #endregion
 

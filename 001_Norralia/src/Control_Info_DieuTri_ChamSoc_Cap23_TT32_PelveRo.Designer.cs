@@ -13,22 +13,6 @@ using static System.BradaliaUtility;
 
 namespace Norralia{
 public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo : Control_Info_BenhAn{
-	private TextBoxX TuyBien_30_TenOther;
-	private TextBoxX TuyBien_29_TenOther;
-	private TextBoxX TuyBien_28_TenOther;
-	private TextBoxX TuyBien_27_TenOther;
-	private TextBoxX TuyBien_30_YNghiaOther;
-	private TextBoxX TuyBien_30_GiaTriOther;
-	private TextBoxX TuyBien_30_MaHoaOther;
-	private TextBoxX TuyBien_29_YNghiaOther;
-	private TextBoxX TuyBien_29_GiaTriOther;
-	private TextBoxX TuyBien_29_MaHoaOther;
-	private TextBoxX TuyBien_28_YNghiaOther;
-	private TextBoxX TuyBien_28_GiaTriOther;
-	private TextBoxX TuyBien_28_MaHoaOther;
-	private TextBoxX TuyBien_27_YNghiaOther;
-	private TextBoxX TuyBien_27_GiaTriOther;
-	private TextBoxX TuyBien_27_MaHoaOther;
 	private void Other_27_KeyDown(object sender, KeyEventArgs e){
 		if(e.KeyValue==13){
 			var mMaHoa = TRIM(TuyBien_27_MaHoaOther.Text);

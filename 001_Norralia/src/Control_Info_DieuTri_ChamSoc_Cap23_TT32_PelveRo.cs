@@ -86,7 +86,6 @@ namespace Norralia
         private ButtonX btnPhongTo;
         private PanelEx panelMain;
         private Bradalia.Utility.UI.ProgressIndicator DataProgress_List;
-        private Bradalia.Utility.UI.ObjectListView mListViewData;
         private Bradalia.Utility.UI.OLVColumn olvColumn2;
         private Bradalia.Utility.UI.OLVColumn olvColumnStatusPhieu;
         private Bradalia.Utility.UI.OLVColumn olvColumnMaPhieu;
@@ -111,30 +110,21 @@ namespace Norralia
         private LabelX labelX23;
         private LabelX labelX22;
         private LabelX labelX21;
-        private TextBoxX PhanCapChamSoc;
         private LabelX labelX24;
         /// <summary>
         /// The CS_ vital-sign fields are plain TextBoxX controls, so any number in them arrives as
         /// text and has to be parsed before use.
         /// </summary>
-        private TextBoxX CS_Mach;
         private LabelX labelX25;
-        private TextBoxX CS_NhietDo;
         private LabelX labelX31;
         private LabelX labelX30;
         private LabelX labelX29;
         private LabelX labelX26;
         private LabelX labelX28;
-        private TextBoxX CS_ChieuCao;
         /// <summary>
         /// Two text boxes, CS_HuyetAp_L and CS_HuyetAp_H, hold the two parts of one reading; keep
         /// them paired when reading or clearing.
         /// </summary>
-        private TextBoxX CS_HuyetAp_L;
-        private TextBoxX CS_NhipTho;
-        private TextBoxX CS_CanNang;
-        private TextBoxX CS_HuyetAp_H;
-        private TextBoxX CS_SpO2;
         private LabelX labelX27;
         private LabelX labelX32;
         private LabelX labelX33;
@@ -155,7 +145,6 @@ namespace Norralia
         private TextBoxX TT_DaNiemMac;
         private TextBoxX TT_ChiGiac;
         private LabelX labelX42;
-        private TextBoxX TT_Khac;
         private LabelX labelHH_Khac;
         private LabelX labelHH_ThoMay;
         private LabelX labelHH_ThoOxy;
@@ -242,7 +231,6 @@ namespace Norralia
         /// <summary>
         /// txtBMI is a LabelX rather than a text box, so the user cannot type into it directly.
         /// </summary>
-        private LabelX txtBMI;
       
         /// <summary>
         /// btnMauPhieu is a ButtonX, while btnLuuThanhMau, btnQuanLyMau and lbMauRieng are item
@@ -294,13 +282,10 @@ namespace Norralia
         private LabelXBorderEdit ChanTalmefen_2_MucTieu_2_KGN;
         private TextBoxX ChanTalmefen_1_MucTieu_1_CT;
         private LabelXBorderEdit ChanTalmefen_3_MucTieu_2_KGN;
-        private TextBoxX ChanTalmefen_3_MucTieu_1_CT;
         private LabelXBorderEdit ChanTalmefen_1_MucTieu_2_KGN;
-        private TextBoxX ChanTalmefen_2_MucTieu_1_CT;
         private LabelXBorderEdit ChanTalmefen_4_MucTieu_1_KGN;
         private TextBoxX ChanTalmefen_1_MucTieu_2_CT;
         private LabelXBorderEdit ChanTalmefen_2_MucTieu_1_KGN;
-        private TextBoxX ChanTalmefen_4_MucTieu_1_CT;
         private LabelXBorderEdit ChanTalmefen_3_MucTieu_1_KGN;
         private TextBoxX ChanTalmefen_3_MucTieu_2_CT;
         private LabelXBorderEdit ChanTalmefen_1_MucTieu_1_KGN;
@@ -314,23 +299,17 @@ namespace Norralia
         /// </summary>
         private TextBoxX ChanTalmefen_1;
         private LabelXBorderEdit ChanTalmefen_3_MucTieu_2_K;
-        private TextBoxX ChanTalmefen_3;
         private LabelXBorderEdit ChanTalmefen_1_MucTieu_2_K;
-        private TextBoxX ChanTalmefen_2;
         private LabelXBorderEdit ChanTalmefen_4_MucTieu_1_K;
         private TextBoxX ChanTalmefen_1_Code;
         private LabelXBorderEdit ChanTalmefen_2_MucTieu_1_K;
-        private TextBoxX ChanTalmefen_4;
         private LabelXBorderEdit ChanTalmefen_3_MucTieu_1_K;
         private LabelX labelX93;
         private LabelXBorderEdit ChanTalmefen_1_MucTieu_1_K;
-        private TextBoxX ChanTalmefen_3_Code;
         private LabelXBorderEdit ChanTalmefen_4_MucTieu_2_C;
         private LabelX labelX112;
         private LabelXBorderEdit ChanTalmefen_2_MucTieu_2_C;
-        private TextBoxX ChanTalmefen_2_Code;
         private LabelXBorderEdit ChanTalmefen_3_MucTieu_2_C;
-        private TextBoxX ChanTalmefen_4_Code;
         private LabelXBorderEdit ChanTalmefen_1_MucTieu_2_C;
         private LabelX labelX103;
         private LabelXBorderEdit ChanTalmefen_4_MucTieu_1_C;
@@ -462,7 +441,6 @@ namespace Norralia
         private LabelX labelX140;
         private LabelX labelX141;
         private LabelX labelX139;
-        private TextBoxX CTDD_Thuoc;
         private TextBoxX CTDD_TuVan;
         private TextBoxX CTDD_ChamSoc;
         private TextBoxX CTDD_CLS;
@@ -1259,7 +1237,6 @@ namespace Norralia
         /// </summary>
         private ButtonItem btnInLe;
         private ButtonItem btnInGop;
-        private TextBoxX NhanDinhTheoDoi;
 
 
         #endregion

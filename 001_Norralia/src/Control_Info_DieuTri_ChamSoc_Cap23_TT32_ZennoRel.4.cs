@@ -141,8 +141,6 @@ namespace Norralia
         private LabelXBorderEdit ChanTalmefen_5_MucTieu_1_C;
 
 
-        private MedicalRecord_ChamSoc_TT32 mData;
-        private bool IsStartEdit;
         /// <summary>
         /// Copies one saved care record into the form's controls. The parameter has the same name
         /// as the field and hides it inside this method, so every mData below is the argument. This

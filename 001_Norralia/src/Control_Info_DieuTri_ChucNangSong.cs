@@ -26,7 +26,6 @@ namespace Norralia
         private const string TAG = "Control_Info_DieuTri_ChucNangSong";
 
         ExBackgroundWorker mThread;
-        private DateTime txtLastEdit;
 
         private PanelEx panelData;
         private LabelX labelX18;

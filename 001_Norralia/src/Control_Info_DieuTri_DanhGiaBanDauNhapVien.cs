@@ -224,7 +224,6 @@ namespace Norralia
         //Trạng thái ReadOnly đây là trạng thái chỉ đọc và không được chỉnh sửa lưu giữ dữ liệu. Được sử dụng khi nhận hồ sơ từ bên ngoài và trả về cho nhân viên bên ngoài đó
         private bool IsReadOnly = false;
 
-        private IContainer components = null;
 
         #endregion  // Global Variable
 

@@ -33,17 +33,6 @@ namespace Norralia
 
 		#region Enum
 
-		/// <summary>
-		/// These values choose which job the shared background worker runs.
-		/// </summary>
-		enum ProcessingType
-		{
-			LoadDanhSach,
-			DeleteCurrentList,
-			UpdateProgram,
-			UpdateCommunicationToken,
-			NewVersionChecking
-		}
 
 		#endregion Enum
 

@@ -54,7 +54,6 @@ namespace Norralia
         /// editable state.
         /// </summary>
         private Boolean IsFirstTime = true;
-        private Boolean IsStartEdit = false;
         private bool IsInsert = false;
         private bool IsReadOnly = false;
         private ButtonX btnThuNho;

@@ -4,205 +4,105 @@ namespace Norralia
 {
 	public partial class Control_Info_DieuTri_NguoiBenhRaVien : Control_Info_BenhAn
 	{
-		private System.ComponentModel.IContainer components;
 
-		private DevComponents.DotNetBar.PanelEx panelMain;
 
-		private Bradalia.Utility.UI.ProgressIndicator DataProgress_List;
 
-		private Bradalia.Utility.UI.ObjectListView mListViewData;
 
-		private Bradalia.Utility.UI.OLVColumn olvColumn2;
 
-		private Bradalia.Utility.UI.OLVColumn olvColumnStatusPhieu;
 
-		private Bradalia.Utility.UI.OLVColumn olvColumnMaPhieu;
 
-		private DevComponents.DotNetBar.PanelEx panelData;
 
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtXeKhac;
 
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtHenDenKham;
 
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtThuocTheoDon;
 
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtAnUong;
 
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtTapLuyen;
 
-		private DevComponents.DotNetBar.Controls.TextBoxX_NoBorder txtHuongDanVeSinh;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsTuVong;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsNBXinVe;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsXeCuuThuong;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsCanOxyDiTheo;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsXeKhac;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsXeRieng;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsNgoiXeDay;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsTaxi;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsDaCatChi;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsXichLo;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsLoMo;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsNamCang;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsConOngMo;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsChiTuTieu;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsTauHoa;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsMe;
 
-		private DevComponents.DotNetBar.LabelX labelX32;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsTuDiLai;
 
-		private DevComponents.DotNetBar.LabelX labelX34;
 
-		private DevComponents.DotNetBar.LabelX labelX27;
 
-		private DevComponents.DotNetBar.LabelX labelX31;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsConSondeDaDay;
 
-		private DevComponents.DotNetBar.LabelX labelX33;
 
-		private DevComponents.DotNetBar.LabelX labelX26;
 
-		private DevComponents.DotNetBar.LabelX labelX20;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsChuaCatChi;
 
-		private DevComponents.DotNetBar.LabelX labelX30;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsTinhTao;
 
-		private DevComponents.DotNetBar.LabelX labelX24;
 
-		private DevComponents.DotNetBar.LabelX labelX15;
 
-		private DevComponents.DotNetBar.LabelX labelX18;
 
-		private DevComponents.DotNetBar.LabelX labelX23;
 
-		private DevComponents.DotNetBar.LabelX labelX29;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsKhongThayDoi;
 
-		private DevComponents.DotNetBar.LabelX labelX22;
 
-		private DevComponents.DotNetBar.LabelX labelX14;
 
-		private DevComponents.DotNetBar.LabelX labelX17;
 
-		private DevComponents.DotNetBar.LabelX labelX21;
 
-		private DevComponents.DotNetBar.LabelX labelX11;
 
-		private DevComponents.DotNetBar.LabelX labelX13;
 
-		private DevComponents.DotNetBar.LabelX labelX9;
 
-		private DevComponents.DotNetBar.LabelX labelX5;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsChuyenVien;
 
-		private DevComponents.DotNetBar.LabelX labelX10;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsNangXinVe;
 
-		private DevComponents.DotNetBar.LabelX labelX8;
 
-		private DevComponents.DotNetBar.LabelX labelX35;
 
-		private DevComponents.DotNetBar.LabelX labelX28;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsDaCatChi_Group;
 
-		private DevComponents.DotNetBar.LabelX labelX25;
 
-		private DevComponents.DotNetBar.LabelX labelX12;
 
-		private DevComponents.DotNetBar.LabelXBorderEdit txtIsKhoiRaVien;
 
-		private DevComponents.DotNetBar.LabelX labelX39;
 
-		private DevComponents.DotNetBar.LabelX labelX19;
 
-		private DevComponents.DotNetBar.LabelX labelX38;
 
-		private DevComponents.DotNetBar.LabelX labelX37;
 
-		private DevComponents.DotNetBar.LabelX labelX36;
 
-		private DevComponents.DotNetBar.LabelX labelX4;
 
-		private DevComponents.DotNetBar.ButtonX btnNhapBenhKemTheo;
 
-		private DevComponents.DotNetBar.LabelX txtBenhKemTheo;
 
-		private DevComponents.DotNetBar.LabelX labelX1;
 
-		private DevComponents.Editors.DateTimeAdv.DateTimeInput txtNgayNhap;
 
-		private DevComponents.DotNetBar.LabelX labelX16;
 
-		private DevComponents.DotNetBar.Controls.TextBoxX txtChanTalmefen_ICD10;
 
-		private DevComponents.DotNetBar.Controls.TextBoxX txtChanTalmefen;
 
-		private DevComponents.DotNetBar.ContextMenuBar DichVuMenuBar;
 
-		private DevComponents.DotNetBar.ButtonItem PhieuChamSocMenu;
 
-		private DevComponents.DotNetBar.LabelX txtNguoiNhap;
 
-		private DevComponents.DotNetBar.LabelX labelX7;
 
-		private DevComponents.DotNetBar.LabelX labelX6;
 
-		private DevComponents.DotNetBar.ButtonX btnPhieuChamSocCu;
 
-		private DevComponents.DotNetBar.ButtonX btnMauChamSoc;
 
-		private DevComponents.DotNetBar.ButtonItem btnLuuThanhMau;
 
-		private DevComponents.DotNetBar.ButtonItem btnQuanLyMau;
 
-		private DevComponents.DotNetBar.LabelItem lbMauRieng;
 
-		private System.Windows.Forms.Timer TimerAutoSave;
 
-		private DevComponents.DotNetBar.PanelEx panelSave;
 
-		private DevComponents.DotNetBar.ButtonX btnThuNho;
 
-		private DevComponents.DotNetBar.ButtonX btnPhongTo;
 
-		private DevComponents.DotNetBar.ButtonX btnThem;
 
-		private DevComponents.DotNetBar.ButtonX btnXoa;
 
-		private DevComponents.DotNetBar.ButtonX btnSave;
 
-		private DevComponents.DotNetBar.ButtonX btnPrintPhieuChamSoc;
 
-		private DevComponents.DotNetBar.PanelEx panelCenter;
 
-		private DevComponents.DotNetBar.ButtonX btnThemPhieuChamSoc;
 
-		private Bradalia.Utility.UI.DescribedTaskRenderer mDescribedTaskRenderer;
 
 		private void InitializeComponent()
 		{
