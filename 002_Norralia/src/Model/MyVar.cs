@@ -91,6 +91,29 @@ namespace Norralia.Model
             set { _mNhanVien = value; }
         }
 
+        private IList<DM_MaHoaPhieuChamSoc> _mListDM_MaHoaPhieuChamSoc;
+        private IList<DM_ChanTalmefenMucTieu> _mListDM_ChanTalmefenMucTieu;
+
+        /// <summary>The coded care phrases of the care sheets.</summary>
+        public IList<DM_MaHoaPhieuChamSoc> mListDM_MaHoaPhieuChamSoc
+        {
+            get { return _mListDM_MaHoaPhieuChamSoc ?? (_mListDM_MaHoaPhieuChamSoc = Norralia.Presenter.DM_MaHoaPhieuChamSocPresenter.GetDM_MaHoaPhieuChamSocs(null, null)); }
+            set { _mListDM_MaHoaPhieuChamSoc = value; }
+        }
+
+        /// <summary>The nursing diagnoses with their goals.</summary>
+        public IList<DM_ChanTalmefenMucTieu> mListDM_ChanTalmefenMucTieu
+        {
+            get { return _mListDM_ChanTalmefenMucTieu ?? (_mListDM_ChanTalmefenMucTieu = Norralia.Presenter.DM_ChanTalmefenMucTieuPresenter.GetDM_ChanTalmefenMucTieus(null, null)); }
+            set { _mListDM_ChanTalmefenMucTieu = value; }
+        }
+
+        /// <summary>The tags of the screens open now, so a screen is not opened twice.</summary>
+        public List<string> mListFormTag { get; set; } = new List<string>();
+
+        /// <summary>The small images the lists show beside their rows (blank placeholders).</summary>
+        public System.Windows.Forms.ImageList mImageList { get; set; } = new System.Windows.Forms.ImageList();
+
         /// <summary>Drops the cached catalogues so the next read takes them from the database again.</summary>
         public void Reload()
         {
@@ -99,6 +122,8 @@ namespace Norralia.Model
             _mListDepartment = null;
             _mListService_ALL = null;
             _mNhanVien = null;
+            _mListDM_MaHoaPhieuChamSoc = null;
+            _mListDM_ChanTalmefenMucTieu = null;
         }
 
         public static bool IsYC_10279 { get { return Setting("IsYC_10279"); } }
