@@ -10,6 +10,6 @@ as_postgres -c "DO \$\$BEGIN IF NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname
 as_postgres -c "DROP DATABASE IF EXISTS $DB WITH (FORCE);"
 as_postgres -c "CREATE DATABASE $DB OWNER cdss_user ENCODING 'UTF8' TEMPLATE template0;"
 for f in $(ls 00*/db/*.sql 2>/dev/null | sort); do
-  PGPASSWORD='<db-password>' psql -h localhost -U cdss_user -d "$DB" -v ON_ERROR_STOP=1 -q -f "$f" >/dev/null
+  PGOPTIONS='-c client_min_messages=warning' PGPASSWORD='<db-password>' psql -h localhost -U cdss_user -d "$DB" -v ON_ERROR_STOP=1 -q -f "$f" >/dev/null
 done
 echo "database $DB ready"
