@@ -97,7 +97,7 @@ namespace System
 
         #region Numbers
 
-        public static int GetInteger(object value)
+        public static int GetInteger(this object value)
         {
             if (value == null || value is DBNull)
             {
@@ -122,7 +122,7 @@ namespace System
             return (int)GetDouble(value);
         }
 
-        public static double GetDouble(object value)
+        public static double GetDouble(this object value)
         {
             if (value == null || value is DBNull)
             {
