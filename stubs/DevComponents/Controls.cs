@@ -97,12 +97,29 @@ namespace DevComponents.DotNetBar
             SubItems = new SubItemsCollection(this);
             SubItems.Changed += (s, e) => Invalidate();
             ShortcutFilter.Register(this);
+            ImagePosition = eImagePosition.Left;
         }
         public SubItemsCollection SubItems { get; }
         public eButtonColor ColorTable { get; set; }
         public eDotNetBarStyle Style { get; set; }
-        public eImagePosition ImagePosition { get; set; }
-        public eButtonTextAlignment TextAlignment { get; set; }
+        eImagePosition imagePosition;
+        eButtonTextAlignment textAlignment;
+        /// <summary>Where the image sits against the text.</summary>
+        public eImagePosition ImagePosition
+        {
+            get => imagePosition;
+            set
+            {
+                imagePosition = value;
+                TextImageRelation = value == eImagePosition.Top ? TextImageRelation.ImageAboveText : value == eImagePosition.Bottom ? TextImageRelation.TextAboveImage
+                    : value == eImagePosition.Right ? TextImageRelation.TextBeforeImage : TextImageRelation.ImageBeforeText;
+            }
+        }
+        public eButtonTextAlignment TextAlignment
+        {
+            get => textAlignment;
+            set { textAlignment = value; TextAlign = value == eButtonTextAlignment.Left || value == eButtonTextAlignment.CenterLeft ? ContentAlignment.MiddleLeft : value == eButtonTextAlignment.Right ? ContentAlignment.MiddleRight : ContentAlignment.MiddleCenter; }
+        }
         public List<eShortcut> Shortcuts { get; } = new List<eShortcut>();
         public bool AutoExpandOnClick { get; set; }
         public bool ShowSubItems { get; set; } = true;
