@@ -15,7 +15,7 @@ namespace Norralia.Database
 
         public IList<MediboxLog> GetMediboxLogs(int DM_MediLogTypeID)
         {
-            return RecordDB<MediboxLog>.GetList("DM_MediLogTypeID = @0 ORDER BY MediboxLogID", DM_MediLogTypeID);
+            return RecordDB<MediboxLog>.GetList("DM_MediLogTypeID = @0", DM_MediLogTypeID);
         }
     }
 }
