@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SpreadsheetGear;
-using SpreadsheetGear.Shapes;
-using SpreadsheetGear.Data;
 using DevComponents.DotNetBar;
 
 namespace Norralia

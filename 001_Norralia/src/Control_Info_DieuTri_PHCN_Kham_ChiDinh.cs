@@ -3,8 +3,6 @@ using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Properties;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using System;

@@ -11,10 +11,7 @@ using Bradalia.Utility.ExtendedThread;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Norralia.Database;
-using Bradalia.UI;
 
 namespace Norralia
 {

@@ -1,7 +1,6 @@
 #region using
 
 using DevComponents.DotNetBar;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;

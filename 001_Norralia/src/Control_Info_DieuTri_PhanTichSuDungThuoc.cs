@@ -4,25 +4,14 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Norralia.Presenter;
 using Norralia.Model;
-using Medibox.Utility;
 using System.Collections.Generic;
 using System.Linq;
 using Bradalia.Utility.UI;
-using Medibox.Utility.UI;
 using Norralia.Database;
 using Bradalia.Utility;
-using Medibox.ReportUtility;
-using Medibox.Utility.ExtendedUtils;
 using Norralia.Properties;
-using Medibox.Report;
 using DevComponents.DotNetBar;
-using Bradalia.Excel.Xml;
-using Bradalia.Utility.SpreadsheetGearUtility;
 using SpreadsheetGear;
-using Bradalia.Utility.AsposeUtility;
-using Aspose.Words;
-using Aspose.Words.Tables;
-using Medibox.Object.ReportUtility;
 using Bradalia.Utility.ExtendedThread;
 
 namespace Norralia

@@ -12,7 +12,6 @@ using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DotNetBar = DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Norralia.Database;
 
 namespace Norralia

@@ -1,8 +1,5 @@
 using DevComponents.DotNetBar;
-using Medibox.API;
-using Medibox.Models;
 using Norralia.Model;
-using Norralia.Model.Enum;
 using Norralia.Presenter;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
@@ -12,10 +9,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using static System.BradaliaUtility;
-using static System.ConvertUtility;
-using static System.BradaliaUtility.DateTimeExtensions;
-using static System.BradaliaUtility.GridExtensions;
-using static System.BradaliaUtility.MessageBoxButtons_Extensions;
 
 namespace Norralia
 {

@@ -7,7 +7,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility.UI;
 
 namespace Norralia

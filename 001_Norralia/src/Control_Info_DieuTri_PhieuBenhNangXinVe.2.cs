@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Report;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using System;

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ICD;
-using Bradalia.Util;
 using Control = System.Windows.Forms.Control;
 
 namespace Norralia

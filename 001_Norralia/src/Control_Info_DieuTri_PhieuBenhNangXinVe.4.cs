@@ -1,10 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
-using Medibox.Objects;
-using Medibox.Objects.BA_DieuTri;
-using Bradalia.Module.Utility;
-using Bradalia.Objects;
-using Bradalia.UI;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

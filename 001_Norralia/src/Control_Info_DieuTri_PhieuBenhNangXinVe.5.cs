@@ -1,12 +1,6 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using HIS.Desktop.LocalStorage.ConfigApplication;
-using MediDataContext;
-using MediModule.Core;
 using Newtonsoft.Json;
-using Bradalia.UC.Forms;
 using Bradalia.Utility;
-using Bradalia.Utility.Classes;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 

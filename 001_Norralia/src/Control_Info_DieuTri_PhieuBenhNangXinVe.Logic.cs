@@ -4,14 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utility.Commons;
-using Bradalia.Utility.Forms;
-using Medibox.DataModel;
-using Medibox.Utility;
-using Medibox.Libs;
-using Bradalia.Utility.Classes;
-using Aspose.Words;
-using Medibox.General.DataModel;
 
 namespace Norralia
 {

@@ -5,12 +5,7 @@ using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
-using Bradalia.Control.Properties;
-using Bradalia.Core;
-using Bradalia.Core.MenuStrips;
-using Bradalia.Module;
 using Bradalia.Utility;
-using Bradalia.Utility.Utils;
 
 namespace Norralia
 {

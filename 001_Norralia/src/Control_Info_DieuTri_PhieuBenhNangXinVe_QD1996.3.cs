@@ -8,7 +8,6 @@ using Bradalia.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Properties;
-using Medibox.Utility;
 using Newtonsoft.Json;
 
 namespace Norralia

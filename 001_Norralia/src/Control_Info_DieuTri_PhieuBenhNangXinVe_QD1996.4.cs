@@ -5,17 +5,13 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing.Drawing2D;
 using Norralia.Database;
-using Norralia.Model.Reports;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Norralia.Model;
 using System.Drawing;
 using Norralia.Properties;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using System.Linq;
-using Bradalia.Core;
 
 namespace Norralia
 {

@@ -2,7 +2,6 @@ namespace Norralia
 {
     using Model;
     using Newtonsoft.Json;
-    using Bradalia.Core;
     using Bradalia.Utility;
     using Bradalia.Utility.UI;
     using SpreadsheetGear;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Bradalia.Core.Utility.Convert;
 using Bradalia.Utility.UI;
 
 namespace Norralia

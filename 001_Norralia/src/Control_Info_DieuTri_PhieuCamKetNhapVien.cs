@@ -7,8 +7,6 @@ using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
 using Norralia.Database;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Report;
 using DevComponents.DotNetBar;
 
 namespace Norralia

@@ -4,11 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using Bradalia.Utility;
-using Bradalia.Utility.Collections;
 using System.Windows.Forms;
 using Bradalia.Utility.UI;
 using Norralia.Model;
-using Bradalia.Utility.Class;
 
 namespace Norralia
 {

@@ -6,12 +6,10 @@ using System.ComponentModel;
 
 using DevComponents.DotNetBar;
 
-using Bradalia.UI;
 using Bradalia.Utility;
 
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 
 namespace Norralia
 {

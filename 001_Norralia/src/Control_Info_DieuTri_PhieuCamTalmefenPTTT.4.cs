@@ -1,11 +1,7 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;

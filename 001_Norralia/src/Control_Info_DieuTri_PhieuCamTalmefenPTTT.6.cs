@@ -2,12 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Bradalia.Core.Entities.BaoCao;
-using Bradalia.UI.DataAccess.Entities.Repositories.InMotHoacNhieuTai;
-using Bradalia.UI.DataAccess.Entities.Repositories.SDO;
-using Bradalia.UI.DataAccess.Entities.Repositories.XuatDuLieu;
-using Bradalia.UI.DataAccess.Entities.Repositories.XuatFile;
-using Bradalia.UI.Entities.BaoCao;
 using System.Windows.Forms;
 
 namespace Norralia

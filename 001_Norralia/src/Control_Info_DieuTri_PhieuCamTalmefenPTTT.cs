@@ -7,21 +7,12 @@ using System.ComponentModel;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.AdvTree;
 using DevComponents.Editors;
 
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Extend;
-using Bradalia.Utility.Security;
-using Bradalia.Module.Windows.Forms;
-using Bradalia.Module.DataLayer;
-using Bradalia.Core.BusinessLayer;
 
 using Norralia.Model;
-using Medibox.Utility;
 
-using Bradalia.Utility.Ultility;
 using Bradalia.Utility.ExtendedThread;
 
 namespace Norralia

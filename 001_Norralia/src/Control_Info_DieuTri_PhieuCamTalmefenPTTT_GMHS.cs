@@ -8,14 +8,11 @@ using System.Data;
 using System.ComponentModel;
 
 using Bradalia.Utility;
-using Sanita.Utility.Database;
-using Sanita.Utility.Database.Scripting;
 using Bradalia.Report;
 
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Database;
-using Medibox.Utility;
 
 using DevComponents.Editors;
 using DevComponents.DotNetBar;

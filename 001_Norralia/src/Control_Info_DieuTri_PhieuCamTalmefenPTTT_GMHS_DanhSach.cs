@@ -4,13 +4,10 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using Norralia.Model;
-using Medibox.UI;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using System.ComponentModel;
-using Bradalia.Utility.Enums;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
 

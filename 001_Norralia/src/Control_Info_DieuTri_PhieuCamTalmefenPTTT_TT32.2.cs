@@ -1,8 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Bradalia.Core;
-using Bradalia.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,16 +3,9 @@ using System.Windows.Forms;
 using Norralia.Model;
 using Newtonsoft.Json;
 using Bradalia.Utility;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Controls;
-using Bradalia.UI.ObjectProperties;
 using System.Data;
 
 using System.Linq;
-using Medibox.Utility;
-using Medibox.Report;
-using Bradalia.Core;
-using Bradalia.Core.DataClass;
 using Norralia.Database;
 using Norralia.Presenter;
 

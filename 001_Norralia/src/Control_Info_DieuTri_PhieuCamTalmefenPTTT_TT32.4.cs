@@ -2,12 +2,8 @@ using DevComponents.DotNetBar;
 using System;
 using System.Data;
 using System.Linq;
-using Bradalia.Util;
-using Bradalia.AsposeWord.Utils;
 using System.Windows.Forms;
-using Bradalia.Util.UiHelper;
 using Newtonsoft.Json.Linq;
-using Aspose.Words;
 
 namespace Norralia
 {

@@ -1,10 +1,5 @@
 using System.Windows.Forms;
-using Bradalia.Core;
-using Bradalia.Core.Duong;
-using Bradalia.Core.Hoan;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Emr.Duong;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar;
 

@@ -1,5 +1,3 @@
-using Bradalia.Module.Windows.Forms;
-using Bradalia.Utility.UI.Main;
 
 namespace Norralia
 {

@@ -6,12 +6,9 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 
-using Bradalia.Utility.Classes;
 
 using Norralia.Model;
 using Norralia.Utility;
-using Norralia.Utility.Enums;
-using Norralia.Utility.Info;
 
 
 

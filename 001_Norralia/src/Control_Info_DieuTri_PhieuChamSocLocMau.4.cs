@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System;
 using System.Windows.Forms;
-using Aspose.Words;
 using Norralia.Model;
 
 namespace Norralia

@@ -3,22 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Sanita.Core;
-using Sanita.UI;
-using Sanita.UI.UserControls_New;
-using Sanita.Utility;
+using Bradalia.Utility;
 
 using Norralia;
-using Norralia.DataAccess.Ado;
-using Norralia.DataAccess.ExchangeData;
-using Norralia.DataAccess.Ado.DataSource;
-using Norralia.DataAccess.MedicalDictionary;
-using Norralia.DataAccess.ApplicationDictionary;
-using Norralia.DataAccess.Windows;
-using Norralia.DataAccess.Report;
-using Norralia.DataAccess.Windows.Lib;
 
-using Norralia.Ado.ExchangeData;
 
 using DevComponents.DotNetBar.Controls;
 using System.Collections;
@@ -38,7 +26,7 @@ namespace Norralia
 
         private const string TAG = "Control_Info_DieuTri_PhieuChamSocLocMau";
 
-        private Sanita.Utility.ExtendedThread.ExBackgroundWorker mThread;
+        private Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
 
         private ProcessingType mProcessingType = ProcessingType.LoadDanhSach;
 
@@ -88,128 +76,13 @@ namespace Norralia
 
         private string TenMau = "";
 
-        private ContextMenuBar DichVuMenuBar;
-        private ButtonItem PhieuHoiChanMenu;
-        private LabelX labelX6;
-        private LabelX labelX7;
-        private LabelX txtNguoiNhap;
-        private PanelEx panelData;
-        private PanelEx panelSave;
-        private ButtonX btnThem;
-        private ButtonX btnXoa;
-        private ButtonX btnSave;
-        private ButtonX btnPrintPhieuHoiChan;
-        private PanelEx panelCenter;
-        private ButtonX btnThemPhieuHoiChan;
-        private LabelX labelX16;
-        private TextBoxX txtChanTalmefenICD10;
-        private TextBoxX txtChanTalmefen;
-        private DevComponents.Editors.DateTimeAdv.DateTimeInput txtNgayNhap;
-        private ButtonX btnCopy;
-        private ButtonX btnThuNho;
-        private ButtonX btnPhongTo;
-        private ButtonX btnDanhSach;
-        private LabelX labelX14;
-        private Sanita.Utility.UI.ObjectListView mListViewThoiGian;
-        private Sanita.Utility.UI.OLVColumn olvColumn11;
-        private Sanita.Utility.UI.OLVColumn olvColumn1;
         /// <summary>
         /// This timer triggers automatic saving.
         /// </summary>
-        private System.Windows.Forms.Timer TimerAutoSave;
-        private Sanita.Utility.UI.ObjectListView mListViewDichTruyen;
-        private Sanita.Utility.UI.OLVColumn olvColumn7;
-        private Sanita.Utility.UI.OLVColumn olvColumn8;
-        private Sanita.Utility.UI.OLVColumn olvColumnTenDT;
-        private Sanita.Utility.UI.OLVColumn olvColumn10;
-        private Sanita.Utility.UI.OLVColumn olvColumn12;
-        private Sanita.Utility.UI.OLVColumn olvColumnCachDung_DT;
-        private LabelItem labelItem2;
-        private ButtonItem btnSaoChep;
-        private System.Windows.Forms.Panel panel2;
-        private CheckBoxX txtIsDuongRaVaoMachMau_1;
-        private CheckBoxX txtIsDuongRaVaoMachMau_2;
-        private LabelX labelX1;
-        private LabelX labelX19;
-        private LabelX labelX18;
-        private TextBoxX txtChamSoc;
-        private TextBoxX txtQuariMex;
-        private LabelXBorderEdit txtTinhTrangBenhNhan_TutHuyetAp;
-        private LabelXBorderEdit txtTinhTrangBenhNhan_Khac;
-        private LabelXBorderEdit txtTinhTrangChoChoc_Khac;
-        private LabelXBorderEdit txtTinhTrangBenhNhan_BuonNon;
-        private LabelXBorderEdit txtTinhTrangChoChoc_ChayMau;
-        private LabelXBorderEdit txtTinhTrangBenhNhan_Co;
-        private LabelXBorderEdit txtTinhTrangChoChoc_BamTim;
-        private LabelXBorderEdit txtTinhTrangBenhNhan_OnDinh;
-        private LabelXBorderEdit txtTinhTrangChoChoc_Kho;
-        private DevComponents.Editors.DateTimeAdv.DateTimeInput txtThoiGian_CanThiep;
-        private LabelX labelX17;
-        private LabelX labelX4;
-        private LabelX labelX10;
-        private LabelX labelX15;
-        private LabelX labelX13;
-        private LabelX labelX8;
-        private LabelX labelX12;
-        private LabelX labelX9;
-        private LabelX labelX5;
-        private LabelX labelX11;
-        private LabelX labelX20;
-        private Line line4;
-        private Line line3;
-        private LabelX labelX25;
-        private LabelX labelX24;
-        private LabelX labelX23;
-        private LabelX labelX22;
-        private LabelX labelX21;
-        private Line line15;
-        private Line line14;
-        private Line line13;
-        private Line line11;
-        private Line line10;
-        private Line line9;
-        private Line line8;
-        private LabelX labelX32;
-        private LabelX labelX30;
-        private LabelX labelX29;
-        private LabelX labelX28;
-        private LabelX labelX26;
         /// <summary>
         /// Each vital sign has four fields, _T1 to _T4, one for each set recording time. Blood
         /// pressure takes two fields per time: High and Low.
         /// </summary>
-        private TextBoxX txtTrongTalmerex_T4;
-        private TextBoxX txtTrongTalmerex_T3;
-        private TextBoxX txtTrongTalmerex_T2;
-        private TextBoxX txtTrongTalmerex_T1;
-        private TextBoxX txtNhietDo_T4;
-        private TextBoxX txtNhietDo_T3;
-        private TextBoxX txtNhietDo_T2;
-        private TextBoxX txtNhietDo_T1;
-        private LabelX labelX36;
-        private LabelX labelX35;
-        private LabelX labelX34;
-        private LabelX labelX33;
-        private TextBoxX txtHuyetAp_High_T4;
-        private TextBoxX txtHuyetAp_Low_T4;
-        private TextBoxX txtHuyetAp_High_T3;
-        private TextBoxX txtHuyetAp_Low_T3;
-        private TextBoxX txtHuyetAp_High_T2;
-        private TextBoxX txtHuyetAp_Low_T2;
-        private TextBoxX txtHuyetAp_High_T1;
-        private TextBoxX txtHuyetAp_Low_T1;
-        private TextBoxX txtMach_T4;
-        private TextBoxX txtMach_T3;
-        private TextBoxX txtMach_T2;
-        private TextBoxX txtMach_T1;
-        private TextBoxX txtGhiChu_T3;
-        private TextBoxX txtGhiChu_T2;
-        private TextBoxX txtGhiChu_T1;
-        private Line line12;
-        private TextBoxX txtGhiChu_T4;
-        private Line line7;
-        private Line line5;
-        private Line line6;
         private System.ComponentModel.IContainer components = null;
 
         public Control_Info_DieuTri_PhieuChamSocLocMau()
@@ -221,7 +94,7 @@ namespace Norralia
 
             // The worker is built once per control and reused for every load and save; TAG names
             // it.
-            this.mThread = new Sanita.Utility.ExtendedThread.ExBackgroundWorker(TAG);
+            this.mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker(TAG);
             // Progress reports are switched on, but the progress handler below does nothing with
             // them.
             this.mThread.WorkerReportsProgress = true;
@@ -274,7 +147,7 @@ namespace Norralia
                 // would give that job's completion the wrong type, which is why it is only written
                 // when the worker is idle.
                 this.mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(this.mThread, this.mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(this.mThread, this.mProcessingType, this);
             }
         }
         private void bwAsync_WorkerChanged(object sender, ProgressChangedEventArgs e)

@@ -13,11 +13,8 @@ using Bradalia.Utility.UI;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.ExtendedThread;
 
-using Bradalia.Core;
-using Aspose.Words;
 using Newtonsoft.Json;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
 
 namespace Norralia

@@ -1,7 +1,4 @@
 using Norralia.Model;
-using Medibox.Object;
-using Bradalia.Control;
-using Bradalia.Utils;
 
 namespace Norralia
 {

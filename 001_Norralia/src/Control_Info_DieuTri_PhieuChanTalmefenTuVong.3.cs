@@ -3,7 +3,6 @@ namespace Norralia
     #region using
     using Norralia.Model;
     using Norralia.Presenter;
-    using Medibox.Utility;
     using System;
     using System.ComponentModel;
     using System.Data;

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.UI.Controls;
 namespace Norralia
 {
     partial class Control_Info_DieuTri_PhieuChanTalmefenTuVong

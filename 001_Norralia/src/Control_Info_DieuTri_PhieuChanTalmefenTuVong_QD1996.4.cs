@@ -1,22 +1,15 @@
 using DevComponents.DotNetBar;
-using Medibox.Config.ConnectDB;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
-using Medibox.Utility.DungChung;
 using Newtonsoft.Json;
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using static Norralia.MyEnum;
-using static Norralia.Utility.DungChung.UtilityCheck;
 
 namespace Norralia
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.SuperGrid;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
-using Aspose.Words.Markup;
-using Aspose.Words;
 
 namespace Norralia
 {

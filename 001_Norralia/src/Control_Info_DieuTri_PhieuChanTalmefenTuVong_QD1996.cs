@@ -2,19 +2,12 @@ using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
-using Aspose.Words;
-using Aspose.Words.Drawing;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Bradalia.UI;
-using Bradalia.Utility.Excel;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 
 using Norralia.Model;
-using Medibox.Property;
-using Medibox.UI;
-using Medibox.Utility;
 
 namespace Norralia
 {

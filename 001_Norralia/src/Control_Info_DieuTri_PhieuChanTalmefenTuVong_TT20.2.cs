@@ -2,22 +2,14 @@ using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Utility.ServiceHITC;
 using Newtonsoft.Json;
 using SpreadsheetGear;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using Medibox.Report;
-using Medibox.Data;
-using Bradalia.Module;
-using Medibox.User.Module.Controls;
 using System.Drawing.Printing;
 
 

@@ -1,5 +1,4 @@
 using Norralia.Model;
-using Bradalia.Core;
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.Editors;

@@ -1,10 +1,6 @@
 namespace Norralia
 {
     using DevComponents.DotNetBar;
-    using Medibox.Class;
-    using Bradalia.UI;
-    using Bradalia.UI.BaseFormUI;
-    using Bradalia.Utils;
     using System;
     using System.Drawing;
     using System.Windows.Forms;

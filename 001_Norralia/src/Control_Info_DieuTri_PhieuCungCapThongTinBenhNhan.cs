@@ -3,24 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
-using Medibox.Viettel.ServiceClient;
-using Medibox.Proxy;
 using Norralia.Model;
 using Norralia.Database;
-using Medibox.Report;
-using Medibox.Handler;
-using Medibox.Utility;
-using Medibox.Utility.LinQ;
 using Norralia.Presenter;
 using Newtonsoft.Json;
-using Bradalia.Module;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.ExtendedWinform;
-using Bradalia.UI.Form;
 
-using liquidradiobuttonlist;
 using System.Data;
 using DevComponents.Editors.DateTimeAdv;
 

@@ -3,21 +3,9 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Utility;
-using Utility.DataControls;
-using Utility.InteropServices;
 
-using Bradalia.Util;
-using Bradalia.Util.Function;
-using Bradalia.Util.Constants;
 
 using Norralia.Model;
-using Medibox.User.Control;
-using Medibox.User.Control.TD_KCB_NguoiBenh;
-using Bradalia.Module.Ris;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Bradalia.Module.EMR;
 #endregion
 namespace Norralia
 {

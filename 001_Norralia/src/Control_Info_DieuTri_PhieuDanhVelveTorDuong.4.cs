@@ -1,10 +1,4 @@
 using System.Windows.Forms;
-using Bradalia.Util.UI;
-using Bradalia.Util.Utility;
-using Bradalia.Util.Controls;
-using Bradalia.BusinessEntities.Database;
-using Bradalia.BusinessLogicLayer;
-using Bradalia.Util;
 using SpreadsheetGear;
 using Newtonsoft.Json;
 

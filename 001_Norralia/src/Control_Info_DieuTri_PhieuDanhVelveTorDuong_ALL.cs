@@ -1,6 +1,5 @@
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;

@@ -10,11 +10,7 @@ using DevComponents.Editors;
 using Norralia.Model;
 using Norralia.Database;
 using Norralia.Presenter;
-using Medibox.Library;
-using Medibox.Utility;
-using Medibox.Report;
 using Bradalia.Utility;
-using Bradalia.UI;
 
 
 namespace Norralia

@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Norralia.Model;
-using Bradalia.Utility.Classes;
 using System;
 using System.Windows.Forms;
 

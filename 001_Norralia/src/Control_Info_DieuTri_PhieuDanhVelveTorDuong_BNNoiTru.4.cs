@@ -2,15 +2,7 @@
 
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Core.Utility;
-using Bradalia.Module;
-using Bradalia.Module.Control;
-using Bradalia.Module.File;
-using Bradalia.Model;
-using Bradalia.Model.Control;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Norralia.Model.HoSoBenhAn;
 using Norralia.Model;
 using System.Data.SqlClient;
 

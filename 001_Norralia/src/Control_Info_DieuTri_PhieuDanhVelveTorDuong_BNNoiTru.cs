@@ -7,11 +7,8 @@ using System.Windows.Forms;
 using Norralia.Model;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Medibox.Utility;
-using MediboxN.Controller;
 using System.Threading.Tasks;
 using DevComponents.DotNetBar;
-using Aspose.Words.Drawing;
 
 namespace Norralia
 {
@@ -38,7 +35,6 @@ namespace Norralia
         MedicalRecord_KhamBenh mMedicalRecord_KhamBenh = new MedicalRecord_KhamBenh();
 
 
-        DateTime txtLastEdit;
 
         /// <summary>
         /// Guards the one-time autocomplete setup in bwAsync_WorkerCompleted.

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,25 +1,14 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
-using Medibox.UI;
-using Medibox.Utility.ExtentTab.Control;
-using Medibox.Utility.UI;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Bradalia.TxtNumberWord;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Finder;
-using Bradalia.Utility.SDB.ModuleCustomerMedical;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static Norralia.Utility.Enum;
 
 namespace Norralia
 {
@@ -226,21 +215,6 @@ namespace Norralia
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        /// <summary>
-        /// Each job the single worker can run has one value here. bwAsync_Start stores the chosen
-        /// value in mProcessingType.
-        /// </summary>
-        enum ProcessingType
-        {
-            GetData_Main = 1,
-            GetData_Other = 2,
-            LoadInfoPatient = 3,
-            LoadData = 4,
-            LoadListMaster=5,
-            LoadListDetail=6,
-            LoadData_SelectedIndex=7,
-            Save=8,
-        }
         /// <summary>
         /// This is only the starting value. bwAsync_Start overwrites it each time a job actually
         /// starts.

@@ -1,20 +1,15 @@
+using Norralia.Utility.UI;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Report;
 using Norralia.Utility;
-using Norralia.Utility.UI;
-using Sanita.Utility.Classes;
-using Sanita.Utility.CommonData;
-using Sanita.Utility.Forms;
 using static System.BradaliaSystem;
-using static Norralia.Database.NorraliaDocumentDB;
 
 namespace Norralia
 {

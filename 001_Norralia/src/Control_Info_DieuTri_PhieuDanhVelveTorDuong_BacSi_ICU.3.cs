@@ -1,24 +1,16 @@
 using Norralia.Properties;
-using Medibox.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
 
-using Bradalia.Core;
-using Bradalia.Core.Entity;
-using Aspose.Words;
-using Aspose.Words.Tables;
-using Bradalia.Module;
 using DevComponents.DotNetBar.Controls;
 using System.Management;
 using Logger = Medibox.Utility.ProLogger;
 using Padding = System.Windows.Forms.Padding;
-using Medibox.Utility.UI;
 
 namespace Norralia
 {

@@ -1,32 +1,14 @@
 using System.Windows.Forms;
 
-using MyLib.Resources;
-using Norralia.ControlUtility;
 
-using Bradalia.Utility.Constants;
-using Bradalia.Control.Template;
 using Newtonsoft.Json;
 
 using Norralia;
 using Bradalia;
-using Bradalia.Control;
-using Bradalia.Control.Template.MedicalRecord.Info;
-using Bradalia.Control.Template.Signature;
 using Bradalia.Utility;
 using DevComponents.DotNetBar;
-using Bradalia.Control.Process;
-using Bradalia.Control.Process.Core;
-using MyLib.Core.Utility;
 
-using Bradalia.Control.Template.Common;
-using Bradalia.Control.Template.MedicalRecord.Info.ALL;
 
-using Bradalia.Control.Template.MedicalRecord.Info.DieuTriData;
-using Norralia.ControlUtility.Main_Form_ControlManagement;
-using Bradalia.Control.ControlComponent.Core;
-using Norralia.ControlUtility.Info;
-using Norralia.ControlDll;
-using Bradalia.Control.Template.MedicalRecord;
 
 namespace Norralia
 {

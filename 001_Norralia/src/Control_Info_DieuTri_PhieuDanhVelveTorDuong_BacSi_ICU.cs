@@ -1,3 +1,4 @@
+using Norralia.Utility.UI;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -8,14 +9,9 @@ using Norralia.Utility;
 
 using Bradalia.Utility;
 using SpreadsheetGear;
-using Norralia.DataFactory;
-using Norralia.Utility.UI;
 using System.Drawing;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Norralia.DTO.PostModel;
-using Norralia.Model.BaoCaoBenhAnDTO;
-using Norralia.DataFactory.DieuTriNoiTru;
 using DevComponents.DotNetBar;
 
 namespace Norralia

@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System.Linq;
 using DevComponents.DotNetBar;
 using System.Drawing;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Database;
-using Medibox.Report;
 using System.ComponentModel;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar.Controls;

@@ -1,11 +1,4 @@
-using Medibox.Forms;
-using Bradalia.Module.Properties;
-using Bradalia.Module.TiepDon;
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Helpers;
-using Bradalia.Utility.Input;
-using Bradalia.Utility.Processing;
 using System.Windows.Forms;
 
 namespace Norralia

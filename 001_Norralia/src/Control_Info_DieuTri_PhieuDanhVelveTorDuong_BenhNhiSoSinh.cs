@@ -2,16 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Utility.Extend;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Class;
-using Bradalia.Module;
-using Medibox.Report;
 using Norralia.Model;
 using System.Collections;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
-using Medibox.Utility.UI;
 
 namespace Norralia
 {

@@ -5,8 +5,6 @@ namespace Norralia
     using Norralia.Model;
     using Norralia.Presenter;
     using Norralia.Properties;
-    using Medibox.Report;
-    using Medibox.Utility;
     using Bradalia.Utility;
     using SpreadsheetGear;
     using System;

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Aspose.Words;
 using SpreadsheetGear;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;

@@ -1,10 +1,10 @@
+using Norralia.Utility.UI;
 using System.Drawing;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System;
-using Norralia.Utility.UI;
 
 namespace Norralia
 {

@@ -6,8 +6,6 @@ using Bradalia.Utility.ExtendedThread;
 using System.Threading;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Bradalia.Module;
-using Bradalia.Utility.Constant;
 using Norralia.Utility;
 
 namespace Norralia

@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Norralia.Database;
 using System.Drawing.Drawing2D;
 using DevComponents.DotNetBar;
-using Medibox.Report;
 using Norralia.Properties;
 
 namespace Norralia

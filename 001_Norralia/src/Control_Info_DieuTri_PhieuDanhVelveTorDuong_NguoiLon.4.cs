@@ -5,15 +5,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
-using Medibox.Utility;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Drawing.Imaging;
 using Newtonsoft.Json;
-using DevComponents.WinForms.Controls;
-using DevComponents.WinForms;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.SuperGrid;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_NguoiLon : UserControl

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using sqlNorralia;
-using static sqlNorralia.sqlDataInfo;
 
 namespace Norralia
 {

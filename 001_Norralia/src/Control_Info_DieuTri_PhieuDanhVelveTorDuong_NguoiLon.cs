@@ -3,24 +3,11 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
-using Norralia.Model.CommonModel;
 
-using Bradalia.Core.Main;
-using Bradalia.Core.Database;
-using Bradalia.Module;
-using Bradalia.UI.Forms;
 
-using Bradalia.Core.Class;
-using Bradalia.Core.Reports.Spire;
-using Bradalia.Utility.Class;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Module.Database;
-using Bradalia.Core.Export;
-using Bradalia.Core.Process;
 using Bradalia.Utility.UI;
 
 using DevComponents.DotNetBar.Controls;

@@ -1,27 +1,12 @@
+using Norralia.Utility.UI;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Bradalia.Util.DTO;
-using Bradalia.Util.Common;
-using Bradalia.Util.Utility;
-using Bradalia.Util.Constant;
-using Bradalia.Util.BO;
-using Bradalia.Util.Class.Document;
-using Bradalia.Util;
-using Bradalia.Util.Oracle12CServer;
-using DevComponents.Editors.ComboTree;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Drawing;
 using DevComponents.Editors;
-using Bradalia.Util.Class;
-using Aspose.Words;
-using Bradalia_Norralia_CMS.Model;
 using Newtonsoft.Json;
-using Norralia.Model.Document;
 using Norralia.Model;
-using Norralia.Utility.Tool;
-using Norralia.Utility.UI;
 
 namespace Norralia
 {

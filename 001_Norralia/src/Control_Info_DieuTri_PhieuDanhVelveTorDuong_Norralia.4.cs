@@ -1,12 +1,6 @@
 #region Using directives - Hướng dẫn sử dụng
 
 using DevComponents.DotNetBar;
-using Bradalia.Core.Data;
-using Bradalia.Core.Extension;
-using Bradalia.Core.Extension.Common;
-using Bradalia.Core.Utility.Common;
-using Bradalia.UI.Extension;
-using Bradalia.Utility.DataLayer;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

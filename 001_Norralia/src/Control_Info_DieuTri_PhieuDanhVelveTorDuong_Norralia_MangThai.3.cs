@@ -1,19 +1,16 @@
 #region usings
 
+using Norralia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Norralia.Object;
 using Norralia.Utility;
-using Norralia.Utility.UI;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using SpreadsheetGear;
-using Bradalia.Module;
 using DevComponents.DotNetBar;
-using Aspose.Words;
 #endregion
 
 namespace Norralia

@@ -1,6 +1,4 @@
 using DevComponents.DotNetBar;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System.Windows.Forms;
 namespace Norralia

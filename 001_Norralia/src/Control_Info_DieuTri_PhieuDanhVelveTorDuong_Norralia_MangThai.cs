@@ -1,11 +1,9 @@
+using Norralia.Utility.UI;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 using DevComponents.Editors;
 using Norralia.Model;
-using Norralia.Service;
 using Norralia.Utility;
-using Norralia.Utility.UI;
 using Newtonsoft.Json;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;

@@ -1,15 +1,11 @@
+using Norralia.Utility.UI;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Utility;
-using Norralia.Utility.UI;
-using Norralia.Utility.ExportWord;
-using Norralia.Utility.UI.Form.DanhSach;
 using DevComponents.Editors;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.MedicalRecord.Biz;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
-using Norralia.Module;
 using Norralia.Presenter;
 using Norralia.Utility;
 using static System.BradaliaSystem;

@@ -1,5 +1,3 @@
-using Bradalia.Util;
-using Bradalia.Util.Object;
 using System; using System.IO; using Bradalia.Module.Class; using System.Windows.Forms; using Bradalia.Module.Object;
 using Bradalia.Module.Services; using Bradalia.Module.Provider; using DevComponents.DotNetBar; using DevComponents.DotNetBar.Controls; using Bradalia.Util.Controls; using Bradalia.Util.Controls.DevCompBar; using System.Collections.Generic; using System.Linq; using System.Drawing; using Bradalia.Util.IFaces;
 using Library.Service; using Bradalia.Util.Builder;

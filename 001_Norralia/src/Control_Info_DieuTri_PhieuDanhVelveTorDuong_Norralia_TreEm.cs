@@ -1,9 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using Norralia.Controller;
 using Norralia.Model;
-using Bradalia.Core;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using SpreadsheetGear;

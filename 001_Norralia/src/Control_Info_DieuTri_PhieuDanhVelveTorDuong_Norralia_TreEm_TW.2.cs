@@ -1,14 +1,13 @@
 namespace Norralia
 {
+using Norralia.Utility.UI;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using DevComponents.Editors;
     using DevComponents.Editors.DateTimeAdv;
-    using Norralia.AutomaticInfor.Utilities;
     using Norralia.Model;
     using Norralia.Presenter;
     using Norralia.Utility;
-    using Norralia.Utility.UI;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -4,13 +4,10 @@ using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
-using Bradalia.Core.Model;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using DevComponents.DotNetBar;
-using Bradalia.UI.Forms;
 using SpreadsheetGear;
-using Bradalia.UI.Controls;
 using Norralia.Report;
 
 namespace Norralia
@@ -334,13 +331,5 @@ namespace Norralia
             }
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -1,17 +1,10 @@
 namespace Norralia
 {
+using Norralia.Utility.UI;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using Norralia.Model;
     using Norralia.Utility;
-    using Norralia.Utility.UI;
-    using Bradalia.Code;
-    using Bradalia.Core.Dungchung;
-    using Bradalia.Core.Manage;
-    using Bradalia.DAL.Provider.ClinicAll;
-    using Bradalia.Module;
-    using Bradalia.Module.DataGrid;
-    using Bradalia.Module.Report;
     using Bradalia.Utility;
     using Bradalia.Utility.ExtendedThread;
     using Bradalia.Utility.UI;
@@ -218,7 +211,6 @@ namespace Norralia
         private DevComponents.DotNetBar.Controls.CheckBoxX txtDuongNuoiAn_Sonde;
         private DevComponents.DotNetBar.Controls.CheckBoxX txtDuongNuoiAn_Mieng;
         private DevComponents.DotNetBar.LabelX labelX56;
-        private IContainer components = null;
         private System.Windows.Forms.Panel panel7;
         private DevComponents.DotNetBar.Controls.CheckBoxX txtIsKhamDinhDuong_K;
         private DevComponents.DotNetBar.Controls.CheckBoxX txtIsKhamDinhDuong_C;

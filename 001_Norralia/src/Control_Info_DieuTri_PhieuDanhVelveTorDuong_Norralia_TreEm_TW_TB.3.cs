@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.AdvTree;
 using Norralia.Utility;
 
 namespace Norralia

@@ -268,11 +268,6 @@ namespace Norralia {
 
 		#region Chung
 		#region Khai báo
-		private enum ProcessingType {
-            None,
-            LoadData,
-            SaveData
-        }
         #endregion Khai báo
 		#endregion Chung
 		#endregion Sự kiện của control

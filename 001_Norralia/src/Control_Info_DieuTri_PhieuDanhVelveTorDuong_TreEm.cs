@@ -3,8 +3,6 @@ using DevComponents.Editors;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using System;
 using System.ComponentModel;
 using System.Data;

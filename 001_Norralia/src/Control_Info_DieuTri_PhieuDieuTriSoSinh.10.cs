@@ -1,14 +1,9 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Editors.IntegerInput;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Core;
-using Bradalia.UI.Controls;
-using Bradalia.Utility.Extensions;
 using Newtonsoft.Json;
-using Aspose.Words.Tables;
 
 namespace Norralia
 {

@@ -3,14 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Core.DLL;
-using Bradalia.Core.DLL.BaseBusiness;
-using Bradalia.Module;
-using Bradalia.Module.Alert;
-using Bradalia.Module.Controls.Resize;
-using Bradalia.Module.Design;
-using Bradalia.Module.Extensions;
-using Bradalia.UI.Controls;
 using MedDataMessage = Bradalia.Module.DTO.MedDataMessage;
 
 namespace Norralia

@@ -1,11 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.ActiveXCtrl;
-using Bradalia.Core;
-using Bradalia.IDAO;
-using Bradalia.IDAO.DM;
-using Bradalia.IDAO.Servicer;
-using Bradalia.UIComponents;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,7 +1,4 @@
 using DevComponents.DotNetBar;
-using Bradalia.Util.Constant;
-using Bradalia.Util.Function;
-using Bradalia.Util.Helper;
 using System.Data;
 using System.Windows.Forms;
 using Table = System.Data.DataTable;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility.ExtendedThread;
 
 namespace Norralia

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevComponents.Editors;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 
 namespace Norralia
 {

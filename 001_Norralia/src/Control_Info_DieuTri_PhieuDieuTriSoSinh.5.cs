@@ -1,15 +1,10 @@
 using DevComponents.DotNetBar;
 using Newtonsoft.Json.Linq;
 using Bradalia.Utility;
-using Bradalia.Utility.Class;
 using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using static Bradalia.Utility.BradaliaUtility_Winform;
-using static Bradalia.Utility.SpreadsheetGearClass;
-using static Bradalia.Utility.Var;
-using static Bradalia.Utility.Word.WordClass;
 
 namespace Norralia
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Database;
-using Medibox.Report;
 
 namespace Norralia
 {

@@ -4,11 +4,9 @@ using Norralia.Model;
 using Norralia.Presenter;
 using DevComponents.Editors.DateTimeAdv;
 using System.Drawing;
-using Sanita.Core.Interface;
 using System;
 using Norralia.Utility;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.SuperGrid;
 using static System.LanguageExtensions_UI;
 using static System.BradaliaUtility;
 

@@ -1,9 +1,5 @@
 using DevComponents.DotNetBar;
-using QLBV_DUOCKHOA;
-using Bradalia.UI.ViewModels;
 using SpreadsheetGear;
-using Bradalia.Utils;
-using Bradalia.Utils.Validation;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -1,6 +1,4 @@
 using Norralia;
-using Bradalia.UI;
-using Bradalia.UI.Controls;
 using Bradalia.Utility.UI;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -12,8 +12,6 @@ using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Database;
-using Medibox.Report;
-using Medibox.Utility;
 using AsposeWord = Aspose.Words;
 using Newtonsoft.Json;
 using System.Data;

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
-using Sanita.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;

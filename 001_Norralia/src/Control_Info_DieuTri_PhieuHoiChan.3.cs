@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
 using DevComponents.DotNetBar;
 

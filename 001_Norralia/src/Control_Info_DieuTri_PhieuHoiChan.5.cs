@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Bradalia.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using DevComponents.DotNetBar;
 using Bradalia.Utility.UI;
 using Newtonsoft.Json;

@@ -1,15 +1,8 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Aspose.Words;
 using Norralia.Model;
-using Bradalia.Core;
-using Bradalia.UI;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Forms;
 using Bradalia.Utility;
-using Bradalia.Utility.Extensions;
 using Bradalia.Utility.UI;
-using static Norralia.Constants;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_PhieuHoiChan : Control_Info_BenhAn

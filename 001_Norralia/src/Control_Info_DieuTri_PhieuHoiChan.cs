@@ -1,9 +1,6 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Object;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.Module.Thread;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
@@ -13,11 +10,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Control = System.Windows.Forms.Control;
-using Bradalia.Module.Printing;
-using Bradalia.Module.Plugins;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using Bradalia.Module.UserControls;
 
 namespace Norralia
 {

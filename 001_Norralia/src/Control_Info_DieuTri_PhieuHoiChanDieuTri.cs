@@ -13,17 +13,13 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Properties;
 
-using Bradalia.BackgroundWorker;
-using Bradalia.Control;
 using Bradalia.Utility;
-using Bradalia.Utility.Mail;
 using Bradalia.Utility.UI;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -8,26 +8,14 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using Bradalia.Module.Print;
-using DevComponents.AdvTree;
 using System.Xml.Schema;
 
 using Bradalia.Utility;
-using Bradalia.Utility.DB;
-using Bradalia.Utility.Excel;
-using Bradalia.Utility.Excel.XML;
-using Bradalia.Utility.Error;
-using Bradalia.Utility.IO;
-using Bradalia.Utility.Language;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Serializer;
 using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
-using Bradalia.Module;
-using Medibox.Utility;
 
-using Bradalia.Utility.UI.Wizards;
 
 namespace Norralia
 {

@@ -10,8 +10,6 @@ using DevComponents.Editors.DateTimeAdv;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Utility.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;

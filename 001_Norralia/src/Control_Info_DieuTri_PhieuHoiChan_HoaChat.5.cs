@@ -1,9 +1,5 @@
-using PQ.DAL.Util;
-using Medibox.BLL.Service;
-using Bradalia.Utility.Windows.Forms;
 using System.Windows.Forms;
 using Norralia.Model;
-using Medibox.BLL;
 using SpreadsheetGear;
 
 namespace Norralia

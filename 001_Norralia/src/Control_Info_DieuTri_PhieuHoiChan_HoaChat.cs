@@ -6,8 +6,6 @@ using System.Data.OleDb;
 using System.Security.Cryptography;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Bradalia.ClientManager;
-using Bradalia.MediboxManager;
 using Bradalia.Utility;
 
 namespace Norralia

@@ -4,18 +4,14 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
-using Bradalia.Utility.Topten;
 
 using Norralia.Model;
-using Bradalia.Utility.Extensions;
 using Bradalia.Utility.Logger;
-using Medibox.Report;
 using System.ComponentModel;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Presenter;
 using System.Data;
 using System.Collections.Generic;
-using Medibox.Utility;
 using Bradalia.Utility.UI;
 using System.Linq;
 

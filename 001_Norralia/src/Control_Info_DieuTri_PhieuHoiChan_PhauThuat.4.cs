@@ -1,17 +1,10 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Editors.IntegerInput;
-using DevComponents.WinForms.Drawing;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Properties;
-using Medibox.Res;
-using Medibox.UserControl;
-using Medibox.Utility;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.UI.Forms;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using SpreadsheetGear;

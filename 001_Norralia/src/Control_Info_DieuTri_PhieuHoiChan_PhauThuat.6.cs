@@ -7,9 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
-using Medibox.Utility.UI;
 
 namespace Norralia
 {

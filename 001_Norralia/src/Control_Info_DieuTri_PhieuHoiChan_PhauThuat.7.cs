@@ -6,13 +6,8 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using SpreadsheetGear;
 using Bradalia.Utility;
-using Bradalia.UI.LoadForm;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.System;
-using static Norralia.Model.MedicalRecordPresenter;
-using static Bradalia.Utility.ExcelTemplate;
 
 namespace Norralia
 {

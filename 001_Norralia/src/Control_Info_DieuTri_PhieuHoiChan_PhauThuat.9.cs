@@ -1,18 +1,8 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using SpreadsheetGear;
-using SpreadsheetGear.Data;
-using SpreadsheetGear.Shapes;
-using Medibox.DataAccess;
 using Norralia.Model;
 using Bradalia.Utility;
-using Bradalia.Utility.Objects;
-using Bradalia.Utility.Functions;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Interfaces;
-using Bradalia.UI.Objects;
-using Bradalia.UI.Utility;
 using System.Windows.Forms;
 namespace Norralia
 {

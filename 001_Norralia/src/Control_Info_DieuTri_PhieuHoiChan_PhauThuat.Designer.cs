@@ -1,5 +1,3 @@
-using Bradalia.Utility.Format;
-using Medibox.Utility.UI;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_PhieuHoiChan_PhauThuat : Control_Info_BenhAn

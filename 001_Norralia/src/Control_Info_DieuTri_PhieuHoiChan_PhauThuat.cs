@@ -3,23 +3,14 @@ using Bradalia.Utility.ExtendedThread;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Norralia.Model.CustomObject;
 using Norralia.Presenter;
-using Medibox.ProcessRule;
-using Medibox.Utility;
-using Medibox.Utility.UI;
-using Bradalia.Utility.Converter;
 using Bradalia.Utility.UI;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.TabStrip;
-using Bradalia.Core;
 using DevComponents.Editors.DateTimeAdv;
-using Medibox.Report;
-using Medibox.UserControl;
 
 namespace Norralia
 {
@@ -34,20 +25,6 @@ namespace Norralia
         private const string NAME = "Hội chẩn phẫu thuật";
         private ExBackgroundWorker mThread;
         private DateTime txtLastEdit;
-        private System.Windows.Forms.Timer TimerAutoSave;
-        private LabelX labelX6;
-        private LabelX labelX7;
-        private LabelX labelX2;
-        private TextBoxX txtBenhSu;
-        private LabelX labelX3;
-        private TextBoxX txtKham;
-        private LabelX txtNguoiNhap;
-        private LabelX labelX1;
-        private LabelX labelX4;
-        private TextBoxX txtTienSu;
-        private LabelX labelX5;
-        private LabelX labelX8;
-        private PanelEx panelData;
         private PanelEx panelSave;
         private ButtonX btnThem;
         private ButtonX btnXoa;
@@ -216,7 +193,6 @@ namespace Norralia
         private LabelX labelX78;
         private TextBoxX txtTruongKipTruc;
         private LabelX labelX80;
-        private Norralia.Utility.UI.BradaliaPanelEx_Label panel_data;
         private TextBoxX CS_HuyetAp_H;
         private LabelX lbMat_1;
         private LabelX lbMat_5;
@@ -239,8 +215,6 @@ namespace Norralia
         private LabelX lbMat_14;
         private LabelX lbMat_11;
         private LabelX lbMat_8;
-        private LinkLabel btnCapNhatTuPDT;
-        private LinkLabel btnPhieuChamSoc;
         private DateTimeInput txtNgayHoiChan;
         private LabelX lbNgayHoiChan;
         public bool IsKeepAlway = false;

@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using Norralia;
 using Norralia.Model;
 using Norralia.Utility;
-using Bradalia.UI;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -2,14 +2,10 @@ using DevComponents.DotNetBar;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Medibox.Classes;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility;
 using DevComponents.DotNetBar;
-using static Norralia.Utility.UtilityMedibox;
 using Newtonsoft.Json;
-using static Medical.Dieutri.Control.UC_DieuTri_KhamBenh_Thatkinh;
 using Norralia.Presenter;
 
 

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Bradalia.Utility;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Control;
 using SpreadsheetGear;
 
 namespace Norralia

@@ -1,22 +1,14 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Bradalia.Extension;
-using Sanita.Model;
-using Sanita.Model.Extension;
-using Sanita.Module.UI;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.UI.Win;
 using System;
 using System.Collections.Generic;
 using Bradalia.Utility;
-using Sanita.Utility.Functions;
 using Bradalia.Utility.ExtendedThread;
-using Sanita.Utility.Extension;
 using System.Security.Principal;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Medibox.Data;
-using Sanita.Utility.ReflectHelpers;
 
 namespace Norralia
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Bradalia.UI;
 using Norralia.Model;
 
 namespace Norralia

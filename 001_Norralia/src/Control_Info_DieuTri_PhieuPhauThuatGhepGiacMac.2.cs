@@ -6,7 +6,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -1,6 +1,5 @@
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
 using Newtonsoft.Json;
 using System;
 using System.Windows.Forms;

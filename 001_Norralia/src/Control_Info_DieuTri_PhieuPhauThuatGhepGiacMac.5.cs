@@ -1,5 +1,4 @@
 using DevComponents.Editors;
-using Medibox.Events;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,5 @@
 namespace Norralia
 {
-    using Bradalia.Core;
-    using Bradalia.UI.Core;
     using System.Windows.Forms;
 
     public partial class Control_Info_DieuTri_PhieuPhauThuatGhepGiacMac : Control_Info_BenhAn

@@ -1,17 +1,12 @@
 using Norralia.Model;
-using Bradalia.DataAccess;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Helper;
 using Bradalia.Utility.UI;
-using Bradalia.Controller.Data;
 using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.ComponentModel;
-using DevComponents.DotNetBar.Validator;
 
 namespace Norralia
 {

@@ -5,12 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility;
-using Bradalia.Util;
-using Bradalia.Data.Procedure;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Bradalia.Utility.Phuongthuc;
-using Bradalia.Utility.Linq;
-using DevComponents.DotNetBar.Rendering;
 using Norralia.Properties;
 
 namespace Norralia

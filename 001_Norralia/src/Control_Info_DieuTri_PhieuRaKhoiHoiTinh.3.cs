@@ -1,15 +1,12 @@
 #region NameSpace
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Editors;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Linq;
-using Aspose.Words.Reporting;
 using DevComponents.Editors;
 using Newtonsoft.Json;
 #endregion NameSpace

@@ -8,10 +8,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.SSFHICService;
-using Medibox.Thread;
-using Medibox.Utility;
 using Norralia.Database;
 using System.Collections.Concurrent;
 

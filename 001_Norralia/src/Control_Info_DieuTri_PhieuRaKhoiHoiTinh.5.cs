@@ -2,13 +2,8 @@ using System;
 using System.Windows.Forms;
 using SpreadsheetGear;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Phong;
-using Bradalia.Util;
 using System.Drawing;
-using Bradalia.Util.Helpers;
 using Newtonsoft.Json;
-using Bradalia.Util.Json;
-using Bradalia.Data.ConvertAnyToAny;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_PhieuRaKhoiHoiTinh : Control_Info_BenhAn

@@ -3,9 +3,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Bradalia.UI;
-using Bradalia.Utils;
-using Bradalia.Util.Const;
 
 namespace Norralia
 {

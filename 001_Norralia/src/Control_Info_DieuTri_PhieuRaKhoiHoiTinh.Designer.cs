@@ -1,4 +1,3 @@
-using Bradalia.Control;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

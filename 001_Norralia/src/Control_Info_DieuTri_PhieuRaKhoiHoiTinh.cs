@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Bradalia.Utility.DateTime;
 using DevComponents.DotNetBar;
-using Norralia.Object;
 using Norralia.Model;
 using Norralia.Utility;
 

@@ -10,8 +10,6 @@ using Bradalia.Utility;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -2,8 +2,6 @@ namespace Norralia
 {
     using Norralia.Model;
     using Norralia.Presenter;
-    using Medibox.Report;
-    using Medibox.Utility;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -12,8 +10,6 @@ namespace Norralia
     using System.Linq;
     using System.Threading;
     using System.Windows.Forms;
-    using Bradalia.Dao;
-    using Bradalia.Module;
     using Bradalia.Utility;
     using Bradalia.Utility.ExtendedThread;
     using Bradalia.Utility.Logger;

@@ -9,8 +9,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Report;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;

@@ -7,14 +7,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Module;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Database;
-using Bradalia.UI;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Utility;
 
 #endregion
 

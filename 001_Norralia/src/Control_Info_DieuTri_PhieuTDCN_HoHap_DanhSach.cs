@@ -1,25 +1,16 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Bradalia.Module.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
-using Bradalia.Utility.Ultility;
 using Bradalia.Utility.UI;
 using System.Drawing;
-using Bradalia.Utility.StringResources;
-using Bradalia.Pharmacy.Object;
-using Norralia.Model.HelperClass;
-using Medibox.Report;
-using Bradalia.Presenter;
-using Bradalia.Module.Presenter;
 
 namespace Norralia
 {

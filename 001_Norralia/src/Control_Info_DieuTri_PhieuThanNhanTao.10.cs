@@ -1,10 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Bradalia.Medibox.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.Spread;
 using SpreadsheetGear;
-using SpreadsheetGear.Shapes;
 using System.Net.NetworkInformation;
 using System.Security.Policy;
 using System.Windows.Forms;

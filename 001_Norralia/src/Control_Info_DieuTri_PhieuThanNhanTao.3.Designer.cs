@@ -6,7 +6,6 @@ namespace Norralia
     using DevComponents.DotNetBar.Controls;
     using DevComponents.Editors;
 
-    using Bradalia.Utility.UI.ObjectListView;
     using System.Windows.Forms;
 
     public partial class Control_Info_DieuTri_PhieuThanNhanTao : Norralia.Control_Info_BenhAn

@@ -2,9 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utils.Controls;
-using Bradalia.Utils.Class;
-using Bradalia.Module.Controls;
 
 namespace Norralia
 {

@@ -1,9 +1,7 @@
 using System;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Core;
 using DevComponents.Editors;
 
 namespace Norralia

@@ -6,8 +6,6 @@ using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Properties;
-using Medibox.Report;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility.ExtendedThread;
 using System;

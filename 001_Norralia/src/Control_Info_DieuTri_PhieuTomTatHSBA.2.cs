@@ -3,7 +3,6 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Report;
 using Norralia.Utility;
-using Bradalia.Utility.Resources;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,11 +16,7 @@ namespace Norralia
     public partial class Control_Info_DieuTri_PhieuTomTatHSBA : Control_Info_BenhAn
     {
 
-        private List<Norralia.Model.MedicalRecord_TomTatHSBA> mListData;
-        private List<MedicalRecord_KhamBenh> mListPhieuDieuTri;
 
-        private Norralia.Model.MedicalRecord_TomTatHSBA mData;
-        private Norralia.Model.MedicalRecord_TomTatHSBA mData_Last;
         /// <summary>
         /// Runs on the background worker, so it only loads or saves data. mProcessingType picks the
         /// step, and results are left in fields for the UI thread to use afterwards.

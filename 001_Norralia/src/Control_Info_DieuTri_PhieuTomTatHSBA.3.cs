@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
-using Bradalia.Core.Utility;
 using System.Drawing.Imaging;
 using System.Collections.Concurrent;
 

@@ -1,11 +1,5 @@
 using System.Windows.Forms;
-using Medibox.Base;
-using Bradalia.Core;
 using Bradalia.Utility;
-using Bradalia.Utility.Common;
-using Bradalia.Utility.Enums;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Objects;
 using DA = Bradalia.Core.DataAccess;
 using Cel = SpreadsheetGear.Cells;
 

@@ -12,7 +12,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 
 namespace Norralia
 {

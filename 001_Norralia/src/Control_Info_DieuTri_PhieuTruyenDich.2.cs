@@ -1,21 +1,14 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Aspose.Words;
-using CompareMedi;
 using System.Drawing;
-using Norralia.Model.Json_Object;
 using Newtonsoft.Json;
-using Bradalia.Core.Utilities;
-using Bradalia.Core.Class;
-using Medibox.Client.Sql;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_PhieuTruyenDich : Control_Info_BenhAn

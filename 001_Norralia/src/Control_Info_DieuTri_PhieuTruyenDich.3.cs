@@ -9,17 +9,13 @@ using System.Windows.Forms;
 
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Localization;
 using Bradalia.Utility.Logger;
-using Bradalia.Utility.Reports.Excel.Xpres;
 using Bradalia.Utility.UI;
 
 using DevComponents.DotNetBar;
 
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Attributes;
 
 #endregion
 

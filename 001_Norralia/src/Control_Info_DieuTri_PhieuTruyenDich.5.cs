@@ -1,5 +1,4 @@
 #region Using
-using Bradalia.Core;
 using Norralia.Model;
 using Norralia.Presenter;
 using Bradalia.Utility;
@@ -9,10 +8,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Medibox.Report;
 using DevComponents.DotNetBar;
 using System.Collections;
-using Aspose.Words;
 using Bradalia.Utility.Logger;
 using SpreadsheetGear;
 #endregion

@@ -9,17 +9,8 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Database;
-using Medibox.Resources;
-using Medibox.Utility;
-using Norralia.Model.Database;
-using Medibox.Service;
-using Medibox.Report;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.UI.Security;
-using Bradalia.Utility.Print;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Type;
-using Bradalia.Model.Service.Result;
 
 namespace Norralia
 {

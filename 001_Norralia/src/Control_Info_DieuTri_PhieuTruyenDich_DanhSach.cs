@@ -9,13 +9,9 @@ using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.ExtendedType;
 using Bradalia.Utility.Logger;
 using SpreadsheetGear;
-using Aspose.Words;
-using Medibox.Report;
 using Newtonsoft.Json;
 namespace Norralia
 {

@@ -12,7 +12,6 @@ using Norralia.Model;
 using SpreadsheetGear;
 using Bradalia.Utility.UI;
 using Bradalia.Utility;
-using Bradalia.UI;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

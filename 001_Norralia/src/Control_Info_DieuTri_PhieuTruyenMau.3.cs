@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Norralia.Model;
-using Medibox.Utility;
 using System;
 using System.Linq;
 using System.Windows.Forms;

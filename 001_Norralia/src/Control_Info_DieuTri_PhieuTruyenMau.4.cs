@@ -3,8 +3,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
@@ -18,7 +16,6 @@ namespace Norralia
     public partial class Control_Info_DieuTri_PhieuTruyenMau : Control_Info_BenhAn
     {
         #region MODELS
-        private Norralia.Model.ServiceData mServiceData;
         #endregion
         private void btnThem_Click(object sender, EventArgs e)
         {

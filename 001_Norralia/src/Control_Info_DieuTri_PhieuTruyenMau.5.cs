@@ -1,10 +1,8 @@
 using DevComponents.DotNetBar;
-using Medibox.Controller.XacThuc;
 using Norralia.Model;
 using Norralia.Presenter;
 using Newtonsoft.Json;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.UI.Spread;
 using SpreadsheetGear;
 using System;
 using System.Windows.Forms;

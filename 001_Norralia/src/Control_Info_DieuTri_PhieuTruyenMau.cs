@@ -9,15 +9,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using Bradalia.Utility;
-using Sanita.Utility.Database;
-using Sanita.Utility.Drawing;
-using Sanita.Utility.Math;
-using Sanita.Utility.Text.Json;
 using Bradalia.Utility.UI;
-using Sanita.UI;
-using Sanita.Module;
 using Norralia.Model;
-using Sanita.Ultils_UI_Code;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_PhieuTruyenMau : Control_Info_BenhAn
@@ -289,7 +282,6 @@ namespace Norralia
         private DevComponents.DotNetBar.Controls.ComboBoxEx txtDM_Blood_RH_TypeID_BN;
         private DevComponents.DotNetBar.LabelX lbRH_BN;
 
-        private Norralia.Model.ServiceData mServiceData = new Norralia.Model.ServiceData();
         private Bradalia.Utility.UI.OLVColumn olvColumn8;
         private DevComponents.DotNetBar.Controls.ComboBoxEx txtDonVi;
         private DevComponents.DotNetBar.LabelX labelX29;

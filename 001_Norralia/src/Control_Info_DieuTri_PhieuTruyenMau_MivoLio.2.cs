@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.WinForms;
 using Norralia.Model;
 using Bradalia.Utility.UI;
 using System.ComponentModel;

@@ -4,11 +4,7 @@ using DevComponents.DotNetBar;
 using System.Data;
 using System.Linq;
 using Bradalia.Utility;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Controls;
 using SpreadsheetGear;
-using Medibox.SharedLibs;
-using Medibox.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
 

@@ -1,6 +1,5 @@
 using Norralia.Database;
 using Norralia.Model;
-using Norralia.Module;
 using Norralia.Presenter;
 using Norralia.Utility;
 using DevComponents.DotNetBar;

@@ -5,10 +5,6 @@ namespace Norralia
     public partial class Control_Info_DieuTri_PhieuTruyenMau_MivoLio : Control_Info_BenhAn
     {
 
-        private enum ProcessingType
-        {
-            LoadDanhSach, LoadData, SaveData
-        }
 
         bool IsBloodProductOfSelectedSubGroup(Service p)
         {

@@ -5,7 +5,6 @@ namespace Norralia
     using DevComponents.Editors;
     using DevComponents.Editors.DateTimeAdv;
     using Norralia.Model;
-    using Medibox.Utility;
     using Bradalia.Utility.ExtendedThread;
     using Bradalia.Utility.UI;
     using System;

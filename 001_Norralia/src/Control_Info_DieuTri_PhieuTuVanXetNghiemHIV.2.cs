@@ -5,13 +5,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Controls;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Module;
 using Norralia.Presenter;
-using Medibox.Utility;
 
 namespace Norralia
 {

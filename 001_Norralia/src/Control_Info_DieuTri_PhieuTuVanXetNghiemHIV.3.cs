@@ -1,30 +1,13 @@
 using System;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.ControlUI;
 using System.Windows.Forms;
 
-using Bradalia.Utility.Collections;
-using Bradalia.Util.Constant;
 using DevComponents.DotNetBar;
-using Bradalia.Util;
 using Norralia.Model;
 using Norralia.Presenter;
-using Bradalia.Util.Common;
 using System.Data;
-using Bradalia.Module;
 using Bradalia.Utility;
 using SpreadsheetGear;
-using Bradalia.DataAccess;
-using Bradalia.Utility.DataAccess;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.Core.Utility;
-using Medibox.Utility;
-using Bradalia.Core.Resource;
-using Bradalia.ControlUI.Customize;
-using Bradalia.Core.Module.AppConfigBO;
-using Aspose.Words;
-using Bradalia.Module.Core.DataAccess;
 
 namespace Norralia {
     public partial class Control_Info_DieuTri_PhieuTuVanXetNghiemHIV : Control_Info_BenhAn {

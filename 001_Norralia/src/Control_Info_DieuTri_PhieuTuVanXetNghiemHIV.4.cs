@@ -1,10 +1,7 @@
-using Aspose.Words.Tables;
 using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using SpreadsheetGear;
 using System;
 using System.Drawing;

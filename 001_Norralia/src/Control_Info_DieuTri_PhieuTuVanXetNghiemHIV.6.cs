@@ -1,12 +1,6 @@
 namespace Norralia
 {
     using DevComponents.DotNetBar;
-    using Bradalia.DuLieu.DTO;
-    using Bradalia.Control;
-    using Bradalia.Module;
-    using Bradalia.Tool;
-    using Bradalia.Util;
-    using Bradalia.UI;
     using System.Windows.Forms;
 
     public partial class Control_Info_DieuTri_PhieuTuVanXetNghiemHIV : Control_Info_BenhAn

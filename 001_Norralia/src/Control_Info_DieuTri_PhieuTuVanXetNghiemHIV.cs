@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.UI;
 using SpreadsheetGear;
 using DevComponents.Editors;
 using Norralia.Model;

@@ -5,12 +5,9 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Norralia.BaoCao.BenhNhi;
-using Norralia.DataAccess;
 using Norralia.Properties;
 using Norralia.Utility;
 using SpreadsheetGear;
-using SpreadsheetGear.Data;
 
 namespace Norralia
 {

@@ -7,7 +7,6 @@ using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_QuyTrinhChuyenMon : Control_Info_BenhAn

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Bradalia.UI;
 using Norralia.Model;
 using Norralia.Presenter;
 using Bradalia.Utility;
-using Medibox.Utility;
-using Medibox.Utility.Crypto;
 using Bradalia.Utility.UI;
 using System.ComponentModel;
 

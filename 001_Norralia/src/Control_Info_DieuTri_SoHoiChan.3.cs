@@ -3,7 +3,6 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Report;
 using Norralia.Utility;
-using Bradalia.Utility.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,11 +10,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Core.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.Language;
 using Bradalia.Utility.UI;
-using Bradalia.UIControl.TaiLieu_TempVar.UI;
 
 namespace Norralia
 {

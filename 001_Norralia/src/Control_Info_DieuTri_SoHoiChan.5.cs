@@ -1,9 +1,6 @@
 using Norralia.Model;
-using Bradalia.CachedRepository;
-using Bradalia.CachedRepository.Repository;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Utility;
 using System.Windows.Forms;
 
 namespace Norralia

@@ -10,12 +10,9 @@ using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using System.Data;
 using Norralia.Properties;
 using Bradalia.Utility.Logger;
-using Bradalia.Utility.Action;
-using Aspose.Words;
 using SpreadsheetGear;
 using DevComponents.DotNetBar;
 

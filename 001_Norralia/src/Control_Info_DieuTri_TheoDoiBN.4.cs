@@ -6,7 +6,6 @@ using Bradalia.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
 using Newtonsoft.Json.Linq;
-using Bradalia.Core;
 using Bradalia.Utility.UI;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;

@@ -1,34 +1,9 @@
 using DevComponents.DotNetBar.Controls;
-using Norralia.CONTROL.Controls;
-using Norralia.CONTROL.CONTROL_INFO.ControlInterface;
-using Norralia.CONTROL.CONTROL_QUYETDINH.Class;
-using Norralia.CONTROL.CONTROL_THONGTINBENHAN;
-using Norralia.CONTROL.CONTROL_TONG_HOP_BENH_NHAN.Class;
-using Norralia.CONTROL.Controls.BaseControls;
-using Norralia.CONTROL.CONTROL_INFO.SubControl;
-using Norralia.Core;
-using Norralia.Core.BaseClass;
-using Norralia.Core.ENVIROMENT.ControlInterface;
-using Norralia.Core.GlobalVariable;
-using Norralia.Core.GlobalVariable.DefindValue;
-using Norralia.Core.HISPM;
-using Norralia.Core.HISPM.DataTransferObject;
-using Norralia.Module.AdvSpreadSheet;
-using Norralia.Module.Aspose;
-using Norralia.Module.DevControlEx.Controls;
-using Norralia.Module.Sound.SoundEngineer;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.Control.Utility;
-using Bradalia.Module;
-using Bradalia.Module.Function;
 using SpreadsheetGear;
-using SpreadsheetGear.Windows.Forms;
 using System.Windows.Forms;
-using Bradalia.UI.Control.Common.DataTransferObject;
 
-using Norralia.Core.XML;
-using Aspose.Words;
 
 namespace Norralia
 {

@@ -6,27 +6,12 @@ using System.Collections;
 using System.Windows.Forms;
 
 using Bradalia.Utility;
-using Bradalia.Utility.Class;
-using Bradalia.Utility.Class.Controls;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Flag;
-using Bradalia.Utility.Formater;
-using Bradalia.Utility.Print;
 using Bradalia.Utility.UI;
 
-using Bradalia.Module;
-using Bradalia.Module.AccessData;
-using Bradalia.Module.Data;
-using Bradalia.Module.HIS;
-using Bradalia.Module.Object;
-using Bradalia.Module.Security;
-using Bradalia.Module.Utility;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Bradalia.Core.Filter;
-using Bradalia.Core.Model;
 using Norralia.Model;
-using Bradalia.Utility.Service;
 
 namespace Norralia
 {
@@ -75,7 +60,6 @@ namespace Norralia
         ContextMenuBar DichVuMenuBar;
         ButtonItem PhieuHoiChanMenu;
 
-        private System.ComponentModel.IContainer components = null;
         private DevComponents.DotNetBar.LabelX labelX6;
         private DevComponents.DotNetBar.LabelX labelX7;
         private DevComponents.DotNetBar.LabelX txtNguoiNhap;

@@ -1,17 +1,13 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.UI.Forms;
 using Bradalia.Utility;
-using Bradalia.Utility.Extensions;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Aspose.Words;
 using System.Windows.Forms;
 
 namespace Norralia

@@ -1,13 +1,6 @@
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using DevComponents.Tree;
-using Bradalia.Core;
-using Bradalia.UI;
-using Bradalia.Utility.Forms.Message;
-using Bradalia.Utility.Linq;
 using Bradalia.Utility;
 using System.Drawing;
 using System;

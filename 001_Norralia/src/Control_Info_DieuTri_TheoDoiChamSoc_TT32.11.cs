@@ -2,17 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json.Linq;
-using Bradalia.UI;
-using Bradalia.Utils;
-using Bradalia.Module.MedicalDeclarationMgt.Utility;
-using Bradalia.Utils.DotNetBar;
-using Bradalia.Core;
-using Bradalia.Utils.Binding;
-using Bradalia.Module.MedicalDeclarationMgt.Descriptor;
-using Bradalia.Module.MedicalDeclarationMgt.Info;
 using System.Linq.Expressions;
 
 namespace Norralia

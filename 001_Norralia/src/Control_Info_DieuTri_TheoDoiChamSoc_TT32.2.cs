@@ -1,10 +1,8 @@
 #region
 
 using Norralia.Model;
-using Bradalia.Localization;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.UI.IO;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

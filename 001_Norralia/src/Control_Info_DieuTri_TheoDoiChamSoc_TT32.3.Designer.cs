@@ -1,12 +1,10 @@
 using Bradalia.Utility.UI;
-using Bradalia.UI.Controls;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using DevComponents.DotNetBar;
 using System.Drawing;
 using System.Drawing.Design;
-using Bradalia.Utility.Win32;
 
 namespace Norralia
 {

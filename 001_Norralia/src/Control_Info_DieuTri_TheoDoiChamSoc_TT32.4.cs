@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using System.BradaliaUtility;
 using Bradalia.Utility.Logger;
 using DevComponents.Editors.DateTimeAdv;
 using System.Collections;
@@ -12,169 +11,28 @@ using DevComponents.DotNetBar;
 using System.Data;
 using Norralia.Model;
 using Norralia.Database;
-using Medibox.Utility;
-using Medibox.ControlData;
-using Bradalia.Utility.UI.MessageBox;
 using Bradalia.Utility.UI;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Utility.UI;
-using DevComponents.AdvTree;
-using Aspose.Words;
 using Newtonsoft.Json;
 
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_TheoDoiChamSoc_TT32 : Control_Info_BenhAn
     {
-        /// <summary>
-        /// Used as the log tag and as the worker name.
-        /// </summary>
-        private const string TAG = "Control_Info_DieuTri_TheoDoiChamSoc_TT32";
-        private ExBackgroundWorker mThread;
 
-        private Bradalia.Utility.UI.ObjectListView mListViewData;
-        private DevComponents.DotNetBar.PanelEx panelData;
-        private DevComponents.DotNetBar.Controls.TextBoxX BenhLyKhac_Bong;
-        private DevComponents.DotNetBar.Controls.TextBoxX BenhLyKhac_Mat;
-        private DevComponents.DotNetBar.Controls.TextBoxX BenhLyKhac_RHM;
-        private DevComponents.DotNetBar.Controls.TextBoxX CoXuongKhop_VanDong;
-        private DevComponents.DotNetBar.Controls.TextBoxX BenhLyKhac_TMH;
-        private DevComponents.DotNetBar.Controls.TextBoxX CoXuongKhop_TinhTrang;
-        private DevComponents.DotNetBar.Controls.TextBoxX GiacNguNghiNgoi;
-        private BradaliaTextBox_Label UserID_DieuDuong;
-        private BradaliaTextBox_Label PhanCapChamSoc;
-        private BradaliaTextBox_Label ChanTalmefen_3_MucTieu;
-        private BradaliaTextBox_Label ChanTalmefen_2_MucTieu;
-        private BradaliaTextBox_Label ChanTalmefen_1_MucTieu;
-        private BradaliaDoubleInput_Label DichXuat_NuocTieu;
-        private BradaliaDoubleInput_Label DichXuat_Non;
-        private BradaliaDoubleInput_Label DichNhap_Mau;
-        private BradaliaDoubleInput_Label DichXuat_DanLuu;
-        private BradaliaDoubleInput_Label CanBangNhapXuat;
-        private BradaliaDoubleInput_Label DichNhap_AnUong;
-        private BradaliaDoubleInput_Label DichXuat_Phan;
-        private BradaliaDoubleInput_Label DichNhap_DichTruyen;
-        private DevComponents.DotNetBar.Controls.TextBoxX VeSinhCaNhan;
-        private DevComponents.DotNetBar.Controls.TextBoxX Catheter_NgayRut;
-        private DevComponents.DotNetBar.Controls.TextBoxX BanGiao;
-        private DevComponents.DotNetBar.Controls.TextBoxX TheoDoiDacBiet;
-        private DevComponents.DotNetBar.Controls.TextBoxX DanhGiaSauCanThiep;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_Khac;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_ChuanBiPT;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_GDSK;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_Thuoc;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_CLS;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_ThayGa;
-        private DevComponents.DotNetBar.Controls.TextBoxX NguyCo_CanhBaoSom;
-        private DevComponents.DotNetBar.Controls.TextBoxX NguyCo_Loet;
-        private DevComponents.DotNetBar.Controls.TextBoxX Catheter_DanhGia;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_PHCN;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_KTDD;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_CheTalmeFen;
-        private DevComponents.DotNetBar.Controls.TextBoxX Catheter_NgayDat;
-        private DevComponents.DotNetBar.Controls.TextBoxX NguyCo_TeNga;
-        private DevComponents.DotNetBar.Controls.TextBoxX Catheter_TinhTrang;
-        private BradaliaTextBox_Label TienSuDiUng_GhiRo;
-        private DevComponents.DotNetBar.LabelXBorderEdit IsTienSuDiUng_C;
-        private LabelX txtNguoiNhap;
-        private BradaliaTextBox_Label txtChanTalmefen;
-        private BradaliaTextBox_Label txtChanTalmefen_ICD10;
-        private BradaliaDateTimeInput_Label txtNgayNhap;
-        private DevComponents.DotNetBar.LabelXBorderEdit IsTienSuDiUng_K;
-        private LabelX txtBenhKemTheo;
-        private BradaliaTextBox_Label CS_NhietDo;
-        private BradaliaTextBox_Label CS_CVP;
-        private DevComponents.DotNetBar.Controls.TextBoxX HoHap_MKQ;
-        private DevComponents.DotNetBar.Controls.TextBoxX TuanHoan_DauHieuKhac;
-        private DevComponents.DotNetBar.Controls.TextBoxX TT_DaNiemMac;
-        private DevComponents.DotNetBar.Controls.TextBoxX HoHap_NKQ;
-        private BradaliaTextBox_Label CS_HuyetAp_H;
-        private DevComponents.DotNetBar.Controls.TextBoxX TT_Glassgow;
-        private BradaliaTextBox_Label CS_SpO2;
-        private DevComponents.DotNetBar.Controls.TextBoxX ThanKinh_VanDong;
-        private DevComponents.DotNetBar.Controls.TextBoxX TietNieu_TinhChat;
-        private DevComponents.DotNetBar.Controls.TextBoxX ThanKinh_DauHieuKhac;
-        private DevComponents.DotNetBar.Controls.TextBoxX ThanKinh_CamGiac;
-        private DevComponents.DotNetBar.Controls.TextBoxX TietNieu_DanLuu;
-        private DevComponents.DotNetBar.Controls.TextBoxX TieuHoa_DanLuu;
-        private BradaliaTextBox_Label CS_NhipTho;
-        private DevComponents.DotNetBar.Controls.TextBoxX TuanHoan_Phu;
-        private DevComponents.DotNetBar.Controls.TextBoxX TT_DauChi;
-        private DevComponents.DotNetBar.Controls.TextBoxX HoHap_ThoOxy;
-        private DevComponents.DotNetBar.Controls.TextBoxX HoHap_TinhTrang;
-        private DevComponents.DotNetBar.Controls.TextBoxX TT_TriGiac;
-        private BradaliaTextBox_Label CS_Mach;
-        private DevComponents.DotNetBar.Controls.TextBoxX ThanKinh_PhanXa;
-        private DevComponents.DotNetBar.Controls.TextBoxX TietNieu_TinhTrang;
-        private DevComponents.DotNetBar.Controls.TextBoxX TieuHoa_TinhTrang;
-        private DevComponents.DotNetBar.Controls.TextBoxX TuanHoan_TinhChatMach;
-        private DevComponents.DotNetBar.Controls.TextBoxX TT_Moi;
-        private BradaliaTextBox_Label CS_HuyetAp_L;
-        private DevComponents.DotNetBar.Controls.TextBoxX HoHap_LongNguc;
-        private DevComponents.DotNetBar.Controls.TextBoxX TT_TheTrang;
-        private BradaliaTextBox_Label CS_TinhTrangDau;
-        private PanelEx panel_ThongTin;
-        private CheckBoxX txtIsChanTalmefen3_KetThuc;
-        private CheckBoxX txtIsChanTalmefen2_KetThuc;
-        private CheckBoxX txtIsChanTalmefen1_KetThuc;
-        private CheckBoxX txtIsChanTalmefen3_TiepTuc;
-        private CheckBoxX txtIsChanTalmefen2_TiepTuc;
-        private CheckBoxX txtIsChanTalmefen1_TiepTuc;
-        private CheckBoxX txtIsChanTalmefen3_BatDau;
-        private CheckBoxX txtIsChanTalmefen2_BatDau;
-        private CheckBoxX txtIsChanTalmefen1_BatDau;
-        private CheckBoxX txtIsMucTieu3_KetThuc;
-        private CheckBoxX txtIsMucTieu2_KetThuc;
-        private CheckBoxX txtIsMucTieu1_KetThuc;
-        private CheckBoxX txtIsMucTieu3_TiepTuc;
-        private CheckBoxX txtIsMucTieu2_TiepTuc;
-        private CheckBoxX txtIsMucTieu1_TiepTuc;
-        private CheckBoxX txtIsMucTieu3_BatDau;
-        private CheckBoxX txtIsMucTieu2_BatDau;
-        private CheckBoxX txtIsMucTieu1_BatDau;
-        private TextBoxX CS_CanNang;
-        private LabelX txtBMI;
-        private TextBoxX CS_ChieuCao;
-        private TextBoxX Catheter_ViTri;
-        private CheckBoxX txtIsChanTalmefen5_KetThuc;
-        private CheckBoxX txtIsChanTalmefen4_KetThuc;
-        private CheckBoxX txtIsMucTieu5_KetThuc;
-        private CheckBoxX txtIsMucTieu4_KetThuc;
-        private CheckBoxX txtIsChanTalmefen5_TiepTuc;
-        private CheckBoxX txtIsChanTalmefen4_TiepTuc;
-        private CheckBoxX txtIsMucTieu5_TiepTuc;
-        private CheckBoxX txtIsMucTieu4_TiepTuc;
-        private CheckBoxX txtIsChanTalmefen5_BatDau;
-        private CheckBoxX txtIsChanTalmefen4_BatDau;
-        private CheckBoxX txtIsMucTieu5_BatDau;
-        private CheckBoxX txtIsMucTieu4_BatDau;
-        private BradaliaTextBox_Label ChanTalmefen_5_MucTieu;
-        private BradaliaTextBox_Label ChanTalmefen_4_MucTieu;
-        private BradaliaTextBox_Label ChanTalmefen_5;
-        private BradaliaTextBox_Label ChanTalmefen_4;
-        private BradaliaTextBox_Label ChanTalmefen_3;
-        private BradaliaTextBox_Label ChanTalmefen_2;
-        private BradaliaTextBox_Label ChanTalmefen_1;
         /// <summary>
         /// mMedicalRecordLast holds the record passed to SetData, and mData_Last holds the entry
         /// picked in the list.
         /// </summary>
-        MedicalRecord mMedicalRecordLast;
-        MedicalRecord mMedicalRecord;
-        MedicalRecord_TheoDoiChamSoc_TT32 mData;
-        MedicalRecord_TheoDoiChamSoc_TT32 mData_Last;
         /// <summary>
         /// The care entries loaded for the current record, filled by the background load.
         /// </summary>
-        IList<MedicalRecord_TheoDoiChamSoc_TT32> mListData;
         /// <summary>
         /// False while SetData copies an entry into the controls, true once every field is set.
         /// </summary>
-        bool IsStartEdit = false;
         /// <summary>
         /// Taken from SetData only when a real record is given.
         /// </summary>
-        bool IsReadOnly = false;
 
         /// <summary>
         /// Resets the scroll position, then loads the care entries for the given record in the

@@ -4,12 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Utility.UI;
-using DevComponents.DotNetBar.Balloon;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.AdvTree;
 using Bradalia.Utility;
 using Norralia.Model;
 

@@ -6,8 +6,6 @@ using System.Drawing;
 using Norralia.Model;
 using Norralia.Database;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using System.Linq;
 using System.Data;
 

@@ -5,23 +5,14 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility.Logger;
-using Bradalia.Util;
-using Bradalia.Utility.Presenter;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Mvp;
-using Bradalia.Core.Audit;
-using Bradalia.Utility.Attributes;
 using Norralia.Model;
 using Newtonsoft.Json;
 using Norralia.Presenter;
 using Norralia;
 using System.Xml.Serialization;
-using Medibox.Utility;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using Aspose.Words;
-using Aspose.Words.Reporting;
-using Medibox.Report;
 using SpreadsheetGear;
 
 namespace Norralia

@@ -1,16 +1,7 @@
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Module.Properties;
-using Bradalia.UI.UserControls;
-using Bradalia.UI.Forms;
 using System;
 using System.Windows.Forms;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Core;
-using Bradalia.ViewModels;
-using SpreadsheetGear.Shapes;
-using Bradalia.Utility.String;
-using SpreadsheetGear.Lists;
 
 namespace Norralia
 {

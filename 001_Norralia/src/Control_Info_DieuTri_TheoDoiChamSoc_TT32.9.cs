@@ -2,12 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Core.DB;
-using Bradalia.Module.Util;
 using Bradalia.Utility;
-using Bradalia.Utility.Config;
-using Bradalia.Utility.Element;
-using Bradalia.Utility.Object;
 
 namespace Norralia
 {

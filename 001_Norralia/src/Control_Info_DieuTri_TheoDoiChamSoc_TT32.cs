@@ -1,14 +1,12 @@
 namespace Norralia
 {
-    using Norralia.Utility.UI;
+using Norralia.Utility.UI;
     using System;
     using System.Threading;
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
     using Bradalia.Utility;
-    using Bradalia.Utility.DateTimes;
     using Bradalia.Utility.ExtendedThread;
-    using Bradalia.Utility.Utilities.SettingManager;
     using Bradalia.Utility.UI;
     using DevComponents.DotNetBar.Controls;
 

@@ -7,9 +7,7 @@ using Bradalia.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
-using Bradalia.Core;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Norralia.Database;
 
 namespace Norralia

@@ -1,6 +1,5 @@
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using SpreadsheetGear;
 using System;

@@ -2,7 +2,6 @@ using System;
 using DevComponents.DotNetBar;
 using SpreadsheetGear;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.Rendering;
 using Norralia.Presenter;
 using System.Data;
 using System.Linq;

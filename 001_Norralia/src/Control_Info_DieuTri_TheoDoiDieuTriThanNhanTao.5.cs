@@ -2,16 +2,10 @@ namespace Norralia
 {
     using Norralia.Utility;
     using SpreadsheetGear;
-    using Bradalia.UI;
-    using Norralia.Module;
     using System.Windows.Forms;
     using Norralia.Model;
     using Bradalia.Utility;
     using DevComponents.DotNetBar;
-    using Norralia.Configuration;
-    using Norralia.Gui.Mau_TiepDon;
-    using Norralia.Module.HisConnect;
-    using Norralia.Control;
 
     public partial class Control_Info_DieuTri_TheoDoiDieuTriThanNhanTao : Control_Info_BenhAn
     {

@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.UI;
-using Bradalia.Core;
 using Bradalia.Utility.UI;
 using System.Windows.Forms;
 

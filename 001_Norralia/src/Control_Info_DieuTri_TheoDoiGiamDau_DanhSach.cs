@@ -1,9 +1,6 @@
 using System;
-using Bradalia.Langue;
-using Bradalia.Package;
 using System.Collections;
 using System.Collections.Generic;
-using MyTemplateControls;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -11,14 +8,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility.UI;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Model;
 using Norralia.Model;
-using Norralia.Model.KetNoi;
 using Newtonsoft.Json;
-using Medibox.Print;
-using Medibox.Report;
-using Medibox.Utility;
-using Norralia.Model.EMR;
 using DevComponents.DotNetBar;
 
 namespace Norralia

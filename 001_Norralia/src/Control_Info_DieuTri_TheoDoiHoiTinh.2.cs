@@ -12,7 +12,6 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;

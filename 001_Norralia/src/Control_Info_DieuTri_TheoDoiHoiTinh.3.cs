@@ -1,12 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
-using Bradalia.UI.Core;
-using Bradalia.UI.UserControls;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;

@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using Bradalia.Utility;
 using DevComponents.DotNetBar;
-using BrightIdeasSoftware;
 using SpreadsheetGear;
 using System.Drawing.Imaging;
-using DevComponents.DotNetBar.Keyboard;
 
 namespace Norralia
 {

@@ -3,10 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Bradalia.Control.Controller;
-using Bradalia.Core;
-using Bradalia.Core.QueryModel;
-using Bradalia.Utility.Data;
 
 namespace Norralia
 {

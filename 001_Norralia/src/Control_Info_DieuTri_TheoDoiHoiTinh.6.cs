@@ -1,10 +1,4 @@
-using Bradalia.Core.Common;
-using Bradalia.Core.Exceptions;
-using Bradalia.Module.Modules;
 using Bradalia.Utility;
-using Bradalia.Utility.AttributeAspect;
-using Bradalia.Utility.Common;
-using Bradalia.Utility.Modules;
 using Bradalia.Utility.UI;
 using Norralia.Model;
 using SpreadsheetGear;

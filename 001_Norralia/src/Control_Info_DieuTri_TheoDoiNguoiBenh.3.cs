@@ -1,10 +1,5 @@
 using DevComponents.DotNetBar;
-using Medibox.SoMoBenhAn.Tabs.DieuTri;
 using Newtonsoft.Json;
-using Bradalia.UI.Manager;
-using static Bradalia.Medibox.Additional.ProcessingBenhAn;
-using Aspose.Words.Tables;
-using Bradalia.UI.DynamicControl;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_TheoDoiNguoiBenh : Control_Info_BenhAn

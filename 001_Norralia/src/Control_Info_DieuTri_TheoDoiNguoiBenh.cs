@@ -1,16 +1,10 @@
-using BaseModel;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Ribbon;
 using Norralia.Model;
-using Medibox.Module;
-using Medibox.Report;
 using Newtonsoft.Json.Linq;
 using Bradalia.Report;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Json;
-using Bradalia.Utility.Sql;
 using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
@@ -34,17 +28,6 @@ namespace Norralia
         private ExBackgroundWorker mThread;
         private DateTime txtLastEdit;
 
-        /// <summary>
-        /// Selects which job the single background worker performs; only one job runs at a time.
-        /// </summary>
-        private enum ProcessingType
-        {
-            LoadDanhSach,
-            Save,
-            Delete,
-            LoadData,
-            LoadContext,
-        }
         private ProcessingType mProcessingType = ProcessingType.LoadDanhSach;
 
         public bool IsKeepAlway = false;

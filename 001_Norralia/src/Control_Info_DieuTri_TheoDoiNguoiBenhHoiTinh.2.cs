@@ -6,15 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using Norralia.Model;
-using Medibox.Repository;
-using Medibox.View.Nhap_Vien;
-using Bradalia.Core;
-using Bradalia.Utility.Ultis;
 using Bradalia.Utility.UI;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.UI.GUI;
 
 namespace Norralia
 {

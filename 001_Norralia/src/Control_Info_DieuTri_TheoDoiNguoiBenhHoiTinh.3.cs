@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using Norralia.Model;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;

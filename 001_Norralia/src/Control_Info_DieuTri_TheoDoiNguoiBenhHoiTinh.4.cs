@@ -8,12 +8,9 @@ using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using System.Drawing;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Database;
 using Norralia.Presenter;
 using SpreadsheetGear;
-using Aspose.Words;
-using SpreadsheetGear.Drawing;
 using System.Drawing.Imaging;
 using System.Data.Common;
 

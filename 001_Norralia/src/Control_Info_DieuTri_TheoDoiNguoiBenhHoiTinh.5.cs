@@ -1,22 +1,13 @@
 using DevComponents.DotNetBar;
-using Medibox.Core.Enum;
 using Norralia.Model;
 using Norralia.Presenter;
-using Bradalia.Core.Common;
-using Bradalia.Core.Enums;
-using Bradalia.Core.Forms;
 using Bradalia.Utility;
-using Bradalia.UI.Controls;
-using Bradalia.Utility.UI.Forms;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Bradalia.Module;
 using SpreadsheetGear;
-using SpreadsheetGear.Data;
-using Bradalia.Utility.Common;
 using DateTimePicker = System.Windows.Forms.DateTimePicker;
 
 namespace Norralia

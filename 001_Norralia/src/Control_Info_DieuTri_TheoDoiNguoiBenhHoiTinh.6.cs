@@ -1,17 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Bradalia.Util.ProcessUtil;
-using Bradalia.Util.TextUtil;
-using Bradalia.Util.UIUtil;
-using Bradalia.Util;
-using Bradalia.Util.GridUtil;
-using Bradalia.Model.Entity;
-using Bradalia.Action.Controller;
-using Bradalia.Util.ProgramUtil;
 using DevComponents.DotNetBar;
-using Bradalia.Controller;
-using Bradalia.Action.Controller.TextTemplate;
-using Bradalia.Util.UIUtil.EasyAccess;
 using Newtonsoft.Json;
 
 namespace Norralia

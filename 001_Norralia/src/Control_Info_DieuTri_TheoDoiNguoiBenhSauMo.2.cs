@@ -3,8 +3,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia;
 using Norralia.Model;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using SpreadsheetGear;

@@ -6,17 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Norralia.Control;
 using Norralia.Presenter;
 using Norralia.Model;
 using Norralia.Utility;
 using Newtonsoft.Json;
 
-using Norralia.Module;
-using Bradalia.UI;
-using Bradalia.Core;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_TheoDoiNguoiBenhSauMo : Control_Info_BenhAn

@@ -1,11 +1,4 @@
 using DevComponents.DotNetBar;
-using Bradalia.CoreClass;
-using Bradalia.CoreClass.Class.CaiDat.BieuMau;
-using Bradalia.CoreClass.Class.NhatKyThaoTac;
-using Bradalia.CoreClass.Utils;
-using Bradalia.UI.Forms.Modules.BaoHiem;
-using Bradalia.Utils.Class;
-using Bradalia.Utils.Class.Common;
 using System.Windows.Forms;
 
 namespace Norralia

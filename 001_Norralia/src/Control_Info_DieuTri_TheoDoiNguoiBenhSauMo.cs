@@ -8,7 +8,6 @@ using Norralia.Model;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
-using Medibox.Utility;
 namespace Norralia 
 {
     public partial class Control_Info_DieuTri_TheoDoiNguoiBenhSauMo : Control_Info_BenhAn

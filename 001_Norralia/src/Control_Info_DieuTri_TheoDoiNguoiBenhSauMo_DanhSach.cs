@@ -6,15 +6,11 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using Bradalia.Core.IdentifierConvert;
-using Bradalia.Utility.Xml;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.WCF;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility;
 using Norralia.Presenter;
 using Norralia.Model;
-using Medibox.Utility;
 
 namespace Norralia
 {

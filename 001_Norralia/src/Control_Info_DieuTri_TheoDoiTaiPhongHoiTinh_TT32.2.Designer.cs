@@ -1,9 +1,7 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.TabStrip;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Module.Control;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using Bradalia.Utility;

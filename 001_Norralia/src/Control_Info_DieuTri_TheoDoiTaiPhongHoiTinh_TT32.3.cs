@@ -1,18 +1,10 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.BenhAn;
-using Bradalia.BenhAn.Control.AllControl;
-using Bradalia.BenhAn.CustomControls;
-using Bradalia.BenhAn.CustomControls.Combobox;
-using Bradalia.BenhAn.CustomControls.DateTimePicker;
-using Bradalia.CauHinh.Common;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia;
-using Medibox.Utilities;
 
 namespace Norralia
 {

@@ -1,8 +1,4 @@
 using DevComponents.DotNetBar;
-using Bradalia.Module;
-using Bradalia.Module.Bases;
-using Bradalia.UI;
-using Bradalia.Utility.Sql;
 using SpreadsheetGear;
 using System;
 using System.ComponentModel;

@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.UI.Lib;
 using Bradalia.Utility;
-using Bradalia.CoreBuilder;
-using Medibox.Utility;
 using System.Threading;
 using Norralia.Model;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Builder;
 using DevComponents.DotNetBar;
 using Shortcut = Bradalia.Shortcut;
 

@@ -16,7 +16,6 @@ using Newtonsoft.Json;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
-using Norralia.Language;
 
 
 #endregion

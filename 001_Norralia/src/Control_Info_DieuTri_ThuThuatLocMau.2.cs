@@ -1,13 +1,8 @@
 using DevComponents.Editors;
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
-using Medibox.Control;
-using Medibox.Dialog;
 using Norralia.Model;
-using Bradalia.Core;
-using Bradalia.Utility.Properties;
 using Bradalia.Utility;
-using Bradalia.UI;
 using Bradalia.Utility.UI;
 using System;
 using System.Collections;

@@ -2,17 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Norralia.Model;
-using Norralia.Export_Word;
 using System.Linq;
 using System.Data.SqlClient;
-using Bradalia.Module.DataConnection;
 using Bradalia.Utility.UI;
-using Bradalia.Core.LICENSE;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Bradalia.Utility.CLASS;
 using System.Data;
 
 namespace Norralia

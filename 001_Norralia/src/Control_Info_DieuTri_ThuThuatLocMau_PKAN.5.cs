@@ -1,10 +1,5 @@
-using Bradalia.ModuleXML;
 using Newtonsoft.Json;
 using System.Windows.Forms;
-using Bradalia.UI.Control;
-using Bradalia.Utils;
-using Bradalia.Utils.DataTable;
-using Bradalia.Utils.Extensions;
 
 namespace Norralia
 {

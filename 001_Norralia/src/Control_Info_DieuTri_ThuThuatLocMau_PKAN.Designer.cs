@@ -1,10 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
-using Bradalia.UI.Controls;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Win;
 using System.ComponentModel;
 using System.Drawing;
 using System.Threading;

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.Metro;
 using System.Linq.Expressions;
-using Sanita.Utility.UI;
-using Sanita.Utility;
-using Sanita.Utility.ExtendedThread;
-using Sanita;
-using Sanita.Utility.Printer;
+using Bradalia.Utility.UI;
+using Bradalia.Utility;
+using Bradalia.Utility.ExtendedThread;
 
 using Norralia.Model;
 
@@ -38,7 +35,7 @@ namespace Norralia
                 // The type is stored in the field and also passed as the worker argument, so both
                 // carry the current job.
                 mProcessingType = type;
-                System.SanitaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
+                System.BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
 
@@ -55,17 +52,11 @@ namespace Norralia
         /// Defaults to LoadDanhSach until bwAsync_Start records another type.
         /// </summary>
         ProcessingType mProcessingType = ProcessingType.LoadDanhSach;
-        public enum ProcessingType
-        {
-            LoadDanhSach, GhiDanhSach, PrintPhieuDieuTri201, LoadData,
-
-        }
 
         public bool IsKeepAlway = false;
 
         MedicalRecord mMedicalRecordLast = new MedicalRecord();
         MedicalRecord mMedicalRecord = new MedicalRecord();
-        DateTime txtLastEdit;
         MedicalRecord_ThuThuatLocMau mData_Last = new MedicalRecord_ThuThuatLocMau();
         MedicalRecord_ThuThuatLocMau mData = new MedicalRecord_ThuThuatLocMau();
         IList<MedicalRecord_ThuThuatLocMau> mListData = new List<MedicalRecord_ThuThuatLocMau>();

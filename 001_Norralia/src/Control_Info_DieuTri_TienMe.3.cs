@@ -5,7 +5,6 @@ using Norralia.Presenter;
 using Norralia.Report;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.Control;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;

@@ -7,15 +7,9 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using SpreadsheetGear;
 
-using Bradalia.Utils;
-using Bradalia.Utils.Forms;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Medibox.Dialog;
 using Newtonsoft.Json.Serialization;
-using Medibox.Utils;
-using Medibox.Reports;
-using Bradalia.Utils.Printer;
 
 namespace Norralia
 {

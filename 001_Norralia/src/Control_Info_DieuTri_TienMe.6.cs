@@ -1,9 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utils;
 using System.Windows.Forms;
  
-using Norralia.Core;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_TienMe : Norralia.Control_Info_BenhAn

@@ -1,18 +1,10 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.DanhMuc;
-using Bradalia.Module;
 using Bradalia.Utility;
-using Bradalia.UI;
 using System;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.SuperGrid;
-using Norralia.BLL;
-using Norralia.DAL;
-using Norralia.Models;
-using Bradalia.Core;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_TienMe : Control_Info_BenhAn

@@ -1,15 +1,8 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
-using Bradalia.Core.Model;
-using Bradalia.Core.Util;
-using Bradalia.Utility.Class;
-using Bradalia.Core;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.SmartCalendar;
-using Bradalia.Utility.Util;
 using SpreadsheetGear;
 using System;
 using System.Collections.Generic;
@@ -17,7 +10,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Instrumentation;
 
 namespace Norralia
 {

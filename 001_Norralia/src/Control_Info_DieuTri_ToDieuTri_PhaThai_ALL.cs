@@ -14,10 +14,8 @@ using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
 
-using Medibox.Print;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using System.Drawing.Imaging;
 
 namespace Norralia

@@ -10,10 +10,8 @@ using DevComponents.DotNetBar;
 using Newtonsoft.Json;
 using Norralia.Presenter;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Database;
 using Bradalia.Utility;
-using Medibox.Report;
 
 namespace Norralia
 {

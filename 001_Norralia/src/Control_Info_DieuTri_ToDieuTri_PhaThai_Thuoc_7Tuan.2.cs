@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Medibox.Utility;
 using Norralia.Model;
 using System.Runtime.ExceptionServices;
 using System.Security;

@@ -1,11 +1,6 @@
 using DevComponents.DotNetBar;
 using Norralia.Properties;
-using Medibox.Report.Common;
-using MediBox.Control.Common.Object;
-using Bradalia.Util.Http;
-using Bradalia.Data.Medibox;
 using Bradalia.Utility;
-using Bradalia.Utility.Message;
 using System.Windows.Forms;
 
 namespace Norralia

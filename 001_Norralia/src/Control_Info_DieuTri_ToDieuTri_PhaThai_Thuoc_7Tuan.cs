@@ -1,17 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Sanita.Module;
 using Bradalia.Utility;
-using Sanita.Utility.Databasae;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
-using Norralia.Model.Mapping;
-using Norralia.Model.ReportModel;
-using Medibox.ReportTemplate.MedicalRecord;
-using System.SanitaCode;
 
 namespace Norralia
 {

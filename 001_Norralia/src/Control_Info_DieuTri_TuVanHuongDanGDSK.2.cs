@@ -6,7 +6,6 @@ using System.Data;
 using Newtonsoft.Json;
 
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
 using static System.BradaliaUtility;
 

@@ -1,10 +1,7 @@
 using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
-using Norralia.Module;
-using Norralia.Object;
 using Norralia.Presenter;
-using Norralia.UI;
 using Norralia.Utility;
 using System;
 using System.Windows.Forms;

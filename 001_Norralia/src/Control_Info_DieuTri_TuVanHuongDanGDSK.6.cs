@@ -1,11 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Module;
-using Bradalia.Module.Controls;
 using Bradalia.Utility;
-using Bradalia.Utility.Business;
-using Bradalia.Utility.Control;
-using Bradalia.Utility.Dialog;
 using System.Drawing;
 using System.Windows.Forms;
 

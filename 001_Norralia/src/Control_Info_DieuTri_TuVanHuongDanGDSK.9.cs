@@ -1,19 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using Bradalia.Utils.Controls;
-using Bradalia.Utils.StringHelpers;
-using Bradalia.Utils;
-using Bradalia.Utils.SystemHelpers;
-using Medibox.System;
-using Bradalia.Util.Forms;
-using Bradalia.Down;
-using Bradalia.DataUtils;
-using Bradalia.Utils.RegistryUtils;
-using Bradalia.Util;
-using Bradalia.Util.ProcessData;
 using Newtonsoft.Json;
-using Bradalia.SysInfo;
 
 namespace Norralia
 {

@@ -8,23 +8,11 @@ using System.Windows.Forms;
 using System.Collections;
 using DevComponents.DotNetBar;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Tools;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Module.Model;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.AdvTree;
-using Bradalia.Module.Forms;
 using DevComponents.Editors;
 using Bradalia.Utility.UI;
-using Aspose.Words.Rendering;
 using DevComponents.DotNetBar.Controls;
-using Aspose.Words;
-using Bradalia.Utility.Printing;
-using Medibox.Threads;
-using Bradalia.Module;
-using DevComponents.Editors.ComboItemAdv;
-using static Norralia.Utility.UtilityMedibox;
 
 namespace Norralia
 {

@@ -8,17 +8,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Threading;
 using Bradalia.Utility.ExtendedThread;
-using DevComponents.DotNetBar.Rendering;
 using System.Drawing;
 using Norralia.Model;
 using Bradalia.Utility.Logger;
-using Drug.Presenter;
 using Norralia.Presenter;
-using Pharmacy.Presenter;
-using Bradalia.Core.Model;
 using Norralia;
-using Medibox.Utility;
-using Medibox.Report;
 using DevComponents.DotNetBar;
 
 namespace Norralia

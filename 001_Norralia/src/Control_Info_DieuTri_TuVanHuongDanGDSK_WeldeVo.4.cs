@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
-using Medibox.Report;
 
 namespace Norralia
 {

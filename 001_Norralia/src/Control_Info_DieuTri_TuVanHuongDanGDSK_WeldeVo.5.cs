@@ -7,7 +7,6 @@ namespace Norralia
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using Bradalia.UI;
     using Bradalia.Utility;
     using Bradalia.Utility.UI;
     using DevComponents.Editors.DateTimeAdv;

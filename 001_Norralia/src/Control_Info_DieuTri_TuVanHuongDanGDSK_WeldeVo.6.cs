@@ -1,16 +1,6 @@
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Bradalia.Util.Module;
-using Bradalia.Util.Module.Common;
-using Bradalia.Util.Module.Dao;
-using Bradalia.Util.Module.Dao.PhongBenhChuyenKhoa;
-using Bradalia.Util.Module.DAO.BaoCao;
-using Bradalia.Util.Module.DAO.HoSoNgoaiTru;
-using Bradalia.Util.Module.DAO.HoSoNoiTru;
-using Bradalia.Util.Module.DAO.HoSoNoiTru.BSDieuTri;
-using Bradalia.Util.Module.DAO.ThuNgan;
 using SpreadsheetGear;
-using SpreadsheetGear.Drawing;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

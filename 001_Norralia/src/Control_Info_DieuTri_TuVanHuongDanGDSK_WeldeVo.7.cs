@@ -1,13 +1,10 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Util.ControlUtility;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Drawing.Imaging;
-using Medibox.Entity;
 using Newtonsoft.Json;
-using Bradalia.Utility.BenhAn.DTO;
 using Bradalia.Utility;
 
 namespace Norralia

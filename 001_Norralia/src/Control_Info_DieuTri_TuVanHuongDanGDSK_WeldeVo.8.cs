@@ -2,15 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Utils.Collections;
-using Bradalia.Util;
-using Bradalia.Module;
-using Bradalia.Module.Class;
 
 using SpreadsheetGear;
-using Bradalia.Util.Excel;
 using Newtonsoft.Json;
-using Bradalia.Module.Variable;
 
 namespace Norralia
 {

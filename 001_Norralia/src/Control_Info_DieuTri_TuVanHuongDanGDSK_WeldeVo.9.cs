@@ -1,8 +1,4 @@
 using DevComponents.DotNetBar;
-using Bradalia.BaoCaoBenhVien;
-using Bradalia.Module.Businesses;
-using Bradalia.UI;
-using Bradalia.Utilities.Forms;
 using System.Windows.Forms;
 
 namespace Norralia

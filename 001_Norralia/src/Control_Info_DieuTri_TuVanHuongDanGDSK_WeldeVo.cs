@@ -3,16 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Norralia.BusinessLayer;
-using Bradalia.Editor;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
 using Norralia.Utility;
-using Bradalia.Utility.ExtendedMessageBox;
 using Bradalia.Utility.UI;
 #if NET48
-using Aspose.Words;
 using System.Drawing.Printing;
 #endif
 namespace Norralia

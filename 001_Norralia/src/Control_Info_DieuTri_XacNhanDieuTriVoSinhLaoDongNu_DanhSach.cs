@@ -7,19 +7,14 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using SpreadsheetGear;
-using SpreadsheetGear.Windows.Forms;
 using Bradalia.Utility;
-using Bradalia.Util;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.xForm;
 using Bradalia.Utility.Database;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
 
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.Core.Database;
 
 namespace Norralia
 {

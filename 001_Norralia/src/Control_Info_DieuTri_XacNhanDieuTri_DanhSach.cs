@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Extensions;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
 using System;
@@ -8,17 +7,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using Aspose.Words;
 using SpreadsheetGear;
 using Norralia.Model;
-using Bradalia.Utility.Enum;
-using Medibox.Utility;
 using Norralia.Presenter;
-using Medibox.Report;
 using Bradalia.Utility;
 using System.Linq;
-using Bradalia.Control.UserControls.ExcelGear;
-using DataExtractor.Toludata;
 using Bradalia.Utility.ExtendedThread;
 
 namespace Norralia

@@ -9,16 +9,13 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Schedule;
 
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
 using Norralia.Database;
-using Medibox.Report;
 
 namespace Norralia
 {

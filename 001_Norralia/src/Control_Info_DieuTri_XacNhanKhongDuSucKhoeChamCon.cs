@@ -3,7 +3,6 @@ using DevComponents.Editors.DateTimeAdv;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;

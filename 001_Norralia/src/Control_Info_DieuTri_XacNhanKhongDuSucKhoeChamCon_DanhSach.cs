@@ -7,26 +7,11 @@ using System.Windows.Forms;
 using System.Drawing;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.IO;
-using Bradalia.Utility.Helper;
-using Bradalia.Utility.Math;
-using Bradalia.Utility.Converter;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Security;
-using Reporting;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Threading;
-using Norralia.Model.Template;
-using Bradalia.UI;
 using Bradalia.Utility.UI;
-using Bradalia.Control;
-using Bradalia.Utility.Validation;
-using Bradalia.Utility.Xml;
-using Bradalia.Utility.Xml.Entity;
 
 namespace Norralia
 {

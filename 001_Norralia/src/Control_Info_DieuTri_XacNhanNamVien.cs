@@ -6,14 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
-using Bradalia.Utility.ExtendedComponent;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Properties;
-using Medibox.Utility;
-using Medibox.Report;
 using DevComponents.Editors;
 
 namespace Norralia

@@ -2,9 +2,7 @@ using DevComponents.DotNetBar.Controls;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Mathematic;
 using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
@@ -13,7 +11,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Medibox.Utility;
 
 namespace Norralia
 {

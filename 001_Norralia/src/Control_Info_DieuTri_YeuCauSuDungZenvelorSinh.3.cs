@@ -7,7 +7,6 @@ using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 
 namespace Norralia

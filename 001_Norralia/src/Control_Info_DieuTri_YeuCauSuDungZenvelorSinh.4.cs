@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
-using Bradalia.Core;
 using Bradalia.Utility.UI;
 
 namespace Norralia

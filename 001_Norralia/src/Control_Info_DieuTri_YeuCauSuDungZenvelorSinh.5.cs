@@ -3,12 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using DevComponents.DotNetBar;
-using Bradalia.Core.BusinessLogic;
-using Bradalia.Core.BusinessEntities;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Enum;
-using Bradalia.UI.Class;
-using Bradalia.Utility.Class;
 using Bradalia.Utility.UI;
 using Bradalia.Utility;
 using System.ComponentModel;

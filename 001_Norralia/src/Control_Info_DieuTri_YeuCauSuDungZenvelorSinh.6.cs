@@ -1,14 +1,6 @@
-using System.Windows.Forms;
-using Norralia.BackgroudProcess;
-using Norralia.ControllerService;
-using Norralia.Module;
-using Norralia.Module.Core;
-using Norralia.Model;
-using Norralia.Model.Aggregate;
-using Norralia.Module.Tools;
-using Norralia.UserManagement;
 using Norralia.Utility.UI;
-using Bradalia.UI;
+using System.Windows.Forms;
+using Norralia.Model;
 
 namespace Norralia
 {

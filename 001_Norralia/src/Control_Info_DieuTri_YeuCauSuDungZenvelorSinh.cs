@@ -1,9 +1,4 @@
-using Aspose.Words;
 using Norralia.Model;
-using Medibox.SoYTe;
-using Medibox.SoYTe.Model;
-using Medibox.Utility;
-using Medibox.Utility.To_In;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Bradalia.Utility;

@@ -1,18 +1,5 @@
-using Medibox.DungChungPhieu;
-using Medibox.DungChungPhieu.DichVu;
-using Medibox.DungChungPhieu.Win;
-using Medibox.Objects;
-using Medibox.PhieuKhac;
-using Medibox.ThuThuatKy;
 using Newtonsoft.Json;
 using Bradalia.Utility;
-using Bradalia.Utility.Class;
-using Bradalia.Utility.Class.ExceptionHelper;
-using Bradalia.Utility.Class.Extension;
-using Bradalia.Utility.Controls;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Words;
-using Bradalia.Utility.Words.WordUtility;
 using SpreadsheetGear;
 using System.Windows.Forms;
 

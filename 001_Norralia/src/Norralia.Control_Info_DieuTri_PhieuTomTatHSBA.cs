@@ -11,16 +11,10 @@ using DevComponents.DotNetBar.Controls;
 
 using Newtonsoft.Json;
 
-using Bradalia.Core;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 
 using Norralia.Model;
-using Medibox.Admin.Model;
-using Medibox.Admin;
-using Medibox.Utility;
-using Medibox.Core;
-using Medibox.Manager;
 
 #endregion
 namespace Norralia

@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class LocMau_Data : BaseModel
+    {
+        public int LocMau_DataID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_DanhVelveTorDuong : BaseModel
+    {
+        public int MedicalRecord_DanhVelveTorDuongID { get; set; }
+    }
+}

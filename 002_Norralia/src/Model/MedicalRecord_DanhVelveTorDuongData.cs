@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_DanhVelveTorDuongData : BaseModel
+    {
+        public int MedicalRecord_DanhVelveTorDuongDataID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_DanhVelveTorDuong_BacSi : BaseModel
+    {
+        public int MedicalRecord_DanhVelveTorDuong_BacSiID { get; set; }
+    }
+}

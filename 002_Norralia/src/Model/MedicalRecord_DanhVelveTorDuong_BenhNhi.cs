@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_DanhVelveTorDuong_BenhNhi : BaseModel
+    {
+        public int MedicalRecord_DanhVelveTorDuong_BenhNhiID { get; set; }
+    }
+}

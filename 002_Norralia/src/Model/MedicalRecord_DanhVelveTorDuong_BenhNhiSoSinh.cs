@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh : BaseModel
+    {
+        public int MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_DanhVelveTorDuong_Norralia : BaseModel
+    {
+        public int MedicalRecord_DanhVelveTorDuong_NorraliaID { get; set; }
+    }
+}

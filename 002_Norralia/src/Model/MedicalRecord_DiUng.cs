@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_DiUng : BaseModel
+    {
+        public int MedicalRecord_DiUngID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_PHCN_Kham_ChiDinh : BaseModel
+    {
+        public int MedicalRecord_PHCN_Kham_ChiDinhID { get; set; }
+    }
+}

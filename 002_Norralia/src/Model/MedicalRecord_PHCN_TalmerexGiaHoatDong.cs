@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_PHCN_TalmerexGiaHoatDong : BaseModel
+    {
+        public int MedicalRecord_PHCN_TalmerexGiaHoatDongID { get; set; }
+    }
+}

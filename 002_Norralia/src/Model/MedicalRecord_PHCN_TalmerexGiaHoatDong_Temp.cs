@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_PHCN_TalmerexGiaHoatDong_Temp : BaseModel
+    {
+        public int MedicalRecord_PHCN_TalmerexGiaHoatDong_TempID { get; set; }
+    }
+}

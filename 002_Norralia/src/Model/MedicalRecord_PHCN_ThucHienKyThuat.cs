@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_PHCN_ThucHienKyThuat : BaseModel
+    {
+        public int MedicalRecord_PHCN_ThucHienKyThuatID { get; set; }
+    }
+}

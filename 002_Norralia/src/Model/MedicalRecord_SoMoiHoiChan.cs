@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_SoMoiHoiChan : BaseModel
+    {
+        public int MedicalRecord_SoMoiHoiChanID { get; set; }
+    }
+}

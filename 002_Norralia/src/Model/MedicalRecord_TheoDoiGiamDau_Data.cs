@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_TheoDoiGiamDau_Data : BaseModel
+    {
+        public int MedicalRecord_TheoDoiGiamDau_DataID { get; set; }
+    }
+}

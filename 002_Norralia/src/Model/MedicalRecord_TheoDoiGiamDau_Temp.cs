@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_TheoDoiGiamDau_Temp : BaseModel
+    {
+        public int MedicalRecord_TheoDoiGiamDau_TempID { get; set; }
+    }
+}

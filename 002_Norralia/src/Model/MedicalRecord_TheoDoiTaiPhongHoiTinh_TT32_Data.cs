@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32_Data : BaseModel
+    {
+        public int MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32_DataID { get; set; }
+    }
+}

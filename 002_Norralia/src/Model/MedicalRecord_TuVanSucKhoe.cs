@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_TuVanSucKhoe : BaseModel
+    {
+        public int MedicalRecord_TuVanSucKhoeID { get; set; }
+    }
+}

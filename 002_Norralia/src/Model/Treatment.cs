@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class Treatment : BaseModel
+    {
+        public int TreatmentID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class YCSDKS_PhacDoKS_DieuTri : BaseModel
+    {
+        public int YCSDKS_PhacDoKS_DieuTriID { get; set; }
+    }
+}
