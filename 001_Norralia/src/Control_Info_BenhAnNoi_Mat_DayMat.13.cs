@@ -1,3 +1,4 @@
+using Norralia.Properties;
 #pragma warning disable IDE1006 // Naming Styles
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;

@@ -1,3 +1,4 @@
+using Norralia.Properties;
 #region Using
 
 using System.Windows.Forms;

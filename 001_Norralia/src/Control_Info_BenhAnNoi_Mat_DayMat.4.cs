@@ -1,3 +1,5 @@
+using static Bradalia.Utility.SystemInfo;
+using static Norralia.Model.MyVar;
 using Norralia.Utility;
 using System;
 using System.Linq;

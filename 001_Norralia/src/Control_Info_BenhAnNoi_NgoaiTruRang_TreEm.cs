@@ -1,3 +1,4 @@
+using static System.BradaliaUtility;
 using Norralia.Utility;
 using System;
 using System.Windows.Forms;

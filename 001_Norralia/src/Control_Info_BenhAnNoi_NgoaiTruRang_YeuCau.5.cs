@@ -1,3 +1,4 @@
+using static Norralia.Control_Info_DieuTri_HoSoBenhAn_Base;
 using DevComponents.Editors.DateTimeAdv;
 using System;
 using System.ComponentModel;

@@ -1,3 +1,4 @@
+using Norralia.Properties;
 
 namespace Norralia
 {

@@ -1,3 +1,4 @@
+using Norralia.Properties;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,3 +1,4 @@
+using static Norralia.Control_Info_DieuTri_HoSoBenhAn_Base;
 using Norralia.Utility;
 using System;
 using System.Data;

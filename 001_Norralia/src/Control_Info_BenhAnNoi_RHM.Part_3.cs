@@ -1,3 +1,4 @@
+using Norralia.Properties;
 using DevComponents.DotNetBar;
 using System;
 using System.Data.SqlClient;

@@ -1,3 +1,4 @@
+using Norralia.Properties;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;

@@ -1,3 +1,4 @@
+using Norralia.Properties;
 using DevComponents.Editors;
 
 namespace Norralia;

@@ -1,3 +1,4 @@
+using static Bradalia.Utility.SystemInfo;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,3 +1,4 @@
+using static Bradalia.Utility.SystemInfo;
 using Norralia.Model;
 using Newtonsoft.Json;
 using System;

@@ -1,3 +1,4 @@
+using Norralia.Properties;
 using Norralia.Report;
 using Norralia.Model;
 using Norralia.Presenter;

@@ -1,3 +1,4 @@
+using static Bradalia.Utility.UI.AutocompleteMenu;
 using DevComponents.DotNetBar;
 using System;
 using System.Windows.Forms;
