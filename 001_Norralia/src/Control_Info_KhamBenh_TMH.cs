@@ -3,8 +3,8 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
+using Norralia.Report;
+using Norralia.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using System;
@@ -18,6 +18,7 @@ using System.Windows.Forms;
 using static Bradalia.Utility.SystemInfo;
 using static System.LanguageExtensions_UI;
 using static System.BradaliaSystem;
+using Logger = Bradalia.Utility.Logger;
 
 namespace Norralia
 {

@@ -108,6 +108,50 @@ namespace Norralia.Model
             set { _mListDM_ChanTalmefenMucTieu = value; }
         }
 
+        private Bradalia.Utility.UI.AutocompleteMenu _mAutoMennu_ICD10_Code, _mAutoMennu_ICD10_Name, _mAutoMennu_NhanVien_CodeName;
+
+        /// <summary>Offers the ICD-10 codes in a diagnosis code box.</summary>
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_ICD10_Code
+        {
+            get
+            {
+                if (_mAutoMennu_ICD10_Code == null)
+                {
+                    _mAutoMennu_ICD10_Code = new Bradalia.Utility.UI.AutocompleteMenu();
+                    _mAutoMennu_ICD10_Code.SetAutocompleteItems(DM_ICD10.GetDefaultList().Select(p => new Bradalia.Utility.UI.AutoData(p.DM_ICD10Code, p.DM_ICD10Code)));
+                }
+                return _mAutoMennu_ICD10_Code;
+            }
+        }
+
+        /// <summary>Offers the ICD-10 names in a diagnosis name box.</summary>
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_ICD10_Name
+        {
+            get
+            {
+                if (_mAutoMennu_ICD10_Name == null)
+                {
+                    _mAutoMennu_ICD10_Name = new Bradalia.Utility.UI.AutocompleteMenu();
+                    _mAutoMennu_ICD10_Name.SetAutocompleteItems(DM_ICD10.GetDefaultList().Select(p => new Bradalia.Utility.UI.AutoData(p.DM_ICD10Name, p.DM_ICD10Code)));
+                }
+                return _mAutoMennu_ICD10_Name;
+            }
+        }
+
+        /// <summary>Offers the active staff as "code - name".</summary>
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_NhanVien_CodeName
+        {
+            get
+            {
+                if (_mAutoMennu_NhanVien_CodeName == null)
+                {
+                    _mAutoMennu_NhanVien_CodeName = new Bradalia.Utility.UI.AutocompleteMenu();
+                    _mAutoMennu_NhanVien_CodeName.SetAutocompleteItems(mListNhanVien.Where(p => p.NhanVienDisable == 0).Select(p => new Bradalia.Utility.UI.AutoData(p.NhanVienCodeName, p.NhanVienCode)));
+                }
+                return _mAutoMennu_NhanVien_CodeName;
+            }
+        }
+
         /// <summary>The tags of the screens open now, so a screen is not opened twice.</summary>
         public List<string> mListFormTag { get; set; } = new List<string>();
 

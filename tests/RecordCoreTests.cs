@@ -1,0 +1,152 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Database;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Report;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The medical-record core: the record page, the shared dialogs, the print base and a screen on its base.</summary>
+    public class RecordCoreTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private static string SheetText(string file)
+        {
+            using (var zip = ZipFile.OpenRead(file))
+            {
+                return string.Concat(zip.Entries.Where(p => p.FullName.EndsWith(".xml")).Select(p => new StreamReader(p.Open()).ReadToEnd()));
+            }
+        }
+
+        [Fact]
+        public void RecordPageListsTheSampleRecordsAndTheScreens()
+        {
+            using (var window = new MainWindow())
+            {
+                window.Show();
+                var records = Find<ListBox>(window, "lstRecord");
+                Assert.Equal(2, records.Items.Count);
+                Assert.Contains("Nguyễn Văn An", records.Items[0].ToString());
+                var screens = Find<ListBox>(window, "lstScreen");
+                Assert.Contains(typeof(Control_Info_KhamBenh_TMH), screens.Items.Cast<Type>());
+                Find<TextBox>(window, "txtScreenFilter").Text = "KhamBenh_TMH";
+                Assert.All(screens.Items.Cast<Type>(), t => Assert.Contains("KhamBenh_TMH", t.Name));
+            }
+        }
+
+        [Fact]
+        public void TmhExaminationSavesReopensAndPrints()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            string tai = "Màng nhĩ sáng " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var screen = (Control_Info_KhamBenh_TMH)MainWindow.CreateRecordScreen(typeof(Control_Info_KhamBenh_TMH), record))
+            using (var frm = new FormViewControl("TMH", screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Assert.Equal("Đau họng, sốt nhẹ", Find<Control>(screen, "txtLyDoVaoVien").Text);
+                var save = Find<Button>(screen, "btnSave");
+                Assert.False(save.Enabled);
+                Find<Control>(screen, "txtKhamTai").Text = tai;
+                Find<Control>(screen, "txtKhamHong").Text = "Amidan sưng đỏ";
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+            }
+
+            using (var screen = (Control_Info_KhamBenh_TMH)MainWindow.CreateRecordScreen(typeof(Control_Info_KhamBenh_TMH), record))
+            using (var frm = new FormViewControl("TMH", screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, "txtKhamTai").Text.Length > 0));
+                Assert.Equal(tai, Find<Control>(screen, "txtKhamTai").Text);
+                Assert.Equal("Amidan sưng đỏ", Find<Control>(screen, "txtKhamHong").Text);
+
+                var shown = ModalDialogs.Run(() => Find<Button>(screen, "btnPrintBenhAn").PerformClick());
+                Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                var text = SheetText(ReportFile.LastFile);
+                Assert.Contains("Trần Thị Bình", text);
+                Assert.Contains(tai, text);
+            }
+        }
+
+        [Fact]
+        public void ClosedRecordOpensReadOnly()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            record.DM_MedicalRecordStatusID = DM_MedicalRecordStatus.CLOSE;
+            Assert.Equal(1, RecordDB<MedicalRecord>.Update(record));
+            try
+            {
+                using (var screen = (Control_Info_KhamBenh_TMH)MainWindow.CreateRecordScreen(typeof(Control_Info_KhamBenh_TMH), record))
+                using (var frm = new FormViewControl("TMH", screen))
+                {
+                    frm.Show();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                    Assert.True(((TextBoxBase)Find<Control>(screen, "txtLyDoVaoVien")).ReadOnly);
+                }
+            }
+            finally
+            {
+                record.DM_MedicalRecordStatusID = DM_MedicalRecordStatus.INPROGRESS;
+                RecordDB<MedicalRecord>.Update(record);
+            }
+        }
+
+        [Fact]
+        public void ChronicRecordNumbersFollowEachOtherAndStay()
+        {
+            var first = PatientRecordPresenter.GetPatientRecord(1);
+            var second = PatientRecordPresenter.GetPatientRecord(2);
+            Assert.Equal(1, PatientRecord_LuuTruLogPresenter.UpdatePatientRecord_LuuTruLog_Processing_NhapKho(null, first, null, true));
+            Assert.Equal(1, PatientRecord_LuuTruLogPresenter.UpdatePatientRecord_LuuTruLog_Processing_NhapKho(null, second, null, true));
+            Assert.Equal(1, PatientRecord_LuuTruLogPresenter.UpdatePatientRecord_LuuTruLog_Processing_NhapKho(null, first, null, true));
+            int a = int.Parse(PatientRecordPresenter.GetPatientRecord(1).SoBenhAn_ManTinh.Substring(2));
+            int b = int.Parse(PatientRecordPresenter.GetPatientRecord(2).SoBenhAn_ManTinh.Substring(2));
+            Assert.Equal(a + 1, b);
+            Assert.Equal(0, PatientRecord_LuuTruLogPresenter.UpdatePatientRecord_LuuTruLog_Processing_NhapKho(null, new PatientRecord(), null, true));
+            Assert.False(string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage));
+        }
+
+        [Fact]
+        public void Icd10DialogFiltersAndTakesTheChosenDiagnosis()
+        {
+            using (var frm = new FormSelectICD10())
+            {
+                frm.Show();
+                frm.Search("họng");
+                ((Button)frm.AcceptButton).PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.Equal("J02", frm.mData.DM_ICD10Code);
+            }
+            Assert.Equal("Viêm họng cấp", DM_ICD10.GetDefault("j02").DM_ICD10Name);
+            Assert.Equal("J18", DM_ICD10.GetDefaultName("viêm phổi, tác nhân không xác định").DM_ICD10Code);
+            Assert.Equal(0, DM_ICD10.GetDefault("Z99").DM_ICD10ID);
+        }
+
+        [Fact]
+        public void StaffChoiceJoinsIdsAndNames()
+        {
+            using (var frm = new FormSelectNhanVien_SimpleMulti(new[] { 2 }, MyVar.Instance.mListNhanVien))
+            {
+                frm.Show();
+                frm.SetChecked(0, true);
+                ((Button)frm.Controls.Cast<Control>().OfType<Button>().Single()).PerformClick();
+                Assert.Equal("1;2", frm.ListNhanVienID);
+                Assert.Equal("BS001 - Lê Văn Cường; BS002 - Phạm Thị Dung", frm.ListNhanVienCodeName);
+            }
+            Assert.Equal(2, NhanVien.GetID_CodeName("BS002 - Phạm Thị Dung"));
+            Assert.Equal(0, NhanVien.GetID_CodeName("không có"));
+        }
+    }
+}
