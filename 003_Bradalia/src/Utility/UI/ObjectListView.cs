@@ -19,7 +19,7 @@ namespace Bradalia.Utility.UI
     /// AspectToStringFormat). Rows can be formatted (FormatRow/FormatCell), sorted by a column,
     /// grouped, filtered, limited to MaxDisplayNumber rows, and edited in place (CellEdit*).
     /// </summary>
-    public class ObjectListView : ListView
+    public class ObjectListView : ListView, ISupportInitialize
     {
         /// <summary>Designer bracket around the list's settings; nothing to defer.</summary>
         public void BeginInit() { }

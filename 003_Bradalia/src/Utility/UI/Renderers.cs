@@ -4,11 +4,20 @@ using System.Windows.Forms;
 
 namespace Bradalia.Utility.UI
 {
+    /// <summary>Base of the cell renderers: whether text may wrap onto more lines and which text drawing is used.</summary>
+    public abstract class BaseRenderer : IRenderer
+    {
+        public bool CanWrap { get; set; }
+        public bool UseGdiTextRendering { get; set; }
+
+        public abstract void Render(Graphics g, Rectangle bounds, object rowObject, OLVColumn column, bool selected, Font font, Color foreColor);
+    }
+
     /// <summary>
     /// Draws a sheet's cell as a bold title (the column's text) over a description read from the
     /// row's DescriptionAspectName property, with an optional note (GhiChuAspectName) below.
     /// </summary>
-    public class DescribedTaskRenderer : IRenderer
+    public class DescribedTaskRenderer : BaseRenderer
     {
         public DescribedTaskRenderer()
         {
@@ -23,10 +32,8 @@ namespace Bradalia.Utility.UI
         public string DescriptionAspectName { get; set; }
         public string GhiChuAspectName { get; set; }
         public bool Wraptext { get; set; }
-        public bool CanWrap { get; set; }
-        public bool UseGdiTextRendering { get; set; }
 
-        public void Render(Graphics g, Rectangle bounds, object rowObject, OLVColumn column, bool selected, Font font, Color foreColor)
+        public override void Render(Graphics g, Rectangle bounds, object rowObject, OLVColumn column, bool selected, Font font, Color foreColor)
         {
             var flags = TextFormatFlags.Left | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix | (Wraptext || CanWrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
             var title = column.GetStringValue(rowObject);
