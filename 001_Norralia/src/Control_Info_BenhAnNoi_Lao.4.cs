@@ -33,7 +33,7 @@ namespace Norralia
                     // The selected tab is passed along, so whether a change counts as touching
                     // signed content can depend on which tab is open. A true result means the save
                     // must not go ahead.
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(MedicalRecord_BenhAnOld, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(MedicalRecord_BenhAnOld, mMedicalRecord_BenhAn, MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         // Returning here happens before any control value is copied into the
@@ -287,7 +287,7 @@ namespace Norralia
                 // Checks both the main and the accompanying ICD-10 codes already on the record.
                 // This form does not set them, so they reflect whatever was assigned elsewhere
                 // before saving.
-                var sCheck = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                var sCheck = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
                 // A non-empty result names the codes that are not in the catalogue; null or empty
                 // means every code passed.
                 if (!string.IsNullOrEmpty(sCheck))

@@ -46,7 +46,7 @@ namespace Norralia
                 // an entry while keeping the count the same is not seen here. Adding or removing
                 // one is seen.
                 isChangeData = isChangeData
-                           || UtilityNorralia.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count()).Negative()
+                           || UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count()).Negative()
                            ;
             }
 

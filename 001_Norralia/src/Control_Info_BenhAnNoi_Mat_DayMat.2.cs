@@ -34,7 +34,7 @@ namespace Norralia
                     // The stored record, the edited record and the current tab are compared
                     // together, so the answer can depend on which tab is open. When it returns
                     // true, nothing is copied and nothing is saved.
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(dtdb, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(dtdb, mMedicalRecord_BenhAn, MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         return;
@@ -58,7 +58,7 @@ namespace Norralia
             // This check is not behind a flag and always runs. It measures the text through
             // XML130_DataLength rather than Length, so the count used here can differ from the
             // character count in the check above. Only a result greater than 2000 blocks the save.
-            if (UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            if (UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 ToastNotification.Show(this, "Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI());
                 // This mirrors the handling above: switch to the summary tab first, then focus the
@@ -80,7 +80,7 @@ namespace Norralia
             mMedicalRecord_BenhAn.TienSuBenhVelveTor = txtTienSuBenh_VelveTor.Value;
             // PTTT is rebuilt from the whole procedure list on every save, so it always reflects
             // the list's current contents.
-            mMedicalRecord_BenhAn.PTTT = UtilityNorralia.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat);
+            mMedicalRecord_BenhAn.PTTT = UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat);
             mMedicalRecord_BenhAn.IsPhauThuat = txtPhauThuat.Value;
             mMedicalRecord_BenhAn.IsThuThuat = txtThuThuat.Value;
 
@@ -534,7 +534,7 @@ namespace Norralia
             // diagnosis instead.
             if (MyVar.IsYC_12235)
             {
-                string Error = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                string Error = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
                 // A null or empty result means every code was found. Any other text is the
                 // offending code or codes, and it is inserted into the message shown to the user.
                 if (!String.IsNullOrEmpty(Error))

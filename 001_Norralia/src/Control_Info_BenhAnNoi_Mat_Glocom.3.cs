@@ -379,12 +379,12 @@ namespace Norralia
             // are joined with SetListString_Data and compared with the stored string in that
             // joined form. The stored value must therefore have been written by the same helper,
             // or the fields appear changed even when they match.
-            string s1 = Norralia.Utility.UtilityNorralia.SetListString_Data(Text_II_P_LoaiPT_1     .Value, Text_II_P_LoaiPT_2     .Value, Text_II_P_LoaiPT_3     .Value, Text_II_P_LoaiPT_4     .Value);
-            string s2 = Norralia.Utility.UtilityNorralia.SetListString_Data(Text_II_T_LoaiPT_1     .Value, Text_II_T_LoaiPT_2     .Value, Text_II_T_LoaiPT_3     .Value, Text_II_T_LoaiPT_4     .Value);
-            string s3 = Norralia.Utility.UtilityNorralia.SetListString_Data(Text_II_P_ThoiDiem_1   .Value, Text_II_P_ThoiDiem_2   .Value, Text_II_P_ThoiDiem_3   .Value, Text_II_P_ThoiDiem_4   .Value);
-            string s4 = Norralia.Utility.UtilityNorralia.SetListString_Data(Text_II_T_ThoiDiem_1   .Value, Text_II_T_ThoiDiem_2   .Value, Text_II_T_ThoiDiem_3   .Value, Text_II_T_ThoiDiem_4   .Value);
-            string s5 = Norralia.Utility.UtilityNorralia.SetListString_Data(Text_II_P_NoiPT_1      .Value, Text_II_P_NoiPT_2      .Value, Text_II_P_NoiPT_3      .Value, Text_II_P_NoiPT_4      .Value);
-            string s6 = Norralia.Utility.UtilityNorralia.SetListString_Data(Text_II_T_NoiPT_1      .Value, Text_II_T_NoiPT_2      .Value, Text_II_T_NoiPT_3      .Value, Text_II_T_NoiPT_4      .Value);
+            string s1 = Norralia.Utility.UtilityMedibox.SetListString_Data(Text_II_P_LoaiPT_1     .Value, Text_II_P_LoaiPT_2     .Value, Text_II_P_LoaiPT_3     .Value, Text_II_P_LoaiPT_4     .Value);
+            string s2 = Norralia.Utility.UtilityMedibox.SetListString_Data(Text_II_T_LoaiPT_1     .Value, Text_II_T_LoaiPT_2     .Value, Text_II_T_LoaiPT_3     .Value, Text_II_T_LoaiPT_4     .Value);
+            string s3 = Norralia.Utility.UtilityMedibox.SetListString_Data(Text_II_P_ThoiDiem_1   .Value, Text_II_P_ThoiDiem_2   .Value, Text_II_P_ThoiDiem_3   .Value, Text_II_P_ThoiDiem_4   .Value);
+            string s4 = Norralia.Utility.UtilityMedibox.SetListString_Data(Text_II_T_ThoiDiem_1   .Value, Text_II_T_ThoiDiem_2   .Value, Text_II_T_ThoiDiem_3   .Value, Text_II_T_ThoiDiem_4   .Value);
+            string s5 = Norralia.Utility.UtilityMedibox.SetListString_Data(Text_II_P_NoiPT_1      .Value, Text_II_P_NoiPT_2      .Value, Text_II_P_NoiPT_3      .Value, Text_II_P_NoiPT_4      .Value);
+            string s6 = Norralia.Utility.UtilityMedibox.SetListString_Data(Text_II_T_NoiPT_1      .Value, Text_II_T_NoiPT_2      .Value, Text_II_T_NoiPT_3      .Value, Text_II_T_NoiPT_4      .Value);
             isChange |= BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Mat_Glocom.Text_II_P_LoaiPT, s1) == false;
             isChange |= BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Mat_Glocom.Text_II_T_LoaiPT, s2) == false;
             isChange |= BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Mat_Glocom.Text_II_P_ThoiDiem, s3) == false;
@@ -421,7 +421,7 @@ namespace Norralia
             {
                 // The catalogue check reads the codes already held in the record, not the codes
                 // currently typed in the diagnosis boxes. It runs only when the flag is set.
-                var xMsg = Norralia.Utility.UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                var xMsg = Norralia.Utility.UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
                 // A non-empty message means at least one code was not found in the catalogue.
                 if (string.IsNullOrEmpty(xMsg) == false)
                 {

@@ -319,7 +319,7 @@ namespace Norralia
                     // "A; B".
                     if (MyVar.IsYC_18239)
                     {
-                        this.txtXetNghiemCLS.Value = UtilityNorralia.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                        this.txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
                     }
                     else
                     {
@@ -327,7 +327,7 @@ namespace Norralia
                     }
                     // The detail is refreshed from the selected services whichever way the text
                     // was built.
-                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityNorralia.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace Norralia
         #region//Sự kiện
         private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, EventArgs e)
         {
-            txtKyTu_QTBL.Text = Norralia.Utility.UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) + " ký tự";
+            txtKyTu_QTBL.Text = Norralia.Utility.UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) + " ký tự";
             // Passing null sender and args reuses the shared change handler, so the change is
             // handled the same way as edits to other fields.
             this.ConTrol_TextChanged(null, null);

@@ -30,7 +30,7 @@ namespace Norralia
                 // does not set the flag here. For example, a stored string that parses to 2
                 // entries against a list of 2 rows leaves the flag unchanged.
                 flag |= (
-                                    System.Linq.Enumerable.Count(Norralia.Utility.UtilityNorralia.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT))
+                                    System.Linq.Enumerable.Count(Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT))
 
                         != System.Linq.Enumerable.Count(mListBenhAnSanKhoa_PhauThuat));
             }

@@ -33,7 +33,7 @@ namespace Norralia
                     // The selected tab is passed in, so which part of the record counts as signed
                     // depends on the tab the user is on. When this returns true, nothing on the
                     // form is written to the record.
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(vInfo, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(vInfo, mMedicalRecord_BenhAn, MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         return;
@@ -56,7 +56,7 @@ namespace Norralia
             // This limit is measured with the XML130 data-length helper rather than string.Length.
             // It also runs whether or not the IsYC_2000 flag is set, unlike the summary check
             // above.
-            if (UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            if (UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 //Thông báo lỗi
                 ToastNotification.Show(this, string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
@@ -177,9 +177,9 @@ namespace Norralia
             // Each class combines four inputs, right molar, right canine, left molar and left
             // canine, into one string. The helper's format decides how they are split apart again,
             // so the argument order must stay the same.
-            mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiI = UtilityNorralia.SetListString_Data(Text_KhopLan_LoaiI_P_R6.Value, Text_KhopLan_LoaiI_P_R3.Value, Text_KhopLan_LoaiI_T_R6.Value, Text_KhopLan_LoaiI_T_R3.Value);
-            mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiII = UtilityNorralia.SetListString_Data(Text_KhopLan_LoaiII_P_R6.Value, Text_KhopLan_LoaiII_P_R3.Value, Text_KhopLan_LoaiII_T_R6.Value, Text_KhopLan_LoaiII_T_R3.Value);
-            mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiIII = UtilityNorralia.SetListString_Data(Text_KhopLan_LoaiIII_P_R6.Value, Text_KhopLan_LoaiIII_P_R3.Value, Text_KhopLan_LoaiIII_T_R6.Value, Text_KhopLan_LoaiIII_T_R3.Value);
+            mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiI = UtilityMedibox.SetListString_Data(Text_KhopLan_LoaiI_P_R6.Value, Text_KhopLan_LoaiI_P_R3.Value, Text_KhopLan_LoaiI_T_R6.Value, Text_KhopLan_LoaiI_T_R3.Value);
+            mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiII = UtilityMedibox.SetListString_Data(Text_KhopLan_LoaiII_P_R6.Value, Text_KhopLan_LoaiII_P_R3.Value, Text_KhopLan_LoaiII_T_R6.Value, Text_KhopLan_LoaiII_T_R3.Value);
+            mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiIII = UtilityMedibox.SetListString_Data(Text_KhopLan_LoaiIII_P_R6.Value, Text_KhopLan_LoaiIII_P_R3.Value, Text_KhopLan_LoaiIII_T_R6.Value, Text_KhopLan_LoaiIII_T_R3.Value);
             mMedicalRecord_BenhAn_Rang_NanChinh.Check_VSRM_Tot = Check_VSRM_Tot.Value;
             mMedicalRecord_BenhAn_Rang_NanChinh.Check_VSRM_BinhThuong = Check_VSRM_BinhThuong.Value;
             mMedicalRecord_BenhAn_Rang_NanChinh.Check_VSRM_Kem = Check_VSRM_Kem.Value;
@@ -240,7 +240,7 @@ namespace Norralia
                 // Only the main code and the stored secondary codes are checked. The secondary
                 // codes are not set anywhere on this screen, so they hold whatever the record
                 // already had. A non-empty result names the first code not found in the catalogue.
-                var mCheck = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                var mCheck = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
                 if (!string.IsNullOrEmpty(mCheck))
                 {
                     //Thông báo lỗi

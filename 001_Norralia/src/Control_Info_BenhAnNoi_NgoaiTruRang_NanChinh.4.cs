@@ -138,9 +138,9 @@ namespace Norralia
             c |= !this.mMedicalRecord_BenhAn_Rang_NanChinh.Check_DuongSpee_DaoNguoc.Equals(this.Check_DuongSpee_DaoNguoc.Value);
             c |= !this.mMedicalRecord_BenhAn_Rang_NanChinh.Text_DuongSpee_DaoNguoc.EqualText(this.Text_DuongSpee_DaoNguoc.Value);
 
-            c |= !this.mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiI.EqualText(UtilityNorralia.SetListString_Data(Text_KhopLan_LoaiI_P_R6.Value, Text_KhopLan_LoaiI_P_R3.Value, Text_KhopLan_LoaiI_T_R6.Value, Text_KhopLan_LoaiI_T_R3.Value));
-            c |= !this.mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiII.EqualText(UtilityNorralia.SetListString_Data(Text_KhopLan_LoaiII_P_R6.Value, Text_KhopLan_LoaiII_P_R3.Value, Text_KhopLan_LoaiII_T_R6.Value, Text_KhopLan_LoaiII_T_R3.Value));
-            c |= !this.mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiIII.EqualText(UtilityNorralia.SetListString_Data(Text_KhopLan_LoaiIII_P_R6.Value, Text_KhopLan_LoaiIII_P_R3.Value, Text_KhopLan_LoaiIII_T_R6.Value, Text_KhopLan_LoaiIII_T_R3.Value));
+            c |= !this.mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiI.EqualText(UtilityMedibox.SetListString_Data(Text_KhopLan_LoaiI_P_R6.Value, Text_KhopLan_LoaiI_P_R3.Value, Text_KhopLan_LoaiI_T_R6.Value, Text_KhopLan_LoaiI_T_R3.Value));
+            c |= !this.mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiII.EqualText(UtilityMedibox.SetListString_Data(Text_KhopLan_LoaiII_P_R6.Value, Text_KhopLan_LoaiII_P_R3.Value, Text_KhopLan_LoaiII_T_R6.Value, Text_KhopLan_LoaiII_T_R3.Value));
+            c |= !this.mMedicalRecord_BenhAn_Rang_NanChinh.Text_KhopLan_LoaiIII.EqualText(UtilityMedibox.SetListString_Data(Text_KhopLan_LoaiIII_P_R6.Value, Text_KhopLan_LoaiIII_P_R3.Value, Text_KhopLan_LoaiIII_T_R6.Value, Text_KhopLan_LoaiIII_T_R3.Value));
 
             c |= !this.mMedicalRecord_BenhAn_Rang_NanChinh.Check_VSRM_Tot.Equals(this.Check_VSRM_Tot.Value);
             c |= !this.mMedicalRecord_BenhAn_Rang_NanChinh.Check_VSRM_BinhThuong.Equals(this.Check_VSRM_BinhThuong.Value);

@@ -22,16 +22,16 @@ namespace Norralia
             txtBia_MaNguoiBenh.Value = mPatientRecord.PatientCode;
             // The department name is looked up from the record's DepartmentID, not taken from the
             // patient record.
-            txtBia_KhoaDieuTri.Value = Norralia.Utility.UtilityNorralia.GetDepartmentName(mMedicalRecord.DepartmentID);
+            txtBia_KhoaDieuTri.Value = Norralia.Utility.UtilityMedibox.GetDepartmentName(mMedicalRecord.DepartmentID);
             txtBia_HoTen.Value = mPatientRecord.PatientName;
             txtBia_GioiTinh.Value = mPatientRecord.DM_GioiTinhName;
             txtBia_NgaySinh.Value = mPatientRecord.NgaySinh;
             txtBia_DiaChi.Value = mPatientRecord.Address;
-            txtBia_VaoVien.Value = Norralia.Utility.UtilityNorralia.GetNgayThang(mMedicalRecord.mPatientRecord.ReceptionDate);
-            txtBia_RaVien.Value = Norralia.Utility.UtilityNorralia.GetNgayThang(mMedicalRecord.mPatientRecord.MedicalRecordDate_OUT);
+            txtBia_VaoVien.Value = Norralia.Utility.UtilityMedibox.GetNgayThang(mMedicalRecord.mPatientRecord.ReceptionDate);
+            txtBia_RaVien.Value = Norralia.Utility.UtilityMedibox.GetNgayThang(mMedicalRecord.mPatientRecord.MedicalRecordDate_OUT);
             txtSoYTe.Value = Norralia.Model.MyVar.mCauHinhBenhVien.DonViQuanLy;
             txtBenhVien.Value = Norralia.Model.MyVar.mCauHinhBenhVien.TenBenhVien;
-            txtKhoa.Value = Norralia.Utility.UtilityNorralia.GetDepartmentName(mMedicalRecord.DepartmentID);
+            txtKhoa.Value = Norralia.Utility.UtilityMedibox.GetDepartmentName(mMedicalRecord.DepartmentID);
             // With IsYC_23839 on, the storage number box shows SoBenhAn. The cover box at
             // txtBia_SoLuuTru always shows SoLuuTru.
             if (Norralia.Model.MyVar.IsYC_23839)
@@ -48,18 +48,18 @@ namespace Norralia
             // The birth date string is laid out as digits ddMMyyyy, so index 0-1 is day, 2-3 month
             // and 4-7 year; it must hold at least 8 characters when BirthdayYear > 0. For example
             // "05031990" gives day 0,5, month 0,3 and year 1,9,9,0.
-            txtNgaySinh_Ngay1.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(0, 1) : "";
-            txtNgaySinh_Ngay2.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(1, 1) : "";
-            txtNgaySinh_Thang1.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(2, 1) : "";
-            txtNgaySinh_Thang2.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(3, 1) : "";
-            txtNgaySinh_Nam1.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(4, 1) : "";
-            txtNgaySinh_Nam2.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(5, 1) : "";
-            txtNgaySinh_Nam3.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(6, 1) : "";
-            txtNgaySinh_Nam4.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(7, 1) : "";
+            txtNgaySinh_Ngay1.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(0, 1) : "";
+            txtNgaySinh_Ngay2.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(1, 1) : "";
+            txtNgaySinh_Thang1.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(2, 1) : "";
+            txtNgaySinh_Thang2.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(3, 1) : "";
+            txtNgaySinh_Nam1.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(4, 1) : "";
+            txtNgaySinh_Nam2.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(5, 1) : "";
+            txtNgaySinh_Nam3.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(6, 1) : "";
+            txtNgaySinh_Nam4.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(7, 1) : "";
             // The age string needs at least 2 characters, one per box. All date and age boxes stay
             // empty when BirthdayYear is 0 or less.
-            txtNgaySinh_Tuoi1.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityNorralia.GetListTuoi(mPatientRecord).Substring(0, 1) : "";
-            txtNgaySinh_Tuoi2.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityNorralia.GetListTuoi(mPatientRecord).Substring(1, 1) : "";
+            txtNgaySinh_Tuoi1.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityMedibox.GetListTuoi(mPatientRecord).Substring(0, 1) : "";
+            txtNgaySinh_Tuoi2.Value = mPatientRecord.BirthdayYear > 0 ? Norralia.Utility.UtilityMedibox.GetListTuoi(mPatientRecord).Substring(1, 1) : "";
             // Gender ID 1 ticks male and 2 ticks female; any other value leaves both unticked.
             txtGioiTinh_Nam.Checked = mPatientRecord.DM_GioiTinhID == 1;
             txtGioiTinh_Nu.Checked = mPatientRecord.DM_GioiTinhID == 2;
@@ -67,24 +67,24 @@ namespace Norralia
             // The code helpers are read per character with no length check, so the ethnicity,
             // nationality and occupation codes must have 2 characters, and the district and
             // province codes 3.
-            txtDanToc_1.Value = Norralia.Utility.UtilityNorralia.GetDanTocCode(mPatientRecord).Substring(0, 1);
-            txtDanToc_2.Value = Norralia.Utility.UtilityNorralia.GetDanTocCode(mPatientRecord).Substring(1, 1);
-            txtNgoaiKieu.Value = Norralia.Utility.UtilityNorralia.GetNgoaiKieu(mPatientRecord);
-            txtNgoaiKieu_1.Value = Norralia.Utility.UtilityNorralia.GetQuocTichCode(mPatientRecord).Substring(0, 1);
-            txtNgoaiKieu_2.Value = Norralia.Utility.UtilityNorralia.GetQuocTichCode(mPatientRecord).Substring(1, 1);
+            txtDanToc_1.Value = Norralia.Utility.UtilityMedibox.GetDanTocCode(mPatientRecord).Substring(0, 1);
+            txtDanToc_2.Value = Norralia.Utility.UtilityMedibox.GetDanTocCode(mPatientRecord).Substring(1, 1);
+            txtNgoaiKieu.Value = Norralia.Utility.UtilityMedibox.GetNgoaiKieu(mPatientRecord);
+            txtNgoaiKieu_1.Value = Norralia.Utility.UtilityMedibox.GetQuocTichCode(mPatientRecord).Substring(0, 1);
+            txtNgoaiKieu_2.Value = Norralia.Utility.UtilityMedibox.GetQuocTichCode(mPatientRecord).Substring(1, 1);
             txtDiaChi_ThonXom.Value = mPatientRecord.ThonXom;
-            txtDiaChi_XaPhuong.Value = Norralia.Utility.UtilityNorralia.GetDiaChi_Xa(mPatientRecord);
-            txtDiaChi_Melneria.Value = Norralia.Utility.UtilityNorralia.GetDiaChi_Melneria(mPatientRecord);
-            txtDiaChi_Melneria_1.Value = Norralia.Utility.UtilityNorralia.GetDiaChi_Melneria_Code(mPatientRecord).Substring(0, 1);
-            txtDiaChi_Melneria_2.Value = Norralia.Utility.UtilityNorralia.GetDiaChi_Melneria_Code(mPatientRecord).Substring(1, 1);
-            txtDiaChi_Melneria_3.Value = Norralia.Utility.UtilityNorralia.GetDiaChi_Melneria_Code(mPatientRecord).Substring(2, 1);
-            txtDiaChi_Tinh.Value = Norralia.Utility.UtilityNorralia.GetDiaChi_Tinh(mPatientRecord);
-            txtDiaChi_Tinh_1.Value = Norralia.Utility.UtilityNorralia.GetDiaChi_Tinh_Code(mPatientRecord).Substring(0, 1);
-            txtDiaChi_Tinh_2.Value = Norralia.Utility.UtilityNorralia.GetDiaChi_Tinh_Code(mPatientRecord).Substring(1, 1);
-            txtDiaChi_Tinh_3.Value = Norralia.Utility.UtilityNorralia.GetDiaChi_Tinh_Code(mPatientRecord).Substring(2, 1);
+            txtDiaChi_XaPhuong.Value = Norralia.Utility.UtilityMedibox.GetDiaChi_Xa(mPatientRecord);
+            txtDiaChi_Melneria.Value = Norralia.Utility.UtilityMedibox.GetDiaChi_Melneria(mPatientRecord);
+            txtDiaChi_Melneria_1.Value = Norralia.Utility.UtilityMedibox.GetDiaChi_Melneria_Code(mPatientRecord).Substring(0, 1);
+            txtDiaChi_Melneria_2.Value = Norralia.Utility.UtilityMedibox.GetDiaChi_Melneria_Code(mPatientRecord).Substring(1, 1);
+            txtDiaChi_Melneria_3.Value = Norralia.Utility.UtilityMedibox.GetDiaChi_Melneria_Code(mPatientRecord).Substring(2, 1);
+            txtDiaChi_Tinh.Value = Norralia.Utility.UtilityMedibox.GetDiaChi_Tinh(mPatientRecord);
+            txtDiaChi_Tinh_1.Value = Norralia.Utility.UtilityMedibox.GetDiaChi_Tinh_Code(mPatientRecord).Substring(0, 1);
+            txtDiaChi_Tinh_2.Value = Norralia.Utility.UtilityMedibox.GetDiaChi_Tinh_Code(mPatientRecord).Substring(1, 1);
+            txtDiaChi_Tinh_3.Value = Norralia.Utility.UtilityMedibox.GetDiaChi_Tinh_Code(mPatientRecord).Substring(2, 1);
             txtNgheNghiep.Value = Norralia.Model.DM_NgheNghiep.GetDefault(mPatientRecord.DM_NgheNghiepID).DM_NgheNghiepName;
-            txtNgheNghiep_1.Value = Norralia.Utility.UtilityNorralia.GetNgheNghiepCode(mPatientRecord).Substring(0, 1);
-            txtNgheNghiep_2.Value = Norralia.Utility.UtilityNorralia.GetNgheNghiepCode(mPatientRecord).Substring(1, 1);
+            txtNgheNghiep_1.Value = Norralia.Utility.UtilityMedibox.GetNgheNghiepCode(mPatientRecord).Substring(0, 1);
+            txtNgheNghiep_2.Value = Norralia.Utility.UtilityMedibox.GetNgheNghiepCode(mPatientRecord).Substring(1, 1);
             txtNoiLamViec.Value = mPatientRecord.NoiLamViec;
             // The rank name is appended to the occupation only after the occupation name is set
             // above; moving this earlier would let that assignment overwrite it.
@@ -98,30 +98,30 @@ namespace Norralia
             {
                 txtNoiLamViec.Value = mPatientRecord.DM_DonViCongTacChiTiet;
             }
-            txtDoiTuong_BHYT.Checked = Norralia.Utility.UtilityNorralia.IsBenhNhanBHYT(mPatientRecord);
+            txtDoiTuong_BHYT.Checked = Norralia.Utility.UtilityMedibox.IsBenhNhanBHYT(mPatientRecord);
             // Object IDs 3 and 2 both mark fee-paying, and 5 marks free of charge.
             txtDoiTuong_ThuPhi.Checked = mPatientRecord.DM_PatientObjectID == 3 || mPatientRecord.DM_PatientObjectID == 2;
             txtDoiTuong_MienPhi.Checked = mPatientRecord.DM_PatientObjectID == 5;
             // "Other" is checked only when none of the three boxes above applies, so exactly one
             // box is ticked for any object ID. Adding a new ID to one of the boxes means excluding
             // it here too.
-            txtDoiTuong_Khac.Checked = !Norralia.Utility.UtilityNorralia.IsBenhNhanBHYT(mPatientRecord) && mPatientRecord.DM_PatientObjectID != 3 && mPatientRecord.DM_PatientObjectID != 2 && mPatientRecord.DM_PatientObjectID != 5;
+            txtDoiTuong_Khac.Checked = !Norralia.Utility.UtilityMedibox.IsBenhNhanBHYT(mPatientRecord) && mPatientRecord.DM_PatientObjectID != 3 && mPatientRecord.DM_PatientObjectID != 2 && mPatientRecord.DM_PatientObjectID != 5;
             // A year of 1900 or earlier is treated as "no expiry date", so the box stays empty
             // instead of showing a placeholder date.
-            txtBHYT_GiaTriDen.Value = mPatientRecord.ToDate.Year > 1900 ? Norralia.Utility.UtilityNorralia.GetNgayThangFull(mPatientRecord.ToDate).ToLower() : "";
-            txtSoTheBHYT_1.Value = Norralia.Utility.UtilityNorralia.GetBHYT_DoiTuong(mPatientRecord);
-            txtSoTheBHYT_2.Value = Norralia.Utility.UtilityNorralia.GetBHYT_QuyenLoi(mPatientRecord);
-            txtSoTheBHYT_3.Value = Norralia.Utility.UtilityNorralia.GetBHYT_MaTinh(mPatientRecord);
-            txtSoTheBHYT_4.Value = Norralia.Utility.UtilityNorralia.GetBHYT_MaMelneria(mPatientRecord);
-            txtSoTheBHYT_5.Value = Norralia.Utility.UtilityNorralia.GetBHYT_MaDonVi(mPatientRecord) + Norralia.Utility.UtilityNorralia.GetBHYT_SoThuTu(mPatientRecord);
-            txtNguoiNhaBaoTin.Value = Norralia.Utility.UtilityNorralia.GetNguoiNha_DiaChi(mPatientRecord);
+            txtBHYT_GiaTriDen.Value = mPatientRecord.ToDate.Year > 1900 ? Norralia.Utility.UtilityMedibox.GetNgayThangFull(mPatientRecord.ToDate).ToLower() : "";
+            txtSoTheBHYT_1.Value = Norralia.Utility.UtilityMedibox.GetBHYT_DoiTuong(mPatientRecord);
+            txtSoTheBHYT_2.Value = Norralia.Utility.UtilityMedibox.GetBHYT_QuyenLoi(mPatientRecord);
+            txtSoTheBHYT_3.Value = Norralia.Utility.UtilityMedibox.GetBHYT_MaTinh(mPatientRecord);
+            txtSoTheBHYT_4.Value = Norralia.Utility.UtilityMedibox.GetBHYT_MaMelneria(mPatientRecord);
+            txtSoTheBHYT_5.Value = Norralia.Utility.UtilityMedibox.GetBHYT_MaDonVi(mPatientRecord) + Norralia.Utility.UtilityMedibox.GetBHYT_SoThuTu(mPatientRecord);
+            txtNguoiNhaBaoTin.Value = Norralia.Utility.UtilityMedibox.GetNguoiNha_DiaChi(mPatientRecord);
             txtNguoiNhaBaoTin_SDT.Value = mPatientRecord.NguoiLienHe_DienThoai;
             // The two referral boxes are exclusive: a referring hospital code means referred by a
             // health facility, and an empty or null code means the patient came on their own.
             txtNGT_CoQuanYTe.Checked = !string.IsNullOrEmpty(mPatientRecord.MaBenhVienChuyenDen);
             txtNGT_TuDen.Checked = string.IsNullOrEmpty(mPatientRecord.MaBenhVienChuyenDen);
-            txtDenKhamLuc.Value = Norralia.Utility.UtilityNorralia.GetGioNgayThangFull(mPatientRecord.PatientRecordDate).ToLower();
-            txtChanTalmefenNoiGioiThieu.Value = Norralia.Utility.UtilityNorralia.GetChanTalmefen(mPatientRecord.ChanTalmefenTuyenDuoi_ICD10, mPatientRecord.ChanTalmefenTuyenDuoi);
+            txtDenKhamLuc.Value = Norralia.Utility.UtilityMedibox.GetGioNgayThangFull(mPatientRecord.PatientRecordDate).ToLower();
+            txtChanTalmefenNoiGioiThieu.Value = Norralia.Utility.UtilityMedibox.GetChanTalmefen(mPatientRecord.ChanTalmefenTuyenDuoi_ICD10, mPatientRecord.ChanTalmefenTuyenDuoi);
             // The blood type, vitals, history and discharge fields come from mData, while the
             // tooth chart and diagnosis fields come from mMedicalRecord_BenhAn_Rang_NoiNha, so
             // both must be loaded before this runs.
@@ -151,7 +151,7 @@ namespace Norralia
             Text_ChanTalmefen.Value = mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefen;
             // Secondary diagnoses are shown as one text built from the ICD-10 codes and the names
             // together.
-            Text_ChanTalmefenKemTheo.Value = Norralia.Utility.UtilityNorralia.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheoICD10, mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheo);
+            Text_ChanTalmefenKemTheo.Value = Norralia.Utility.UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheoICD10, mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheo);
             Text_SoNgayDieuTri.Value = mMedicalRecord_BenhAn_Rang_NoiNha.Text_SoNgayDieuTri;
             // The upper tooth row is split into exactly 14 cells, and indexes 0 to 13 are read, so
             // GetListString_YHCT must return at least 14 items even when the stored text is
@@ -190,7 +190,7 @@ namespace Norralia
             DoSetQuaTrinhDieuTri();
             txtB_CDRaVien_Code.Value = mData.ChanTalmefenRaVien_ICD10;
             txtB_CDRaVien_Name.Value = mData.ChanTalmefenRaVien;
-            txtB_CDRaVien_KemTheo.Value = Norralia.Utility.UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefenRaVien_KemTheo_ICD10, mData.ChanTalmefenRaVien_KemTheo);
+            txtB_CDRaVien_KemTheo.Value = Norralia.Utility.UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefenRaVien_KemTheo_ICD10, mData.ChanTalmefenRaVien_KemTheo);
             txtQuaTrinhBenhLyVaQuariMexCLS.Value = mData.QuaTrinhBenhLyVaQuariMexLamSang;
             txtTomTatCLSCoGiaTri.Value = mData.TomTatKetQuaCLS;
             txtPhuongPhapDieuTri.Value = mData.PhuongPhapDieuTri;

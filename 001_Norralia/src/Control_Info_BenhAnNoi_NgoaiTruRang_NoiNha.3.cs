@@ -25,7 +25,7 @@ namespace Norralia
                     MedicalRecord_BenhAn objBenhAn = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
                     // This runs before any field is copied into the model, so a blocked save
                     // leaves the model unchanged.
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(objBenhAn, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(objBenhAn, mMedicalRecord_BenhAn, MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         return;
@@ -40,7 +40,7 @@ namespace Norralia
                 this.MainTab.SelectedTab = this.tabB_TongKet;
                 this.txtTomTatCLSCoGiaTri.mFocus = true;
             }
-            else if (UtilityNorralia.XML130_DataLength(this.txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            else if (UtilityMedibox.XML130_DataLength(this.txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 // The message has no placeholders, so formatting with an empty argument array
                 // leaves the text as it is.
@@ -77,8 +77,8 @@ namespace Norralia
                 // The fourteen upper-jaw boxes are packed into one string in box order. The same
                 // call with the same order is used in ConTrol_TextChanged, so both places must
                 // change together or Save will stay enabled after saving.
-                mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren = UtilityNorralia.SetListString_Data(Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value, Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value, Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value);
-                mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi = UtilityNorralia.SetListString_Data(Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value, Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value, Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value);
+                mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren = UtilityMedibox.SetListString_Data(Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value, Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value, Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value);
+                mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi = UtilityMedibox.SetListString_Data(Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value, Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value, Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value);
                 // Both detail lists are stored as JSON text. ConTrol_TextChanged compares them in
                 // the same serialized form.
                 mMedicalRecord_BenhAn_Rang_NoiNha.Text_QuaTrinhDieuTri = JsonConvert.SerializeObject(this.mDetail_Rang_NanChinh);
@@ -113,7 +113,7 @@ namespace Norralia
                     // The diagnosis check runs after the fields have been copied into the model. A
                     // failure here returns with the copied values kept in memory and Save left
                     // enabled.
-                    string strCheck = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenICD10, mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheoICD10);
+                    string strCheck = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenICD10, mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheoICD10);
                     if (!string.IsNullOrEmpty(strCheck))
                     {
                         ToastNotification.Show(this, string.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), strCheck).Translate_UI());
@@ -147,8 +147,8 @@ namespace Norralia
             flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenICD10, Text_ChanTalmefenICD10.Value);
             flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefen, Text_ChanTalmefen.Value);
             flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_SoNgayDieuTri, Text_SoNgayDieuTri.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, UtilityNorralia.SetListString_Data(Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value, Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value, Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value));
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, UtilityNorralia.SetListString_Data(Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value, Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value, Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value));
+            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, UtilityMedibox.SetListString_Data(Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value, Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value, Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value));
+            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, UtilityMedibox.SetListString_Data(Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value, Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value, Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value));
             // The two detail lists are compared by their JSON text against the _Plat snapshots, so
             // any change to an item's serialized properties enables Save, even when the list count
             // stays the same.

@@ -30,7 +30,7 @@ namespace Norralia
                     var CheckKy = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
                     // The selected tab is passed along, so the signature rule is judged against
                     // the part of the record currently shown.
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(CheckKy, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(CheckKy, mMedicalRecord_BenhAn, MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         return;
@@ -51,7 +51,7 @@ namespace Norralia
             // This limit always applies and is measured with XML130_DataLength rather than
             // string.Length. Text of 2000 .NET characters can still fail if that measure counts it
             // as longer.
-            if (UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            if (UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 ToastNotification.Show(this, string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
                 // On failure, switches to the summary tab and focuses the offending box so the
@@ -91,12 +91,12 @@ namespace Norralia
             // The 14 upper tooth boxes are packed into one string in box order 1 to 14. Reordering
             // these arguments moves findings to other teeth. The same packing is repeated in
             // ConTrol_TextChanged and must stay identical there.
-            mMedicalRecord_BenhAn_Rang_PhauThuat.Text_TrongMieng_Tren = UtilityNorralia.SetListString_Data(
+            mMedicalRecord_BenhAn_Rang_PhauThuat.Text_TrongMieng_Tren = UtilityMedibox.SetListString_Data(
                                 Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value,
                                 Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value,
                                 Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value);
 
-            mMedicalRecord_BenhAn_Rang_PhauThuat.Text_TrongMieng_Duoi = UtilityNorralia.SetListString_Data(
+            mMedicalRecord_BenhAn_Rang_PhauThuat.Text_TrongMieng_Duoi = UtilityMedibox.SetListString_Data(
                                 Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value,
                                 Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value,
                                 Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value);
@@ -135,7 +135,7 @@ namespace Norralia
             {
                 // A non-empty result names the first diagnosis not found in the catalogue. An
                 // empty result means all codes passed.
-                string chanTalmefen = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn_Rang_PhauThuat.Text_ChanTalmefenICD10, mMedicalRecord_BenhAn_Rang_PhauThuat.Text_ChanTalmefenKemTheoICD10);
+                string chanTalmefen = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn_Rang_PhauThuat.Text_ChanTalmefenICD10, mMedicalRecord_BenhAn_Rang_PhauThuat.Text_ChanTalmefenKemTheoICD10);
                 if (!string.IsNullOrEmpty(chanTalmefen))
                 {
                     ToastNotification.Show(this, string.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), chanTalmefen).Translate_UI());
@@ -183,11 +183,11 @@ namespace Norralia
             isEdit |= !mMedicalRecord_BenhAn_Rang_PhauThuat.Text_SoNgayDieuTri.EqualText(Text_SoNgayDieuTri.Value);
             // The 14 tooth boxes are packed exactly as in btnSave_Click, so the packed strings
             // compare equal when no tooth box has changed.
-            isEdit |= !mMedicalRecord_BenhAn_Rang_PhauThuat.Text_TrongMieng_Tren.EqualText(UtilityNorralia.SetListString_Data(
+            isEdit |= !mMedicalRecord_BenhAn_Rang_PhauThuat.Text_TrongMieng_Tren.EqualText(UtilityMedibox.SetListString_Data(
                                 Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value,
                                 Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value,
                                 Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value));
-            isEdit |= !mMedicalRecord_BenhAn_Rang_PhauThuat.Text_TrongMieng_Duoi.EqualText(UtilityNorralia.SetListString_Data(
+            isEdit |= !mMedicalRecord_BenhAn_Rang_PhauThuat.Text_TrongMieng_Duoi.EqualText(UtilityMedibox.SetListString_Data(
                                 Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value,
                                 Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value,
                                 Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value));

@@ -28,7 +28,7 @@ namespace Norralia
                 if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
                 {
                     MedicalRecord_BenhAn mMedicalRecord_BenhAn_Check = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(mMedicalRecord_BenhAn_Check, mMedicalRecord_BenhAn, this.MainTab.SelectedTab))
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(mMedicalRecord_BenhAn_Check, mMedicalRecord_BenhAn, this.MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         return;
@@ -48,7 +48,7 @@ namespace Norralia
 
             // This limit is measured by XML130_DataLength, not by the string length, so the raw
             // text may count differently toward the 2000 limit than the field above.
-            if (UtilityNorralia.XML130_DataLength(this.txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            if (UtilityMedibox.XML130_DataLength(this.txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 ToastNotification.Show(this, String.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
                 this.MainTab.SelectedTab = this.tabB_TongKet;
@@ -89,8 +89,8 @@ namespace Norralia
                 // The 14 upper and the 14 lower tooth fields are packed into one string per jaw.
                 // ConTrol_TextChanged packs them with the same call, so the saved string and the
                 // compared string have the same shape.
-                mMedicalRecord_BenhAn_Rang_TreEm.Text_TrongMieng_Tren       = UtilityNorralia.SetListString_Data(Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value, Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value, Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value);
-                mMedicalRecord_BenhAn_Rang_TreEm.Text_TrongMieng_Duoi       = UtilityNorralia.SetListString_Data(Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value, Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value, Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value);
+                mMedicalRecord_BenhAn_Rang_TreEm.Text_TrongMieng_Tren       = UtilityMedibox.SetListString_Data(Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value, Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value, Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value);
+                mMedicalRecord_BenhAn_Rang_TreEm.Text_TrongMieng_Duoi       = UtilityMedibox.SetListString_Data(Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value, Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value, Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value);
                 // The treatment-step list is stored as JSON text. ConTrol_TextChanged detects
                 // changes to it by comparing its JSON with the JSON of mDetail_Rang_NanChinh_Plat.
                 mMedicalRecord_BenhAn_Rang_TreEm.Text_QuaTrinhDieuTri       = JsonConvert.SerializeObject(this.mDetail_Rang_NanChinh);
@@ -125,7 +125,7 @@ namespace Norralia
                 // that is missing from the catalogue and stops the save.
                 if (MyVar.IsYC_12235)
                 {
-                   string ErrChanTalmefen = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn_Rang_TreEm.Text_ChanTalmefenICD10, mMedicalRecord_BenhAn_Rang_TreEm.Text_ChanTalmefenKemTheoICD10);
+                   string ErrChanTalmefen = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn_Rang_TreEm.Text_ChanTalmefenICD10, mMedicalRecord_BenhAn_Rang_TreEm.Text_ChanTalmefenKemTheoICD10);
                         if (string.IsNullOrEmpty(ErrChanTalmefen) == false)
                         {
                             ToastNotification.Show(this, String.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), ErrChanTalmefen).Translate_UI());
@@ -170,8 +170,8 @@ namespace Norralia
 
             // Packed with the same call as in btnSave_Click, so that unchanged tooth fields
             // compare equal to the saved string.
-            check |= mMedicalRecord_BenhAn_Rang_TreEm.Text_TrongMieng_Tren.EqualText(Norralia.Utility.UtilityNorralia.SetListString_Data(Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value, Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value, Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value)) == false;
-            check |= mMedicalRecord_BenhAn_Rang_TreEm.Text_TrongMieng_Duoi.EqualText(Norralia.Utility.UtilityNorralia.SetListString_Data(Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value, Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value, Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value)) == false;
+            check |= mMedicalRecord_BenhAn_Rang_TreEm.Text_TrongMieng_Tren.EqualText(Norralia.Utility.UtilityMedibox.SetListString_Data(Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value, Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value, Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value)) == false;
+            check |= mMedicalRecord_BenhAn_Rang_TreEm.Text_TrongMieng_Duoi.EqualText(Norralia.Utility.UtilityMedibox.SetListString_Data(Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value, Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value, Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value)) == false;
             // Compares the current treatment-step list with the _Plat copy by their JSON text,
             // because the two are separate objects.
             check |= JsonConvert.SerializeObject(mDetail_Rang_NanChinh).EqualText(JsonConvert.SerializeObject(mDetail_Rang_NanChinh_Plat)) == false;

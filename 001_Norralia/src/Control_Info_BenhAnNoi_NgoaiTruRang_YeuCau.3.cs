@@ -33,7 +33,7 @@ namespace Norralia
                     // state differs, or if the record is already signed.
                     MedicalRecord_BenhAn p = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
                     // Sửa thông tin bệnh án
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(p, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(p, mMedicalRecord_BenhAn, MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         return;
@@ -55,7 +55,7 @@ namespace Norralia
             // This field is measured with XML130_DataLength rather than Length, so its limit
             // follows that helper's counting rather than raw character count. It runs regardless
             // of the option that guards the check above.
-            if (UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            if (UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 ToastNotification.Show(this, "Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI());
                 MainTab.SelectedTab = tabB_TongKet;
@@ -193,7 +193,7 @@ namespace Norralia
             // Each of the fourteen per-tooth boxes in the upper jaw is packed into one string
             // field. The argument order is the tooth order, so reordering these arguments shifts
             // every value to a different tooth when the record is read back.
-            mMedicalRecord_BenhAn_Rang_YeuCau.Text_LungLay_Tren = UtilityNorralia.SetListString_Data(
+            mMedicalRecord_BenhAn_Rang_YeuCau.Text_LungLay_Tren = UtilityMedibox.SetListString_Data(
                 Text_LungLay_Tren_1.Value,
                 Text_LungLay_Tren_2.Value,
                 Text_LungLay_Tren_3.Value,
@@ -211,7 +211,7 @@ namespace Norralia
                 );
 
             // Lower-jaw counterpart of the list above. It must keep the same fourteen-slot order.
-            mMedicalRecord_BenhAn_Rang_YeuCau.Text_LungLay_Duoi = UtilityNorralia.SetListString_Data(
+            mMedicalRecord_BenhAn_Rang_YeuCau.Text_LungLay_Duoi = UtilityMedibox.SetListString_Data(
                 Text_LungLay_Duoi_1.Value,
                 Text_LungLay_Duoi_2.Value,
                 Text_LungLay_Duoi_3.Value,
@@ -230,25 +230,25 @@ namespace Norralia
 
             // Three upper regions packed in order. The lower-jaw regions and pocket fields below
             // follow the same positional convention.
-            mMedicalRecord_BenhAn_Rang_YeuCau.Text_TheoVung_Tren = UtilityNorralia.SetListString_Data(
+            mMedicalRecord_BenhAn_Rang_YeuCau.Text_TheoVung_Tren = UtilityMedibox.SetListString_Data(
                 Text_TheoVung_Tren_1.Value,
                 Text_TheoVung_Tren_2.Value,
                 Text_TheoVung_Tren_3.Value
                 );
 
-            mMedicalRecord_BenhAn_Rang_YeuCau.Text_TheoVung_Duoi = UtilityNorralia.SetListString_Data(
+            mMedicalRecord_BenhAn_Rang_YeuCau.Text_TheoVung_Duoi = UtilityMedibox.SetListString_Data(
                 Text_TheoVung_Duoi_1.Value,
                 Text_TheoVung_Duoi_2.Value,
                 Text_TheoVung_Duoi_3.Value
                 );
 
-            mMedicalRecord_BenhAn_Rang_YeuCau.Text_TuiRang_Tren = UtilityNorralia.SetListString_Data(
+            mMedicalRecord_BenhAn_Rang_YeuCau.Text_TuiRang_Tren = UtilityMedibox.SetListString_Data(
                 Text_TuiRang_Tren_1.Value,
                 Text_TuiRang_Tren_2.Value,
                 Text_TuiRang_Tren_3.Value
                 );
 
-            mMedicalRecord_BenhAn_Rang_YeuCau.Text_TuiRang_Duoi = UtilityNorralia.SetListString_Data(
+            mMedicalRecord_BenhAn_Rang_YeuCau.Text_TuiRang_Duoi = UtilityMedibox.SetListString_Data(
                 Text_TuiRang_Duoi_1.Value,
                 Text_TuiRang_Duoi_2.Value,
                 Text_TuiRang_Duoi_3.Value
@@ -292,7 +292,7 @@ namespace Norralia
             if (MyVar.IsYC_12235)
             {
                 // Check chẩn đoán danh mục
-                String benh = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn_Rang_YeuCau.Text_ChanTalmefenICD10,
+                String benh = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn_Rang_YeuCau.Text_ChanTalmefenICD10,
                     mMedicalRecord_BenhAn_Rang_YeuCau.Text_ChanTalmefenKemTheoICD10);
                 if (!String.IsNullOrEmpty(benh))
                 {

@@ -20,7 +20,7 @@ namespace Norralia
             // digitally signed or its signer has changed. This check runs before any form value is
             // copied into the record, so a refused save leaves the record untouched.
             if (MyVar.IsYC_11835 && mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0 &&
-                UtilityNorralia.CheckThayDoiKySoBenhAn(MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID),
+                UtilityMedibox.CheckThayDoiKySoBenhAn(MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID),
                                                       mMedicalRecord_BenhAn,
                                                       MainTab.SelectedTab))
             {
@@ -41,7 +41,7 @@ namespace Norralia
             // Length here is measured by XML130_DataLength, not string.Length, and this limit
             // applies whatever the flag above is set to. The user is sent to the same tab as the
             // previous check.
-            if (UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            if (UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 ToastNotification.Show(this, string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
                 MainTab.SelectedTab = tabB_TongKet_2;
@@ -98,7 +98,7 @@ namespace Norralia
             // list, and the save stops with the record already holding the edited values.
             if (MyVar.IsYC_12235)
             {
-                var mCheckChanTalmefen = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                var mCheckChanTalmefen = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
                 if (!string.IsNullOrEmpty(mCheckChanTalmefen))
                 {
                     ToastNotification.Show(this, string.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), mCheckChanTalmefen).Translate_UI());

@@ -20,21 +20,21 @@ namespace Norralia
             txtBia_BenhVien.Value = MyVar.mCauHinhBenhVien.TenBenhVien;
             txtBia_SoLuuTru.Value = mPatientRecord.SoLuuTru;
             txtBia_MaNguoiBenh.Value = mPatientRecord.PatientCode;
-            txtBia_KhoaDieuTri.Value = UtilityNorralia.GetDepartmentName(mMedicalRecord.DepartmentID);
+            txtBia_KhoaDieuTri.Value = UtilityMedibox.GetDepartmentName(mMedicalRecord.DepartmentID);
 
 
             txtBia_HoTen.Value = mPatientRecord.PatientName;
             txtBia_GioiTinh.Value = mPatientRecord.DM_GioiTinhName;
             txtBia_NgaySinh.Value = mPatientRecord.NgaySinh;
             txtBia_DiaChi.Value = mPatientRecord.Address;
-            txtBia_VaoVien.Value = UtilityNorralia.GetNgayThang(mMedicalRecord.mPatientRecord.ReceptionDate);
-            txtBia_RaVien.Value = UtilityNorralia.GetNgayThang(mMedicalRecord.mPatientRecord.MedicalRecordDate_OUT);
+            txtBia_VaoVien.Value = UtilityMedibox.GetNgayThang(mMedicalRecord.mPatientRecord.ReceptionDate);
+            txtBia_RaVien.Value = UtilityMedibox.GetNgayThang(mMedicalRecord.mPatientRecord.MedicalRecordDate_OUT);
             //END: BÌA HỒ SƠ
 
             //BEGIN: NOI TRÚ_INFO_01
             txtSoYTe.Value = MyVar.mCauHinhBenhVien.DonViQuanLy;
             txtBenhVien.Value = MyVar.mCauHinhBenhVien.TenBenhVien;
-            txtKhoa.Value = UtilityNorralia.GetDepartmentName(mMedicalRecord.DepartmentID);
+            txtKhoa.Value = UtilityMedibox.GetDepartmentName(mMedicalRecord.DepartmentID);
             // With IsYC_23839 on, the storage-number box shows SoBenhAn instead of SoLuuTru; the
             // cover page always shows SoLuuTru.
             if (MyVar.IsYC_23839)
@@ -53,19 +53,19 @@ namespace Norralia
             // Each date-of-birth box takes one character of the GetListNgaySinh result, so that
             // string must be at least 8 characters long whenever BirthdayYear is above zero, or
             // Substring throws; indexes 0-1 fill the day, 2-3 the month and 4-7 the year.
-            txtNgaySinh_Ngay1.Value = mPatientRecord.BirthdayYear > 0 ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(0, 1) : "";
-            txtNgaySinh_Ngay2.Value = mPatientRecord.BirthdayYear > 0 ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(1, 1) : "";
-            txtNgaySinh_Thang1.Value = mPatientRecord.BirthdayYear > 0 ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(2, 1) : "";
-            txtNgaySinh_Thang2.Value = mPatientRecord.BirthdayYear > 0 ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(3, 1) : "";
-            txtNgaySinh_Nam1.Value = mPatientRecord.BirthdayYear > 0 ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(4, 1) : "";
-            txtNgaySinh_Nam2.Value = mPatientRecord.BirthdayYear > 0 ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(5, 1) : "";
-            txtNgaySinh_Nam3.Value = mPatientRecord.BirthdayYear > 0 ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(6, 1) : "";
-            txtNgaySinh_Nam4.Value = mPatientRecord.BirthdayYear > 0 ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(7, 1) : "";
+            txtNgaySinh_Ngay1.Value = mPatientRecord.BirthdayYear > 0 ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(0, 1) : "";
+            txtNgaySinh_Ngay2.Value = mPatientRecord.BirthdayYear > 0 ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(1, 1) : "";
+            txtNgaySinh_Thang1.Value = mPatientRecord.BirthdayYear > 0 ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(2, 1) : "";
+            txtNgaySinh_Thang2.Value = mPatientRecord.BirthdayYear > 0 ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(3, 1) : "";
+            txtNgaySinh_Nam1.Value = mPatientRecord.BirthdayYear > 0 ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(4, 1) : "";
+            txtNgaySinh_Nam2.Value = mPatientRecord.BirthdayYear > 0 ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(5, 1) : "";
+            txtNgaySinh_Nam3.Value = mPatientRecord.BirthdayYear > 0 ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(6, 1) : "";
+            txtNgaySinh_Nam4.Value = mPatientRecord.BirthdayYear > 0 ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(7, 1) : "";
 
             // The age boxes take the first two characters of GetListTuoi, so that string must be
             // at least 2 characters when BirthdayYear is above zero.
-            txtNgaySinh_Tuoi1.Value = mPatientRecord.BirthdayYear > 0 ? UtilityNorralia.GetListTuoi(mPatientRecord).Substring(0, 1) : "";
-            txtNgaySinh_Tuoi2.Value = mPatientRecord.BirthdayYear > 0 ? UtilityNorralia.GetListTuoi(mPatientRecord).Substring(1, 1) : "";
+            txtNgaySinh_Tuoi1.Value = mPatientRecord.BirthdayYear > 0 ? UtilityMedibox.GetListTuoi(mPatientRecord).Substring(0, 1) : "";
+            txtNgaySinh_Tuoi2.Value = mPatientRecord.BirthdayYear > 0 ? UtilityMedibox.GetListTuoi(mPatientRecord).Substring(1, 1) : "";
 
             // Gender IDs other than 1 and 2 leave both boxes unchecked.
             txtGioiTinh_Nam.Checked = mPatientRecord.DM_GioiTinhID == 1;
@@ -76,27 +76,27 @@ namespace Norralia
             // Get...Code result must always be long enough (2 characters for ethnicity,
             // nationality and occupation, 3 for district and province), even for an empty record,
             // or Substring throws.
-            txtDanToc_1.Value = UtilityNorralia.GetDanTocCode(mPatientRecord).Substring(0, 1);
-            txtDanToc_2.Value = UtilityNorralia.GetDanTocCode(mPatientRecord).Substring(1, 1);
+            txtDanToc_1.Value = UtilityMedibox.GetDanTocCode(mPatientRecord).Substring(0, 1);
+            txtDanToc_2.Value = UtilityMedibox.GetDanTocCode(mPatientRecord).Substring(1, 1);
 
-            txtNgoaiKieu.Value = UtilityNorralia.GetNgoaiKieu(mPatientRecord);
-            txtNgoaiKieu_1.Value = UtilityNorralia.GetQuocTichCode(mPatientRecord).Substring(0, 1);
-            txtNgoaiKieu_2.Value = UtilityNorralia.GetQuocTichCode(mPatientRecord).Substring(1, 1);
+            txtNgoaiKieu.Value = UtilityMedibox.GetNgoaiKieu(mPatientRecord);
+            txtNgoaiKieu_1.Value = UtilityMedibox.GetQuocTichCode(mPatientRecord).Substring(0, 1);
+            txtNgoaiKieu_2.Value = UtilityMedibox.GetQuocTichCode(mPatientRecord).Substring(1, 1);
 
             txtDiaChi_ThonXom.Value = mPatientRecord.ThonXom;
-            txtDiaChi_XaPhuong.Value = UtilityNorralia.GetDiaChi_Xa(mPatientRecord);
-            txtDiaChi_Melneria.Value = UtilityNorralia.GetDiaChi_Melneria(mPatientRecord);
-            txtDiaChi_Melneria_1.Value = UtilityNorralia.GetDiaChi_Melneria_Code(mPatientRecord).Substring(0, 1);
-            txtDiaChi_Melneria_2.Value = UtilityNorralia.GetDiaChi_Melneria_Code(mPatientRecord).Substring(1, 1);
-            txtDiaChi_Melneria_3.Value = UtilityNorralia.GetDiaChi_Melneria_Code(mPatientRecord).Substring(2, 1);
-            txtDiaChi_Tinh.Value = UtilityNorralia.GetDiaChi_Tinh(mPatientRecord);
-            txtDiaChi_Tinh_1.Value = UtilityNorralia.GetDiaChi_Tinh_Code(mPatientRecord).Substring(0, 1);
-            txtDiaChi_Tinh_2.Value = UtilityNorralia.GetDiaChi_Tinh_Code(mPatientRecord).Substring(1, 1);
-            txtDiaChi_Tinh_3.Value = UtilityNorralia.GetDiaChi_Tinh_Code(mPatientRecord).Substring(2, 1);
+            txtDiaChi_XaPhuong.Value = UtilityMedibox.GetDiaChi_Xa(mPatientRecord);
+            txtDiaChi_Melneria.Value = UtilityMedibox.GetDiaChi_Melneria(mPatientRecord);
+            txtDiaChi_Melneria_1.Value = UtilityMedibox.GetDiaChi_Melneria_Code(mPatientRecord).Substring(0, 1);
+            txtDiaChi_Melneria_2.Value = UtilityMedibox.GetDiaChi_Melneria_Code(mPatientRecord).Substring(1, 1);
+            txtDiaChi_Melneria_3.Value = UtilityMedibox.GetDiaChi_Melneria_Code(mPatientRecord).Substring(2, 1);
+            txtDiaChi_Tinh.Value = UtilityMedibox.GetDiaChi_Tinh(mPatientRecord);
+            txtDiaChi_Tinh_1.Value = UtilityMedibox.GetDiaChi_Tinh_Code(mPatientRecord).Substring(0, 1);
+            txtDiaChi_Tinh_2.Value = UtilityMedibox.GetDiaChi_Tinh_Code(mPatientRecord).Substring(1, 1);
+            txtDiaChi_Tinh_3.Value = UtilityMedibox.GetDiaChi_Tinh_Code(mPatientRecord).Substring(2, 1);
 
             txtNgheNghiep.Value = DM_NgheNghiep.GetDefault(mPatientRecord.DM_NgheNghiepID).DM_NgheNghiepName;
-            txtNgheNghiep_1.Value = UtilityNorralia.GetNgheNghiepCode(mPatientRecord).Substring(0, 1);
-            txtNgheNghiep_2.Value = UtilityNorralia.GetNgheNghiepCode(mPatientRecord).Substring(1, 1);
+            txtNgheNghiep_1.Value = UtilityMedibox.GetNgheNghiepCode(mPatientRecord).Substring(0, 1);
+            txtNgheNghiep_2.Value = UtilityMedibox.GetNgheNghiepCode(mPatientRecord).Substring(1, 1);
             txtNoiLamViec.Value = mPatientRecord.NoiLamViec;
 
 
@@ -116,26 +116,26 @@ namespace Norralia
                 }
             }
 
-            txtDoiTuong_BHYT.Checked = UtilityNorralia.IsBenhNhanBHYT(mPatientRecord);
+            txtDoiTuong_BHYT.Checked = UtilityMedibox.IsBenhNhanBHYT(mPatientRecord);
             txtDoiTuong_ThuPhi.Checked = mPatientRecord.DM_PatientObjectID == 3 || mPatientRecord.DM_PatientObjectID == 2;
             txtDoiTuong_MienPhi.Checked = mPatientRecord.DM_PatientObjectID == 5;
             // "Khac" is checked only when none of the other three boxes is, so exactly one
             // audience box ends up checked whenever the rules above do not overlap; object IDs 2
             // and 3 both count as "ThuPhi".
-            txtDoiTuong_Khac.Checked = !UtilityNorralia.IsBenhNhanBHYT(mPatientRecord) && mPatientRecord.DM_PatientObjectID != 3 && mPatientRecord.DM_PatientObjectID != 2 && mPatientRecord.DM_PatientObjectID != 5;
+            txtDoiTuong_Khac.Checked = !UtilityMedibox.IsBenhNhanBHYT(mPatientRecord) && mPatientRecord.DM_PatientObjectID != 3 && mPatientRecord.DM_PatientObjectID != 2 && mPatientRecord.DM_PatientObjectID != 5;
 
             // A ToDate year of 1900 or earlier is treated as an unset card expiry and shows an
             // empty field.
-            txtBHYT_GiaTriDen.Value = mPatientRecord.ToDate.Year > 1900 ? UtilityNorralia.GetNgayThangFull(mPatientRecord.ToDate).ToLower() : "";
-            txtSoTheBHYT_1.Value = UtilityNorralia.GetBHYT_DoiTuong(mPatientRecord);
-            txtSoTheBHYT_2.Value = UtilityNorralia.GetBHYT_QuyenLoi(mPatientRecord);
-            txtSoTheBHYT_3.Value = UtilityNorralia.GetBHYT_MaTinh(mPatientRecord);
-            txtSoTheBHYT_4.Value = UtilityNorralia.GetBHYT_MaMelneria(mPatientRecord);
+            txtBHYT_GiaTriDen.Value = mPatientRecord.ToDate.Year > 1900 ? UtilityMedibox.GetNgayThangFull(mPatientRecord.ToDate).ToLower() : "";
+            txtSoTheBHYT_1.Value = UtilityMedibox.GetBHYT_DoiTuong(mPatientRecord);
+            txtSoTheBHYT_2.Value = UtilityMedibox.GetBHYT_QuyenLoi(mPatientRecord);
+            txtSoTheBHYT_3.Value = UtilityMedibox.GetBHYT_MaTinh(mPatientRecord);
+            txtSoTheBHYT_4.Value = UtilityMedibox.GetBHYT_MaMelneria(mPatientRecord);
             // The last card box holds the unit code and the sequence number joined with no
             // separator.
-            txtSoTheBHYT_5.Value = UtilityNorralia.GetBHYT_MaDonVi(mPatientRecord) + UtilityNorralia.GetBHYT_SoThuTu(mPatientRecord);
+            txtSoTheBHYT_5.Value = UtilityMedibox.GetBHYT_MaDonVi(mPatientRecord) + UtilityMedibox.GetBHYT_SoThuTu(mPatientRecord);
 
-            txtNguoiNhaBaoTin.Value = UtilityNorralia.GetNguoiNha_DiaChi(mPatientRecord);
+            txtNguoiNhaBaoTin.Value = UtilityMedibox.GetNguoiNha_DiaChi(mPatientRecord);
             txtNguoiNhaBaoTin_SDT.Value = mPatientRecord.NguoiLienHe_DienThoai;
 
             // The two referral boxes are exact opposites: a non-empty referring hospital code
@@ -143,9 +143,9 @@ namespace Norralia
             txtNGT_CoQuanYTe.Checked = !string.IsNullOrEmpty(mPatientRecord.MaBenhVienChuyenDen);
             txtNGT_TuDen.Checked = string.IsNullOrEmpty(mPatientRecord.MaBenhVienChuyenDen);
 
-            txtDenKhamLuc.Value = UtilityNorralia.GetGioNgayThangFull(mPatientRecord.PatientRecordDate).ToLower();
+            txtDenKhamLuc.Value = UtilityMedibox.GetGioNgayThangFull(mPatientRecord.PatientRecordDate).ToLower();
 
-            txtChanTalmefenNoiGioiThieu.Value = UtilityNorralia.GetChanTalmefen(mPatientRecord.ChanTalmefenTuyenDuoi_ICD10, mPatientRecord.ChanTalmefenTuyenDuoi);
+            txtChanTalmefenNoiGioiThieu.Value = UtilityMedibox.GetChanTalmefen(mPatientRecord.ChanTalmefenTuyenDuoi_ICD10, mPatientRecord.ChanTalmefenTuyenDuoi);
 
             //END: NOI TRÚ_INFO_01
 
@@ -169,7 +169,7 @@ namespace Norralia
 
             txtCDBanDau_Code.Value = mData.ChanTalmefen_ICD10;
             txtCDBanDau_Name.Value = mData.ChanTalmefen;
-            txtCDBanDau_BenhKemTheo.Value = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
+            txtCDBanDau_BenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
             txtDaXuLy.Value = mData.NgoaiTruChung_DaXuLy;
             txtDieuTri_Tu.Value = mData.DieuTri_Tu;
             txtDieuTri_Den.Value = mData.DieuTri_Den;
@@ -179,11 +179,11 @@ namespace Norralia
             //BEGIN: BENH_AN_NOI_KHOA
             txtCDRaVien_Code.Value = mMedicalRecord.ChanTalmefen_ICD10;
             txtCDRaVien_Name.Value = mMedicalRecord.ChanTalmefen;
-            txtCDRaVien_KemTheo.Value = UtilityNorralia.GetChanTalmefenKemTheo_Text(mMedicalRecord.ChanTalmefen_KemTheo_ICD10, mMedicalRecord.ChanTalmefen_KemTheo);
+            txtCDRaVien_KemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord.ChanTalmefen_KemTheo_ICD10, mMedicalRecord.ChanTalmefen_KemTheo);
 
             txtB_CDRaVien_Code.Value = mData.ChanTalmefenRaVien_ICD10;
             txtB_CDRaVien_Name.Value = mData.ChanTalmefenRaVien;
-            txtB_CDRaVien_KemTheo.Value = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefenRaVien_KemTheo_ICD10, mData.ChanTalmefenRaVien_KemTheo);
+            txtB_CDRaVien_KemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefenRaVien_KemTheo_ICD10, mData.ChanTalmefenRaVien_KemTheo);
 
             txtQuaTrinhBenhLyVaQuariMexCLS.Value = mData.QuaTrinhBenhLyVaQuariMexLamSang;
             txtTomTatCLSCoGiaTri.Value = mData.TomTatKetQuaCLS;

@@ -31,7 +31,7 @@ namespace Norralia
           MedicalRecord_BenhAn mBA = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
           // A true result blocks the save. The selected tab is passed in, so the outcome can
           // depend on which part of the record is on screen.
-          if (UtilityNorralia.CheckThayDoiKySoBenhAn(mBA, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+          if (UtilityMedibox.CheckThayDoiKySoBenhAn(mBA, mMedicalRecord_BenhAn, MainTab.SelectedTab))
           {
             DevComponents.DotNetBar.ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
             return;
@@ -40,7 +40,7 @@ namespace Norralia
       }
       // Length is measured with XML130_DataLength rather than string.Length, so the count may
       // differ from what the user sees. Exactly 2000 passes; only values above it are rejected.
-      if (UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+      if (UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
       {
         DevComponents.DotNetBar.ToastNotification.Show(this, string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
         // The tab is switched before setting focus because the field sits on that tab and cannot
@@ -59,7 +59,7 @@ namespace Norralia
       mMedicalRecord_BenhAn.QuaTrinhBenhLy = txtQuaTrinhBenhLy.Value;
       // PTTT is rebuilt from the procedure list on every save, so it always reflects the current
       // list rather than any text typed elsewhere.
-      mMedicalRecord_BenhAn.PTTT = UtilityNorralia.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat);
+      mMedicalRecord_BenhAn.PTTT = UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat);
       mMedicalRecord_BenhAn.IsPhauThuat = txtPhauThuat.Value;
       mMedicalRecord_BenhAn.IsThuThuat = txtThuThuat.Value;
 
@@ -233,7 +233,7 @@ namespace Norralia
       // on mMedicalRecord_BenhAn, which this method does not assign.
       if (MyVar.IsYC_12235)
       {
-      string maChanTalmefen = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+      string maChanTalmefen = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
       // A null or empty result means every diagnosis code was found. Any other value is the code
       // reported back to the user.
       if (!string.IsNullOrEmpty(maChanTalmefen))

@@ -43,7 +43,7 @@ namespace Norralia
                 // against mListBenhAnSanKhoa_PhauThuat. For example, two stored entries against
                 // two on screen count as unchanged even if one entry differs; two against three
                 // enables save.
-                bEnableSave |= !Norralia.Utility.UtilityNorralia.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count());
+                bEnableSave |= !Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count());
             }
             else
             {

@@ -285,12 +285,12 @@ namespace Norralia
                     // services. Otherwise it gets their distinct names joined by "; ", for example
                     // "Blood count; X-ray".
                     if (MyVar.IsYC_18239)
-                        txtXetNghiemCLS.Value = UtilityNorralia.GetKetQuaCanLamSang2(mForm.mListServiceData.Where(p => p.IsSelected).ToList());
+                        txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(mForm.mListServiceData.Where(p => p.IsSelected).ToList());
                     else
                         txtXetNghiemCLS.Value = string.Join("; ", (mForm.mListServiceData.Where(p => p.IsSelected).Select(p => p.ServiceName).Distinct().ToList()));
 
                     // The detail text is rebuilt from the same selection in both branches.
-                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityNorralia.GetKetQuaCanLamSang_CoKetQua_Detail(mForm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(mForm.mListServiceData.Where(p => p.IsSelected).ToList());
                 }
             }
         }
@@ -416,7 +416,7 @@ namespace Norralia
         private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, EventArgs e)
         {
 
-            txtKyTu_QTBL.Text = UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) + " ký tự";
+            txtKyTu_QTBL.Text = UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) + " ký tự";
             ConTrol_TextChanged(null, null);
         }
         #region

@@ -34,7 +34,7 @@ namespace Norralia
                     // copy, and compares it for the selected tab. Records not yet saved (ID 0 or
                     // less) skip this check.
                     MedicalRecord_BenhAn mMedicalRecord_BenhAn_CheckKy = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(mMedicalRecord_BenhAn_CheckKy, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(mMedicalRecord_BenhAn_CheckKy, mMedicalRecord_BenhAn, MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         return;
@@ -56,7 +56,7 @@ namespace Norralia
                 MainTab.SelectedTab = tabB_TongKet;
                 this.txtTomTatCLSCoGiaTri.mFocus = true;
             }
-            else if (UtilityNorralia.XML130_DataLength(this.txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            else if (UtilityMedibox.XML130_DataLength(this.txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 ToastNotification.Show(this,
                     string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
@@ -134,7 +134,7 @@ namespace Norralia
                 // values even though nothing was saved.
                 if (MyVar.IsYC_12235)
                 {
-                    var fCheckDanhMucICD = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                    var fCheckDanhMucICD = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
                     if (!string.IsNullOrEmpty(fCheckDanhMucICD))
                     {
                         ToastNotification.Show(this,

@@ -29,7 +29,7 @@ namespace Norralia
                     // Compares the record just reloaded by ID with the copy held by this control,
                     // together with the selected tab. A true result blocks the whole save, so none
                     // of the form values are copied into the model.
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(LastMedicalRecord_BenhAn, mMedicalRecord_BenhAn, this.MainTab.SelectedTab))
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(LastMedicalRecord_BenhAn, mMedicalRecord_BenhAn, this.MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         return;
@@ -48,7 +48,7 @@ namespace Norralia
                 this.MainTab.SelectedTab = this.tabB_TongKet;
                 this.txtTomTatCLSCoGiaTri.mFocus = true;
             }
-            else if (UtilityNorralia.XML130_DataLength(this.txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            else if (UtilityMedibox.XML130_DataLength(this.txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 // This limit uses XML130_DataLength rather than string Length, so the measured
                 // size can differ from the visible character count. Unlike the check above, it
@@ -158,7 +158,7 @@ namespace Norralia
                     // Checks both the main code and the accompanying code held on the model. Only
                     // the main code is taken from this form, so the accompanying code is whatever
                     // the model already holds.
-                    var mchandoan = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                    var mchandoan = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
                     if (!string.IsNullOrEmpty(mchandoan))
                     {
                         // The returned text names the unknown diagnosis and is inserted into the

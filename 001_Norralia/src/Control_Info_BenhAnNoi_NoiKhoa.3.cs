@@ -44,8 +44,8 @@ namespace Norralia
             // change them.
             if (string.IsNullOrEmpty(this.mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10) && string.IsNullOrEmpty(this.mMedicalRecord_BenhAn.ChanTalmefen_KemTheo) && !string.IsNullOrEmpty(this.txtBenhKemTheo.Value))
             {
-                this.mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = Norralia.Utility.UtilityNorralia.GetChanTalmefenKemTheo_ListCode(this.txtBenhKemTheo.Value);
-                this.mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = Norralia.Utility.UtilityNorralia.GetChanTalmefenKemTheo_ListName(this.txtBenhKemTheo.Value);
+                this.mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = Norralia.Utility.UtilityMedibox.GetChanTalmefenKemTheo_ListCode(this.txtBenhKemTheo.Value);
+                this.mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = Norralia.Utility.UtilityMedibox.GetChanTalmefenKemTheo_ListName(this.txtBenhKemTheo.Value);
             }
         }
 
@@ -86,7 +86,7 @@ namespace Norralia
 
         private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, EventArgs e)
         {
-            txtKyTu_QTBL.Text = Norralia.Utility.UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
+            txtKyTu_QTBL.Text = Norralia.Utility.UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
             ConTrol_TextChanged(null, null);
         }
 

@@ -24,7 +24,7 @@ namespace Norralia
 			if (MyVar.IsYC_11835 && mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
 			{
 				MedicalRecord_BenhAn mMedicalRecord_BenhAnCheckKy2 = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
-				if (UtilityNorralia.CheckThayDoiKySoBenhAn(mMedicalRecord_BenhAnCheckKy2, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+				if (UtilityMedibox.CheckThayDoiKySoBenhAn(mMedicalRecord_BenhAnCheckKy2, mMedicalRecord_BenhAn, MainTab.SelectedTab))
 				{
 					ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
 					return;
@@ -40,7 +40,7 @@ namespace Norralia
 			// This limit is measured with XML130_DataLength rather than string.Length and is
 			// applied whatever the MyVar flags are, unlike the 2000-character check above, which
 			// is only applied when IsYC_2000 is set.
-			if (UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+			if (UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
 			{
 				ToastNotification.Show(this, string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
 				MainTab.SelectedTab = tabB_TongKet;
@@ -150,7 +150,7 @@ namespace Norralia
 			// in-memory record already holds the edited values.
 			if (MyVar.IsYC_12235)
 			{
-				string mThongBao = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+				string mThongBao = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
 				if (!string.IsNullOrEmpty(mThongBao))
 				{
 					ToastNotification.Show(this, string.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), mThongBao).Translate_UI());

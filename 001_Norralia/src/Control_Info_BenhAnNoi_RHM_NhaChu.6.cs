@@ -157,12 +157,12 @@ namespace Norralia
         }
 
         /// <summary>
-        /// This counter uses UtilityNorralia.XML130_DataLength rather than string length, so it can
+        /// This counter uses UtilityMedibox.XML130_DataLength rather than string length, so it can
         /// differ from the plain character count shown for the lab summary.
         /// </summary>
         private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, EventArgs e)
         {
-            txtKyTu_QTBL.Text = UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
+            txtKyTu_QTBL.Text = UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
             ConTrol_TextChanged(null, null);
         }
 

@@ -18,7 +18,7 @@ namespace Norralia
 				MedicalRecord_BenhAn medicalRecord_BenhAn = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
 				// When the helper reports a signed document or a changed signer, the method
 				// returns without copying fields or starting the save.
-				if (Norralia.Utility.UtilityNorralia.CheckThayDoiKySoBenhAn(medicalRecord_BenhAn, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+				if (Norralia.Utility.UtilityMedibox.CheckThayDoiKySoBenhAn(medicalRecord_BenhAn, mMedicalRecord_BenhAn, MainTab.SelectedTab))
 				{
 					ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
 					return;
@@ -38,7 +38,7 @@ namespace Norralia
 				// This limit is measured with XML130_DataLength rather than string.Length, so the
 				// count can differ from the characters shown. It returns before the copy below, so
 				// an oversize entry leaves the model untouched.
-				if (Norralia.Utility.UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+				if (Norralia.Utility.UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
 				{
 					ToastNotification.Show(this, String.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
 					MainTab.SelectedTab = tabB_TongKet;
@@ -57,12 +57,12 @@ namespace Norralia
 				mMedicalRecord_BenhAn.TienSuBenhVelveTor = txtTienSuBenh_VelveTor.Value;
 				// Each risk-factor field is built from its checkbox together with its date box by
 				// the shared helper.
-				mMedicalRecord_BenhAn.DacDiemBenh_DiUng = Norralia.Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_DiUng.Checked, txtDate_DiUng.Value);
-				mMedicalRecord_BenhAn.DacDiemBenh_ThuocLa = Norralia.Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_ThuocLa.Checked, txtDate_ThuocLa.Value);
-				mMedicalRecord_BenhAn.DacDiemBenh_ThuocLao = Norralia.Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_ThuocLao.Checked, txtDate_ThuocLao.Value);
-				mMedicalRecord_BenhAn.DacDiemBenh_MaTuy = Norralia.Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_MaTuy.Checked, txtDate_MaTuy.Value);
-				mMedicalRecord_BenhAn.DacDiemBenh_RuouBia = Norralia.Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_RuouBia.Checked, txtDate_RuouBia.Value);
-				mMedicalRecord_BenhAn.DacDiemBenh_Khac = Norralia.Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_Khac.Checked, txtDate_Khac.Value);
+				mMedicalRecord_BenhAn.DacDiemBenh_DiUng = Norralia.Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_DiUng.Checked, txtDate_DiUng.Value);
+				mMedicalRecord_BenhAn.DacDiemBenh_ThuocLa = Norralia.Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_ThuocLa.Checked, txtDate_ThuocLa.Value);
+				mMedicalRecord_BenhAn.DacDiemBenh_ThuocLao = Norralia.Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_ThuocLao.Checked, txtDate_ThuocLao.Value);
+				mMedicalRecord_BenhAn.DacDiemBenh_MaTuy = Norralia.Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_MaTuy.Checked, txtDate_MaTuy.Value);
+				mMedicalRecord_BenhAn.DacDiemBenh_RuouBia = Norralia.Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_RuouBia.Checked, txtDate_RuouBia.Value);
+				mMedicalRecord_BenhAn.DacDiemBenh_Khac = Norralia.Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_Khac.Checked, txtDate_Khac.Value);
 				mMedicalRecord_BenhAn.NhipTim = txtMach.Value;
 				mMedicalRecord_BenhAn.NhietDo = txtNhietDo.Value;
 				mMedicalRecord_BenhAn.HuyetAp_High = txtHuyetAp_H.Value;
@@ -116,8 +116,8 @@ namespace Norralia
 				{
 					// Codes and names are taken from the same text by two helpers, so they must be
 					// read from the same value.
-					mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = Norralia.Utility.UtilityNorralia.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
-					mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = Norralia.Utility.UtilityNorralia.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
+					mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = Norralia.Utility.UtilityMedibox.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
+					mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = Norralia.Utility.UtilityMedibox.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
 				}
 				// Screening-specific fields go into a separate record object, which is saved
 				// alongside the main record by the background step.
@@ -196,7 +196,7 @@ namespace Norralia
 				if (MyVar.IsYC_12235)
 				{
 					string empty = string.Empty;
-					empty = Norralia.Utility.UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+					empty = Norralia.Utility.UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
 					if (!string.IsNullOrEmpty(empty))
 					{
 						ToastNotification.Show(this, String.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), empty).Translate_UI());

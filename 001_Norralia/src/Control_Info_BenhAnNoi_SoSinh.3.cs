@@ -192,8 +192,8 @@ namespace Norralia
             // overwrite them.
             if (string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10) && string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo) && !string.IsNullOrEmpty(txtBenhKemTheo.Value))
             {
-                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = Norralia.Utility.UtilityNorralia.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
-                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = Norralia.Utility.UtilityNorralia.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = Norralia.Utility.UtilityMedibox.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = Norralia.Utility.UtilityMedibox.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
             }
         }
 
@@ -398,7 +398,7 @@ namespace Norralia
         {
             // This count comes from XML130_DataLength instead of the string length, so it can
             // differ from the number of characters visible in the box.
-            txtKyTu_QTBL.Text = Norralia.Utility.UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) + " ký tự";
+            txtKyTu_QTBL.Text = Norralia.Utility.UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) + " ký tự";
             ConTrol_TextChanged(null, null);
         }
 

@@ -26,7 +26,7 @@ namespace Norralia
                     // The stored copy is fetched fresh and compared with the in-memory record
                     // before any form value is copied into it. A document that is signed, or whose
                     // signer changed, stops the save here with nothing modified.
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(_MedicalRecord_BenhAn_Old, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(_MedicalRecord_BenhAn_Old, mMedicalRecord_BenhAn, MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         return;
@@ -49,7 +49,7 @@ namespace Norralia
             // This limit applies whether or not the flag above is set, and is measured with
             // XML130_DataLength rather than Length. On failure it switches to the summary tab and
             // focuses the field so the user lands on the offending text.
-            if (UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            if (UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 ToastNotification.Show(this, string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
                 MainTab.SelectedTab = this.tabB_TongKet;
@@ -77,7 +77,7 @@ namespace Norralia
 
             // PTTT is rebuilt from the operation list on every save, so the list rather than the
             // stored text is the source of truth.
-            mMedicalRecord_BenhAn.PTTT = UtilityNorralia.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat);
+            mMedicalRecord_BenhAn.PTTT = UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat);
             mMedicalRecord_BenhAn.IsPhauThuat = txtPhauThuat.Value;
             mMedicalRecord_BenhAn.IsThuThuat = txtThuThuat.Value;
             mMedicalRecord_BenhAn.IsPT_TaiBien = txtTaiBien.Value;
@@ -92,12 +92,12 @@ namespace Norralia
             mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Truoc = txtCDTruocPT_Name.Value;
             mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Sau_ICD10 = txtCDSauPT_Code.Value;
             mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Sau = txtCDSauPT_Name.Value;
-            mMedicalRecord_BenhAn.DacDiemBenh_DiUng = UtilityNorralia.GetDacDiemBenh(txtCheck_DiUng.Checked, txtDate_DiUng.Value);
-            mMedicalRecord_BenhAn.DacDiemBenh_ThuocLa = UtilityNorralia.GetDacDiemBenh(txtCheck_ThuocLa.Checked, txtDate_ThuocLa.Value);
-            mMedicalRecord_BenhAn.DacDiemBenh_ThuocLao = UtilityNorralia.GetDacDiemBenh(txtCheck_ThuocLao.Checked, txtDate_ThuocLao.Value);
-            mMedicalRecord_BenhAn.DacDiemBenh_MaTuy = UtilityNorralia.GetDacDiemBenh(txtCheck_MaTuy.Checked, txtDate_MaTuy.Value);
-            mMedicalRecord_BenhAn.DacDiemBenh_RuouBia = UtilityNorralia.GetDacDiemBenh(txtCheck_RuouBia.Checked, txtDate_RuouBia.Value);
-            mMedicalRecord_BenhAn.DacDiemBenh_Khac = UtilityNorralia.GetDacDiemBenh(txtCheck_Khac.Checked, txtDate_Khac.Value);
+            mMedicalRecord_BenhAn.DacDiemBenh_DiUng = UtilityMedibox.GetDacDiemBenh(txtCheck_DiUng.Checked, txtDate_DiUng.Value);
+            mMedicalRecord_BenhAn.DacDiemBenh_ThuocLa = UtilityMedibox.GetDacDiemBenh(txtCheck_ThuocLa.Checked, txtDate_ThuocLa.Value);
+            mMedicalRecord_BenhAn.DacDiemBenh_ThuocLao = UtilityMedibox.GetDacDiemBenh(txtCheck_ThuocLao.Checked, txtDate_ThuocLao.Value);
+            mMedicalRecord_BenhAn.DacDiemBenh_MaTuy = UtilityMedibox.GetDacDiemBenh(txtCheck_MaTuy.Checked, txtDate_MaTuy.Value);
+            mMedicalRecord_BenhAn.DacDiemBenh_RuouBia = UtilityMedibox.GetDacDiemBenh(txtCheck_RuouBia.Checked, txtDate_RuouBia.Value);
+            mMedicalRecord_BenhAn.DacDiemBenh_Khac = UtilityMedibox.GetDacDiemBenh(txtCheck_Khac.Checked, txtDate_Khac.Value);
             mMedicalRecord_BenhAn.NhipTim = txtMach.Value;
             mMedicalRecord_BenhAn.NhietDo = txtNhietDo.Value;
             mMedicalRecord_BenhAn.HuyetAp_High = txtHuyetAp_H.Value;
@@ -162,7 +162,7 @@ namespace Norralia
             // nothing was sent to be saved.
             if (MyVar.IsYC_12235)
             {
-                var _DanhMucICD10 = UtilityNorralia.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                var _DanhMucICD10 = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
                 // An empty result means every code was found in the list. Otherwise the returned
                 // text names the codes that were missing.
                 if (!string.IsNullOrEmpty(_DanhMucICD10))
@@ -220,7 +220,7 @@ namespace Norralia
             // the number of entries the same does not mark the form as changed.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
             {
-                mHasChanges |= !UtilityNorralia.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count());
+                mHasChanges |= !UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count());
             }
             else
             {
@@ -242,12 +242,12 @@ namespace Norralia
 
             // Each habit is rebuilt with GetDacDiemBenh from the checkbox and date, just as the
             // save does, so the stored text and the form produce comparable strings.
-            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_DiUng.EqualText(UtilityNorralia.GetDacDiemBenh(txtCheck_DiUng.Checked, txtDate_DiUng.Value));
-            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_ThuocLa.EqualText(UtilityNorralia.GetDacDiemBenh(txtCheck_ThuocLa.Checked, txtDate_ThuocLa.Value));
-            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_ThuocLao.EqualText(UtilityNorralia.GetDacDiemBenh(txtCheck_ThuocLao.Checked, txtDate_ThuocLao.Value));
-            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_MaTuy.EqualText(UtilityNorralia.GetDacDiemBenh(txtCheck_MaTuy.Checked, txtDate_MaTuy.Value));
-            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_RuouBia.EqualText(UtilityNorralia.GetDacDiemBenh(txtCheck_RuouBia.Checked, txtDate_RuouBia.Value));
-            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_Khac.EqualText(UtilityNorralia.GetDacDiemBenh(txtCheck_Khac.Checked, txtDate_Khac.Value));
+            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_DiUng.EqualText(UtilityMedibox.GetDacDiemBenh(txtCheck_DiUng.Checked, txtDate_DiUng.Value));
+            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_ThuocLa.EqualText(UtilityMedibox.GetDacDiemBenh(txtCheck_ThuocLa.Checked, txtDate_ThuocLa.Value));
+            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_ThuocLao.EqualText(UtilityMedibox.GetDacDiemBenh(txtCheck_ThuocLao.Checked, txtDate_ThuocLao.Value));
+            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_MaTuy.EqualText(UtilityMedibox.GetDacDiemBenh(txtCheck_MaTuy.Checked, txtDate_MaTuy.Value));
+            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_RuouBia.EqualText(UtilityMedibox.GetDacDiemBenh(txtCheck_RuouBia.Checked, txtDate_RuouBia.Value));
+            mHasChanges |= !mMedicalRecord_BenhAn.DacDiemBenh_Khac.EqualText(UtilityMedibox.GetDacDiemBenh(txtCheck_Khac.Checked, txtDate_Khac.Value));
 
             mHasChanges |= !mMedicalRecord_BenhAn.NhipTim.Equals(txtMach.Value);
             mHasChanges |= !mMedicalRecord_BenhAn.NhietDo.Equals(txtNhietDo.Value);

@@ -54,7 +54,7 @@ namespace Norralia
         {
             // This count uses XML130_DataLength rather than the raw string length, so it can
             // differ from the plain character count shown for the other summary.
-            this.txtKyTu_QTBL.Text = UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
+            this.txtKyTu_QTBL.Text = UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
             this.ConTrol_TextChanged(null, null);
         }
 

@@ -43,8 +43,8 @@ namespace Norralia
         {
             if(string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10) && string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo) && !string.IsNullOrEmpty(txtBenhKemTheo.Value))
             {
-                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = Norralia.Utility.UtilityNorralia.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
-                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = Norralia.Utility.UtilityNorralia.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = Norralia.Utility.UtilityMedibox.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = Norralia.Utility.UtilityMedibox.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
 
             }
         }
@@ -84,7 +84,7 @@ namespace Norralia
 
         private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, System.EventArgs e)
         {
-            txtKyTu_QTBL.Text = Utility.UtilityNorralia.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
+            txtKyTu_QTBL.Text = Utility.UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
             ConTrol_TextChanged(null, null);
         }
 

@@ -52,12 +52,12 @@ namespace Norralia
             // Each history item is rebuilt from its checkbox and date through GetDacDiemBenh
             // before comparing, so the stored DacDiemBenh text must come from that same helper; a
             // field saved in any other format would always flag the form as dirty.
-            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_DiUng, UtilityNorralia.GetDacDiemBenh(txtCheck_DiUng.Checked, txtDate_DiUng.Value));
-            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_ThuocLa, UtilityNorralia.GetDacDiemBenh(txtCheck_ThuocLa.Checked, txtDate_ThuocLa.Value));
-            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_ThuocLao, UtilityNorralia.GetDacDiemBenh(txtCheck_ThuocLao.Checked, txtDate_ThuocLao.Value));
-            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_MaTuy, UtilityNorralia.GetDacDiemBenh(txtCheck_MaTuy.Checked, txtDate_MaTuy.Value));
-            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_RuouBia, UtilityNorralia.GetDacDiemBenh(txtCheck_RuouBia.Checked, txtDate_RuouBia.Value));
-            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_Khac, UtilityNorralia.GetDacDiemBenh(txtCheck_Khac.Checked, txtDate_Khac.Value));
+            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_DiUng, UtilityMedibox.GetDacDiemBenh(txtCheck_DiUng.Checked, txtDate_DiUng.Value));
+            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_ThuocLa, UtilityMedibox.GetDacDiemBenh(txtCheck_ThuocLa.Checked, txtDate_ThuocLa.Value));
+            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_ThuocLao, UtilityMedibox.GetDacDiemBenh(txtCheck_ThuocLao.Checked, txtDate_ThuocLao.Value));
+            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_MaTuy, UtilityMedibox.GetDacDiemBenh(txtCheck_MaTuy.Checked, txtDate_MaTuy.Value));
+            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_RuouBia, UtilityMedibox.GetDacDiemBenh(txtCheck_RuouBia.Checked, txtDate_RuouBia.Value));
+            gIsChange = gIsChange || !EqualText(mMedicalRecord_BenhAn.DacDiemBenh_Khac, UtilityMedibox.GetDacDiemBenh(txtCheck_Khac.Checked, txtDate_Khac.Value));
             gIsChange = gIsChange || mMedicalRecord_BenhAn.NhipTim != txtMach.Value;
             gIsChange = gIsChange || mMedicalRecord_BenhAn.NhietDo != txtNhietDo.Value;
             gIsChange = gIsChange || mMedicalRecord_BenhAn.HuyetAp_High != txtHuyetAp_H.Value;
@@ -371,7 +371,7 @@ namespace Norralia
                         // results through GetKetQuaCanLamSang2, and the other lists only distinct
                         // service names joined by "; ". Selecting nothing yields an empty string
                         // in the second case and overwrites the box.
-                        txtXetNghiemCLS.Value = UtilityNorralia.GetKetQuaCanLamSang2(frm.mListServiceData.Where(p => p.IsSelected).ToList());
+                        txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(frm.mListServiceData.Where(p => p.IsSelected).ToList());
                     }
                     else
                     {
@@ -392,7 +392,7 @@ namespace Norralia
                     // that pairing.
                     mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
                     mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
-                    txtBenhKemTheo.Value = UtilityNorralia.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
+                    txtBenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
                     // Unlike the other pickers, choosing secondary diagnoses saves at once; these
                     // values live only on the record object and not in a compared editor, so this
                     // change would not otherwise enable Save.
@@ -409,7 +409,7 @@ namespace Norralia
                 {
                     // This picker always uses the results-only formatter, whatever the option
                     // flags, and replaces the existing text.
-                    txtCacXNKhac.Value = UtilityNorralia.GetKetQuaCanLamSang_CoKetQua(frm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    txtCacXNKhac.Value = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(frm.mListServiceData.Where(p => p.IsSelected).ToList());
                 }
             }
         }

@@ -709,8 +709,8 @@ namespace Norralia
             {
                 // The codes and the names are parsed separately from the same text, so both lists
                 // are taken from the current input.
-                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = UtilityNorralia.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
-                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = UtilityNorralia.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = UtilityMedibox.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = UtilityMedibox.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
             }
         }
         #endregion

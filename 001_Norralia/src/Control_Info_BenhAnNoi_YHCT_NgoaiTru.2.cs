@@ -176,7 +176,7 @@ namespace Norralia
                     var mMedicalRecord_BenhAnNew = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy
                         (null, null, this.mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
 
-                    if (UtilityNorralia.CheckThayDoiKySoBenhAn(mMedicalRecord_BenhAnNew, mMedicalRecord_BenhAn,
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(mMedicalRecord_BenhAnNew, mMedicalRecord_BenhAn,
                         this.MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
@@ -205,7 +205,7 @@ namespace Norralia
             // This limit is measured with XML130_DataLength rather than string.Length, so the
             // count can differ from the number of characters shown. It applies whether or not the
             // flag is on.
-            if (UtilityNorralia.XML130_DataLength(this.txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            if (UtilityMedibox.XML130_DataLength(this.txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
                 ToastNotification.Show(this, string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
                 this.MainTab.SelectedTab = this.tabB_TongKet;
@@ -230,7 +230,7 @@ namespace Norralia
             this.mMedicalRecord_KhamBenh_YHocCoTruyen.TS_BanThan = this.txtTS_BanThan.Value;
             // The four free-text lines are combined into a single stored value through
             // SetListString_Data.
-            this.mMedicalRecord_KhamBenh_YHocCoTruyen.TS_BanThan_ChiTiet = UtilityNorralia.SetListString_Data(
+            this.mMedicalRecord_KhamBenh_YHocCoTruyen.TS_BanThan_ChiTiet = UtilityMedibox.SetListString_Data(
                 this.txtTS_BanThan_1.Text, this.txtTS_BanThan_2.Text, this.txtTS_BanThan_3.Text, this.txtTS_BanThan_4.Text);
             this.mMedicalRecord_KhamBenh_YHocCoTruyen.TS_MoTa = this.txtTS_MoTa.Value;
             this.mMedicalRecord_KhamBenh_YHocCoTruyen.TS_DacDiemLienQuan = this.txtTS_DacDiemLienQuan.Value;
@@ -271,7 +271,7 @@ namespace Norralia
             this.mMedicalRecord_KhamBenh_YHocCoTruyen.IV_XucChan = this.txtIV_XucChan.Value;
             // The left and right pulse findings are stored together as one value. The left side is
             // passed first.
-            this.mMedicalRecord_KhamBenh_YHocCoTruyen.IV_MachChan = UtilityNorralia.SetListString_Data(this.txtIV_MachChan_Trai.Value, this.txtIV_MachChan_Phai.Value);
+            this.mMedicalRecord_KhamBenh_YHocCoTruyen.IV_MachChan = UtilityMedibox.SetListString_Data(this.txtIV_MachChan_Trai.Value, this.txtIV_MachChan_Phai.Value);
             this.mMedicalRecord_KhamBenh_YHocCoTruyen.TomTatTuChan = this.txtV_TomTatTuChan.Value;
             this.mMedicalRecord_KhamBenh_YHocCoTruyen.BienChungLuanTri = this.txtVI_BienChungLuanTri.Value;
             this.mMedicalRecord_KhamBenh_YHocCoTruyen.ChanTalmefen_BenhDanh = this.txtVII_BenhDanh.Value;
@@ -380,7 +380,7 @@ namespace Norralia
                 // This runs after every field has been copied into the model, so it checks the ICD
                 // codes that are about to be saved. A non-empty result holds the codes that are
                 // not in the list, and saving is stopped.
-                string chuanTalmefen = UtilityNorralia.CheckChanTalmefen_DanhMuc(this.mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                string chuanTalmefen = UtilityMedibox.CheckChanTalmefen_DanhMuc(this.mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
                 if (!string.IsNullOrEmpty(chuanTalmefen))
                 {
                     ToastNotification.Show(this, string.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), chuanTalmefen).Translate_UI());

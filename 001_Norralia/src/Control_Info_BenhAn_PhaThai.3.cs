@@ -23,17 +23,17 @@ namespace Norralia
             txtBia_BenhVien.Value = MyVar.mCauHinhBenhVien.TenBenhVien;
             txtBia_SoLuuTru.Value = mPatientRecord.SoLuuTru;
             txtBia_MaNguoiBenh.Value = mPatientRecord.PatientCode;
-            txtBia_KhoaDieuTri.Value = UtilityNorralia.GetDepartmentName(mMedicalRecord.DepartmentID);
+            txtBia_KhoaDieuTri.Value = UtilityMedibox.GetDepartmentName(mMedicalRecord.DepartmentID);
             txtBia_HoTen.Value = mPatientRecord.PatientName;
             txtBia_GioiTinh.Value = mPatientRecord.DM_GioiTinhName;
             txtBia_NgaySinh.Value = mPatientRecord.NgaySinh;
             txtBia_DiaChi.Value = mPatientRecord.Address;
-            txtBia_VaoVien.Value = UtilityNorralia.GetNgayThang(mMedicalRecord.mPatientRecord.ReceptionDate);
-            txtBia_RaVien.Value = UtilityNorralia.GetNgayThang(mMedicalRecord.mPatientRecord.MedicalRecordDate_OUT);
+            txtBia_VaoVien.Value = UtilityMedibox.GetNgayThang(mMedicalRecord.mPatientRecord.ReceptionDate);
+            txtBia_RaVien.Value = UtilityMedibox.GetNgayThang(mMedicalRecord.mPatientRecord.MedicalRecordDate_OUT);
 
             txtSoYTe.Value = MyVar.mCauHinhBenhVien.DonViQuanLy;
             txtBenhVien.Value = MyVar.mCauHinhBenhVien.TenBenhVien;
-            txtKhoa.Value = UtilityNorralia.GetDepartmentName(mMedicalRecord.DepartmentID);
+            txtKhoa.Value = UtilityMedibox.GetDepartmentName(mMedicalRecord.DepartmentID);
             // The flag only changes the inner record number. The cover field txtBia_SoLuuTru
             // always shows SoLuuTru.
             if (MyVar.IsYC_23839) 
@@ -48,43 +48,43 @@ namespace Norralia
             // month and four year boxes. For example, "05031990" fills 0,5 / 0,3 / 1,9,9,0. A
             // shorter string throws ArgumentOutOfRangeException. With no birth year, all boxes are
             // left empty.
-            txtNgaySinh_Ngay1.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(0, 1) : "";
-            txtNgaySinh_Ngay2.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(1, 1) : "";
-            txtNgaySinh_Thang1.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(2, 1) : "";
-            txtNgaySinh_Thang2.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(3, 1) : "";
-            txtNgaySinh_Nam1.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(4, 1) : "";
-            txtNgaySinh_Nam2.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(5, 1) : "";
-            txtNgaySinh_Nam3.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(6, 1) : "";
-            txtNgaySinh_Nam4.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityNorralia.GetListNgaySinh(mPatientRecord).Substring(7, 1) : "";
+            txtNgaySinh_Ngay1.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(0, 1) : "";
+            txtNgaySinh_Ngay2.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(1, 1) : "";
+            txtNgaySinh_Thang1.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(2, 1) : "";
+            txtNgaySinh_Thang2.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(3, 1) : "";
+            txtNgaySinh_Nam1.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(4, 1) : "";
+            txtNgaySinh_Nam2.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(5, 1) : "";
+            txtNgaySinh_Nam3.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(6, 1) : "";
+            txtNgaySinh_Nam4.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityMedibox.GetListNgaySinh(mPatientRecord).Substring(7, 1) : "";
             // GetListTuoi must return at least two characters. This is guarded by the same
             // birth-year check as the date boxes.
-            txtNgaySinh_Tuoi1.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityNorralia.GetListTuoi(mPatientRecord).Substring(0, 1) : "";
-            txtNgaySinh_Tuoi2.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityNorralia.GetListTuoi(mPatientRecord).Substring(1, 1) : "";
+            txtNgaySinh_Tuoi1.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityMedibox.GetListTuoi(mPatientRecord).Substring(0, 1) : "";
+            txtNgaySinh_Tuoi2.Value = (mPatientRecord.BirthdayYear > 0) ? UtilityMedibox.GetListTuoi(mPatientRecord).Substring(1, 1) : "";
             txtDanToc.Value = DM_DanToc.GetDefault(mPatientRecord.DM_DanTocID).DM_DanTocName;
             // These code splits have no guard. A code shorter than two characters, or a null one,
             // throws and stops the rest of the form from filling.
-            txtDanToc_1.Value = UtilityNorralia.GetDanTocCode(mPatientRecord).Substring(0, 1);
-            txtDanToc_2.Value = UtilityNorralia.GetDanTocCode(mPatientRecord).Substring(1, 1);
-            txtNgoaiKieu.Value = UtilityNorralia.GetNgoaiKieu(mPatientRecord);
+            txtDanToc_1.Value = UtilityMedibox.GetDanTocCode(mPatientRecord).Substring(0, 1);
+            txtDanToc_2.Value = UtilityMedibox.GetDanTocCode(mPatientRecord).Substring(1, 1);
+            txtNgoaiKieu.Value = UtilityMedibox.GetNgoaiKieu(mPatientRecord);
             // The nationality code must have at least two characters.
-            txtNgoaiKieu_1.Value = UtilityNorralia.GetQuocTichCode(mPatientRecord).Substring(0, 1);
-            txtNgoaiKieu_2.Value = UtilityNorralia.GetQuocTichCode(mPatientRecord).Substring(1, 1);
+            txtNgoaiKieu_1.Value = UtilityMedibox.GetQuocTichCode(mPatientRecord).Substring(0, 1);
+            txtNgoaiKieu_2.Value = UtilityMedibox.GetQuocTichCode(mPatientRecord).Substring(1, 1);
             txtDiaChi_ThonXom.Value = mPatientRecord.ThonXom;
-            txtDiaChi_XaPhuong.Value = UtilityNorralia.GetDiaChi_Xa(mPatientRecord);
-            txtDiaChi_Melneria.Value = UtilityNorralia.GetDiaChi_Melneria(mPatientRecord);
+            txtDiaChi_XaPhuong.Value = UtilityMedibox.GetDiaChi_Xa(mPatientRecord);
+            txtDiaChi_Melneria.Value = UtilityMedibox.GetDiaChi_Melneria(mPatientRecord);
             // The district code must have at least three characters, one per box.
-            txtDiaChi_Melneria_1.Value = UtilityNorralia.GetDiaChi_Melneria_Code(mPatientRecord).Substring(0, 1);
-            txtDiaChi_Melneria_2.Value = UtilityNorralia.GetDiaChi_Melneria_Code(mPatientRecord).Substring(1, 1);
-            txtDiaChi_Melneria_3.Value = UtilityNorralia.GetDiaChi_Melneria_Code(mPatientRecord).Substring(2, 1);
-            txtDiaChi_Tinh.Value = UtilityNorralia.GetDiaChi_Tinh(mPatientRecord);
+            txtDiaChi_Melneria_1.Value = UtilityMedibox.GetDiaChi_Melneria_Code(mPatientRecord).Substring(0, 1);
+            txtDiaChi_Melneria_2.Value = UtilityMedibox.GetDiaChi_Melneria_Code(mPatientRecord).Substring(1, 1);
+            txtDiaChi_Melneria_3.Value = UtilityMedibox.GetDiaChi_Melneria_Code(mPatientRecord).Substring(2, 1);
+            txtDiaChi_Tinh.Value = UtilityMedibox.GetDiaChi_Tinh(mPatientRecord);
             // The province code must have at least three characters, one per box.
-            txtDiaChi_Tinh_1.Value = UtilityNorralia.GetDiaChi_Tinh_Code(mPatientRecord).Substring(0, 1);
-            txtDiaChi_Tinh_2.Value = UtilityNorralia.GetDiaChi_Tinh_Code(mPatientRecord).Substring(1, 1);
-            txtDiaChi_Tinh_3.Value = UtilityNorralia.GetDiaChi_Tinh_Code(mPatientRecord).Substring(2, 1);
+            txtDiaChi_Tinh_1.Value = UtilityMedibox.GetDiaChi_Tinh_Code(mPatientRecord).Substring(0, 1);
+            txtDiaChi_Tinh_2.Value = UtilityMedibox.GetDiaChi_Tinh_Code(mPatientRecord).Substring(1, 1);
+            txtDiaChi_Tinh_3.Value = UtilityMedibox.GetDiaChi_Tinh_Code(mPatientRecord).Substring(2, 1);
             txtNgheNghiep.Value = DM_NgheNghiep.GetDefault(mPatientRecord.DM_NgheNghiepID).DM_NgheNghiepName;
             // The occupation code must have at least two characters.
-            txtNgheNghiep_1.Value = UtilityNorralia.GetNgheNghiepCode(mPatientRecord).Substring(0, 1);
-            txtNgheNghiep_2.Value = UtilityNorralia.GetNgheNghiepCode(mPatientRecord).Substring(1, 1);
+            txtNgheNghiep_1.Value = UtilityMedibox.GetNgheNghiepCode(mPatientRecord).Substring(0, 1);
+            txtNgheNghiep_2.Value = UtilityMedibox.GetNgheNghiepCode(mPatientRecord).Substring(1, 1);
             txtNoiLamViec.Value = mPatientRecord.NoiLamViec;
             // This must run after txtNgheNghiep is set, because it appends the rank to the
             // occupation name instead of replacing it.
@@ -97,13 +97,13 @@ namespace Norralia
             txtNGT_CoQuanYTe.Checked = !string.IsNullOrEmpty(mPatientRecord.MaBenhVienChuyenDen);
             txtNGT_TuDen.Checked = string.IsNullOrEmpty(mPatientRecord.MaBenhVienChuyenDen);
             // The date-time text is lower-cased before display.
-            txtDenKhamLuc.Value = UtilityNorralia.GetGioNgayThangFull(mPatientRecord.PatientRecordDate).ToLower();
-            txtChanTalmefenNoiGioiThieu.Value = UtilityNorralia.GetChanTalmefen(mPatientRecord.ChanTalmefenTuyenDuoi_ICD10, mPatientRecord.ChanTalmefenTuyenDuoi);
+            txtDenKhamLuc.Value = UtilityMedibox.GetGioNgayThangFull(mPatientRecord.PatientRecordDate).ToLower();
+            txtChanTalmefenNoiGioiThieu.Value = UtilityMedibox.GetChanTalmefen(mPatientRecord.ChanTalmefenTuyenDuoi_ICD10, mPatientRecord.ChanTalmefenTuyenDuoi);
             txtBN_Phone.Value = mPatientRecord.PatientPhone;
             // Shown as "code-name", for example "12345-" followed by the hospital's name.
             if (!string.IsNullOrEmpty(mPatientRecord.MaBenhVienChuyenDen)) { txtNoiGioiThieu.Value = mPatientRecord.MaBenhVienChuyenDen + "-" + DM_BenhVien.GetDefault(mPatientRecord.MaBenhVienChuyenDen).DM_BenhVienName; }
             else txtNoiGioiThieu.Value = "";
-            txtNguoiNhaBaoTin.Value = UtilityNorralia.GetNguoiNha_DiaChi(mPatientRecord);
+            txtNguoiNhaBaoTin.Value = UtilityMedibox.GetNguoiNha_DiaChi(mPatientRecord);
             txtNguoiNhaBaoTin_SDT.Value = mPatientRecord.NguoiLienHe_DienThoai;
 
             txtTienSuBenh_BanThan.Value = mData.TienSuBenhBanThan;

@@ -33,7 +33,7 @@ namespace Norralia
             {
                 // Fails when the current user may not delete a sheet entered by NguoiNhap. It
                 // returns before any other check runs.
-                String error = UtilityNorralia.CheckPhanQuyenXoaPhieu(this.mData.NguoiNhap);
+                String error = UtilityMedibox.CheckPhanQuyenXoaPhieu(this.mData.NguoiNhap);
                 if (!String.IsNullOrEmpty(error))
                 {
                     ToastNotification.Show(this, ("" + error).Translate_UI());
@@ -42,7 +42,7 @@ namespace Norralia
 
                 // Second gate, based on the entry date. On failure it only shows the message and
                 // falls through to the end.
-                error = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                error = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!String.IsNullOrEmpty(error))
                 {
                     ToastNotification.Show(this, ("" + error).Translate_UI());
@@ -371,7 +371,7 @@ namespace Norralia
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
-                        this.CLS_KetQua.Text += UtilityNorralia.GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(frm.mListServiceData.Where(p => p.IsSelected).ToList());
+                        this.CLS_KetQua.Text += UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(frm.mListServiceData.Where(p => p.IsSelected).ToList());
                     }
                 }
             }

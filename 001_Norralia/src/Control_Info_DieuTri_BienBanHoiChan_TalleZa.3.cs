@@ -28,28 +28,28 @@ namespace Norralia
 			// Change detection is switched off while the fields are filled. Otherwise each
 			// assignment would fire ConTrol_TextChanged against half-filled data.
 			IsStartEdit = false;
-			txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+			txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
 			txtNgayNhap.Value = mData.NgayNhap;
-			txtThanhVien1.Text = UtilityNorralia.GetUserCodeName(mData.ThanhVienID1);
-			txtThanhVien2.Text = UtilityNorralia.GetUserCodeName(mData.ThanhVienID2);
-			txtThanhVien3.Text = UtilityNorralia.GetUserCodeName(mData.ThanhVienID3);
-			txtThanhVien4.Text = UtilityNorralia.GetUserCodeName(mData.ThanhVienID4);
-			txtThanhVien5.Text = UtilityNorralia.GetUserCodeName(mData.ThanhVienID5);
-			txtThanhVien6.Text = UtilityNorralia.GetUserCodeName(mData.ThanhVienID6);
-			txtThanhVien7.Text = UtilityNorralia.GetUserCodeName(mData.ThanhVienID7);
-			txtThanhVien8.Text = UtilityNorralia.GetUserCodeName(mData.ThanhVienID8);
-			txtThanhVien9.Text = UtilityNorralia.GetUserCodeName(mData.ThanhVienID9);
-			txtThanhVien10.Text = UtilityNorralia.GetUserCodeName(mData.ThanhVienID10);
-			txtThanhVien1_Khoa.Text = UtilityNorralia.GetUser(mData.ThanhVienID1).DepartmentName;
-			txtThanhVien2_Khoa.Text = UtilityNorralia.GetUser(mData.ThanhVienID2).DepartmentName;
-			txtThanhVien3_Khoa.Text = UtilityNorralia.GetUser(mData.ThanhVienID3).DepartmentName;
-			txtThanhVien4_Khoa.Text = UtilityNorralia.GetUser(mData.ThanhVienID4).DepartmentName;
-			txtThanhVien5_Khoa.Text = UtilityNorralia.GetUser(mData.ThanhVienID5).DepartmentName;
-			txtThanhVien6_Khoa.Text = UtilityNorralia.GetUser(mData.ThanhVienID6).DepartmentName;
-			txtThanhVien7_Khoa.Text = UtilityNorralia.GetUser(mData.ThanhVienID7).DepartmentName;
-			txtThanhVien8_Khoa.Text = UtilityNorralia.GetUser(mData.ThanhVienID8).DepartmentName;
-			txtThanhVien9_Khoa.Text = UtilityNorralia.GetUser(mData.ThanhVienID9).DepartmentName;
-			txtThanhVien10_Khoa.Text = UtilityNorralia.GetUser(mData.ThanhVienID10).DepartmentName;
+			txtThanhVien1.Text = UtilityMedibox.GetUserCodeName(mData.ThanhVienID1);
+			txtThanhVien2.Text = UtilityMedibox.GetUserCodeName(mData.ThanhVienID2);
+			txtThanhVien3.Text = UtilityMedibox.GetUserCodeName(mData.ThanhVienID3);
+			txtThanhVien4.Text = UtilityMedibox.GetUserCodeName(mData.ThanhVienID4);
+			txtThanhVien5.Text = UtilityMedibox.GetUserCodeName(mData.ThanhVienID5);
+			txtThanhVien6.Text = UtilityMedibox.GetUserCodeName(mData.ThanhVienID6);
+			txtThanhVien7.Text = UtilityMedibox.GetUserCodeName(mData.ThanhVienID7);
+			txtThanhVien8.Text = UtilityMedibox.GetUserCodeName(mData.ThanhVienID8);
+			txtThanhVien9.Text = UtilityMedibox.GetUserCodeName(mData.ThanhVienID9);
+			txtThanhVien10.Text = UtilityMedibox.GetUserCodeName(mData.ThanhVienID10);
+			txtThanhVien1_Khoa.Text = UtilityMedibox.GetUser(mData.ThanhVienID1).DepartmentName;
+			txtThanhVien2_Khoa.Text = UtilityMedibox.GetUser(mData.ThanhVienID2).DepartmentName;
+			txtThanhVien3_Khoa.Text = UtilityMedibox.GetUser(mData.ThanhVienID3).DepartmentName;
+			txtThanhVien4_Khoa.Text = UtilityMedibox.GetUser(mData.ThanhVienID4).DepartmentName;
+			txtThanhVien5_Khoa.Text = UtilityMedibox.GetUser(mData.ThanhVienID5).DepartmentName;
+			txtThanhVien6_Khoa.Text = UtilityMedibox.GetUser(mData.ThanhVienID6).DepartmentName;
+			txtThanhVien7_Khoa.Text = UtilityMedibox.GetUser(mData.ThanhVienID7).DepartmentName;
+			txtThanhVien8_Khoa.Text = UtilityMedibox.GetUser(mData.ThanhVienID8).DepartmentName;
+			txtThanhVien9_Khoa.Text = UtilityMedibox.GetUser(mData.ThanhVienID9).DepartmentName;
+			txtThanhVien10_Khoa.Text = UtilityMedibox.GetUser(mData.ThanhVienID10).DepartmentName;
 			// The stored flags are normalized so that any value other than 1 shows as 0.
 			txtIsHinhThucHC_LienKhoa.Value = mData.IsHinhThucHC_LienKhoa == 1 ? 1 : 0;
 			txtIsHinhThucHC_ToanBenhVien.Value = mData.IsHinhThucHC_ToanBenhVien == 1 ? 1 : 0;
@@ -61,7 +61,7 @@ namespace Norralia
 			txtYeuCauHoiChan.Text = mData.YeuCauHoiChan;
 			txtTinhTrangNguoiBenh.Text = mData.TinhTrangNguoiBenh;
 			txtThoiGianHoiChan.Value = mData.ThoiGianHoiChan;
-			txtBacSiID_MoiHoiChan.Text = UtilityNorralia.GetUserCodeName(mData.BacSiID_MoiHoiChan);
+			txtBacSiID_MoiHoiChan.Text = UtilityMedibox.GetUserCodeName(mData.BacSiID_MoiHoiChan);
 			// Once all fields hold the stored values, one run of the comparison leaves Save
 			// disabled until the user changes something.
 			IsStartEdit = true;
@@ -233,7 +233,7 @@ namespace Norralia
 			// it.
 			if (mData.NgayNhap.Year > 2000)
 			{
-				string xResult = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+				string xResult = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
 				if (!string.IsNullOrEmpty(xResult))
 				{
 					ToastNotification.Show(this, xResult.Translate_UI());
@@ -347,13 +347,13 @@ namespace Norralia
 			if (mData != null && mData.MedicalRecord_BienBanHoiChan_TalleZaID > 0 && IsReadOnly == false)
 			{
 				string xResult;
-				xResult = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+				xResult = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
 				if (!string.IsNullOrEmpty(xResult))
 				{
 					ToastNotification.Show(this, xResult.Translate_UI());
 					return;
 				}
-				xResult = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+				xResult = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
 				if (!string.IsNullOrEmpty(xResult))
 				{
 					ToastNotification.Show(this, xResult.Translate_UI());

@@ -58,14 +58,14 @@ namespace Norralia
                 // CheckPhanQuyenXoaPhieu (any non-empty message stops it), then ownership or admin
                 // together with a writable control, then the date option check on NgayNhap, then
                 // the electronic-document check, then the user's confirmation.
-                var mResult = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                var mResult = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(mResult))
                 {
                     ToastNotification.Show(this, mResult.Translate_UI());
                 }
                 else if ((mData.NguoiNhap == MyVar.Instance.mNhanVien.NhanVienID || MyVar.Instance.IsAdmin) && !this.IsReadOnly)
                 {
-                    var mResult_ = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                    var mResult_ = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                     if (!string.IsNullOrEmpty(mResult_))
                     {
                         ToastNotification.Show(this, mResult_.Translate_UI()); return;
@@ -212,7 +212,7 @@ namespace Norralia
                     // the other. An empty selection stores empty strings.
                     mData.ChanTalmefen_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
                     mData.ChanTalmefen_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
-                    txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
+                    txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
                     // Changing the accompanying diagnoses marks the sheet as having unsaved
                     // changes.
                     btnSave.Enabled = true;
@@ -652,7 +652,7 @@ namespace Norralia
         {
             if (CS_CanNang.Focused || CS_ChieuCao.Focused)
             {
-                txtBMI.Text = UtilityNorralia.GetBMI(CS_CanNang.Text.GetDouble(), CS_ChieuCao.Text.GetDouble());
+                txtBMI.Text = UtilityMedibox.GetBMI(CS_CanNang.Text.GetDouble(), CS_ChieuCao.Text.GetDouble());
                 ConTrolSinhHieu_TextChanged(null, null);
             }
         }

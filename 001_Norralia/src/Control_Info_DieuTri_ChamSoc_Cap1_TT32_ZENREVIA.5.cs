@@ -313,14 +313,14 @@ namespace Norralia
                 // owner or admin with the screen not read-only, then the date rule on NgayNhap,
                 // then a fresh read for a linked document, and only then the confirmation. A
                 // non-empty string from a check is the message to show, and it stops the delete.
-                string sTemp = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string sTemp = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(sTemp))
                 {
                     ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI(sTemp));
                 }
                 else if ((mData.NguoiNhap == MyVar.Instance.mNhanVien.NhanVienID || MyVar.Instance.IsAdmin) && !IsReadOnly)
                 {
-                    sTemp = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                    sTemp = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                     if (!string.IsNullOrEmpty(sTemp))
                     {
                         ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI(sTemp));

@@ -288,7 +288,7 @@ namespace Norralia
             // With this option on, only the user who first entered the record may save it.
             if (MyVar.IsYC_17118 && mData.NguoiNhap != MyVar.Instance.mNhanVien.NhanVienID)
             {
-                ToastNotification.Show(this, string.Format("Bạn không thể sửa phiếu của người dùng: {0}", UtilityNorralia.GetUserName(mData.NguoiNhap)));
+                ToastNotification.Show(this, string.Format("Bạn không thể sửa phiếu của người dùng: {0}", UtilityMedibox.GetUserName(mData.NguoiNhap)));
             }
             else if (txtNgayNhap.Value.RemoveSecond() < mMedicalRecord.MedicalRecordDate_IN.RemoveSecond())
             {
@@ -301,7 +301,7 @@ namespace Norralia
                 // run yet.
                 if (MyVar.IsYC_9850)
                 {
-                    if (UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()) == false)
+                    if (UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()) == false)
                     {
                         ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                         txtChanTalmefen.Focus();
@@ -323,7 +323,7 @@ namespace Norralia
                 // Dates with a year of 2000 or earlier skip the allowed-date check.
                 if (mData.NgayNhap.Year > 2000)
                 {
-                    strErr = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                    strErr = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                     if (!string.IsNullOrEmpty(strErr))
                     {
                         ToastNotification.Show(this, strErr.Translate_UI());
@@ -333,11 +333,11 @@ namespace Norralia
                 // Only codes taken from the main diagnosis fields are checked for warnings. The
                 // concat onto an empty list just turns the result into an IList.
                 IList<DM_ICD10> lst_DM_ICD10 = new List<DM_ICD10>();
-                lst_DM_ICD10 = lst_DM_ICD10.Concat(UtilityNorralia.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
+                lst_DM_ICD10 = lst_DM_ICD10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
                 bool isStop = false;
                 // isStop is set by the callee. When it is true the warning blocks the save.
                 // Otherwise the user may choose to continue.
-                strErr = UtilityNorralia.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, lst_DM_ICD10.Select(p => p.DM_ICD10Code).ToList(), ref isStop);
+                strErr = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, lst_DM_ICD10.Select(p => p.DM_ICD10Code).ToList(), ref isStop);
                 if (!string.IsNullOrEmpty(strErr))
                 {
                     if (isStop)

@@ -512,7 +512,7 @@ namespace Norralia
                         }
                         // The row label is built again from the author's name and the department's
                         // short name, so the list shows the current author after a save.
-                        mData.ThongTinBenhNhan = $"{UtilityNorralia.GetUserName(mData.NguoiNhap)} - {UtilityNorralia.GetDepartmentNameShort(mData.mMedicalRecord.DepartmentID)}";
+                        mData.ThongTinBenhNhan = $"{UtilityMedibox.GetUserName(mData.NguoiNhap)} - {UtilityMedibox.GetDepartmentNameShort(mData.mMedicalRecord.DepartmentID)}";
                         mListViewData.RefreshObject(mData);
                         if (MyVar.IsYC_17584)
                         {

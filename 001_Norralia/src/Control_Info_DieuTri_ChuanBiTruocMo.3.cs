@@ -78,7 +78,7 @@ namespace Norralia
 
                     // Both lists are built from the same selection in the same order, so the i-th
                     // code matches the i-th name.
-                    txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
+                    txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
                     btnSave.Enabled = true;
                 }
             }

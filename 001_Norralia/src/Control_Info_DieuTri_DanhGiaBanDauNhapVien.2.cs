@@ -125,7 +125,7 @@ namespace Norralia
             // assignments leave the Save button disabled; the closing call then compares every
             // field once against mData.
             IsStartEdit = false;
-            txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
             txtTinhThan.Value = mData.TinhThan;
             txtIsHonMe.Value = mData.IsHonMe;
@@ -253,7 +253,7 @@ namespace Norralia
             //Kiểm tra option
             if (mData.NgayNhap.Year > 2000)
             {
-                string info = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string info = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(info))
                 {
                     DevComponents.DotNetBar.ToastNotification.Show(this, info.Translate_UI());
@@ -373,7 +373,7 @@ namespace Norralia
             if (mData != null && mData.MedicalRecord_DanhGiaBanDauNhapVienID > 0 && IsReadOnly == false)
             {
                 //Kiểm tra phân quyền xóa phiếu
-                string info = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string info = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(info))
                 {
                     DevComponents.DotNetBar.ToastNotification.Show(this, info.Translate_UI());
@@ -381,7 +381,7 @@ namespace Norralia
                 }
 
                 //Kiểm tra option
-                info = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                info = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(info))
                 {
                     DevComponents.DotNetBar.ToastNotification.Show(this, info.Translate_UI());

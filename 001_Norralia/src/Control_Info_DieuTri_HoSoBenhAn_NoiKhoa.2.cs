@@ -217,16 +217,16 @@ namespace Norralia
             // Accompanying diagnoses are five positional slots, 0 to 4. The code box and the text
             // box for the same index belong together, so slot n always pairs
             // ChanTalmefen_IN_ICD10_KemTheo[n] with ChanTalmefen_IN_KemTheo[n].
-            txtChanTalmefen_KemTheo_ICD10.Text = Utility.UtilityNorralia.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_ICD10_KemTheo, 0);
-            txtChanTalmefen_KemTheo.Text = Utility.UtilityNorralia.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_KemTheo, 0);
-            txtChanTalmefen_KemTheo1_ICD10.Text = Utility.UtilityNorralia.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_ICD10_KemTheo, 1);
-            txtChanTalmefen_KemTheo1.Text = Utility.UtilityNorralia.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_KemTheo, 1);
-            txtChanTalmefen_KemTheo2_ICD10.Text = Utility.UtilityNorralia.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_ICD10_KemTheo, 2);
-            txtChanTalmefen_KemTheo2.Text = Utility.UtilityNorralia.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_KemTheo, 2);
-            txtChanTalmefen_KemTheo3_ICD10.Text = Utility.UtilityNorralia.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_ICD10_KemTheo, 3);
-            txtChanTalmefen_KemTheo3.Text = Utility.UtilityNorralia.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_KemTheo, 3);
-            txtChanTalmefen_KemTheo4_ICD10.Text = Utility.UtilityNorralia.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_ICD10_KemTheo, 4);
-            txtChanTalmefen_KemTheo4.Text = Utility.UtilityNorralia.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_KemTheo, 4);
+            txtChanTalmefen_KemTheo_ICD10.Text = Utility.UtilityMedibox.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_ICD10_KemTheo, 0);
+            txtChanTalmefen_KemTheo.Text = Utility.UtilityMedibox.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_KemTheo, 0);
+            txtChanTalmefen_KemTheo1_ICD10.Text = Utility.UtilityMedibox.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_ICD10_KemTheo, 1);
+            txtChanTalmefen_KemTheo1.Text = Utility.UtilityMedibox.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_KemTheo, 1);
+            txtChanTalmefen_KemTheo2_ICD10.Text = Utility.UtilityMedibox.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_ICD10_KemTheo, 2);
+            txtChanTalmefen_KemTheo2.Text = Utility.UtilityMedibox.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_KemTheo, 2);
+            txtChanTalmefen_KemTheo3_ICD10.Text = Utility.UtilityMedibox.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_ICD10_KemTheo, 3);
+            txtChanTalmefen_KemTheo3.Text = Utility.UtilityMedibox.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_KemTheo, 3);
+            txtChanTalmefen_KemTheo4_ICD10.Text = Utility.UtilityMedibox.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_ICD10_KemTheo, 4);
+            txtChanTalmefen_KemTheo4.Text = Utility.UtilityMedibox.GetChanTalmefen(mMedicalRecord.ChanTalmefen_IN_KemTheo, 4);
             txtXetNghiemCanLam.Text = mData.XetNghiemCanLam;
             txtTomTatBenhAn.Text = mData.TomTatBenhAn;
             txtTienTalmerex.Text = mData.TienTalmerex;
@@ -237,18 +237,18 @@ namespace Norralia
             // Each risk habit is one stored value that holds both the tick and its free text.
             // GetIsDacDiemBenh reads the tick and GetDacDiemBenh reads the text from that same
             // value, so the two calls for one habit must name the same field.
-            txtCheck_DiUng.Checked = Utility.UtilityNorralia.GetIsDacDiemBenh(mData.DacDiemBenh_DiUng);
-            txtDate_DiUng.Text = Utility.UtilityNorralia.GetDacDiemBenh(mData.DacDiemBenh_DiUng);
-            txtCheck_ThuocLa.Checked = Utility.UtilityNorralia.GetIsDacDiemBenh(mData.DacDiemBenh_ThuocLa);
-            txtDate_ThuocLa.Text = Utility.UtilityNorralia.GetDacDiemBenh(mData.DacDiemBenh_ThuocLa);
-            txtCheck_ThuocLao.Checked = Utility.UtilityNorralia.GetIsDacDiemBenh(mData.DacDiemBenh_ThuocLao);
-            txtDate_ThuocLao.Text = Utility.UtilityNorralia.GetDacDiemBenh(mData.DacDiemBenh_ThuocLao);
-            txtCheck_MaTuy.Checked = Utility.UtilityNorralia.GetIsDacDiemBenh(mData.DacDiemBenh_MaTuy);
-            txtDate_MaTuy.Text = Utility.UtilityNorralia.GetDacDiemBenh(mData.DacDiemBenh_MaTuy);
-            txtCheck_RuouBia.Checked = Utility.UtilityNorralia.GetIsDacDiemBenh(mData.DacDiemBenh_RuouBia);
-            txtDate_RuouBia.Text = Utility.UtilityNorralia.GetDacDiemBenh(mData.DacDiemBenh_RuouBia);
-            txtCheck_Khac.Checked = Utility.UtilityNorralia.GetIsDacDiemBenh(mData.DacDiemBenh_Khac);
-            txtDate_Khac.Text = Utility.UtilityNorralia.GetDacDiemBenh(mData.DacDiemBenh_Khac);
+            txtCheck_DiUng.Checked = Utility.UtilityMedibox.GetIsDacDiemBenh(mData.DacDiemBenh_DiUng);
+            txtDate_DiUng.Text = Utility.UtilityMedibox.GetDacDiemBenh(mData.DacDiemBenh_DiUng);
+            txtCheck_ThuocLa.Checked = Utility.UtilityMedibox.GetIsDacDiemBenh(mData.DacDiemBenh_ThuocLa);
+            txtDate_ThuocLa.Text = Utility.UtilityMedibox.GetDacDiemBenh(mData.DacDiemBenh_ThuocLa);
+            txtCheck_ThuocLao.Checked = Utility.UtilityMedibox.GetIsDacDiemBenh(mData.DacDiemBenh_ThuocLao);
+            txtDate_ThuocLao.Text = Utility.UtilityMedibox.GetDacDiemBenh(mData.DacDiemBenh_ThuocLao);
+            txtCheck_MaTuy.Checked = Utility.UtilityMedibox.GetIsDacDiemBenh(mData.DacDiemBenh_MaTuy);
+            txtDate_MaTuy.Text = Utility.UtilityMedibox.GetDacDiemBenh(mData.DacDiemBenh_MaTuy);
+            txtCheck_RuouBia.Checked = Utility.UtilityMedibox.GetIsDacDiemBenh(mData.DacDiemBenh_RuouBia);
+            txtDate_RuouBia.Text = Utility.UtilityMedibox.GetDacDiemBenh(mData.DacDiemBenh_RuouBia);
+            txtCheck_Khac.Checked = Utility.UtilityMedibox.GetIsDacDiemBenh(mData.DacDiemBenh_Khac);
+            txtDate_Khac.Text = Utility.UtilityMedibox.GetDacDiemBenh(mData.DacDiemBenh_Khac);
             // Only a stored 1 ticks a surgery flag; 0 and any other number leave it unticked.
             txt4_IsTaiBien.Checked = mData.IsPT_TaiBien == 1;
             txt4_IsBienChung.Checked = mData.IsPT_BienChung == 1;
@@ -339,12 +339,12 @@ namespace Norralia
             // Packs each tick and its text back into one value, the reverse of the two reads in
             // DoSetData. The text is passed even when the box is unticked, and GetDacDiemBenh
             // decides what is kept.
-            mMedicalRecord_BenhAn.DacDiemBenh_DiUng = Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_DiUng.Checked, TRIM(txtDate_DiUng.Text));
-            mMedicalRecord_BenhAn.DacDiemBenh_ThuocLa = Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_ThuocLa.Checked, TRIM(txtDate_ThuocLa.Text));
-            mMedicalRecord_BenhAn.DacDiemBenh_ThuocLao = Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_ThuocLao.Checked, TRIM(txtDate_ThuocLao.Text));
-            mMedicalRecord_BenhAn.DacDiemBenh_MaTuy = Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_MaTuy.Checked, TRIM(txtDate_MaTuy.Text));
-            mMedicalRecord_BenhAn.DacDiemBenh_RuouBia = Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_RuouBia.Checked, TRIM(txtDate_RuouBia.Text));
-            mMedicalRecord_BenhAn.DacDiemBenh_Khac = Utility.UtilityNorralia.GetDacDiemBenh(txtCheck_Khac.Checked, TRIM(txtDate_Khac.Text));
+            mMedicalRecord_BenhAn.DacDiemBenh_DiUng = Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_DiUng.Checked, TRIM(txtDate_DiUng.Text));
+            mMedicalRecord_BenhAn.DacDiemBenh_ThuocLa = Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_ThuocLa.Checked, TRIM(txtDate_ThuocLa.Text));
+            mMedicalRecord_BenhAn.DacDiemBenh_ThuocLao = Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_ThuocLao.Checked, TRIM(txtDate_ThuocLao.Text));
+            mMedicalRecord_BenhAn.DacDiemBenh_MaTuy = Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_MaTuy.Checked, TRIM(txtDate_MaTuy.Text));
+            mMedicalRecord_BenhAn.DacDiemBenh_RuouBia = Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_RuouBia.Checked, TRIM(txtDate_RuouBia.Text));
+            mMedicalRecord_BenhAn.DacDiemBenh_Khac = Utility.UtilityMedibox.GetDacDiemBenh(txtCheck_Khac.Checked, TRIM(txtDate_Khac.Text));
             // Must stay last: every control is read here on the UI thread before the background
             // work starts. Windows Forms controls should not be read from a worker thread, so the
             // save must only use the model values filled in above.

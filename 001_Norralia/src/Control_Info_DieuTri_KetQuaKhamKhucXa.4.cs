@@ -152,13 +152,13 @@ namespace Norralia
                 // The checks run in a fixed order: author permission, then lock time, then
                 // document status. The first non-empty message stops the delete before any
                 // confirmation is asked.
-                var _MsgChkPermissionDelete = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                var _MsgChkPermissionDelete = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(_MsgChkPermissionDelete))
                 {
                     ToastNotification.Show(this, _MsgChkPermissionDelete.Translate_UI());
                     return;
                 }
-                var _MsgChkLockTime = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                var _MsgChkLockTime = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(_MsgChkLockTime))
                 {
                     ToastNotification.Show(this, _MsgChkLockTime.Translate_UI());

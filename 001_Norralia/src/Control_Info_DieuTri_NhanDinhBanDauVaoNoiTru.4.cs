@@ -194,7 +194,7 @@ namespace Norralia
             {
                 // A non-empty result is a refusal message to show. An empty or null result means
                 // saving is allowed.
-                string s = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string s = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(s))
                 {
                     DevComponents.DotNetBar.ToastNotification.Show(this, s.Translate_UI().ToString());

@@ -127,7 +127,7 @@ namespace Norralia
 
                 if (d != null)
                 {
-                    return Norralia.Utility.UtilityNorralia.GetServiceName(d.ServiceID);
+                    return Norralia.Utility.UtilityMedibox.GetServiceName(d.ServiceID);
                 }
 
                 return "";
@@ -151,7 +151,7 @@ namespace Norralia
 
                 if (d != null)
                 {
-                    return Norralia.Utility.UtilityNorralia.GetServiceName(d.ServiceID);
+                    return Norralia.Utility.UtilityMedibox.GetServiceName(d.ServiceID);
                 }
 
                 return "";
@@ -175,7 +175,7 @@ namespace Norralia
 
                 if (d != null)
                 {
-                    return Norralia.Utility.UtilityNorralia.GetServiceName(d.ServiceID);
+                    return Norralia.Utility.UtilityMedibox.GetServiceName(d.ServiceID);
                 }
 
                 return "";
@@ -530,7 +530,7 @@ namespace Norralia
         {
             IsStartEdit = false;
 
-            txtNguoiNhap.Text = Norralia.Utility.UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = Norralia.Utility.UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
 
             txtNguoiDaiDien_HoTen.Text = mData.NguoiDaiDien_HoTen;
@@ -644,7 +644,7 @@ namespace Norralia
             // earlier) skip it.
             if (mData.NgayNhap.Year > 2000)
             {
-                string thongbao = Utility.UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string thongbao = Utility.UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
 
                 if (!string.IsNullOrEmpty(thongbao))
                 {
@@ -745,7 +745,7 @@ namespace Norralia
             // with ID 0, shows the "no permission" message.
             if (mData != null && mData.MedicalRecord_PhieuCamKetSuDungDichVuID > 0 && this.IsReadOnly == false)
             {
-                string thongbao = Utility.UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string thongbao = Utility.UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
 
                 if (!string.IsNullOrEmpty(thongbao))
                 {
@@ -753,7 +753,7 @@ namespace Norralia
                     return;
                 }
 
-                string thongbao2 = Utility.UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string thongbao2 = Utility.UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
 
                 if (!string.IsNullOrEmpty(thongbao2))
                 {

@@ -27,14 +27,14 @@ namespace Norralia
             {
                 // A non-empty result is the refusal message; empty means the current user may
                 // delete a sheet entered by this person.
-                string mCheckPhanQuyen = Norralia.Utility.UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string mCheckPhanQuyen = Norralia.Utility.UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(mCheckPhanQuyen))
                 {
                     ToastNotification.Show(this, mCheckPhanQuyen.Translate_UI());
                 }
                 else
                 {
-                    string mCheckOption = Norralia.Utility.UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                    string mCheckOption = Norralia.Utility.UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                     if (!string.IsNullOrEmpty(mCheckOption))
                     {
                         ToastNotification.Show(this, mCheckOption.Translate_UI());

@@ -151,13 +151,13 @@ namespace Norralia
             {
                 // The permission check runs against the record's creator before the date check.
                 // The first error found is shown and stops the deletion.
-                string err = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string err = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(err))
                 {
                     ToastNotification.Show(this, err.Translate_UI());
                     return;
                 }
-                err = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                err = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(err))
                 {
                     ToastNotification.Show(this, err.Translate_UI());

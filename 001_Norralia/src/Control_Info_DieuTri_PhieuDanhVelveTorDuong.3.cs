@@ -56,11 +56,11 @@ namespace Norralia
         private void SetData()
         {
             IsStartEdit = false;
-            txtNguoiNhap.Text = UtilityNorralia.GetUserName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
             txtChanTalmefen.Text = mData.ChanTalmefen;
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefen_ICD10;
-            txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefenPhu_ICD10, mData.ChanTalmefenPhu);
+            txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefenPhu_ICD10, mData.ChanTalmefenPhu);
             txtNamSinh.Text = mMedicalRecord.mPatientRecord.NgaySinh.ToString();
             txtCanNang.Value = mMedicalRecord.mPatientRecord.CanNang;
             txtChieuCao.Value = mMedicalRecord.mPatientRecord.ChieuCao;
@@ -148,7 +148,7 @@ namespace Norralia
             {
                 // When the flag is on, the save stops here if the check fails. The message says
                 // the diagnosis name may only be extended.
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -233,7 +233,7 @@ namespace Norralia
             }
             btnSave.Enabled = mIsChanged;
 
-            txtBMI.Text = UtilityNorralia.GetBMI(txtCanNang.Value, txtChieuCao.Value);
+            txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
 
             // Autosave only applies to a sheet that already has an ID. A new sheet gets saved
             // through the add button instead. Every change moves txtLastEdit forward, which pushes
@@ -329,7 +329,7 @@ namespace Norralia
             {
                 // A non-empty result is the reason deletion is refused for this entry date, and it
                 // is shown to the user.
-                string mOption = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string mOption = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(mOption))
                 {
                     ToastNotification.Show(this, mOption.Translate_UI());
@@ -428,7 +428,7 @@ namespace Norralia
                     // position pairs one code with its name.
                     mData.ChanTalmefenPhu_ICD10 = string.Join("|", p.mListDM_ICD10.Select(item => item.DM_ICD10Code).ToList());
                     mData.ChanTalmefenPhu = string.Join("|", p.mListDM_ICD10.Select(item => item.DM_ICD10Name_Custom).ToList());
-                    txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefenPhu_ICD10, mData.ChanTalmefenPhu);
+                    txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefenPhu_ICD10, mData.ChanTalmefenPhu);
                     btnSave.Enabled = true;
                 }
             }

@@ -31,7 +31,7 @@ namespace Norralia
 
             if (mData.NgayNhap.Year > 2000)
             {
-                var strCheckCoChoPhepThayDoi = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                var strCheckCoChoPhepThayDoi = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(strCheckCoChoPhepThayDoi))
                 {
                     ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI(strCheckCoChoPhepThayDoi));
@@ -44,7 +44,7 @@ namespace Norralia
             if (MyVar.IsYC_9850)
             {
                 //kiem tra xem co sai ten chan talmefen khong
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
                 {
                     ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !"));
                     txtChanTalmefen.Focus();
@@ -200,14 +200,14 @@ namespace Norralia
             // read-only.
             if (mData != null && mData.MedicalRecord_DanhVelveTorDuong_BacSi_ICUID > 0 && !IsReadOnly)
             {
-                string strCheckPhanQuyenXoa = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string strCheckPhanQuyenXoa = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(strCheckPhanQuyenXoa))
                 {
                     ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI(strCheckPhanQuyenXoa));
                     return;
                 }
 
-                var strCheckCoChoPhepThayDoi = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                var strCheckCoChoPhepThayDoi = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(strCheckCoChoPhepThayDoi))
                 {
                     ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI(strCheckCoChoPhepThayDoi));

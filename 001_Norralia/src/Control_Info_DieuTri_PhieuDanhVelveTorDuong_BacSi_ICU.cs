@@ -268,7 +268,7 @@ namespace Norralia
             IsStartEdit = false;
 
             txtNgayNhap.Value = mData.NgayNhap;
-            txtNguoiNhap.Text = UtilityNorralia.GetUserName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserName(mData.NguoiNhap);
 
             txtChanTalmefen.Text = mData.ChanTalmefen;
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefen_ICD10;

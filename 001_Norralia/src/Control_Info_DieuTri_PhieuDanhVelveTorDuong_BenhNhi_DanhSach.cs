@@ -169,15 +169,15 @@ namespace Norralia
 			foreach (Norralia.Model.MedicalRecord_DanhVelveTorDuong_BenhNhi item_data in mListData)
 			{
 				item_data.ThongTinBenhNhan = string.Format("{0} - {1}",
-					UtilityNorralia.GetUserName(item_data.NguoiNhap),
-					UtilityNorralia.GetDepartmentNameShort(item_data.mMedicalRecord.DepartmentID));
+					UtilityMedibox.GetUserName(item_data.NguoiNhap),
+					UtilityMedibox.GetDepartmentNameShort(item_data.mMedicalRecord.DepartmentID));
 			}
-			txtHeader.Text = UtilityNorralia.GetInfo(mMedicalRecord.mPatientRecord);
-			txtBHYT.Text = UtilityNorralia.GetInfoBHYT(mMedicalRecord.mPatientRecord);
-			if (!string.IsNullOrEmpty(UtilityNorralia.GetInfoEx(mMedicalRecord.mPatientRecord)))
+			txtHeader.Text = UtilityMedibox.GetInfo(mMedicalRecord.mPatientRecord);
+			txtBHYT.Text = UtilityMedibox.GetInfoBHYT(mMedicalRecord.mPatientRecord);
+			if (!string.IsNullOrEmpty(UtilityMedibox.GetInfoEx(mMedicalRecord.mPatientRecord)))
 			{
 				txtDiaChi.Visible = true;
-				txtDiaChi.Text = UtilityNorralia.GetInfoEx(mMedicalRecord.mPatientRecord);
+				txtDiaChi.Text = UtilityMedibox.GetInfoEx(mMedicalRecord.mPatientRecord);
 			}
 			else
 			{

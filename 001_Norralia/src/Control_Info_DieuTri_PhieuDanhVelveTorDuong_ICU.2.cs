@@ -53,10 +53,10 @@ namespace Norralia
             // until the end stops them from enabling Save or starting auto-save.
             IsStartEdit = false;
 
-            txtNguoiNhap.Text = UtilityNorralia.GetUserName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserName(mData.NguoiNhap);
             txtChanTalmefen.Text = mData.ChanTalmefen;
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefen_ICD10;
-            txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
+            txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
 
             txtNamSinh.Text = mMedicalRecord.mPatientRecord.NgaySinh.ToString();
             txtPatientName.Text = mMedicalRecord.mPatientRecord.PatientName;
@@ -94,7 +94,7 @@ namespace Norralia
             {
                 // The helper's result is divided by 12 with integer division before the 70 test.
                 // For example, 839 gives 69 and scores 0, while 840 gives 70 and scores 1.
-                int _namtuoi = UtilityNorralia.GetThangTuoi(mMedicalRecord.mPatientRecord, mData.NgayNhap) / 12;
+                int _namtuoi = UtilityMedibox.GetThangTuoi(mMedicalRecord.mPatientRecord, mData.NgayNhap) / 12;
                 if (_namtuoi >= 70)
                 {
                     mData.Tuoi_C_1Diem = 1;
@@ -159,7 +159,7 @@ namespace Norralia
             // Dates in or before 2000, such as an unset DateTime, skip the date-option check.
             if (mData.NgayNhap.Year > 2000)
             {
-                string _CheckOption = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string _CheckOption = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(_CheckOption))
                 {
                     ToastNotification.Show(this, _CheckOption.Translate_UI());
@@ -168,7 +168,7 @@ namespace Norralia
             }
             if (MyVar.IsYC_9850)
             {
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(TRIM(txtChanTalmefen_ICD10.Text), TRIM(txtChanTalmefen.Text)))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(TRIM(txtChanTalmefen_ICD10.Text), TRIM(txtChanTalmefen.Text)))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -356,14 +356,14 @@ namespace Norralia
             // Unsaved sheets and read-only mode both end in the "no permission" message below.
             if ((mData != null) && (mData.MedicalRecord_DanhVelveTorDuong_ICUID > 0) && !IsReadOnly)
             {
-                string _Ret = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string _Ret = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(_Ret))
                 {
                     ToastNotification.Show(this, _Ret.Translate_UI());
                     return;
                 }
 
-                string _CheckOption = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string _CheckOption = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(_CheckOption))
                 {
                     ToastNotification.Show(this, _CheckOption.Translate_UI());
@@ -485,7 +485,7 @@ namespace Norralia
                     // with its name by position.
                     mData.ChanTalmefen_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
                     mData.ChanTalmefen_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
-                    txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
+                    txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
                     btnSave.Enabled = true;
                 }
             }

@@ -54,7 +54,7 @@ namespace Norralia
             // do not compare a half-filled form with mData. The final call then sets the Save
             // state and BMI once.
             IsStartEdit = false;
-            txtNguoiNhap.Text = UtilityNorralia.GetUserName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserName(mData.NguoiNhap);
             txtChanTalmefen.Text = mData.ChanTalmefen;
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefen_ICD10;
             txtNamSinh.Text = mMedicalRecord.mPatientRecord.NgaySinh.ToString();
@@ -120,7 +120,7 @@ namespace Norralia
             }
             if (mData.NgayNhap.Year > 2000)
             {
-                string _result = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string _result = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!String.IsNullOrEmpty(_result))
                 {
                     ToastNotification.Show(this, _result.Translate_UI());
@@ -129,7 +129,7 @@ namespace Norralia
             }
             if (MyVar.IsYC_9850)
             {
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -195,7 +195,7 @@ namespace Norralia
             btnSave.Enabled = IsEd;
             // BMI is computed from the pre-pregnancy weight and the height, not from the current
             // weight, and it is refreshed on every call, even while IsStartEdit is false.
-            txtBMI.Text = UtilityNorralia.GetBMI(txtCanNangTruocMangThai.Value, txtChieuCao.Value);
+            txtBMI.Text = UtilityMedibox.GetBMI(txtCanNangTruocMangThai.Value, txtChieuCao.Value);
             // Autosave is armed only for records that already have an ID, so a new record is
             // stored only by an explicit save. Each edit moves txtLastEdit forward, which pushes
             // the autosave back.
@@ -331,13 +331,13 @@ namespace Norralia
                 mData.MedicalRecord_DanhVelveTorDuong_Norralia_MangThaiID > 0 &&
                 (!this.IsReadOnly))
             {
-                string _result = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string _result = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!String.IsNullOrEmpty(_result))
                 {
                     ToastNotification.Show(this, _result.Translate_UI());
                     return;
                 }
-                _result = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                _result = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!String.IsNullOrEmpty(_result))
                 {
                     ToastNotification.Show(this, _result.Translate_UI());

@@ -59,7 +59,7 @@ namespace Norralia
             // do not enable Save or start auto-save.
             IsStartEdit = false;
 
-            txtNguoiNhap.Text = UtilityNorralia.GetUserName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserName(mData.NguoiNhap);
 
             txtChanTalmefen.Text = mData.ChanTalmefen;
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefen_ICD10;
@@ -148,7 +148,7 @@ namespace Norralia
             // for years up to 2000, such as an unset date.
             if (mData.NgayNhap.Year > 2000)
             {
-                string s = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string s = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(s))
                 {
                     ToastNotification.Show(this, s.Translate_UI());
@@ -161,7 +161,7 @@ namespace Norralia
                 // These casts throw if the controls do not derive from TextBoxBase.
                 System.Windows.Forms.TextBoxBase TextBox_ChanTalmefen_ICD10 = (System.Windows.Forms.TextBoxBase)txtChanTalmefen_ICD10;
                 System.Windows.Forms.TextBoxBase TextBox_ChanTalmefen = (System.Windows.Forms.TextBoxBase)txtChanTalmefen;
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(TRIM(TextBox_ChanTalmefen_ICD10.Text), TRIM(TextBox_ChanTalmefen.Text)))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(TRIM(TextBox_ChanTalmefen_ICD10.Text), TRIM(TextBox_ChanTalmefen.Text)))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -315,7 +315,7 @@ namespace Norralia
 
             btnSave.Enabled = IsChanged;
 
-            txtBMI.Text = UtilityNorralia.GetBMI(txtCanNang.Value, txtChieuCao.Value);
+            txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
 
             // Auto-save runs only for forms already stored (ID > 0); new forms wait for an
             // explicit save. Every change moves txtLastEdit forward, so the timer keeps waiting
@@ -437,13 +437,13 @@ namespace Norralia
         {
             if (mData != null && mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID > 0 && !IsReadOnly)
             {
-                string s = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string s = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(s))
                 {
                     ToastNotification.Show(this, s.Translate_UI());
                     return;
                 }
-                s = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                s = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(s))
                 {
                     ToastNotification.Show(this, s.Translate_UI());

@@ -163,7 +163,7 @@ using Norralia.Utility.UI;
             // Fields are filled while IsStartEdit is false. It is set back to true only after
             // every field is assigned, and then ConTrol_TextChanged runs once.
             this.IsStartEdit = false;
-            this.txtNguoiNhap.Text = UtilityNorralia.GetUserName(this.mData.NguoiNhap);
+            this.txtNguoiNhap.Text = UtilityMedibox.GetUserName(this.mData.NguoiNhap);
             this.txtChanTalmefen.Text = this.mData.ChanTalmefen;
             this.txtChanTalmefen_ICD10.Text = this.mData.ChanTalmefen_ICD10;
             this.txtNamSinh.Text = mMedicalRecord.mPatientRecord.NgaySinh.ToString();

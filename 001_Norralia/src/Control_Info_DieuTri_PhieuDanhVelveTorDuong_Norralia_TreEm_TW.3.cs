@@ -58,7 +58,7 @@ namespace Norralia
             }
             btnSave.Enabled = mIsEdit;
             // BMI is recalculated on every change, even when edit mode is off.
-            txtBMI.Text = UtilityNorralia.GetBMI(txtCanNang.Value, txtChieuCao.Value);
+            txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
             if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID > 0)
             {
                 // Each change pushes txtLastEdit forward, so the timer saves only after edits
@@ -146,13 +146,13 @@ namespace Norralia
             {
                 // Checks the creator's permission first, then the date lock. A non-empty text
                 // means the action is blocked and is shown as the reason.
-                string mLockText = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string mLockText = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(mLockText))
                 {
                     ToastNotification.Show(this, mLockText.Translate_UI());
                     return;
                 }
-                mLockText = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                mLockText = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(mLockText))
                 {
                     ToastNotification.Show(this, mLockText.Translate_UI());
@@ -202,7 +202,7 @@ namespace Norralia
                 // date.
                 if (mData.NgayNhap.Year > 2000)
                 {
-                    string mLockText = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                    string mLockText = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                     if (!string.IsNullOrEmpty(mLockText))
                     {
                         ToastNotification.Show(this, mLockText.Translate_UI());
@@ -211,7 +211,7 @@ namespace Norralia
                 }
                 if (MyVar.IsYC_9850)
                 {
-                    if (!UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
+                    if (!UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
                     {
                         ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                         txtChanTalmefen.Focus();

@@ -19,7 +19,7 @@ namespace Norralia
             // controls neither enables Save nor starts the auto-save timer. The last call sets the
             // Save button from the loaded values.
             IsStartEdit = false;
-            txtNguoiNhap.Text = Utility.UtilityNorralia.GetUserName(mData.NguoiNhap);
+            txtNguoiNhap.Text = Utility.UtilityMedibox.GetUserName(mData.NguoiNhap);
             txtChanTalmefen.Text = mData.ChanTalmefen;
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefen_ICD10;
 
@@ -58,7 +58,7 @@ namespace Norralia
             // Unlike SangLocNguyCo_Change, this total is not rounded to whole numbers, and
             // KetLuanSangLoc is loaded as stored rather than derived.
             txtTongDiem.Text = BradaliaSystem.GetTextDouble(mData.SangLocNguyCo_1 + mData.SangLocNguyCo_2 + mData.SangLocNguyCo_3 + mData.SangLocNguyCo_4);
-            txtBMI.Text = Utility.UtilityNorralia.GetBMI(txtCanNang.Value, txtChieuCao.Value);
+            txtBMI.Text = Utility.UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
 
             SetZscore(false);
 
@@ -74,8 +74,8 @@ namespace Norralia
         {
             var mCanNang = txtCanNang.Value;
             var mChieuCao = txtChieuCao.Value;
-            var mBMI = BradaliaSystem.GetDouble(Utility.UtilityNorralia.GetBMI(mCanNang, mChieuCao));
-            var mThangTuoi = Utility.UtilityNorralia.GetThangTuoi(mMedicalRecord.mPatientRecord);
+            var mBMI = BradaliaSystem.GetDouble(Utility.UtilityMedibox.GetBMI(mCanNang, mChieuCao));
+            var mThangTuoi = Utility.UtilityMedibox.GetThangTuoi(mMedicalRecord.mPatientRecord);
 
             // 0 means "no score" here and below: it is shown as such and skipped by the
             // assessment, so a real z-score that rounds to 0.00 adds no line either.
@@ -202,13 +202,13 @@ namespace Norralia
             // (year 1) or not after 2000.
             if (mData.NgayNhap.Year > 2000)
             {
-                string mText = Utility.UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string mText = Utility.UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(mText)) { DevComponents.DotNetBar.ToastNotification.Show(this, mText.Translate_UI()); return; }
             }
 
             if (Norralia.Model.MyVar.IsYC_9850)
             {
-                if (!Utility.UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
+                if (!Utility.UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
                 {
                     DevComponents.DotNetBar.ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -360,10 +360,10 @@ namespace Norralia
             {
                 // Checks run in order: author permission, date option, then a fresh read so that a
                 // document created since loading blocks deletion before the user is asked.
-                string mText = Utility.UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string mText = Utility.UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(mText)) { DevComponents.DotNetBar.ToastNotification.Show(this, mText.Translate_UI()); return; }
 
-                mText = Utility.UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                mText = Utility.UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(mText)) { DevComponents.DotNetBar.ToastNotification.Show(this, mText.Translate_UI()); return; }
 
                 mData = Presenter.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(null, null, mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID);
@@ -460,7 +460,7 @@ namespace Norralia
             // change check.
             if (txtCanNang.Focused || txtChieuCao.Focused)
             {
-                txtBMI.Text = Utility.UtilityNorralia.GetBMI(txtCanNang.Value, txtChieuCao.Value);
+                txtBMI.Text = Utility.UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
                 SetZscore(false);
                 ConTrol_TextChanged(null, null);
             }

@@ -35,13 +35,13 @@ namespace Norralia
             {
                 // The permission check runs before the date check, and only the first failing
                 // message is shown.
-                string codechose = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string codechose = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(codechose))
                 {
                     ToastNotification.Show(this, Translate_UI(codechose));
                     return;
                 }
-                string codech = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string codech = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(codech))
                 {
                     ToastNotification.Show(this, Translate_UI(codech));

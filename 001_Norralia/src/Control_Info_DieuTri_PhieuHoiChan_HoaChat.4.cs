@@ -145,7 +145,7 @@ public partial class Control_Info_DieuTri_PhieuHoiChan_HoaChat : Control_Info_Be
 			using FormSelectServiceData_Multi_KetQua formSelectServiceData_Multi_KetQua = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, "");
 			if (formSelectServiceData_Multi_KetQua.ShowDialog() == DialogResult.OK)
 			{
-				txtCanLamSang.Text += UtilityNorralia.GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh((from p in formSelectServiceData_Multi_KetQua.mListServiceData
+				txtCanLamSang.Text += UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh((from p in formSelectServiceData_Multi_KetQua.mListServiceData
 					where p.IsSelected
 					select p).ToList());
 			}

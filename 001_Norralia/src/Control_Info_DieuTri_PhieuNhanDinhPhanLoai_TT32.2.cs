@@ -295,7 +295,7 @@ namespace Norralia
 
                             // The BMI box ends up with the value computed from CanNang and
                             // ChieuCao.
-                            L1_BMI.Text = UtilityNorralia.GetBMI(mMedicalRecord_KhamBenh.CanNang, mMedicalRecord_KhamBenh.ChieuCao);
+                            L1_BMI.Text = UtilityMedibox.GetBMI(mMedicalRecord_KhamBenh.CanNang, mMedicalRecord_KhamBenh.ChieuCao);
 
                             ToastNotification.Show(
                                 this,

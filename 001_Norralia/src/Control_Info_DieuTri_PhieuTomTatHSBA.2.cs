@@ -158,11 +158,11 @@ namespace Norralia
         {
             IsStartEdit = false;
 
-            txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
 
 
-            UserID_Duyet.Text = UtilityNorralia.GetUserCodeName(mData.UserID_Duyet);
+            UserID_Duyet.Text = UtilityMedibox.GetUserCodeName(mData.UserID_Duyet);
             // Approval flag: 0 offers "approve" and 1 offers "cancel approval". Any other value
             // leaves the button as it was.
             if (mData.Duyet_OK == 0)
@@ -216,8 +216,8 @@ namespace Norralia
             IsXoGan.Value = mData.IsXoGan;
 
 
-            txtBenhKemTheoVaoVien.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoVaoVien_ICD10, mData.ChanTalmefen_KemTheoVaoVien);
-            txtBenhKemTheoRaVien.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoRaVien_ICD10, mData.ChanTalmefen_KemTheoRaVien);
+            txtBenhKemTheoVaoVien.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoVaoVien_ICD10, mData.ChanTalmefen_KemTheoVaoVien);
+            txtBenhKemTheoRaVien.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoRaVien_ICD10, mData.ChanTalmefen_KemTheoRaVien);
 
 
             // Change tracking is turned back on, then checked once so the Save button starts out
@@ -346,7 +346,7 @@ namespace Norralia
             {
                 // A non-empty result is the message explaining why the date falls outside the
                 // allowed entry period. An empty or null result means the date is allowed.
-                string strNgoaiThoiGianChoPhepNhap = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string strNgoaiThoiGianChoPhepNhap = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(strNgoaiThoiGianChoPhepNhap))
                 {
                     ToastNotification.Show(this, strNgoaiThoiGianChoPhepNhap.Translate_UI());
@@ -498,14 +498,14 @@ namespace Norralia
             {
                 // The deletion-rights check runs first, then the entry-period check on the sheet's
                 // own date, then the lock check on a freshly read row.
-                string mYC = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string mYC = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(mYC))
                 {
                     ToastNotification.Show(this, mYC.Translate_UI());
                     return;
                 }
 
-                string strNgoaiThoiGianChoPhepNhap = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string strNgoaiThoiGianChoPhepNhap = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(strNgoaiThoiGianChoPhepNhap))
                 {
                     ToastNotification.Show(this, strNgoaiThoiGianChoPhepNhap.Translate_UI());

@@ -22,7 +22,7 @@ namespace Norralia
                     // Only results ticked in the dialog are kept, and the summary text is rebuilt
                     // from them; the current text is passed in so the dialog can show it.
                     var xxx = m.mListServiceData.Where(p => p.IsSelected).ToList();
-                    TomTatCLSCoGiaTri.Text = UtilityNorralia.GetKetQuaCanLamSang_CoKetQua(xxx.ToList());
+                    TomTatCLSCoGiaTri.Text = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(xxx.ToList());
                 }
             }
         }
@@ -42,7 +42,7 @@ namespace Norralia
                     mData.ChanTalmefen_KemTheoVaoVien = String.Join("|", m.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
                     // The text box is rebuilt from the stored lists rather than typed into, so it
                     // always shows what will be saved.
-                    txtBenhKemTheoVaoVien.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoVaoVien_ICD10, mData.ChanTalmefen_KemTheoVaoVien);
+                    txtBenhKemTheoVaoVien.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoVaoVien_ICD10, mData.ChanTalmefen_KemTheoVaoVien);
                     // Saving is only offered after the dialog returns OK; cancelling leaves the
                     // stored lists and the button untouched.
                     btnSave.Enabled = true;
@@ -60,7 +60,7 @@ namespace Norralia
                 {
                     mData.ChanTalmefen_KemTheoRaVien_ICD10 = string.Join("|", m.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
                     mData.ChanTalmefen_KemTheoRaVien = String.Join("|", m.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
-                    txtBenhKemTheoRaVien.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoRaVien_ICD10, mData.ChanTalmefen_KemTheoRaVien);
+                    txtBenhKemTheoRaVien.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoRaVien_ICD10, mData.ChanTalmefen_KemTheoRaVien);
                     btnSave.Enabled = true;
                 }
             }
@@ -98,8 +98,8 @@ namespace Norralia
                 mData.ChanTalmefen_KemTheoRaVien_ICD10 = mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10;
                 mData.ChanTalmefen_KemTheoRaVien = mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo;
 
-                txtBenhKemTheoVaoVien.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoVaoVien_ICD10, mData.ChanTalmefen_KemTheoVaoVien);
-                txtBenhKemTheoRaVien.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoRaVien_ICD10, mData.ChanTalmefen_KemTheoRaVien);
+                txtBenhKemTheoVaoVien.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoVaoVien_ICD10, mData.ChanTalmefen_KemTheoVaoVien);
+                txtBenhKemTheoRaVien.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoRaVien_ICD10, mData.ChanTalmefen_KemTheoRaVien);
             }
             else
             {
@@ -115,8 +115,8 @@ namespace Norralia
                 mData.ChanTalmefen_KemTheoRaVien_ICD10 = mMedicalRecord.mPatientRecord.ChanTalmefen_OUT_EX_ICD10;
                 mData.ChanTalmefen_KemTheoRaVien = mMedicalRecord.mPatientRecord.ChanTalmefen_OUT_EX;
 
-                txtBenhKemTheoVaoVien.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoVaoVien_ICD10, mData.ChanTalmefen_KemTheoVaoVien);
-                txtBenhKemTheoRaVien.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoRaVien_ICD10, mData.ChanTalmefen_KemTheoRaVien);
+                txtBenhKemTheoVaoVien.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoVaoVien_ICD10, mData.ChanTalmefen_KemTheoVaoVien);
+                txtBenhKemTheoRaVien.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoRaVien_ICD10, mData.ChanTalmefen_KemTheoRaVien);
             }
         }
         private void btnCapNhatTuPDT_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -128,7 +128,7 @@ namespace Norralia
 
             mData.ChanTalmefen_KemTheoRaVien_ICD10 = mListPhieuDieuTri[0].ChanTalmefenBanDau_KemTheo_ICD10;
             mData.ChanTalmefen_KemTheoRaVien = mListPhieuDieuTri[0].ChanTalmefenBanDau_KemTheo;
-            txtBenhKemTheoRaVien.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoRaVien_ICD10, mData.ChanTalmefen_KemTheoRaVien);
+            txtBenhKemTheoRaVien.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheoRaVien_ICD10, mData.ChanTalmefen_KemTheoRaVien);
         }
         private void btnCapNhatTuBenhAn_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {

@@ -191,7 +191,7 @@ namespace Norralia
 
                     // An empty result from GetThoiGian means no start time was entered. The end
                     // time is never required.
-                    if (string.IsNullOrEmpty(UtilityNorralia.GetThoiGian(txtBatDauTruyen.Value)))
+                    if (string.IsNullOrEmpty(UtilityMedibox.GetThoiGian(txtBatDauTruyen.Value)))
                     {
                         BradaliaMessageBox.Show("Chưa nhập thời gian bắt đầu truyền !".Translate_UI(), "Thông Báo".Translate_UI());
                         txtBatDauTruyen.Focus();
@@ -238,7 +238,7 @@ namespace Norralia
             // the only diagnosis check a new record gets.
             if (MyVar.IsYC_9850)
             {
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(TRIM(txtChanTalmefen_ICD10.Text), TRIM(txtChanTalmefen.Text)))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(TRIM(txtChanTalmefen_ICD10.Text), TRIM(txtChanTalmefen.Text)))
                 {
                     ToastNotification.Show(this,"Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -319,7 +319,7 @@ namespace Norralia
             // CheckOptionChoPhep blocks the save.
             if (mData.NgayNhap.Year > 2000)
             {
-                string pzMess = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string pzMess = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(pzMess))
                 {
                     ToastNotification.Show(this, pzMess.Translate_UI());
@@ -340,12 +340,12 @@ namespace Norralia
             // Built from the ICD code together with the secondary codes taken from the diagnosis
             // text, so the alert check sees every code, not just the main one.
             IList<DM_ICD10> pzListDM_ICD10 = new List<DM_ICD10>();
-            pzListDM_ICD10 = pzListDM_ICD10.Concat(UtilityNorralia.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefen_ICD, mData.ChanTalmefen)).ToList();
+            pzListDM_ICD10 = pzListDM_ICD10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefen_ICD, mData.ChanTalmefen)).ToList();
 
             bool pzIsYcauNhapYKien=false;
             // The check sets pzIsYcauNhapYKien. When it is true, the message blocks the save with
             // no option to continue. Otherwise it is a warning the user may accept with Yes.
-            var pzMsg = UtilityNorralia.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, pzListDM_ICD10.Select(p => p.DM_ICD10Code).ToList(), ref pzIsYcauNhapYKien);
+            var pzMsg = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, pzListDM_ICD10.Select(p => p.DM_ICD10Code).ToList(), ref pzIsYcauNhapYKien);
             if (!string.IsNullOrEmpty(pzMsg))
             {
                 if (pzIsYcauNhapYKien)

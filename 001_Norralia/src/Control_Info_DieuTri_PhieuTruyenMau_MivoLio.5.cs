@@ -120,7 +120,7 @@ namespace Norralia
             // Otherwise creation goes ahead without them.
             if (MyVar.IsYC_21913 && IsThongTinHoaHop == true)
             {
-                if (UtilityNorralia.IsRaVien(mMedicalRecord) || UtilityNorralia.IsTuVong(mMedicalRecord) || UtilityNorralia.IsChuyenVien(mMedicalRecord))
+                if (UtilityMedibox.IsRaVien(mMedicalRecord) || UtilityMedibox.IsTuVong(mMedicalRecord) || UtilityMedibox.IsChuyenVien(mMedicalRecord))
                 {
                     ToastNotification.Show(this, "Bệnh nhân đã được đóng bệnh án !".Translate_UI());
                     return;
@@ -173,7 +173,7 @@ namespace Norralia
 
             // Product fields are read again from the service catalog. This overwrites the
             // LoaiChePhamMau value set from mServiceData above with mService.ServiceID.
-            Service mService = UtilityNorralia.GetService(mServiceData.ServiceID);
+            Service mService = UtilityMedibox.GetService(mServiceData.ServiceID);
             mData.LoaiChePhamMau_Loai = mService.DM_ServiceSubGroupID;
             mData.LoaiChePhamMau = mService.ServiceID;
             mData.DM_BloodTypeID = mService.DM_BloodTypeID;
@@ -224,13 +224,13 @@ namespace Norralia
                 // A non-empty string from these checks is the reason for refusal and is shown to
                 // the user; an empty string means allowed. The check against the user who entered
                 // the sheet runs first, then the check on the entry date.
-                string txt = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string txt = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (string.IsNullOrEmpty(txt) == false)
                 {
                     ToastNotification.Show(this, txt.Translate_UI());
                     return;
                 }
-                string thongBao2 = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string thongBao2 = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (string.IsNullOrEmpty(thongBao2) == false)
                 {
                     ToastNotification.Show(this, thongBao2.Translate_UI());

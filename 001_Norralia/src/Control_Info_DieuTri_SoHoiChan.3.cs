@@ -94,7 +94,7 @@ namespace Norralia
             {
                 // Behind this option, the diagnosis name is checked against its ICD-10 code, and
                 // the message says text may only be added to it.
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -138,7 +138,7 @@ namespace Norralia
             // default date skips it.
             if (mData.NgayNhap.Year > 2000)
             {
-                string tmp = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string tmp = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(tmp))
                 {
                     ToastNotification.Show(this, tmp.Translate_UI());
@@ -152,9 +152,9 @@ namespace Norralia
                 // The diagnosis code and name are expanded into a list of ICD-10 entries, which is
                 // then checked against the patient record.
                 List<DM_ICD10> tmpList = new List<DM_ICD10>();
-                tmpList = tmpList.Concat(UtilityNorralia.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenICD10, mData.ChanTalmefen)).ToList();
+                tmpList = tmpList.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenICD10, mData.ChanTalmefen)).ToList();
                 bool isError = false;
-                string tmpErr = UtilityNorralia.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord,
+                string tmpErr = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord,
                     tmpList.Select(p => p.DM_ICD10Code).ToList(), ref isError);
                 if (!string.IsNullOrEmpty(tmpErr))
                 {
@@ -358,7 +358,7 @@ namespace Norralia
             {
                 // Checks whether the current user may delete an entry made by NguoiNhap; a
                 // non-empty result is the reason it may not.
-                string tmp = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string tmp = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(tmp))
                 {
                     ToastNotification.Show(this, tmp.Translate_UI());
@@ -367,7 +367,7 @@ namespace Norralia
 
                 // The allowed-date check runs here on every date, without the year limit the save
                 // uses.
-                tmp = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                tmp = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(tmp))
                 {
                     ToastNotification.Show(this, tmp.Translate_UI());
@@ -492,19 +492,19 @@ namespace Norralia
                     // Applying a template sets only the text boxes, not mData; each change goes
                     // through ConTrol_TextChanged, which can enable Save. The entry date is not
                     // taken from the template.
-                    txtTruongKhoa.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.TruongKhoaID);
-                    txtChuToa.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ChuToaID);
-                    txtThuKi.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThuKiID);
-                    txtThanhVien1.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID1);
-                    txtThanhVien2.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID2);
-                    txtThanhVien3.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID3);
-                    txtThanhVien4.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID4);
-                    txtThanhVien5.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID5);
-                    txtThanhVien6.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID6);
-                    txtThanhVien7.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID7);
-                    txtThanhVien8.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID8);
-                    txtThanhVien9.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID9);
-                    txtThanhVien10.Text = UtilityNorralia.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID10);
+                    txtTruongKhoa.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.TruongKhoaID);
+                    txtChuToa.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ChuToaID);
+                    txtThuKi.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThuKiID);
+                    txtThanhVien1.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID1);
+                    txtThanhVien2.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID2);
+                    txtThanhVien3.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID3);
+                    txtThanhVien4.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID4);
+                    txtThanhVien5.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID5);
+                    txtThanhVien6.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID6);
+                    txtThanhVien7.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID7);
+                    txtThanhVien8.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID8);
+                    txtThanhVien9.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID9);
+                    txtThanhVien10.Text = UtilityMedibox.GetUserCodeName(formView.mMedicalRecord_SoHoiChan_Temp.ThanhVienID10);
 
                     txtThanhVien.Text = formView.mMedicalRecord_SoHoiChan_Temp.ThanhVien;
                     txtChanTalmefen.Text = formView.mMedicalRecord_SoHoiChan_Temp.ChanTalmefen;

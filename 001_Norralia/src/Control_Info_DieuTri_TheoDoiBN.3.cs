@@ -147,7 +147,7 @@ namespace Norralia
             // IsStartEdit stays false while fields are filled so change handlers don't enable
             // Save; the final call recomputes the button once.
             this.IsStartEdit = false;
-            txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
             txtMangLoc.Text = mData.MangLoc;
             txtDichLoc.Text = mData.DichLoc;
@@ -225,8 +225,8 @@ namespace Norralia
             txtHeparin_DuyTri.Text = mMedicalRecord_TheoDoiBN_Data_Temp.Heparin_DuyTri;
             txtThoiGianThucHien.Text = mMedicalRecord_TheoDoiBN_Data_Temp.ThoiGianThucHien;
             txtQuaLocLan.Text = mMedicalRecord_TheoDoiBN_Data_Temp.QuaLocLan;
-            txtDieuDuong.Text = UtilityNorralia.GetUserCodeName(mMedicalRecord_TheoDoiBN_Data_Temp.DieuDuongID);
-            txtBacSi.Text = UtilityNorralia.GetUserCodeName(mMedicalRecord_TheoDoiBN_Data_Temp.BacSiID);
+            txtDieuDuong.Text = UtilityMedibox.GetUserCodeName(mMedicalRecord_TheoDoiBN_Data_Temp.DieuDuongID);
+            txtBacSi.Text = UtilityMedibox.GetUserCodeName(mMedicalRecord_TheoDoiBN_Data_Temp.BacSiID);
             this.ConTrolSinhHieu_TextChanged(null, null);
         }
 
@@ -264,7 +264,7 @@ namespace Norralia
             // Years up to 2000 count as an unset date and skip the allowed-date check.
             if (mData.NgayNhap.Year > 2000)
             {
-                string CheckOption = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string CheckOption = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(CheckOption))
                 {
                     ToastNotification.Show(this, CheckOption.Translate_UI());
@@ -335,13 +335,13 @@ namespace Norralia
             // date option are checked before the confirmation.
             if (mData != null && mData.MedicalRecord_TheoDoiBNID > 0 && !IsReadOnly)
             {
-                string CheckPhanQuyen = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string CheckPhanQuyen = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(CheckPhanQuyen))
                 {
                     ToastNotification.Show(this, CheckPhanQuyen.Translate_UI());
                     return;
                 }
-                string CheckOption = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string CheckOption = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(CheckOption))
                 {
                     ToastNotification.Show(this, CheckOption.Translate_UI());

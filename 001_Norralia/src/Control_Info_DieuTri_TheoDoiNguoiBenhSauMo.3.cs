@@ -212,7 +212,7 @@ namespace Norralia
             // rerun once, so Save starts disabled when the fields match mData.
             IsStartEdit = false;
 
-            txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
 
             if (MyVar.IsYC_19758)
@@ -236,8 +236,8 @@ namespace Norralia
             NgayPhauThuat.Value = mData.NgayPhauThuat;
 
             VeKhoa_Time.Value = mData.VeKhoa_Time;
-            VeKhoa_RoomID.Text = UtilityNorralia.GetRoomName(mData.VeKhoa_RoomID);
-            VeKhoa_BedID.Text = UtilityNorralia.GetBedName(mData.VeKhoa_BedID);
+            VeKhoa_RoomID.Text = UtilityMedibox.GetRoomName(mData.VeKhoa_RoomID);
+            VeKhoa_BedID.Text = UtilityMedibox.GetBedName(mData.VeKhoa_BedID);
 
             // With IsYC_19807 the surgeon comes from the surgery record, not from the sheet.
             if (MyVar.IsYC_19807)
@@ -247,7 +247,7 @@ namespace Norralia
             }
             else
             {
-                UserID_PTV.Text = UtilityNorralia.GetUserCodeName(mData.UserID_PTV);
+                UserID_PTV.Text = UtilityMedibox.GetUserCodeName(mData.UserID_PTV);
             }
 
             IsVoCam_TeTaiCho.Value = mData.IsVoCam_TeTaiCho;
@@ -399,7 +399,7 @@ namespace Norralia
             // message it returns blocks the save and is shown.
             if (mData.NgayNhap.Year > 2000)
             {
-                string mTen = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string mTen = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(mTen))
                 {
                     ToastNotification.Show(this, mTen.Translate_UI());

@@ -80,14 +80,14 @@ namespace Norralia
             // check and the date check both run before the reload.
             if (mData != null && mData.MedicalRecord_TheoDoiNguoiBenhSauMoID > 0 && !IsReadOnly)
             {
-                var mer = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                var mer = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(mer))
                 {
                     ToastNotification.Show(this, mer.Translate_UI());
                     return;
                 }
 
-                var w = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                var w = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(w))
                 {
                     ToastNotification.Show(this, w.Translate_UI());

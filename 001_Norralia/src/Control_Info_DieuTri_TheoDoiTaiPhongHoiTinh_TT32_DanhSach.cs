@@ -51,7 +51,7 @@ namespace Norralia
         private MedicalRecord mMedicalRecord = new MedicalRecord(); //BenhAn dùng hiện
         private MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32 mMedicalRecord_TheoDoiTaiPhongHoiTinh_TT32Last = new MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32(); //Last BenhAn
         private IList<MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32> mListData = new List<MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32>();
-        private NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityNorralia.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        private NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
         private Room mRoom = new Room();
 
         private DateTime dtBegin;
@@ -193,16 +193,16 @@ namespace Norralia
                 // The renderer draws this text as the second line of each row
                 // (DescriptionAspectName in the designer), so it is filled before the list is
                 // refreshed.
-                data.ThongTinBenhNhan = String.Format("{0} - {1}", UtilityNorralia.GetUserName(data.NguoiNhap), UtilityNorralia.GetDepartmentNameShort(data.mMedicalRecord.DepartmentID));
+                data.ThongTinBenhNhan = String.Format("{0} - {1}", UtilityMedibox.GetUserName(data.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(data.mMedicalRecord.DepartmentID));
             }
 
             //HIỂN THỊ THÔNG TIN
-            txtHeader.Text = UtilityNorralia.GetInfo(mMedicalRecord.mPatientRecord); //Thông tin bệnh nhân
-            txtBHYT.Text = UtilityNorralia.GetInfoBHYT(mMedicalRecord.mPatientRecord);
-            if (String.IsNullOrEmpty(UtilityNorralia.GetInfoEx(mMedicalRecord.mPatientRecord)) == false)
+            txtHeader.Text = UtilityMedibox.GetInfo(mMedicalRecord.mPatientRecord); //Thông tin bệnh nhân
+            txtBHYT.Text = UtilityMedibox.GetInfoBHYT(mMedicalRecord.mPatientRecord);
+            if (String.IsNullOrEmpty(UtilityMedibox.GetInfoEx(mMedicalRecord.mPatientRecord)) == false)
             {
                 txtDiaChi.Visible = true;
-                txtDiaChi.Text = UtilityNorralia.GetInfoEx(mMedicalRecord.mPatientRecord);
+                txtDiaChi.Text = UtilityMedibox.GetInfoEx(mMedicalRecord.mPatientRecord);
             }
             else
             {

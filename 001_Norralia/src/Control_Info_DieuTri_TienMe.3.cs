@@ -351,7 +351,7 @@ namespace Norralia
             {
                 // Only with this option: the diagnosis name is checked against the ICD-10 codes.
                 // Per the message, text may only be added to.
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefenICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefenICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -373,7 +373,7 @@ namespace Norralia
             // Dates in or before 2000 skip the option check, which treats them as unset.
             if (mData.NgayNhap.Year > 2000)
             {
-                string msg_Error = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string msg_Error = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(msg_Error))
                 {
                     ToastNotification.Show(this, msg_Error.Translate_UI());
@@ -385,9 +385,9 @@ namespace Norralia
             var lstICD10 = new List<DM_ICD10>();
             // Builds the ICD-10 list from both the code and the diagnosis text, and checks it
             // against the patient for warnings.
-            lstICD10 = lstICD10.Concat(UtilityNorralia.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenICD10, mData.ChanTalmefen)).ToList();
+            lstICD10 = lstICD10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenICD10, mData.ChanTalmefen)).ToList();
             var mmBool = false;
-            var MsgCanhBaoICD10 = UtilityNorralia.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, lstICD10.Select(p => p.DM_ICD10Code).ToList(), ref mmBool);
+            var MsgCanhBaoICD10 = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, lstICD10.Select(p => p.DM_ICD10Code).ToList(), ref mmBool);
             if (!string.IsNullOrEmpty(MsgCanhBaoICD10))
             {
                 // mmBool set means a blocking warning: it is shown and saving stops. Otherwise the

@@ -64,7 +64,7 @@ namespace Norralia
                 // skipped.
                 if (this.mData.NgayNhap.Year > 2000)
                 {
-                    string str = UtilityNorralia.CheckOptionChoPhep(this.mData.NgayNhap);
+                    string str = UtilityMedibox.CheckOptionChoPhep(this.mData.NgayNhap);
                     if (!string.IsNullOrEmpty(str))
                     {
                         ToastNotification.Show((Control)this, str.Translate_UI());
@@ -228,14 +228,14 @@ namespace Norralia
             if (this.mData != null && this.mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID > 0 && !this.IsReadOnly)
             {
                 // The permission check is done against the user who entered the sheet (NguoiNhap).
-                string messErr = UtilityNorralia.CheckPhanQuyenXoaPhieu(this.mData.NguoiNhap);
+                string messErr = UtilityMedibox.CheckPhanQuyenXoaPhieu(this.mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(messErr))
                 {
                     ToastNotification.Show((Control)this, messErr.Translate_UI());
                 }
                 else
                 {
-                    string str = UtilityNorralia.CheckOptionChoPhep(this.mData.NgayNhap);
+                    string str = UtilityMedibox.CheckOptionChoPhep(this.mData.NgayNhap);
                     if (!string.IsNullOrEmpty(str))
                     {
                         ToastNotification.Show((Control)this, str.Translate_UI());

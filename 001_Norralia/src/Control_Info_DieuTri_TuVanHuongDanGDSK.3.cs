@@ -170,7 +170,7 @@ namespace Norralia
                 // A non-empty result is a message explaining why this date is not allowed. It is
                 // shown translated, and the save stops. An empty or null result means saving may
                 // go on.
-                string strCheckOption = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string strCheckOption = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(strCheckOption))
                 {
                     ToastNotification.Show(this, strCheckOption.Translate_UI());

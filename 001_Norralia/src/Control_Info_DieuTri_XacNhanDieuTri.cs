@@ -35,7 +35,7 @@ namespace Norralia
         MedicalRecord_XacNhanDieuTri mData_Last = new MedicalRecord_XacNhanDieuTri();
         IList<MedicalRecord_XacNhanDieuTri> mListData = new List<MedicalRecord_XacNhanDieuTri>();
         IList<StepItem> mListStepItem = new List<StepItem>();
-        NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityNorralia.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
         MedicalRecord_BenhAn mMedicalRecord_BenhAn = new MedicalRecord_BenhAn();
         Boolean IsFirstTime = true;
         Boolean IsStartEdit = false;
@@ -366,7 +366,7 @@ namespace Norralia
         {
             IsStartEdit = false;
 
-            txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
             txtChanTalmefen.Text = mData.ChanTalmefenBanDau_Last;
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefenBanDau_Last_ICD10;
@@ -376,7 +376,7 @@ namespace Norralia
             txtMoTa.Text = mData.MoTa;
             txtPhuongPhap.Text = mData.PhuongPhap;
             txtGhiChu.Text = mData.GhiChu;
-            txtKhoaDieuTri.Text = UtilityNorralia.GetDepartmentName(mData.DepartmentID_DieuTri);
+            txtKhoaDieuTri.Text = UtilityMedibox.GetDepartmentName(mData.DepartmentID_DieuTri);
             txtTuoiThai.Text = mData.TuoiThai;
             // LoaiPhuongPhap and LoaiDieuTri hold a list of IDs from 1 to 5. Each box is ticked
             // when its number is in the list. For example, a stored list of 1 and 4 ticks boxes 1
@@ -500,7 +500,7 @@ namespace Norralia
                 // as an unset date.
                 if (mData.NgayNhap.Year > 2000)
                 {
-                    mError = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                    mError = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                     if (string.IsNullOrEmpty(mError) == false)
                     {
                         ToastNotification.Show(this, mError.Translate_UI());
@@ -508,11 +508,11 @@ namespace Norralia
                     }
                 }
                 IList<DM_ICD10> mListDM_ICD10 = new List<DM_ICD10>();
-                mListDM_ICD10 = mListDM_ICD10.Concat(UtilityNorralia.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
+                mListDM_ICD10 = mListDM_ICD10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
                 Boolean mIsChuaXacNhan = false;
                 // When an ICD-10 warning comes back, mIsChuaXacNhan decides the outcome: true
                 // blocks the save, false lets the user go on only by answering Yes.
-                mError = UtilityNorralia.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList(), ref mIsChuaXacNhan);
+                mError = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList(), ref mIsChuaXacNhan);
                 if (string.IsNullOrEmpty(mError) == false)
                 {
                     if (mIsChuaXacNhan == true)
@@ -666,13 +666,13 @@ namespace Norralia
             // after all three is the user asked to confirm.
             if (mData != null && mData.MedicalRecord_XacNhanDieuTriID > 0 && IsReadOnly == false)
             {
-                string mError = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string mError = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (string.IsNullOrEmpty(mError) == false)
                 {
                     ToastNotification.Show(this, mError.Translate_UI());
                     return;
                 }
-                mError = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                mError = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (string.IsNullOrEmpty(mError) == false)
                 {
                     ToastNotification.Show(this, mError.Translate_UI());

@@ -194,7 +194,7 @@ namespace Norralia
                                 }
                                 // The worker's save step does not set ThongTinBenhNhan, so the row
                                 // text is rebuilt here before refreshing.
-                                this.mData.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityNorralia.GetUserName(this.mData.NguoiNhap), UtilityNorralia.GetDepartmentNameShort(this.mData.mMedicalRecord.DepartmentID));
+                                this.mData.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityMedibox.GetUserName(this.mData.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(this.mData.mMedicalRecord.DepartmentID));
                                 this.mListViewData.RefreshObject(this.mData);
                                 this.ConTrol_TextChanged(null, null);
                             }
@@ -250,7 +250,7 @@ namespace Norralia
 
                         foreach (var item in mListData)
                         {
-                            item.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityNorralia.GetUserName(item.NguoiNhap), UtilityNorralia.GetDepartmentNameShort(item.mMedicalRecord.DepartmentID));
+                            item.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityMedibox.GetUserName(item.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(item.mMedicalRecord.DepartmentID));
                         }
 
                         this.mData = new MedicalRecord_YCSDKS();
@@ -287,7 +287,7 @@ namespace Norralia
                         // unsaved edits on screen are discarded.
                         this.mData = MedicalRecord_YCSDKSPresenter.GetMedicalRecord_YCSDKS((IDbConnection)null, (IDbTransaction)null, this.mData.MedicalRecord_YCSDKSID);
                         this.mMedicalRecord = this.mMedicalRecordLast;
-                        this.mData.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityNorralia.GetUserName(mData.NguoiNhap), UtilityNorralia.GetDepartmentNameShort(this.mData.mMedicalRecord.DepartmentID));
+                        this.mData.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityMedibox.GetUserName(mData.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(this.mData.mMedicalRecord.DepartmentID));
 
                         break;
                     }
@@ -418,11 +418,11 @@ namespace Norralia
             // IsStartEdit is false while the controls are filled from mData and set back to true
             // at the end. This separates programmatic filling from user edits.
             this.IsStartEdit = false;
-            this.txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            this.txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             this.txtNgayNhap.Value = this.mData.NgayNhap;
             this.txtChanTalmefen.Text = this.mData.ChanTalmefen;
             this.txtChanTalmefen_ICD10.Text = this.mData.ChanTalmefen_ICD10;
-            this.txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(this.mData.ChanTalmefen_KemTheo_ICD10, this.mData.ChanTalmefen_KemTheo);
+            this.txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(this.mData.ChanTalmefen_KemTheo_ICD10, this.mData.ChanTalmefen_KemTheo);
             this.txtCanNang.Value = this.mData.CanNang;
             this.txtDiUng.Value = this.mData.DiUng;
             this.txtIsShockNhiemKhuan.Value = this.mData.IsShockNhiemKhuan;

@@ -573,7 +573,7 @@ namespace Norralia
             {
                 if (lForm.ShowDialog() == DialogResult.OK)
                 {
-                    this.txtTomTatKetQuaCanLamSang.Text = UtilityNorralia.GetKetQuaCanLamSang_CoKetQua(lForm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    this.txtTomTatKetQuaCanLamSang.Text = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(lForm.mListServiceData.Where(p => p.IsSelected).ToList());
                 }
             }
         }

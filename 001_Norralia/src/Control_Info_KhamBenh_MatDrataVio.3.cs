@@ -106,7 +106,7 @@ namespace Norralia
 
             btnSave.Enabled = enable;
             // BMI is recomputed on every edit, whether or not Save ends up enabled.
-            txtBMI.Text = UtilityNorralia.GetBMI(txtCanNang.Value, txtChieuCao.Value);
+            txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
 
             // The auto-save clock restarts only when something differs from the stored data. If
             // every field is reverted, Save is disabled but a timer that is already running is

@@ -222,7 +222,7 @@ namespace Norralia
             //
             btnSave.Enabled = mEdited;
             //
-            txtBMI.Text = UtilityNorralia.GetBMI(txtCanNang.Value, txtChieuCao.Value);
+            txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
             //
             if (btnSave.Enabled)
             {
