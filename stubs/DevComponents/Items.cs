@@ -78,6 +78,7 @@ namespace DevComponents.DotNetBar
 
         public virtual void RaiseClick() { if (Enabled) Click?.Invoke(this, EventArgs.Empty); }
         public virtual void Refresh() { (ContainerControl as Control)?.Invalidate(); }
+        public void RecalcLayout() => Refresh();
         public void Focus() { (ContainerControl as Control)?.Focus(); }
     }
 
