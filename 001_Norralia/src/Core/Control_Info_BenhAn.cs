@@ -14,6 +14,11 @@ namespace Norralia
     {
         protected MedicalRecord mMedicalRecord = new MedicalRecord();
         protected MedicalRecord mMedicalRecordLast = new MedicalRecord();
+        /// <summary>The patient record of the medical record the screen shows.</summary>
+        protected PatientRecord mPatientRecord
+        {
+            get { return mMedicalRecord.mPatientRecord; }
+        }
         protected bool IsReadOnly = false;
         protected bool IsStartEdit = false;
 
