@@ -144,6 +144,17 @@ namespace DevComponents.DotNetBar.Controls
         public event EventHandler ButtonCustomClick;
         public bool RenderBorder { get; set; }
         protected virtual void OnButtonCustomClick(EventArgs e) => ButtonCustomClick?.Invoke(this, e);
+
+        /// <summary>Draws each item's text, as DotNetBar does for its owner-drawn combo boxes.</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0 && e.Index < Items.Count)
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font ?? Font, e.Bounds,
+                    (e.State & DrawItemState.Selected) != 0 ? SystemColors.HighlightText : ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
+        }
     }
 
     /// <summary>A panel with a title bar showing its Text; children sit below the title.</summary>

@@ -116,6 +116,12 @@ namespace DevComponents.Editors
             if (TryParseText(t)) { IsEmpty = false; OnValueChanged(EventArgs.Empty); }
         }
 
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            SelectAll();
+        }
+
         protected override void OnLeave(EventArgs e)
         {
             if (!IsEmpty || !AllowEmptyState) SetTextFromValue(FormatValue());
