@@ -142,7 +142,7 @@ namespace System
         }
 
         /// <summary>Stops laying out and painting the control until ResumeDrawing.</summary>
-        public static void SuspendDrawing(Control control)
+        public static void SuspendDrawing(this Control control)
         {
             if (control == null)
             {
@@ -151,7 +151,7 @@ namespace System
             control.SuspendLayout();
         }
 
-        public static void ResumeDrawing(Control control)
+        public static void ResumeDrawing(this Control control)
         {
             if (control == null)
             {
