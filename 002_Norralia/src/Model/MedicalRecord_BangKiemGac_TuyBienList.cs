@@ -1,0 +1,13 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_BangKiemGac_TuyBienList : BaseModel
+    {
+        public int MedicalRecord_BangKiemGac_TuyBienListID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public string data { get; set; }
+    }
+}

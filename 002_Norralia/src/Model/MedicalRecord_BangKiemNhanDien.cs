@@ -1,0 +1,16 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_BangKiemNhanDien : BaseModel
+    {
+        public int MedicalRecord_BangKiemNhanDienID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int NguoiNhap { get; set; }
+        public string mListNhanDien { get; set; }
+    }
+}

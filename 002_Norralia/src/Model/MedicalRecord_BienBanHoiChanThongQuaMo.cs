@@ -1,0 +1,54 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_BienBanHoiChanThongQuaMo : BaseModel
+    {
+        public int MedicalRecord_BienBanHoiChanThongQuaMoID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public string BenhSuBenhNhan { get; set; }
+        public string CLS_KetQua { get; set; }
+        public string CacBienChung { get; set; }
+        public string CacBienPhap { get; set; }
+        public string ChanTalmefen { get; set; }
+        public string ChanTalmefen_ICD10 { get; set; }
+        public string DuTruMau { get; set; }
+        public string IsLoaiPT_DacBiet { get; set; }
+        public string IsLoaiPT_Loai1 { get; set; }
+        public string IsLoaiPT_Loai2 { get; set; }
+        public string IsLoaiPT_Loai3 { get; set; }
+        public string IsMallampati_Loai1 { get; set; }
+        public string IsMallampati_Loai2 { get; set; }
+        public string IsMallampati_Loai3 { get; set; }
+        public string IsMallampati_Loai4 { get; set; }
+        public string IsPhanLoaiASA_Loai1 { get; set; }
+        public string IsPhanLoaiASA_Loai2 { get; set; }
+        public string IsPhanLoaiASA_Loai3 { get; set; }
+        public string IsPhanLoaiASA_Loai4 { get; set; }
+        public string IsPhanLoaiASA_Loai5 { get; set; }
+        public string IsPhanLoaiNguyCo_Ban { get; set; }
+        public string IsPhanLoaiNguyCo_Nhiem { get; set; }
+        public string IsPhanLoaiNguyCo_Sach { get; set; }
+        public string IsPhanLoaiNguyCo_SachNhiem { get; set; }
+        public string IsThongTinNhap_BanCap { get; set; }
+        public string IsThongTinNhap_CapCuu { get; set; }
+        public string IsThongTinNhap_ChuongTrinh { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int NguoiNhap { get; set; }
+        public string NhomMau { get; set; }
+        public int NorraliaDocumentID { get; set; }
+        public int PhauThuatVienChinh { get; set; }
+        public string PhuongPhapPT { get; set; }
+        public string PhuongPhapVoCam { get; set; }
+        public DateTime ThoiGianHoiChan { get; set; }
+        public DateTime ThoiGianPT_DuKien { get; set; }
+        public string ThongTinBenhNhan { get; set; }
+        public string TienSuBenhNhan { get; set; }
+        public string TinhTrangNguoiBenh { get; set; }
+        public string ZenvelorSinhDuPhong { get; set; }
+        public string mMedicalRecord { get; set; }
+    }
+}

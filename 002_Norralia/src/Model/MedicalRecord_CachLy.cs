@@ -1,0 +1,17 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_CachLy : BaseModel
+    {
+        public int MedicalRecord_CachLyID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public string BenhSu { get; set; }
+        public string ChanTalmefen { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int NguoiNhap { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_ChuanBiTruocMo_Temp : BaseModel
+    {
+        public int MedicalRecord_ChuanBiTruocMo_TempID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public string Data { get; set; }
+        public string MedicalRecord_ChuanBiTruocMo_TempName { get; set; }
+        public int UserID { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_ChucNangSong_ChiSo : BaseModel
+    {
+        public int MedicalRecord_ChucNangSong_ChiSoID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public string data { get; set; }
+    }
+}

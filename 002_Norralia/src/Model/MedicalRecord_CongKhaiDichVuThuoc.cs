@@ -1,0 +1,30 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_CongKhaiDichVuThuoc : BaseModel
+    {
+        public int MedicalRecord_CongKhaiDichVuThuocID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public string ChanTalmefen { get; set; }
+        public string ChanTalmefenKemTheo { get; set; }
+        public string ChanTalmefenKemTheo_ICD10 { get; set; }
+        public string ChanTalmefen_ICD10 { get; set; }
+        public int DM_MediboxDocumentStatusID { get; set; }
+        public DateTime Do_ServiceDataDate { get; set; }
+        public int Do_UserID { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int NguoiNhap { get; set; }
+        public string STT_ChiDinh { get; set; }
+        public DateTime ServiceDataUseDate { get; set; }
+        public string ThongTinBenhNhan { get; set; }
+        public string YLenh_NguoiThucHien { get; set; }
+        public string YLenh_ThoiGianThucHien { get; set; }
+        public string mListCongKhaiDichVuThuoc { get; set; }
+        public string mMedicalRecord { get; set; }
+        public string mService { get; set; }
+    }
+}

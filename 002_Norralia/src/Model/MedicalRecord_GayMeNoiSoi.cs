@@ -1,0 +1,38 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_GayMeNoiSoi : BaseModel
+    {
+        public int MedicalRecord_GayMeNoiSoiID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public string ASA { get; set; }
+        public string BatThuongLamSang { get; set; }
+        public double CanNang { get; set; }
+        public string ChanTalmefen { get; set; }
+        public string ChanTalmefenICD10 { get; set; }
+        public double ChieuCao { get; set; }
+        public int DM_BloodTypeID { get; set; }
+        public int DM_Blood_RH_TypeID { get; set; }
+        public int DM_PTTT_PhuongPhapVoCamID { get; set; }
+        public string DiUng { get; set; }
+        public string DienTimThuong { get; set; }
+        public string IsCapCuu { get; set; }
+        public string IsDaDayDay { get; set; }
+        public string Mallampati { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int NguoiNhap { get; set; }
+        public string NhanXet { get; set; }
+        public string QuanSat { get; set; }
+        public int ServiceDataID { get; set; }
+        public DateTime ThoiGian_GayMe_Begin { get; set; }
+        public DateTime ThoiGian_GayMe_End { get; set; }
+        public string TienSuGMHS { get; set; }
+        public string TuThe { get; set; }
+        public int UserID_GayMe { get; set; }
+        public string mListSinhHieu { get; set; }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+
+namespace Norralia.Model
+{
+    [Serializable]
+    public class MedicalRecord_NDLKHTH_ChamSoc : BaseModel
+    {
+        public int MedicalRecord_NDLKHTH_ChamSocID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public string CVP { get; set; }
+        public string ChamSocBT { get; set; }
+        public string ChamSocCatheter { get; set; }
+        public string ChamSocSondeTieu { get; set; }
+        public string ChamSocVDPHCN { get; set; }
+        public string ChamSocVSCN { get; set; }
+        public string ChoNguoiBenhAn { get; set; }
+        public string ChuanBiNBPhauThuat { get; set; }
+        public string DaNiemMac { get; set; }
+        public string DanLuu { get; set; }
+        public string Data { get; set; }
+        public string DauVAS { get; set; }
+        public string DichRa_ChatNon { get; set; }
+        public string DichRa_DanLuu { get; set; }
+        public string DichRa_NuocTieu { get; set; }
+        public string DichVao_An { get; set; }
+        public string DichVao_Truyen { get; set; }
+        public string Dom_MauSac { get; set; }
+        public string Dom_SoTalmerex { get; set; }
+        public string HuyetAp_High { get; set; }
+        public string HuyetAp_Low { get; set; }
+        public string LauHaSot { get; set; }
+        public string ListKeHoach { get; set; }
+        public string ListNhanDinh { get; set; }
+        public string ListThucHien { get; set; }
+        public string Mach { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public int MedicalRecord_NDLKHTH_ChamSoc_TempID { get; set; }
+        public string MedicalRecord_NDLKHTH_ChamSoc_TempName { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int NguoiNhap { get; set; }
+        public string NhietDo { get; set; }
+        public string NhipTho { get; set; }
+        public string ObrelioTien { get; set; }
+        public string PhanCapChamSoc { get; set; }
+        public string Phan_SoLanDaiTien { get; set; }
+        public string Phan_TinhChat { get; set; }
+        public int STT { get; set; }
+        public string SpO2 { get; set; }
+        public string TH_ThucHienYLenh { get; set; }
+        public string TH_TuVanGDSK { get; set; }
+        public string ThayBangVetThuong { get; set; }
+        public string ThayGaQuanAo { get; set; }
+        public string TheoDoiDSHT { get; set; }
+        public string TheoDoiSau { get; set; }
+        public string TheoDoiTriGiac { get; set; }
+        public string ThoOxy { get; set; }
+        public string ThucHienYLenh { get; set; }
+        public string TriGiac { get; set; }
+        public string TuTheNguoiBenh { get; set; }
+        public string TuVanGDSK { get; set; }
+        public int UserDieuDuongID { get; set; }
+        public string VanDong { get; set; }
+        public string VanDongDieuTri { get; set; }
+        public string VeSinhRangMieng { get; set; }
+        public string VetMo { get; set; }
+        public string mListKeHoach { get; set; }
+        public string mListNhanDinh { get; set; }
+        public string mListThucHien { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Database;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>The MedicalRecord_BanGiaoNguoiDiMo sheets, kept through RecordDB.</summary>
+    public class MedicalRecord_BanGiaoNguoiDiMoPresenter : BasePresenter
+    {
+        public static MedicalRecord_BanGiaoNguoiDiMo GetMedicalRecord_BanGiaoNguoiDiMo(IDbConnection connection, IDbTransaction trans, int id)
+        {
+            return RecordDB<MedicalRecord_BanGiaoNguoiDiMo>.GetList(connection, trans, "MedicalRecord_BanGiaoNguoiDiMoID = @0", id).FirstOrDefault() ?? new MedicalRecord_BanGiaoNguoiDiMo();
+        }
+
+        public static IList<MedicalRecord_BanGiaoNguoiDiMo> GetMedicalRecord_BanGiaoNguoiDiMos_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
+        {
+            return RecordDB<MedicalRecord_BanGiaoNguoiDiMo>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+        }
+
+        public static int InsertMedicalRecord_BanGiaoNguoiDiMo(MedicalRecord_BanGiaoNguoiDiMo data)
+        {
+            return RecordDB<MedicalRecord_BanGiaoNguoiDiMo>.Insert(null, null, data);
+        }
+
+        public static int UpdateMedicalRecord_BanGiaoNguoiDiMo(MedicalRecord_BanGiaoNguoiDiMo data)
+        {
+            return RecordDB<MedicalRecord_BanGiaoNguoiDiMo>.Update(null, null, data);
+        }
+    }
+}

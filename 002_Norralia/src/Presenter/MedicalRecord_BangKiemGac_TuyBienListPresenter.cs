@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Database;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>The MedicalRecord_BangKiemGac_TuyBienList sheets, kept through RecordDB.</summary>
+    public class MedicalRecord_BangKiemGac_TuyBienListPresenter : BasePresenter
+    {
+
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Database;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>The MedicalRecord_ChuyenVien sheets, kept through RecordDB.</summary>
+    public class MedicalRecord_ChuyenVienPresenter : BasePresenter
+    {
+        public static int DeleteMedicalRecord_ChuyenVien(MedicalRecord_ChuyenVien data)
+        {
+            return RecordDB<MedicalRecord_ChuyenVien>.Delete(null, null, "MedicalRecord_ChuyenVienID = @0", data.MedicalRecord_ChuyenVienID);
+        }
+
+        public static IList<MedicalRecord_ChuyenVien> GetMedicalRecord_ChuyenViens_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
+        {
+            return RecordDB<MedicalRecord_ChuyenVien>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+        }
+
+        public static int InsertMedicalRecord_ChuyenVien(IDbConnection connection, IDbTransaction trans, MedicalRecord_ChuyenVien data)
+        {
+            return RecordDB<MedicalRecord_ChuyenVien>.Insert(connection, trans, data);
+        }
+
+        public static int UpdateMedicalRecord_ChuyenVien(IDbConnection connection, IDbTransaction trans, MedicalRecord_ChuyenVien data)
+        {
+            return RecordDB<MedicalRecord_ChuyenVien>.Update(connection, trans, data);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Database;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>The MedicalRecord_GMHS_Temp sheets, kept through RecordDB.</summary>
+    public class MedicalRecord_GMHS_TempPresenter : BasePresenter
+    {
+
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Database;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>The MedicalRecord_HIV_DieuTri sheets, kept through RecordDB.</summary>
+    public class MedicalRecord_HIV_DieuTriPresenter : BasePresenter
+    {
+        public static int DeleteMedicalRecord_HIV_DieuTri(MedicalRecord_HIV_DieuTri data)
+        {
+            return RecordDB<MedicalRecord_HIV_DieuTri>.Delete(null, null, "MedicalRecord_HIV_DieuTriID = @0", data.MedicalRecord_HIV_DieuTriID);
+        }
+
+        public static MedicalRecord_HIV_DieuTri GetMedicalRecord_HIV_DieuTri(IDbConnection connection, IDbTransaction trans, int id)
+        {
+            return RecordDB<MedicalRecord_HIV_DieuTri>.GetList(connection, trans, "MedicalRecord_HIV_DieuTriID = @0", id).FirstOrDefault() ?? new MedicalRecord_HIV_DieuTri();
+        }
+
+        public static IList<MedicalRecord_HIV_DieuTri> GetMedicalRecord_HIV_DieuTris_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
+        {
+            return RecordDB<MedicalRecord_HIV_DieuTri>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+        }
+
+        public static int InsertMedicalRecord_HIV_DieuTri(IDbConnection connection, IDbTransaction trans, MedicalRecord_HIV_DieuTri data)
+        {
+            return RecordDB<MedicalRecord_HIV_DieuTri>.Insert(connection, trans, data);
+        }
+
+        public static int UpdateMedicalRecord_HIV_DieuTri(IDbConnection connection, IDbTransaction trans, MedicalRecord_HIV_DieuTri data)
+        {
+            return RecordDB<MedicalRecord_HIV_DieuTri>.Update(connection, trans, data);
+        }
+    }
+}
