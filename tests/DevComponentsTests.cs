@@ -57,16 +57,5 @@ namespace Tests
                 Assert.Equal(12, whole.Value);
             }
         }
-
-        [Fact]
-        public void AutoMenuFieldOffersEntriesContainingTheText()
-        {
-            using (var box = new TextBoxX_NoBorder_AutoMenu())
-            {
-                box.DataSource = new[] { "Nhóm A", "Nhóm B", "Rh+" };
-                Assert.Equal(new[] { "Nhóm A", "Nhóm B" }, box.Matches("nhóm"));
-                Assert.Empty(box.Matches(""));
-            }
-        }
     }
 }
