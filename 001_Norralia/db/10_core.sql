@@ -2,7 +2,6 @@
 -- and case sheets, services given, staff, rooms, departments, templates, ICD-10. Column names are
 -- the models' property names (unquoted, so PostgreSQL keeps them in lower case); the names and
 -- types that Bradalia.Extension.DBA queries (004_BradaliaExtension/src/DBA.cs) are among them.
--- Tables other parts extend are created only if missing; their columns are added one by one.
 
 CREATE TABLE tb_patientrecord (
     PatientRecordID serial primary key,
@@ -45,6 +44,8 @@ CREATE TABLE tb_patientrecord (
     MedicalRecordID_OUT integer,
     DepartmentID integer,
     DepartmentID_OUT integer,
+    RoomID_OUT integer,
+    BedID_OUT integer,
     SoBenhAn text,
     SoBenhAn_ManTinh text,
     SoLuuTru text,
@@ -58,7 +59,34 @@ CREATE TABLE tb_patientrecord (
     Nhi_BoNgaySinh timestamp,
     Nhi_MeHoTen text,
     Nhi_MeNgaySinh timestamp,
-    Nhi_GiamHoNgaySinh timestamp
+    Nhi_GiamHoNgaySinh timestamp,
+    SoYTe text,
+    DM_CapBacID integer,
+    DM_TrinhDoHocVanID integer,
+    DM_LoaiGiayToID integer,
+    DM_DonViCongTacChiTiet text,
+    MaBenhVienChuyenDen text,
+    ToDate timestamp,
+    DiaChiThe text,
+    XacDinhThoiHanThe integer,
+    PatientRecordDate timestamp,
+    DuyetKeToan_IS integer,
+    NguoiLienHe_Ten text,
+    NguoiLienHe_DienThoai text,
+    NguoiLienHe_QuanHe text,
+    DM_QuanHe_NguoiBaoTinID integer,
+    ChanTalmefen_KB_EX text,
+    ChanTalmefen_KB_EX_ICD10 text,
+    ChanTalmefen_OUT_MAIN text,
+    ChanTalmefen_OUT_MAIN_ICD10 text,
+    ChanTalmefen_OUT_EX text,
+    ChanTalmefen_OUT_EX_ICD10 text,
+    Nhi_BoNgheNghiep integer,
+    Nhi_BoTrinhDo text,
+    Nhi_MeNgheNghiep integer,
+    Nhi_MeTrinhDo text,
+    Nhi_GiamHoHoTen text,
+    Nhi_GiamHoNgheNghiep integer
 );
 
 CREATE TABLE tb_medicalrecord (

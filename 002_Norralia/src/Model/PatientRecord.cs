@@ -50,6 +50,8 @@ namespace Norralia.Model
         public int MedicalRecordID_OUT { get; set; }
         public int DepartmentID { get; set; }
         public int DepartmentID_OUT { get; set; }
+        public int RoomID_OUT { get; set; }
+        public int BedID_OUT { get; set; }
         public string SoBenhAn { get; set; }
         public string SoBenhAn_ManTinh { get; set; }
         public string SoLuuTru { get; set; }
@@ -65,9 +67,42 @@ namespace Norralia.Model
         public DateTime Nhi_MeNgaySinh { get; set; }
         public DateTime Nhi_GiamHoNgaySinh { get; set; }
 
+        public string SoYTe { get; set; }
+        public int DM_CapBacID { get; set; }
+        public int DM_TrinhDoHocVanID { get; set; }
+        public int DM_LoaiGiayToID { get; set; }
+        public string DM_DonViCongTacChiTiet { get; set; }
+        public string MaBenhVienChuyenDen { get; set; }
+        public DateTime ToDate { get; set; }
+        public string DiaChiThe { get; set; }
+        public int XacDinhThoiHanThe { get; set; }
+        public DateTime PatientRecordDate { get; set; }
+        public int DuyetKeToan_IS { get; set; }
+        public string NguoiLienHe_Ten { get; set; }
+        public string NguoiLienHe_DienThoai { get; set; }
+        public string NguoiLienHe_QuanHe { get; set; }
+        public int DM_QuanHe_NguoiBaoTinID { get; set; }
+        public string ChanTalmefen_KB_EX { get; set; }
+        public string ChanTalmefen_KB_EX_ICD10 { get; set; }
+        public string ChanTalmefen_OUT_MAIN { get; set; }
+        public string ChanTalmefen_OUT_MAIN_ICD10 { get; set; }
+        public string ChanTalmefen_OUT_EX { get; set; }
+        public string ChanTalmefen_OUT_EX_ICD10 { get; set; }
+        public int Nhi_BoNgheNghiep { get; set; }
+        public string Nhi_BoTrinhDo { get; set; }
+        public int Nhi_MeNgheNghiep { get; set; }
+        public string Nhi_MeTrinhDo { get; set; }
+        public string Nhi_GiamHoHoTen { get; set; }
+        public int Nhi_GiamHoNgheNghiep { get; set; }
+
+        public string DM_GioiTinhName
+        {
+            get { return DM_GioiTinhID == 1 ? "Nam" : DM_GioiTinhID == 2 ? "Nữ" : "Khác"; }
+        }
+
         public PatientRecord()
         {
-            Birthday = ReceptionDate = MedicalRecordDate_IN = MedicalRecordDate_OUT = Nhi_BoNgaySinh = Nhi_MeNgaySinh = Nhi_GiamHoNgaySinh = DateTime.MinValue;
+            Birthday = ToDate = PatientRecordDate = ReceptionDate = MedicalRecordDate_IN = MedicalRecordDate_OUT = Nhi_BoNgaySinh = Nhi_MeNgaySinh = Nhi_GiamHoNgaySinh = DateTime.MinValue;
         }
 
         /// <summary>Date of birth as the sheets print it: the full date when known, else the year.</summary>
@@ -82,10 +117,37 @@ namespace Norralia.Model
             return string.Join(", ", new[] { SoNha, ThonXom, DM_XaName, DM_MelneriaName, DM_TinhName }.Where(p => !string.IsNullOrEmpty(p)));
         }
 
+        /// <summary>The day, month and year of birth as eight digits (ddMMyyyy), as the sheets' boxes take them.</summary>
+        public string GetListNgaySinh()
+        {
+            return Birthday > DateTime.MinValue ? Birthday.ToString("ddMMyyyy") : "0000" + BirthdayYear.ToString("0000");
+        }
+
+        /// <summary>The patient's address line.</summary>
+        public string GetInfoEx()
+        {
+            return string.IsNullOrEmpty(Address) ? GetDiaChi() : Address;
+        }
+
+        /// <summary>The insurance card and its end date, or "" without a card.</summary>
+        public string GetInfoBHYT()
+        {
+            if (string.IsNullOrEmpty(InsuranceCode))
+            {
+                return "";
+            }
+            return ToDate > new DateTime(1900, 1, 1) ? InsuranceCode + " (" + ToDate.ToString("dd/MM/yyyy") + ")" : InsuranceCode;
+        }
+
+        public bool IsBenhNhanBHYT()
+        {
+            return !string.IsNullOrEmpty(InsuranceCode);
+        }
+
         /// <summary>One line naming the patient: code, name, sex and year of birth.</summary>
         public string GetInfo()
         {
-            return string.Format("{0} - {1} - {2} - {3}", PatientCode, PatientName, DM_GioiTinhID == 1 ? "Nam" : DM_GioiTinhID == 2 ? "Nữ" : "Khác", BirthdayYear);
+            return string.Format("{0} - {1} - {2} - {3}", PatientCode, PatientName, DM_GioiTinhName, BirthdayYear);
         }
     }
 }
