@@ -54,7 +54,6 @@ namespace DevComponents.DotNetBar
         public Color SingleLineColor { get; set; }
         public Image Image { get; set; }
         public bool ShowFocusRectangle { get; set; }
-        public string Symbol { get; set; }
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -125,11 +124,7 @@ namespace DevComponents.DotNetBar
         public bool ShowSubItems { get; set; } = true;
         public int SubItemsExpandWidth { get; set; } = 14;
         public bool GlobalItem { get; set; }
-        public string Tooltip { get; set; }
-        public bool SplitButton { get; set; }
-        public bool Checked { get; set; }
         public void RecalcLayout() => Invalidate();
-        public bool Expanded => menu != null && menu.Visible;
 
         bool HasMenu => ShowSubItems && SubItems.Cast<BaseItem>().Any(i => i.Visible);
         ContextMenuStrip menu;
@@ -245,7 +240,7 @@ namespace DevComponents.DotNetBar
                     if ((s & eBorderSide.Bottom) != 0) e.Graphics.DrawLine(pen, 0, r.Height - 1, r.Width - 1, r.Height - 1);
                 }
             if (!string.IsNullOrEmpty(Text))
-                Markup.Draw(e.Graphics, Text, Font, Style.ForeColor.Color.IsEmpty ? ForeColor : Style.ForeColor.Color, r, Style.Alignment, Style.LineAlignment, Style.WordWrap);
+                Markup.Draw(e.Graphics, Text, Font, Style.ForeColor.Color.IsEmpty ? ForeColor : Style.ForeColor.Color, r, Style.Alignment, StringAlignment.Center, Style.WordWrap);
         }
     }
 
@@ -352,7 +347,6 @@ namespace DevComponents.DotNetBar
             if (menu == null) { menus.Remove(control); control.MouseUp -= Control_MouseUp; }
             else menus[control] = menu;
         }
-        public BaseItem GetContextMenuEx(Control control) => menus.TryGetValue(control, out var m) ? m : null;
 
         void Control_MouseUp(object sender, MouseEventArgs e)
         {
@@ -370,15 +364,11 @@ namespace DevComponents.DotNetBar
         public SuperTooltipInfo(string headerText, string footerText, string bodyText, Image bodyImage, Image footerImage, eTooltipColor color, bool headerVisible, bool footerVisible, Size customSize)
             : this(headerText, footerText, bodyText, bodyImage, footerImage, color)
         { HeaderVisible = headerVisible; FooterVisible = footerVisible; CustomSize = customSize; }
-        public string HeaderText { get; set; }
-        public string FooterText { get; set; }
-        public string BodyText { get; set; }
-        public Image BodyImage { get; set; }
-        public Image FooterImage { get; set; }
-        public eTooltipColor Color { get; set; }
-        public bool HeaderVisible { get; set; } = true;
-        public bool FooterVisible { get; set; } = true;
-        public Size CustomSize { get; set; }
+        internal string HeaderText, FooterText, BodyText;
+        internal Image BodyImage, FooterImage;
+        internal eTooltipColor Color;
+        internal bool HeaderVisible = true, FooterVisible = true;
+        internal Size CustomSize;
     }
 
     /// <summary>Rich tooltips on controls, shown through a WinForms ToolTip (header as title, body as text).</summary>
@@ -400,30 +390,27 @@ namespace DevComponents.DotNetBar
             tip.SetToolTip(control, info == null ? null : Markup.PlainText(info.BodyText));
             if (info != null && !string.IsNullOrEmpty(info.HeaderText)) tip.ToolTipTitle = Markup.PlainText(info.HeaderText);
         }
-        public SuperTooltipInfo GetSuperTooltip(Control control) => infos.TryGetValue(control, out var i) ? i : null;
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }
 
     /// <summary>A short notice shown over a control for a few seconds, then removed.</summary>
     public static class ToastNotification
     {
-        public static int DefaultTimeoutInterval { get; set; } = 2500;
+        const int TimeoutInterval = 2500;
 
-        public static void Show(Control parent, string message) => Show(parent, message, null, DefaultTimeoutInterval);
-        public static void Show(Control parent, string message, int timeoutInterval) => Show(parent, message, null, timeoutInterval);
-        public static void Show(Control parent, string message, Image image, int timeoutInterval)
+        public static void Show(Control parent, string message)
         {
             if (parent == null || parent.IsDisposed) return;
             var host = parent.FindForm() as Control ?? parent;
             var label = new Label
             {
                 Name = "ToastNotification", Text = Markup.PlainText(message), AutoSize = true, MaximumSize = new Size(Math.Max(200, host.ClientSize.Width - 40), 0),
-                BackColor = Color.FromArgb(64, 64, 64), ForeColor = Color.White, Padding = new Padding(10), Image = image, ImageAlign = ContentAlignment.MiddleLeft,
+                BackColor = Color.FromArgb(64, 64, 64), ForeColor = Color.White, Padding = new Padding(10),
             };
             host.Controls.Add(label);
             label.Location = new Point(Math.Max(0, (host.ClientSize.Width - label.Width) / 2), Math.Max(0, (host.ClientSize.Height - label.Height) / 2));
             label.BringToFront();
-            var timer = new Timer { Interval = Math.Max(1, timeoutInterval) };
+            var timer = new Timer { Interval = TimeoutInterval };
             timer.Tick += (s, e) => { timer.Dispose(); label.Dispose(); };
             timer.Start();
         }

@@ -20,12 +20,10 @@ namespace DevComponents.DotNetBar.Controls
         public ElementStyle Border { get; } = new ElementStyle();
         public ElementStyle BackgroundStyle => Border;
         public InputButtonSettings ButtonCustom { get; } = new InputButtonSettings();
-        public InputButtonSettings ButtonCustom2 { get; } = new InputButtonSettings();
         public event EventHandler ButtonCustomClick;
         public string WatermarkText { get; set; } = "";
         public Color WatermarkColor { get; set; } = SystemColors.GrayText;
         public Font WatermarkFont { get; set; }
-        public bool WatermarkEnabled { get; set; } = true;
         public bool FocusHighlightEnabled { get; set; }
         public Color FocusHighlightColor { get; set; } = Color.FromArgb(255, 255, 213);
         public Color DisabledBackColor { get; set; } = Color.Empty;
@@ -53,8 +51,6 @@ namespace DevComponents.DotNetBar.Controls
             }
         }
 
-        /// <summary>Raises ButtonCustomClick, as clicking the custom button does.</summary>
-        public void PerformButtonCustomClick() => OnButtonCustomClick(EventArgs.Empty);
         protected virtual void OnButtonCustomClick(EventArgs e) => ButtonCustomClick?.Invoke(this, e);
 
         Color normalBack = Color.Empty;
@@ -78,7 +74,7 @@ namespace DevComponents.DotNetBar.Controls
         {
             base.WndProc(ref m);
             const int WM_PAINT = 0xF;
-            if (m.Msg == WM_PAINT && TextLength == 0 && !Focused && WatermarkEnabled && !string.IsNullOrEmpty(WatermarkText))
+            if (m.Msg == WM_PAINT && TextLength == 0 && !Focused && !string.IsNullOrEmpty(WatermarkText))
                 using (var g = CreateGraphics())
                     TextRenderer.DrawText(g, WatermarkText, WatermarkFont ?? Font, ClientRectangle, WatermarkColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
         }
@@ -93,22 +89,12 @@ namespace DevComponents.DotNetBar.Controls
         public eDotNetBarStyle Style { get; set; }
         public Size CheckSignSize { get; set; } = new Size(13, 13);
         public Color TextColor { get => ForeColor; set => ForeColor = value; }
-        public bool TextVisible { get; set; } = true;
-        public object CheckValueChecked { get; set; } = "Y";
-        public object CheckValueUnchecked { get; set; } = "N";
-        public object CheckValueIndeterminate { get; set; }
-        /// <summary>The value matching the check state (CheckValueChecked/Unchecked); setting it checks the box accordingly.</summary>
+        /// <summary>"Y" when checked, "N" when not; setting "Y" checks the box.</summary>
         public object CheckValue
         {
-            get => CheckState == CheckState.Checked ? CheckValueChecked : CheckState == CheckState.Unchecked ? CheckValueUnchecked : CheckValueIndeterminate;
-            set
-            {
-                if (Equals(value, CheckValueChecked) || value is bool b && b) CheckState = CheckState.Checked;
-                else if (value == null && ThreeState) CheckState = CheckState.Indeterminate;
-                else CheckState = CheckState.Unchecked;
-            }
+            get => Checked ? "Y" : "N";
+            set => Checked = Equals(value, "Y") || value is bool b && b;
         }
-        public event EventHandler CheckValueChanged;
 
         protected override void OnCheckedChanged(EventArgs e)
         {
@@ -116,7 +102,6 @@ namespace DevComponents.DotNetBar.Controls
                 foreach (var other in Parent.Controls.OfType<CheckBoxX>())
                     if (other != this && other.CheckBoxStyle == eCheckBoxStyle.RadioButton) other.Checked = false;
             base.OnCheckedChanged(e);
-            CheckValueChanged?.Invoke(this, e);
         }
 
         protected override void OnClick(EventArgs e)
@@ -142,7 +127,6 @@ namespace DevComponents.DotNetBar.Controls
         public ElementStyle Border => BackgroundStyle;
         public InputButtonSettings ButtonCustom { get; } = new InputButtonSettings();
         public event EventHandler ButtonCustomClick;
-        public bool RenderBorder { get; set; }
         protected virtual void OnButtonCustomClick(EventArgs e) => ButtonCustomClick?.Invoke(this, e);
 
         /// <summary>Draws each item's text, as DotNetBar does for its owner-drawn combo boxes.</summary>
@@ -160,11 +144,6 @@ namespace DevComponents.DotNetBar.Controls
     /// <summary>A panel with a title bar showing its Text; children sit below the title.</summary>
     public class GroupPanel : PanelControl
     {
-        public GroupPanel() { TitleStyle.Changed += (s, e) => Invalidate(); }
-        public ElementStyle TitleStyle { get; } = new ElementStyle();
-        public ElementStyle TitleStyleMouseOver { get; } = new ElementStyle();
-        public bool DrawTitleBox { get; set; } = true;
-        public bool IsShadowEnabled { get; set; }
         int TitleHeight => string.IsNullOrEmpty(Text) ? 0 : Font.Height + 6;
 
         public override Rectangle DisplayRectangle
@@ -194,13 +173,12 @@ namespace DevComponents.DotNetBar.Controls
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint | ControlStyles.OptimizedDoubleBuffer, true);
             BackColor = Color.Transparent; TabStop = false;
         }
-        bool vertical; int thickness = 1;
+        bool vertical;
         public bool VerticalLine { get => vertical; set { vertical = value; Invalidate(); } }
-        public int Thickness { get => thickness; set { thickness = value; Invalidate(); } }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            using (var pen = new Pen(ForeColor, Thickness))
+            using (var pen = new Pen(ForeColor))
                 if (VerticalLine) e.Graphics.DrawLine(pen, Width / 2, 0, Width / 2, Height);
                 else e.Graphics.DrawLine(pen, 0, Height / 2, Width, Height / 2);
         }

@@ -34,9 +34,7 @@ namespace DevComponents.Editors
         public ElementStyle Border => BackgroundStyle;
         public InputButtonSettings ButtonFreeText { get; } = new InputButtonSettings();
         public InputButtonSettings ButtonCustom { get; } = new InputButtonSettings();
-        public InputButtonSettings ButtonClear { get; } = new InputButtonSettings();
         public InputButtonSettings ButtonDropDown { get; } = new InputButtonSettings();
-        public InputButtonSettings ButtonCalculator { get; } = new InputButtonSettings();
         public event EventHandler ButtonCustomClick;
         public eDotNetBarStyle Style { get; set; }
         public bool FocusHighlightEnabled { get; set; }
@@ -48,10 +46,6 @@ namespace DevComponents.Editors
         public bool PreventEnterBeep { get; set; }
         public bool InputMouseWheelEnabled { get; set; } = true;
         public bool MouseWheelValueChangeEnabled { get; set; } = true;
-        public bool FreeTextEntryMode { get; set; }
-        public bool ShowCheckBox { get; set; }
-        public bool LockUpdateChecked { get; set; }
-        public event EventHandler LockUpdateChanged;
         public void BeginInit() { }
         public void EndInit() { }
         public void RecalcLayout() => Invalidate();
@@ -88,15 +82,12 @@ namespace DevComponents.Editors
     public abstract class NumericInputBase : VisualControlBase
     {
         public event EventHandler ValueChanged;
-        public event EventHandler ValueObjectChanged;
         public string DisplayFormat { get; set; } = "";
-        public bool ShowUpDown { get; set; }
-        public bool AllowEmptyState { get; set; } = true;
         public bool IsEmpty { get; protected set; } = true;
         protected abstract bool AllowDecimal { get; }
         protected abstract bool TryParseText(string text);
         protected abstract string FormatValue();
-        protected virtual void OnValueChanged(EventArgs e) { ValueChanged?.Invoke(this, e); ValueObjectChanged?.Invoke(this, e); }
+        protected virtual void OnValueChanged(EventArgs e) => ValueChanged?.Invoke(this, e);
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
@@ -124,7 +115,7 @@ namespace DevComponents.Editors
 
         protected override void OnLeave(EventArgs e)
         {
-            if (!IsEmpty || !AllowEmptyState) SetTextFromValue(FormatValue());
+            if (!IsEmpty) SetTextFromValue(FormatValue());
             base.OnLeave(e);
         }
     }
@@ -148,7 +139,6 @@ namespace DevComponents.Editors
                 if (changed) OnValueChanged(EventArgs.Empty);
             }
         }
-        public object ValueObject { get => IsEmpty ? null : (object)value; set { if (value == null) { IsEmpty = true; this.value = 0; SetTextFromValue(""); OnValueChanged(EventArgs.Empty); } else Value = Convert.ToDouble(value); } }
         protected override bool AllowDecimal => true;
         protected override bool TryParseText(string text)
         {
@@ -179,7 +169,6 @@ namespace DevComponents.Editors
                 if (changed) OnValueChanged(EventArgs.Empty);
             }
         }
-        public object ValueObject { get => IsEmpty ? null : (object)value; set { if (value == null) { IsEmpty = true; this.value = 0; SetTextFromValue(""); OnValueChanged(EventArgs.Empty); } else Value = Convert.ToInt32(value); } }
         protected override bool AllowDecimal => false;
         protected override bool TryParseText(string text)
         {
@@ -209,7 +198,6 @@ namespace DevComponents.Editors.DateTimeAdv
         public bool ClearButtonVisible { get; set; }
         public bool TodayButtonVisible { get; set; }
         public DateTime DisplayMonth { get; set; }
-        public DayOfWeek FirstDayOfWeek { get; set; } = DayOfWeek.Monday;
     }
 
     /// <summary>Date/time input: Value shown in Format/CustomFormat, typing a date sets Value (ValueChanged);
@@ -223,12 +211,9 @@ namespace DevComponents.Editors.DateTimeAdv
 
         public DateTimeInput() { ButtonDropDown.Visible = true; }
         public event EventHandler ValueChanged;
-        public event EventHandler ValueObjectChanged;
         public MonthCalendarItem MonthCalendar { get; } = new MonthCalendarItem();
         public DateTime MinDate { get; set; } = new DateTime(1753, 1, 1);
         public DateTime MaxDate { get; set; } = new DateTime(9998, 12, 31);
-        public bool ShowUpDown { get; set; }
-        public bool AllowEmptyState { get; set; } = true;
         public bool IsEmpty => value == DateTime.MinValue;
         public eDateTimePickerFormat Format { get => format; set { format = value; SetTextFromValue(FormatValue()); } }
         public string CustomFormat { get => customFormat; set { customFormat = value ?? ""; SetTextFromValue(FormatValue()); } }
@@ -243,9 +228,8 @@ namespace DevComponents.Editors.DateTimeAdv
                 if (changed) OnValueChanged(EventArgs.Empty);
             }
         }
-        public object ValueObject { get => IsEmpty ? null : (object)value; set => Value = value == null ? DateTime.MinValue : Convert.ToDateTime(value); }
         public void ResetValue() => Value = DateTime.MinValue;
-        protected virtual void OnValueChanged(EventArgs e) { ValueChanged?.Invoke(this, e); ValueObjectChanged?.Invoke(this, e); }
+        protected virtual void OnValueChanged(EventArgs e) => ValueChanged?.Invoke(this, e);
 
         string Pattern
         {
@@ -269,7 +253,7 @@ namespace DevComponents.Editors.DateTimeAdv
             base.OnTextChanged(e);
             if (Formatting) return;
             string t = Text.Trim();
-            if (t.Length == 0) { if (AllowEmptyState && !IsEmpty) { value = DateTime.MinValue; OnValueChanged(EventArgs.Empty); } return; }
+            if (t.Length == 0) { if (!IsEmpty) { value = DateTime.MinValue; OnValueChanged(EventArgs.Empty); } return; }
             if (DateTime.TryParseExact(t, Pattern, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out var v) && v != value && v >= MinDate && v <= MaxDate)
             { value = v; OnValueChanged(EventArgs.Empty); }
         }

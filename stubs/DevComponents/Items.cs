@@ -65,7 +65,6 @@ namespace DevComponents.DotNetBar
         public bool GlobalItem { get; set; }
         public bool BeginGroup { get; set; }
         public string Tooltip { get; set; }
-        public string GlobalName { get; set; }
         public bool AutoExpandOnClick { get; set; }
         public bool Displayed => Visible;
         public SubItemsCollection SubItems { get; }
@@ -76,7 +75,7 @@ namespace DevComponents.DotNetBar
         public event EventHandler Click;
         public event EventHandler TextChanged;
 
-        public virtual void RaiseClick() { if (Enabled) Click?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseClick() { if (Enabled) Click?.Invoke(this, EventArgs.Empty); }
         public virtual void Refresh() { (ContainerControl as Control)?.Invalidate(); }
         public void RecalcLayout() => Refresh();
         public void Focus() { (ContainerControl as Control)?.Focus(); }
@@ -93,13 +92,11 @@ namespace DevComponents.DotNetBar
         public bool Checked { get; set; }
         public eButtonColor ColorTable { get; set; }
         public eImagePosition ImagePosition { get; set; }
-        public eButtonStyle ButtonStyle { get; set; }
         public List<eShortcut> Shortcuts { get; } = new List<eShortcut>();
         public Color BackColor { get; set; }
         public Size Size { get; set; }
         public Point Location { get; set; }
         public int TabIndex { get; set; }
-        public bool Expanded => menu != null && menu.Visible;
         public event DotNetBarManager.PopupOpenEventHandler PopupOpen;
 
         ContextMenuStrip menu;
@@ -111,15 +108,12 @@ namespace DevComponents.DotNetBar
             PopupOpen?.Invoke(this, e);
             if (!e.Cancel && ContainerControl is ContextMenuBar bar) bar.RaisePopupOpen(this, e);
             if (e.Cancel) return;
-            ClosePopup();
+            menu?.Close();
             menu = PopupMenus.Build(SubItems);
             if (menu.Items.Count > 0) menu.Show(screenPoint);
         }
         public void Popup(int x, int y) => Popup(new Point(x, y));
-        public void ClosePopup() { if (menu != null) { menu.Close(); menu = null; } }
     }
-
-    public enum eButtonStyle { Default, TextOnlyAlways, ImageAndText }
 
     /// <summary>A text entry in a menu or bar.</summary>
     public class LabelItem : BaseItem
@@ -137,8 +131,6 @@ namespace DevComponents.DotNetBar
         public int PaddingRight { get; set; }
         public int PaddingTop { get; set; }
         public int PaddingBottom { get; set; }
-        public Image Image { get; set; }
-        public StringAlignment TextAlignment { get; set; }
     }
 
     /// <summary>One step of a step indicator.</summary>
@@ -147,10 +139,6 @@ namespace DevComponents.DotNetBar
         public StepItem() { }
         public StepItem(string name) : base(name) { }
         public StepItem(string name, string text) : base(name, text) { }
-        public int Value { get; set; }
-        public int Minimum { get; set; }
-        public int Maximum { get; set; } = 100;
-        public Image Image { get; set; }
     }
 
     /// <summary>An item that hosts a control.</summary>
@@ -158,7 +146,6 @@ namespace DevComponents.DotNetBar
     {
         public ControlContainerItem() { }
         public ControlContainerItem(string name) : base(name) { }
-        public Control Control { get; set; }
     }
 
     static class PopupMenus

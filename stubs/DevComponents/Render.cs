@@ -14,9 +14,9 @@ namespace DevComponents.DotNetBar
         {
             if (s == null) return;
             Color c = s.BorderColor.IsEmpty ? fallback : s.BorderColor;
-            Side(g, s.BorderLeft, s.BorderLeftWidth, s.BorderLeftColor.IsEmpty ? c : s.BorderLeftColor, r.Left, r.Top, r.Left, r.Bottom - 1);
-            Side(g, s.BorderTop, s.BorderTopWidth, s.BorderTopColor.IsEmpty ? c : s.BorderTopColor, r.Left, r.Top, r.Right - 1, r.Top);
-            Side(g, s.BorderRight, s.BorderRightWidth, s.BorderRightColor.IsEmpty ? c : s.BorderRightColor, r.Right - 1, r.Top, r.Right - 1, r.Bottom - 1);
+            Side(g, s.BorderLeft, s.BorderLeftWidth, c, r.Left, r.Top, r.Left, r.Bottom - 1);
+            Side(g, s.BorderTop, s.BorderTopWidth, c, r.Left, r.Top, r.Right - 1, r.Top);
+            Side(g, s.BorderRight, s.BorderRightWidth, c, r.Right - 1, r.Top, r.Right - 1, r.Bottom - 1);
             Side(g, s.BorderBottom, s.BorderBottomWidth, s.BorderBottomColor.IsEmpty ? c : s.BorderBottomColor, r.Left, r.Bottom - 1, r.Right - 1, r.Bottom - 1);
         }
 

@@ -61,19 +61,14 @@ namespace DevComponents.DotNetBar
         public eStyleBorderType BorderRight { get => right; set => Set(ref right, value); }
         public eStyleBorderType BorderTop { get => top; set => Set(ref top, value); }
         public eStyleBorderType BorderBottom { get => bottom; set => Set(ref bottom, value); }
-        public int BorderWidth { get => leftW; set { leftW = rightW = topW = bottomW = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public int BorderLeftWidth { get => leftW; set => Set(ref leftW, value); }
         public int BorderRightWidth { get => rightW; set => Set(ref rightW, value); }
         public int BorderTopWidth { get => topW; set => Set(ref topW, value); }
         public int BorderBottomWidth { get => bottomW; set => Set(ref bottomW, value); }
         public Color BorderColor { get => borderColor; set => Set(ref borderColor, value); }
-        public Color BorderLeftColor { get; set; }
-        public Color BorderRightColor { get; set; }
-        public Color BorderTopColor { get; set; }
         public Color BorderBottomColor { get; set; }
         public eColorSchemePart BorderColorSchemePart { get; set; }
         public eColorSchemePart BorderTopColorSchemePart { get; set; }
-        public eColorSchemePart BorderBottomColorSchemePart { get; set; }
         public eCornerType CornerType { get; set; }
         public int CornerDiameter { get; set; }
         public string Class { get; set; } = "";
@@ -97,7 +92,6 @@ namespace DevComponents.DotNetBar
     {
         public Color Color { get; set; } = Color.Empty;
         public eColorSchemePart ColorSchemePart { get; set; }
-        public int Alpha { get; set; } = 255;
     }
 
     /// <summary>Style of PanelEx and LabelItem (DotNetBar's ItemStyle).</summary>
@@ -113,7 +107,6 @@ namespace DevComponents.DotNetBar
         public int BorderWidth { get; set; } = 1;
         public int GradientAngle { get; set; }
         public StringAlignment Alignment { get; set; }
-        public StringAlignment LineAlignment { get; set; } = StringAlignment.Center;
         public bool WordWrap { get; set; }
         public int CornerDiameter { get; set; }
         public eCornerType CornerType { get; set; }

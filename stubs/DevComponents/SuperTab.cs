@@ -11,15 +11,8 @@ namespace DevComponents.DotNetBar
 {
     public class SuperTabStripSelectedTabChangedEventArgs : EventArgs
     {
-        public SuperTabStripSelectedTabChangedEventArgs(BaseItem oldValue, BaseItem newValue) { OldValue = oldValue; NewValue = newValue; }
-        public BaseItem OldValue { get; }
+        public SuperTabStripSelectedTabChangedEventArgs(BaseItem newValue) { NewValue = newValue; }
         public BaseItem NewValue { get; }
-    }
-
-    public class SuperTabStripSelectedTabChangingEventArgs : SuperTabStripSelectedTabChangedEventArgs
-    {
-        public SuperTabStripSelectedTabChangingEventArgs(BaseItem oldValue, BaseItem newValue) : base(oldValue, newValue) { }
-        public bool Cancel { get; set; }
     }
 
     /// <summary>A tab: its text is shown in the strip; AttachedControl is the page shown when selected.</summary>
@@ -30,9 +23,7 @@ namespace DevComponents.DotNetBar
         Control attached;
         public Control AttachedControl { get => attached; set { attached = value; if (value is SuperTabControlPanel p && p.TabItem != this) p.TabItem = this; (ContainerControl as SuperTabControl)?.UpdateTabs(); } }
         public bool CloseButtonVisible { get; set; } = true;
-        public Image Image { get; set; }
         public Color TextColor { get; set; }
-        public bool IsSelected => (ContainerControl as SuperTabControl)?.SelectedTab == this;
         public override bool Visible { get => base.Visible; set { base.Visible = value; (ContainerControl as SuperTabControl)?.UpdateTabs(); } }
     }
 
@@ -68,7 +59,6 @@ namespace DevComponents.DotNetBar
         public bool ReorderTabsEnabled { get; set; }
         public Font TabFont { get; set; }
         public Font SelectedTabFont { get; set; }
-        public bool CloseButtonOnTabsVisible { get; set; }
         eTabStripAlignment alignment = eTabStripAlignment.Top;
         public eTabStripAlignment TabAlignment { get => alignment; set { alignment = value; PerformLayout(); Invalidate(); } }
         bool tabsVisible = true;
@@ -77,7 +67,6 @@ namespace DevComponents.DotNetBar
         public void EndInit() { }
 
         public event EventHandler<SuperTabStripSelectedTabChangedEventArgs> SelectedTabChanged;
-        public event EventHandler<SuperTabStripSelectedTabChangingEventArgs> SelectedTabChanging;
 
         SuperTabItem selected;
         public SuperTabItem SelectedTab
@@ -86,13 +75,9 @@ namespace DevComponents.DotNetBar
             set
             {
                 if (value == selected) return;
-                var old = selected;
-                var changing = new SuperTabStripSelectedTabChangingEventArgs(old, value);
-                SelectedTabChanging?.Invoke(this, changing);
-                if (changing.Cancel) return;
                 selected = value;
                 UpdateTabs();
-                SelectedTabChanged?.Invoke(this, new SuperTabStripSelectedTabChangedEventArgs(old, value));
+                SelectedTabChanged?.Invoke(this, new SuperTabStripSelectedTabChangedEventArgs(value));
             }
         }
         public int SelectedTabIndex

@@ -99,8 +99,7 @@ namespace DevComponents.DotNetBar
         public Size CheckSignSize { get; set; }
         public Color TextColor { get => ForeColor; set => ForeColor = value; }
 
-        /// <summary>Toggles the box, as a click does.</summary>
-        public void Toggle()
+        void Toggle()
         {
             if (ReadOnly || !Enabled) return;
             Value = Value == 0 ? 1 : 0;
