@@ -36,7 +36,7 @@ namespace System
         }
 
         /// <summary>Compares two texts after trimming; null and empty count as the same text.</summary>
-        public static bool EqualText(this string a, string b)
+        public static bool EqualText(string a, string b)
         {
             return string.Equals(TRIM(a), TRIM(b), StringComparison.Ordinal);
         }
@@ -75,7 +75,7 @@ namespace System
         }
 
         /// <summary>The text without Vietnamese diacritics (đ becomes d).</summary>
-        public static string RemoveVietNamSign(this string value)
+        public static string RemoveVietNamSign(string value)
         {
             if (string.IsNullOrEmpty(value))
             {

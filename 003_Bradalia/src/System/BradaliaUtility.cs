@@ -20,13 +20,13 @@ namespace System
         private const char SEPARATOR = ';';
 
         /// <summary>Joins the texts with ";".</summary>
-        public static string SetListString(this IEnumerable<string> list)
+        public static string SetListString(IEnumerable<string> list)
         {
             return list == null ? string.Empty : string.Join(SEPARATOR.ToString(), list);
         }
 
         /// <summary>The non-empty trimmed entries of a ";"-separated text.</summary>
-        public static IList<string> GetListString(this string value)
+        public static IList<string> GetListString(string value)
         {
             if (string.IsNullOrEmpty(value))
             {
@@ -100,7 +100,7 @@ namespace System
         }
 
         /// <summary>The object stored as JSON text; empty or unreadable text gives default(T).</summary>
-        public static T DeserializerObject_JSON<T>(this string json)
+        public static T DeserializerObject_JSON<T>(string json)
         {
             if (string.IsNullOrWhiteSpace(json))
             {
@@ -142,7 +142,7 @@ namespace System
         }
 
         /// <summary>Stops laying out and painting the control until ResumeDrawing.</summary>
-        public static void SuspendDrawing(this Control control)
+        public static void SuspendDrawing(Control control)
         {
             if (control == null)
             {
@@ -151,7 +151,7 @@ namespace System
             control.SuspendLayout();
         }
 
-        public static void ResumeDrawing(this Control control)
+        public static void ResumeDrawing(Control control)
         {
             if (control == null)
             {

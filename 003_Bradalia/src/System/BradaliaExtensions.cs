@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace System
+{
+    /// <summary>
+    /// The extension forms (text.EqualText(other), list.SetListString(), this.SuspendDrawing())
+    /// of helpers whose plain forms the files also call unqualified through "using static"
+    /// (which does not reach extension methods); each passes on to BradaliaSystem or BradaliaUtility.
+    /// </summary>
+    public static class BradaliaExtensions
+    {
+        public static bool EqualText(this string a, string b)
+        {
+            return BradaliaSystem.EqualText(a, b);
+        }
+
+        public static string RemoveVietNamSign(this string value)
+        {
+            return BradaliaSystem.RemoveVietNamSign(value);
+        }
+
+        public static string SetListString(this IEnumerable<string> list)
+        {
+            return BradaliaUtility.SetListString(list);
+        }
+
+        public static IList<string> GetListString(this string value)
+        {
+            return BradaliaUtility.GetListString(value);
+        }
+
+        public static T DeserializerObject_JSON<T>(this string json)
+        {
+            return BradaliaUtility.DeserializerObject_JSON<T>(json);
+        }
+
+        public static void SuspendDrawing(this Control control)
+        {
+            BradaliaUtility.SuspendDrawing(control);
+        }
+
+        public static void ResumeDrawing(this Control control)
+        {
+            BradaliaUtility.ResumeDrawing(control);
+        }
+    }
+}
