@@ -28,6 +28,27 @@ namespace Tests
             }
         }
 
+        /// <summary>Runs the action, letting answer fill and close each modal dialog that opens meanwhile.</summary>
+        private static void Answer(Action action, Action<Form> answer)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    answer(form);
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        private static void ClickItem(DevComponents.DotNetBar.BaseItem item)
+        {
+            // The user's click on the menu entry; the stand-in raises it through RaiseClick.
+            typeof(DevComponents.DotNetBar.BaseItem).GetMethod("RaiseClick", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(item, null);
+        }
+
         [Fact]
         public void RecordPageListsTheSampleRecordsAndTheScreens()
         {
@@ -147,6 +168,39 @@ namespace Tests
             }
             Assert.Equal(2, NhanVien.GetID_CodeName("BS002 - Phạm Thị Dung"));
             Assert.Equal(0, NhanVien.GetID_CodeName("không có"));
+        }
+
+        [Fact]
+        public void TemplateOfAPanelIsSavedUnderItsNameAndPutBack()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            string name = "Mẫu TMH " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var screen = (Control_Info_KhamBenh_TMH)MainWindow.CreateRecordScreen(typeof(Control_Info_KhamBenh_TMH), record))
+            using (var frm = new FormViewControl("TMH", screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                var mui = Find<Control>(screen, "txtKhamMui");
+                mui.Text = "Niêm mạc mũi hồng";
+                var menu = Find<DevComponents.DotNetBar.ButtonX>(screen, "btnMauBenhAn").SubItems.Cast<DevComponents.DotNetBar.BaseItem>().ToList();
+                Answer(() => ClickItem(menu.Single(p => p.Name == "btnLuuThanhMau_BenhAn")), form =>
+                {
+                    Assert.IsType<FormSelectServiceTempName>(form);
+                    form.Controls.OfType<TextBox>().Single().Text = name;
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Assert.Contains(FormTempDataPresenter.GetFormTempDatas(null, null, MyVar.Instance.mNhanVien.NhanVienID), p => p.TempName == name && p.ControlName == "Control_Info_KhamBenh_TMH#panelMain");
+
+                mui.Text = "đã sửa";
+                Answer(() => ClickItem(menu.Single(p => p.Name == "btnQuanLyMau_BenhAn")), form =>
+                {
+                    var list = form.Controls.OfType<ListBox>().Single();
+                    list.SelectedIndex = list.Items.IndexOf(name);
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Assert.Equal("Niêm mạc mũi hồng", mui.Text);
+            }
         }
     }
 }
