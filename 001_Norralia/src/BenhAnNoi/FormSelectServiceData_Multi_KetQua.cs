@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia.Model;
+using Norralia.Presenter;
+
+namespace Norralia
+{
+    /// <summary>
+    /// Lists the services of the medical record's patient record that have a result (or the
+    /// services with the given IDs) and lets the user tick the ones to quote; mListServiceData
+    /// holds them all with IsSelected set on the ticked ones.
+    /// </summary>
+    public class FormSelectServiceData_Multi_KetQua : FormBase
+    {
+        public List<ServiceData_KetQua> mListServiceData = new List<ServiceData_KetQua>();
+        private readonly CheckedListBox lstData = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+        private readonly Label lblText = new Label { Dock = DockStyle.Top, Height = 40 };
+        private readonly Button btnOK = new Button { Text = "Đồng ý", Dock = DockStyle.Bottom };
+
+        public FormSelectServiceData_Multi_KetQua(IList<int> listServiceDataID, int medicalRecordID, IList<int> listServiceGroupID, string text)
+        {
+            this.Text = "Chọn kết quả cận lâm sàng";
+            this.Size = new Size(640, 480);
+            this.StartPosition = FormStartPosition.CenterParent;
+            lblText.Text = text ?? "";
+            var record = MedicalRecordPresenter.GetMedicalRecord(medicalRecordID);
+            IEnumerable<ServiceData> list = listServiceDataID != null
+                ? MedicalRecordPresenter.GetServiceDatas_ListID(null, null, listServiceDataID)
+                : MedicalRecordPresenter.GetServiceDatas_PatientRecordID(null, null, record.PatientRecordID).Where(p => !string.IsNullOrWhiteSpace(p.Data_Value));
+            if (listServiceGroupID != null)
+            {
+                list = list.Where(p => listServiceGroupID.Contains(p.DM_ServiceGroupID));
+            }
+            foreach (var item in list.OrderBy(p => p.Data_Date))
+            {
+                var data = new ServiceData_KetQua();
+                foreach (var property in typeof(ServiceData).GetProperties().Where(p => p.CanWrite))
+                {
+                    property.SetValue(data, property.GetValue(item));
+                }
+                mListServiceData.Add(data);
+                lstData.Items.Add(string.Format("{0:dd/MM/yyyy} {1}: {2} {3}", data.Data_Date, data.ServiceName, data.Data_Value, data.ServiceResultUnit));
+            }
+            this.Controls.Add(lstData);
+            this.Controls.Add(lblText);
+            this.Controls.Add(btnOK);
+            btnOK.Click += (s, e) =>
+            {
+                for (int i = 0; i < mListServiceData.Count; i++)
+                {
+                    mListServiceData[i].IsSelected = lstData.GetItemChecked(i);
+                }
+                this.DialogResult = DialogResult.OK;
+            };
+        }
+    }
+}
