@@ -209,7 +209,16 @@ namespace DevComponents.Editors.DateTimeAdv
         string customFormat = "";
         ToolStripDropDown popup;
 
-        public DateTimeInput() { ButtonDropDown.Visible = true; }
+        readonly Button dropButton = new Button { Dock = DockStyle.Right, Width = 18, Text = "▾", TabStop = false, Cursor = Cursors.Default, FlatStyle = FlatStyle.Flat };
+
+        public DateTimeInput()
+        {
+            dropButton.FlatAppearance.BorderSize = 0;
+            dropButton.Click += (s, e) => { Focus(); IsPopupCalendarOpen = true; };
+            Controls.Add(dropButton);
+            ButtonDropDown.Changed += (s, e) => dropButton.Visible = ButtonDropDown.Visible;
+            ButtonDropDown.Visible = true;
+        }
         public event EventHandler ValueChanged;
         public MonthCalendarItem MonthCalendar { get; } = new MonthCalendarItem();
         public DateTime MinDate { get; set; } = new DateTime(1753, 1, 1);
