@@ -26,9 +26,10 @@ namespace Bradalia.Utility
             return BradaliaSystem.TRIM(value);
         }
 
-        public static bool EqualText(string a, string b)
+        /// <summary>BradaliaSystem.EqualText for callers that import SystemInfo; typed object so that a file importing both is not ambiguous.</summary>
+        public static bool EqualText(object a, object b)
         {
-            return BradaliaSystem.EqualText(a, b);
+            return BradaliaSystem.EqualText(a?.ToString(), b?.ToString());
         }
     }
 }

@@ -281,6 +281,7 @@ namespace Bradalia.Utility.UI
                 item.Selected = selected.Contains(item.RowObject);
             }
             EndUpdate();
+            FillFreeSpace();
         }
 
         private void FillItem(OLVListItem item)
@@ -347,6 +348,28 @@ namespace Bradalia.Utility.UI
             PrimarySortOrder = PrimarySortColumn == column && PrimarySortOrder == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
             PrimarySortColumn = column;
             BuildList();
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            FillFreeSpace();
+        }
+
+        /// <summary>Gives the width the other columns leave over to the columns marked FillsFreeSpace.</summary>
+        private void FillFreeSpace()
+        {
+            var fill = Columns.OfType<OLVColumn>().Where(p => p.FillsFreeSpace).ToList();
+            if (fill.Count == 0 || View != View.Details)
+            {
+                return;
+            }
+            int used = Columns.Cast<ColumnHeader>().Where(p => !fill.Contains(p)).Sum(p => p.Width);
+            int free = ClientSize.Width - used - 2;
+            foreach (var column in fill)
+            {
+                column.Width = Math.Max(30, free / fill.Count);
+            }
         }
 
         protected override void OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e)
