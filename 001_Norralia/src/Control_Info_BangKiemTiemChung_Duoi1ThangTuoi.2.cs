@@ -10,9 +10,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.SanitaPlugin.DesignPattern.UnitOfWork;
-using System.SanitaTable;
-using System.SanitaUI;
 using System.Windows.Forms;
 
 namespace Norralia
@@ -177,7 +174,7 @@ namespace Norralia
             // now matches mData.
             IsStartEdit = false;
 
-            txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
             CanNang.Text = mData.CanNang;
             NhietDo.Text = mData.NhietDo;
@@ -305,7 +302,7 @@ namespace Norralia
             // skips it. A non-empty message blocks the save.
             if (mData.NgayNhap.Year > 2000)
             {
-                string ss = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string ss = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(ss))
                 {
                     ToastNotification.Show(this, ss.Translate_UI());

@@ -1,19 +1,11 @@
 #region Using
 
 using System;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
-using Bradalia.Module.Bussiness;
-using Bradalia.Module.Common;
-using Bradalia.Utility.Classess;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.UI.Themes;
 using System.Windows.Forms;
 using Bradalia.Utility.UI;
 using Newtonsoft.Json;
-using Bradalia.Core;
 using Norralia.Properties;
 
 #endregion

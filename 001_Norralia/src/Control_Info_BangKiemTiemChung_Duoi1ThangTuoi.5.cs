@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Medibox.Objs;
 using Newtonsoft.Json;
 using Bradalia.Utility;
-using Bradalia.Utility.Attributes;
 
 namespace Norralia
 {

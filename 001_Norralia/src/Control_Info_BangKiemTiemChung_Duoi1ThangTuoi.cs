@@ -1,8 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using Bradalia.Core.Constants;
-using Bradalia.Core.Controls;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using SpreadsheetGear;
@@ -11,19 +9,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Norralia.Model;
-using Bradalia.Core.BaseClass;
-using Bradalia.Core.DataAccess;
-using Bradalia.Module.ServiceReference;
 using System.Xml.Linq;
-using Bradalia.Core.CommonBusiness;
-using Bradalia.Core.Constants.Literal;
-using Bradalia.Core.Utility;
-using Medibox.Utility;
 using Bradalia.Utility;
-using Medibox.UI;
 using Newtonsoft.Json;
-using Bradalia.Utility.Extensions;
-using Bradalia.Core.Core_Utility.Constants;
 
 namespace Norralia
 {

@@ -1,6 +1,4 @@
 using Norralia;
-using Bradalia.Module;
-using Bradalia.UI;
 
 namespace Norralia {
     public partial class Control_Info_BangKiemTiemChung_Tren1ThangTuoi : Control_Info_BenhAn {

@@ -3,18 +3,12 @@ using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Bradalia.Utility;
-using Bradalia.UI.Forms;
-using Medibox.Object;
 using DevComponents.DotNetBar;
-using Bradalia.Module.Data.SqlClient;
 using Norralia.Presenter;
 using System.Data;
 using Norralia.Model;
-using Bradalia.Utility.Forms;
-using Medibox.Report;
 using Newtonsoft.Json;
 using Norralia.Database;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;

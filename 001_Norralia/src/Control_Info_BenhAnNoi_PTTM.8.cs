@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using Bradalia.Utils;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -7,19 +6,11 @@ using DevComponents.Editors;
 using System.ComponentModel.Design.Serialization;
 using DevComponents.DotNetBar.Controls;
 using System.Data.SqlClient;
-using Bradalia.Module;
 using SpreadsheetGear;
 using System.Runtime.CompilerServices;
-using Bradalia.Utils.Extensions;
-using Bradalia.Utility.Funtions.Date;
 using System.Dynamic;
 using System.Data.SqlTypes;
-using Bradalia.Utils.Forms;
-using Bradalia.Utility.Constants;
-using Bradalia.Utils.Enum;
-using Bradalia.Utils.Funtions;
 using Newtonsoft.Json;
-using Bradalia.Extensions;
 
 namespace Norralia
 {

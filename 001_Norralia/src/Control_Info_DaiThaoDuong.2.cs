@@ -3,7 +3,6 @@ using DevComponents.DotNetBar.Controls;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using SpreadsheetGear;
 using System.Data;
-using DevComponents.DotNetBar.Rendering;
 using Newtonsoft.Json;
 
 using Norralia.Model;

@@ -1,7 +1,5 @@
 namespace Norralia
 {
-    using Aspose.Words;
-    using Aspose.Words.Tables;
     using Norralia.Model;
 
     public partial class Control_Info_DaiThaoDuong : Control_Info_BenhAn

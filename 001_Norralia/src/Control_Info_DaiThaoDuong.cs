@@ -8,19 +8,12 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Linq;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Module;
-using Bradalia.Utility.ActionResult;
-using Bradalia.Utility.UI.Controls;
 using System.Collections;
-using Norralia.Ubiety.Model;
 using Norralia.Model;
 using Norralia.Utility;
 using Norralia.Presenter;
-using Norralia.Library;
 
 namespace Norralia
 {
@@ -317,7 +310,7 @@ namespace Norralia
                         }).ToList();
                         foreach (MedicalRecord_DaiThaoDuong mNew in mListData)
                         {
-                            mNew.ThongTinBenhNhan = string.Format("{0}", UtilityNorralia.GetDepartmentName(mNew.mMedicalRecord.DepartmentID));
+                            mNew.ThongTinBenhNhan = string.Format("{0}", UtilityMedibox.GetDepartmentName(mNew.mMedicalRecord.DepartmentID));
                         }
                         mData = new MedicalRecord_DaiThaoDuong();
                         // mData_Last picks the form that LoadData will fetch next. If the patient

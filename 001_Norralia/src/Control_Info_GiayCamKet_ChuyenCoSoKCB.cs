@@ -7,6 +7,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_GiayCamKet_ChuyenCoSoKCB : Control_Info_BenhAn

@@ -6,12 +6,13 @@ using Bradalia.Utility.UI;
 using DevComponents.DotNetBar;
 using Norralia.Presenter;
 using Bradalia.Utility.ExtendedThread;
-using Medibox.Utility;
 using System.ComponentModel;
 using System.Linq;
 using DevComponents.DotNetBar.Controls;
 using System.Drawing;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_GiayCamKet_RaVienKhongTheoChiDinh : Control_Info_BenhAn

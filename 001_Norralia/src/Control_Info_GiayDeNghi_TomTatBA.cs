@@ -5,11 +5,11 @@ using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Properties;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_GiayDeNghi_TomTatBA : Control_Info_BenhAn

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.UI.Forms;
-using Bradalia.Utility.Forms;
 
 using Bradalia.Utility;
 using Norralia.Model;

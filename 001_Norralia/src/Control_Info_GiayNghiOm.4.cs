@@ -1,21 +1,13 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Medibox.Data;
 using Norralia.Model;
-using Medibox.Module;
 using Norralia.Presenter;
-using Medibox.Systems;
-using Medibox.Utility;
-using Bradalia.Data;
-using Bradalia.Module;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Bradalia.UI;
-using Bradalia.Utility.Collection;
 using Bradalia.Utility.UI;
 
 namespace Norralia

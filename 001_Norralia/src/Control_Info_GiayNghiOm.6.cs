@@ -1,14 +1,4 @@
 using System.Windows.Forms;
-using Bradalia.Module.Control;
-using Bradalia.MAU02ORM.Common;
-using DevComponents.DotNetBar2;
-using Bradalia.Utility.Components;
-using Bradalia.Utility.Constants;
-using Bradalia.Utility.Common;
-using Bradalia.Module.Common;
-using Bradalia.MAU02ORM.Model;
-using Norralia.Business;
-using DevComponents.DotNetBar2.Controls;
 using Norralia.Model;
 
 

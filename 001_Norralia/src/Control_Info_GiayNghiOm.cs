@@ -4,7 +4,6 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;

@@ -6,7 +6,6 @@ using Norralia.Presenter;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
-using Bradalia.Utility.Uploader;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

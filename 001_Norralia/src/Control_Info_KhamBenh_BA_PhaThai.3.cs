@@ -1,11 +1,6 @@
 using DevComponents.DotNetBar;
-using Medibox.BusinessRule;
-using Medibox.BusinessRule.Base;
 using Norralia.Model;
-using Medibox.Report;
-using Medibox.Utility;
 using Newtonsoft.Json;
-using BradaliaSDK;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,10 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.API;
-using Medibox.Objects;
 using Newtonsoft.Json;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Forms;
 using System;
 using System.Windows.Forms;
 

@@ -3,28 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using Bradalia.Util;
-using Bradalia.Util.Collections;
-using Bradalia.Util.Constant;
-using Bradalia.Util.DateTime;
-using Bradalia.Util.Function;
-using Bradalia.Util.Security;
-using Bradalia.Util.MathPro;
-using Bradalia.Util.Enum;
-using ChucNang.CapSo;
-using ChucNang.Share;
-using Bradalia.Util.Data;
-using Bradalia.Util.Forms;
-using ChucNang.GiamDinh;
-using ChucNang.NoiTru.QuanTri;
 using SpreadsheetGear;
-using ChucNang.Temp;
 
 using DevComponents.DotNetBar;
 using System.Runtime.InteropServices;
-using ChucNang.Libraries;
-using ChucNang.NoiTru;
-using ChucNang.NthuocNT;
 using System.Security.AccessControl;
 
 

@@ -3,8 +3,6 @@ using Norralia.Model;
 using Norralia.Report;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.Module.sProcess;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Layout;
-using static Norralia.DungChung;
 
 
 namespace Norralia

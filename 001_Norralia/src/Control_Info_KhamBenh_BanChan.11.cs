@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.UI;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Frm;
 namespace Norralia
 {
     public partial class Control_Info_KhamBenh_BanChan : Control_Info_KhamBenh_ChuyenKhoa_Base

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using System.Reflection.Emit;
-using Aspose.Words;
 namespace Norralia
 {
     public partial class Control_Info_KhamBenh_BanChan : Control_Info_KhamBenh_ChuyenKhoa_Base

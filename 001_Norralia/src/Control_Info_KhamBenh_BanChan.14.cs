@@ -1,21 +1,11 @@
 using System;
 using System.Drawing;
-using Bradalia.Utils.Classes;
-using Norralia.Objects;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Utils;
-using Bradalia.Utils.DanhMuc;
-using Bradalia.Utils.Ajax;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Util.Utils;
 using DevComponents.Editors;
-using Aspose.Words;
-using Bradalia.Utils.Objects;
 using Newtonsoft.Json;
-using Norralia.Objects.Common_Info;
-using DevComponents.DotNetBar.SuperGrid;
 
 
 namespace Norralia

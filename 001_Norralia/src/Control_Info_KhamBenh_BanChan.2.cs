@@ -1,10 +1,5 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Bradalia.Module;
-using Bradalia.Module.Services.ICD10;
-using Bradalia.Module.Services.MyBenhAnDienTu;
-using Bradalia.UI;
 using System.ComponentModel;
 using System.Windows.Forms;
 

@@ -1,6 +1,5 @@
 using Norralia.Model;
 using Norralia.Presenter;
-using Bradalia.UI;
 using System;
 using System.Windows.Forms;
 

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using SpreadsheetGear;
 
-using Bradalia.Util;
-using Bradalia.UI.Class;
 using Norralia.Report;
 
 #endregion

@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SpreadsheetGear;
 using System.Drawing;
-using Medibox.Class;
-using Bradalia.Utils;
-using Bradalia.Module.Module;
-using Bradalia.Core.Class;
-using Bradalia.Module.Class;
 using Bradalia.Report;
-using Bradalia.DAL.ORM;
 
 namespace Norralia
 {

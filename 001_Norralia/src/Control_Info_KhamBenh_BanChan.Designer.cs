@@ -1,10 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
-using Bradalia.Core;
-using Bradalia.Module.BaoCao.BaoCaoChuyenKhoa;
-using Bradalia.Module.Services;
 using System;
 using System.Windows.Forms;
 

@@ -1,15 +1,11 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using Bradalia.Module.DataBase;
 using Bradalia.Utility;
 using System;
 using System.Windows.Forms;
 using Norralia;
-using Bradalia.UIUtility;
 using DevComponents.Editors;
-using Bradalia.Utilities.MetaData;
 
 namespace Norralia
 {

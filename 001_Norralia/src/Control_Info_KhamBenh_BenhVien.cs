@@ -4,7 +4,6 @@ namespace Norralia
     using Presenter = Norralia.Presenter;
     using SpreadsheetGear;
     using Norralia.Model;
-    using Medibox.Report;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -13,7 +12,6 @@ namespace Norralia
     using System.Drawing.Printing;
     using System.Linq;
     using System.Windows.Forms;
-    using Medibox.Utility;
     using DevComponents.DotNetBar;
     using System.Media;
     using Newtonsoft.Json;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.UI.CTrL;
-using Bradalia.Utils;
 using System.Drawing;
 using System.Data.SqlClient;
 using DevComponents.Editors.DateTimeAdv;

@@ -1,11 +1,6 @@
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Instrumentation;
-using Bradalia.Utility.Constants;
-using Bradalia.Utility.Extension;
-using Bradalia.Utility.Helpers;
-using Bradalia.Utility.Object;
 using System;
 using System.ComponentModel;
 using System.Drawing;

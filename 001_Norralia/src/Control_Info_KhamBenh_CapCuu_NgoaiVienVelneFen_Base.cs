@@ -1,10 +1,8 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Events;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility.UI;
 using Newtonsoft.Json.Linq;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;

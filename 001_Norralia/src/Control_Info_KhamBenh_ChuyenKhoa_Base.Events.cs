@@ -1,16 +1,8 @@
 using DevComponents.DotNetBar;
-using Medibox.BS;
-using Medibox.DieuTriNoiTru;
 using Norralia.Model;
-using Bradalia.IO;
-using Bradalia.Module.BS;
-using Bradalia.Module.Excel;
-using Bradalia.Module.Word;
-using Bradalia.Utility.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static Bradalia.Utility.BradaliaCommon;
 using static System.LanguageExtensions_UI;
 
 namespace Norralia

@@ -1,12 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Control_Base;
-using Medibox.Library;
 using Norralia.Model;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Helper;
-using Bradalia.Utility.OutSide;
-using Bradalia.Utility.Previews;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -7,8 +7,6 @@ using System.Data;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility;
 
 namespace Norralia

@@ -5,12 +5,8 @@ using System.ComponentModel;
 
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Controls;
-using Bradalia.Utility.Constants;
 using Norralia.Model;
 using Norralia.Presenter;
-using Bradalia.Utility.Controls.MaskEditBox;
 
 namespace Norralia
 {

@@ -6,10 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
-using Medibox.Report;
-using Bradalia.Module;
-using Bradalia.UI;
-using Bradalia.Core;
 
 namespace Norralia
 {

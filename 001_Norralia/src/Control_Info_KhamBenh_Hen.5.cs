@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Bradalia.Control;
 using Bradalia.Utility;
 
 namespace Norralia

@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using Bradalia.Util;
 using System;
 using System.Windows.Forms;
 

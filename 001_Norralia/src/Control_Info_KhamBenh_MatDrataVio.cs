@@ -2,14 +2,10 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Drawing.Printing;
-using HTMLConverter;
 
-using Medibox.Property;
 
 using System.Xml.Serialization;
 using Norralia.Model;
-using Norralia.Model.TemplateSetting;
-using Norralia.Model.ChatAPI.GPT;
 
 namespace Norralia
 {

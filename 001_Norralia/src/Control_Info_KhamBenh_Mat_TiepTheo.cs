@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility.Logger;
 using SystemInfo = Bradalia.Utility.SystemInfo;
 

@@ -1,12 +1,8 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.Control;
-using Bradalia.Control.View;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
-using Bradalia.Utility.MessageBox;
 using Bradalia.Utility.UI;
 using System;
 using System.Data;

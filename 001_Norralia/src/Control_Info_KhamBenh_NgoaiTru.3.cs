@@ -1,17 +1,13 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Norralia.Common;
 using Norralia.Model;
-using Norralia.Prop;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.Utility.Constant;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static Bradalia.Core.LogicKit;
 
 namespace Norralia
 {
@@ -32,7 +28,7 @@ namespace Norralia
                     mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10 = string.Join("|", mFormSelectChanTalmefen_KemTheo_Multi.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
                     mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo = string.Join("|", mFormSelectChanTalmefen_KemTheo_Multi.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
 
-                    txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo);
+                    txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo);
                     // Changing the secondary diagnoses enables Save without saving; the user still
                     // has to save.
                     btnSave.Enabled = true;
@@ -73,8 +69,8 @@ namespace Norralia
                     // The summary text and TomTatKetQuaCLS_Detail are both built from the same
                     // selected list, so they stay consistent. Cancelling the dialog leaves both
                     // unchanged.
-                    txtTomTatCLS_TongKet.Text = UtilityNorralia.GetKetQuaCanLamSang_CoKetQua(mFormSelectServiceData_Multi_KetQua_Edit.mListServiceData.Where(p => p.IsSelected).ToList());
-                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityNorralia.GetKetQuaCanLamSang_CoKetQua_Detail(mFormSelectServiceData_Multi_KetQua_Edit.mListServiceData.Where(p => p.IsSelected).ToList());
+                    txtTomTatCLS_TongKet.Text = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(mFormSelectServiceData_Multi_KetQua_Edit.mListServiceData.Where(p => p.IsSelected).ToList());
+                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(mFormSelectServiceData_Multi_KetQua_Edit.mListServiceData.Where(p => p.IsSelected).ToList());
                 }
             }
         }

@@ -7,9 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Bradalia.UI;
 using Bradalia.Utility.Logger;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using Norralia.Module;
 using Norralia.Report;
 using static System.BradaliaSystem;
 

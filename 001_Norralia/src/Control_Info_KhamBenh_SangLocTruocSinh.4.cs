@@ -1,11 +1,9 @@
 using DevComponents.DotNetBar;
-using Norralia.BasicClass;
 using Norralia.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using static Norralia.Model.Maso;
 
 namespace Norralia
 {

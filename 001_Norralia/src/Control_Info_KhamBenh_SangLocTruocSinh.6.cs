@@ -1,8 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Norralia.Lorbezo.ketnoi;
-using Norralia.Lorbezo.NoitruObj;
-using Norralia.Lorbezo.Tools;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

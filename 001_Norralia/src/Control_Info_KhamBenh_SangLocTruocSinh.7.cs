@@ -1,7 +1,5 @@
 using Norralia.Properties;
 using DevComponents.DotNetBar;
-using Bradalia.Core;
-using Bradalia.Module;
 using Bradalia.Utility;
 using System;
 using System.Windows.Forms;

@@ -8,7 +8,6 @@ using DevComponents.Editors;
 using Norralia.Model;
 using SpreadsheetGear;
 using Newtonsoft.Json;
-using Aspose.Words;
 using System.Drawing.Imaging;
 
 namespace Norralia

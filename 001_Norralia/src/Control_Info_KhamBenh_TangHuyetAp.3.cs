@@ -5,11 +5,7 @@ using System.Windows.Forms;
 using Norralia.Model;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
-using Medibox.Utility;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.NgoaiTru;
-using Medibox.BaoCao;
 namespace Norralia
 {
 	public partial class Control_Info_KhamBenh_TangHuyetAp : Control_Info_KhamBenh_ChuyenKhoa_Base

@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using Medibox.info.HoiHoaNhieuChuyenKhoa;
-using Bradalia.UI.Controls;
 using System;
 using System.Windows.Forms;
 namespace Norralia

@@ -1,17 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using System.ComponentModel;
-using Bradalia.Utils;
-using Bradalia.Utils.Forms;
-using Bradalia.Utils.Defines;
-using Medibox.BO;
-using Medibox.Report;
 using Norralia.Model;
-using Dao = Medibox.Data;
-using Medibox.API.Auth;
 
 namespace Norralia
 {

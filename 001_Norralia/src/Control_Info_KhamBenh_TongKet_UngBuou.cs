@@ -11,8 +11,6 @@ namespace Norralia
     using System.Windows.Forms;
     using Norralia.Model;
     using Norralia.Presenter;
-    using Medibox.Report;
-    using Medibox.Utility;
     using Newtonsoft.Json;
 
     #endregion

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
-using Aspose.Words;
 using Newtonsoft.Json;
 using Norralia.Model;
 using Norralia.Utility;

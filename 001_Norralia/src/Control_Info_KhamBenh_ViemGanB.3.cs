@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;

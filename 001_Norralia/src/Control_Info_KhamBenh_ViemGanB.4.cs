@@ -5,14 +5,11 @@ using Norralia.Model;
 using Norralia.Report;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using UI;
 
 namespace Norralia
 {
@@ -83,7 +80,7 @@ namespace Norralia
 
             // BMI is recomputed on every change, whether or not anything differs from the saved
             // record.
-            txtBMI.Text = UtilityNorralia.GetBMI(txtCanNang.Value, txtChieuCao.Value);
+            txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
 
             if (btnSave.Enabled)
             {
@@ -272,7 +269,7 @@ namespace Norralia
                     // code belongs to the nth name. An empty selection stores empty strings.
                     mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
                     mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
-                    txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo);
+                    txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo);
                     // Save is enabled directly because the dirty check in ConTrol_TextChanged does
                     // not compare the accompanying-disease fields.
                     btnSave.Enabled = true;
@@ -318,10 +315,10 @@ namespace Norralia
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    txtTomTatCLS_TongKet.Text = UtilityNorralia.GetKetQuaCanLamSang_CoKetQua(frm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    txtTomTatCLS_TongKet.Text = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(frm.mListServiceData.Where(p => p.IsSelected).ToList());
                     // The detail goes straight onto the record when chosen, not when the form is
                     // saved.
-                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityNorralia.GetKetQuaCanLamSang_CoKetQua_Detail(frm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(frm.mListServiceData.Where(p => p.IsSelected).ToList());
                 }
             }
         }

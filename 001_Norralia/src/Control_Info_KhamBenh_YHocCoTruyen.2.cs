@@ -3,9 +3,6 @@
 using System.Windows.Forms;
 
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Module;
-using Bradalia.UI;
 
 #endregion
 

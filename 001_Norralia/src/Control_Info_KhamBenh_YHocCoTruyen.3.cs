@@ -5,23 +5,11 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
-using Bradalia.Utility.Commons;
-using Bradalia.Utility.Filing;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Misc;
-using Bradalia.Utility.MSOffice;
-using Bradalia.Utility.Printing;
-using Bradalia.Utility.Text;
 
 #endregion
 
 #region USING_BRADALIA_EXTENSIONS
 
-using Bradalia.UI;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Prints;
-using Bradalia.Module;
 using Norralia;
 #endregion
 namespace Norralia

@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using Norralia.Enum;
 using Norralia.Model;
 using Newtonsoft.Json;
 using SpreadsheetGear;

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Bradalia.Core;
 using System;
 using System.Windows.Forms;
 

@@ -1,14 +1,9 @@
 using System.Windows.Forms;
-using Aspose.Words;
-using Aspose.Words.Lists;
 using Newtonsoft.Json;
 using System.Threading;
-using Bradalia.Util;
-using Bradalia.Util.Function;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Module.Thread;
 
 namespace Norralia
 {

@@ -2,8 +2,6 @@ namespace Norralia
 {
     using System;
     using System.Windows.Forms;
-    using Bradalia.Core;
-    using Bradalia.Module;    
 
     partial class Control_Info_KhamBenh_YHocCoTruyen
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Norralia.Model;
-using Medibox.Utility;
 
 namespace Norralia
 {

@@ -7,22 +7,14 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Linq;
 
-using Medibox.Utility;
 using Norralia.Presenter;
 using Norralia.Model;
-using Medibox.Utility.FormBradalia;
-using Bradalia.Utility.MyExtensions;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Validation;
-using Medibox.Report;
 using Bradalia.Utility.ExtendedThread;
-using Aspose.Words;
 using SpreadsheetGear;
-using Aspose.Words.Saving;
 using DevComponents.DotNetBar;
-using Medibox.Utility.API.VNPT.Response.WebServiceKySo;
 
 namespace Norralia
 {

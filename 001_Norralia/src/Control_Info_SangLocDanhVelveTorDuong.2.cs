@@ -1,7 +1,6 @@
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 using System;
 using System.Data;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Bradalia.Module.LibClass;
 using DevComponents.DotNetBar;
 
 namespace Norralia

@@ -1,13 +1,5 @@
 using DevComponents.DotNetBar.Controls;
-using Medibox.API;
-using Medibox.BO;
 using Norralia.Model;
-using Bradalia.BO.Core;
-using Bradalia.Util;
-using Bradalia.Util.Constant;
-using Bradalia.Util.Enum;
-using Bradalia.Util.Helper;
-using Bradalia.Util.Pattern;
 using System.Windows.Forms;
 
 namespace Norralia

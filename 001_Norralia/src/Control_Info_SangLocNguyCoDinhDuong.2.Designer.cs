@@ -1,14 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Bradalia.Util;
 using System.Drawing;
-using Bradalia.DB;
-using Bradalia.Util.ClassCSDL.MSSQL;
-using Bradalia.BaseUlti;
-using BaseForm = Medibox.BaseForm;
-using BlockPrintForm = Medibox.BlockPrintForm;
-using Control_Info_SangLocNguyCoDinhDuong = Medibox.Control_Info_SangLocNguyCoDinhDuong;
-using Control_Info_BenhAn = Medibox.Control_Info_BenhAn;
 
 namespace Norralia
 {

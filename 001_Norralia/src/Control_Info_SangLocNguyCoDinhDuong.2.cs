@@ -1,6 +1,5 @@
 #region using
 
-using Aspose.Words.Fonts;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using Norralia.Database;
@@ -9,10 +8,6 @@ using Norralia.Presenter;
 using Norralia.Report;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.Module.AppCore.Appinit;
-using Bradalia.UI;
-using Bradalia.UI.Forms.About;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;
@@ -127,10 +122,10 @@ namespace Norralia
             double mChieuCao = ChieuCao.Value;
             // BMI comes from the current weight and height. It is 0 when either value gives no
             // result, and then BMI-for-age is skipped.
-            double mBMI = BradaliaSystem.GetDouble(UtilityNorralia.GetBMI(mCanNang, mChieuCao));
+            double mBMI = BradaliaSystem.GetDouble(UtilityMedibox.GetBMI(mCanNang, mChieuCao));
             // The age in months selects the reference row by Month and also decides the 60-month
             // split.
-            int mThangTuoi = UtilityNorralia.GetThangTuoi(mMedicalRecord.mPatientRecord);
+            int mThangTuoi = UtilityMedibox.GetThangTuoi(mMedicalRecord.mPatientRecord);
             double mZscorenCanNangTheoTuoi = 0;
             double mZscorenChieuCaoTheoTuoi = 0;
             double mZscoreBMITheoTuoi = 0;
@@ -360,7 +355,7 @@ namespace Norralia
                 {
                     // A non-empty message means the entry date falls outside the allowed window.
                     // Deletion stops and the message is shown.
-                    string mThongBao = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                    string mThongBao = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                     if (!string.IsNullOrEmpty(mThongBao))
                     {
                         ToastNotification.Show(this, mThongBao.Translate_UI());

@@ -1,22 +1,10 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
-using DevComponents.Schedule.Model;
-using Norralia.Control;
-using Norralia.Obj;
-using Norralia.Report.Data;
-using Norralia.Report.ThongTuBYT2018;
-using Norralia.Restful;
 using Norralia.Utility;
-using Module.Restful;
-using Bradalia.Core.Extentions;
-using Bradalia.UI.Forms;
-using Bradalia.Utility.Class;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static Norralia.Enum.eSangLoc;
 
 namespace Norralia
 {

@@ -8,14 +8,8 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
 
-using Bradalia.Control;
-using Bradalia.Model;
-using Bradalia.Utility.Extensions;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.ControlBindingSource;
-using DevComponents.DotNetBar.Layout;
 
-using Bradalia.Utility.Enums;
 
 namespace Norralia
 {
@@ -109,7 +103,7 @@ namespace Norralia
             this.ChieuCao.Value = mData.ChieuCao;
             // BMI is worked out from the control values just assigned, so the weight and height
             // lines must come first.
-            this.BMI.Text = UtilityNorralia.GetBMI(this.CanNang.Value, this.ChieuCao.Value);
+            this.BMI.Text = UtilityMedibox.GetBMI(this.CanNang.Value, this.ChieuCao.Value);
             // A stored flag counts as set only when it is exactly 1. Any other value, such as 2 or
             // -1, shows as unset.
             this.CC_T_Nang.Value = mData.CC_T_Nang == 1 ? 1 : 0;
@@ -199,7 +193,7 @@ namespace Norralia
                 // The option check runs only when the stored date is after the year 2000. A
                 // default DateTime, with year 1, skips it. Any non-empty message from the check
                 // blocks the save.
-                var mOut = UtilityNorralia.CheckOptionChoPhep(this.mData.NgayNhap);
+                var mOut = UtilityMedibox.CheckOptionChoPhep(this.mData.NgayNhap);
                 if (!string.IsNullOrEmpty(mOut))
                 {
                     ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI(mOut));

@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
@@ -180,7 +179,7 @@ namespace Norralia
 
                         foreach (MedicalRecord_SoDatVong item in mListData)
                         {
-                            item.ThongTinBenhNhan = String.Format("{0}", UtilityNorralia.GetDepartmentName(item.mMedicalRecord.DepartmentID));
+                            item.ThongTinBenhNhan = String.Format("{0}", UtilityMedibox.GetDepartmentName(item.mMedicalRecord.DepartmentID));
                         }
 
                         // mData is reset to an empty entry (ID 0), and mData_Last holds the newest
@@ -370,7 +369,7 @@ namespace Norralia
             txtTinhHinhKhiDat.Text = mData.TinhHinhKhiDat;
             txtLoaiDungCu.Text = mData.LoaiDungCu;
             txtCachXuTri.Text = mData.CachXuTri;
-            txtUserIDThucHien.Text = UtilityNorralia.GetUserCodeName(mData.UserIDThucHien);
+            txtUserIDThucHien.Text = UtilityMedibox.GetUserCodeName(mData.UserIDThucHien);
             txtGhiChu.Text = mData.GhiChu;
 
             IsStartEdit = true;
@@ -406,7 +405,7 @@ namespace Norralia
             // has year 1 and skips the check.
             if (mData.NgayNhap.Year > 2000)
             {
-                string err = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string err = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (string.IsNullOrEmpty(err) == false)
                 {
                     ToastNotification.Show(this, err.Translate_UI());
@@ -509,7 +508,7 @@ namespace Norralia
             else
             {
                 // The same time-window check as saving, based on when the entry was made.
-                string err = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string err = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (string.IsNullOrEmpty(err) == false)
                 {
                     ToastNotification.Show(this, err.Translate_UI());

@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Utilities;
 using Norralia.Model;
-using Medibox.Utility;
-using Medibox.Lib.Enum;
-using Medibox.Lib.BO;
 
 namespace Norralia
 {

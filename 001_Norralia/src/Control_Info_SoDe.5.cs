@@ -1,14 +1,4 @@
-using Medibox.API;
-using Medibox.Extensions.ExtensionMethod;
-using Medibox.GUI.ChanTalmefen;
-using Medibox.GUI.Control;
 using Norralia.Model;
-using Medibox.Objects;
-using Medibox.Objects.InfoObject;
-using Medibox.Utilities;
-using QT.Module.HinhThuc;
-using Bradalia.Utils.GUI.Control;
-using Bradalia.Utils.ToolMessageBox;
 using System.Windows.Forms;
 
 namespace Norralia

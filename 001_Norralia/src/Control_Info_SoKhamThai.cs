@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Math;
 using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
@@ -11,9 +10,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Report;
-using Bradalia.Utility.EntityBase;
 using Bradalia.Utility;
 
 namespace Norralia

@@ -10,7 +10,6 @@ using Bradalia.Utility.UI;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Norralia.Properties;
 using System.Drawing;
 namespace Norralia

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Norralia.Model;
 using Bradalia.Utility;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
 using System.ComponentModel;

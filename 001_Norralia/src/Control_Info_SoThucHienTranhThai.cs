@@ -12,10 +12,8 @@ using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Words;
 
 namespace Norralia
 {

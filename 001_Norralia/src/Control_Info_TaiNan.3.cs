@@ -5,12 +5,9 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel.Design;
-using Bradalia.Utility.CustomControls;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 using Norralia.Model;
-using Bradalia.Utility.BoXuLy;
-using Medibox.Utility;
 using Norralia.Presenter;
 using Bradalia.Utility;
 

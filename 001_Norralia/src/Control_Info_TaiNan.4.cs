@@ -1,10 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Controls;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.UI;
-using Bradalia.UI.Bases;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,11 +1,3 @@
-using Medibox.API.Object;
-using Medibox.API.Processor;
-using Medibox.v7.Rules;
-using Bradalia.Util.DataType;
-using Bradalia.Util.Function;
-using Bradalia.Util.PrintingObject;
-using Bradalia.Util.Process;
-using Bradalia.Util.Processor;
 using System.Windows.Forms;
 
 namespace Norralia

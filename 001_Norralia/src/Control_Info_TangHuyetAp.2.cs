@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Report;
 using Norralia.Utility;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using MedicalRecord_TangHuyetAp = Norralia.Model.MedicalRecord_TangHuyetAp;
 using Bradalia.Utility;
 
 namespace Norralia
@@ -134,7 +131,7 @@ namespace Norralia
             // year 1, so a record with no entry date skips the check.
             if (this.mData.NgayNhap.Year>2000)
             {
-                var retm = UtilityNorralia.CheckOptionChoPhep(this.mData.NgayNhap);
+                var retm = UtilityMedibox.CheckOptionChoPhep(this.mData.NgayNhap);
                 if (!string.IsNullOrEmpty(retm))
                 {
                     ToastNotification.Show(this, retm.Translate_UI());
@@ -271,7 +268,7 @@ namespace Norralia
                 {
                     // The entry date must also pass the option check before deleting, as it must
                     // before saving.
-                    var retm = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                    var retm = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                     if (!string.IsNullOrEmpty(retm))
                     {
                         ToastNotification.Show(this, retm.Translate_UI());

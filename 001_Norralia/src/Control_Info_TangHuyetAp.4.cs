@@ -1,15 +1,5 @@
 using DevComponents.DotNetBar;
-using Medibox.API.Common;
-using Medibox.Business;
 using Norralia.Model;
-using MediBox.Lib.ActionControl;
-using MediBox.Lib.ClassExtension;
-using MediBox.Lib.Utility;
-using Bradalia.Controls.MyArgs;
-using Bradalia.Util;
-using Bradalia.Util.Extension;
-using Bradalia.Util.Helper;
-using System.Collections.Immutable;
 using System.Windows.Forms;
 
 namespace Norralia

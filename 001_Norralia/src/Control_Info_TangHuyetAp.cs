@@ -1,18 +1,14 @@
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Forms;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Streaming;
 using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using Norralia.Print;
 
 namespace Norralia
 {
@@ -313,7 +309,7 @@ namespace Norralia
                     {
                         // Thông tin bệnh nhân
                         dt.ThongTinBenhNhan = String.Format("{0}"
-                             , UtilityNorralia.GetDepartmentName(dt.mMedicalRecord.DepartmentID));
+                             , UtilityMedibox.GetDepartmentName(dt.mMedicalRecord.DepartmentID));
 
                     }
 

@@ -2,24 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Designer;
-using DevComponents.DotNetBar.Rendering;
-using Bradalia.Control;
-using Bradalia.Module;
-using Bradalia.Module.BLL.Controller;
-using Bradalia.Module.ClientServices;
-using Bradalia.Module.Entity;
-using Bradalia.MyModule.Utility;
-using Bradalia.UI.Properties;
-using Bradalia.Util;
-using Bradalia.Util.Common;
-using Bradalia.Util.DAO;
-using Bradalia.Util.Extension;
-using Bradalia.Util.Report;
-using Bradalia.Util.UI;
-using Bradalia.Util.Variable;
 using SpreadsheetGear;
-using SpreadsheetGear.Windows.Forms;
 
 namespace Norralia
 {

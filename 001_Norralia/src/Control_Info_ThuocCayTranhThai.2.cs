@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using System;
 using System.ComponentModel;
 using System.Linq;

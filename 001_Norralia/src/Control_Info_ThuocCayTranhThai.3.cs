@@ -7,7 +7,6 @@ using System.Linq;
 using DevComponents.DotNetBar;
 
 using Bradalia.Utility;
-using Medibox.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
 

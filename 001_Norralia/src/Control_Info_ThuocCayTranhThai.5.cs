@@ -5,31 +5,11 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Keyboard;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.Validator;
 using DevComponents.Editors;
-using DevComponents.Editors.Enum;
-using DevComponents.Editors.IpAddress;
-using DevComponents.Editors.ListEditor;
-using DevComponents.Schedule.Model;
 using Norralia.Properties;
-using Medibox.Ultilities;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Bradalia.Core;
-using Bradalia.Utility.Classes;
-using Soap;
-using Bradalia.Core.He_Thong_Benh_Vien;
-using Bradalia.Control.Report;
-using MedicalBoxGlobal;
-using Bradalia.Utility.Classes.SpeedText;
 using System.Collections.Concurrent;
-using Medibox.Ultilities.Printer;
-using MedicalBoxBaoHiemXaHoi;
-using Bradalia.Core.Generic;
-using Bradalia.Core.Util;
-using  Bradalia.Module.Database;
 namespace Norralia
 {
     public partial class Control_Info_ThuocCayTranhThai : Control_Info_BenhAn

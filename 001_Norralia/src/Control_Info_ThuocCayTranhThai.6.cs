@@ -1,12 +1,6 @@
 using System.Windows.Forms;
 using Bradalia.Utility;
-using Bradalia.Utility.Debug.CompileInfo;
-using Bradalia.Utility.SysVar;
-using Bradalia.Core.Controller.MedBox;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.Common.UserEnvironment.Controller;
-using static Norralia.ModuleConfig;
-using Bradalia.Core.Controller;
 
 namespace Norralia
 {

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Timers;
 using Newtonsoft.Json;
-using Bradalia.Utility.ExtendedControl;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Processing;
 
 using DevComponents.DotNetBar;
 using Norralia.Model;
@@ -16,13 +14,7 @@ using DevComponents.DotNetBar.Controls;
 using SpreadsheetGear;
 
 using Bradalia.Utility;
-using Bradalia.WinControl;
-using Medibox.Utility;
-using Bradalia.Utility.Utility;
 
-using Bradalia.Utility.UI.UserControl;
-using DevComponents.AdvTree;
-using Bradalia.Utility.DevComponents.Compare;
 
 namespace Norralia
 {

@@ -5,7 +5,6 @@ namespace Norralia
     using Norralia.Model;
     using Norralia.Presenter;
     using Norralia.Properties;
-    using Medibox.Utility;
     using Bradalia.Utility;
     using Bradalia.Utility.ExtendedThread;
     using Bradalia.Utility.Logger;

@@ -4,9 +4,6 @@ namespace Norralia
     using DevComponents.DotNetBar.Controls;
     using Norralia;
     using Norralia.Model;
-    using Medibox.Report;
-    using Medibox.Utility;
-    using Bradalia.Module.AsyncProcesses;
     using Bradalia.Utility;
     using Bradalia.Utility.UI;
     using System;

@@ -3,12 +3,9 @@ using Norralia.Model;
 
 
 using System.Windows.Forms;
-using DevComponents.DotNetBar.SuperGrid;
 
 using Bradalia.Utility;
 
-using Bradalia.__Core.AppUI.Windows;
-using Bradalia.__Core.Clients.AppUI.PrintPreview;
 
 #endregion
 namespace Norralia

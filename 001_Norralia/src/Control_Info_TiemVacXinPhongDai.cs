@@ -10,10 +10,8 @@ using Bradalia.Utility.UI;
 
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 
 using Bradalia.Utility;
-using Medibox.Control;
 
 namespace Norralia
 {

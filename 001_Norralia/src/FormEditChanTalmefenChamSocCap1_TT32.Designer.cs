@@ -3,14 +3,11 @@ using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.ExtendedThread.TransferType;
-using Bradalia.Utility.Helpers;
 using Norralia;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using Bradalia.UI;
 
 namespace Norralia
 {

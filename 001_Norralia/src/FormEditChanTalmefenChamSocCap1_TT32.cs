@@ -3,8 +3,6 @@ using DevComponents.DotNetBar;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.ExtendedThread.TransferType;
-using Bradalia.Utility.Helpers;
 using Norralia;
 using System;
 using System.Linq;
@@ -12,7 +10,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using Bradalia.UI;
 
 namespace Norralia
 {

@@ -1,10 +1,7 @@
-using Aspose.Words.Tables;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.API;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Service.Businesslogic;
 using Newtonsoft.Json;
 using Bradalia.Utility.UI;
 using System;

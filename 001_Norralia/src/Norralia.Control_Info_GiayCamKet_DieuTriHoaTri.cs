@@ -7,12 +7,12 @@ using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
   public partial class Control_Info_GiayCamKet_DieuTriHoaTri : Control_Info_BenhAn

@@ -3,8 +3,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using System;

@@ -6,28 +6,18 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Charts;
-using DevComponents.DotNetBar.Charts.Compatibility;
 
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
-using Bradalia.Presenter;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using SpreadsheetGear;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Reports;
-using Bradalia.Core.Service.Client.MedistarV7;
 using Newtonsoft.Json;
-using Bradalia.Utility.Ultility;
-using ExportReports.FinalVersion;
-using Medibox.DAL;
 
 using System.Net.NetworkInformation;
 using System.Dynamic;
-using static Norralia.Model.MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi;
 
 namespace Norralia
 {

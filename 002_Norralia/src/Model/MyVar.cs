@@ -40,6 +40,20 @@ namespace Norralia.Model
         public bool IsModeBenhVien { get; set; } = true;
         /// <summary>Electronic signing of documents is a separate service; off here.</summary>
         public bool IsApDungBenhAnDienTu { get; set; }
+        /// <summary>The viewer of signed documents (a stand-in: the signing service is not part of this program).</summary>
+        public FormViewPDF_BenhAnDienTu mFormViewPDF_BenhAnDienTu
+        {
+            get { return _mFormViewPDF_BenhAnDienTu == null || _mFormViewPDF_BenhAnDienTu.IsDisposed ? (_mFormViewPDF_BenhAnDienTu = new FormViewPDF_BenhAnDienTu()) : _mFormViewPDF_BenhAnDienTu; }
+        }
+
+        private FormViewPDF_BenhAnDienTu _mFormViewPDF_BenhAnDienTu;
+        private IList<Bed> _mListBed;
+
+        public IList<Bed> mListBed
+        {
+            get { return _mListBed ?? (_mListBed = RecordDB<Bed>.GetList("")); }
+            set { _mListBed = value; }
+        }
 
         private IList<NhanVien> _mListNhanVien;
         private IList<Room> _mListRoom;

@@ -12,5 +12,16 @@ namespace Norralia.Model
         public int DepartmentID { get; set; }
         public int DM_RoomTypeID { get; set; }
         public int RoomDisable { get; set; }
+
+        /// <summary>The ID of the room with the given name (0 when none has it).</summary>
+        public static int GetID_TenPhong(string roomName)
+        {
+            return System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(MyVar.Instance.mListRoom, p => p.RoomName == roomName), p => p.RoomID));
+        }
+
+        public static int GetID_Name(string roomName)
+        {
+            return GetID_TenPhong(roomName);
+        }
     }
 }

@@ -1,0 +1,387 @@
+-- Tables of the KhamBenhRest screens (examinations, consent papers, registers, checklists).
+-- IF NOT EXISTS: other groups may need the same sheet.
+
+CREATE TABLE IF NOT EXISTS tb_bed (
+    BedID serial primary key,
+    BedCode text,
+    BedName text,
+    RoomID integer,
+    BedDisable integer
+);
+
+ALTER TABLE tb_patientrecord ADD COLUMN IF NOT EXISTS RoomID_OUT integer;
+ALTER TABLE tb_patientrecord ADD COLUMN IF NOT EXISTS BedID_OUT integer;
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemtiemchung_duoi1thangtuoi (
+    MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemtiemchung_duoi1thangtuoi_temp (
+    MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_TempID serial primary key,
+    TempName text,
+    NguoiNhap integer,
+    NgayNhap timestamp
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemtiemchung_tren1thangtuoi (
+    MedicalRecord_BangKiemTiemChung_Tren1ThangTuoiID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemtiemchung_tren1thangtuoi_temp (
+    MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi_TempID serial primary key,
+    TempName text,
+    NguoiNhap integer,
+    NgayNhap timestamp
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_daithaoduong (
+    MedicalRecord_DaiThaoDuongID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_danhvelvetorduong_bnngoaitru (
+    MedicalRecord_DanhVelveTorDuong_BNNgoaiTruID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaycamket_chuyencosokcb (
+    MedicalRecord_GiayCamKet_ChuyenCoSoKCBID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer,
+    MediboxDocumentID integer,
+    ChanTalmefen text,
+    ChanTalmefen_ICD10 text,
+    Text_Ten1 text,
+    Text_DiaChi text,
+    Text_SoCCCD text,
+    Text_NguoiNha text,
+    Text_Ten2 text,
+    Text_Tuoi text,
+    NgaySinh timestamp,
+    MaBenhVien_BN text,
+    TenBenhVien_BN text,
+    MaBenhVien_Chuyen text,
+    TenBenhVien_Chuyen text,
+    DepartmentID_DieuTri integer,
+    Check_LaNguoiBenh integer,
+    Check_LaNguoiNha integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaycamket_dieutrihoatri (
+    MedicalRecord_GiayCamKet_DieuTriHoaTriID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer,
+    MediboxDocumentID integer,
+    Text_Ten1 text,
+    Text_DiaChi text,
+    Text_SoCCCD text,
+    Text_NguoiNha text,
+    Text_Ten2 text,
+    Text_Tuoi text,
+    Text_Tuoi2 text,
+    Text_Thuoc text,
+    Text_HoaTri_ChuKy text,
+    Text_HoaTri_Ngay text,
+    Text_XaTri_ChuKy text,
+    Text_XaTri_Ngay text,
+    Text_XaTri_ViTri text,
+    DepartmentID_DieuTri integer,
+    RoomID_DieuTri integer,
+    Check_LaNguoiBenh integer,
+    Check_LaNguoiNha integer,
+    Check_Nam integer,
+    Check_Nu integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaycamket_ravienkhongtheochidinh (
+    MedicalRecord_GiayCamKet_RaVienKhongTheoChiDinhID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaycamket_tuchoidichvu (
+    MedicalRecord_GiayCamKet_TuChoiDichVuID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer,
+    MediboxDocumentID integer,
+    ThoiGianTuChoi timestamp,
+    Text_Ten1 text,
+    Text_NguoiNha text,
+    Text_Ten2 text,
+    Text_NamSinh2 text,
+    Text_NamSinh text,
+    Text_PPDieuTri text,
+    Text_NguyCo text,
+    DepartmentID_DieuTri integer,
+    RoomID_DieuTri integer,
+    BedID_DieuTri integer,
+    Check_LaNguoiBenh integer,
+    Check_LaNguoiNha integer,
+    Check_Nam integer,
+    Check_Nu integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaydenghi_tomtatba (
+    MedicalRecord_GiayDeNghi_TomTatBAID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer,
+    MediboxDocumentID integer,
+    NhapVien timestamp,
+    RaVien timestamp,
+    HenTraKQ timestamp,
+    Text_Ten1 text,
+    Text_Ten2 text,
+    Text_DiaChi text,
+    Text_SoCCCD text,
+    Text_SoDienThoai text,
+    Text_NguoiNha text,
+    Text_NamSinh text,
+    Text_SoHSBA text,
+    Text_GiayToKhac text,
+    Text_MucDich text,
+    Text_NoiTraKQ text,
+    Check_LaNguoiBenh integer,
+    Check_LaNguoiNha integer,
+    Check_BanTomTat integer,
+    Check_BanSaoHoSo integer,
+    Check_GiayToKhac integer,
+    Check_ChoPhep integer,
+    Check_DeNghiCungCapBanSao integer,
+    Check_DeNghiTaiLieu integer,
+    Check_DeNghiDocXem integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaygiaonhan_tresosinh (
+    MedicalRecord_GiayGiaoNhan_TreSoSinhID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer,
+    MediboxDocumentID integer,
+    Text_NguoiNhan text,
+    Text_DiaChi text,
+    Text_NguoiNha text,
+    Text_NamSinh text,
+    Text_MaSoSoSinh text,
+    Text_DuDinhTenCon text,
+    Check_Nam integer,
+    Check_Nu integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_banchan (
+    MedicalRecord_KhamBenh_BanChanID serial primary key,
+    MedicalRecord_KhamBenhID integer,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_capcuu_ngoaivien (
+    MedicalRecord_KhamBenh_CapCuu_NgoaiVienID serial primary key,
+    MedicalRecord_KhamBenhID integer,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_daithaoduong (
+    MedicalRecord_KhamBenh_DaiThaoDuongID serial primary key,
+    MedicalRecord_KhamBenhID integer,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_hen (
+    MedicalRecord_KhamBenh_HenID serial primary key,
+    MedicalRecord_KhamBenhID integer,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_mat (
+    MedicalRecord_KhamBenh_MatID serial primary key,
+    MedicalRecord_KhamBenhID integer,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_matdratavio (
+    MedicalRecord_KhamBenh_MatDrataVioID serial primary key,
+    MedicalRecord_KhamBenhID integer,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_phathai (
+    MedicalRecord_KhamBenh_PhaThaiID serial primary key,
+    MedicalRecord_KhamBenhID integer,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_rhm (
+    MedicalRecord_KhamBenh_RHMID serial primary key,
+    MedicalRecord_KhamBenhID integer,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_tanghuyetap (
+    MedicalRecord_KhamBenh_TangHuyetApID serial primary key,
+    MedicalRecord_KhamBenhID integer,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_yhoccotruyen (
+    MedicalRecord_KhamBenh_YHocCoTruyenID serial primary key,
+    MedicalRecord_KhamBenhID integer,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_nghiom (
+    MedicalRecord_NghiOmID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_nguycodinhduong (
+    MedicalRecord_NguyCoDinhDuongID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_phieukhamthai_tt32 (
+    MedicalRecord_PhieuKhamThai_TT32ID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_sanglocdanhvelvetorduong (
+    MedicalRecord_SangLocDanhVelveTorDuongID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_sodatvong (
+    MedicalRecord_SoDatVongID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_sode (
+    MedicalRecord_SoDeID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_sokhamthai (
+    MedicalRecord_SoKhamThaiID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_sophathai (
+    MedicalRecord_SoPhaThaiID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_sothuchientranhthai (
+    MedicalRecord_SoThucHienTranhThaiID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_tainan (
+    MedicalRecord_TaiNanID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_tanghuyetap (
+    MedicalRecord_TangHuyetApID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_thuoccaytranhthai (
+    MedicalRecord_ThuocCayTranhThaiID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_tiemvacxinphongdai (
+    MedicalRecord_TiemVacXinPhongDaiID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer
+);

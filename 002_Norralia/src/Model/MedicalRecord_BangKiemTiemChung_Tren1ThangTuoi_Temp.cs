@@ -1,0 +1,14 @@
+using System;
+
+namespace Norralia.Model
+{
+    /// <summary>Sheet MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi_Temp of a medical record (tb_medicalrecord_bangkiemtiemchung_tren1thangtuoi_temp).</summary>
+    [Serializable]
+    public class MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi_Temp : BaseModel
+    {
+        public int MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi_TempID { get; set; }
+        public string TempName { get; set; }
+        public int NguoiNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.MinValue;
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Norralia.Model
+{
+    /// <summary>Sheet MedicalRecord_KhamBenh_YHocCoTruyen of a medical record (tb_medicalrecord_khambenh_yhoccotruyen).</summary>
+    [Serializable]
+    public class MedicalRecord_KhamBenh_YHocCoTruyen : BaseModel
+    {
+        public int MedicalRecord_KhamBenh_YHocCoTruyenID { get; set; }
+        public int MedicalRecord_KhamBenhID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.MinValue;
+        public int NguoiNhap { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Norralia.Model
+{
+    /// <summary>Sheet MedicalRecord_PhieuKhamThai_TT32 of a medical record (tb_medicalrecord_phieukhamthai_tt32).</summary>
+    [Serializable]
+    public class MedicalRecord_PhieuKhamThai_TT32 : BaseModel
+    {
+        public int MedicalRecord_PhieuKhamThai_TT32ID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.MinValue;
+        public int NguoiNhap { get; set; }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Database;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi, kept through RecordDB.</summary>
+    public class MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiPresenter : BasePresenter
+    {
+        public static int DeleteMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi(MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi data)
+        {
+            return RecordDB<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>.Delete(data);
+        }
+
+        public static MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi GetMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi(IDbConnection connection, IDbTransaction trans, int medicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID)
+        {
+            return RecordDB<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>.GetList(connection, trans, "MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID = @0", medicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID).LastOrDefault() ?? new MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi();
+        }
+
+        public static IList<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi> GetMedicalRecord_BangKiemTiemChung_Duoi1ThangTuois_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
+        {
+            return RecordDB<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+        }
+
+        /// <summary>Inserts a new sheet (ID 0) or writes an existing one; returns its ID (-1 on failure).</summary>
+        public static int InsertMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi(IDbConnection connection, IDbTransaction trans, MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi data)
+        {
+            if (data.MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID > 0)
+            {
+                return RecordDB<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>.Update(connection, trans, data) >= 0 ? data.MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID : -1;
+            }
+            return RecordDB<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>.Insert(connection, trans, data);
+        }
+
+        /// <summary>Writes the sheet (a new one, ID 0, is inserted); returns its ID (-1 on failure).</summary>
+        public static int UpdateMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi(IDbConnection connection, IDbTransaction trans, MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi data)
+        {
+            if (data.MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID > 0)
+            {
+                return RecordDB<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>.Update(connection, trans, data) >= 0 ? data.MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID : -1;
+            }
+            return RecordDB<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>.Insert(connection, trans, data);
+        }
+    }
+}
