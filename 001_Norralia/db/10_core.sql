@@ -188,7 +188,9 @@ CREATE TABLE tb_servicedata (
     ServiceResultUnit text,
     ServiceUnit text,
     Thuoc_SoLuong double precision,
-    Thuoc_HuongDanSuDung text
+    Thuoc_HuongDanSuDung text,
+    ServiceCode text,
+    SoTalmerex double precision
 );
 
 CREATE TABLE tb_service (

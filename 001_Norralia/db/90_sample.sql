@@ -48,7 +48,7 @@ INSERT INTO tb_medicalrecord_khambenh (MedicalRecordID, PatientRecordID, DM_Medi
     TienSuBenhBanThan, TienSuBenhVelveTor, NhipTim, NhietDo, HuyetAp_Low, HuyetAp_High, NhipTho, ChieuCao, CanNang, VongDau, VongNguc, KhamToanThan, KhamBoPhan,
     ChanTalmefenBanDau, ChanTalmefenBanDau_ICD10, HuongXuLy, XQuang_SoTo, CT_SoTo, SieuAm_SoTo, XetNghiem_SoTo, Khac_SoTo, ToanBo_SoTo)
 VALUES
-(1, 1, 1, '2024-03-01 08:30:00', 1, 'Sốt, ho có đờm 3 ngày', 'Sốt cao 39 độ, ho nhiều về đêm', 'Tăng huyết áp 5 năm', 'Không', 92, 38.5, 80, 130, 22, 170, 65, 0, 0,
+(1, 1, 0, '2024-03-01 08:30:00', 1, 'Sốt, ho có đờm 3 ngày', 'Sốt cao 39 độ, ho nhiều về đêm', 'Tăng huyết áp 5 năm', 'Không', 92, 38.5, 80, 130, 22, 170, 65, 0, 0,
     'Tỉnh, tiếp xúc tốt', 'Phổi ran nổ đáy phải', 'Viêm phổi', 'J18', 'Nhập viện điều trị', 1, 0, 0, 2, 0, 3),
 (2, 2, 3, '2024-03-05 08:00:00', 2, 'Đau họng, sốt nhẹ', 'Đau họng 2 ngày, nuốt đau', 'Khỏe', 'Không', 84, 37.8, 70, 110, 18, 158, 52, 0, 0,
     'Tỉnh', 'Họng đỏ', 'Viêm họng cấp', 'J02', 'Điều trị ngoại trú', 0, 0, 0, 0, 0, 0);
@@ -61,11 +61,11 @@ INSERT INTO tb_service (ServiceCode, ServiceName, DM_ServiceGroupID, DM_ServiceS
 ('CD001', 'X-quang ngực thẳng', 4, 0, 'Lần', '', 0),
 ('TH001', 'Amoxicillin 500mg', 7, 0, 'Viên', '', 0);
 
-INSERT INTO tb_servicedata (ServiceDataID_Master, PatientRecordID, MedicalRecordID, ServiceID, ServiceName, DM_ServiceGroupID, DM_ServiceSubGroupID, Data_Value, Data_Date,
-    ServiceDataUseDate, ServiceResultUnit, ServiceUnit, Thuoc_SoLuong, Thuoc_HuongDanSuDung) VALUES
-(0, 1, 1, 1, 'Công thức máu', 3, 0, '12.5', '2024-03-01 10:30:00', '2024-03-01 10:00:00', 'G/L', 'Lần', 0, ''),
-(0, 1, 1, 2, 'X-quang ngực thẳng', 4, 0, 'Đám mờ đáy phổi phải', '2024-03-01 11:00:00', '2024-03-01 10:15:00', '', 'Lần', 0, ''),
-(0, 1, 1, 3, 'Amoxicillin 500mg', 7, 0, '', '2024-03-01 12:00:00', '2024-03-01 12:00:00', '', 'Viên', 6, 'Uống 2 viên x 3 lần/ngày');
+INSERT INTO tb_servicedata (ServiceDataID_Master, PatientRecordID, MedicalRecordID, ServiceID, ServiceCode, ServiceName, DM_ServiceGroupID, DM_ServiceSubGroupID, Data_Value, Data_Date,
+    ServiceDataUseDate, ServiceResultUnit, ServiceUnit, Thuoc_SoLuong, Thuoc_HuongDanSuDung, SoTalmerex) VALUES
+(0, 1, 1, 1, 'XN001', 'Công thức máu', 3, 0, '12.5', '2024-03-01 10:30:00', '2024-03-01 10:00:00', 'G/L', 'Lần', 0, '', 1),
+(0, 1, 1, 2, 'CD001', 'X-quang ngực thẳng', 4, 0, 'Đám mờ đáy phổi phải', '2024-03-01 11:00:00', '2024-03-01 10:15:00', '', 'Lần', 0, '', 1),
+(0, 1, 1, 3, 'TH001', 'Amoxicillin 500mg', 7, 0, '', '2024-03-01 12:00:00', '2024-03-01 12:00:00', '', 'Viên', 6, 'Uống 2 viên x 3 lần/ngày', 6);
 
 INSERT INTO tb_dm_icd10 (DM_ICD10Code, DM_ICD10Name, DM_ICD10Disable) VALUES
 ('A09', 'Tiêu chảy và viêm dạ dày - ruột do nhiễm trùng', 0),

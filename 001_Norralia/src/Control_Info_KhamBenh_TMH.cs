@@ -17,7 +17,6 @@ using System.Threading;
 using System.Windows.Forms;
 using static Bradalia.Utility.SystemInfo;
 using static System.LanguageExtensions_UI;
-using static System.BradaliaSystem;
 using Logger = Bradalia.Utility.Logger;
 
 namespace Norralia
@@ -193,7 +192,7 @@ namespace Norralia
                     {
                         using (IDbConnection con = SoftUpdatePresenter.GetConnection())
                         {
-                            DoOpen(con, TAG);
+                            BradaliaSystem.DoOpen(con, TAG);
                             // Loads by the requested ID in mMedicalRecordLast. The completed
                             // handler compares against that ID to detect a switch made during the
                             // load.
@@ -219,7 +218,7 @@ namespace Norralia
                             }
 
                             mListFormTempData = FormTempDataPresenter.GetFormTempDatas(con, null, MyVar.Instance.mNhanVien.NhanVienID);
-                            DoClose(con, TAG);
+                            BradaliaSystem.DoClose(con, TAG);
                         }
                     }
                     catch (Exception ex)

@@ -21,5 +21,11 @@ namespace Norralia.Model
         public string ServiceUnit { get; set; }
         public double Thuoc_SoLuong { get; set; }
         public string Thuoc_HuongDanSuDung { get; set; }
+        public string ServiceCode { get; set; }
+        /// <summary>The quantity given.</summary>
+        public double SoTalmerex { get; set; }
+
+        /// <summary>The catalogue service given, joined by the presenter.</summary>
+        public Service mService { get; set; } = new Service();
     }
 }

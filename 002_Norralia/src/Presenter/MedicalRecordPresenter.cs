@@ -97,6 +97,18 @@ namespace Norralia.Presenter
             return RecordDB<ServiceData>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
         }
 
+        /// <summary>The services billed on the patient record (the hospital fee lines), each with its catalogue service.</summary>
+        public static IList<ServiceData> GetServiceDatas_VienPhi(IDbConnection connection, IDbTransaction trans, PatientRecord patientRecord)
+        {
+            var services = MyVar.Instance.mListService_ALL;
+            var list = RecordDB<ServiceData>.GetList(connection, trans, "PatientRecordID = @0", patientRecord.PatientRecordID);
+            foreach (var item in list)
+            {
+                item.mService = services.FirstOrDefault(p => p.ServiceID == item.ServiceID) ?? new Service();
+            }
+            return list;
+        }
+
         public static IList<ServiceData> GetServiceDatas_ListID(IDbConnection connection, IDbTransaction trans, IList<int> serviceDataIDs)
         {
             return RecordDB<ServiceData>.GetList(connection, trans, "ServiceDataID = ANY(@0)", (serviceDataIDs ?? new List<int>()).ToArray());

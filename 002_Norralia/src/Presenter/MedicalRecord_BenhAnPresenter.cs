@@ -72,6 +72,32 @@ namespace Norralia.Presenter
             return RecordDB<MedicalRecord_KhamBenh>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
         }
 
+        /// <summary>Every examination and treatment sheet of the medical record.</summary>
+        public static IList<MedicalRecord_KhamBenh> GetMedicalRecord_KhamBenhs_Simple(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
+        {
+            return RecordDB<MedicalRecord_KhamBenh>.GetList(connection, trans, "MedicalRecordID = @0", medicalRecordID);
+        }
+
+        /// <summary>The treatment sheets (every kind but the first examination) of the patient record.</summary>
+        public static IList<MedicalRecord_KhamBenh> GetMedicalRecord_KhamBenhs_PatientRecord_PDT(IDbConnection connection, IDbTransaction trans, int patientRecordID)
+        {
+            return RecordDB<MedicalRecord_KhamBenh>.GetList(connection, trans, "PatientRecordID = @0 AND DM_MedicalRecordKhamBenhTypeID <> @1", patientRecordID, DM_MedicalRecordKhamBenhType.PHIEU_KHAM_BENH);
+        }
+
+        /// <summary>The latest treatment sheet of the medical record, or an empty one.</summary>
+        public static MedicalRecord_KhamBenh GetMedicalRecord_DieuTri_Last(int medicalRecordID)
+        {
+            return RecordDB<MedicalRecord_KhamBenh>.GetList(null, null, "MedicalRecordID = @0 AND DM_MedicalRecordKhamBenhTypeID <> @1", medicalRecordID, DM_MedicalRecordKhamBenhType.PHIEU_KHAM_BENH)
+                .OrderBy(p => p.NgayNhap).LastOrDefault() ?? new MedicalRecord_KhamBenh();
+        }
+
+        /// <summary>The latest sheet among these patient records, other than the sheet with ID exceptID; an empty one if none.</summary>
+        public static MedicalRecord_KhamBenh GetMedicalRecord_KhamBenh_ListPatientRecordID(IDbConnection connection, IDbTransaction trans, int exceptID, IList<int> patientRecordIDs)
+        {
+            return RecordDB<MedicalRecord_KhamBenh>.GetList(connection, trans, "PatientRecordID = ANY(@0) AND MedicalRecord_KhamBenhID <> @1", (patientRecordIDs ?? new List<int>()).ToArray(), exceptID)
+                .OrderBy(p => p.NgayNhap).LastOrDefault() ?? new MedicalRecord_KhamBenh();
+        }
+
         public static int UpdateMedicalRecord_KhamBenh(MedicalRecord_KhamBenh data, MedicalRecord medicalRecord)
         {
             if (data.MedicalRecordID == 0)
