@@ -36,16 +36,25 @@ namespace Norralia.Utility
                 .Select(p => string.Format("{0:dd/MM/yyyy}: {1}: {2} ({3})", p.Data_Date, p.ServiceName, p.Data_Value, p.ServiceResultUnit ?? "")));
         }
 
-        /// <summary>The codes of the picked secondary diagnoses, joined by "|".</summary>
-        public static string GetChanTalmefenKemTheo_ListCode(IEnumerable<DM_ICD10> list)
+        /// <summary>The codes of the secondary diagnoses written as GetChanTalmefenKemTheo_Text shows them ("code - name; ..."), joined by "|".</summary>
+        public static string GetChanTalmefenKemTheo_ListCode(string text)
         {
-            return string.Join("|", list.Select(p => p.DM_ICD10Code));
+            return string.Join("|", SplitKemTheo(text).Select(p => p.Key));
         }
 
-        /// <summary>The names of the picked secondary diagnoses (as written), joined by "|" in the same order as the codes.</summary>
-        public static string GetChanTalmefenKemTheo_ListName(IEnumerable<DM_ICD10> list)
+        /// <summary>The names of the secondary diagnoses written as GetChanTalmefenKemTheo_Text shows them, joined by "|" in the order of the codes.</summary>
+        public static string GetChanTalmefenKemTheo_ListName(string text)
         {
-            return string.Join("|", list.Select(p => p is DM_ICD10_KemTheo k && !string.IsNullOrEmpty(k.DM_ICD10Name_Custom) ? k.DM_ICD10Name_Custom : p.DM_ICD10Name));
+            return string.Join("|", SplitKemTheo(text).Select(p => p.Value));
+        }
+
+        private static IEnumerable<KeyValuePair<string, string>> SplitKemTheo(string text)
+        {
+            foreach (var item in (text ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()).Where(p => p.Length > 0))
+            {
+                int i = item.IndexOf(" - ", StringComparison.Ordinal);
+                yield return i > 0 ? new KeyValuePair<string, string>(item.Substring(0, i).Trim(), item.Substring(i + 3).Trim()) : new KeyValuePair<string, string>("", item);
+            }
         }
 
         /// <summary>The codes among the main and secondary ones ("|"-joined) that the ICD-10 catalogue lacks, joined by ", "; empty when all are known.</summary>
