@@ -34,11 +34,14 @@ namespace Bradalia.Utility.UI
             F2Only
         }
 
+        /// <summary>The editors the lists use for cell editing; a screen may register its own first.</summary>
+        public static readonly EditorRegistry EditorRegistry = new EditorRegistry();
+
         private List<object> mObjects = new List<object>();
         private List<OLVColumn> mAllColumns = new List<OLVColumn>();
         private string mFilter;
         private int mRowHeight = -1;
-        private TextBox mEditor;
+        private Control mEditor;
         private OLVListItem mEditItem;
         private int mEditColumn;
 
@@ -200,7 +203,12 @@ namespace Bradalia.Utility.UI
         }
 
         /// <summary>UtilityListView.ListViewRefresh under the parameter name some callers use for the key column.</summary>
-        public void ListViewRefresh(IEnumerable mListData, string SelectedItemKey, int COLUMN_SORT_INDEX)
+        public void ListViewRefresh(IEnumerable mListData)
+        {
+            UtilityListView.ListViewRefresh(this, mListData);
+        }
+
+        public void ListViewRefresh(IEnumerable mListData, string SelectedItemKey, int COLUMN_SORT_INDEX = 0)
         {
             UtilityListView.ListViewRefresh(this, mListData, SelectedItemKey, COLUMN_SORT_INDEX);
         }
@@ -466,7 +474,8 @@ namespace Bradalia.Utility.UI
             }
             FinishCellEdit();
             var value = column.GetValue(item.RowObject);
-            var editor = new TextBox { Text = column.GetStringValue(item.RowObject), BorderStyle = BorderStyle.FixedSingle };
+            var editor = EditorRegistry.Create(item.RowObject, column, value)
+                ?? new TextBox { Text = column.GetStringValue(item.RowObject), BorderStyle = BorderStyle.FixedSingle };
             var args = new CellEditEventArgs(column, editor, item.SubItems[columnIndex].Bounds, item, columnIndex) { Value = value };
             CellEditStarting?.Invoke(this, args);
             if (args.Cancel)
@@ -487,7 +496,7 @@ namespace Bradalia.Utility.UI
             editor.LostFocus += (s, e) => FinishCellEdit();
             Controls.Add(editor);
             editor.Focus();
-            editor.SelectAll();
+            (editor as TextBoxBase)?.SelectAll();
         }
 
         private void Editor_KeyDown(object sender, KeyEventArgs e)
@@ -516,6 +525,13 @@ namespace Bradalia.Utility.UI
             }
         }
 
+        /// <summary>The edited value: the editor's Value property where it has one, else its text.</summary>
+        private static object EditorValue(Control editor)
+        {
+            var property = editor.GetType().GetProperty("Value");
+            return property != null && property.CanRead && property.GetIndexParameters().Length == 0 ? property.GetValue(editor, null) : editor.Text;
+        }
+
         public bool IsCellEditing
         {
             get { return mEditor != null; }
@@ -536,7 +552,7 @@ namespace Bradalia.Utility.UI
             var args = new CellEditEventArgs(column, editor, editor.Bounds, item, mEditColumn)
             {
                 Value = column.GetValue(item.RowObject),
-                NewValue = editor.Text
+                NewValue = EditorValue(editor)
             };
             CellEditFinishing?.Invoke(this, args);
             if (!args.Cancel)
@@ -562,6 +578,36 @@ namespace Bradalia.Utility.UI
         }
 
         #endregion
+    }
+
+    /// <summary>Makes the editor control for a cell (model, column, current value), or null to leave it to the next.</summary>
+    public delegate Control EditorCreatorDelegate(object model, OLVColumn column, object value);
+
+    /// <summary>The cell editor makers asked, in turn, when a cell edit starts; with none answering, a text box is used.</summary>
+    public class EditorRegistry
+    {
+        private readonly List<EditorCreatorDelegate> mFirstChance = new List<EditorCreatorDelegate>();
+
+        public void RegisterFirstChance(EditorCreatorDelegate creator)
+        {
+            if (creator != null)
+            {
+                mFirstChance.Insert(0, creator);
+            }
+        }
+
+        public Control Create(object model, OLVColumn column, object value)
+        {
+            foreach (var creator in mFirstChance.ToList())
+            {
+                var control = creator(model, column, value);
+                if (control != null)
+                {
+                    return control;
+                }
+            }
+            return null;
+        }
     }
 
     /// <summary>A row of an ObjectListView, holding its model object.</summary>
