@@ -52,9 +52,9 @@ namespace Norralia
 
                         bool readOnly = IsReadOnly;
                         // The lock is kept in a local copy, so IsReadOnly itself never changes.
-                        // When IsYC_21790 is set, a record with NorraliaDocumentID > 0 counts as
+                        // When IsYC_21790 is set, a record with MediboxDocumentID > 0 counts as
                         // signed and becomes read-only here, even if the caller allowed editing.
-                        if (Model.MyVar.IsYC_21790 && !IsReadOnly && mData.NorraliaDocumentID > 0)
+                        if (Model.MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID > 0)
                         {
                             // Nếu là yêu cầu
                             // Và đã ký -> ký rồi thì không được sửa

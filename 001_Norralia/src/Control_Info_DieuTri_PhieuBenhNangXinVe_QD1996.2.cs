@@ -97,9 +97,9 @@ namespace Norralia
                             var pIsReadOnly = IsReadOnly;
 
                             // With MyVar.IsYC_21790 set, a form that already has a document
-                            // (NorraliaDocumentID > 0) is locked even when the record itself is
+                            // (MediboxDocumentID > 0) is locked even when the record itself is
                             // editable. This step can only turn the lock on, never off.
-                            if (MyVar.IsYC_21790 && !IsReadOnly && mData.NorraliaDocumentID>0)
+                            if (MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID>0)
                             {
                                 pIsReadOnly = true;
                             }

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System;
 using DevComponents.DotNetBar;
 using System.Linq;

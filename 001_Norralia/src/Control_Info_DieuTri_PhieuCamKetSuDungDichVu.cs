@@ -288,9 +288,9 @@ namespace Norralia
                             bool IsReadOnly_Yeucau21789 = IsReadOnly;
 
                             // With this option on, a form that already has an electronic document
-                            // (NorraliaDocumentID > 0) is shown read-only even when the caller
+                            // (MediboxDocumentID > 0) is shown read-only even when the caller
                             // allowed editing.
-                            if (MyVar.IsYC_21790 == true && IsReadOnly_Yeucau21789 == false && mData.NorraliaDocumentID > 0)
+                            if (MyVar.IsYC_21790 == true && IsReadOnly_Yeucau21789 == false && mData.MediboxDocumentID > 0)
                             {
                                 IsReadOnly_Yeucau21789 = true;
                             }
@@ -614,7 +614,7 @@ namespace Norralia
             if (mData.MedicalRecord_PhieuCamKetSuDungDichVuID > 0)
             {
                 mData = MedicalRecord_PhieuCamKetSuDungDichVuPresenter.GetMedicalRecord_PhieuCamKetSuDungDichVu(null, null, mData.MedicalRecord_PhieuCamKetSuDungDichVuID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();
@@ -712,9 +712,9 @@ namespace Norralia
             {
                 mData = MedicalRecord_PhieuCamKetSuDungDichVuPresenter.GetMedicalRecord_PhieuCamKetSuDungDichVu(null, null, mData.MedicalRecord_PhieuCamKetSuDungDichVuID);
 
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID) == true)
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID) == true)
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else
@@ -764,7 +764,7 @@ namespace Norralia
                 // The form is re-read just before deleting, so one that gained an electronic
                 // document in the meantime cannot be deleted.
                 mData = MedicalRecord_PhieuCamKetSuDungDichVuPresenter.GetMedicalRecord_PhieuCamKetSuDungDichVu(null, null, mData.MedicalRecord_PhieuCamKetSuDungDichVuID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();

@@ -16,7 +16,7 @@ namespace Norralia
         public static string INIT_TAG = TAG;
 
         private ProcessingType mProcessingType;
-        private ExtendedThread.ExBackgroundWorker mThread;
+        private Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
 
         private DateTime dtBegin;
         private DateTime dtEnd;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System;
 using static System.BradaliaSystem;
 using System.Windows.Forms;

@@ -124,9 +124,9 @@ namespace Norralia
                             // The read-only state is copied locally so the lock below never
                             // changes IsReadOnly itself.
                             bool mIsReadOnly = IsReadOnly;
-                            // With MyVar.IsYC_21790 set, a form that has a NorraliaDocumentID is
+                            // With MyVar.IsYC_21790 set, a form that has a MediboxDocumentID is
                             // locked even when the screen is otherwise editable.
-                            if(MyVar.IsYC_21790 && !IsReadOnly && this.mData.NorraliaDocumentID>0)
+                            if(MyVar.IsYC_21790 && !IsReadOnly && this.mData.MediboxDocumentID>0)
                             {
                                 mIsReadOnly = true;
                             }

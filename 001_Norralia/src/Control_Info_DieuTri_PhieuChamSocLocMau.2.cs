@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -92,8 +93,8 @@ namespace Norralia
                     // changing IsReadOnly itself.
                     bool _IsReadOnly = IsReadOnly;
                     // When the IsYC_21790 flag is set and the sheet has a positive
-                    // NorraliaDocumentID, an otherwise editable sheet is shown as locked.
-                    if( MyVar.IsYC_21790 && !IsReadOnly && mData.NorraliaDocumentID > 0)
+                    // MediboxDocumentID, an otherwise editable sheet is shown as locked.
+                    if( MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID > 0)
                     {
                         _IsReadOnly = true;
                     }    

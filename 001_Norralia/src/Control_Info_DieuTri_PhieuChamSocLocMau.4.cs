@@ -46,7 +46,7 @@ namespace Norralia
                         mData = Norralia.Presenter.MedicalRecord_ChamSocLocMauPresenter.GetMedicalRecord_ChamSocLocMau(null, null, mData.MedicalRecord_ChamSocLocMauID);
                         // A sheet that already has an electronic document is never deleted; the
                         // panel is refreshed with the reloaded data instead.
-                        if (mData.NorraliaDocumentID > 0)
+                        if (mData.MediboxDocumentID > 0)
                         {
                             ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                             this.SetData(mData);

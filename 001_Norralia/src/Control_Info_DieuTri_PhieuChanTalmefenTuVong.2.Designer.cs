@@ -7,7 +7,6 @@ using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility;
 using ButtonX = DevComponents.DotNetBar.ButtonX;
 using ControlContainerItem = DevComponents.DotNetBar.ControlContainerItem;
-using ItemPanel = DevComponents.DotNetBar.ItemPanel;
 using LabelX = DevComponents.DotNetBar.LabelX;
 using PanelEx = DevComponents.DotNetBar.PanelEx;
 using TextBoxX = DevComponents.DotNetBar.Controls.TextBoxX;

@@ -118,14 +118,14 @@ namespace Norralia
         {
             if (MyVar.Instance.IsApDungBenhAnDienTu)
             {
-                // The record is reloaded before checking NorraliaDocumentID, so a document signed
+                // The record is reloaded before checking MediboxDocumentID, so a document signed
                 // after this screen loaded is still found. The signed document is shown only when
                 // it exists and passes the view check. Otherwise printing falls through to the
                 // generated report.
                 mData = MedicalRecord_PhieuChanTalmefenTuVongPresenter.GetMedicalRecord_PhieuChanTalmefenTuVong(null, null, mData.MedicalRecord_PhieuChanTalmefenTuVongID);
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                     return;
                 }
@@ -167,7 +167,7 @@ namespace Norralia
                 // The record is reloaded so that a document created since loading still blocks
                 // deletion. SetData then shows the reloaded values.
                 mData = MedicalRecord_PhieuChanTalmefenTuVongPresenter.GetMedicalRecord_PhieuChanTalmefenTuVong(null, null, mData.MedicalRecord_PhieuChanTalmefenTuVongID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();

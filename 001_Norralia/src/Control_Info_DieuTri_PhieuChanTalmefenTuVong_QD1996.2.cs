@@ -79,10 +79,10 @@ namespace Norralia
                         }
 
                         bool isForceRead = IsReadOnly;
-                        // With the flag on, a certificate with NorraliaDocumentID > 0 is locked
+                        // With the flag on, a certificate with MediboxDocumentID > 0 is locked
                         // even when the screen itself is editable. IsReadOnly alone can only add
                         // the lock, never lift it.
-                        if (MyVar.IsYC_21790 && !IsReadOnly && mData.NorraliaDocumentID > 0)
+                        if (MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID > 0)
                         {
                             isForceRead = true;
                         }

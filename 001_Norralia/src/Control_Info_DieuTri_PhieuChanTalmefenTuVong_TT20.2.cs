@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;

@@ -125,7 +125,7 @@ namespace Norralia
         {
             // A sheet with an electronic document is locked. The toast explains why, and SetData()
             // puts the stored values back into the controls, dropping the unsaved edits.
-            if (mData.NorraliaDocumentID > 0)
+            if (mData.MediboxDocumentID > 0)
             {
                 ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                 SetData();
@@ -137,7 +137,7 @@ namespace Norralia
             if (mData.MedicalRecord_DanhVelveTorDuongID > 0)
             {
                 mData = MedicalRecord_DanhVelveTorDuongPresenter.GetMedicalRecord_DanhVelveTorDuong(mData.MedicalRecord_DanhVelveTorDuongID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();
@@ -311,9 +311,9 @@ namespace Norralia
                 mData = MedicalRecord_DanhVelveTorDuongPresenter.GetMedicalRecord_DanhVelveTorDuong(mData.MedicalRecord_DanhVelveTorDuongID);
                 // The signed PDF is opened only if a document exists and the view check passes. In
                 // every other case this falls through to the normal print.
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK((System.Data.IDbConnection)null, (System.Data.IDbTransaction)null, mData.NorraliaDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK((System.Data.IDbConnection)null, (System.Data.IDbTransaction)null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                     return;
                 }
@@ -338,7 +338,7 @@ namespace Norralia
                 // The sheet is reloaded before deleting, so that a document created elsewhere
                 // since loading still blocks the delete.
                 mData = MedicalRecord_DanhVelveTorDuongPresenter.GetMedicalRecord_DanhVelveTorDuong(mData.MedicalRecord_DanhVelveTorDuongID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();

@@ -40,9 +40,9 @@ namespace Norralia
 						IsFirstTime = false;
 					}
 					bool flag = IsReadOnly;
-					// Even when the panel is not read-only, a sheet with a NorraliaDocumentID
+					// Even when the panel is not read-only, a sheet with a MediboxDocumentID
 					// above 0 is locked while MyVar.IsYC_21790 is set.
-					if (MyVar.IsYC_21790 && !IsReadOnly && mData.NorraliaDocumentID > 0)
+					if (MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID > 0)
 					{
 						flag = true;
 					}

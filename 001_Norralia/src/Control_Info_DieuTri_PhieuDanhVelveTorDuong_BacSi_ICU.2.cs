@@ -20,7 +20,7 @@ namespace Norralia
         {
             // Once an electronic document exists, edits are thrown away. SetData reloads the form
             // from mData and nothing is saved.
-            if (mData.NorraliaDocumentID > 0)
+            if (mData.MediboxDocumentID > 0)
             {
                 ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Phiếu này đã được tạo tài liệu điện tử !"));
                 SetData();
@@ -182,9 +182,9 @@ namespace Norralia
                 // shown only if it exists and is viewable; otherwise the form is printed from the
                 // record ID.
                 this.mData = MedicalRecord_DanhVelveTorDuong_BacSi_ICUPresenter.GetMedicalRecord_DanhVelveTorDuong_BacSi_ICU(null, null, mData.MedicalRecord_DanhVelveTorDuong_BacSi_ICUID);
-                if (this.mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, this.mData.NorraliaDocumentID))
+                if (this.mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, this.mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(this.mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(this.mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                     return;
                 }
@@ -219,7 +219,7 @@ namespace Norralia
                 mData = MedicalRecord_DanhVelveTorDuong_BacSi_ICUPresenter.GetMedicalRecord_DanhVelveTorDuong_BacSi_ICU(null, null, mData.MedicalRecord_DanhVelveTorDuong_BacSi_ICUID);
                 // A signed record cannot be deleted. The form is refreshed with the copy just read
                 // from the database.
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Phiếu này đã được tạo tài liệu điện tử !"));
                     SetData();

@@ -9,7 +9,6 @@ using Bradalia.Utility;
 
 using DevComponents.DotNetBar.Controls;
 using System.Management;
-using Logger = Medibox.Utility.ProLogger;
 using Padding = System.Windows.Forms.Padding;
 
 namespace Norralia

@@ -60,10 +60,10 @@ namespace Norralia
                             }
 
                             // The caller's read-only flag is kept unchanged. When MyVar.IsYC_21790
-                            // is on and the form has a NorraliaDocumentID above zero, this screen
+                            // is on and the form has a MediboxDocumentID above zero, this screen
                             // also treats it as read-only.
                             bool reaOnly = IsReadOnly;
-                            if (MyVar.IsYC_21790 && IsReadOnly == false && mData.NorraliaDocumentID > 0)
+                            if (MyVar.IsYC_21790 && IsReadOnly == false && mData.MediboxDocumentID > 0)
                                 reaOnly = true;
 
                             // Controls are filled before the lock state is applied. The lock below

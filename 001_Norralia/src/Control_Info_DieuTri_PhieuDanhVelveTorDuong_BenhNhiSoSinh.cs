@@ -1,3 +1,4 @@
+using Norralia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,3 +1,4 @@
+using Bradalia.Utility;
 namespace Norralia
 {
     using DevComponents.DotNetBar;
@@ -34,7 +35,7 @@ namespace Norralia
         private MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh mMedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhLast = new MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh();
         private MedicalRecord mMedicalRecord = new MedicalRecord();
         private Bradalia.Utility.UI.DescribedTaskRenderer mDescribedTaskRenderer;
-        private ExtendedThread.ExBackgroundWorker mThread;
+        private Bradalia.Utility.ExtendedThread.ExBackgroundWorker mThread;
         private ProcessingType mProcessingType;
         private Model.Room mRoom = new Model.Room();
         private Bradalia.Utility.UI.OLVColumn olvColumn2;

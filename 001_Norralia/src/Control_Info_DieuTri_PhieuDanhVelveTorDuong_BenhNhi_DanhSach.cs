@@ -89,7 +89,7 @@ namespace Norralia
 			// The batch sign item is shown only when electronic records are on and document type
 			// 95 is in the auto-sign option list.
 			btnKyTheo769.Visible = Norralia.Model.MyVar.Instance.IsApDungBenhAnDienTu
-				&& Norralia.Model.MyVar.Instance.mOptionKyTaiLieuTuDong.ListDM_NorraliaDocumentTypeID.GetListID().Contains(95);
+				&& Norralia.Model.MyVar.Instance.mOptionKyTaiLieuTuDong.ListDM_MediboxDocumentTypeID.GetListID().Contains(95);
 		}
 
 		#region Các hàm hỗ trợ backgroup thread
@@ -308,13 +308,13 @@ namespace Norralia
 						// A form that already has a document is reprocessed from that document's
 						// ID. A form without one gets its document by running the report print as
 						// the action.
-						if (data.NorraliaDocumentID > 0)
+						if (data.MediboxDocumentID > 0)
 						{
 							mFunction.Add(delegate
 							{
 								try
 								{
-									return Presenter.NorraliaDocumentPresenter.InsertNorraliaDocument_Processing_AutoDocument(null, form, null, new Model.NorraliaDocument(data.NorraliaDocumentID), null, null, null, null);
+									return Presenter.MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(null, form, null, new Model.MediboxDocument(data.MediboxDocumentID), null, null, null, null);
 								}
 								catch (Exception ex)
 								{
@@ -333,7 +333,7 @@ namespace Norralia
 								});
 								try
 								{
-									return Presenter.NorraliaDocumentPresenter.InsertNorraliaDocument_Processing_AutoDocument(null, form, action, null, null, null, null, null);
+									return Presenter.MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(null, form, action, null, null, null, null, null);
 								}
 								catch (Exception ex)
 								{

@@ -150,7 +150,7 @@ namespace Norralia
         {
             // A sheet with an electronic document cannot be changed. The controls are reset to
             // mData, which has not been refetched here.
-            if (mData.NorraliaDocumentID > 0)
+            if (mData.MediboxDocumentID > 0)
             {
                 ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                 SetData();
@@ -335,9 +335,9 @@ namespace Norralia
                 // This is refetched so that a document created since loading decides between the
                 // viewer and the printed report.
                 mData = MedicalRecord_DanhVelveTorDuong_ICUPresenter.GetMedicalRecord_DanhVelveTorDuong_ICU(null, null, mData.MedicalRecord_DanhVelveTorDuong_ICUID);
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else
@@ -373,7 +373,7 @@ namespace Norralia
                 // This is refetched after the permission and date checks, so a document created
                 // elsewhere since loading still blocks deletion.
                 mData = MedicalRecord_DanhVelveTorDuong_ICUPresenter.GetMedicalRecord_DanhVelveTorDuong_ICU(null, null, mData.MedicalRecord_DanhVelveTorDuong_ICUID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();

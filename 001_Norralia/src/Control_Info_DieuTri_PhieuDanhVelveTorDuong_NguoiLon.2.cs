@@ -49,9 +49,9 @@ namespace Norralia
                             }
                             // wFlag is the effective read-only state used for every control below.
                             bool wFlag = IsReadOnly;
-                            // When MyVar.IsYC_21790 is set, a record with a NorraliaDocumentID
+                            // When MyVar.IsYC_21790 is set, a record with a MediboxDocumentID
                             // above zero is locked even if IsReadOnly is false.
-                            if (MyVar.IsYC_21790 && !IsReadOnly && mData.NorraliaDocumentID > 0)
+                            if (MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID > 0)
                             {
                                 wFlag = true;
                             }

@@ -57,13 +57,13 @@ namespace Norralia
 
                     // The editable state is worked out once here and reused for every enable,
                     // visibility and styling step below. When MyVar.IsYC_21790 is set and the
-                    // record already has a NorraliaDocumentID above 0, the form is locked even
+                    // record already has a MediboxDocumentID above 0, the form is locked even
                     // though IsReadOnly is false.
                     bool IsReadOnly2 = IsReadOnly;
                     //---Neu cho tich hop van no day
                     if (MyVar.IsYC_21790 && IsReadOnly == false)
                     {
-                        if (mData.NorraliaDocumentID > 0)
+                        if (mData.MediboxDocumentID > 0)
                         {
                             IsReadOnly2 = true;
                         }

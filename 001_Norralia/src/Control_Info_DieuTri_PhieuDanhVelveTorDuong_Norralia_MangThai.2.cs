@@ -112,7 +112,7 @@ namespace Norralia
             // Once an electronic document exists the form cannot be saved, and the controls are
             // reset to the stored values. This check reads mData as held in memory, without
             // reloading it.
-            if (mData.NorraliaDocumentID > 0)
+            if (mData.MediboxDocumentID > 0)
             {
                 ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                 SetData();
@@ -310,9 +310,9 @@ namespace Norralia
                 // created since the last load. If that document can be viewed it is shown instead
                 // of being printed.
                 mData = MedicalRecord_DanhVelveTorDuong_Norralia_MangThaiPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia_MangThai(null, null, mData.MedicalRecord_DanhVelveTorDuong_Norralia_MangThaiID);
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                     return;
                 }
@@ -346,7 +346,7 @@ namespace Norralia
                 // The record is reloaded so a document created elsewhere since loading still
                 // blocks deletion.
                 mData = MedicalRecord_DanhVelveTorDuong_Norralia_MangThaiPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia_MangThai(null, null, mData.MedicalRecord_DanhVelveTorDuong_Norralia_MangThaiID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();

@@ -40,8 +40,8 @@ namespace Norralia
                     // leaves IsReadOnly unchanged.
                     bool _is_readonly = IsReadOnly;
                     // With the MyVar.IsYC_21790 switch on, a form that already has a
-                    // NorraliaDocumentID is locked even for a user who could otherwise edit it.
-                    if (MyVar.IsYC_21790 && !IsReadOnly && mData.NorraliaDocumentID > 0) { _is_readonly = true; }
+                    // MediboxDocumentID is locked even for a user who could otherwise edit it.
+                    if (MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID > 0) { _is_readonly = true; }
                     SetData();
                     // Controls are editable only when the record allows editing and the form is
                     // not locked; the same condition drives the buttons, borders and text colours

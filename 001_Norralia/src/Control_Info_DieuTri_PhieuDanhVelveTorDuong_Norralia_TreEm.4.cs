@@ -1,12 +1,11 @@
-using System; using System.IO; using Bradalia.Module.Class; using System.Windows.Forms; using Bradalia.Module.Object;
-using Bradalia.Module.Services; using Bradalia.Module.Provider; using DevComponents.DotNetBar; using DevComponents.DotNetBar.Controls; using Bradalia.Util.Controls; using Bradalia.Util.Controls.DevCompBar; using System.Collections.Generic; using System.Linq; using System.Drawing; using Bradalia.Util.IFaces;
-using Library.Service; using Bradalia.Util.Builder;
-using Bradalia.Module; using System.Data.SqlClient; using System.Data; using System.Diagnostics; using Norralia.Controls; using DevComponents.DotNetBar.SuperGrid; using Bradalia.UI.Controls.DevCompBar; using static FormProcessing.FormProcessingProvider; using static Library.Interface.IWinEvents; using Bradalia.Core.Classes;
+using System; using System.IO; using System.Windows.Forms;
+using DevComponents.DotNetBar; using DevComponents.DotNetBar.Controls; using System.Collections.Generic; using System.Linq; using System.Drawing;
+using System.Data.SqlClient; using System.Data; using System.Diagnostics;
 
 using Norralia;
 namespace Norralia
 {
-    public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm : UserControl
+    public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm
     {
 
         /// <summary>

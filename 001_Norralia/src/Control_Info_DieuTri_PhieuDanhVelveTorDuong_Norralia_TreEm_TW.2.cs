@@ -49,9 +49,9 @@ using Norralia.Utility.UI;
                             }
                             bool flag = this.IsReadOnly;
                             // When YC_21790 is on, a record already linked to a document
-                            // (NorraliaDocumentID > 0) is locked even if the caller allowed
+                            // (MediboxDocumentID > 0) is locked even if the caller allowed
                             // editing. flag is the effective lock and drives every control below.
-                            if (MyVar.IsYC_21790 && !this.IsReadOnly && this.mData.NorraliaDocumentID > 0)
+                            if (MyVar.IsYC_21790 && !this.IsReadOnly && this.mData.MediboxDocumentID > 0)
                             {
                                 flag = true;
                             }

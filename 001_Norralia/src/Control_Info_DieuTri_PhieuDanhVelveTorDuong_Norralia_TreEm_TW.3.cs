@@ -124,9 +124,9 @@ namespace Norralia
                 mData = MedicalRecord_DanhVelveTorDuong_Norralia_TreEmPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(null, null, mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID);
                 // The signed copy is shown only when a document exists and its view check passes.
                 // Otherwise the sheet is printed from the current data.
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else
@@ -162,7 +162,7 @@ namespace Norralia
                 // document exists, the controls are refreshed from that copy and nothing is
                 // deleted.
                 mData = MedicalRecord_DanhVelveTorDuong_Norralia_TreEmPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(null, null, mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();
@@ -190,7 +190,7 @@ namespace Norralia
         {
             // A sheet that already has an electronic document is never overwritten. SetData puts
             // the stored values back into the controls.
-            if (mData.NorraliaDocumentID > 0)
+            if (mData.MediboxDocumentID > 0)
             {
                 ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                 SetData();

@@ -44,10 +44,10 @@ namespace Norralia {
                     
                     #region Actions
                     // A form counts as locked when it is read-only, or when the IsYC_21790 flag is
-                    // on and a document is attached (NorraliaDocumentID > 0). Either case blocks
+                    // on and a document is attached (MediboxDocumentID > 0). Either case blocks
                     // editing below.
                     bool IsLock = IsReadOnly;
-                    if (MyVar.IsYC_21790 && !IsReadOnly && mData.NorraliaDocumentID > 0) {
+                    if (MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID > 0) {
                         IsLock = true;
                     }
                     SetData();

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using MedDataMessage = Bradalia.Module.DTO.MedDataMessage;
 
 namespace Norralia
 {

@@ -1,3 +1,5 @@
+using System;
+using Norralia.Utility;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;

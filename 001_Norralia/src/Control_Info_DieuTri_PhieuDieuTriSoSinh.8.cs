@@ -54,7 +54,7 @@ namespace Norralia
                 // A sheet with any linked electronic document, whether general, nursing, doctor or
                 // discharge, cannot be deleted. The form is refreshed with the reloaded data
                 // instead.
-                if (mData.NorraliaDocumentID > 0 || mData.NorraliaDocumentID_DieuDuong > 0 || mData.NorraliaDocumentID_BacSy > 0 || mData.NorraliaDocumentID_KhamRaVien > 0)
+                if (mData.MediboxDocumentID > 0 || mData.MediboxDocumentID_DieuDuong > 0 || mData.MediboxDocumentID_BacSy > 0 || mData.MediboxDocumentID_KhamRaVien > 0)
                 {
                     ToastNotification.Show(this, Translate_UI("Phiếu này đã được tạo tài liệu điện tử !"));
                     SetData(mData);
@@ -327,7 +327,7 @@ namespace Norralia
                     // electronic document ID, so only its clinical content is reused.
                     data.NgayNhap = mData.NgayNhap;
                     data.NguoiNhap = mData.NguoiNhap;
-                    data.NorraliaDocumentID = mData.NorraliaDocumentID;
+                    data.MediboxDocumentID = mData.MediboxDocumentID;
                     SetData(data);
                 }
             }

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,7 +13,6 @@ using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Database;
-using AsposeWord = Aspose.Words;
 using Newtonsoft.Json;
 using System.Data;
 

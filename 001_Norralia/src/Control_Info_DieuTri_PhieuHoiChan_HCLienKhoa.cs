@@ -1,3 +1,5 @@
+using Norralia.Utility;
+using Norralia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System;
 using Bradalia.Utility.ExtendedThread;
 using DevComponents.DotNetBar;

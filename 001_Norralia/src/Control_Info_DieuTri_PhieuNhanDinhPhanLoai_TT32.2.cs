@@ -1,3 +1,4 @@
+using System;
 using DevComponents.DotNetBar;
 using Norralia;
 using Norralia.Model;
@@ -81,10 +82,10 @@ namespace Norralia
                             SetData();
 
                             // View-only starts from IsReadOnly. With MyVar.IsYC_21790 on, a form
-                            // with NorraliaDocumentID > 0 is also view-only, even when the control
+                            // with MediboxDocumentID > 0 is also view-only, even when the control
                             // itself is editable.
                             var IsChiXem = IsReadOnly;
-                            if (MyVar.IsYC_21790 && !IsReadOnly && mData.NorraliaDocumentID > 0)
+                            if (MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID > 0)
                             {
                                 IsChiXem = true;
                             }

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System.ComponentModel;
 using System.Drawing.Imaging;
 using System.Windows.Forms;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 #region NameSpace
 using DevComponents.DotNetBar;
 using Norralia.Model;

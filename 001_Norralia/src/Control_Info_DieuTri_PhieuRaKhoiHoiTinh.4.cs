@@ -1,3 +1,4 @@
+using Norralia.Utility;
 #region using
 
 using System;

@@ -1,3 +1,5 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
 namespace Norralia
 {
     partial class Control_Info_DieuTri_PhieuThanNhanTao

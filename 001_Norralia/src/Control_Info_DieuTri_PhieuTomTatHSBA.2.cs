@@ -259,7 +259,7 @@ namespace Norralia
 
                 // A sheet that already has an electronic document is locked. The form is redrawn
                 // from the stored row, so the user's unsaved edits are dropped.
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();
@@ -474,9 +474,9 @@ namespace Norralia
             {
                 mData = MedicalRecord_TomTatHSBAPresenter.GetMedicalRecord_TomTatHSBA(mData.MedicalRecord_TomTatHSBAID);
 
-                if ((mData.NorraliaDocumentID > 0) && Norralia.Database.NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if ((mData.MediboxDocumentID > 0) && Norralia.Database.MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else
@@ -513,7 +513,7 @@ namespace Norralia
                 }
 
                 mData = MedicalRecord_TomTatHSBAPresenter.GetMedicalRecord_TomTatHSBA(mData.MedicalRecord_TomTatHSBAID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();

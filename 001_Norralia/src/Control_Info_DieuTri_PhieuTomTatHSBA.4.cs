@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Bradalia.Utility;
-using DA = Bradalia.Core.DataAccess;
-using Cel = SpreadsheetGear.Cells;
 
 namespace Norralia
 {

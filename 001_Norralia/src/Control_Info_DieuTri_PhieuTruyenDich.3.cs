@@ -1,3 +1,4 @@
+using Norralia.Utility;
 #region --- // REFERENCES ---
 
 using System;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using DevComponents.DotNetBar;
 using Norralia;
 using Norralia.Database;

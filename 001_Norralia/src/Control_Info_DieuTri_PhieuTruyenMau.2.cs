@@ -104,10 +104,10 @@ namespace Norralia
                         SetData();
                         // A local copy, so the control's own IsReadOnly is never changed here.
                         // When the IsYC_21790 option is on, a record that already has a
-                        // NorraliaDocumentID above zero is locked even if the user could otherwise
+                        // MediboxDocumentID above zero is locked even if the user could otherwise
                         // edit.
                         var mIsReadOnly = IsReadOnly;
-                        if (MyVar.IsYC_21790 && !IsReadOnly && mData.NorraliaDocumentID > 0)
+                        if (MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID > 0)
                         {
                             mIsReadOnly = true;
                         }
@@ -389,13 +389,13 @@ namespace Norralia
 
                         // With electronic records and the IsYC_18683 option on, each part locks on
                         // its own once it has a document: panelThongTin when
-                        // NorraliaDocumentID_ThongTin is set, panelTheDoi when
-                        // NorraliaDocumentID_TheoDoi is set. An ID of 0 means no document, so that
+                        // MediboxDocumentID_ThongTin is set, panelTheDoi when
+                        // MediboxDocumentID_TheoDoi is set. An ID of 0 means no document, so that
                         // part stays editable.
                         if (MyVar.Instance.IsApDungBenhAnDienTu && MyVar.IsYC_18683)
                         {
-                            panelThongTin.Enabled = mData.NorraliaDocumentID_ThongTin == 0;
-                            panelTheDoi.Enabled = mData.NorraliaDocumentID_TheoDoi == 0;
+                            panelThongTin.Enabled = mData.MediboxDocumentID_ThongTin == 0;
+                            panelTheDoi.Enabled = mData.MediboxDocumentID_TheoDoi == 0;
                         }
 
                         // In the compatibility-info mode the list and resize buttons are hidden.

@@ -69,7 +69,7 @@ namespace Norralia
 
                 // Only the tab being saved is locked by its own document. A document on the other
                 // tab does not block this save. SetData runs before the return.
-                if ((pzRecord.NorraliaDocumentID_ThongTin > 0 && mData.mMainTab == PhieuTruyenMau.MainTab.ThongTinChung) || (pzRecord.NorraliaDocumentID_TheoDoi > 0 && mData.mMainTab == PhieuTruyenMau.MainTab.TheoDoiTruyen))
+                if ((pzRecord.MediboxDocumentID_ThongTin > 0 && mData.mMainTab == PhieuTruyenMau.MainTab.ThongTinChung) || (pzRecord.MediboxDocumentID_TheoDoi > 0 && mData.mMainTab == PhieuTruyenMau.MainTab.TheoDoiTruyen))
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();

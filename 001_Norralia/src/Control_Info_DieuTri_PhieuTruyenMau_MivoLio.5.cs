@@ -240,7 +240,7 @@ namespace Norralia
                 // stored values, not the copy held in mData. A link to any of the three documents
                 // blocks deletion.
                 MedicalRecord_TruyenMau data = MedicalRecord_TruyenMauPresenter.GetMedicalRecord_TruyenMau(null, null, mData.MedicalRecord_TruyenMauID);
-                if (data.NorraliaDocumentID > 0 || data.NorraliaDocumentID_ThongTin > 0 || data.NorraliaDocumentID_TheoDoi > 0)
+                if (data.MediboxDocumentID > 0 || data.MediboxDocumentID_ThongTin > 0 || data.MediboxDocumentID_TheoDoi > 0)
                 {
                     ToastNotification.Show(this, "Phiếu đã được tạo tài liệu điện tử !".Translate_UI());
                     return;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 namespace Norralia
 {
     using DevComponents.DotNetBar;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System;
 using DevComponents.DotNetBar.Controls;
 using System.Windows.Forms;

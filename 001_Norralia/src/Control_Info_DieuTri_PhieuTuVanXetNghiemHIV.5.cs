@@ -8,8 +8,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using static Norralia.Control_Info_BenhAn;
-using Container = Bradalia.UI.Container;
-using ResourceOverride = Bradalia.UI.ResourceOverride;
 
 namespace Norralia
 {

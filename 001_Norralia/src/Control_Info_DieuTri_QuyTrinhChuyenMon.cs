@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using Newtonsoft.Json;
 using System;
 using System.Linq;

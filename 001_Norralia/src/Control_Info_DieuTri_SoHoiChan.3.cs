@@ -71,7 +71,7 @@ namespace Norralia
                 // Reload the record from the store before the checks, so a document created from
                 // it elsewhere since this screen loaded it also blocks the save.
                 mData = MedicalRecord_SoHoiChanPresenter.GetMedicalRecord_SoHoiChan(null, null, mData.MedicalRecord_SoHoiChanID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     // Refresh the fields from the reloaded record, dropping the user's edits,
@@ -280,11 +280,11 @@ namespace Norralia
                     {
                         // Reloads the record first so the document ID is current.
                         mData = MedicalRecord_SoHoiChanPresenter.GetMedicalRecord_SoHoiChan(null, null, mData.MedicalRecord_SoHoiChanID);
-                        if (mData.NorraliaDocumentID > 0 &&
-                            Database.NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null,
-                                mData.NorraliaDocumentID))
+                        if (mData.MediboxDocumentID > 0 &&
+                            Database.MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null,
+                                mData.MediboxDocumentID))
                         {
-                            MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                            MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                             MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                         }
 
@@ -315,11 +315,11 @@ namespace Norralia
                 {
                     mData = MedicalRecord_SoHoiChanPresenter.GetMedicalRecord_SoHoiChan(null, null,
                         mData.MedicalRecord_SoHoiChanID);
-                    if (mData.NorraliaDocumentID > 0 &&
-                        Database.NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null,
-                            mData.NorraliaDocumentID))
+                    if (mData.MediboxDocumentID > 0 &&
+                        Database.MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null,
+                            mData.MediboxDocumentID))
                     {
-                        MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                        MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                         MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                     }
                     else
@@ -377,7 +377,7 @@ namespace Norralia
                 // Reloaded so a document created since loading blocks the delete.
                 mData = MedicalRecord_SoHoiChanPresenter.GetMedicalRecord_SoHoiChan(null, null,
                     mData.MedicalRecord_SoHoiChanID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Sổ này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();

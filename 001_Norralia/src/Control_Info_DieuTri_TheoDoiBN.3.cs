@@ -91,7 +91,7 @@ namespace Norralia
                     _MedicalRecord_TheoDoiBN.MedicalRecord_TheoDoiBNID = 0;
                     _MedicalRecord_TheoDoiBN.NgayNhap = SystemInfo.NOW;
                     _MedicalRecord_TheoDoiBN.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
-                    _MedicalRecord_TheoDoiBN.NorraliaDocumentID = 0;
+                    _MedicalRecord_TheoDoiBN.MediboxDocumentID = 0;
                     MedicalRecord_TheoDoiBNPresenter.InsertMedicalRecord_TheoDoiBN(_MedicalRecord_TheoDoiBN);
                     break;
                 case ProcessingType.SaveMau:
@@ -246,7 +246,7 @@ namespace Norralia
             if (mData.MedicalRecord_TheoDoiBNID > 0)
             {
                 mData = MedicalRecord_TheoDoiBNPresenter.GetMedicalRecord_TheoDoiBN(null, null, mData.MedicalRecord_TheoDoiBNID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData(mData);
@@ -313,9 +313,9 @@ namespace Norralia
                 // Reload to get the current document ID; the signed PDF is shown only if it exists
                 // and can be viewed, otherwise the form is printed.
                 mData = MedicalRecord_TheoDoiBNPresenter.GetMedicalRecord_TheoDoiBN(null, null, mData.MedicalRecord_TheoDoiBNID);
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else
@@ -350,7 +350,7 @@ namespace Norralia
                 // Reload after the permission and date checks so the signed-document test uses the
                 // stored state, not the possibly stale in-memory copy.
                 mData = MedicalRecord_TheoDoiBNPresenter.GetMedicalRecord_TheoDoiBN(null, null, mData.MedicalRecord_TheoDoiBNID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData(mData);

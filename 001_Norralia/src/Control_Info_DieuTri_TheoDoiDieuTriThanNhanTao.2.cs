@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
 using Newtonsoft.Json;

@@ -117,7 +117,7 @@ namespace Norralia
                     mNew.MedicalRecord_TheoDoiNguoiBenhSauMoID = 0;
                     mNew.NgayNhap = Bradalia.Utility.SystemInfo.NOW;
                     mNew.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
-                    mNew.NorraliaDocumentID = 0;
+                    mNew.MediboxDocumentID = 0;
                     MedicalRecord_TheoDoiNguoiBenhSauMoPresenter.InsertMedicalRecord_TheoDoiNguoiBenhSauMo(mNew);
 
                     break;
@@ -379,13 +379,13 @@ namespace Norralia
         private void btnSave_Click(object sender, EventArgs e)
         {
             // The saved sheet is reloaded first. Once an electronic document exists
-            // (NorraliaDocumentID > 0), saving is refused and the stored version is shown again,
+            // (MediboxDocumentID > 0), saving is refused and the stored version is shown again,
             // discarding the edits on screen.
             if (mData.MedicalRecord_TheoDoiNguoiBenhSauMoID > 0)
             {
                 mData = MedicalRecord_TheoDoiNguoiBenhSauMoPresenter.GetMedicalRecord_TheoDoiNguoiBenhSauMo(mData.MedicalRecord_TheoDoiNguoiBenhSauMoID);
 
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData(mData);

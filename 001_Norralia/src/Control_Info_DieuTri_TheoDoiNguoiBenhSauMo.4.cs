@@ -47,9 +47,9 @@ namespace Norralia
                 mData = MedicalRecord_TheoDoiNguoiBenhSauMoPresenter.GetMedicalRecord_TheoDoiNguoiBenhSauMo(null, null, mData.MedicalRecord_TheoDoiNguoiBenhSauMoID);
                 // The signed PDF is shown only when a document exists and may be viewed. Otherwise
                 // the sheet is printed from its data.
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else
@@ -99,7 +99,7 @@ namespace Norralia
                 mData = MedicalRecord_TheoDoiNguoiBenhSauMoPresenter.GetMedicalRecord_TheoDoiNguoiBenhSauMo(null, null, mData.MedicalRecord_TheoDoiNguoiBenhSauMoID);
                 // A sheet that already has an electronic document is never deleted. The screen is
                 // refreshed with the reloaded data instead.
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData(mData);
@@ -143,7 +143,7 @@ namespace Norralia
                     // replaces them. Nothing is stored until the sheet is saved.
                     mdata.NgayNhap = mData.NgayNhap;
                     mdata.NguoiNhap = mData.NguoiNhap;
-                    mdata.NorraliaDocumentID = mData.NorraliaDocumentID;
+                    mdata.MediboxDocumentID = mData.MediboxDocumentID;
                     SetData(mdata);
                 }
             }
@@ -186,7 +186,7 @@ namespace Norralia
                     mdata = mdata == null ? new MedicalRecord_TheoDoiNguoiBenhSauMo() : mdata;
                     mdata.NgayNhap = mData.NgayNhap;
                     mdata.NguoiNhap = mData.NguoiNhap;
-                    mdata.NorraliaDocumentID = mData.NorraliaDocumentID;
+                    mdata.MediboxDocumentID = mData.MediboxDocumentID;
                     SetData(mdata);
                 }
             }

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Norralia
 {
-    public partial class Control_Info_DieuTri_TheoDoiTaiPhongHoiTinh_TT32 : Bradalia.Utility.Forms.Control_Info_BenhAn
+    public partial class Control_Info_DieuTri_TheoDoiTaiPhongHoiTinh_TT32 : Control_Info_BenhAn
     {
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace Norralia
 
                             //Yêu cầu 21790
                             if (Norralia.Model.MyVar.IsYC_21790)
-                                if (!IsReadOnly && mData.NorraliaDocumentID > 0)
+                                if (!IsReadOnly && mData.MediboxDocumentID > 0)
                                     isReadOnly = true;
 
 

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -7,7 +8,6 @@ using System.Threading;
 using Norralia.Model;
 using Bradalia.Utility.ExtendedThread;
 using DevComponents.DotNetBar;
-using Shortcut = Bradalia.Shortcut;
 
 namespace Norralia
 {

@@ -51,7 +51,7 @@ namespace Norralia
         private MedicalRecord mMedicalRecord = new MedicalRecord(); //BenhAn dùng hiện
         private MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32 mMedicalRecord_TheoDoiTaiPhongHoiTinh_TT32Last = new MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32(); //Last BenhAn
         private IList<MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32> mListData = new List<MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32>();
-        private NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        private MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
         private Room mRoom = new Room();
 
         private DateTime dtBegin;
@@ -348,7 +348,7 @@ namespace Norralia
                         // A sheet that already has a document ID is re-processed from that stored
                         // document. Otherwise the print handler builds a new document from the
                         // sheet.
-                        if (data.NorraliaDocumentID > 0)
+                        if (data.MediboxDocumentID > 0)
                         {
                             // The lambda captures the loop variable, and in C# 5 foreach each pass
                             // gets its own copy, so each step acts on its own sheet.
@@ -356,9 +356,9 @@ namespace Norralia
                             {
                                 try
                                 {
-                                    return NorraliaDocumentPresenter.InsertNorraliaDocument_Processing_AutoDocument(null, form,
+                                    return MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(null, form,
                                      doInsertDocumentEventHandler: null,
-                                     norraliadocument: new NorraliaDocument(data.NorraliaDocumentID),
+                                     norraliadocument: new MediboxDocument(data.MediboxDocumentID),
                                      norraliareport: null,
                                      aspose_document: null,
                                      aspose_cell: null,
@@ -384,7 +384,7 @@ namespace Norralia
                                 };
                                 try
                                 {
-                                    return NorraliaDocumentPresenter.InsertNorraliaDocument_Processing_AutoDocument(null, form,
+                                    return MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(null, form,
                                      doInsertDocumentEventHandler: doPrint,
                                      norraliadocument: null,
                                      norraliareport: null,
@@ -439,7 +439,7 @@ namespace Norralia
 
             // The batch sign item shows only when electronic records are on and document type 178
             // is in the auto-sign option list.
-            btnKyTheo769.Visible = MyVar.Instance.IsApDungBenhAnDienTu && BradaliaUtility.GetListID(MyVar.Instance.mOptionKyTaiLieuTuDong.ListDM_NorraliaDocumentTypeID).Contains(178);
+            btnKyTheo769.Visible = MyVar.Instance.IsApDungBenhAnDienTu && BradaliaUtility.GetListID(MyVar.Instance.mOptionKyTaiLieuTuDong.ListDM_MediboxDocumentTypeID).Contains(178);
 
         }
     }

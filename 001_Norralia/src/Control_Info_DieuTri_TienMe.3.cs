@@ -121,7 +121,7 @@ namespace Norralia
                     mDataCopy.MedicalRecord_TienMeID = 0;
                     mDataCopy.NgayNhap = SystemInfo.NOW;
                     mDataCopy.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
-                    mDataCopy.NorraliaDocumentID = 0;
+                    mDataCopy.MediboxDocumentID = 0;
                     MedicalRecord_TienMePresenter.InsertMedicalRecord_TienMe(mDataCopy);
                     break;
                 case ProcessingType.SaveMau:
@@ -339,7 +339,7 @@ namespace Norralia
                 // values, discarding the edits. This must run before GetData, which writes into
                 // mData.
                 mData = MedicalRecord_TienMePresenter.GetMedicalRecord_TienMe(null, null, mData.MedicalRecord_TienMeID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData(mData);

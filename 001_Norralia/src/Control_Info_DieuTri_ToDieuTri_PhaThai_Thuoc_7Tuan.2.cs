@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;

@@ -52,7 +52,7 @@ namespace Norralia
         {
             // A sheet that already has an electronic document is not saved; the controls are reset
             // from mData so the screen shows the stored values again.
-            if (this.mData.NorraliaDocumentID > 0)
+            if (this.mData.MediboxDocumentID > 0)
             {
                 ToastNotification.Show((Control)this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                 this.SetData();
@@ -209,9 +209,9 @@ namespace Norralia
                 this.mData = MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanPresenter.GetMedicalRecord_ToDieuTri_PhaThai_Thuoc_7Tuan((System.Data.IDbConnection)null, (System.Data.IDbTransaction)null, this.mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID);
                 // The PDF viewer opens only when a document exists and it can be viewed; otherwise
                 // the report is printed.
-                if (this.mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK((System.Data.IDbConnection)null, (System.Data.IDbTransaction)null, this.mData.NorraliaDocumentID))
+                if (this.mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK((System.Data.IDbConnection)null, (System.Data.IDbTransaction)null, this.mData.MediboxDocumentID))
                 {
-                    Norralia.Model.MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(this.mData.NorraliaDocumentID);
+                    Norralia.Model.MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(this.mData.MediboxDocumentID);
                     Norralia.Model.MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                     return;
                 }
@@ -245,7 +245,7 @@ namespace Norralia
                         // The record is reloaded before the document check so that a document
                         // created elsewhere since loading blocks the delete.
                         this.mData = MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanPresenter.GetMedicalRecord_ToDieuTri_PhaThai_Thuoc_7Tuan((System.Data.IDbConnection)null, (System.Data.IDbTransaction)null, this.mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID);
-                        if (this.mData.NorraliaDocumentID > 0)
+                        if (this.mData.MediboxDocumentID > 0)
                         {
                             ToastNotification.Show((Control)this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                             this.SetData();

@@ -140,7 +140,7 @@ namespace Norralia
             if (mData.MedicalRecord_TuVanHuongDanGDSKID > 0)
             {
                 mData = MedicalRecord_TuVanHuongDanGDSKPresenter.GetMedicalRecord_TuVanHuongDanGDSK(null, null, mData.MedicalRecord_TuVanHuongDanGDSKID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     // Overwrite the controls with the reloaded record so the screen matches what
@@ -350,10 +350,10 @@ namespace Norralia
                 // The stored PDF is shown only when the record has a document ID above zero and
                 // that document reports it can be viewed. In every other case the form is printed
                 // from the reloaded data.
-                if (mData.NorraliaDocumentID > 0 && 
-                    NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID) == true)
+                if (mData.MediboxDocumentID > 0 && 
+                    MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID) == true)
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else

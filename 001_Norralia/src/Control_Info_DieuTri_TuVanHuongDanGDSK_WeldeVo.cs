@@ -26,7 +26,7 @@ namespace Norralia
         MedicalRecord_TuVanHuongDanGDSK mData_Last = new MedicalRecord_TuVanHuongDanGDSK();
         IList<MedicalRecord_TuVanHuongDanGDSK> mListData = new List<MedicalRecord_TuVanHuongDanGDSK>();
         IList<DevComponents.DotNetBar.StepItem> mListStepItem = new List<DevComponents.DotNetBar.StepItem>();
-        NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
         bool IsFirstTime = true;
         bool IsStartEdit = false;
         bool IsInsert = false;

@@ -35,7 +35,7 @@ namespace Norralia
         MedicalRecord_XacNhanDieuTri mData_Last = new MedicalRecord_XacNhanDieuTri();
         IList<MedicalRecord_XacNhanDieuTri> mListData = new List<MedicalRecord_XacNhanDieuTri>();
         IList<StepItem> mListStepItem = new List<StepItem>();
-        NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
         MedicalRecord_BenhAn mMedicalRecord_BenhAn = new MedicalRecord_BenhAn();
         Boolean IsFirstTime = true;
         Boolean IsStartEdit = false;
@@ -162,7 +162,7 @@ namespace Norralia
                             // changing the caller's IsReadOnly.
                             Boolean mIsReadOnly = IsReadOnly;
                             bool IsChoPhepSua = (mMedicalRecord.IsChoPhepSuaHoSo || MyVar.IsYC_28048);
-                            if (MyVar.IsYC_21790 == true && IsReadOnly == false && mData.NorraliaDocumentID > 0)
+                            if (MyVar.IsYC_21790 == true && IsReadOnly == false && mData.MediboxDocumentID > 0)
                             {
                                 mIsReadOnly = true;
                             }
@@ -421,7 +421,7 @@ namespace Norralia
             if (mData.MedicalRecord_XacNhanDieuTriID > 0)
             {
                 mMedicalRecord_XacNhanDieuTri_Check = MedicalRecord_XacNhanDieuTriPresenter.GetMedicalRecord_XacNhanDieuTri(null, null, mData.MedicalRecord_XacNhanDieuTriID);
-                if (mMedicalRecord_XacNhanDieuTri_Check.NorraliaDocumentID > 0)
+                if (mMedicalRecord_XacNhanDieuTri_Check.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();
@@ -644,9 +644,9 @@ namespace Norralia
             if (MyVar.Instance.IsApDungBenhAnDienTu == true)
             {
                 mData = MedicalRecord_XacNhanDieuTriPresenter.GetMedicalRecord_XacNhanDieuTri(null, null, mData.MedicalRecord_XacNhanDieuTriID);
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID) == true)
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID) == true)
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else
@@ -679,7 +679,7 @@ namespace Norralia
                     return;
                 }
                 mData = MedicalRecord_XacNhanDieuTriPresenter.GetMedicalRecord_XacNhanDieuTri(null, null, mData.MedicalRecord_XacNhanDieuTriID);
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();

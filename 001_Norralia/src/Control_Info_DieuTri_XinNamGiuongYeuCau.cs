@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Database;
 using Norralia.Model;

@@ -80,12 +80,12 @@ namespace Norralia
                             this.SetData();
 
                             // A form counts as locked when the screen is read-only. With
-                            // IsYC_21790 on, it also counts as locked once NorraliaDocumentID is
+                            // IsYC_21790 on, it also counts as locked once MediboxDocumentID is
                             // above 0.
                             bool IsHoSoDaDuyet = IsReadOnly;
                             if (MyVar.IsYC_21790 == true && IsReadOnly == false)
                             {
-                                if (this.mData.NorraliaDocumentID > 0)
+                                if (this.mData.MediboxDocumentID > 0)
                                 {
                                     IsHoSoDaDuyet = true;
                                 }

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using Norralia.Model;
 using Microsoft.Win32;
 using Newtonsoft.Json;

@@ -6,5 +6,6 @@ namespace Norralia.Model
     public class LocMau_Data : BaseModel
     {
         public int LocMau_DataID { get; set; }
+        public int STT { get; set; }
     }
 }

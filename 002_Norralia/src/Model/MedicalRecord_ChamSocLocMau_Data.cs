@@ -6,5 +6,14 @@ namespace Norralia.Model
     public class MedicalRecord_ChamSocLocMau_Data : BaseModel
     {
         public int MedicalRecord_ChamSocLocMau_DataID { get; set; }
+        public string HuyetAp_Low { get; set; } = "";
+        public string HuyetAp_High { get; set; } = "";
+        public string NhietDo { get; set; } = "";
+        public string Mach { get; set; } = "";
+        public string TrongTalmerex { get; set; } = "";
+        public string GhiChu { get; set; } = "";
+        public DateTime ThoiGian { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace Norralia.Model
     public class MedicalRecord_DanhVelveTorDuong : BaseModel
     {
         public int MedicalRecord_DanhVelveTorDuongID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

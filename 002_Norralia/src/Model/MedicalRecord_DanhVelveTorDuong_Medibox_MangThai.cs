@@ -6,5 +6,7 @@ namespace Norralia.Model
     public class MedicalRecord_DanhVelveTorDuong_Medibox_MangThai : BaseModel
     {
         public int MedicalRecord_DanhVelveTorDuong_Medibox_MangThaiID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

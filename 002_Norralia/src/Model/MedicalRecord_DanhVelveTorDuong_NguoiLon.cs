@@ -6,5 +6,7 @@ namespace Norralia.Model
     public class MedicalRecord_DanhVelveTorDuong_NguoiLon : BaseModel
     {
         public int MedicalRecord_DanhVelveTorDuong_NguoiLonID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

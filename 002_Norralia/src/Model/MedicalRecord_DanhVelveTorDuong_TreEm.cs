@@ -6,5 +6,7 @@ namespace Norralia.Model
     public class MedicalRecord_DanhVelveTorDuong_TreEm : BaseModel
     {
         public int MedicalRecord_DanhVelveTorDuong_TreEmID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

@@ -6,5 +6,22 @@ namespace Norralia.Model
     public class MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon : BaseModel
     {
         public int MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConID { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public int NguoiNhap { get; set; }
+        public DateTime VaoVien { get; set; }
+        public string ChanTalmefen { get; set; } = "";
+        public string ChanTalmefen_ICD10 { get; set; } = "";
+        public string CMTND { get; set; } = "";
+        public string NoiCap { get; set; } = "";
+        public string NgayCapCCCD { get; set; } = "";
+        public string PhuongPhapDieuTri { get; set; } = "";
+        public string CanCuTinhTrang { get; set; } = "";
+        public string KetLuan { get; set; } = "";
+        public string SoBHXH { get; set; } = "";
+        public string ThongTinBenhNhan { get; set; } = "";
     }
 }

@@ -6,5 +6,35 @@ namespace Norralia.Model
     public class MedicalRecord_HoiChan : BaseModel
     {
         public int MedicalRecord_HoiChanID { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public string QuariMex { get; set; } = "";
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int NguoiNhap { get; set; }
+        public int ChuToaID { get; set; }
+        public int ThuKiID { get; set; }
+        public int ThanhVienID1 { get; set; }
+        public int ThanhVienID2 { get; set; }
+        public int ThanhVienID3 { get; set; }
+        public int ThanhVienID4 { get; set; }
+        public int ThanhVienID5 { get; set; }
+        public int ThanhVienID6 { get; set; }
+        public int ThanhVienID7 { get; set; }
+        public int ThanhVienID8 { get; set; }
+        public int ThanhVienID9 { get; set; }
+        public int ThanhVienID10 { get; set; }
+        public string ThanhVien { get; set; } = "";
+        public string KetLuan { get; set; } = "";
+        public string HuongDieuTriTiep { get; set; } = "";
+        public string HinhThucHoiChan { get; set; } = "";
+        public string ChanTalmefenBanDau_Last { get; set; } = "";
+        public string ChanTalmefenBanDau_Last_ICD10 { get; set; } = "";
+        public string ChanTalmefen_KemTheo { get; set; } = "";
+        public string ChanTalmefen_KemTheo_ICD10 { get; set; } = "";
+        public int MedicalRecord_KhamBenhID { get; set; }
+        public int DM_HoiChanTypeID { get; set; }
+        public int DepartmentID_MoiHoiChan { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; }
     }
 }

@@ -6,5 +6,10 @@ namespace Norralia.Model
     public class MedicalRecord_HoiChan_PhauThuat_Temp : BaseModel
     {
         public int MedicalRecord_HoiChan_PhauThuat_TempID { get; set; }
+        public string MedicalRecord_HoiChan_PhauThuat_TempName { get; set; } = "";
+        public int UserID { get; set; }
+        public string Data { get; set; } = "";
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

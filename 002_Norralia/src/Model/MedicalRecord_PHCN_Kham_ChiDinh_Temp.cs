@@ -6,5 +6,8 @@ namespace Norralia.Model
     public class MedicalRecord_PHCN_Kham_ChiDinh_Temp : BaseModel
     {
         public int MedicalRecord_PHCN_Kham_ChiDinh_TempID { get; set; }
+        public int UserID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

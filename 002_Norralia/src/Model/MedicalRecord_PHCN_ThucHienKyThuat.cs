@@ -6,5 +6,7 @@ namespace Norralia.Model
     public class MedicalRecord_PHCN_ThucHienKyThuat : BaseModel
     {
         public int MedicalRecord_PHCN_ThucHienKyThuatID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

@@ -6,5 +6,19 @@ namespace Norralia.Model
     public class MedicalRecord_PhanTichSuDungThuoc : BaseModel
     {
         public int MedicalRecord_PhanTichSuDungThuocID { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public string ListThuocID { get; set; } = "";
+        public int NguoiNhap { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public string CanThiepLan { get; set; } = "";
+        public string VanDe { get; set; } = "";
+        public string YKienDLS { get; set; } = "";
+        public int IsDongY { get; set; }
+        public int IsKhongDongY { get; set; }
+        public string LyDo { get; set; } = "";
+        public int MedicalRecordID { get; set; }
+        public int ListServiceID { get; set; }
+        public string ThongTinBenhNhan { get; set; } = "";
+        public int PatientRecordID { get; set; }
     }
 }

@@ -6,5 +6,29 @@ namespace Norralia.Model
     public class MedicalRecord_SoHoiChan : BaseModel
     {
         public int MedicalRecord_SoHoiChanID { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int ChuToaID { get; set; }
+        public int ThuKiID { get; set; }
+        public int ThanhVienID1 { get; set; }
+        public int ThanhVienID2 { get; set; }
+        public int ThanhVienID3 { get; set; }
+        public int ThanhVienID4 { get; set; }
+        public int ThanhVienID5 { get; set; }
+        public int ThanhVienID6 { get; set; }
+        public int ThanhVienID7 { get; set; }
+        public int ThanhVienID8 { get; set; }
+        public int ThanhVienID9 { get; set; }
+        public int ThanhVienID10 { get; set; }
+        public string ThanhVien { get; set; } = "";
+        public string TomTatQuariMexBenh { get; set; } = "";
+        public string EvrofenNhan { get; set; } = "";
+        public string PhuongPhapDieuTri { get; set; } = "";
+        public string ChamSoc { get; set; } = "";
+        public int NguoiNhap { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public string ThongTinBenhNhan { get; set; } = "";
+        public int PatientRecordID { get; set; }
+        public int MedicalRecordID { get; set; }
     }
 }

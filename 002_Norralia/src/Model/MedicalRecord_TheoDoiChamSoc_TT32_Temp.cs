@@ -6,5 +6,10 @@ namespace Norralia.Model
     public class MedicalRecord_TheoDoiChamSoc_TT32_Temp : BaseModel
     {
         public int MedicalRecord_TheoDoiChamSoc_TT32_TempID { get; set; }
+        public string MedicalRecord_TheoDoiChamSoc_TT32_TempName { get; set; } = "";
+        public int UserID { get; set; }
+        public string Data { get; set; } = "";
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

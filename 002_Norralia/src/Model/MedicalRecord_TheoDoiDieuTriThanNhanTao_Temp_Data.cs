@@ -6,5 +6,10 @@ namespace Norralia.Model
     public class MedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_Data : BaseModel
     {
         public int MedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_DataID { get; set; }
+        public string MedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_DataName { get; set; } = "";
+        public int UserID { get; set; }
+        public string Data { get; set; } = "";
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

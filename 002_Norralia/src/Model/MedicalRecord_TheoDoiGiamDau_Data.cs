@@ -6,5 +6,7 @@ namespace Norralia.Model
     public class MedicalRecord_TheoDoiGiamDau_Data : BaseModel
     {
         public int MedicalRecord_TheoDoiGiamDau_DataID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace Norralia.Model
     public class MedicalRecord_TheoDoiGiamDau_Temp : BaseModel
     {
         public int MedicalRecord_TheoDoiGiamDau_TempID { get; set; }
+        public string Data { get; set; } = "";
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

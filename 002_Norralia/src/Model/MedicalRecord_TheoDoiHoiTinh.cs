@@ -6,5 +6,39 @@ namespace Norralia.Model
     public class MedicalRecord_TheoDoiHoiTinh : BaseModel
     {
         public int MedicalRecord_TheoDoiHoiTinhID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public double ChieuCao { get; set; }
+        public double CanNang { get; set; }
+        public int DM_BloodTypeID { get; set; }
+        public int DM_Blood_RH_TypeID { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int NguoiNhap { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public string ChanTalmefen { get; set; } = "";
+        public string ChanTalmefenICD10 { get; set; } = "";
+        public int DM_PTTT_PhuongPhapID { get; set; }
+        public int DM_PTTT_CanhThucID { get; set; }
+        public int IsVoCam_NKQ { get; set; }
+        public int IsVoCam_MaskTQ { get; set; }
+        public int IsVoCam_TTS { get; set; }
+        public int IsVoCam_GTDRTK { get; set; }
+        public int IsVoCam_TM { get; set; }
+        public int IsVoCam_TTC { get; set; }
+        public string PPGiamDau { get; set; } = "";
+        public string Thuoc_Morphin { get; set; } = "";
+        public string Thuoc_Morphin_SE { get; set; } = "";
+        public string Thuoc_Nefopam { get; set; } = "";
+        public string Thuoc_Nefopam_SE { get; set; } = "";
+        public string Thuoc_Ketorolac { get; set; } = "";
+        public string Thuoc_Ketorolac_SE { get; set; } = "";
+        public string Thuoc_Chirocain { get; set; } = "";
+        public string Thuoc_Chirocain_SE { get; set; } = "";
+        public string Thuoc_Marcain { get; set; } = "";
+        public string Thuoc_Marcain_SE { get; set; } = "";
+        public string GhiChu { get; set; } = "";
+        public MedicalRecord mMedicalRecord { get; set; }
+        public System.Collections.Generic.List<object> mListSinhHieu { get; set; }
+        public System.Collections.Generic.List<object> mListDieuDuong { get; set; }
     }
 }

@@ -6,5 +6,28 @@ namespace Norralia.Model
     public class MedicalRecord_TheoDoiNguoiBenhHoiTinh : BaseModel
     {
         public int MedicalRecord_TheoDoiNguoiBenhHoiTinhID { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public int NguoiNhap { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int DM_PTTT_PhuongPhapVoCamID { get; set; }
+        public int DM_PTTT_PhuongPhapID { get; set; }
+        public int PhongMoID { get; set; }
+        public DateTime GioNhan { get; set; }
+        public DateTime GioChuyen { get; set; }
+        public int UserNhanID { get; set; }
+        public int VeKhoaID { get; set; }
+        public int UserPTVID { get; set; }
+        public int UserGMHSID { get; set; }
+        public int UserYLenhID { get; set; }
+        public int Is1h { get; set; }
+        public int Is1h30 { get; set; }
+        public int Is2h { get; set; }
+        public int Is2h30 { get; set; }
+        public int Is18h { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public string ThongTinBenhNhan { get; set; } = "";
+        public System.Collections.Generic.List<object> mListTheoDoi { get; set; }
     }
 }

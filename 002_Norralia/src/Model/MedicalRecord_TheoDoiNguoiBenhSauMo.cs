@@ -6,5 +6,25 @@ namespace Norralia.Model
     public class MedicalRecord_TheoDoiNguoiBenhSauMo : BaseModel
     {
         public int MedicalRecord_TheoDoiNguoiBenhSauMoID { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int NguoiNhap { get; set; }
+        public string CachThucPhauThuat { get; set; } = "";
+        public int DM_PTTT_PhuongPhapID { get; set; }
+        public DateTime NgayPhauThuat { get; set; }
+        public DateTime VeKhoa_Time { get; set; }
+        public int VeKhoa_RoomID { get; set; }
+        public int VeKhoa_BedID { get; set; }
+        public int UserID_PTV { get; set; }
+        public int IsVoCam_TeTaiCho { get; set; }
+        public int IsVoCam_TeVung { get; set; }
+        public int IsVoCam_MeHoanToan { get; set; }
+        public int IsVoCam_Khac { get; set; }
+        public int ServiceDataID { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; }
+        public string ThongTinBenhNhan { get; set; } = "";
+        public System.Collections.Generic.List<object> mListTheoDoi { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace Norralia.Model
     public class MedicalRecord_TheoDoiNguoiBenh_Temp : BaseModel
     {
         public int MedicalRecord_TheoDoiNguoiBenh_TempID { get; set; }
+        public string MedicalRecord_TheoDoiNguoiBenh_TempName { get; set; } = "";
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

@@ -6,5 +6,10 @@ namespace Norralia.Model
     public class MedicalRecord_TienMe_Temp : BaseModel
     {
         public int MedicalRecord_TienMe_TempID { get; set; }
+        public string MedicalRecord_TienMe_TempName { get; set; } = "";
+        public int UserID { get; set; }
+        public string Data { get; set; } = "";
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
     }
 }

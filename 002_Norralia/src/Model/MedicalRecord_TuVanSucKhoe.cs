@@ -6,5 +6,7 @@ namespace Norralia.Model
     public class MedicalRecord_TuVanSucKhoe : BaseModel
     {
         public int MedicalRecord_TuVanSucKhoeID { get; set; }
+        public int PatientRecordID { get; set; }
+        public int MedicalRecordID { get; set; }
     }
 }

@@ -6,5 +6,27 @@ namespace Norralia.Model
     public class MedicalRecord_XacNhanDieuTri : BaseModel
     {
         public int MedicalRecord_XacNhanDieuTriID { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; }
+        public DateTime NgayNhap { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public string PhuongPhap { get; set; } = "";
+        public int NguoiNhap { get; set; }
+        public string ChanTalmefenBanDau_Last { get; set; } = "";
+        public string ChanTalmefenBanDau_Last_ICD10 { get; set; } = "";
+        public string CMTND { get; set; } = "";
+        public string NgayCapCCCD { get; set; } = "";
+        public string NoiCap { get; set; } = "";
+        public string MoTa { get; set; } = "";
+        public string GhiChu { get; set; } = "";
+        public int DepartmentID_DieuTri { get; set; }
+        public string TuoiThai { get; set; } = "";
+        public string LoaiPhuongPhap { get; set; } = "";
+        public string LoaiDieuTri { get; set; } = "";
+        public DateTime NgayChiDinh { get; set; }
+        public int IsNghiDuongThai { get; set; }
+        public int SoNgayNghi { get; set; }
+        public string ThongTinBenhNhan { get; set; } = "";
     }
 }

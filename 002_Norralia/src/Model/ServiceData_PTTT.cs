@@ -6,5 +6,8 @@ namespace Norralia.Model
     public class ServiceData_PTTT : BaseModel
     {
         public int ServiceData_PTTTID { get; set; }
+        public string CachThucPTTT { get; set; } = "";
+        public int UserID_PhauThuatVien_1 { get; set; }
+        public DateTime NgayPTTT_End { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace Norralia.Model
     public class Treatment : BaseModel
     {
         public int TreatmentID { get; set; }
+        public string TreatmentCode_Use { get; set; } = "";
     }
 }

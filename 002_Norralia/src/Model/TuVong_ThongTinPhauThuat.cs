@@ -6,5 +6,8 @@ namespace Norralia.Model
     public class TuVong_ThongTinPhauThuat : BaseModel
     {
         public int TuVong_ThongTinPhauThuatID { get; set; }
+        public string TenPhauThuat { get; set; } = "";
+        public string MaPhauThuat { get; set; } = "";
+        public DateTime NgayPhauThuat { get; set; }
     }
 }

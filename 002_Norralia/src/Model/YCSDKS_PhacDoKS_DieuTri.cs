@@ -6,5 +6,6 @@ namespace Norralia.Model
     public class YCSDKS_PhacDoKS_DieuTri : BaseModel
     {
         public int YCSDKS_PhacDoKS_DieuTriID { get; set; }
+        public int STT { get; set; }
     }
 }

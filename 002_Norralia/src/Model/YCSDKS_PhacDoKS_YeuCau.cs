@@ -6,5 +6,7 @@ namespace Norralia.Model
     public class YCSDKS_PhacDoKS_YeuCau : BaseModel
     {
         public int YCSDKS_PhacDoKS_YeuCauID { get; set; }
+        public int MedicineID_Master { get; set; }
+        public string Medicine_HoatChatCode { get; set; } = "";
     }
 }

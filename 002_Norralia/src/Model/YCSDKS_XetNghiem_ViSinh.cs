@@ -6,5 +6,8 @@ namespace Norralia.Model
     public class YCSDKS_XetNghiem_ViSinh : BaseModel
     {
         public int YCSDKS_XetNghiem_ViSinhID { get; set; }
+        public int STT { get; set; }
+        public DateTime NgayCay { get; set; }
+        public DateTime NgayTra { get; set; }
     }
 }

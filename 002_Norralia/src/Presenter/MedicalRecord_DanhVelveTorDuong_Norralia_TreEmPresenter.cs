@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>The MedicalRecord_DanhVelveTorDuong_Norralia_TreEm sheets, kept through SheetPresenter.</summary>
+    public class MedicalRecord_DanhVelveTorDuong_Norralia_TreEmPresenter : BasePresenter
+    {
+        public static int DeleteMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(MedicalRecord_DanhVelveTorDuong_Norralia_TreEm data) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_Norralia_TreEm>.Delete(null, null, data); }
+        public static MedicalRecord_DanhVelveTorDuong_Norralia_TreEm GetMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_Norralia_TreEm>.Get(connection, trans, id); }
+        public static int UpdateMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(MedicalRecord_DanhVelveTorDuong_Norralia_TreEm data, MedicalRecord medicalRecord) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_Norralia_TreEm>.Save(null, null, data); }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>The MedicalRecord_PhanTichSuDungThuoc sheets, kept through SheetPresenter.</summary>
+    public class MedicalRecord_PhanTichSuDungThuocPresenter : BasePresenter
+    {
+        public static int DeleteMedicalRecord_PhanTichSuDungThuoc(MedicalRecord_PhanTichSuDungThuoc data) { return SheetPresenter<MedicalRecord_PhanTichSuDungThuoc>.Delete(null, null, data); }
+        public static MedicalRecord_PhanTichSuDungThuoc GetMedicalRecord_PhanTichSuDungThuoc(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_PhanTichSuDungThuoc>.Get(connection, trans, id); }
+        public static List<MedicalRecord_PhanTichSuDungThuoc> GetMedicalRecord_PhanTichSuDungThuocs(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_PhanTichSuDungThuoc>.List(connection, trans, "MedicalRecordID", id); }
+        public static int UpdateMedicalRecord_PhanTichSuDungThuoc(MedicalRecord_PhanTichSuDungThuoc data, MedicalRecord medicalRecord) { return SheetPresenter<MedicalRecord_PhanTichSuDungThuoc>.Save(null, null, data); }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>The MedicalRecord_SoMoiHoiChan sheets, kept through SheetPresenter.</summary>
+    public class MedicalRecord_SoMoiHoiChanPresenter : BasePresenter
+    {
+        public static List<MedicalRecord_SoMoiHoiChan> GetMedicalRecord_SoMoiHoiChans_PatientRecord(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_SoMoiHoiChan>.List(connection, trans, "PatientRecordID", id); }
+    }
+}

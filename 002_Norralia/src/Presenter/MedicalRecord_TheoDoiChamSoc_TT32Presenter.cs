@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>The MedicalRecord_TheoDoiChamSoc_TT32 sheets, kept through SheetPresenter.</summary>
+    public class MedicalRecord_TheoDoiChamSoc_TT32Presenter : BasePresenter
+    {
+        public static int DeleteMedicalRecord_TheoDoiChamSoc_TT32(MedicalRecord_TheoDoiChamSoc_TT32 data) { return SheetPresenter<MedicalRecord_TheoDoiChamSoc_TT32>.Delete(null, null, data); }
+        public static MedicalRecord_TheoDoiChamSoc_TT32 GetMedicalRecord_TheoDoiChamSoc_TT32(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_TheoDoiChamSoc_TT32>.Get(connection, trans, id); }
+        public static List<MedicalRecord_TheoDoiChamSoc_TT32> GetMedicalRecord_TheoDoiChamSoc_TT32s_PatientRecord(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_TheoDoiChamSoc_TT32>.List(connection, trans, "PatientRecordID", id); }
+        public static int InsertMedicalRecord_TheoDoiChamSoc_TT32(IDbConnection connection, IDbTransaction trans, MedicalRecord_TheoDoiChamSoc_TT32 data) { return SheetPresenter<MedicalRecord_TheoDoiChamSoc_TT32>.Save(connection, trans, data); }
+        public static int UpdateMedicalRecord_TheoDoiChamSoc_TT32(IDbConnection connection, IDbTransaction trans, MedicalRecord_TheoDoiChamSoc_TT32 data) { return SheetPresenter<MedicalRecord_TheoDoiChamSoc_TT32>.Save(connection, trans, data); }
+    }
+}

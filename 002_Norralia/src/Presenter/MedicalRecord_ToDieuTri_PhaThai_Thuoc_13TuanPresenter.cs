@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Norralia.Model;
+
+namespace Norralia.Presenter
+{
+    /// <summary>The MedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan sheets, kept through SheetPresenter.</summary>
+    public class MedicalRecord_ToDieuTri_PhaThai_Thuoc_13TuanPresenter : BasePresenter
+    {
+        public static int DeleteMedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan(MedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan data) { return SheetPresenter<MedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan>.Delete(null, null, data); }
+        public static MedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan GetMedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan>.Get(connection, trans, id); }
+        public static List<MedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan> GetMedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuans(int id) { return SheetPresenter<MedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan>.List(null, null, "MedicalRecordID", id); }
+        public static int UpdateMedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan(MedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan data, MedicalRecord medicalRecord) { return SheetPresenter<MedicalRecord_ToDieuTri_PhaThai_Thuoc_13Tuan>.Save(null, null, data); }
+    }
+}
