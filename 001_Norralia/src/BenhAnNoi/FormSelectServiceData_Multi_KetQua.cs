@@ -28,8 +28,8 @@ namespace Norralia
             lblText.Text = text ?? "";
             var record = MedicalRecordPresenter.GetMedicalRecord(medicalRecordID);
             IEnumerable<ServiceData> list = listServiceDataID != null
-                ? MedicalRecordPresenter.GetServiceDatas_ListID(null, null, listServiceDataID)
-                : MedicalRecordPresenter.GetServiceDatas_PatientRecordID(null, null, record.PatientRecordID).Where(p => !string.IsNullOrWhiteSpace(p.Data_Value));
+                ? ServiceDataPresenter.GetServiceDatas_ListID(null, null, listServiceDataID)
+                : ServiceDataPresenter.GetServiceDatas_PatientRecordID(null, null, record.PatientRecordID).Where(p => !string.IsNullOrWhiteSpace(p.Data_Value));
             if (listServiceGroupID != null)
             {
                 list = list.Where(p => listServiceGroupID.Contains(p.DM_ServiceGroupID));
