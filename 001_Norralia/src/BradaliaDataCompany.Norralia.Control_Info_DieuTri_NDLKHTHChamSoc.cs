@@ -8,8 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility.UI;
 using System.Threading;
-using Bradalia.Core.Utilities;
-using Bradalia.Utility.Attributes;
 using Norralia.Model;
 using System.Linq.Expressions;
 using DevComponents.DotNetBar;

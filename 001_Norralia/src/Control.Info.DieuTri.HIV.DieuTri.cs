@@ -1,16 +1,6 @@
 using DevComponents.DotNetBar;
-using Medibox.Common;
-using Medibox.PhanKhoa;
-using Medibox.Utils;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Bradalia.IO;
-using Bradalia.Util;
-using Bradalia.Util.BOM.HIV;
-using Bradalia.Util.DAL.SqlEntity;
-using Bradalia.Util.HISRule;
-using Bradalia.Util.HISRule.DataHIV;
-using static Bradalia.Util.HISRule.Options;
 
 namespace Norralia
 {

@@ -6,8 +6,6 @@ namespace Norralia
     using Norralia.Model;
     using Norralia.Presenter;
     using Norralia.Properties;
-    using Medibox.Report;
-    using Medibox.Utility;
     using Newtonsoft.Json;
     using Bradalia.Utility;
     using Bradalia.Utility.ExtendedThread;
@@ -19,6 +17,8 @@ namespace Norralia
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
+using Norralia.Utility;
+using Norralia.Report;
 
     public class Control_Info_DieuTri_BanGiaoChuyenKhoa : Control_Info_BenhAn
     {

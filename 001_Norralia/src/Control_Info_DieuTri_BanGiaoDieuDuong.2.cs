@@ -4,20 +4,10 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Bradalia.Utility.UI;
-using Bradalia.Module.Report;
-using Medibox.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
 using Bradalia.Report;
-using Bradalia.Module.GridView;
 using Bradalia.Utility.Logger;
-using Aspose.Words.Tables;
-using Aspose.Words;
-using Medibox.Report;
-using DevComponents.DotNetBar.Metro;
-using Bradalia.Module.Command;
-using Aspose.Words.Fields;
-using Medibox.Steps.MAU_02_TreTrenMuoi.PhieuBanGiaoDD;
 
 namespace Norralia
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.DuocPham.Class;
-using Bradalia.DuocPham.UI;
-using Bradalia.Utility.Class;
 using Bradalia.Utility.UI;
-using Bradalia.Control;
-using Bradalia.Util.NDB;
 
 namespace Norralia
 {

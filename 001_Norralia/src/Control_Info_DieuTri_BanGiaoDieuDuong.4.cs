@@ -1,20 +1,12 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Keyboard;
-using DevComponents.DotNetBar.Rendering;
-using Logger.Custom;
 using Norralia.Model;
 using Newtonsoft.Json;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.Core;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Validation;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using ADD_CheckedComboBoxItem = Bradalia.UI.ADD_CheckedComboBoxItem;
 using Image = System.Drawing.Image;
 
 namespace Norralia

@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Bradalia.Module.Utility;
 using System.Linq;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.AdvTree;
 using System.Data.OleDb;
 using System.Data;
 using System.ComponentModel;
 using Norralia.Model;
-using Bradalia.Utility.Datasql;
-using Bradalia.UI;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 

@@ -1,5 +1,4 @@
 using Norralia.Model;
-using Medibox.Utility;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -9,10 +8,10 @@ using DevComponents.DotNetBar.Controls;
 using System.ComponentModel;
 using DevComponents.Editors.DateTimeAdv;
 using Bradalia.Utility.UI;
-using Norralia.Model.Enum;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using Bradalia.Utility;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -9,11 +9,11 @@ using Norralia.Model;
 
 using Norralia.Presenter;
 
-using Medibox.Utility;
 
 using Newtonsoft.Json;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,12 +1,12 @@
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using DevComponents.DotNetBar;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,8 +1,4 @@
-using DevComponents.AdvTree;
-using Bradalia.Module;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.UI.AdvTree;
-using Bradalia.Utility.UI.DevComponents;
 
 namespace Norralia
 {

@@ -1,23 +1,9 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Request;
-using Medibox.Utility;
-using Medibox.ViewModel;
-using Bradalia.Util;
-using Bradalia.Util.Controls;
 using Bradalia.Utility;
-using Bradalia.Utility.Ext;
-using Bradalia.Utility.Extend;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Util;
-using Bradalia.WinUI;
-using Bradalia.WinUI.Controls;
-using Bradalia.WinUI.Extend;
 using SpreadsheetGear;
-using SpreadsheetGear.Formulas;
-using System.ComponentModel.Composition;
 using System.Windows.Forms;
-using Bradalia.WinUI.Controls.CustomUI;
 
 namespace Norralia {
     public partial class Control_Info_DieuTri_BanGiaoDieuDuong_ChuyenKhoaMat : Control_Info_BenhAn {

@@ -2,6 +2,7 @@ using Norralia.Model;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System;
 
 namespace Norralia
 {

@@ -8,8 +8,7 @@ using DevComponents.DotNetBar;
 
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia_UI;
+using Norralia.Utility;
 
 namespace Norralia
 {

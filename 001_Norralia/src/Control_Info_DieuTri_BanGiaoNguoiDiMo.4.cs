@@ -1,18 +1,10 @@
 using System;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System.Windows.Forms;
-using Norralia.ClassPatientFind;
-using Norralia.Code.Utility;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Utility;
 using Norralia.Presenter;
-using Norralia.Model.PhieuCLS;
-using Norralia.Code;
-using Aspose.Words;
-using Norralia.Model.BenhAn;
-using Norralia.Model.TamUng;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_BanGiaoNguoiDiMo : Control_Info_BenhAn
@@ -207,7 +199,7 @@ namespace Norralia
                 // A non-empty string means the entry date falls outside what the allowed-edit
                 // rules permit. By this point mData already holds every value from the form, so
                 // returning here keeps those values in memory without saving them.
-                string error = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string error = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(error))
                 {
                     DevComponents.DotNetBar.ToastNotification.Show(this, error.Translate_UI());

@@ -5,15 +5,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Bradalia.Utility.UI;
-using Bradalia.Core;
 
-using SettingCls;
-using ResClass;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.BangKe.CC39;
-using Bradalia.BangKe.CC40;
-using Bradalia.UTLT;
 using Bradalia.Utility;
 
 namespace Norralia

@@ -1,7 +1,4 @@
 using DevComponents.DotNetBar;
-using Bradalia.Core;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
 
 namespace Norralia

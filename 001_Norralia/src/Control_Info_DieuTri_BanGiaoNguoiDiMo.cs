@@ -6,14 +6,12 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using Bradalia.Utility;
-using Bradalia.Utility.Extensions;
 using System.Threading;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Utility;
-using Norralia.UI.Export;
 using Bradalia.Utility.ExtendedThread;
 
 namespace Norralia
@@ -47,7 +45,7 @@ namespace Norralia
         /// Evaluated during field initialization, before the constructor body runs, so the option
         /// is read when the control is created rather than at each load.
         /// </summary>
-        private NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityNorralia.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        private MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
 
         private DateTime txtLastEdit;
         private bool IsFirstTime = true;

@@ -3,23 +3,20 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Bradalia.Utility.Controls;
 using Bradalia.Utility;
 using System.Data;
-using DevComponents.AdvTree;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility.UI;
 using Norralia.Model;
-using Medibox.Common;
 using Norralia.Presenter;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Database;
-using Medibox.Utility;
-using Medibox.Report;
 using Norralia.Properties;
 using Newtonsoft.Json;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

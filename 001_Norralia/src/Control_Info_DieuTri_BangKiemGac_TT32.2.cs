@@ -1,7 +1,7 @@
-using BaseBusiness.Model;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System;
 
 namespace Norralia
 {

@@ -6,11 +6,10 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Newtonsoft.Json;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,14 +1,6 @@
 using DevComponents.DotNetBar;
 using Norralia.Properties;
 using Newtonsoft.Json.Linq;
-using Bradalia.Core.Defines;
-using Bradalia.Core.Interfaces;
-using Bradalia.UI.Dialog;
-using Bradalia.UI.Extensions;
-using Bradalia.UI.Helpers;
-using Bradalia.Utility.Dialog;
-using Bradalia.Utility.Extensions;
-using Bradalia.Utility.Helpers;
 
 namespace Norralia
 {

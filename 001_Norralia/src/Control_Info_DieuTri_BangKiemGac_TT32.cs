@@ -1,12 +1,6 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
 using Newtonsoft.Json;
-using Sanita.Core.Utility;
-using Sanita.CoreHIS;
-using Sanita.Module;
-using Sanita.Module.UI;
-using Sanita.Module.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;

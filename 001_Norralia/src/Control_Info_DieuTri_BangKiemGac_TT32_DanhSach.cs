@@ -6,17 +6,12 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Presenter;
-using Bradalia.Module.Util;
 using Bradalia.Utility.Logger;
-using Packages;
-using Bradalia.Utility.MsgBox;
 using Bradalia.Utility.UI;
 using Bradalia.Utility;
-using Medibox.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Control;
+using Norralia.Utility;
 
 
 namespace Norralia

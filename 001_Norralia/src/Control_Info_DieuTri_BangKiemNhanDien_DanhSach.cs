@@ -10,23 +10,14 @@ using DevComponents.DotNetBar;
 using Norralia;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using System.ComponentModel.Design;
-using DevComponents.DotNetBar.Layout;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Command;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.AdvTree;
-using Bradalia.Utility.UI3;
-using Bradalia.Property;
 using Bradalia.Utility.Logger;
-using MedicalLogicManager.General.DictionaryNew;
-using AppBradalia;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -7,8 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility.ExtendedThread;
+using Norralia.Utility;
 
 namespace Norralia
 {

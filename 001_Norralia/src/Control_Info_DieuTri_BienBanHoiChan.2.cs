@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using System;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.AdvTree;
 
 namespace Norralia
 {

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using System;
@@ -9,6 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,9 +1,6 @@
 using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Utility.Constant;
-using Bradalia.Utility.Language;
 using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
@@ -11,6 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

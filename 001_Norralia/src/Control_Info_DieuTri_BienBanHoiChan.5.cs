@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
 using System.ComponentModel;
-using Medibox.RIS_HIS;
 using Newtonsoft.Json;
-using static Norralia.Control_TomTatBenhNhan;
 using System.Collections.Generic;
 using static Norralia.Control_Info_BenhAn;
-using static Norralia.Control_KeDonThuoc;
 
 namespace Norralia
 {

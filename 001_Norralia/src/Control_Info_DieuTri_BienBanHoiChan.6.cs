@@ -1,8 +1,5 @@
-using DevComponents.AdvTree;
 using Norralia.Model;
-using Bradalia.UI.Controls;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.UI.Forms;
 using SpreadsheetGear;
 using System.Windows.Forms;
 

@@ -1,17 +1,8 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.PivotGrid;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Editors.IntegerInput;
-using DevComponents.Schedule.Core;
-using Medibox.Control;
 using Norralia.Model;
-using Norralia.Model.ReportModel;
-using Medibox.Utility;
-using Bradalia.Core;
-using Bradalia.Core.Global;
 using Bradalia.Utility.UI;
-using Bradalia.UI;
 using Bradalia.Utility.ExtendedThread;
 using SpreadsheetGear;
 using System;
@@ -21,11 +12,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Bradalia.Utility;
-using Bradalia.Utility.Command;
+using Norralia.Utility;
 using Image = System.Drawing.Image;
-using DevComponents.AdvTree;
-using DevComponents.DotNetBar.Rendering;
-using static Norralia.Utility.PrintPrintXLUtilityMedibox;
 
 namespace Norralia
 {

@@ -6,16 +6,12 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Norralia.Database;
-using Medibox.Report;
-using Medibox.Import.WinForm;
-using Medibox.Export.WinForm;
-using Medibox.Import;
-using Medibox.Export;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility.UI;
+using Norralia.Utility;
+using Norralia.Report;
 
 
 namespace Norralia

@@ -7,13 +7,9 @@ using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using ThreadState = System.Threading.ThreadState;
-using Excel = SpreadsheetGear.Windows.Forms;
-using Medibox.Control;
-using Bradalia.Utility.Core;
 using DevComponents.DotNetBar;
 using ComboBox = System.Windows.Forms.ComboBox;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 
 namespace Norralia
 {

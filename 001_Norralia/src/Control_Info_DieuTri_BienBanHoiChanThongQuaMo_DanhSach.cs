@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 using LoggerBradalia = Bradalia.Utility.Logger.BradaliaLog;
 using Bradalia.Utility.ExtendedThread;
@@ -15,6 +14,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

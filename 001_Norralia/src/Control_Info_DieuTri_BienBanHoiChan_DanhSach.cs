@@ -11,12 +11,12 @@ using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Properties;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
+using Norralia.Utility;
+using Norralia.Report;
 
 #endregion
 

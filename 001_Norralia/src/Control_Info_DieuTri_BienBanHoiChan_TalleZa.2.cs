@@ -1,17 +1,15 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Keyboard;
 using Norralia.Model;
 using Norralia.Presenter;
-using Norralia.Module;
 using Norralia.Utility;
 using Bradalia.Utility;
-using Bradalia.UI;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System;
 
 namespace Norralia
 {

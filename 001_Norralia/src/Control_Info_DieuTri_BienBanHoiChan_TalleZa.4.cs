@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Bradalia.Utility;
-using Medibox.Utility;
 using Norralia.Model;
 
 namespace Norralia

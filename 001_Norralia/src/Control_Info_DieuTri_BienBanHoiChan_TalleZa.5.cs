@@ -3,19 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using QLBV.ModelEntity;
 using Bradalia;
-using Bradalia.UI;
 using DevComponents.Editors.DateTimeAdv;
-using QLBV_DungChung.Entity;
-using QLBV_Utilities;
 using SpreadsheetGear;
 using System.Drawing.Printing;
-using QLBV_Utilities.ChuyenDoi;
-using Aspose.Words;
-using Aspose.Words.Saving;
-using QLBV_DungChung.Utilities;
-using QLBV_Utilities.Util;
 
 namespace Norralia
 {

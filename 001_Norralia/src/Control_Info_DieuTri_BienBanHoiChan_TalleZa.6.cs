@@ -1,14 +1,6 @@
 using Bradalia;
-using Bradalia.Base;
-using Bradalia.DataStructure;
-using Bradalia.Module;
 using Bradalia.Utility;
-using Bradalia.IOUtility;
 using System.Windows.Forms;
-using Bradalia.Localization;
-using Bradalia.Collections;
-using Bradalia.Windows.Forms;
-using Bradalia.Base.Events;
 using DevComponents.DotNetBar;
 
 namespace Norralia

@@ -7,18 +7,16 @@ using System.Data;
 
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Extensions;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.SpreadsheetGear;
 using DevComponents.DotNetBar;
 
 using Norralia.Presenter;
 using Norralia.Model;
 using Norralia.Database;
-using Medibox.Report;
-using Medibox.Utility;
 using System.Drawing;
 using DevComponents.DotNetBar.Controls;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

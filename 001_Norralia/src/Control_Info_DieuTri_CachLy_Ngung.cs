@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Data;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
-using Medibox.Utility;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -11,11 +11,10 @@ using DevComponents.Editors.DateTimeAdv;
 using MediboxPresenter = Norralia.Presenter;
 using Bradalia.Utility.UI;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Database;
-using Bradalia.Utility.Class;
 using Bradalia.Utility;
 using Norralia.Properties;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia;
 using Norralia.Model;
-using Bradalia.Module.XuLyNghiepVuHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;

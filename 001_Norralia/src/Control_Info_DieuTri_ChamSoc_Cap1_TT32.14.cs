@@ -3,9 +3,8 @@ using System.Linq;
 using static System.BradaliaSystem;
 using System.Windows.Forms;
 using Norralia.Model;
-using Norralia.View;
-using Sanita.Util;
 using DevComponents.DotNetBar;
+using System;
 
 namespace Norralia
 {

@@ -1,18 +1,13 @@
 using DevComponents.DotNetBar.Controls;
-using Norralia.BL;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Report;
-using Norralia.ServiceClient;
 using Newtonsoft.Json;
-using Bradalia.DS;
-using Bradalia.UI;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Bradalia.Util;
 
 namespace Norralia
 {

@@ -1,15 +1,8 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.DAO;
-using Medibox.HeThong;
-using Bradalia.Module.Common;
-using Bradalia.Module.Danhmuc;
-using Bradalia.Module.Xuatkhau.Mshosobenhan;
-using Bradalia.Utility.Constant;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MsTable = Medibox.DAO.MsTable;
 
 namespace Norralia
 {

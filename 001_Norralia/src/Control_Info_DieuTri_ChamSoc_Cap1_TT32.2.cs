@@ -1,7 +1,5 @@
-using Aspose.Words;
 using Norralia.Model;
 using Newtonsoft.Json;
-using Bradalia.Core;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;

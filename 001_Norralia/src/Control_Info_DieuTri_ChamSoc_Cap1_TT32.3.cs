@@ -7,29 +7,15 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 
-using Bradalia.ApplicationPaths;
-using Bradalia.Core;
-using Bradalia.Core.Controls;
-using Bradalia.Core.Databases;
-using Bradalia.Core.Databases.Connection;
-using Bradalia.Presenter;
-using Bradalia.Presenter.Controls;
-using Bradalia.Presenter.Options;
-using Bradalia.Presenter.Reports;
-using Bradalia.UI;
-using Bradalia.UI.Controls;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
 
 using Norralia.Model;
 using Norralia.Presenter;
-using Norralia.Presenter.Controls;
-using Medibox.Utility;
-using Bradalia.Module.Reports;
 using Newtonsoft.Json;
-using Medibox.Report.MauIn;
 using Bradalia.Utility;
+using Norralia.Utility;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32 : Control_Info_BenhAn

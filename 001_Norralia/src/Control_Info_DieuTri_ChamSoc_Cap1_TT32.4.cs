@@ -1,15 +1,10 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Layout;
 using Norralia.Model;
-using Medibox.Name.ControlSystem;
-using Medibox.Utility;
-using Bradalia.Model;
-using Bradalia.UI.Win;
-using Bradalia.Module.Model;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

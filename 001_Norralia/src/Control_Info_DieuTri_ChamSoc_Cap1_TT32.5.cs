@@ -1,13 +1,7 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using Norralia;
-using Medibox.DAL;
 using Norralia.Model;
-using Medibox.Utility;
 using Newtonsoft.Json;
-using Bradalia.DAL;
-using Bradalia.Model;
 using System;
 using System.Windows.Forms;
 

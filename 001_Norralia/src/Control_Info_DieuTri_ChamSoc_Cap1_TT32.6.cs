@@ -4,30 +4,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility;
-using Bradalia.Module.Presenter;
 using Norralia.Model;
 using Norralia.Utility;
-using Bradalia.UI.MyWriter;
-using Bradalia.UI.Forms;
-using Bradalia.UI;
-using Bradalia.Utility.Forms;
-using Norralia.UI;
-using Bradalia.Module.Core;
 using Norralia.Presenter;
-using BSTNN.DataBaseCommon;
-using DataBaseAccess;
-using Plugin;
-using BVKHTH;
-using Aspose.Words.Tables;
-using Bradalia.Core.Services;
 using Newtonsoft.Json;
-using Bradalia.Core.Extensions;
-using KyDiemDienTu;
-using Norralia.Utility.Core;
-using EForm;
-using Norralia.UI.Utility;
-using Aspose.Words;
 using System.Web;
+using DevComponents.DotNetBar;
 
 namespace Norralia
 {
@@ -71,7 +53,7 @@ namespace Norralia
             if (MyVar.IsYC_9850)
             {
                 // check chẩn đoán ban đầu
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate());
                     txtChanTalmefen.Focus();
@@ -93,7 +75,7 @@ namespace Norralia
             if (mData.NgayNhap.Year > 2000)
             {
                 // Kiểm tra xem ngày duyệt có lớn hơn ngày cho phép không
-                string StrChoPhepDuyet = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string StrChoPhepDuyet = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!String.IsNullOrEmpty(StrChoPhepDuyet))
                 {
                     ToastNotification.Show(this, StrChoPhepDuyet.Translate());
@@ -104,13 +86,13 @@ namespace Norralia
             IList<DM_ICD10> lstIDC10 = new List<DM_ICD10>();
             // This runs after GetData, so the codes come from the diagnosis currently typed on the
             // form, not from the stored record.
-            lstIDC10 = lstIDC10.Concat(UtilityNorralia.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
+            lstIDC10 = lstIDC10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
 
             // check cảnh báo khi vi phạm tuổi
             bool StopSave = false;
             // StopSave separates a hard block from a warning. When it is set, the message only
             // informs, and saving is refused.
-            string StrICD10 = UtilityNorralia.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, lstIDC10.Select(p => p.DM_ICD10Code).ToList(), out StopSave);
+            string StrICD10 = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, lstIDC10.Select(p => p.DM_ICD10Code).ToList(), out StopSave);
             if (!String.IsNullOrEmpty(StrICD10))
             {
                 if (StopSave)

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Bradalia;
-using Bradalia.UI;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
 using Norralia.Model;

@@ -1,24 +1,14 @@
-using Bradalia.Core;
-using Bradalia.UI.Win;
 using Bradalia.Utility;
-using Bradalia.Utility.IO;
 using DevComponents.DotNetBar;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.UI;
-using Medibox.UI.Temp;
-using Medibox.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Aspose.Words.Tables;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utility.Business;
-using Medibox.Report;
-using Medibox.Report.Insert;
 using Newtonsoft.Json;
 
 namespace Norralia

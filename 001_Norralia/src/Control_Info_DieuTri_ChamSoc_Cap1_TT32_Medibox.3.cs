@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
 using DevComponents.Editors;

@@ -8,8 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility.UI;
 using Norralia.Model;
-using Medibox.Utility;
-using Medibox.Utility.UI;
 using Bradalia.Utility;
 using DevComponents.Editors.DateTimeAdv;
 

@@ -10,7 +10,6 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
@@ -50,7 +49,7 @@ namespace Norralia
 
                     foreach (MedicalRecord_ChamSoc_Cap1_TT32 item in mListData)
                     {
-                        item.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityNorralia.GetUserName(item.NguoiNhap), UtilityNorralia.GetDepartmentNameShort(item.mMedicalRecord.DepartmentID));
+                        item.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityMedibox.GetUserName(item.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(item.mMedicalRecord.DepartmentID));
                     }
 
                     mData = new MedicalRecord_ChamSoc_Cap1_TT32();
@@ -88,7 +87,7 @@ namespace Norralia
                     mData = mData_Last;
 
                     mData = MedicalRecord_ChamSoc_Cap1_TT32Presenter.GetMedicalRecord_ChamSoc_Cap1_TT32(null, null, mData.MedicalRecord_ChamSoc_Cap1_TT32ID);
-                    mData.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityNorralia.GetUserName(mData.NguoiNhap), UtilityNorralia.GetDepartmentNameShort(mData.mMedicalRecord.DepartmentID));
+                    mData.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityMedibox.GetUserName(mData.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(mData.mMedicalRecord.DepartmentID));
                     mListMedicalRecord_ChamSoc_Cap1_TT32_Data = mData.mListDataJson;
                     // No entry is selected right after a load.
                     mMedicalRecord_ChamSoc_Cap1_TT32_Data = null;
@@ -385,12 +384,12 @@ namespace Norralia
             // this as loading, not editing.
             IsStartEdit = false;
 
-            txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
 
             txtChanTalmefen.Text = mData.ChanTalmefenBanDau_Last;
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefenBanDau_Last_ICD10;
-            txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
+            txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
 
             // IsTienSuDiUng is 1 for yes and 2 for no; any other value leaves both boxes
             // unchecked.

@@ -1,12 +1,8 @@
-using Bradalia.Data.UI;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Module;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using Bradalia.Utility.UI;
-using Bradalia.Core;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -17,7 +13,6 @@ using DevComponents.Editors;
 using Norralia.Utility;
 using DevComponents.DotNetBar;
 using Norralia.Presenter;
-using DevComponents.AdvTree;
 
 namespace Norralia
 {
@@ -91,29 +86,29 @@ namespace Norralia
             KetQua.Text = mMedicalRecord_ChamSoc_Cap1_TT32_Data_.KetQua;
             // BMI is derived from the stored weight and height strings, not typed in. For example,
             // weight 60 and height 160 give about 23.4, if the height is read in centimetres.
-            txtBMI.Text = UtilityNorralia.GetBMI(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.CS_CanNang.GetDouble(), mMedicalRecord_ChamSoc_Cap1_TT32_Data_.CS_ChieuCao.GetDouble());
+            txtBMI.Text = UtilityMedibox.GetBMI(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.CS_CanNang.GetDouble(), mMedicalRecord_ChamSoc_Cap1_TT32_Data_.CS_ChieuCao.GetDouble());
 
-            HoHap.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.HoHap);
-            TuanHoan.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.TuanHoan);
+            HoHap.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.HoHap);
+            TuanHoan.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.TuanHoan);
             // This overwrites the plain value set for TT_Glassgow earlier, so the symbol-converted
             // text is what the user sees.
-            TT_Glassgow.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.TT_Glassgow);
+            TT_Glassgow.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.TT_Glassgow);
             // This likewise replaces the raw TT_DaNiemMac text set above.
-            TT_DaNiemMac.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.TT_DaNiemMac);
-            GiacNguNghiNgoi.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.GiacNguNghiNgoi);
-            VeSinhCaNhan.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.VeSinhCaNhan);
-            TinhThan.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.TinhThan);
-            VanDongPHCN.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.VanDongPHCN);
-            GDSK.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.GDSK);
-            TheoDoiKhac.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.TheoDoiKhac);
+            TT_DaNiemMac.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.TT_DaNiemMac);
+            GiacNguNghiNgoi.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.GiacNguNghiNgoi);
+            VeSinhCaNhan.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.VeSinhCaNhan);
+            TinhThan.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.TinhThan);
+            VanDongPHCN.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.VanDongPHCN);
+            GDSK.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.GDSK);
+            TheoDoiKhac.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.TheoDoiKhac);
 
             // With this option on, these two fields are shown through the symbol conversion.
             // Otherwise they are shown exactly as stored, so the same data can display differently
             // depending on the option.
             if (MyVar.IsYC_24955)
             {
-                XoayTroNB.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.XoayTroNB);
-                ChamSocDieuDuong.Text = UtilityNorralia.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.ChamSocDieuDuong);
+                XoayTroNB.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.XoayTroNB);
+                ChamSocDieuDuong.Text = UtilityMedibox.GetQuyUocKyHieu(mMedicalRecord_ChamSoc_Cap1_TT32_Data_.ChamSocDieuDuong);
             }
             else
             {
@@ -418,7 +413,7 @@ namespace Norralia
 
             if (MyVar.IsYC_9850)
             {
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(this.txtChanTalmefen_ICD10.Text.TRIM(), this.txtChanTalmefen.Text.TRIM()))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(this.txtChanTalmefen_ICD10.Text.TRIM(), this.txtChanTalmefen.Text.TRIM()))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -436,7 +431,7 @@ namespace Norralia
             if (mData.NgayNhap.Year > 2000)
             {
 
-                string strCheckOptionChoPhep = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                string strCheckOptionChoPhep = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(strCheckOptionChoPhep))
                 {
                     ToastNotification.Show(this, strCheckOptionChoPhep.Translate_UI());
@@ -451,11 +446,11 @@ namespace Norralia
             List<DM_ICD10> chanTalmefen_10 = new List<DM_ICD10>();
 
             chanTalmefen_10 = chanTalmefen_10
-                .Concat(UtilityNorralia.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last))
+                .Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last))
                 .ToList();
 
             bool IsBlockICD10 = false;
-            var StrResult = UtilityNorralia.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, chanTalmefen_10.Select(p => p.DM_ICD10Code).ToList(), out IsBlockICD10);
+            var StrResult = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, chanTalmefen_10.Select(p => p.DM_ICD10Code).ToList(), out IsBlockICD10);
 
             if (!string.IsNullOrEmpty(StrResult))
             {

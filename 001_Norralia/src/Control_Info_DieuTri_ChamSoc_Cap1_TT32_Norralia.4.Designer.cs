@@ -1,6 +1,6 @@
 namespace Norralia
 {
-    public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia : Bradalia.Module.ModuleBase.Controls.EMR.Control_Info_BenhAn
+    public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia : Control_Info_BenhAn
     {
         private void InitializeComponentPart4()
         {

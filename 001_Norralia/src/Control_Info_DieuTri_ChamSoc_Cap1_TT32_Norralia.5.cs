@@ -1,11 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using Bradalia.Control;
-using Bradalia.Core;
-using Bradalia.UI.Common;
 using Bradalia.Utility;
-using Bradalia.Utility.Module;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,13 +1,10 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Schedule.Model;
 using Norralia.Model;
 using Norralia.Presenter;
-using Norralia.UC;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.Presenter;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;

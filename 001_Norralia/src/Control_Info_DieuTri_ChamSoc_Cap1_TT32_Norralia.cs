@@ -4,23 +4,10 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Norralia.Control;
-using Bradalia.Control;
-using Bradalia.Utility.Model;
 using Norralia.Model;
-using Norralia.BLL;
-using Bradalia.Utility.Controls;
 using Bradalia.Utility.UI;
 using System.Collections;
-using Bradalia.Control.Search;
-using Bradalia.SK_Utility;
-using Norralia.Utility.UI.CrossDependency;
-using MyNorralia.BenhAn;
-using Norralia.Core;
 using Newtonsoft.Json;
-using MyNorralia.BenhAn.Dictionary;
-using MyNorralia.Model.Converter;
-using Bradalia.Utility.Forms;
 
 namespace Norralia
 {

@@ -4,15 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
-using Bradalia.Module.HIS42.BVUBNA;
-using Medibox.Class;
 
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Core;
-using Bradalia.Core.Interfaces;
-using Bradalia.Module;
-using Bradalia.Module.ICD10_2018;
 using DevComponents.Editors;
 
 namespace Norralia

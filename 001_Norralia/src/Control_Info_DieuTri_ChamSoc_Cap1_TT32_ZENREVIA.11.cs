@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Bradalia.Utility.UI;
-using SpreadsheetGear.Shapes;
 
 using Norralia.Model;
 
@@ -9,7 +8,6 @@ using Norralia.Model;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using Norralia.Properties;
-using Aspose.Words.Tables;
 
 namespace Norralia
 {

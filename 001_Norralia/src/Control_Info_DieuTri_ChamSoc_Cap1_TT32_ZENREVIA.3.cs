@@ -1,30 +1,18 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Medibox.Batay;
-using Medibox.BatayHelper;
-using Medibox.HISService;
-using Medibox.Module;
 using Norralia.Model;
-using Norralia.Model.DAO;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.CaApp.UI.Helper;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Helper;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.UI.HIS;
-using Bradalia.Utility.UI.HIS.DanhMuc;
-using SpreadsheetGear.Drawing.Charting.Customization;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

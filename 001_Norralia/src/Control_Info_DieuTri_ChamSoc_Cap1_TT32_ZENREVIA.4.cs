@@ -1,14 +1,5 @@
 using DevComponents.DotNetBar;
-using Bradalia.Core.Linq;
-using Bradalia.Data.Base.OrmLite;
-using Bradalia.DB;
-using Bradalia.LinqToSql;
-using Bradalia.Reflection;
-using Bradalia.Utility.LinqExtension;
-using Bradalia.UI.WindowsForm.Controls.UiGrid;
-using Bradalia.UI.WindowsForm;
 using Norralia.Presenter;
-using Medibox.Utility;
 using SpreadsheetGear;
 using System;
 using System.Collections;
@@ -18,6 +9,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Norralia.Model;
+using Norralia.Utility;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32_ZENREVIA : Control_Info_BenhAn

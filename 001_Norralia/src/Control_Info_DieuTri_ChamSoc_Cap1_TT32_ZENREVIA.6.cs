@@ -7,14 +7,10 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Bradalia.Utility;
-using Bradalia.Core;
 using Bradalia.Utility.Logger;
 using Norralia.Presenter;
-using Norralia.Model.App;
-using Medibox.Utility;
-using Bradalia.Module;
-using Medibox.Report;
-using Norralia.Model.Data;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -3,22 +3,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 
-using Bradalia.Core;
-using Bradalia.Module;
-using Bradalia.Module.HoSoBenhAn;
-using Bradalia.SubKed;
 using Bradalia.Utility;
-using Bradalia.Utility.Color;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.OjectSaver;
-using Bradalia.Utility.Config;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
 using Newtonsoft.Json;
 
-using ICD10s = Bradalia.Core.ICD10s;
 
 namespace Norralia
 {

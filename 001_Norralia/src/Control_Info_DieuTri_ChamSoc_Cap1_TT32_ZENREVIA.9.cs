@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using Bradalia.Core;
-using Bradalia.UI;
 using Bradalia.Utility;
 namespace Norralia;
 

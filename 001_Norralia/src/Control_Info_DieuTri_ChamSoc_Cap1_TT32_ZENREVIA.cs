@@ -2,22 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Bradalia.Utility.Constants;
 using System.Windows.Forms;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using Norralia.Model;
-using Norralia.BL;
-using Bradalia.Utility.Data;
-using Bradalia.Module.Lib;
-using Bradalia.Module;
-using Bradalia.Core.Business.Services.Fileman;
-using Bradalia.Core.Business.Services;
-using Bradalia.Core.Domain.Interface;
-using Bradalia.Core.Business.BkavVgcaSign;
-using Bradalia.Utility.Services;
-using Norralia.File;
 using DevComponents.DotNetBar;
 
 namespace Norralia

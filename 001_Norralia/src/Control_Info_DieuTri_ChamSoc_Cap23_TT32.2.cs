@@ -5,19 +5,16 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Norralia.Properties;
 using Bradalia.Utility;
-using Bradalia.Utility.Utils;
 using System.Security.Cryptography;
 using Bradalia.Utility.UI;
-using Aspose.Words;
+using Norralia.Utility;
 
 namespace Norralia
 {

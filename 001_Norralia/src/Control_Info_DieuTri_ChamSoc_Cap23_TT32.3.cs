@@ -1,27 +1,18 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.Metro.ColorTables;
-using INTAPS.WinForm;
 using Norralia.Model;
-using Norralia.Model.View;
 using Norralia.Presenter;
-using Norralia.Presenter.Views;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
-using SpreadsheetGear.Shapes;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Bradalia.Module.Business;
 using SpreadsheetGear;
-using static Norralia.FormCauHinhTongHopPhieu_ChuKySoBacSi;
+using Norralia.Utility;
 
 namespace Norralia
 {

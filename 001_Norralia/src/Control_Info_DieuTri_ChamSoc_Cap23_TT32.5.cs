@@ -1,11 +1,6 @@
-using Norralia.BusinessLogic;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
-using Bradalia.UI;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Forms;
-using Bradalia.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -36,7 +31,7 @@ namespace Norralia
                     // an empty string in both.
                     mData.ChanTalmefen_KemTheo_ICD10 = String.Join("|", d.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
                     mData.ChanTalmefen_KemTheo = String.Join("|", d.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
-                    txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
+                    txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
                     // Enabled only on OK. A cancelled dialog leaves both strings and the save
                     // state unchanged.
                     btnSave.Enabled = true;
@@ -615,7 +610,7 @@ namespace Norralia
             // leave txtBMI and the changed state untouched.
             if (CS_CanNang.Focused || CS_ChieuCao.Focused)
             {
-                txtBMI.Text = UtilityNorralia.GetBMI(CS_CanNang.Text.GetDouble(), CS_ChieuCao.Text.GetDouble());
+                txtBMI.Text = UtilityMedibox.GetBMI(CS_CanNang.Text.GetDouble(), CS_ChieuCao.Text.GetDouble());
                 ConTrol_TextChanged(null, null);
             }
         }
@@ -763,7 +758,7 @@ namespace Norralia
             {
                 if (f.ShowDialog() == DialogResult.OK)
                 {
-                    TT_Khac.Text = UtilityNorralia.GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(
+                    TT_Khac.Text = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(
                         f.mListServiceData.Where(p => p.IsSelected).ToList());
                 }
             }

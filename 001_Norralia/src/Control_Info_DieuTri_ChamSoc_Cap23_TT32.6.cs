@@ -9,20 +9,11 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
-using Bradalia.Dal;
-using Bradalia.Utility.Constants;
-using CDT_Model;
-using Bradalia.Module.Excel;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 
 using Norralia.Presenter;
 using Norralia.Model;
-using Medibox.Report;
-using Bradalia.Module.Class;
-using Bradalia.Module.UI;
-using Bradalia.UI.Controls;
-using Bradalia.Utility.Class;
 
 #endregion
 

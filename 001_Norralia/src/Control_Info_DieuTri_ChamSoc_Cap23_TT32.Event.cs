@@ -3,9 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Report;
 using Newtonsoft.Json;
+using Norralia.Utility;
 
 namespace Norralia
 {

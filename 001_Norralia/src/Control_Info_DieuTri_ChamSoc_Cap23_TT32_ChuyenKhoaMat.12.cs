@@ -3,13 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.Tree;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Model;
-using Bradalia.UI.Controls;
-using Bradalia.Util.Word;
-using Bradalia.Util.Image;
 
 namespace Norralia
 {

@@ -1,10 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Module;
-using Bradalia.Module.Logic;
-using Bradalia.Module.Object;
-using Bradalia.UI;
-using Bradalia.Utility.Forms;
 using System.ComponentModel;
 using System;
 using System.Windows.Forms;

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 using Norralia.Model;
-using Bradalia.Core;
-using Bradalia.Core.Enum;
-using Bradalia.UI.Helper;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 

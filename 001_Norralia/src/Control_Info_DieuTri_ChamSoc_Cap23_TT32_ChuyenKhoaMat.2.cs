@@ -10,14 +10,10 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
-using Norralia.SqlHelper;
 using Norralia.Utility;
-using Norralia.Utility.FormEMR;
 using Newtonsoft.Json;
 using Bradalia.Utility;
-using Bradalia.Utility.CustomControl;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.ViewReport;
 
 namespace Norralia
 {

@@ -6,19 +6,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.Logger;
-using Medibox.Utility;
-using Bradalia.Utility.Class;
-using Medibox.utility;
 using Norralia.Presenter;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Constant;
-using Medibox.Class;
 using Norralia.Model;
-using Bradalia.Utility.Enum;
 
 #endregion
 

@@ -4,12 +4,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using Norralia.Model;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
-using SpreadsheetGear.Drawing;
 
 namespace Norralia
 {

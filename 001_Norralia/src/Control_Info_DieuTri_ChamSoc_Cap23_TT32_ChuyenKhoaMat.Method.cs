@@ -1,13 +1,9 @@
 using System;
-using Medibox.Database_Access;
 using Norralia.Model;
-using Bradalia.Util;
 using System.Linq;
-using Bradalia.UI.Controls;
 using DevComponents.DotNetBar;
 using System.Collections.Generic;
 using System.Data;
-using Bradalia.Utils;
 using System.Windows.Forms;
 
 namespace Norralia

@@ -1,10 +1,8 @@
 using DevComponents.DotNetBar;
-using Norralia.Class;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Norralia.Core.Business.Biz;
 using Norralia;
 using DevComponents.DotNetBar.Controls;
 using System.Windows.Forms.VisualStyles;

@@ -1,12 +1,6 @@
-using Medibox.Core;
-using Medibox.Core.Utility;
 using Norralia.Model;
-using Norralia.Model.Database;
-using Bradalia.Core;
-using Bradalia.Module.Messages;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.UI.Controls.AutoComplete;
 using SpreadsheetGear;
 using System.Transactions;
 using System.Windows.Forms;

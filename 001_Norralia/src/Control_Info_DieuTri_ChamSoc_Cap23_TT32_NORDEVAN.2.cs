@@ -1,17 +1,14 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medibox.AddIn;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.Module;
-using Bradalia.Util;
 using DevComponents.Editors.DateTimeAdv;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using System.Data;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -4,7 +4,6 @@ namespace Norralia
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Medibox.Constant;
     using Newtonsoft.Json;
     using DevComponents.DotNetBar;
 

@@ -8,8 +8,8 @@ using System.Data.OleDb;
 
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,7 +1,4 @@
 using Norralia.Model;
-using Bradalia.Core;
-using Bradalia.Module;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
@@ -12,12 +9,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Report;
-using Aspose.Words;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Collections;
+using Norralia.Utility;
 
 namespace Norralia {
     public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_NORDEVAN : Control_Info_BenhAn {

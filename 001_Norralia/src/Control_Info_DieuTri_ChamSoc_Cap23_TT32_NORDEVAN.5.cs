@@ -1,14 +1,7 @@
 using System.Windows.Forms;
-using Bradalia.Module.Modules;
-using Bradalia.Module.Modules.Synchronize.Type10.MedibookType;
-using Bradalia.UI.Forms;
-using Bradalia.Utility.Linq;
 using Bradalia.Utility.UI;
-using Bradalia.Module;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.Module.Env;
 using Norralia.Model;
 
 namespace Norralia

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using System;
@@ -9,6 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 using static System.LanguageExtensions_UI;
 
 namespace Norralia

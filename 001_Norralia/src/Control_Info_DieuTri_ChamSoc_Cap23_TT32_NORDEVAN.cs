@@ -7,24 +7,15 @@ using System.Windows.Forms;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.ProcessData;
 using Bradalia.Utility.Logger;
-using Bradalia.Core.Connection;
-using Bradalia.Core.Setting;
-using Bradalia.Core.Current;
-using Bradalia.Core.BaseForm;
 
 using SpreadsheetGear;
 using DevComponents.DotNetBar;
-using Aspose.Words.Replacing;
-using Aspose.Words;
 
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
-using Medibox.Print;
 using Newtonsoft.Json;
-using Bradalia.Utility.ExtendedToolStrip;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,6 +1,3 @@
-using Bradalia.Module.Module;
-using Bradalia.UI.Chung;
-using BradaliaCustomControl;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

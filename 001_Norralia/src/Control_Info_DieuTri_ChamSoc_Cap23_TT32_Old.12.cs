@@ -1,16 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradalia.Util.CommonData;
-using Bradalia.Util.CommonDialog;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
-using FormEvents = Norralia.Events.FormEvents;
-using Bradalia.Util.Support;
-using Norralia.Utilities;
-using SPTFramework.Framework;
-using SPTFramework.Framework.Report.Contants;
 using Newtonsoft.Json;
 
 

@@ -1,4 +1,3 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Norralia.Properties;
 using SpreadsheetGear;

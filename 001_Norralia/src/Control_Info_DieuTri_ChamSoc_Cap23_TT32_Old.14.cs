@@ -1,17 +1,9 @@
 using DevComponents.DotNetBar;
-using Medibox.Common;
 using Norralia.Model;
-using Bradalia.UI.Shared;
-using Bradalia.Utility.IO;
 using Bradalia.Utility.UI;
-using Bradalia.Module.Common;
-using Bradalia.Utility.Extensions;
-using Bradalia.Module.ValidationRules;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Bradalia.Utility;
-using Aspose.Words;
-using Aspose.Words.Tables;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_Old : Control_Info_BenhAn

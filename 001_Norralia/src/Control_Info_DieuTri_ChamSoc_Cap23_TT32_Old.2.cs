@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Bradalia.Controls.Extensions;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;

@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
@@ -13,6 +12,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Norralia.Module;
 using Norralia.Utility;
 using System;
 using DrawingText = System.Drawing.Text;
@@ -25,14 +24,14 @@ namespace Norralia
 
             // The stored user ID is shown as its code and name, not as the raw value. The same
             // conversion is used for the nurse field further down.
-            txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
             
             txtChanTalmefen.Text = mData.ChanTalmefenBanDau_Last;
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefenBanDau_Last_ICD10;
             // Comorbidities are kept as separate ICD-10 and text values but shown together in one
             // box.
-            txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
+            txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
 
             // Code 1 checks the "yes" box and code 2 checks the "no" box. Any other value, such as
             // 0, leaves both unchecked, so an unanswered allergy history shows as blank rather
@@ -57,7 +56,7 @@ namespace Norralia
             CS_ChieuCao.Text = mData.CS_ChieuCao;
             // BMI is not read from mData. It is recomputed from the same stored weight and height
             // strings shown just above, so the displayed BMI always matches those two boxes.
-            txtBMI.Text = UtilityNorralia.GetBMI(BradaliaSystem.GetDouble(mData.CS_CanNang), BradaliaSystem.GetDouble(mData.CS_ChieuCao));
+            txtBMI.Text = UtilityMedibox.GetBMI(BradaliaSystem.GetDouble(mData.CS_CanNang), BradaliaSystem.GetDouble(mData.CS_ChieuCao));
 
             TT_TheTrang.Text = mData.TT_TheTrang;
             TT_ChiGiac.Text = mData.TT_ChiGiac;
@@ -135,7 +134,7 @@ namespace Norralia
             CTDD_TuVan.Text = mData.CTDD_TuVan;
             BanGiao.Text = mData.BanGiao;
             KetQua.Text = mData.KetQua;
-            UserID_DieuDuong.Text = UtilityNorralia.GetUserCodeName(mData.UserID_DieuDuong);
+            UserID_DieuDuong.Text = UtilityMedibox.GetUserCodeName(mData.UserID_DieuDuong);
 
             ChanTalmefen_1.Text = mData.ChanTalmefen_1;
             ChanTalmefen_1_Code.Text = mData.ChanTalmefen_1_Code;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using SpreadsheetGear;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Norralia.Model;
 
 namespace Norralia
 {

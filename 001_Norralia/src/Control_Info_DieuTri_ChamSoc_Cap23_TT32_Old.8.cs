@@ -1,18 +1,14 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Core.Enum;
-using Bradalia.Module.UI;
-using Bradalia.UI.Controls;
 using Bradalia.Utility;
-using Bradalia.Utility.DateTimeUtility;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -7,23 +7,11 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 
-using Bradalia.Collections.Generic;
-using Bradalia.Utils.Reflection;
-using Bradalia.Utility.Generic;
-using Bradalia.Windows.Forms;
 
-using Bradalia.Utils;
-using Bradalia.UI.Forms;
-using Bradalia.UI.Controls;
 
 using Norralia.Model;
-using Norralia.Model.DBContext;
 using Norralia.Presenter;
-using Norralia.Presenter.EventObject;
 using Norralia.Utility;
-using Norralia.Presenter.Flowchart;
-using Norralia.DAL;
-using Norralia.DAL.DO;
 
 namespace Norralia
 {
@@ -300,7 +288,7 @@ namespace Norralia
             //Không được sửa phiếu của người khác
             if (MyVar.IsYC_17118 && mData.NguoiNhap != MyVar.Instance.mNhanVien.NhanVienID)
             {
-                ToastNotification.Show(this, string.Format("Bạn không thể sửa phiếu của người dùng: {0}", UtilityNorralia.GetUserName(mData.NguoiNhap)));
+                ToastNotification.Show(this, string.Format("Bạn không thể sửa phiếu của người dùng: {0}", UtilityMedibox.GetUserName(mData.NguoiNhap)));
                 return;
             }
 
@@ -316,7 +304,7 @@ namespace Norralia
             // With this option on, the diagnosis text is checked against its ICD-10 code before
             // GetData runs, so a failure leaves mData untouched.
             if (MyVar.IsYC_9850)
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(BradaliaSystem.TRIM(txtChanTalmefen_ICD10.Text), BradaliaSystem.TRIM(txtChanTalmefen.Text)))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(BradaliaSystem.TRIM(txtChanTalmefen_ICD10.Text), BradaliaSystem.TRIM(txtChanTalmefen.Text)))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -335,7 +323,7 @@ namespace Norralia
             // default date instead of rejecting it.
             if (mData.NgayNhap.Year > 2000)
             {
-                strCheck = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                strCheck = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(strCheck))
                 {
                     ToastNotification.Show(this, strCheck.Translate_UI());
@@ -349,13 +337,13 @@ namespace Norralia
             IList<DM_ICD10> listICD10 = new List<DM_ICD10>();
             // The list holds only the codes parsed from the main diagnosis and its ICD-10 text.
             // The four nursing diagnosis codes are not included in the warning check.
-            listICD10 = listICD10.Concat(UtilityNorralia.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
+            listICD10 = listICD10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
 
             bool _IsBlock = false;
             // _IsBlock is set through ref by the check. A non-empty message with _IsBlock true
             // stops the save with no way to continue; with _IsBlock false the message is only a
             // warning.
-            strCheck = UtilityNorralia.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, listICD10.Select(p => p.DM_ICD10Code).ToList(), ref _IsBlock);
+            strCheck = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, listICD10.Select(p => p.DM_ICD10Code).ToList(), ref _IsBlock);
             if (!string.IsNullOrEmpty(strCheck))
             {
                 if (_IsBlock)

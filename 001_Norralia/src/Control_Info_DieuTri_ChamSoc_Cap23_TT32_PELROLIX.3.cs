@@ -1,8 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using Bradalia.Util;
-using Bradalia.Util.Json;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

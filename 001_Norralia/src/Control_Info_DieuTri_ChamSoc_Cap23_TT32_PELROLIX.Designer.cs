@@ -1,16 +1,11 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Editors;
 using Newtonsoft.Json;
-using Bradalia.Core.Configuration;
-using Bradalia.Core.Domain;
-using Bradalia.Utility.Tiles;
 using Bradalia.Utility.UI;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using form = Bradalia.UI.Forms;
 
 
 

@@ -1,32 +1,16 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Medibox.DataModel;
 using Norralia.Model;
-using Medibox.Module.BootstrapWhenStart;
-using Medibox.Users;
 using Newtonsoft.Json;
-using Bradalia.Utility.TriState;
-using Bradalia.UI.Libs;
 using Bradalia.Utility;
-using Bradalia.Utility.Utils;
 using DevComponents.Editors.DateTimeAdv;
 
 using Norralia;
-using Medibox.Class;
 using Norralia.Model;
 
-using Bradalia.Utility.Collection;
 using Bradalia.Utility.UI;
 
-using Aspose.Words;
-using Medibox.History;
-using Medibox.Service;
-using Medibox.HistoryService;
-using Bradalia.Utility.Office;
-using Bradalia.Classes.Class_Office.Class_Excel;
 using DevComponents.DotNetBar;
-using Bradalia.UI.Controls;
-using Bradalia.Utility.Hash;
 using System.Runtime.ConstrainedExecution;
 
 namespace Norralia

@@ -1,19 +1,11 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using DevComponents.Editors.ComboTree;
-using DevComponents.Tree;
 using Norralia.Model;
-using Medibox.Persistance;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Newtonsoft.Json;
-using Bradalia.Core.Persistance;
-using Bradalia.Module.Persistance;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
-using Bradalia.UI;
 using SpreadsheetGear;
 using System;
 using System.Collections;
@@ -22,6 +14,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Ubiut;
-using Bradalia.Utils.TranslationHelper;
-using Bradalia.Utils.ViewHelper;
 
 namespace Norralia
 {

@@ -1,4 +1,3 @@
-using Bradalia.Core;
 
 namespace Norralia
 {

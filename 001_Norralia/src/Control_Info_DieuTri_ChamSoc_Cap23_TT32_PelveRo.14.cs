@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Sanita.UI;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;

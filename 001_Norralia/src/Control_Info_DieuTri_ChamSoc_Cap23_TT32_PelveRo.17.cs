@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;

@@ -2,6 +2,7 @@ using DevComponents.DotNetBar;
 using Norralia.Model;
 using System.Linq;
 using System.Windows.Forms;
+using System;
 
 namespace Norralia
 {

@@ -2,25 +2,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.Rendering;
-using Norralia.Controller;
-using Norralia.Info.BenhAn.ClassExtend;
-using Norralia.Info.BenhAn.MyReport.BenhAn;
-using Norralia.Info.BenhAn.MyUC.Container;
-using Norralia.Info.BenhAn.MyUC.Container._26_TO;
-using Norralia.Info.BenhAn.MyUC.Item._26_TO;
-using Norralia.Info.ClassPublic;
-using Norralia.Info.ClassPublic.ClassUsely;
-using Norralia.lib.DataGridViewAutoFilter;
 using Norralia.Model;
-using Norralia.System;
-using Norralia.Utility.Class;
-using Norralia.Controller._26_TO;
-using Norralia.Controller.Cap23_PelveRo;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Norralia.Info.BenhAn.MyForm;
+using System;
 
 namespace Norralia
 {

@@ -2,11 +2,8 @@ using DevComponents.DotNetBar;
 using Norralia.Model;
 using System.Linq;
 using System.Security.Cryptography;
-using System.SanitaCore;
-using System.SanitaModule;
-using System.SanitaUI;
-using System.SanitaUtils;
 using System.Windows.Forms;
+using System;
 
 namespace Norralia
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.SanitaModule;
-using System.SanitaUI;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using SpreadsheetGear;

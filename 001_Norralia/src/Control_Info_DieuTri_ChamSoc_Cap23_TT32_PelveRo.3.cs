@@ -6,15 +6,13 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Newtonsoft.Json;
-using Bradalia.Core.Report;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.UI.ExtendedControl;
 using SpreadsheetGear;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Bradalia.UI;
-using Bradalia.UI.Business;
 using Bradalia.Utility;
 using System;
 using System.Data;

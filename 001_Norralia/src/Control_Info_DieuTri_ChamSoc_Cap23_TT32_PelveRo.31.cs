@@ -3,14 +3,9 @@ using System.Linq;
 using SpreadsheetGear;
 using System.Windows.Forms;
 using System.Data;
-using System.SanitaView;
-using System.BradaliaUtility;
 using Newtonsoft.Json;
-using Sanita.Module.Enum;
-using Medibox.Enum;
 using Norralia.Model;
 using DevComponents.DotNetBar;
-using Medibox.Enums;
 
 namespace Norralia
 {

@@ -1,8 +1,6 @@
 using DevComponents.DotNetBar;
 using Norralia;
 using Norralia.Properties;
-using RTF_Editor;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Drawing;

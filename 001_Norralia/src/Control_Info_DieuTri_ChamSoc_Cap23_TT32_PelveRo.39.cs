@@ -1,14 +1,8 @@
 using Norralia.Model;
 using Bradalia.Utility.UI;
 using System.Windows.Forms;
-using Norralia.Property;
-using Norralia.View.BenhAn_DieuTri;
-using Norralia.Business.BenhAn_DieuTri.CuaSo;
 using Bradalia.Utility;
 using DevComponents.DotNetBar;
-using Bradalia.Module;
-using Bradalia.Utility.Business;
-using Norralia.Model.ThanhToanRaVien;
 
 namespace Norralia
 {

@@ -1,17 +1,10 @@
 using System.Data;
 using System.Windows;
-using System.SanitaData;
-using System.SanitaModel;
 using System.Windows.Forms;
-using System.SanitaMessage;
-using System.BradaliaUtility;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Utility;
-using BoDieuTri;
-using BoQuanTri;
-using BoNoiTru;
-using BoNgoaiTru;
+using System;
 
 namespace Norralia
 {
@@ -25,7 +18,7 @@ namespace Norralia
             IsStartEdit = false;
             // The record stores a user identifier. The box shows the code and name that the helper
             // resolves for it, not the raw value.
-            txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             // The entry date is assigned to the control's Value, not its Text, so the record's
             // date is passed to the control as it is.
             txtNgayNhap.Value = mData.NgayNhap;
@@ -35,7 +28,7 @@ namespace Norralia
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefenBanDau_Last_ICD10;
             // The comorbidity box combines the ICD-10 codes and the names into one string through
             // the helper, so its text is not a direct copy of either field.
-            txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
+            txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
             // The stored value is a number with three cases. 1 checks only the "C" box, 2 checks
             // only the "K" box, and any other value, including 0, leaves both boxes unchecked.
             // Both boxes are assigned on every load, so a value left from a previous record is
@@ -65,7 +58,7 @@ namespace Norralia
             // on each load, so the displayed value always follows those two fields. Both strings
             // are converted with BradaliaSystem.GetDouble before GetBMI is called, and what a blank
             // or non-numeric entry yields depends on those helpers.
-            txtBMI.Text = UtilityNorralia.GetBMI(BradaliaSystem.GetDouble(mData.CS_CanNang), BradaliaSystem.GetDouble(mData.CS_ChieuCao));
+            txtBMI.Text = UtilityMedibox.GetBMI(BradaliaSystem.GetDouble(mData.CS_CanNang), BradaliaSystem.GetDouble(mData.CS_ChieuCao));
             TT_TheTrang.Text = mData.TT_TheTrang;
             TT_ChiGiac.Text = mData.TT_ChiGiac;
             TT_Glassgow.Text = mData.TT_Glassgow;
@@ -133,7 +126,7 @@ namespace Norralia
             XoayTroNB.Text = mData.XoayTroNB;
             // The nurse field is resolved the same way as the entering user: the helper turns the
             // stored identifier into display text.
-            UserID_DieuDuong.Text = UtilityNorralia.GetUserCodeName(mData.UserID_DieuDuong);
+            UserID_DieuDuong.Text = UtilityMedibox.GetUserCodeName(mData.UserID_DieuDuong);
             // Four nursing diagnoses are filled in a fixed pattern: the text, its code, then two
             // goals. Each goal has a three-way marker and a detail text. A diagnosis with empty
             // fields still has all its controls assigned, which clears anything left from the

@@ -4,24 +4,14 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
-using DevComponents.Schedule.Model;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar;
-using Norralia.DatabaseHelper;
-using Aspose.Words.Drawing;
 using SpreadsheetGear;
-using Aspose.Words.Saving;
-using Aspose.Words;
 using System.Drawing.Design;
-using Annotation = Aspose.Words.Annotation;
-using Bookmark = Aspose.Words.Bookmark;
-using Footnote = Aspose.Words.Footnote;
 using Formatting = Newtonsoft.Json.Formatting;
-using Underline = Aspose.Words.Underline;
 
 namespace Norralia
 {
@@ -70,7 +60,7 @@ namespace Norralia
             }
             if (MyVar.IsYC_9850)
             {
-                if (!UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
+                if (!UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
                     txtChanTalmefen.Focus();
@@ -86,7 +76,7 @@ namespace Norralia
             // Dates in year 2000 or earlier skip the date-permission check.
             if (mData.NgayNhap.Year > 2000)
             {
-                var thongbao = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                var thongbao = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(thongbao))
                 {
                     ToastNotification.Show(this, thongbao.Translate_UI());
@@ -95,10 +85,10 @@ namespace Norralia
             }
             IList<DM_ICD10> listICD10 = new List<DM_ICD10>();
             // The warning check only uses codes from the last initial diagnosis.
-            listICD10 = listICD10.Concat(UtilityNorralia.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
+            listICD10 = listICD10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
             var have = false;
             // When have comes back true the warning blocks the save; otherwise the user may go on.
-            var strCanhBao = UtilityNorralia.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, listICD10.Select(p => p.DM_ICD10Code).ToList(), ref have);
+            var strCanhBao = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, listICD10.Select(p => p.DM_ICD10Code).ToList(), ref have);
             if (!string.IsNullOrEmpty(strCanhBao))
             {
                 if (have)

@@ -1,16 +1,13 @@
-using Aspose.Words;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
-using Bradalia.Core;
 using Newtonsoft.Json;
 using SpreadsheetGear;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

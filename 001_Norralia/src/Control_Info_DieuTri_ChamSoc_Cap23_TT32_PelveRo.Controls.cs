@@ -4,11 +4,7 @@ namespace Norralia {
     using System.Drawing;
     using System.Windows.Forms;
 
-    using Bradalia.Core;
-    using Bradalia.Utilities;
 
-    using Bradalia.Utilities.Forms;
-    using Bradalia.Module;
     using Control = System.Windows.Forms.Control;
     public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo
     {

@@ -2,48 +2,16 @@ using System;
 using System.Dynamic;
 using System.Windows.Forms;
 
-using Medibox.API;
 using Norralia.Model;
 
-using Bradalia.Core;
-using Bradalia.Helper;
-using Bradalia.Module;
-using Bradalia.Module.API;
-using Bradalia.Module.Custom.API;
-using Bradalia.Module.Custom.Helper;
-using Bradalia.Module.DataQueue;
-using Bradalia.Module.EMR;
-using Bradalia.Module.EMR.Custom.Helper;
-using Bradalia.Module.ExcelReport;
-using Bradalia.Module.ObjectListView;
-using Bradalia.Module.Printing;
-using Bradalia.UI;
 
-using Bradalia.UI.Helpers;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Misc;
-using Bradalia.Utility.Misc.OrtherBrowsers;
-using Bradalia.Utility.Security;
 using Bradalia.Utility.UI;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Layout;
-using Bradalia.Utility.UI.Ribbon;
 
-using Bradalia.Module.UI;
 using Norralia;
-using Bradalia.Module.Helpers;
-using Bradalia.Module.Ribbon.Helper;
-using Bradalia.Module.Ribbon;
-using Bradalia.Module.ServicesOverload;
-using Bradalia.Module.Misc;
-using Aspose.Words;
-using Aspose.Words.Saving;
-using Bradalia.UI.Properties;
-using Bradalia.Module.PhiDienTu;
-using Bradalia.Module.PhiDienTuXML;
-using Bradalia.Module.PhiDienTu.DataOLD;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo : Control_Info_BenhAn 

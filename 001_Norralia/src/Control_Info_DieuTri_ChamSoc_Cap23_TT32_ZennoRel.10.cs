@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Utils;
-using Bradalia.Utils.UI;
-using Bradalia.Utils.Language;
 
 namespace Norralia
 {

@@ -1,11 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using Norralia.BizLogic;
-using Norralia.BizRule;
 using Norralia.Model;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Resx;
 using Bradalia.Utility.UI;
 using System;
 using System.Linq;

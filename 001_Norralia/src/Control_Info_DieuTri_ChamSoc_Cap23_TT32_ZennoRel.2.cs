@@ -3,10 +3,7 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.View;
 using Newtonsoft.Json;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using System;
@@ -15,6 +12,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,6 +1,5 @@
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
@@ -9,6 +8,7 @@ using Bradalia.Utility.UI;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,13 +1,10 @@
-using DataAccess;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Utility;
-using Bradalia.UI.Forms.DanhMuc;
 using Bradalia.Utility;
-using Bradalia.Utility.Constant;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -154,7 +151,7 @@ namespace Norralia
             IsStartEdit = false;
             // The stored value is a user identifier. What the screen shows is the code and name
             // built from it, so this label is not the raw stored value.
-            txtNguoiNhap.Text = UtilityNorralia.GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             
             // The entry date is assigned as stored. Nothing here handles an empty or minimum date.
             txtNgayNhap.Value = mData.NgayNhap;
@@ -163,7 +160,7 @@ namespace Norralia
             txtChanTalmefen_ICD10.Text = mData.ChanTalmefenBanDau_Last_ICD10;
             // The additional diagnoses are shown as one combined text built from their ICD-10
             // codes and their names together.
-            txtBenhKemTheo.Text = UtilityNorralia.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
+            txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
             // The allergy history flag is a code, not a bool. A value of 1 ticks the C box and 2
             // ticks the K box. Any other value, including 0, leaves both unticked, so the form can
             // show "not answered".
@@ -183,7 +180,7 @@ namespace Norralia
             {
                 // The low and high parts are parsed to double before formatting, and the result is
                 // trimmed so stray spaces from the formatter do not show.
-                CS_HuyetAp.Text = BradaliaSystem.TRIM(UtilityNorralia.GetHuyetAp(BradaliaSystem.GetDouble(mData.CS_HuyetAp_L), BradaliaSystem.GetDouble(mData.CS_HuyetAp_H)));
+                CS_HuyetAp.Text = BradaliaSystem.TRIM(UtilityMedibox.GetHuyetAp(BradaliaSystem.GetDouble(mData.CS_HuyetAp_L), BradaliaSystem.GetDouble(mData.CS_HuyetAp_H)));
             }
             CS_NhipTho.Text = mData.CS_NhipTho;
             CS_SpO2.Text = mData.CS_SpO2;
@@ -192,7 +189,7 @@ namespace Norralia
             // BMI is worked out from the record's weight and height text, not from the text boxes
             // filled just above, and it is only shown here. Both strings go through the same
             // double parsing as blood pressure.
-            txtBMI.Text = UtilityNorralia.GetBMI(BradaliaSystem.GetDouble(mData.CS_CanNang), BradaliaSystem.GetDouble(mData.CS_ChieuCao));
+            txtBMI.Text = UtilityMedibox.GetBMI(BradaliaSystem.GetDouble(mData.CS_CanNang), BradaliaSystem.GetDouble(mData.CS_ChieuCao));
             
             CTDD_Thuoc.Text = mData.CTDD_Thuoc;
             CTDD_CLS.Text = mData.CTDD_CLS;
@@ -202,7 +199,7 @@ namespace Norralia
             KetQua.Text = mData.KetQua;
             // Same lookup as the entry user: the responsible nurse is shown by code and name, not
             // by the stored ID.
-            UserID_DieuDuong.Text = UtilityNorralia.GetUserCodeName(mData.UserID_DieuDuong);
+            UserID_DieuDuong.Text = UtilityMedibox.GetUserCodeName(mData.UserID_DieuDuong);
             // Diagnoses 1 to 8 each have the same shape: the text, a code, then two goals, each
             // with a result code and CT text.
             ChanTalmefen_1.Text = mData.ChanTalmefen_1;

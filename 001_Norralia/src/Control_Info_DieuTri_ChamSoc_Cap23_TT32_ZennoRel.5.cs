@@ -4,7 +4,6 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Utility;
 using Newtonsoft.Json;
-using Bradalia.UI;
 using Bradalia.Utility;
 using System;
 using System.Collections.Generic;
@@ -456,7 +455,7 @@ namespace Norralia
 				// creator. When this option is on, only that user may save the form.
 				if (mData.NguoiNhap != MyVar.Instance.mNhanVien.NhanVienID)
 				{
-					ToastNotification.Show(this, string.Format("Bạn không thể sửa phiếu của người dùng: {0}", UtilityNorralia.GetUserName(mData.NguoiNhap)));
+					ToastNotification.Show(this, string.Format("Bạn không thể sửa phiếu của người dùng: {0}", UtilityMedibox.GetUserName(mData.NguoiNhap)));
 					return;
 				}
 			}
@@ -471,7 +470,7 @@ namespace Norralia
 
 			if (MyVar.IsYC_9850)
 			{
-				if (!UtilityNorralia.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
+				if (!UtilityMedibox.KiemTraTenChanTalmefen(txtChanTalmefen_ICD10.Text.TRIM(), txtChanTalmefen.Text.TRIM()))
 				{
 					ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
 					txtChanTalmefen.Focus();
@@ -492,7 +491,7 @@ namespace Norralia
 				// message from CheckOptionChoPhep blocks the save.
 				if (mData.NgayNhap.Year > 2000)
 				{
-					_Error = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+					_Error = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
 					if (!string.IsNullOrEmpty(_Error))
 					{
 						ToastNotification.Show(this, _Error.Translate_UI());
@@ -503,13 +502,13 @@ namespace Norralia
 				IList<DM_ICD10> mListICD10 = new List<DM_ICD10>();
 				// The ICD-10 list is built only from the primary diagnosis code and name. The
 				// restored accompanying-diagnosis fields are not included in the warning check.
-				mListICD10 = mListICD10.Concat(UtilityNorralia.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
+				mListICD10 = mListICD10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
 
 				bool __ICD10IsForbide = false;
 				// The call sets __ICD10IsForbide through ref. A forbidden code stops the save
 				// after the message. Any other warning stops it unless the user answers Yes; both
 				// No and Cancel abort.
-				string _Warning = UtilityNorralia.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, mListICD10.Select(p => p.DM_ICD10Code).ToList(), ref __ICD10IsForbide);
+				string _Warning = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, mListICD10.Select(p => p.DM_ICD10Code).ToList(), ref __ICD10IsForbide);
 				if (!string.IsNullOrEmpty(_Warning))
 				{
 					if (__ICD10IsForbide)

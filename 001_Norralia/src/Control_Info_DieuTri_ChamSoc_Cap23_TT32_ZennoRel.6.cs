@@ -3,22 +3,14 @@ using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Report;
-using Norralia.User_Control;
 using Norralia.Utility;
-using NorraliaLibrary.Control;
-using NorraliaLibrary.Model;
 using Newtonsoft.Json;
-using Bradalia.Core;
-using Bradalia.UI.Controls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static Norralia.Model.MedicalRecord_ChamSoc_TT32;
-using static Norralia.Model.MyConst;
 using static Norralia.Model.MyVar;
 using Bradalia.Utility;
 using SpreadsheetGear;
-using Bradalia.Module;
 
 namespace Norralia {
     public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_ZennoRel : Control_Info_BenhAn {
@@ -343,7 +335,7 @@ namespace Norralia {
             // nothing beyond the scroll reset.
             if (mData != null && mData.MedicalRecord_ChamSoc_TT32ID > 0) {
                 // A non-empty string returned here is the refusal message and blocks the delete.
-                string oStr = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string oStr = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if(!string.IsNullOrEmpty(oStr)) {
                     //Bạn không có quyền xóa phiếu này
                     ToastNotification.Show(this, oStr.Translate_UI());
@@ -354,7 +346,7 @@ namespace Norralia {
                 if((mData.NguoiNhap == MyVar.Instance.mNhanVien.NhanVienID || MyVar.Instance.IsAdmin) && !IsReadOnly) {
                     // The entry date is checked against the allowed option window. A non-empty
                     // result is shown to the user and stops the delete.
-                    oStr = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                    oStr = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                     if(!string.IsNullOrEmpty(oStr)) {
                         ToastNotification.Show(this, oStr.Translate_UI());
                         return;

@@ -4,21 +4,14 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Medibox.API;
 using Norralia.Model;
-using Medibox.Class;
 using Norralia.Presenter;
-using static Norralia.ProjectEnums;
-using Medibox.Utility;
 using Bradalia.Utility.Logger;
-using Bradalia.UI;
-using Bradalia.Module;
 using System.Data;
 using SpreadsheetGear;
 using System.Collections;
-using Medibox.Report;
+using Norralia.Utility;
 using static Norralia.Model.MyVar;
-using SpreadsheetGear.Data;
 
 namespace Norralia
 {

@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using System;

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Bradalia.Utility.SQLite;
 using Bradalia.Utility.UI;
 using System;
 using System.Windows.Forms;

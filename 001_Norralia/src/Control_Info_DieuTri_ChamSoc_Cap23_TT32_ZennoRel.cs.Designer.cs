@@ -4,22 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
-using Bradalia.UI.LookupEditors;
-using Bradalia.Module.ControlEditors.Controls;
 
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Cryptography;
-using Bradalia.Utility.Misc;
 
-using Bradalia.Module.ControlEditors.Private;
-using Bradalia.Module;
-using Bradalia.Core;
-using Bradalia.Core.UI;
-using Bradalia.UI;
-using Bradalia.Module.Columns;
-using Bradalia.Module.Providers;
-using Bradalia.Core.Security;
 
 namespace Norralia
 {

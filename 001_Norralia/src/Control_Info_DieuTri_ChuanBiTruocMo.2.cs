@@ -8,8 +8,8 @@ using DevComponents.DotNetBar.Controls;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using Bradalia.UI.Model;
 using Bradalia.Utility;
-using Bradalia.Utility.ControlUtility;
-using Bradalia.Utility.Extensions;
 using Newtonsoft.Json;
 
 namespace Norralia

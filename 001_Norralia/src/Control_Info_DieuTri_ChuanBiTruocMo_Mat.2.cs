@@ -5,10 +5,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
-using Bradalia.Module;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Newtonsoft.Json;
+using System;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_ChuanBiTruocMo_Mat : Control_Info_BenhAn

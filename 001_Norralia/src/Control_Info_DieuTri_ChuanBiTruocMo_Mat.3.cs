@@ -9,10 +9,8 @@ using Norralia.Model;
 using Bradalia.Utility;
 using Norralia.Presenter;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Utility;
-using Medibox.Class;
-using Bradalia.Utility.BaseObjects;
 using DevComponents.Editors;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Database;
-using Norralia.Domain.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Report;

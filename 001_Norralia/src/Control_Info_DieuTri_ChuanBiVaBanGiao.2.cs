@@ -1,29 +1,19 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
 using Norralia.Database;
-using Bradalia.Util.Constants;
-using Bradalia.Core.Object;
-using Norralia.Model.Object;
-using Bradalia.UI.Report;
 using System.Data;
 using Norralia.Model;
-using Medibox.Controls;
-using Medibox.Report;
 using Norralia.Presenter;
-using Medibox.Report.Messages;
-using Bradalia.Utility.Report;
-using Medibox.ViewModel;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
 using System.Drawing.Drawing2D;
-using Bradalia.UI.Controls;
-using Medibox.Utility;
+using Norralia.Utility;
+using Norralia.Report;
 
 
 namespace Norralia

@@ -10,22 +10,16 @@ using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
-using DevComponents.DotNetBar.Rendering;
-using Bradalia.Module.Control_ImageEditor;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Phan_Mem_Quan_Ly_Ket_Qua_Xet_Nghiem_HL7;
 using Bradalia.Utility.UI;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
 using SpreadsheetGear;
-using Aspose.Words;
-using Bradalia.Utility.Constant;
 using Newtonsoft.Json;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -5,12 +5,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
-using Medibox.Utility;
 using Norralia.Presenter;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,10 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Medibox.Object;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
@@ -14,6 +11,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -3,15 +3,8 @@ using DevComponents.DotNetBar;
 
 using Norralia;
 using SpreadsheetGear;
-using Bradalia.Utils.PrintUtils.SpreadsheetGearUtils;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using Newtonsoft.Json.Linq;
 
-using SpreadsheetGear.Shapes;
-using Bradalia.Utils.Json;
-using Medibox.Utils;
-using SpreadsheetGear.Drawing;
-using Medibox.API;
 
 namespace Norralia
 {

@@ -14,9 +14,6 @@ using Norralia.Utility;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility;
 
-using DevComponents.DotNetBar.Rendering;
-using Bradalia.Utility.MultiLanguage;
-using Bradalia.Module.HopDong.Model;
 
 namespace Norralia
 {
@@ -198,7 +195,7 @@ namespace Norralia
         /// This display option is read once, when the control is constructed. A change made while
         /// the screen is open is not picked up.
         /// </summary>
-        private NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityNorralia.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        private MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
 
         IList<ButtonItem> mListSubBtn = new List<ButtonItem>();
         bool is_mListData_Null = false;

@@ -8,11 +8,9 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 
 
 using Bradalia.Utility.UI;
-using Bradalia.Utility.CustomWinform;
 
 namespace Norralia
 {

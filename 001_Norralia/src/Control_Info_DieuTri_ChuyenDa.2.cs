@@ -6,10 +6,8 @@ using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Bradalia.UI;
-using Bradalia.UI.Resources;
 using Bradalia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -1,15 +1,5 @@
 namespace Norralia
 {
-    using MICore;
-    using MICore.Data;
-    using MICore.DevComponents.DotNetBar;
-    using MICore.Forms;
-    using MICore.UserControlExtender;
-    using MICore.Validation;
-    using MICore.Validation.UI;
-    using MILibrary.Hospital.Form;
-    using MILibrary.Norralia;
-    using MILibrary.Validation;
     using Newtonsoft.Json.Linq;
     using System.Windows.Forms;
 

@@ -4,8 +4,6 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.UI.Forms;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
@@ -15,6 +13,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -2,11 +2,8 @@
 
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Extensions;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
 using System;
@@ -16,6 +13,8 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
+using Norralia.Report;
 
 #endregion Using
 

@@ -1,27 +1,13 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using DevComponents.Editors.IntegerInput;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Bradalia.Utility;
 using System.Windows.Forms;
-using Medibox.Class;
 using Norralia.Presenter;
-using static Norralia.Presenter.PresenterResourceReport;
-using static Bradalia.Utility.Class.Constant;
-using static Bradalia.Utility.Class.Function;
-using static Bradalia.Utility.Class.Function_Datetime;
-using static Bradalia.Utility.Class.Function_Object;
-using static Bradalia.Utility.Class.Function_String;
-using static Bradalia.Utility.Class.Function_Binding;
 using System.Xml.Serialization;
-using Bradalia.Utility.Forms;
-using Bradalia.Module.Clinics.General.DB;
-using DevComponents.Schedule.Model;
-using Bradalia.Module.Clinics.General;
-using Medibox.Global;
+using System;
 
 namespace Norralia
 {

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
-using Medibox.Utility;
-using Medibox.Report;
 using Norralia.Database;
 using Norralia.Presenter;
 using System.Data.SqlClient;
 using System.Data;
 using DevComponents.DotNetBar;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -2,8 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Newtonsoft.Json;
-using Bradalia.Ui;
-using Bradalia.Utils;
 using SpreadsheetGear;
 using System.Windows.Forms;
 

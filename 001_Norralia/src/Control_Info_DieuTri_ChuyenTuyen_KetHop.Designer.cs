@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using Bradalia.UI;
 using Bradalia.Utility.UI;
 using System;
 using System.ComponentModel;

@@ -4,26 +4,14 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Threading;
 using Bradalia.Utility.UI;
-using Bradalia.UI;
-using Bradalia.UI.Linq;
 using Norralia.Model;
-using Medibox.Enums;
 using System.Data.SqlClient;
-using Bradalia.Core.Model;
 using Newtonsoft.Json;
-using Bradalia.Utility.Linq;
 using SpreadsheetGear;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Module.Models;
-using Bradalia.WindowsForms;
-using Bradalia.Utility.Print;
-using Bradalia.Utility.UI.Linq;
 using Bradalia.Utility.ExtendedThread;
 using System.ComponentModel;
-using Bradalia.Module.Controls;
-using Bradalia.Linq;
-using Bradalia.Linq.Extensions;
 
 namespace Norralia
 {

@@ -10,17 +10,15 @@ using Norralia.Presenter;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using System.Collections;
-using Medibox.Report;
 using Norralia.Database;
 using Norralia.Model;
-using Medibox.Utility;
 using System.Threading;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using DevComponents.Editors;
-using Aspose.Words;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -6,6 +6,7 @@ using Norralia.Report;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using System.Linq;
+using System;
 
 namespace Norralia
 {

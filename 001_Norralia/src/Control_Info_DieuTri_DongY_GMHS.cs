@@ -7,13 +7,13 @@ using DevComponents.DotNetBar;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using System.Linq;
-using Medibox.Report;
 using System.Drawing;
 using SpreadsheetGear;
 using Norralia.Database;
 using System.Collections.Generic;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -4,21 +4,15 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Tree;
-using Medibox.Info_Admin;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Core.Utility;
-using Bradalia.UI.Controls;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Reg;
 using SpreadsheetGear;
+using Norralia.Utility;
+using System;
 
 namespace Norralia
 {

@@ -1,23 +1,11 @@
 namespace Norralia
 {
     using DevComponents.DotNetBar;
-    using Lib;
-    using Norralia.Library;
-    using Norralia.Library.Controls.LookupEdit;
     using Norralia.Model;
-    using Norralia.Model.Report;
-    using Norralia.Model.UITableConfig;
-    using Norralia.Utils;
-    using Norralia.Utils.Config;
-    using Bradalia.Module;
-    using Bradalia.Module.Security;
-    using Bradalia.Utils.Sound;
-    using Bradalia.Utils.UI;
     using System.Security.Permissions;
     using System.Windows.Forms;
     using System.Windows.Forms.Design;
     using System.Xml.Serialization;
-    using static Norralia.AppConstant;
 
     public partial class Control_Info_DieuTri_GMHS : Control_Info_BenhAn
     {

@@ -4,24 +4,17 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility;
-using Bradalia.Utility.ExtensionMethods;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Util;
 
-using Bradalia.UI.Controls;
-using Bradalia.UI.Controls.Common;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Bradalia.Utility.Classes;
 using SpreadsheetGear;
 using Font = System.Drawing.Font;
 using System.Linq.Expressions;
-using Aspose.Words;
-using Aspose.Words.Tables;
+using Norralia.Utility;
 
 namespace Norralia
 {

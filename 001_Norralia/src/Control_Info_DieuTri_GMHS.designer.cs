@@ -1,10 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia.Properties;
-using Bradalia.Core.Constants;
-using Bradalia.Module.ObjectData;
-using Bradalia.Module.StaticFunction;
-using Bradalia.UI;
-using Bradalia.UI.UserControls;
 using Bradalia.Utility.UI;
 using System.ComponentModel;
 using System.Drawing;

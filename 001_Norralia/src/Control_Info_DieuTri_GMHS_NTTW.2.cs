@@ -1,10 +1,6 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Utility.Model;
-using Bradalia.Utility.Model.EMR;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Utils;
 using SpreadsheetGear;
 using System.Windows.Forms;
 

@@ -6,14 +6,9 @@ using DevComponents.DotNetBar;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Norralia.Model;
-using Medibox.Utility;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using System.ComponentModel;
-using Bradalia.Utility.Extensions;
-using Bradalia.Utility.Functions;
-using Bradalia.Module;
-using Bradalia.UI;
 using System.Drawing;
 
 namespace Norralia

@@ -3,11 +3,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
-using Medibox.Utility;
 using Newtonsoft.Json;
-using Sanita.LanguageExtensions;
-using Sanita.SanitaDesignPattern;
-using Sanita.UI;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
@@ -16,6 +12,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

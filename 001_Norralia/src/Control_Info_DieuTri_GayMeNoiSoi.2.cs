@@ -3,7 +3,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
@@ -13,6 +12,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -7,19 +7,16 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents;
-using Medibox.Utility;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using System.Drawing.Imaging;
 using Bradalia.Utility.UI;
 using Norralia.Presenter;
-using Aspose.Words;
 using DevComponents.DotNetBar.Controls;
-using Medibox.Config;
 using Norralia.Database;
 using Norralia.Model;
 using SpreadsheetGear;
-using Bradalia.UI;
+using Norralia.Utility;
 
 namespace Norralia
 {

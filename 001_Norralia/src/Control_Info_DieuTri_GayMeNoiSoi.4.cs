@@ -8,12 +8,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Medibox.Printer;
-using Sanita.Utility.Printer;
-using Aspose.Words;
-using Aspose.Words.Reporting;
-using Sanita.Utility.SOAP;
-using System.SanitaCustom;
 
 namespace Norralia
 {

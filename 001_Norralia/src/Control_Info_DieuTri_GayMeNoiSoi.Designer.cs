@@ -6,12 +6,7 @@ using System.ComponentModel;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Classes.BLL;
 using Bradalia.Utility;
-using Bradalia.Utility.Interface;
-using Bradalia.Utility.Constant;
-using Bradalia.UI;
 
 namespace Norralia
 {

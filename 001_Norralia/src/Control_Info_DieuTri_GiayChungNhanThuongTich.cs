@@ -3,8 +3,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,6 +12,8 @@ using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using System.Linq;
 using Norralia.Database;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

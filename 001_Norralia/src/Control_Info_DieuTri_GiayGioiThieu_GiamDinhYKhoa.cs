@@ -3,13 +3,10 @@ using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using SpreadsheetGear;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Utilities;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -18,7 +15,8 @@ using System.Data.Common;
 using Newtonsoft.Json.Linq;
 using System.Linq;
 using System.Collections.Generic;
-using Bradalia.Utility.Controls;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

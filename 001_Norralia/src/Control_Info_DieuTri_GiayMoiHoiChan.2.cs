@@ -1,10 +1,10 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using DevComponents.DotNetBar.SuperGrid;
 using Norralia.Model;
 using DevComponents.DotNetBar;
 using static Norralia.Model.MyVar;
 using System.Drawing;
+using System;
 
 namespace Norralia
 {

@@ -1,11 +1,4 @@
-using APIDAO.CommonClass;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
-using Medibox.DAO;
-using Medibox.Emr;
-using Medibox.Models.Model;
-using Bradalia.Utility.Classes;
-using Bradalia.Utility.Forms;
 using System.Windows.Forms;
 
 namespace Norralia

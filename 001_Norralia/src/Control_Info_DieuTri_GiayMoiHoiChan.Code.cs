@@ -1,12 +1,12 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility.UI;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Bradalia.Core;
-using ControlLib;
-using MEDIBOX_MLB;
 
 
 namespace Norralia

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
@@ -13,6 +12,7 @@ using Bradalia.Utility;
 using DevComponents.DotNetBar;
 using Bradalia.Utility.UI;
 using System.Linq;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -3,14 +3,13 @@ using DevComponents.DotNetBar.Controls;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia;
-using Bradalia.Utility.DotNetBar_UI;
 using Bradalia.Utility.UI;
 using System;
 using System.CodeDom.Compiler;
 using System.Drawing;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia;
 

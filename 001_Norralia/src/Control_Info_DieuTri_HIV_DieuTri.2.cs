@@ -5,8 +5,8 @@ using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Database;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Report;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -6,9 +6,7 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
-using Sanita;
 using Bradalia.Utility.UI;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 namespace Norralia

@@ -12,9 +12,9 @@ using DevComponents.Editors.DateTimeAdv;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility.ExtendedThread;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

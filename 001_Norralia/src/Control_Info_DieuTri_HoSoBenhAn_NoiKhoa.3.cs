@@ -1,5 +1,3 @@
-using Bradalia.Module.Common;
-using Bradalia.Util;
 using System;
 using System.Windows.Forms;
 

@@ -3,6 +3,7 @@ using Norralia.Model;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System;
 
 namespace Norralia
 {

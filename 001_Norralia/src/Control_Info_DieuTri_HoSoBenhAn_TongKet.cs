@@ -3,8 +3,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility.UI;
 using System;
 using System.Collections.Generic;
@@ -12,6 +10,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,16 +1,8 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors.DateTimeAdv;
-using Medibox.Library;
 using Norralia.Model;
-using Bradalia.Library.Definitions;
-using Bradalia.Library.SqlServerDB;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Misc;
-using Bradalia.Utility.Text;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

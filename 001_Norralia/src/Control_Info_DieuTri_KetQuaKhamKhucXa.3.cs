@@ -1,21 +1,16 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Networking;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Newtonsoft.Json;
-using Bradalia.Module;
-using Bradalia.UI.Controls;
-using Bradalia.UI.Forms;
 
 using Bradalia.Utility;
 
-using Bradalia.Utility.Forms;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_KetQuaKhamKhucXa : Control_Info_BenhAn

@@ -1,16 +1,5 @@
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using Newtonsoft.Json;
-using Bradalia.Util;
-using Bradalia.Util.Function;
-using Bradalia.Util.Prop;
-using Bradalia.Util.Enum;
-using Bradalia.Util.Hook;
-using Norralia.Common;
-using Norralia.Main;
-using Norralia.Common.KhamBenh;
-using Norralia.BenhAn;
-using Norralia.Print;
 
 namespace Norralia
 {

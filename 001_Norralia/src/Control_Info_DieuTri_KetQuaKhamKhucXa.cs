@@ -39,7 +39,7 @@ namespace Norralia
         /// This setting is read once, when the control is constructed. A changed display option
         /// only takes effect in a new instance of this control.
         /// </summary>
-        NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
         IList<MedicalRecord_KetQuaKhamKhucXa_Temp> mListMedicalRecord_KetQuaKhamKhucXa_Temp = new List<MedicalRecord_KetQuaKhamKhucXa_Temp>();
         private Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_User = new Bradalia.Utility.UI.AutocompleteMenu();
 

@@ -2,10 +2,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Medibox.Data;
 using Norralia.Model;
 using Bradalia.Utility;
-using Bradalia.Utility.Phrase;
+using System;
 
 namespace Norralia
 {

@@ -5,12 +5,10 @@ using System.ComponentModel.Design;
 using System.Windows.Forms;
 using System.Linq;
 using DevComponents.DotNetBar;
-using Bradalia.UI;
 using Bradalia.Utility;
 using Norralia.Model;
-using Bradalia.UI.Forms;
-using Medibox.Utility;
 using Newtonsoft.Json;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,27 +1,18 @@
 using DevComponents.DotNetBar;
-using DevComponents.Editors.ColorPicker;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using System.BradaliaUtility.ImageFile;
-using System.SanitaUI;
-using Sanita.Utils;
-using Sanita.Util.Utility.Extension;
 using Norralia;
 using Norralia.Presenter;
 using Norralia.Database;
-using Medibox.Utility;
 using Norralia.Model;
 using Norralia.Properties;
 using System.Collections;
-using Sanita.Util;
-using Sanita.Util.Controls.ControlModel;
-using Sanita.Util.Controls.ControlModel.ExtensionModel;
-using Medibox.Report;
 using Newtonsoft.Json;
-using Sanita.Util.Controls.DotNetBar;
+using Norralia.Utility;
+using Norralia.Report;
 using static System.BradaliaSystem;
 
 namespace Norralia

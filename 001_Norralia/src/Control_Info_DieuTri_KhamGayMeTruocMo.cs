@@ -1,4 +1,3 @@
-using Aspose.Words;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Utility;
@@ -39,7 +38,7 @@ namespace Norralia
         /// This field initializer runs once per instance, before the constructor body. A change to
         /// the option after the control is built does not reach this control.
         /// </summary>
-        NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityNorralia.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
 
         DateTime txtLastEdit;
         IList<MedicalRecord_KhamGayMeTruocMo_Temp> mListMedicalRecord_KhamGayMeTruocMo_Temp = new List<MedicalRecord_KhamGayMeTruocMo_Temp>();

@@ -1,11 +1,8 @@
 #region
 
-using Aspose.Words;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using Norralia.API;
-using Norralia.BaoCao;
 using Norralia.Model;
 using SpreadsheetGear;
 using System;
@@ -15,12 +12,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Norralia.Library;
-using SpreadsheetGear.Shapes;
 using Bradalia;
-using Bradalia.Library;
-using Bradalia.Model;
-using Bradalia.Library.Extension;
 using DataRow = System.Data.DataRow;
 using DataSet = System.Data.DataSet;
 using DataTable = System.Data.DataTable;

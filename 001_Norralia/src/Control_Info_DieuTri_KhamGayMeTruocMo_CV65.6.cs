@@ -3,15 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
-using Bradalia.Utility.ExtensionMethods;
-using Bradalia.Utility.Utils;
 using Bradalia.Utility;
-using Bradalia.Utility.StringUtils;
-using Bradalia.Utility.Classes;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar.Controls;
-using Bradalia.Utility.Forms;
-using Bradalia.Control;
 
 namespace Norralia
 {

@@ -9,7 +9,7 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
-using Medibox.Utility;
+using Norralia.Utility;
 
 namespace Norralia
 {

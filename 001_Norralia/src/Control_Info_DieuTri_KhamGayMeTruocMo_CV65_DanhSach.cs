@@ -12,18 +12,13 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Bradalia.Core.Model;
-using Bradalia.Core.Printer;
-using Bradalia.Core.UI;
-using Bradalia.Module.IO;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using SpreadsheetGear;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.UI;
+using Norralia.Utility;
 
 #endregion
 

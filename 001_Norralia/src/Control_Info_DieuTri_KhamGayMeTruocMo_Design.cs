@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using System;
 using System.Windows.Forms;
-using static Norralia.DMBM_PhieuHoiChan_KetLuan;
 
 namespace Norralia
 {

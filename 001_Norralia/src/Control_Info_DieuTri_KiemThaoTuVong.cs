@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel.Design;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
@@ -17,8 +16,8 @@ using System.Drawing;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Report;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -5,13 +5,12 @@ using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
-using Medibox.Utility;
 using SpreadsheetGear;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,15 +1,11 @@
-using Aspose.Words;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Report;
 using Norralia.Utility;
-using Bradalia.Utils;
-using Bradalia.Utils.DateTimeUtilities;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -154,13 +150,13 @@ namespace Norralia
             // record or a read-only screen gets.
             if (mData != null && mData.MedicalRecord_KiemTraAnToanTruocMoID > 0 && IsReadOnly == false)
             {
-                string tStr = UtilityNorralia.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
+                string tStr = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (string.IsNullOrEmpty(tStr) == false)
                 {
                     ToastNotification.Show(this, tStr.Translate_UI());
                     return;
                 }
-                tStr = UtilityNorralia.CheckOptionChoPhep(mData.NgayNhap);
+                tStr = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (string.IsNullOrEmpty(tStr) == false)
                 {
                     ToastNotification.Show(this, tStr.Translate_UI());

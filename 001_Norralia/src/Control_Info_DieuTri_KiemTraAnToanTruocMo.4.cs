@@ -1,12 +1,6 @@
 using Norralia.Model;
-using Bradalia.DataModel;
-using Bradalia.Module.Constant;
-using Bradalia.Module.DataModel;
 using Bradalia.Utility;
-using Bradalia.Utility.Threading;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.UI.GridControlRender.Events;
-using Bradalia.UI.DevComponents.DotNetBar.AutoComplete;
 using System.Windows.Forms;
 
 namespace Norralia

@@ -4,15 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
-using Medibox.Utility;
-using Bradalia.Core.Common.Extensions;
-using Bradalia.Core.Extensions.Media;
-using Bradalia.Core.Extensions.Texts;
-using Bradalia.Utility.Dialogs.Window_Progress;
-using Bradalia.Utility.Dialogs.Window_Question;
-using Bradalia.Utility.Extensions;
-using Bradalia.Utility.Extensions.Constants;
-using Bradalia.Utility.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

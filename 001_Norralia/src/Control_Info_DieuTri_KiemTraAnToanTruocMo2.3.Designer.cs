@@ -1,4 +1,3 @@
-using Norralia.UTILITY;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_KiemTraAnToanTruocMo2

@@ -4,11 +4,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Bradalia.Utility;
 using System.ComponentModel;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -1,17 +1,13 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
-using Norralia.Model.Custom;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Bradalia.LINQ;
-using Bradalia.LINQ.LinqUtility;
+using Norralia.Utility;
 
 namespace Norralia
 {

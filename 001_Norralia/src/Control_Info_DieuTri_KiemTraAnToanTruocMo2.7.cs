@@ -1,19 +1,6 @@
 using Norralia.Model;
-using Bradalia.Control;
-using Bradalia.Control.Data;
-using Bradalia.Control.Helper;
-using Bradalia.Control.Rendering;
-using Bradalia.Module.IPC;
-using Bradalia.UI.Forms;
-using Aspose.Words;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using Bradalia.Core;
-using Bradalia.Core.AsyncTask;
-using Bradalia.Module.Name;
-using Bradalia.UI.Entities;
 using Bradalia.Utility;
-using Bradalia.Utility.Extensions;
 
 namespace Norralia
 {

@@ -1,10 +1,7 @@
-using Aspose.Words;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia;
 using Norralia.Properties;
-using Bradalia_Controls;
-using Bradalia_Utils;
 using SpreadsheetGear;
 using System;
 using System.Collections.Generic;

@@ -5,18 +5,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Linq;
 
-using System.BradaliaSystem;
-using System.XMLConfigExtensions;
 
 using DevComponents.DotNetBar;
 using System.Reflection;
 using DevComponents.Editors.DateTimeAdv;
-using Sanita.Core.Windows.UI.Controls;
-using System.ApplicationExtensions_System;
-using System.ApplicationExtensions;
 using Bradalia.Utility.ExtendedThread;
 using DevComponents.DotNetBar.Controls;
-using static Sanita.Module.Enums.LanguageExtensions;
 
 namespace Norralia
 {

@@ -7,9 +7,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Norralia.Model;
-using Medibox.Utility;
 using Norralia.Presenter;
 using Bradalia.Utility;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -3,14 +3,13 @@ using DevComponents.Editors;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -212,7 +212,7 @@ namespace Norralia
         /// This option is read once, when the control is created; a change made afterwards is not
         /// seen by this instance.
         /// </summary>
-        private NorraliaOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_NorraliaOption_HienThi_TatCaPhieu_CacKhoa(NorraliaOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        private MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
         private IList<MedicalRecord_KiemTraAnToanTruocMo_Temp> mListMedicalRecord_KiemTraAnToanTruocMo_Temp = new List<MedicalRecord_KiemTraAnToanTruocMo_Temp>();
 
         AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();

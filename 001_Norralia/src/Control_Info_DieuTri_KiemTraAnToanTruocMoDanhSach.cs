@@ -11,9 +11,8 @@ using Bradalia.Utility.UI;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using SpreadsheetGear;
-using Aspose.Words;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -6,22 +6,17 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using Bradalia.Utility.Forms;
-using Bradalia.Utility.Databasae;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.Logger;
-using Bradalia.Utility.Varibles;
-using Bradalia.Utility.Controls;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
-using Norralia.Model.ModelEx;
-using Medibox.Utility;
 using Norralia.Presenter;
-using Medibox.Report;
+using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

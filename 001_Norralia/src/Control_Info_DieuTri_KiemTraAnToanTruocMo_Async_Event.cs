@@ -2,14 +2,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Norralia.Model;
-using Bradalia.Core.Entity;
-using Bradalia.Utility.Text;
-using Bradalia.Utility.Control;
-using Medibox.Code;
-using Bradalia.Module.Base;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Bradalia.Utility.MD5;
+using System;
 
 namespace Norralia
 {

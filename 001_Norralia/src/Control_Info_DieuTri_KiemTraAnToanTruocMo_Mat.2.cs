@@ -1,21 +1,16 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Validator;
-using DevComponents.Editors.ComboTree;
 using DevComponents.Editors.DateTimeAdv;
 using Norralia.Model;
 using Norralia.Presenter;
 using Newtonsoft.Json;
-using Bradalia.Core.Crypt;
 using Bradalia.Utility;
-using Bradalia.Utility.Controls;
-using Bradalia.Utility.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System;
 
 namespace Norralia
 {

@@ -8,23 +8,12 @@ using System.Windows.Forms;
 using Bradalia.Utility;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 
-using System.BradaliaUtility;
 using Bradalia.Utility.UI;
-using System.LanguageExtensions_UI;
-using System.LanguageExtensions;
 using Norralia.Database;
-using System.SanitaControl;
-using System.Drawing_UI;
-using System.UIExtensions;
 using DevComponents.DotNetBar;
-using System.SanitaMenu;
-using System.BradaliaSystem;
-using System.SanitaReport;
-using System.SanitaRenderer;
-using System.SanitaAuto;
+using Norralia.Utility;
+using Norralia.Report;
 
 
 namespace Norralia

@@ -1,19 +1,14 @@
 /* MASTER CONTROL */
 using System;
-using System.BaseForm;
 using System.Drawing;
 using System.Windows.Forms;
 using Norralia.Model;
-using System.BradaliaUtility.Controls;
 using Norralia.Presenter;
 using SpreadsheetGear;
-using SpreadsheetGear.Drawing;
-using System.BradaliaUtility;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
-using System.BaseReport;
 
 namespace Norralia
 {

@@ -1,11 +1,5 @@
 using Norralia.Model;
-using Bradalia.Control;
-using Bradalia.LIS.Model;
-using Bradalia.Module.UI;
-using Bradalia.UI;
 using Bradalia.Utility;
-using Bradalia.Utility.Control;
-using Bradalia.Utility.Linq;
 using Bradalia.Utility.UI;
 using System.Windows.Forms;
 

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
 using Newtonsoft.Json;
-using Medibox.Utility;
+using Norralia.Utility;
 
 namespace Norralia
 {

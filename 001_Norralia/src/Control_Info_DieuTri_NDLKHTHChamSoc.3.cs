@@ -1,10 +1,7 @@
 using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
-using Medibox.Parameter;
 using Norralia.Presenter;
-using Medibox.Report;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using System;
@@ -13,6 +10,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Utility;
 
 namespace Norralia
 {

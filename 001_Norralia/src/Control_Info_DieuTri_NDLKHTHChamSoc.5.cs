@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using Norralia;
 using System.Threading;
 using SpreadsheetGear;
-using Bradalia.Module;
 
-using DevComponents.DotNetBar.Metro;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Newtonsoft.Json;

@@ -9,19 +9,14 @@ namespace Norralia
     using System.Collections.Generic;
 
     using Norralia.Model;
-    using Medibox.Module;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
 
     using Bradalia;
-    using Bradalia.Core;
-    using Bradalia.Module;
     using Bradalia.Utility;
     using Bradalia.Utility.UI;
-    using Bradalia.Utility.Bean;
 
     using SpreadsheetGear;
-    using SpreadsheetGear.Drawing.Printing;
     #endregion
 
     public partial class Control_Info_DieuTri_NDLKHTHChamSoc : Control_Info_BenhAn

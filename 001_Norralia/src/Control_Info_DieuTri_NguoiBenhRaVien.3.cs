@@ -1,17 +1,5 @@
 using Norralia;
-using Medibox.Class;
 using Norralia.Model;
-using Medibox.ViewModel;
-using Bradalia.Module;
-using Bradalia.Utility.Extensions;
-using Bradalia.Utility.Functions.Class;
-using Bradalia.Utility.Toolkit;
-using Bradalia.Utility.Toolkit.Class.Object;
-using Bradalia.Utility.Toolkit.Winform.Controller.Function;
-using Bradalia.Utility.Toolkit.Winform.Toolkit;
-using Bradalia.Utility.Toolkit.Winform.Toolkit.Control;
-using Bradalia.Utility.Toolkit.Winform.Toolkit.Management;
-using Bradalia.Utility.Toolkit.Winform.Toolkit.Management.Class;
 
 namespace Norralia;
 

@@ -1,21 +1,14 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
-using Bradalia.Control.ConnectDB;
-using Bradalia.Core.Service;
-using Bradalia.Module.Abstract;
-using Bradalia.Module.Interface;
 using Bradalia.Utility;
 using System.Windows.Forms;
 using Norralia.Model;
-using Bradalia.Utility.Helpers;
-using Bradalia.Utility.Constants;
-using Bradalia.Utility.Extensions;
-using Bradalia.Utility.Enums;
 using System.Linq;
 using System.Collections.Generic;
 using Bradalia.Utility.UI;
 using System.Drawing;
+using System;
 
 namespace Norralia
 {

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Editors;
 using Norralia.Properties;
 using System.ComponentModel;
 using System.Drawing;

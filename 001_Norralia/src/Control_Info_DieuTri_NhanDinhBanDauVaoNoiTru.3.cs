@@ -5,8 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using Newtonsoft.Json;
+using Norralia.Utility;
 
 namespace Norralia
 {

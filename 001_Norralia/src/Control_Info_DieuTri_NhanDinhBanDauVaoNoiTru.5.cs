@@ -5,11 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 using Bradalia.Utility.UI;
+using Norralia.Utility;
 
 namespace Norralia
 {

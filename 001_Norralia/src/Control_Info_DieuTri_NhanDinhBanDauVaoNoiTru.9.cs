@@ -1,15 +1,5 @@
 using DevComponents.DotNetBar;
 using Norralia;
-using Bradalia.Module;
-using Bradalia.Module.BarCode;
-using Bradalia.Module.Class;
-using Bradalia.Module.Core;
-using Bradalia.Module.DataLoad;
-using Bradalia.Module.Event;
-using Bradalia.Module.ISystem;
-using Bradalia.Module.Module;
-using Bradalia.Module.Utility;
-using Bradalia.UI.Control;
 using System.Windows.Forms;
 
 namespace Norralia

@@ -1,39 +1,24 @@
 using System;
 using Newtonsoft.Json;
 using Norralia.Model;
-using Medibox.Utility;
 
 
 
 
 
 using Bradalia.Utility;
-using Bradalia.UI;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Bradalia.Utility.DieuKhien;
 using Norralia.Model;
-using Bradalia.Utility.CoreBase;
-using Bradalia.Utility.Vb;
-using DevComponents.DotNetBar.SuperGrid;
-using Bradalia.Controls;
-using Bradalia.Utility.Vb.LinqUtilities;
-using Bradalia.Data;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using SpreadsheetGear;
-using SpreadsheetGear.Windows.Forms;
-using SpreadsheetGear.Drawing;
-using SpreadsheetGear.Shapes;
-using DevComponents.DotNetBar.Layout;
-using Aspose.Words;
 using System.Linq.Expressions;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
-using Bradalia.Utility.Resources;
-using Bradalia.Adapter;
+using Norralia.Utility;
 
 namespace Norralia
 {

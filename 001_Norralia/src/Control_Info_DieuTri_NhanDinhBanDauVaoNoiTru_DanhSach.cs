@@ -8,16 +8,12 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
-using Medibox.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
-using Bradalia.Utility.Module;
-using Bradalia.Utility.Module.FontAwesome;
-using Bradalia.Utility.Plugins;
-using Medibox.Report;
 using Norralia.Presenter;
+using Norralia.Utility;
 
 namespace Norralia
 {

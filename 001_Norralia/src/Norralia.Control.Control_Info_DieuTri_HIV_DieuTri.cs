@@ -14,13 +14,8 @@ using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
-using Medibox.Utility;
-using Medibox.Schema;
-using Bradalia.Module.Exceptions;
-using Medibox.Data;
 using Bradalia.Utility;
-using Bradalia.Utility.Ext;
-using Bradalia.Utility.Shell;
+using Norralia.Utility;
 #endregion
 
 namespace Norralia

@@ -11,5 +11,6 @@ namespace Norralia.Model
         public string ChamSoc_TT32_TuyBien_TempName { get; set; }
         public string Data { get; set; }
         public int UserID { get; set; }
+        public int ListPhanQuyen_UserID { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public int IsMBPDaLayTuCoSo { get; set; }
         public int IsNguoiBenhDenLayMau { get; set; }
-        public string STT { get; set; }
+        public int STT { get; set; }
         public int ServiceID { get; set; }
     }
 }

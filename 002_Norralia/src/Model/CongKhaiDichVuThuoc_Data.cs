@@ -8,5 +8,6 @@ namespace Norralia.Model
         public int CongKhaiDichVuThuoc_DataID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
+        public int ServiceDataID { get; set; }
     }
 }

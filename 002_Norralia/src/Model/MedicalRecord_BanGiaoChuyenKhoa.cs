@@ -15,7 +15,7 @@ namespace Norralia.Model
         public int DM_MediboxDocumentStatusID { get; set; }
         public string DaCanThiep { get; set; }
         public int DepartmentID_BanGiao { get; set; }
-        public string DepartmentID_Nhan { get; set; }
+        public int DepartmentID_Nhan { get; set; }
         public string KeHoachDieuTri { get; set; }
         public string LyDoChuyen { get; set; }
         public string LyDoNhapVien { get; set; }
@@ -27,7 +27,7 @@ namespace Norralia.Model
         public string ThongTinBenhNhan { get; set; }
         public string TinhTrangHienTai { get; set; }
         public int UserID_BanGiao { get; set; }
-        public string UserID_Nhan { get; set; }
-        public string mMedicalRecord { get; set; }
+        public int UserID_Nhan { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

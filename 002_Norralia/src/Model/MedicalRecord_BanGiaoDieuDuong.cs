@@ -20,42 +20,42 @@ namespace Norralia.Model
         public string ChanTalmefen_KemTheo_ICD10 { get; set; }
         public string CheTalmeFenGhiRo { get; set; }
         public int DM_NorraliaDocumentStatusID { get; set; }
-        public string DepartmentID_BanGiao { get; set; }
-        public string DepartmentID_Nhan { get; set; }
+        public int DepartmentID_BanGiao { get; set; }
+        public int DepartmentID_Nhan { get; set; }
         public string DiUngGhiRo { get; set; }
         public string GhiChu { get; set; }
-        public string IsCheTalmeFen { get; set; }
-        public bool IsDau { get; set; }
-        public bool IsDiUng { get; set; }
-        public string IsMucDo_BuonNgu { get; set; }
-        public string IsMucDo_HonMe { get; set; }
-        public string IsMucDo_KichDong { get; set; }
-        public string IsMucDo_LuLan { get; set; }
-        public string IsMucDo_TinhTao { get; set; }
-        public string IsNguyCoTeNga { get; set; }
-        public string IsNhinAn { get; set; }
-        public string IsQuaLoNhanTao { get; set; }
-        public string IsQuaOngThong { get; set; }
-        public string IsTaiLieu_DoDung { get; set; }
-        public string IsTaiLieu_HSBA { get; set; }
-        public string IsTaiLieu_Khac { get; set; }
-        public string IsTheoYeuCau { get; set; }
-        public string IsThuocCanSuDungTiep { get; set; }
-        public string IsThuocDaDieuTriTrongNgay { get; set; }
-        public string IsTieuCoTuChu { get; set; }
-        public string IsTieuKhongTuChu { get; set; }
-        public string IsTinhTrangMat_P { get; set; }
-        public string IsTinhTrangMat_T { get; set; }
-        public string IsTinhTrangNguoiBenh { get; set; }
-        public string IsTrieuChung_ChayNuocMat { get; set; }
-        public string IsTrieuChung_ComVuong { get; set; }
-        public string IsTrieuChung_DauNhuc { get; set; }
-        public string IsTrieuChung_Khac { get; set; }
-        public string IsTrieuChung_NhinMo { get; set; }
-        public string IsVanDong_GheNgoi { get; set; }
-        public string IsVanDong_KhongPhuThuoc { get; set; }
-        public string IsVanDong_NamTuyetDoi { get; set; }
-        public string IsVanDong_XeLan { get; set; }
+        public int IsCheTalmeFen { get; set; }
+        public int IsDau { get; set; }
+        public int IsDiUng { get; set; }
+        public int IsMucDo_BuonNgu { get; set; }
+        public int IsMucDo_HonMe { get; set; }
+        public int IsMucDo_KichDong { get; set; }
+        public int IsMucDo_LuLan { get; set; }
+        public int IsMucDo_TinhTao { get; set; }
+        public int IsNguyCoTeNga { get; set; }
+        public int IsNhinAn { get; set; }
+        public int IsQuaLoNhanTao { get; set; }
+        public int IsQuaOngThong { get; set; }
+        public int IsTaiLieu_DoDung { get; set; }
+        public int IsTaiLieu_HSBA { get; set; }
+        public int IsTaiLieu_Khac { get; set; }
+        public int IsTheoYeuCau { get; set; }
+        public int IsThuocCanSuDungTiep { get; set; }
+        public int IsThuocDaDieuTriTrongNgay { get; set; }
+        public int IsTieuCoTuChu { get; set; }
+        public int IsTieuKhongTuChu { get; set; }
+        public int IsTinhTrangMat_P { get; set; }
+        public int IsTinhTrangMat_T { get; set; }
+        public int IsTinhTrangNguoiBenh { get; set; }
+        public int IsTrieuChung_ChayNuocMat { get; set; }
+        public int IsTrieuChung_ComVuong { get; set; }
+        public int IsTrieuChung_DauNhuc { get; set; }
+        public int IsTrieuChung_Khac { get; set; }
+        public int IsTrieuChung_NhinMo { get; set; }
+        public int IsVanDong_GheNgoi { get; set; }
+        public int IsVanDong_KhongPhuThuoc { get; set; }
+        public int IsVanDong_NamTuyetDoi { get; set; }
+        public int IsVanDong_XeLan { get; set; }
         public string LyDoChuyen { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayNhap { get; set; }
@@ -75,6 +75,7 @@ namespace Norralia.Model
         public int UserID_BanGiao { get; set; }
         public int UserID_ChiDinhChuyen { get; set; }
         public int UserID_Nhan { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+        public int DM_MediboxDocumentStatusID { get; set; }
     }
 }

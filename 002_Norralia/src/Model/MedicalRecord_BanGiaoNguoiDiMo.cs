@@ -12,7 +12,7 @@ namespace Norralia.Model
         public string ChanTalmefenICD { get; set; }
         public string ChanTalmefenKemTheo { get; set; }
         public string ChanTalmefenKemTheoICD { get; set; }
-        public string HoiTinh_Ban { get; set; }
+        public int HoiTinh_Ban { get; set; }
         public string HoiTinh_BanGiaoKhac { get; set; }
         public string HoiTinh_BangATPT { get; set; }
         public string HoiTinh_BangVetThuong { get; set; }
@@ -32,11 +32,11 @@ namespace Norralia.Model
         public string HoiTinh_PhieuKhamGayMe { get; set; }
         public string HoiTinh_PhieuSuDungKTC { get; set; }
         public string HoiTinh_PhieuTamUngVatTu { get; set; }
-        public string HoiTinh_Sach { get; set; }
+        public int HoiTinh_Sach { get; set; }
         public string HoiTinh_SieuAm { get; set; }
-        public string HoiTinh_Tac { get; set; }
+        public int HoiTinh_Tac { get; set; }
         public string HoiTinh_TheDinhDanh { get; set; }
-        public string HoiTinh_Thong { get; set; }
+        public int HoiTinh_Thong { get; set; }
         public string HoiTinh_Thuoc { get; set; }
         public string HoiTinh_ThuocVatTuKhac { get; set; }
         public string HoiTinh_VatTu { get; set; }
@@ -44,7 +44,7 @@ namespace Norralia.Model
         public string HoiTinh_VeSinhDa { get; set; }
         public string HoiTinh_XQuang { get; set; }
         public string HoiTinh_XaNuocTieu { get; set; }
-        public string Khoa_Ban { get; set; }
+        public int Khoa_Ban { get; set; }
         public string Khoa_BanGiaoKhac { get; set; }
         public string Khoa_BangATPT { get; set; }
         public string Khoa_BangVetThuong { get; set; }
@@ -64,11 +64,11 @@ namespace Norralia.Model
         public string Khoa_PhieuKhamGayMe { get; set; }
         public string Khoa_PhieuSuDungKTC { get; set; }
         public string Khoa_PhieuTamUngVatTu { get; set; }
-        public string Khoa_Sach { get; set; }
+        public int Khoa_Sach { get; set; }
         public string Khoa_SieuAm { get; set; }
-        public string Khoa_Tac { get; set; }
+        public int Khoa_Tac { get; set; }
         public string Khoa_TheDinhDanh { get; set; }
-        public string Khoa_Thong { get; set; }
+        public int Khoa_Thong { get; set; }
         public string Khoa_Thuoc { get; set; }
         public string Khoa_ThuocVatTuKhac { get; set; }
         public string Khoa_VatTu { get; set; }
@@ -76,7 +76,7 @@ namespace Norralia.Model
         public string Khoa_VeSinhDa { get; set; }
         public string Khoa_XQuang { get; set; }
         public string Khoa_XaNuocTieu { get; set; }
-        public string Mo_Ban { get; set; }
+        public int Mo_Ban { get; set; }
         public string Mo_BanGiaoKhac { get; set; }
         public string Mo_BangATPT { get; set; }
         public string Mo_BangVetThuong { get; set; }
@@ -96,11 +96,11 @@ namespace Norralia.Model
         public string Mo_PhieuKhamGayMe { get; set; }
         public string Mo_PhieuSuDungKTC { get; set; }
         public string Mo_PhieuTamUngVatTu { get; set; }
-        public string Mo_Sach { get; set; }
+        public int Mo_Sach { get; set; }
         public string Mo_SieuAm { get; set; }
-        public string Mo_Tac { get; set; }
+        public int Mo_Tac { get; set; }
         public string Mo_TheDinhDanh { get; set; }
-        public string Mo_Thong { get; set; }
+        public int Mo_Thong { get; set; }
         public string Mo_Thuoc { get; set; }
         public string Mo_ThuocVatTuKhac { get; set; }
         public string Mo_VatTu { get; set; }
@@ -111,7 +111,7 @@ namespace Norralia.Model
         public DateTime NgayNhap { get; set; }
         public int NguoiNhap { get; set; }
         public int NorraliaDocumentID { get; set; }
-        public string VeKhoa_Ban { get; set; }
+        public int VeKhoa_Ban { get; set; }
         public string VeKhoa_BanGiaoKhac { get; set; }
         public string VeKhoa_BangATPT { get; set; }
         public string VeKhoa_BangVetThuong { get; set; }
@@ -131,11 +131,11 @@ namespace Norralia.Model
         public string VeKhoa_PhieuKhamGayMe { get; set; }
         public string VeKhoa_PhieuSuDungKTC { get; set; }
         public string VeKhoa_PhieuTamUngVatTu { get; set; }
-        public string VeKhoa_Sach { get; set; }
+        public int VeKhoa_Sach { get; set; }
         public string VeKhoa_SieuAm { get; set; }
-        public string VeKhoa_Tac { get; set; }
+        public int VeKhoa_Tac { get; set; }
         public string VeKhoa_TheDinhDanh { get; set; }
-        public string VeKhoa_Thong { get; set; }
+        public int VeKhoa_Thong { get; set; }
         public string VeKhoa_Thuoc { get; set; }
         public string VeKhoa_ThuocVatTuKhac { get; set; }
         public string VeKhoa_VatTu { get; set; }
@@ -143,5 +143,6 @@ namespace Norralia.Model
         public string VeKhoa_VeSinhDa { get; set; }
         public string VeKhoa_XQuang { get; set; }
         public string VeKhoa_XaNuocTieu { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

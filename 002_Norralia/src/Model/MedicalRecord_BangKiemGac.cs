@@ -30,14 +30,14 @@ namespace Norralia.Model
         public string DongKhoang_Kim { get; set; }
         public string Garo_ThoiGian { get; set; }
         public string Garo_ViTri { get; set; }
-        public bool IsKetQua_KhongTimDuoc { get; set; }
-        public bool IsKetQua_TimDuoc { get; set; }
-        public bool IsKetThucPT_KhongDu { get; set; }
-        public bool IsKetThucPT_KiemDu { get; set; }
-        public bool IsKiemTraXQ_Co { get; set; }
-        public bool IsKiemTraXQ_Khong { get; set; }
-        public bool IsThongBao_Co { get; set; }
-        public bool IsThongBao_Khong { get; set; }
+        public int IsKetQua_KhongTimDuoc { get; set; }
+        public int IsKetQua_TimDuoc { get; set; }
+        public int IsKetThucPT_KhongDu { get; set; }
+        public int IsKetThucPT_KiemDu { get; set; }
+        public int IsKiemTraXQ_Co { get; set; }
+        public int IsKiemTraXQ_Khong { get; set; }
+        public int IsThongBao_Co { get; set; }
+        public int IsThongBao_Khong { get; set; }
         public string KetQua_GhiRo { get; set; }
         public int MediboxDocumentID { get; set; }
         public string MoTa { get; set; }
@@ -93,6 +93,6 @@ namespace Norralia.Model
         public string TuyBien_Json { get; set; }
         public string XuLy { get; set; }
         public string mListTuyBien { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

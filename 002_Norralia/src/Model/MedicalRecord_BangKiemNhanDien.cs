@@ -12,5 +12,7 @@ namespace Norralia.Model
         public DateTime NgayNhap { get; set; }
         public int NguoiNhap { get; set; }
         public string mListNhanDien { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+        public string ThongTinBenhNhan { get; set; }
     }
 }

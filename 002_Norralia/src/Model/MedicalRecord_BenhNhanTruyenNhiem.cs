@@ -15,14 +15,15 @@ namespace Norralia.Model
         public string ChanTalmefen_BienChung { get; set; }
         public string ChanTalmefen_KemTheo { get; set; }
         public string GhiChu { get; set; }
-        public string IsLayMau { get; set; }
-        public string IsPhanLoai { get; set; }
-        public string IsVacxin { get; set; }
+        public int IsLayMau { get; set; }
+        public int IsPhanLoai { get; set; }
+        public int IsVacxin { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayKhoiPhat { get; set; }
         public DateTime NgayNhap { get; set; }
         public int NguoiNhap { get; set; }
         public string TienSuDichTe { get; set; }
         public string TinhTrang { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

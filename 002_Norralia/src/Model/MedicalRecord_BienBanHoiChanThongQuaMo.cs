@@ -15,26 +15,26 @@ namespace Norralia.Model
         public string ChanTalmefen { get; set; }
         public string ChanTalmefen_ICD10 { get; set; }
         public string DuTruMau { get; set; }
-        public string IsLoaiPT_DacBiet { get; set; }
-        public string IsLoaiPT_Loai1 { get; set; }
-        public string IsLoaiPT_Loai2 { get; set; }
-        public string IsLoaiPT_Loai3 { get; set; }
-        public string IsMallampati_Loai1 { get; set; }
-        public string IsMallampati_Loai2 { get; set; }
-        public string IsMallampati_Loai3 { get; set; }
-        public string IsMallampati_Loai4 { get; set; }
-        public string IsPhanLoaiASA_Loai1 { get; set; }
-        public string IsPhanLoaiASA_Loai2 { get; set; }
-        public string IsPhanLoaiASA_Loai3 { get; set; }
-        public string IsPhanLoaiASA_Loai4 { get; set; }
-        public string IsPhanLoaiASA_Loai5 { get; set; }
-        public string IsPhanLoaiNguyCo_Ban { get; set; }
-        public string IsPhanLoaiNguyCo_Nhiem { get; set; }
-        public string IsPhanLoaiNguyCo_Sach { get; set; }
-        public string IsPhanLoaiNguyCo_SachNhiem { get; set; }
-        public string IsThongTinNhap_BanCap { get; set; }
-        public string IsThongTinNhap_CapCuu { get; set; }
-        public string IsThongTinNhap_ChuongTrinh { get; set; }
+        public int IsLoaiPT_DacBiet { get; set; }
+        public int IsLoaiPT_Loai1 { get; set; }
+        public int IsLoaiPT_Loai2 { get; set; }
+        public int IsLoaiPT_Loai3 { get; set; }
+        public int IsMallampati_Loai1 { get; set; }
+        public int IsMallampati_Loai2 { get; set; }
+        public int IsMallampati_Loai3 { get; set; }
+        public int IsMallampati_Loai4 { get; set; }
+        public int IsPhanLoaiASA_Loai1 { get; set; }
+        public int IsPhanLoaiASA_Loai2 { get; set; }
+        public int IsPhanLoaiASA_Loai3 { get; set; }
+        public int IsPhanLoaiASA_Loai4 { get; set; }
+        public int IsPhanLoaiASA_Loai5 { get; set; }
+        public int IsPhanLoaiNguyCo_Ban { get; set; }
+        public int IsPhanLoaiNguyCo_Nhiem { get; set; }
+        public int IsPhanLoaiNguyCo_Sach { get; set; }
+        public int IsPhanLoaiNguyCo_SachNhiem { get; set; }
+        public int IsThongTinNhap_BanCap { get; set; }
+        public int IsThongTinNhap_CapCuu { get; set; }
+        public int IsThongTinNhap_ChuongTrinh { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayNhap { get; set; }
         public int NguoiNhap { get; set; }
@@ -49,6 +49,6 @@ namespace Norralia.Model
         public string TienSuBenhNhan { get; set; }
         public string TinhTrangNguoiBenh { get; set; }
         public string ZenvelorSinhDuPhong { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -9,10 +9,10 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int BacSiID_MoiHoiChan { get; set; }
-        public string IsHinhThucHC_Khac { get; set; }
-        public string IsHinhThucHC_LienBenhVien { get; set; }
-        public string IsHinhThucHC_LienKhoa { get; set; }
-        public string IsHinhThucHC_ToanBenhVien { get; set; }
+        public int IsHinhThucHC_Khac { get; set; }
+        public int IsHinhThucHC_LienBenhVien { get; set; }
+        public int IsHinhThucHC_LienKhoa { get; set; }
+        public int IsHinhThucHC_ToanBenhVien { get; set; }
         public string KetLuan { get; set; }
         public string LyDoHoiChan { get; set; }
         public DateTime NgayNhap { get; set; }
@@ -32,5 +32,6 @@ namespace Norralia.Model
         public DateTime ThoiGianHoiChan { get; set; }
         public string TinhTrangNguoiBenh { get; set; }
         public string YeuCauHoiChan { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

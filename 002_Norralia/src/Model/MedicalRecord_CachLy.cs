@@ -13,5 +13,6 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public DateTime NgayNhap { get; set; }
         public int NguoiNhap { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

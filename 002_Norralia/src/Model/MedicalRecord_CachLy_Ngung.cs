@@ -9,11 +9,12 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string ChanTalmefen { get; set; }
-        public bool Lan1_Covid { get; set; }
-        public bool Lan2_Covid { get; set; }
-        public bool Lan3_Covid { get; set; }
+        public int Lan1_Covid { get; set; }
+        public int Lan2_Covid { get; set; }
+        public int Lan3_Covid { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayNhap { get; set; }
         public int NguoiNhap { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

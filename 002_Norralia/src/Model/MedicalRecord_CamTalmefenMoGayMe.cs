@@ -17,5 +17,6 @@ namespace Norralia.Model
         public int NguoiNhap { get; set; }
         public DateTime NhinAnTu { get; set; }
         public string NoiDungCamTalmefen { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -27,27 +27,27 @@ namespace Norralia.Model
         public string ChanTalmefenBanDau_Last_ICD10 { get; set; }
         public string ChanTalmefen_1 { get; set; }
         public string ChanTalmefen_1_Code { get; set; }
-        public bool ChanTalmefen_1_MucTieu_1 { get; set; }
+        public string ChanTalmefen_1_MucTieu_1 { get; set; }
         public string ChanTalmefen_1_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_1_MucTieu_2 { get; set; }
+        public string ChanTalmefen_1_MucTieu_2 { get; set; }
         public string ChanTalmefen_1_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_2 { get; set; }
         public string ChanTalmefen_2_Code { get; set; }
-        public bool ChanTalmefen_2_MucTieu_1 { get; set; }
+        public string ChanTalmefen_2_MucTieu_1 { get; set; }
         public string ChanTalmefen_2_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_2_MucTieu_2 { get; set; }
+        public string ChanTalmefen_2_MucTieu_2 { get; set; }
         public string ChanTalmefen_2_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_3 { get; set; }
         public string ChanTalmefen_3_Code { get; set; }
-        public bool ChanTalmefen_3_MucTieu_1 { get; set; }
+        public string ChanTalmefen_3_MucTieu_1 { get; set; }
         public string ChanTalmefen_3_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_3_MucTieu_2 { get; set; }
+        public string ChanTalmefen_3_MucTieu_2 { get; set; }
         public string ChanTalmefen_3_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_4 { get; set; }
         public string ChanTalmefen_4_Code { get; set; }
-        public bool ChanTalmefen_4_MucTieu_1 { get; set; }
+        public string ChanTalmefen_4_MucTieu_1 { get; set; }
         public string ChanTalmefen_4_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_4_MucTieu_2 { get; set; }
+        public string ChanTalmefen_4_MucTieu_2 { get; set; }
         public string ChanTalmefen_4_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_KemTheo { get; set; }
         public string ChanTalmefen_KemTheo_ICD10 { get; set; }
@@ -86,7 +86,7 @@ namespace Norralia.Model
         public string HoHap_Peep { get; set; }
         public string HoHap_ThoMay { get; set; }
         public string HoHap_ThoOxy { get; set; }
-        public bool IsTienSuDiUng { get; set; }
+        public int IsTienSuDiUng { get; set; }
         public string KetQua { get; set; }
         public string MaHoa { get; set; }
         public int MediboxDocumentID { get; set; }
@@ -261,6 +261,6 @@ namespace Norralia.Model
         public string XoayTroNB { get; set; }
         public string mListDataJson { get; set; }
         public string mListMoTa { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -25,6 +25,6 @@ namespace Norralia.Model
         public string ThongTinBenhNhan { get; set; }
         public int UserID { get; set; }
         public string mListDataJson { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

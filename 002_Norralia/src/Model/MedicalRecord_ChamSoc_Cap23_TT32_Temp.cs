@@ -22,6 +22,7 @@ namespace Norralia.Model
         public string STT { get; set; }
         public string ThongTinBenhNhan { get; set; }
         public int UserID { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+        public int DepartmentID { get; set; }
     }
 }

@@ -33,51 +33,51 @@ namespace Norralia.Model
         public string ChanTalmefenBanDau_Last_ICD10 { get; set; }
         public string ChanTalmefen_1 { get; set; }
         public string ChanTalmefen_1_Code { get; set; }
-        public bool ChanTalmefen_1_MucTieu_1 { get; set; }
+        public string ChanTalmefen_1_MucTieu_1 { get; set; }
         public string ChanTalmefen_1_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_1_MucTieu_2 { get; set; }
+        public string ChanTalmefen_1_MucTieu_2 { get; set; }
         public string ChanTalmefen_1_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_2 { get; set; }
         public string ChanTalmefen_2_Code { get; set; }
-        public bool ChanTalmefen_2_MucTieu_1 { get; set; }
+        public string ChanTalmefen_2_MucTieu_1 { get; set; }
         public string ChanTalmefen_2_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_2_MucTieu_2 { get; set; }
+        public string ChanTalmefen_2_MucTieu_2 { get; set; }
         public string ChanTalmefen_2_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_3 { get; set; }
         public string ChanTalmefen_3_Code { get; set; }
-        public bool ChanTalmefen_3_MucTieu_1 { get; set; }
+        public string ChanTalmefen_3_MucTieu_1 { get; set; }
         public string ChanTalmefen_3_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_3_MucTieu_2 { get; set; }
+        public string ChanTalmefen_3_MucTieu_2 { get; set; }
         public string ChanTalmefen_3_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_4 { get; set; }
         public string ChanTalmefen_4_Code { get; set; }
-        public bool ChanTalmefen_4_MucTieu_1 { get; set; }
+        public string ChanTalmefen_4_MucTieu_1 { get; set; }
         public string ChanTalmefen_4_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_4_MucTieu_2 { get; set; }
+        public string ChanTalmefen_4_MucTieu_2 { get; set; }
         public string ChanTalmefen_4_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_5 { get; set; }
         public string ChanTalmefen_5_Code { get; set; }
-        public bool ChanTalmefen_5_MucTieu_1 { get; set; }
+        public string ChanTalmefen_5_MucTieu_1 { get; set; }
         public string ChanTalmefen_5_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_5_MucTieu_2 { get; set; }
+        public string ChanTalmefen_5_MucTieu_2 { get; set; }
         public string ChanTalmefen_5_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_6 { get; set; }
         public string ChanTalmefen_6_Code { get; set; }
-        public bool ChanTalmefen_6_MucTieu_1 { get; set; }
+        public string ChanTalmefen_6_MucTieu_1 { get; set; }
         public string ChanTalmefen_6_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_6_MucTieu_2 { get; set; }
+        public string ChanTalmefen_6_MucTieu_2 { get; set; }
         public string ChanTalmefen_6_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_7 { get; set; }
         public string ChanTalmefen_7_Code { get; set; }
-        public bool ChanTalmefen_7_MucTieu_1 { get; set; }
+        public string ChanTalmefen_7_MucTieu_1 { get; set; }
         public string ChanTalmefen_7_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_7_MucTieu_2 { get; set; }
+        public string ChanTalmefen_7_MucTieu_2 { get; set; }
         public string ChanTalmefen_7_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_8 { get; set; }
         public string ChanTalmefen_8_Code { get; set; }
-        public bool ChanTalmefen_8_MucTieu_1 { get; set; }
+        public string ChanTalmefen_8_MucTieu_1 { get; set; }
         public string ChanTalmefen_8_MucTieu_1_CT { get; set; }
-        public bool ChanTalmefen_8_MucTieu_2 { get; set; }
+        public string ChanTalmefen_8_MucTieu_2 { get; set; }
         public string ChanTalmefen_8_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_KemTheo { get; set; }
         public string ChanTalmefen_KemTheo_ICD10 { get; set; }
@@ -131,7 +131,7 @@ namespace Norralia.Model
         public int IsCheckChanTalmefen_2 { get; set; }
         public int IsCheckChanTalmefen_3 { get; set; }
         public int IsCheckChanTalmefen_4 { get; set; }
-        public bool IsTienSuDiUng { get; set; }
+        public int IsTienSuDiUng { get; set; }
         public string KetQua { get; set; }
         public string MaHoa { get; set; }
         public int MediboxDocumentID { get; set; }
@@ -484,6 +484,6 @@ namespace Norralia.Model
         public string XoayTroNB { get; set; }
         public string mListMoTa { get; set; }
         public string mListTuyBien { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

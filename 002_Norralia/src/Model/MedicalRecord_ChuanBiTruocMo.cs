@@ -9,50 +9,50 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string BienPhapPhauThuat { get; set; }
-        public bool CB_BanCamKetMo { get; set; }
-        public bool CB_BanCamKetSuDungNhan { get; set; }
-        public bool CB_BanGiaoNB { get; set; }
+        public int CB_BanCamKetMo { get; set; }
+        public int CB_BanCamKetSuDungNhan { get; set; }
+        public int CB_BanGiaoNB { get; set; }
         public bool CB_BangVoObrelio { get; set; }
-        public bool CB_BienBanHoiChan { get; set; }
-        public bool CB_BienLaiTaiChinh { get; set; }
+        public int CB_BienBanHoiChan { get; set; }
+        public int CB_BienLaiTaiChinh { get; set; }
         public bool CB_CatNganMong { get; set; }
-        public bool CB_ChuyenNB { get; set; }
-        public bool CB_CongSuatTTT_MP { get; set; }
-        public bool CB_CongSuatTTT_MT { get; set; }
-        public bool CB_DanhDauMatPT { get; set; }
+        public int CB_ChuyenNB { get; set; }
+        public int CB_CongSuatTTT_MP { get; set; }
+        public int CB_CongSuatTTT_MT { get; set; }
+        public int CB_DanhDauMatPT { get; set; }
         public bool CB_DienTim { get; set; }
-        public bool CB_DoSinhTon { get; set; }
+        public int CB_DoSinhTon { get; set; }
         public bool CB_DoTrangSuc { get; set; }
-        public bool CB_DongVienNB { get; set; }
-        public bool CB_GiaySuDungPTTT { get; set; }
-        public bool CB_GiayThuPhanUng { get; set; }
+        public int CB_DongVienNB { get; set; }
+        public int CB_GiaySuDungPTTT { get; set; }
+        public int CB_GiayThuPhanUng { get; set; }
         public bool CB_HoSoBenhAn { get; set; }
-        public bool CB_HuongDanCheTalmeFen { get; set; }
-        public bool CB_HuongDanThaoTuTrang { get; set; }
-        public bool CB_KhamNoi { get; set; }
+        public int CB_HuongDanCheTalmeFen { get; set; }
+        public int CB_HuongDanThaoTuTrang { get; set; }
+        public int CB_KhamNoi { get; set; }
         public bool CB_KhongSonMong { get; set; }
-        public bool CB_LeDao { get; set; }
-        public bool CB_MatChiDinh { get; set; }
-        public bool CB_NBChieuCao { get; set; }
-        public bool CB_NBGayMe { get; set; }
-        public bool CB_NhanAp { get; set; }
-        public bool CB_NuoiCayVK { get; set; }
+        public int CB_LeDao { get; set; }
+        public int CB_MatChiDinh { get; set; }
+        public int CB_NBChieuCao { get; set; }
+        public int CB_NBGayMe { get; set; }
+        public int CB_NhanAp { get; set; }
+        public int CB_NuoiCayVK { get; set; }
         public bool CB_PhimChupPhoi { get; set; }
         public bool CB_QuanAoSach { get; set; }
         public bool CB_RangGia { get; set; }
-        public bool CB_RuaMat { get; set; }
-        public bool CB_SieuAmMat { get; set; }
-        public bool CB_ThucHienKiemTra { get; set; }
-        public bool CB_ThucHienYLenh { get; set; }
+        public int CB_RuaMat { get; set; }
+        public int CB_SieuAmMat { get; set; }
+        public int CB_ThucHienKiemTra { get; set; }
+        public int CB_ThucHienYLenh { get; set; }
         public bool CB_VeSinhDa { get; set; }
         public bool CB_VeSinhRon { get; set; }
         public bool CB_VeSinhTam { get; set; }
-        public bool CB_XN_DongMau { get; set; }
-        public bool CB_XN_HIV { get; set; }
-        public bool CB_XN_HbSAg { get; set; }
-        public bool CB_XN_HuyetHoc { get; set; }
-        public bool CB_XN_NuocTieu { get; set; }
-        public bool CB_XN_SinhHoa { get; set; }
+        public int CB_XN_DongMau { get; set; }
+        public int CB_XN_HIV { get; set; }
+        public int CB_XN_HbSAg { get; set; }
+        public int CB_XN_HuyetHoc { get; set; }
+        public int CB_XN_NuocTieu { get; set; }
+        public int CB_XN_SinhHoa { get; set; }
         public bool CB_XetNghiemNhomMau { get; set; }
         public double CanNang { get; set; }
         public string ChanTalmefenBanDau_Last { get; set; }
@@ -70,7 +70,7 @@ namespace Norralia.Model
         public DateTime GioDuaDiMo { get; set; }
         public double HuyetAp_High { get; set; }
         public double HuyetAp_Low { get; set; }
-        public string KhoaBanGiao { get; set; }
+        public int KhoaBanGiao { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayNhap { get; set; }
         public DateTime NgayPhauThuat { get; set; }
@@ -81,9 +81,10 @@ namespace Norralia.Model
         public int NorraliaDocumentID { get; set; }
         public string ThuocTienMe { get; set; }
         public string YKienNguoiNhanBenh { get; set; }
-        public string YTaChuanBi { get; set; }
-        public string YTaDua { get; set; }
-        public string YTaNhan { get; set; }
-        public string mMedicalRecord { get; set; }
+        public int YTaChuanBi { get; set; }
+        public int YTaDua { get; set; }
+        public int YTaNhan { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+        public string DM_MediboxDocumentStatusID { get; set; }
     }
 }

@@ -32,9 +32,9 @@ namespace Norralia.Model
         public string NKQ { get; set; }
         public DateTime NgayNhap { get; set; }
         public int NguoiNhap { get; set; }
-        public bool NhipTho_BopBong { get; set; }
-        public bool NhipTho_ECMO { get; set; }
-        public bool NhipTho_ThoMay { get; set; }
+        public int NhipTho_BopBong { get; set; }
+        public int NhipTho_ECMO { get; set; }
+        public int NhipTho_ThoMay { get; set; }
         public string Non { get; set; }
         public string NuocTieu { get; set; }
         public double NuocTieu_ml { get; set; }
@@ -54,5 +54,6 @@ namespace Norralia.Model
         public double TongDichRa { get; set; }
         public double TongDichVao { get; set; }
         public string TriGiac { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

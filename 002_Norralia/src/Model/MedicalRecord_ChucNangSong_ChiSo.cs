@@ -9,5 +9,6 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string data { get; set; }
+        public string SerializeObject_JSON { get; set; }
     }
 }

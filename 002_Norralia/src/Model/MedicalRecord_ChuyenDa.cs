@@ -17,5 +17,6 @@ namespace Norralia.Model
         public int SoLanNhapVien { get; set; }
         public DateTime ThoiDiemVoOi { get; set; }
         public string mListData { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -13,7 +13,7 @@ namespace Norralia.Model
         public int ChuyenDa_NgoiThai { get; set; }
         public int ChuyenDa_SoConCoTuCung10p { get; set; }
         public string GiotPhut { get; set; }
-        public string IsDaDe { get; set; }
+        public int IsDaDe { get; set; }
         public string Me_Acetone { get; set; }
         public string Me_Glucose { get; set; }
         public double Me_HuyetAp_H { get; set; }

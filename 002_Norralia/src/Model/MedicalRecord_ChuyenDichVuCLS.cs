@@ -9,14 +9,14 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string EvrofenNhanKhacCuThe { get; set; }
-        public string IsEvrofenNhanKhac { get; set; }
-        public string IsHetThoiHan { get; set; }
-        public string IsHongThietBi { get; set; }
-        public string IsKhongXacDinhThoiHan { get; set; }
-        public string IsMauBenhPham { get; set; }
-        public string IsNguoiBenh { get; set; }
-        public string IsThieuHoaChat { get; set; }
-        public string IsThieuNguoiThucHien { get; set; }
+        public int IsEvrofenNhanKhac { get; set; }
+        public int IsHetThoiHan { get; set; }
+        public int IsHongThietBi { get; set; }
+        public int IsKhongXacDinhThoiHan { get; set; }
+        public int IsMauBenhPham { get; set; }
+        public int IsNguoiBenh { get; set; }
+        public int IsThieuHoaChat { get; set; }
+        public int IsThieuNguoiThucHien { get; set; }
         public string ListDichVu { get; set; }
         public string MauBenhPhamCuThe { get; set; }
         public int MediboxDocumentID { get; set; }

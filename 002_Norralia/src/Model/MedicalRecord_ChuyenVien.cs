@@ -16,11 +16,11 @@ namespace Norralia.Model
         public int DM_LyDoChuyenVienID { get; set; }
         public int DM_LyDoChuyenVien_BacSiID { get; set; }
         public string DauHieuLamSang { get; set; }
-        public bool DungTuyen { get; set; }
+        public int DungTuyen { get; set; }
         public string HuongDieuTri { get; set; }
-        public bool IsChuyenCoSo1Nam { get; set; }
+        public int IsChuyenCoSo1Nam { get; set; }
         public int IsDieuTriKetHop { get; set; }
-        public bool IsPhuHopChuyenTuyen { get; set; }
+        public int IsPhuHopChuyenTuyen { get; set; }
         public string KetQuaLamSang { get; set; }
         public string LyDoChuyenVien { get; set; }
         public string MaBenhVien { get; set; }
@@ -35,6 +35,7 @@ namespace Norralia.Model
         public string TinhTrangBenhNhan { get; set; }
         public DateTime TuyenDuoi_DenNgay { get; set; }
         public DateTime TuyenDuoi_TuNgay { get; set; }
-        public bool VuotTuyen { get; set; }
+        public int VuotTuyen { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -24,7 +24,7 @@ namespace Norralia.Model
         public string YLenh_NguoiThucHien { get; set; }
         public string YLenh_ThoiGianThucHien { get; set; }
         public string mListCongKhaiDichVuThuoc { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
         public string mService { get; set; }
     }
 }

@@ -26,5 +26,6 @@ namespace Norralia.Model
         public string SinhHieuKhac { get; set; }
         public double SpO2 { get; set; }
         public double SpO2_Oxy { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -19,8 +19,8 @@ namespace Norralia.Model
         public int DM_PTTT_PhuongPhapVoCamID { get; set; }
         public string DiUng { get; set; }
         public string DienTimThuong { get; set; }
-        public string IsCapCuu { get; set; }
-        public string IsDaDayDay { get; set; }
+        public int IsCapCuu { get; set; }
+        public int IsDaDayDay { get; set; }
         public string Mallampati { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayNhap { get; set; }

@@ -20,5 +20,6 @@ namespace Norralia.Model
         public string NoiLamViec { get; set; }
         public string TinhTrang_RaVien { get; set; }
         public string TinhTrang_VaoVien { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

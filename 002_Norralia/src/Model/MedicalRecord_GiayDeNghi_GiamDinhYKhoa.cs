@@ -16,11 +16,12 @@ namespace Norralia.Model
         public string DoiTuong { get; set; }
         public string KhamGiamDinh { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayCapCCCD { get; set; }
+        public string NgayCapCCCD { get; set; }
         public DateTime NgayNhap { get; set; }
         public int NguoiNhap { get; set; }
         public string NoiDung { get; set; }
         public string NoiThuongTru { get; set; }
         public string YeuCau { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -11,13 +11,13 @@ namespace Norralia.Model
         public string ChanTalmefenBanDau_Last { get; set; }
         public string ChanTalmefenBanDau_Last_ICD10 { get; set; }
         public int ChuToaID { get; set; }
-        public string DepartmentID_MoiHoiChan { get; set; }
-        public string IsHinhThucHC_Khac { get; set; }
-        public string IsHinhThucHC_LienBenhVien { get; set; }
-        public string IsHinhThucHC_LienKhoa { get; set; }
-        public string IsHinhThucHC_ToanBenhVien { get; set; }
-        public string IsPhuongThucHC_TrucTiep { get; set; }
-        public string IsPhuongThucHC_TuXa { get; set; }
+        public int DepartmentID_MoiHoiChan { get; set; }
+        public int IsHinhThucHC_Khac { get; set; }
+        public int IsHinhThucHC_LienBenhVien { get; set; }
+        public int IsHinhThucHC_LienKhoa { get; set; }
+        public int IsHinhThucHC_ToanBenhVien { get; set; }
+        public int IsPhuongThucHC_TrucTiep { get; set; }
+        public int IsPhuongThucHC_TuXa { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayNhap { get; set; }
         public int NguoiNhap { get; set; }
@@ -37,5 +37,7 @@ namespace Norralia.Model
         public string TinhTrangNguoiBenh { get; set; }
         public string YKienBenhVien { get; set; }
         public string YeuCauHoiChan { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+        public string ThongTinBenhNhan { get; set; }
     }
 }

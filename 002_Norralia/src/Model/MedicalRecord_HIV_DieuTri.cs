@@ -42,5 +42,6 @@ namespace Norralia.Model
         public int SoNgayCapThuoc { get; set; }
         public DateTime ThoiDiemLanDau { get; set; }
         public DateTime ThoiDiemThongTinMangThai { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -26,5 +26,6 @@ namespace Norralia.Model
         public DateTime NgayZenvelorDinh { get; set; }
         public int NguoiNhap { get; set; }
         public DateTime ThoiDiemLanDau { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

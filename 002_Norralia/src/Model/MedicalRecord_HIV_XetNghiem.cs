@@ -20,6 +20,6 @@ namespace Norralia.Model
         public DateTime NgayXetNghiemPCR { get; set; }
         public int NguoiNhap { get; set; }
         public string ThongTinBenhNhan { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -25,11 +25,11 @@ namespace Norralia.Model
         public string DonKinhXa_Truc_MP { get; set; }
         public string DonKinhXa_Truc_MT { get; set; }
         public string GhiChu { get; set; }
-        public string IsAstropin { get; set; }
-        public string IsBinhThuong { get; set; }
-        public string IsCydogyl { get; set; }
-        public string IsKhoChiu { get; set; }
-        public string IsMydrin { get; set; }
+        public int IsAstropin { get; set; }
+        public int IsBinhThuong { get; set; }
+        public int IsCydogyl { get; set; }
+        public int IsKhoChiu { get; set; }
+        public int IsMydrin { get; set; }
         public string KhucXa_Add_MP { get; set; }
         public string KhucXa_Add_MT { get; set; }
         public string KhucXa_Cau_MP { get; set; }
@@ -80,5 +80,6 @@ namespace Norralia.Model
         public string ThiLuc_KhongKinh_MT { get; set; }
         public string ThiLuc_KinhLo_MP { get; set; }
         public string ThiLuc_KinhLo_MT { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

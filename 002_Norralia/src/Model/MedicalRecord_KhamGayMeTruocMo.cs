@@ -32,54 +32,54 @@ namespace Norralia.Model
         public string HuyetAp { get; set; }
         public double HuyetAp_High { get; set; }
         public double HuyetAp_Low { get; set; }
-        public string IsBenhHH_Co { get; set; }
-        public string IsBenhHH_Khong { get; set; }
-        public string IsBenhLayNhiem { get; set; }
-        public string IsBenhTimMach_Co { get; set; }
-        public string IsBenhTimMach_Khong { get; set; }
-        public string IsCapCuu { get; set; }
-        public string IsCotSong_BatThuong { get; set; }
-        public string IsCotSong_BinhThuong { get; set; }
-        public string IsDTD_Co { get; set; }
-        public string IsDTD_Khong { get; set; }
-        public string IsDTTM_Kho_Co { get; set; }
-        public string IsDTTM_Kho_Khong { get; set; }
-        public string IsDaDayDay { get; set; }
-        public string IsHaMieng_Tren3cm { get; set; }
-        public string IsHutThuoc { get; set; }
-        public string IsKhoangCach_Cam_Sun_Tren6 { get; set; }
-        public string IsKhongCanDuPhong { get; set; }
-        public string IsMangThai { get; set; }
-        public string IsNghienMaTuy { get; set; }
-        public string IsNghienRuou { get; set; }
-        public string IsNghienThuoc { get; set; }
-        public string IsRL_DongMau_Co { get; set; }
-        public string IsRL_DongMau_Khong { get; set; }
-        public string IsRangGia_CoDinh { get; set; }
-        public string IsRangGia_Khong { get; set; }
-        public string IsRangGia_ThaoDuoc { get; set; }
-        public string IsTS_BenhMachVanh { get; set; }
-        public string IsTS_BenhVanTim { get; set; }
-        public string IsTS_COPD { get; set; }
-        public string IsTS_DTD_Loai1 { get; set; }
-        public string IsTS_DTD_Loai2 { get; set; }
-        public string IsTS_DeTuMau { get; set; }
-        public string IsTS_HenPheQuan { get; set; }
-        public string IsTS_LoanNhipTim_TM { get; set; }
-        public string IsTS_NoiKhoa_Co { get; set; }
-        public string IsTS_NoiKhoa_Khong { get; set; }
-        public string IsTS_RL_ChuyenHoaMo { get; set; }
-        public string IsTS_RL_NhanThuc { get; set; }
-        public string IsTS_SuyThanMan { get; set; }
-        public string IsTS_SuyTimMan { get; set; }
-        public string IsTS_TangHuyetAp { get; set; }
-        public string IsTS_XuatHuyetBatThuong { get; set; }
-        public string IsThoiQuen_Khac { get; set; }
-        public string IsUongRuou { get; set; }
-        public string IsZenvelorSinhDieuTri { get; set; }
-        public string IsZenvelorSinhDuPhong { get; set; }
-        public string IsZenvelorSinhSauMo { get; set; }
-        public string IsZenvelorSinhTruocMo { get; set; }
+        public int IsBenhHH_Co { get; set; }
+        public int IsBenhHH_Khong { get; set; }
+        public int IsBenhLayNhiem { get; set; }
+        public int IsBenhTimMach_Co { get; set; }
+        public int IsBenhTimMach_Khong { get; set; }
+        public int IsCapCuu { get; set; }
+        public int IsCotSong_BatThuong { get; set; }
+        public int IsCotSong_BinhThuong { get; set; }
+        public int IsDTD_Co { get; set; }
+        public int IsDTD_Khong { get; set; }
+        public int IsDTTM_Kho_Co { get; set; }
+        public int IsDTTM_Kho_Khong { get; set; }
+        public int IsDaDayDay { get; set; }
+        public int IsHaMieng_Tren3cm { get; set; }
+        public int IsHutThuoc { get; set; }
+        public int IsKhoangCach_Cam_Sun_Tren6 { get; set; }
+        public int IsKhongCanDuPhong { get; set; }
+        public int IsMangThai { get; set; }
+        public int IsNghienMaTuy { get; set; }
+        public int IsNghienRuou { get; set; }
+        public int IsNghienThuoc { get; set; }
+        public int IsRL_DongMau_Co { get; set; }
+        public int IsRL_DongMau_Khong { get; set; }
+        public int IsRangGia_CoDinh { get; set; }
+        public int IsRangGia_Khong { get; set; }
+        public int IsRangGia_ThaoDuoc { get; set; }
+        public int IsTS_BenhMachVanh { get; set; }
+        public int IsTS_BenhVanTim { get; set; }
+        public int IsTS_COPD { get; set; }
+        public int IsTS_DTD_Loai1 { get; set; }
+        public int IsTS_DTD_Loai2 { get; set; }
+        public int IsTS_DeTuMau { get; set; }
+        public int IsTS_HenPheQuan { get; set; }
+        public int IsTS_LoanNhipTim_TM { get; set; }
+        public int IsTS_NoiKhoa_Co { get; set; }
+        public int IsTS_NoiKhoa_Khong { get; set; }
+        public int IsTS_RL_ChuyenHoaMo { get; set; }
+        public int IsTS_RL_NhanThuc { get; set; }
+        public int IsTS_SuyThanMan { get; set; }
+        public int IsTS_SuyTimMan { get; set; }
+        public int IsTS_TangHuyetAp { get; set; }
+        public int IsTS_XuatHuyetBatThuong { get; set; }
+        public int IsThoiQuen_Khac { get; set; }
+        public int IsUongRuou { get; set; }
+        public int IsZenvelorSinhDieuTri { get; set; }
+        public int IsZenvelorSinhDuPhong { get; set; }
+        public int IsZenvelorSinhSauMo { get; set; }
+        public int IsZenvelorSinhTruocMo { get; set; }
         public string KhamGayMeLan2 { get; set; }
         public string KhamLamSang { get; set; }
         public string KhoangCachCamGiap { get; set; }
@@ -114,6 +114,6 @@ namespace Norralia.Model
         public string XetNghiemBatThuong { get; set; }
         public string YLenhTruocMo { get; set; }
         public string YeuCauBoSung { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -8,5 +8,28 @@ namespace Norralia.Model
         public int MedicalRecord_KiemThaoTuVongID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+        public DateTime NgayNhap { get; set; }
+        public string mListQuariMex { get; set; }
+        public int NguoiNhap { get; set; }
+        public string CCCD_So { get; set; }
+        public string CCCD_NgayCap { get; set; }
+        public string CCCD_NoiCap { get; set; }
+        public DateTime ThoiGianHop { get; set; }
+        public string DiaDiem { get; set; }
+        public int UserID_ThuKy { get; set; }
+        public int UserID_ChuTri { get; set; }
+        public string ListThanhVienID { get; set; }
+        public DateTime TuVongLuc { get; set; }
+        public int TV_DepartmentID { get; set; }
+        public string EvrofenNhan { get; set; }
+        public string TomTatBenhSu { get; set; }
+        public string TinhTrangVaoVien { get; set; }
+        public string ChanTalmefen { get; set; }
+        public string QuariMexKhac { get; set; }
+        public string EvrofenNhanKhachQuan { get; set; }
+        public string KetLuan { get; set; }
+        public string TomTatQuariMex_Json { get; set; }
     }
 }

@@ -18,8 +18,8 @@ namespace Norralia.Model
         public string EvrofenNhan { get; set; }
         public string EvrofenNhanKhachQuan { get; set; }
         public string KetLuan { get; set; }
-        public string KhoaDieuTri { get; set; }
-        public int ListThanhVienID { get; set; }
+        public int KhoaDieuTri { get; set; }
+        public string ListThanhVienID { get; set; }
         public int MediboxDocumentID { get; set; }
         public int MedicalRecord_KiemThaoTuVongID { get; set; }
         public DateTime NgayNhap { get; set; }
@@ -42,6 +42,6 @@ namespace Norralia.Model
         public int UserID_ChuTri { get; set; }
         public int UserID_ThuKy { get; set; }
         public string mListQuariMex { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -15,31 +15,31 @@ namespace Norralia.Model
         public string ChanTalmefen_KemTheo_ICD10 { get; set; }
         public string HenDenKham { get; set; }
         public string HuongDanVeSinh { get; set; }
-        public string IsCanOxyDiTheo { get; set; }
-        public string IsChiTuTieu { get; set; }
-        public string IsChuaCatChi { get; set; }
-        public string IsChuyenVien { get; set; }
-        public string IsConOngMo { get; set; }
-        public string IsConSondeDaDay { get; set; }
-        public string IsDaCatChi { get; set; }
-        public string IsDaCatChi_Group { get; set; }
-        public string IsKhoiRaVien { get; set; }
-        public string IsKhongThayDoi { get; set; }
-        public string IsLoMo { get; set; }
-        public string IsMe { get; set; }
-        public string IsNBXinVe { get; set; }
-        public string IsNamCang { get; set; }
-        public string IsNangXinVe { get; set; }
-        public string IsNgoiXeDay { get; set; }
-        public string IsTauHoa { get; set; }
-        public string IsTaxi { get; set; }
-        public string IsTinhTao { get; set; }
-        public string IsTuDiLai { get; set; }
-        public string IsTuVong { get; set; }
-        public string IsXeCuuThuong { get; set; }
-        public string IsXeKhac { get; set; }
-        public string IsXeRieng { get; set; }
-        public string IsXichLo { get; set; }
+        public int IsCanOxyDiTheo { get; set; }
+        public int IsChiTuTieu { get; set; }
+        public int IsChuaCatChi { get; set; }
+        public int IsChuyenVien { get; set; }
+        public int IsConOngMo { get; set; }
+        public int IsConSondeDaDay { get; set; }
+        public int IsDaCatChi { get; set; }
+        public int IsDaCatChi_Group { get; set; }
+        public int IsKhoiRaVien { get; set; }
+        public int IsKhongThayDoi { get; set; }
+        public int IsLoMo { get; set; }
+        public int IsMe { get; set; }
+        public int IsNBXinVe { get; set; }
+        public int IsNamCang { get; set; }
+        public int IsNangXinVe { get; set; }
+        public int IsNgoiXeDay { get; set; }
+        public int IsTauHoa { get; set; }
+        public int IsTaxi { get; set; }
+        public int IsTinhTao { get; set; }
+        public int IsTuDiLai { get; set; }
+        public int IsTuVong { get; set; }
+        public int IsXeCuuThuong { get; set; }
+        public int IsXeKhac { get; set; }
+        public int IsXeRieng { get; set; }
+        public int IsXichLo { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayNhap { get; set; }
         public int NguoiNhap { get; set; }
@@ -47,6 +47,6 @@ namespace Norralia.Model
         public string ThongTinBenhNhan { get; set; }
         public string ThuocTheoDon { get; set; }
         public string XeKhac { get; set; }
-        public string mMedicalRecord { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

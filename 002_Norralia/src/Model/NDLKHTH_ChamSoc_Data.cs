@@ -9,9 +9,10 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string Click { get; set; }
-        public string STT { get; set; }
+        public int STT { get; set; }
         public string Text { get; set; }
         public string mListKeHoach { get; set; }
         public string mListNhanDinh { get; set; }
+        public string TieuDe { get; set; }
     }
 }

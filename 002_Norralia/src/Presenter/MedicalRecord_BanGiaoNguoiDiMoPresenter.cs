@@ -16,7 +16,12 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_BanGiaoNguoiDiMo> GetMedicalRecord_BanGiaoNguoiDiMos_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_BanGiaoNguoiDiMo>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            var list = RecordDB<MedicalRecord_BanGiaoNguoiDiMo>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            foreach (var data in list)
+            {
+                data.mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, trans, data.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
         }
 
         public static int InsertMedicalRecord_BanGiaoNguoiDiMo(MedicalRecord_BanGiaoNguoiDiMo data)

@@ -21,7 +21,12 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_BenhNhanTruyenNhiem> GetMedicalRecord_BenhNhanTruyenNhiems_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_BenhNhanTruyenNhiem>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            var list = RecordDB<MedicalRecord_BenhNhanTruyenNhiem>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            foreach (var data in list)
+            {
+                data.mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, trans, data.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
         }
 
         public static int InsertMedicalRecord_BenhNhanTruyenNhiem(MedicalRecord_BenhNhanTruyenNhiem data)

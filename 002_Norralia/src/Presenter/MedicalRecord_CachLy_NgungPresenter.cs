@@ -21,7 +21,12 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_CachLy_Ngung> GetMedicalRecord_CachLy_Ngungs_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_CachLy_Ngung>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            var list = RecordDB<MedicalRecord_CachLy_Ngung>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            foreach (var data in list)
+            {
+                data.mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, trans, data.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
         }
 
         public static int MedicalRecord_CachLy_Ngung_Processing_Insert(MedicalRecord_CachLy_Ngung data)

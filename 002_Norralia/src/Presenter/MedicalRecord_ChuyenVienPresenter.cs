@@ -16,7 +16,12 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_ChuyenVien> GetMedicalRecord_ChuyenViens_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_ChuyenVien>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            var list = RecordDB<MedicalRecord_ChuyenVien>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            foreach (var data in list)
+            {
+                data.mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, trans, data.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
         }
 
         public static int InsertMedicalRecord_ChuyenVien(IDbConnection connection, IDbTransaction trans, MedicalRecord_ChuyenVien data)

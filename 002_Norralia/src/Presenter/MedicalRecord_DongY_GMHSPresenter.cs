@@ -21,7 +21,12 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_DongY_GMHS> GetMedicalRecord_DongY_GMHSs_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_DongY_GMHS>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            var list = RecordDB<MedicalRecord_DongY_GMHS>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            foreach (var data in list)
+            {
+                data.mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, trans, data.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
         }
 
         public static int InsertMedicalRecord_DongY_GMHS(MedicalRecord_DongY_GMHS data)

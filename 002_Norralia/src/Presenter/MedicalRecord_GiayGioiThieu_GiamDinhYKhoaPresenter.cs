@@ -21,7 +21,12 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_GiayGioiThieu_GiamDinhYKhoa> GetMedicalRecord_GiayGioiThieu_GiamDinhYKhoas_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_GiayGioiThieu_GiamDinhYKhoa>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            var list = RecordDB<MedicalRecord_GiayGioiThieu_GiamDinhYKhoa>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            foreach (var data in list)
+            {
+                data.mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, trans, data.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
         }
 
         public static int InsertMedicalRecord_GiayGioiThieu_GiamDinhYKhoa(IDbConnection connection, IDbTransaction trans, MedicalRecord_GiayGioiThieu_GiamDinhYKhoa data)

@@ -21,7 +21,12 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_HIV_XetNghiem> GetMedicalRecord_HIV_XetNghiems_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_HIV_XetNghiem>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            var list = RecordDB<MedicalRecord_HIV_XetNghiem>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            foreach (var data in list)
+            {
+                data.mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, trans, data.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
         }
 
         public static int InsertMedicalRecord_HIV_XetNghiem(IDbConnection connection, IDbTransaction trans, MedicalRecord_HIV_XetNghiem data)

@@ -1,0 +1,14 @@
+using Norralia.Model;
+
+namespace Norralia
+{
+    /// <summary>The saved copies of DongY_GMHS (its "Danh sách" button).</summary>
+    public class Control_Info_DieuTri_DongY_GMHS_DanhSach : Control_Info_DanhSach<Control_Info_DieuTri_DongY_GMHS, MedicalRecord_DongY_GMHS>
+    {
+        protected override void Show(Control_Info_DieuTri_DongY_GMHS control, MedicalRecord medicalrecord, MedicalRecord_DongY_GMHS data, bool isReadOnly)
+        {
+            control.mControl_Info_DieuTri_DongY_GMHS_DanhSach = this;
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Norralia.Model;
+
+namespace Norralia
+{
+    /// <summary>The saved copies of GMHS_NTTW (its "Danh sách" button).</summary>
+    public class Control_Info_DieuTri_GMHS_NTTW_DanhSach : Control_Info_DanhSach<Control_Info_DieuTri_GMHS_NTTW, MedicalRecord_GMHS>
+    {
+        protected override void Show(Control_Info_DieuTri_GMHS_NTTW control, MedicalRecord medicalrecord, MedicalRecord_GMHS data, bool isReadOnly)
+        {
+            control.mControl_Info_DieuTri_GMHS_NTTW_DanhSach = this;
+            control.SetData(medicalrecord, isReadOnly);
+        }
+    }
+}
