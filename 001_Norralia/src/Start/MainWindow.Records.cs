@@ -67,7 +67,19 @@ namespace Norralia
         /// <summary>Makes the screen, opens it for the record and shows it until its window is closed.</summary>
         public static void OpenRecordScreen(Type type, MedicalRecord record)
         {
-            using (var control = CreateRecordScreen(type, record))
+            UserControl control;
+            try
+            {
+                control = CreateRecordScreen(type, record);
+            }
+            catch (Exception ex)
+            {
+                // A list screen that is made by its sheet screen (it takes the sheets in its
+                // constructor) cannot be opened on its own.
+                BradaliaMessageBox.Show((ex.InnerException ?? ex).Message, type.Name);
+                return;
+            }
+            using (control)
             using (var frm = new FormViewControl(type.Name + " - " + record.mPatientRecord.PatientName, control))
             {
                 frm.ShowDialog();
