@@ -1,0 +1,113 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Database;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Report;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The papers and examinations of the KhamBenhRest group, opened as the record page opens them.</summary>
+    public class KhamBenhTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private static string SheetText(string file)
+        {
+            using (var zip = ZipFile.OpenRead(file))
+            {
+                return string.Concat(zip.Entries.Where(p => p.FullName.EndsWith(".xml")).Select(p => new StreamReader(p.Open()).ReadToEnd()));
+            }
+        }
+
+        /// <summary>Opens the paper screen for the record and waits until it shows either its empty state or a paper.</summary>
+        private static FormViewControl Open(Type type, MedicalRecord record, out UserControl screen)
+        {
+            screen = MainWindow.CreateRecordScreen(type, record);
+            var frm = new FormViewControl(type.Name, screen);
+            frm.Show();
+            var s = screen;
+            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible));
+            return frm;
+        }
+
+        /// <summary>
+        /// A paper is added (the add button saves it at once), a field typed and saved; opened again
+        /// the paper shows the text, and its print writes it to a saved workbook.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_GiayCamKet_TuChoiDichVu), "Text_NguyCo")]
+        [InlineData(typeof(Control_Info_GiayCamKet_DieuTriHoaTri), "Text_Thuoc")]
+        [InlineData(typeof(Control_Info_GiayDeNghi_TomTatBA), "Text_MucDich")]
+        [InlineData(typeof(Control_Info_GiayGiaoNhan_TreSoSinh), "Text_DuDinhTenCon")]
+        public void PaperIsAddedSavedReopenedAndPrinted(Type type, string field)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                if (!Find<Control>(screen, "panelData").Visible)
+                {
+                    Find<Button>(screen, "btnThemPhieuHoiChan").PerformClick();
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                }
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, field).Text = text;
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text));
+                Assert.False(Find<Button>(screen, "btnSave").Enabled);
+                var shown = ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
+                Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                var sheet = SheetText(ReportFile.LastFile);
+                Assert.Contains(text, sheet);
+                Assert.Contains("Nguyễn Văn An", sheet);
+            }
+        }
+
+        /// <summary>A paper that already has a signed electronic document is not overwritten by a save.</summary>
+        [Fact]
+        public void SignedPaperRefusesTheSave()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var data = new MedicalRecord_GiayDeNghi_TomTatBA { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, NgayNhap = DateTime.Now, Text_MucDich = "đã ký" };
+            Assert.True(MedicalRecord_GiayDeNghi_TomTatBAPresenter.InsertMedicalRecord_GiayDeNghi_TomTatBA(data) > 0);
+            try
+            {
+                UserControl screen;
+                using (Open(typeof(Control_Info_GiayDeNghi_TomTatBA), record, out screen))
+                {
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "Text_MucDich").Text == "đã ký"));
+                    data.MediboxDocumentID = 7;
+                    MedicalRecord_GiayDeNghi_TomTatBAPresenter.UpdateMedicalRecord_GiayDeNghi_TomTatBA(data);
+                    Find<Control>(screen, "Text_MucDich").Text = "sửa sau khi ký";
+                    Find<Button>(screen, "btnSave").PerformClick();
+                    ModalDialogs.WaitFor(() => false, 500);
+                    Assert.Equal("đã ký", MedicalRecord_GiayDeNghi_TomTatBAPresenter.GetMedicalRecord_GiayDeNghi_TomTatBA(null, null, data.MedicalRecord_GiayDeNghi_TomTatBAID).Text_MucDich);
+                    Assert.Equal("đã ký", Find<Control>(screen, "Text_MucDich").Text);
+                }
+            }
+            finally
+            {
+                MedicalRecord_GiayDeNghi_TomTatBAPresenter.DeleteMedicalRecord_GiayDeNghi_TomTatBA(data);
+            }
+        }
+    }
+}
