@@ -136,5 +136,35 @@ namespace Tests
                 Assert.Same(rows[1], list.SelectedObject);
             }
         }
+            [Fact]
+        public void CellEditWritesTheTypedValueUnlessCancelled()
+        {
+            using (var form = new Form())
+            {
+                var list = new ObjectListView { CellEditActivation = ObjectListView.CellEditActivateMode.SingleClick };
+                var colID = new OLVColumn { AspectName = "ID" };
+                list.AllColumns.Add(colID);
+                list.Columns.Add(colID);
+                form.Controls.Add(list);
+                form.Show();
+                var row = new Row { ID = 1 };
+                list.SetObjects(new[] { row });
+                var finished = 0;
+                list.CellEditFinishing += (s, e) => { finished++; e.Cancel = "0".Equals(e.NewValue); };
+
+                list.StartCellEdit((OLVListItem)list.Items[0], 0);
+                list.Controls.OfType<TextBox>().Single().Text = "42";
+                list.FinishCellEdit();
+                Assert.Equal(42, row.ID);
+                Assert.Equal("42", list.Items[0].Text);
+
+                list.StartCellEdit((OLVListItem)list.Items[0], 0);
+                list.Controls.OfType<TextBox>().Single().Text = "0";
+                list.FinishCellEdit();
+                Assert.Equal(42, row.ID);
+                Assert.Equal(2, finished);
+                Assert.Empty(list.Controls.OfType<TextBox>());
+            }
+        }
     }
 }
