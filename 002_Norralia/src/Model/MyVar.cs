@@ -28,6 +28,13 @@ namespace Norralia.Model
             return value != null && (value.Trim() == "1" || value.Trim().Equals("true", StringComparison.OrdinalIgnoreCase));
         }
 
+        /// <summary>The product editions and test installations the code tells apart: settings of the same name, off by default.</summary>
+        public static bool IsMediBox_M3 { get { return Setting("IsMediBox_M3"); } }
+        public static bool IsNorraLia_M3 { get { return Setting("IsNorraLia_M3"); } }
+        public static bool IsTestCloud_Medibox { get { return Setting("IsTestCloud_Medibox"); } }
+        public static bool IsTestCloud_Norralia { get { return Setting("IsTestCloud_Norralia"); } }
+        public static bool IsQLPhieuDinhDuong { get { return Setting("IsQLPhieuDinhDuong"); } }
+
         /// <summary>The hospital's name and its managing body as the printed sheets head them.</summary>
         public static CauHinhBenhVien mCauHinhBenhVien = new CauHinhBenhVien
         {
