@@ -39,7 +39,7 @@ namespace Norralia.Model
         public string DM_TinhName { get; set; }
         public string NoiLamViec { get; set; }
         public string CMND_CCCD { get; set; }
-        public string Patient_CMTND_NgayCap { get; set; }
+        public DateTime Patient_CMTND_NgayCap { get; set; }
         public string Patient_CMTND_NoiCap { get; set; }
         public string InsuranceCode { get; set; }
         public DateTime ReceptionDate { get; set; }
