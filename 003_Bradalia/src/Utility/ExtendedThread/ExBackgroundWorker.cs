@@ -34,7 +34,8 @@ namespace Bradalia.Utility.ExtendedThread
             }
             catch (ThreadAbortException)
             {
-                e.Cancel = true;
+                // Stopped by StopImmediately: the run ends normally, keeping the Result its
+                // handler set, so the completion handlers can still read it.
                 Thread.ResetAbort();
             }
             finally
