@@ -62,6 +62,11 @@ namespace Tests
                 Assert.Contains(typeof(Control_Info_KhamBenh_TMH), screens.Items.Cast<Type>());
                 Find<TextBox>(window, "txtScreenFilter").Text = "KhamBenh_TMH";
                 Assert.All(screens.Items.Cast<Type>(), t => Assert.Contains("KhamBenh_TMH", t.Name));
+
+                records.SelectedIndex = 1;
+                screens.SelectedItem = typeof(Control_Info_KhamBenh_TMH);
+                var shown = ModalDialogs.Run(() => Find<Button>(window, "btnOpenScreen").PerformClick());
+                Assert.Contains(shown, p => p.StartsWith("Control_Info_KhamBenh_TMH - Trần Thị Bình"));
             }
         }
 

@@ -254,7 +254,14 @@ namespace Norralia
         {
             mThread = new ExBackgroundWorker(GetType().Name);
             mThread.DoWork += (sender, e) => bwAsync_Worker(sender, e);
-            mThread.RunWorkerCompleted += (sender, e) => bwAsync_WorkerCompleted(sender, e);
+            // A screen closed while its job ran has nothing left to show the result on.
+            mThread.RunWorkerCompleted += (sender, e) =>
+            {
+                if (!IsDisposed)
+                {
+                    bwAsync_WorkerCompleted(sender, e);
+                }
+            };
         }
 
         /// <summary>True while a background job runs.</summary>
