@@ -73,6 +73,12 @@ namespace Norralia.Presenter
         }
 
         /// <summary>Every examination and treatment sheet of the medical record.</summary>
+        public static IList<MedicalRecord_KhamBenh> GetMedicalRecord_KhamBenhs(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
+        {
+            return GetMedicalRecord_KhamBenhs_Simple(connection, trans, medicalRecordID);
+        }
+
+        /// <summary>Every examination and treatment sheet of the medical record.</summary>
         public static IList<MedicalRecord_KhamBenh> GetMedicalRecord_KhamBenhs_Simple(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
         {
             return RecordDB<MedicalRecord_KhamBenh>.GetList(connection, trans, "MedicalRecordID = @0", medicalRecordID);
