@@ -41,14 +41,16 @@ namespace Tests
 
         /// <summary>
         /// A paper is added (the add button saves it at once), a field typed and saved; opened again
-        /// the paper shows the text, and its print writes it to a saved workbook.
+        /// the paper shows the text, and its print (where it has one) writes it to a saved workbook.
         /// </summary>
         [Theory]
-        [InlineData(typeof(Control_Info_GiayCamKet_TuChoiDichVu), "Text_NguyCo")]
-        [InlineData(typeof(Control_Info_GiayCamKet_DieuTriHoaTri), "Text_Thuoc")]
-        [InlineData(typeof(Control_Info_GiayDeNghi_TomTatBA), "Text_MucDich")]
-        [InlineData(typeof(Control_Info_GiayGiaoNhan_TreSoSinh), "Text_DuDinhTenCon")]
-        public void PaperIsAddedSavedReopenedAndPrinted(Type type, string field)
+        [InlineData(typeof(Control_Info_GiayCamKet_TuChoiDichVu), "Text_NguyCo", true)]
+        [InlineData(typeof(Control_Info_GiayCamKet_DieuTriHoaTri), "Text_Thuoc", true)]
+        [InlineData(typeof(Control_Info_GiayDeNghi_TomTatBA), "Text_MucDich", true)]
+        [InlineData(typeof(Control_Info_GiayGiaoNhan_TreSoSinh), "Text_DuDinhTenCon", true)]
+        [InlineData(typeof(Control_Info_SoDatVong), "txtGhiChu", false)]
+        [InlineData(typeof(Control_Info_SoThucHienTranhThai), "txtGhiChu", false)]
+        public void PaperIsAddedSavedReopenedAndPrinted(Type type, string field, bool printed)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -73,6 +75,10 @@ namespace Tests
                 var s = screen;
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text));
                 Assert.False(Find<Button>(screen, "btnSave").Enabled);
+                if (!printed)
+                {
+                    return; // the register's print button does nothing
+                }
                 var shown = ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
                 Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
                 var sheet = SheetText(ReportFile.LastFile);

@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_SoDatVong : Control_Info_BenhAn

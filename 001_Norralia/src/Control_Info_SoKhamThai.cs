@@ -12,6 +12,8 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Bradalia.Utility;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_SoKhamThai : Control_Info_BenhAn
@@ -46,7 +48,8 @@ namespace Norralia
         public Control_Info_SoKhamThai()
         {
             InitializeComponent();
-            this.Translate_UI().UpdateUI();
+            this.Translate_UI();
+            this.UpdateUI();
 
             panelCenter.Visible = false;
             panelData.Visible = false;

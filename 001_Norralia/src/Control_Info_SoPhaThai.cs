@@ -16,6 +16,8 @@ using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia {
     public class Control_Info_SoPhaThai : Control_Info_BenhAn {
         #region Variables

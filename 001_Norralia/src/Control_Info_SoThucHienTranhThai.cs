@@ -14,7 +14,10 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
+using ExtendedThread = Bradalia.Utility.ExtendedThread;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public class Control_Info_SoThucHienTranhThai : Control_Info_BenhAn

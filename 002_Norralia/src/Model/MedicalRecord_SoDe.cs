@@ -11,5 +11,6 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.MinValue;
         public int NguoiNhap { get; set; }
+        public MedicalRecord mMedicalRecord { get; set; }
     }
 }
