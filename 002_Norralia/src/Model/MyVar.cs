@@ -55,6 +55,19 @@ namespace Norralia.Model
 
         private FormViewPDF_BenhAnDienTu _mFormViewPDF_BenhAnDienTu;
         private IList<Bed> _mListBed;
+        private HospitalUnit _mHospitalUnit;
+
+        /// <summary>The unit of the hospital this program works for (the setting HospitalUnitID).</summary>
+        public HospitalUnit mHospitalUnit
+        {
+            get { return _mHospitalUnit ?? (_mHospitalUnit = HospitalUnit.GetCurrent()); }
+            set { _mHospitalUnit = value; }
+        }
+
+        public IList<DM_BenhVien> mListDM_BenhVien
+        {
+            get { return DM_BenhVien.GetDefaultList(); }
+        }
 
         public IList<Bed> mListBed
         {
@@ -178,6 +191,22 @@ namespace Norralia.Model
 
         /// <summary>The small images the lists show beside their rows (blank placeholders).</summary>
         public System.Windows.Forms.ImageList mImageList { get; set; } = new System.Windows.Forms.ImageList();
+
+        /// <summary>Which kinds of documents are made and signed on their own when a sheet is saved (";"-joined kind IDs, settings of the same names).</summary>
+        public OptionKyTaiLieuTuDong mOptionKyTaiLieuTuDong { get; set; } = new OptionKyTaiLieuTuDong
+        {
+            ListDM_MediboxDocumentTypeID = ConfigurationManager.AppSettings["ListDM_MediboxDocumentTypeID"] ?? "",
+            ListDM_NorraliaDocumentTypeID = ConfigurationManager.AppSettings["ListDM_NorraliaDocumentTypeID"] ?? "",
+        };
+
+        /// <summary>
+        /// Whether the signed-in staff member holds the permission. Permissions come with the
+        /// sign-in service, which this program does not have: its stand-in user holds them all.
+        /// </summary>
+        public bool IsHavePermission(NhanVienPermisson permission)
+        {
+            return true;
+        }
 
         /// <summary>Drops the cached catalogues so the next read takes them from the database again.</summary>
         public void Reload()
@@ -382,6 +411,23 @@ namespace Norralia.Model
         public static bool IsYC_9850 { get { return Setting("IsYC_9850"); } }
         public static bool IsYC_9932 { get { return Setting("IsYC_9932"); } }
         public static bool IsYC_LienThongEMR_TT32 { get { return Setting("IsYC_LienThongEMR_TT32"); } }
+    }
+
+    public class OptionKyTaiLieuTuDong
+    {
+        public string ListDM_MediboxDocumentTypeID { get; set; }
+        public string ListDM_NorraliaDocumentTypeID { get; set; }
+    }
+
+    /// <summary>The permissions the screens ask for.</summary>
+    public enum NhanVienPermisson
+    {
+        DIEUTRI_TAO_PHIEU_CHAM_SOC_TT32,
+        DIEUTRI_TAO_SUA_PHIEUTRUYENMAU,
+        DIEUTRI_SUA_PHIEUTRUYENMAU_USER_KHAC,
+        DIEUTRI_XOA_PHIEU_TRUYEN_DICH_CUA_NGUOI_KHAC,
+        DIEUTRI_DUYET_PHIEU_TOM_TAT_HSBA,
+        QUYEN_DUYET_PHIEU_YEU_CAU_ZENVELOR_SINH,
     }
 
     public class CauHinhBenhVien
