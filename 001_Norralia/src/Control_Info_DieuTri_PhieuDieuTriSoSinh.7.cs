@@ -1,3 +1,4 @@
+using Norralia.Report;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,3 +1,4 @@
+using Norralia.Report;
 using Norralia.Utility;
 namespace Norralia
 {

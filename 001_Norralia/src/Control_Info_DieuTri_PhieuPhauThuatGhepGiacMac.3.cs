@@ -1,3 +1,4 @@
+using Norralia.Report;
 using Norralia.Model;
 using Norralia.Presenter;
 using Newtonsoft.Json;

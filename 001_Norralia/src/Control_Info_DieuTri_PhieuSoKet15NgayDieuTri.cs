@@ -1,3 +1,4 @@
+using Norralia.Report;
 using Norralia.Utility;
 #pragma warning disable CS1591, CS1570, CS0029, CS0649, CS0108
 using System;

@@ -1,3 +1,4 @@
+using Norralia.Report;
 namespace Norralia
 {
     using Norralia.Model;

@@ -1,3 +1,4 @@
+using Norralia.Report;
 #region Using
 using Norralia.Model;
 using Norralia.Presenter;

@@ -1,3 +1,4 @@
+using System;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;

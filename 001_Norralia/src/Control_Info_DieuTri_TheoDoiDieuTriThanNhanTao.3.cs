@@ -1,3 +1,4 @@
+using Norralia.Report;
 using Norralia.Utility;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using System;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_TheoDoiNguoiBenh : Norralia.Control_Info_BenhAn

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using DevComponents.DotNetBar;
 using Norralia.Model;

@@ -1,3 +1,4 @@
+using System;
 using Norralia.Utility;
 #region Using
 

@@ -18,7 +18,7 @@ namespace Norralia.Model
         public string ChanTalmefen_ICD10 { get; set; } = "";
         public int DepartmentID_DieuTri { get; set; }
         public string CMTND { get; set; } = "";
-        public string NgayCapCCCD { get; set; } = "";
+        public DateTime NgayCapCCCD { get; set; }
         public string NoiCap { get; set; } = "";
         public string PhuongPhapDieuTri { get; set; } = "";
         public string GhiChu { get; set; } = "";

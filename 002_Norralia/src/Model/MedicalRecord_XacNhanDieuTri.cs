@@ -16,7 +16,7 @@ namespace Norralia.Model
         public string ChanTalmefenBanDau_Last { get; set; } = "";
         public string ChanTalmefenBanDau_Last_ICD10 { get; set; } = "";
         public string CMTND { get; set; } = "";
-        public string NgayCapCCCD { get; set; } = "";
+        public DateTime NgayCapCCCD { get; set; }
         public string NoiCap { get; set; } = "";
         public string MoTa { get; set; } = "";
         public string GhiChu { get; set; } = "";

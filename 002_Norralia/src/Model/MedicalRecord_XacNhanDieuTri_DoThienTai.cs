@@ -12,7 +12,7 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int NguoiNhap { get; set; }
-        public string NgayCapCCCD { get; set; } = "";
+        public DateTime NgayCapCCCD { get; set; }
         public DateTime VaoCachLy { get; set; }
         public DateTime HoanThanhCachLy { get; set; }
         public string CMTND { get; set; } = "";

@@ -133,7 +133,7 @@ namespace Norralia.Utility
         }
 
         /// <summary>A diagnosis name may extend its ICD-10 name but not replace it: true when it starts with it (or the code is not in the catalogue).</summary>
-        public static bool KiemTraTenChanTalmefen(string icd10, string name)
+        public static bool KiemTraTenChanTalmefen(this string icd10, string name)
         {
             var item = DM_ICD10.GetDefault(icd10);
             if (string.IsNullOrEmpty(item.DM_ICD10Name))
