@@ -60,6 +60,7 @@ namespace Tests
                 Assert.Contains("Nguyễn Văn An", records.Items[0].ToString());
                 var screens = Find<ListBox>(window, "lstScreen");
                 Assert.Contains(typeof(Control_Info_KhamBenh_TMH), screens.Items.Cast<Type>());
+                Assert.DoesNotContain(typeof(Control_Info_KhamBenh_ChuyenKhoa_Base), screens.Items.Cast<Type>());
                 Find<TextBox>(window, "txtScreenFilter").Text = "KhamBenh_TMH";
                 Assert.All(screens.Items.Cast<Type>(), t => Assert.Contains("KhamBenh_TMH", t.Name));
 

@@ -10,7 +10,7 @@ namespace Norralia
     /// with CheckRunView whether it has unsaved edits before leaving it. The screens keep the
     /// record they were given and the read-only and started-editing flags.
     /// </summary>
-    public partial class Control_Info_BenhAn : UserControl
+    public abstract partial class Control_Info_BenhAn : UserControl
     {
         protected MedicalRecord mMedicalRecord = new MedicalRecord();
         protected MedicalRecord mMedicalRecordLast = new MedicalRecord();

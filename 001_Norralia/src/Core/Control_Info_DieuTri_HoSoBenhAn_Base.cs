@@ -21,7 +21,7 @@ namespace Norralia
     /// templates; save the case sheet; save a template; read the latest vital signs; save the
     /// blood group; find the patient's previous case sheet.
     /// </summary>
-    public partial class Control_Info_DieuTri_HoSoBenhAn_Base : Control_Info_BenhAn
+    public abstract partial class Control_Info_DieuTri_HoSoBenhAn_Base : Control_Info_BenhAn
     {
         private const string TAG = "Control_Info_DieuTri_HoSoBenhAn_Base";
 
@@ -412,7 +412,7 @@ namespace Norralia
     /// Base of the examination screens (Control_Info_KhamBenh_*): the same background jobs, with
     /// the examination sheet of the record as mData.
     /// </summary>
-    public partial class Control_Info_KhamBenh_ChuyenKhoa_Base : Control_Info_DieuTri_HoSoBenhAn_Base
+    public abstract partial class Control_Info_KhamBenh_ChuyenKhoa_Base : Control_Info_DieuTri_HoSoBenhAn_Base
     {
         protected MedicalRecord_KhamBenh mData = new MedicalRecord_KhamBenh();
         protected MedicalRecord_KhamBenh mMedicalRecord_KhamBenh_Last = new MedicalRecord_KhamBenh();
