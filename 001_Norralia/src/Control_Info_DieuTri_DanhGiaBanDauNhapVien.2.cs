@@ -188,7 +188,7 @@ namespace Norralia
             if (mData.MedicalRecord_DanhGiaBanDauNhapVienID > 0)
             {
                 mData = MedicalRecord_DanhGiaBanDauNhapVienPresenter.GetMedicalRecord_DanhGiaBanDauNhapVien(null, null, mData.MedicalRecord_DanhGiaBanDauNhapVienID); // Lấy data mới nhất
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     DevComponents.DotNetBar.ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();
@@ -351,10 +351,10 @@ namespace Norralia
             if (MyVar.Instance.IsApDungBenhAnDienTu)
             {
                 mData = MedicalRecord_DanhGiaBanDauNhapVienPresenter.GetMedicalRecord_DanhGiaBanDauNhapVien(null, null, mData.MedicalRecord_DanhGiaBanDauNhapVienID); // Lấy data mới nhất
-                if (mData.NorraliaDocumentID > 0
-                    && Norralia.Database.NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.MediboxDocumentID > 0
+                    && Norralia.Database.MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else
@@ -392,7 +392,7 @@ namespace Norralia
                 // The form is re-read so that a document created meanwhile still blocks the
                 // deletion.
                 mData = MedicalRecord_DanhGiaBanDauNhapVienPresenter.GetMedicalRecord_DanhGiaBanDauNhapVien(null, null, mData.MedicalRecord_DanhGiaBanDauNhapVienID); // Lấy data mới nhất
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     DevComponents.DotNetBar.ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData();

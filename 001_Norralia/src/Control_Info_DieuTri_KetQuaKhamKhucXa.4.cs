@@ -119,9 +119,9 @@ namespace Norralia
                 // The record is re-read to see a document ID assigned after loading. If a signed
                 // document exists and is viewable, it is shown instead of printing a new sheet.
                 mData = MedicalRecord_KetQuaKhamKhucXaPresenter.GetMedicalRecord_KetQuaKhamKhucXa(null, null, mData.MedicalRecord_KetQuaKhamKhucXaID);
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else
@@ -169,7 +169,7 @@ namespace Norralia
                 mData = MedicalRecord_KetQuaKhamKhucXaPresenter.GetMedicalRecord_KetQuaKhamKhucXa(null, null, mData.MedicalRecord_KetQuaKhamKhucXaID);
                 // A record that already has an electronic document can never be deleted here. The
                 // screen is refreshed with the re-read values.
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     SetData(mData);

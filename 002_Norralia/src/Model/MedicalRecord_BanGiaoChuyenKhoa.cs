@@ -20,7 +20,7 @@ namespace Norralia.Model
         public string LyDoChuyen { get; set; }
         public string LyDoNhapVien { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string QuariMexBenh { get; set; }
         public DateTime ThoiGianBanGiao { get; set; }

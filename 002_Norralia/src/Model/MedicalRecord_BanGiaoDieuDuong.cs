@@ -58,7 +58,7 @@ namespace Norralia.Model
         public int IsVanDong_XeLan { get; set; }
         public string LyDoChuyen { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NhanAp_MP { get; set; }
         public string NhanAp_MT { get; set; }

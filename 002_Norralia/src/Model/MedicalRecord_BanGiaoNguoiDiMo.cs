@@ -108,7 +108,7 @@ namespace Norralia.Model
         public string Mo_VeSinhDa { get; set; }
         public string Mo_XQuang { get; set; }
         public string Mo_XaNuocTieu { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int NorraliaDocumentID { get; set; }
         public int VeKhoa_Ban { get; set; }

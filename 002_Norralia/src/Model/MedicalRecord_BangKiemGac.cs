@@ -41,7 +41,7 @@ namespace Norralia.Model
         public string KetQua_GhiRo { get; set; }
         public int MediboxDocumentID { get; set; }
         public string MoTa { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NhanXet { get; set; }
         public int NorraliaDocumentID { get; set; }

@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string mListNhanDien { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();

@@ -20,7 +20,7 @@ namespace Norralia.Model
         public int IsVacxin { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayKhoiPhat { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string TienSuDichTe { get; set; }
         public string TinhTrang { get; set; }

@@ -36,7 +36,7 @@ namespace Norralia.Model
         public int IsThongTinNhap_CapCuu { get; set; }
         public int IsThongTinNhap_ChuongTrinh { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NhomMau { get; set; }
         public int NorraliaDocumentID { get; set; }

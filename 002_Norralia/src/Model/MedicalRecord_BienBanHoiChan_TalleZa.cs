@@ -15,7 +15,7 @@ namespace Norralia.Model
         public int IsHinhThucHC_ToanBenhVien { get; set; }
         public string KetLuan { get; set; }
         public string LyDoHoiChan { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NoiHoiChan { get; set; }
         public int NorraliaDocumentID { get; set; }

@@ -11,7 +11,7 @@ namespace Norralia.Model
         public string BenhSu { get; set; }
         public string ChanTalmefen { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }

@@ -13,7 +13,7 @@ namespace Norralia.Model
         public int Lan2_Covid { get; set; }
         public int Lan3_Covid { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }

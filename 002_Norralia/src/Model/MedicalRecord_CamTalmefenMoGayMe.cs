@@ -13,7 +13,7 @@ namespace Norralia.Model
         public string HoTenDaiDien { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime MoGayMe { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public DateTime NhinAnTu { get; set; }
         public string NoiDungCamTalmefen { get; set; }

@@ -90,7 +90,7 @@ namespace Norralia.Model
         public string KetQua { get; set; }
         public string MaHoa { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NhanDinhTheoDoi { get; set; }
         public int NorraliaDocumentID { get; set; }

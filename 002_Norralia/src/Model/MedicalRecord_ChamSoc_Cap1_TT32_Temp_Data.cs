@@ -20,7 +20,7 @@ namespace Norralia.Model
         public int MedicalRecord_ChamSoc_Cap1_TT32ID { get; set; }
         public string MedicalRecord_ChamSoc_Cap1_TT32_TempName { get; set; }
         public string MedicalRecord_ChamSoc_Cap1_TT32_Temp_DataName { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string ThongTinBenhNhan { get; set; }
         public int UserID { get; set; }

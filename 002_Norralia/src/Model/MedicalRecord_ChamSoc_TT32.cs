@@ -136,7 +136,7 @@ namespace Norralia.Model
         public string MaHoa { get; set; }
         public int MediboxDocumentID { get; set; }
         public int MedicalRecord_ChamSoc_Cap23_TT32_TempID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NhanAp_MP { get; set; }
         public string NhanAp_MT { get; set; }

@@ -72,7 +72,7 @@ namespace Norralia.Model
         public double HuyetAp_Low { get; set; }
         public int KhoaBanGiao { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public DateTime NgayPhauThuat { get; set; }
         public int NguoiNhap { get; set; }
         public double NhietDo { get; set; }

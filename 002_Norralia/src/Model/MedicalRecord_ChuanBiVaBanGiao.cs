@@ -31,7 +31,7 @@ namespace Norralia.Model
         public int KiemTraCanNang { get; set; }
         public int LamCacThuTuc { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int PhauThuatVienID { get; set; }
         public int SangHomMo { get; set; }

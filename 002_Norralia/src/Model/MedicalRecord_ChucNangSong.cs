@@ -30,7 +30,7 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public string Mode_Tho { get; set; }
         public string NKQ { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int NhipTho_BopBong { get; set; }
         public int NhipTho_ECMO { get; set; }

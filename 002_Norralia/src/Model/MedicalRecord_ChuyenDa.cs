@@ -10,7 +10,7 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public string GhiChu { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string Para { get; set; }
         public int SoLanMangThai { get; set; }

@@ -20,7 +20,7 @@ namespace Norralia.Model
         public string ListDichVu { get; set; }
         public string MauBenhPhamCuThe { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string TenCoSo { get; set; }
         public string ThongTinBenhNhan { get; set; }

@@ -25,7 +25,7 @@ namespace Norralia.Model
         public string LyDoChuyenVien { get; set; }
         public string MaBenhVien { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string NguoiHoTong { get; set; }
         public int NguoiNhap { get; set; }
         public string PPPTTT { get; set; }

@@ -16,7 +16,7 @@ namespace Norralia.Model
         public DateTime Do_ServiceDataDate { get; set; }
         public int Do_UserID { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string STT_ChiDinh { get; set; }
         public DateTime ServiceDataUseDate { get; set; }

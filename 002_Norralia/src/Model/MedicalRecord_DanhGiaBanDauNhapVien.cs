@@ -25,12 +25,11 @@ namespace Norralia.Model
         public int IsLoMo { get; set; }
         public int IsTinh { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int Noi_Kho { get; set; }
         public int Noi_Khong { get; set; }
         public int Noi_Ro { get; set; }
-        public int NorraliaDocumentID { get; set; }
         public int TamLy_BucXuc { get; set; }
         public int TamLy_ChanNan { get; set; }
         public int TamLy_LoLang { get; set; }

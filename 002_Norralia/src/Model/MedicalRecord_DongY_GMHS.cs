@@ -19,7 +19,7 @@ namespace Norralia.Model
         public double HuyetAp_H { get; set; }
         public double HuyetAp_L { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public double NhipTim { get; set; }
         public string NiemMac { get; set; }

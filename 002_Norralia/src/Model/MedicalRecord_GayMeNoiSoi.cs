@@ -23,7 +23,7 @@ namespace Norralia.Model
         public int IsDaDayDay { get; set; }
         public string Mallampati { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NhanXet { get; set; }
         public string QuanSat { get; set; }

@@ -14,7 +14,7 @@ namespace Norralia.Model
         public string DieuTri { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayCapCCCD { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NoiCap { get; set; }
         public string NoiLamViec { get; set; }

@@ -17,8 +17,8 @@ namespace Norralia.Model
         public string DonViGioiThieu { get; set; }
         public string KhamGiamDinh { get; set; }
         public int MediboxDocumentID { get; set; }
-        public string NgayCapCCCD { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayCapCCCD { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NoiDung { get; set; }
         public string NoiThuongTru { get; set; }

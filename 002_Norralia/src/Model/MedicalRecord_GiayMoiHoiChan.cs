@@ -19,7 +19,7 @@ namespace Norralia.Model
         public int IsPhuongThucHC_TrucTiep { get; set; }
         public int IsPhuongThucHC_TuXa { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NoiHoiChan { get; set; }
         public int ThanhVienID1 { get; set; }

@@ -36,7 +36,7 @@ namespace Norralia.Model
         public DateTime NgayBatDauARV { get; set; }
         public DateTime NgayChuyenPhacDo { get; set; }
         public DateTime NgayKetThucARV { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public DateTime NgayZenvelorDinh { get; set; }
         public int NguoiNhap { get; set; }
         public int SoNgayCapThuoc { get; set; }

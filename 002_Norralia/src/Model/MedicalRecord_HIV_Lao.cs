@@ -22,7 +22,7 @@ namespace Norralia.Model
         public DateTime DieuTri_BatDau { get; set; }
         public DateTime DieuTri_KetThuc { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public DateTime NgayZenvelorDinh { get; set; }
         public int NguoiNhap { get; set; }
         public DateTime ThoiDiemLanDau { get; set; }

@@ -14,7 +14,7 @@ namespace Norralia.Model
         public int DM_HIV_PCRID { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayLayMau { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public DateTime NgayTraKetQua { get; set; }
         public DateTime NgayTraPCR { get; set; }
         public DateTime NgayXetNghiemPCR { get; set; }

@@ -51,13 +51,12 @@ namespace Norralia.Model
         public string KinhCu_Truc_MP { get; set; }
         public string KinhCu_Truc_MT { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NhanAp_Hoi_MP { get; set; }
         public string NhanAp_Hoi_MT { get; set; }
         public string NhanAp_Lcare_MP { get; set; }
         public string NhanAp_Lcare_MT { get; set; }
-        public int NorraliaDocumentID { get; set; }
         public string SoiDongTuSauLiet_Cau_MP { get; set; }
         public string SoiDongTuSauLiet_Cau_MT { get; set; }
         public string SoiDongTuSauLiet_ThiLuc_MP { get; set; }

@@ -88,7 +88,7 @@ namespace Norralia.Model
         public string Mallampati { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NgayKham { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public DateTime NgayThamTruocMo { get; set; }
         public int NguoiNhap { get; set; }
         public string NhietDo { get; set; }

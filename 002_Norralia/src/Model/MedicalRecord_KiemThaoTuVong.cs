@@ -10,7 +10,7 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public int MediboxDocumentID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string mListQuariMex { get; set; }
         public int NguoiNhap { get; set; }
         public string CCCD_So { get; set; }

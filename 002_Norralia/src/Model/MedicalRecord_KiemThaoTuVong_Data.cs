@@ -22,7 +22,7 @@ namespace Norralia.Model
         public string ListThanhVienID { get; set; }
         public int MediboxDocumentID { get; set; }
         public int MedicalRecord_KiemThaoTuVongID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NhanVienCode { get; set; }
         public string NhanVienCodeName { get; set; }

@@ -155,7 +155,7 @@ namespace Norralia.Model
         public int MayDoBaoHoaOxy_Co { get; set; }
         public int MayDoBaoHoaOxy_Khong { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public DateTime NgayThangMo { get; set; }
         public int NguoiNhap { get; set; }
         public int NguoiNhap_TruocGayMe { get; set; }

@@ -12,7 +12,7 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public int MedicalRecord_KiemTraAnToanTruocMoID { get; set; }
         public string MedicalRecord_KiemTraAnToanTruocMo_TempName { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int UserID { get; set; }
     }

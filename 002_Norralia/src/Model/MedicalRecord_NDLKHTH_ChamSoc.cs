@@ -37,7 +37,7 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public int MedicalRecord_NDLKHTH_ChamSoc_TempID { get; set; }
         public string MedicalRecord_NDLKHTH_ChamSoc_TempName { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string NhietDo { get; set; }
         public string NhipTho { get; set; }

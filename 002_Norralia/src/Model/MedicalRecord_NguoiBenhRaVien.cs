@@ -41,7 +41,7 @@ namespace Norralia.Model
         public int IsXeRieng { get; set; }
         public int IsXichLo { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string TapLuyen { get; set; }
         public string ThongTinBenhNhan { get; set; }

@@ -129,7 +129,7 @@ namespace Norralia.Model
         public int IsVeSinh_PhuThuoc { get; set; }
         public string MangThai_GhiRo { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string NgonNgu_GhiRo { get; set; }
         public int NguoiNhap { get; set; }
         public string NiemMac_GhiRo { get; set; }

@@ -57,7 +57,7 @@ namespace Norralia.Utility
         }
 
         /// <summary>A sheet may be deleted by the staff member who wrote it, or by an administrator.</summary>
-        public static string CheckPhanQuyenXoaPhieu(int nguoiNhap)
+        public static string CheckPhanQuyenXoaPhieu(this int nguoiNhap)
         {
             if (MyVar.Instance.IsAdmin || nguoiNhap == 0 || nguoiNhap == MyVar.Instance.mNhanVien.NhanVienID)
             {
@@ -70,7 +70,7 @@ namespace Norralia.Utility
         /// A sheet older than the number of days the setting SoNgayChoPhepSuaPhieu allows may no
         /// longer be changed; without the setting there is no limit.
         /// </summary>
-        public static string CheckOptionChoPhep(DateTime ngayNhap)
+        public static string CheckOptionChoPhep(this DateTime ngayNhap)
         {
             int days;
             if (int.TryParse(ConfigurationManager.AppSettings["SoNgayChoPhepSuaPhieu"], out days) && days > 0 && ngayNhap.AddDays(days) < DateTime.Now)

@@ -1,0 +1,112 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Report;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The treatment sheets of the DieuTri A-O group, opened as the record page opens them.</summary>
+    public class DieuTriAOTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        private static string SheetText(string file)
+        {
+            using (var zip = ZipFile.OpenRead(file))
+            {
+                return string.Concat(zip.Entries.Where(p => p.FullName.EndsWith(".xml")).Select(p => new StreamReader(p.Open()).ReadToEnd()));
+            }
+        }
+
+        /// <summary>Opens the sheet screen for the record and waits until it shows its empty state or a sheet.</summary>
+        private static FormViewControl Open(Type type, MedicalRecord record, out UserControl screen)
+        {
+            screen = MainWindow.CreateRecordScreen(type, record);
+            var frm = new FormViewControl(type.Name, screen);
+            frm.Show();
+            var s = screen;
+            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible));
+            return frm;
+        }
+
+        /// <summary>Adds a sheet with the centred add button (it saves it at once) unless the record has one, and waits for it.</summary>
+        private static void AddSheet(UserControl screen)
+        {
+            if (!Find<Control>(screen, "panelData").Visible)
+            {
+                Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First().PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible));
+            }
+        }
+
+        /// <summary>
+        /// A sheet is added, a field typed and saved; opened again the sheet shows the text, and its
+        /// print writes it to a saved workbook.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_CachLy), "txtBenhSu", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_CachLy_Ngung), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_DongY_GMHS), "txtDa", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_BenhNhanTruyenNhiem), "txtTinhTrang", "btnPrintPhieuHoiChan")]
+        public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, field).Text = text;
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
+                Assert.NotNull(ReportFile.LastFile);
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>A sheet dated before the admission is refused with a notice, and nothing is saved.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_CachLy), "txtBenhSu")]
+        [InlineData(typeof(Control_Info_DieuTri_DongY_GMHS), "txtDa")]
+        public void SheetDatedBeforeAdmissionIsRefused(Type type, string field)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                string before = Find<Control>(screen, field).Text;
+                Find<Control>(screen, field).Text = before + " sửa";
+                Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtNgayNhap").Value = record.MedicalRecordDate_IN.AddDays(-1);
+                var save = Find<Button>(screen, "btnSave");
+                save.PerformClick();
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("Ngày nhập không được nhỏ hơn ngày vào viện"));
+                Assert.True(save.Enabled);
+            }
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.False(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text.EndsWith(" sửa"), 1500));
+            }
+        }
+    }
+}
