@@ -181,7 +181,7 @@ namespace DevComponents.DotNetBar
         static ShortcutFilter instance;
         internal static void Register(ButtonX b)
         {
-            lock (buttons) { buttons.Add(new WeakReference(b)); if (instance == null) Application.AddMessageFilter(instance = new ShortcutFilter()); }
+            lock (buttons) { if (buttons.Count % 512 == 511) buttons.RemoveAll(w => !w.IsAlive); buttons.Add(new WeakReference(b)); if (instance == null) Application.AddMessageFilter(instance = new ShortcutFilter()); }
         }
         internal static void Unregister(ButtonX b) { lock (buttons) buttons.RemoveAll(w => !w.IsAlive || w.Target == b); }
 
