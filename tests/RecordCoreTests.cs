@@ -208,5 +208,36 @@ namespace Tests
                 Assert.Equal("Niêm mạc mũi hồng", mui.Text);
             }
         }
+
+        [Fact]
+        public void OncologyCaseSheetSavesReopensAndPrintsThroughTheBaseJobs()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string moTa = "Khối u thùy trên phổi phải " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var screen = (Control_Info_KhamBenh_UngBuou)MainWindow.CreateRecordScreen(typeof(Control_Info_KhamBenh_UngBuou), record))
+            using (var frm = new FormViewControl("UB", screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                var save = Find<Button>(screen, "btnSave");
+                Assert.False(save.Enabled);
+                Find<Control>(screen, "txt_S0").Text = moTa;
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+            }
+            Assert.Equal(moTa, MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, record.PatientRecordID).UngBuou_MoTaTonThuong);
+
+            using (var screen = (Control_Info_KhamBenh_UngBuou)MainWindow.CreateRecordScreen(typeof(Control_Info_KhamBenh_UngBuou), record))
+            using (var frm = new FormViewControl("UB", screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, "txt_S0").Text.Length > 0));
+                Assert.Equal(moTa, Find<Control>(screen, "txt_S0").Text);
+                var shown = ModalDialogs.Run(() => Find<Button>(screen, "btnPrintBenhAn").PerformClick());
+                Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                Assert.Contains(moTa, SheetText(ReportFile.LastFile));
+            }
+        }
     }
 }
