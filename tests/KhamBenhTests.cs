@@ -48,6 +48,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_GiayCamKet_DieuTriHoaTri), "Text_Thuoc", true)]
         [InlineData(typeof(Control_Info_GiayDeNghi_TomTatBA), "Text_MucDich", true)]
         [InlineData(typeof(Control_Info_GiayGiaoNhan_TreSoSinh), "Text_DuDinhTenCon", true)]
+        [InlineData(typeof(Control_Info_GiayCamKet_ChuyenCoSoKCB), "Text_DiaChi", true)]
+        [InlineData(typeof(Control_Info_GiayCamKet_RaVienKhongTheoChiDinh), "Text_DiaChi", true)]
         [InlineData(typeof(Control_Info_SoDatVong), "txtGhiChu", false)]
         [InlineData(typeof(Control_Info_SoThucHienTranhThai), "txtGhiChu", false)]
         public void PaperIsAddedSavedReopenedAndPrinted(Type type, string field, bool printed)
@@ -113,6 +115,36 @@ namespace Tests
             finally
             {
                 MedicalRecord_GiayDeNghi_TomTatBAPresenter.DeleteMedicalRecord_GiayDeNghi_TomTatBA(data);
+            }
+        }
+
+        /// <summary>
+        /// The hospital code of a transfer paper, entered with Enter: a known code fills the
+        /// hospital's name, a disabled one is refused and both boxes are cleared.
+        /// </summary>
+        [Fact]
+        public void TransferPaperTakesKnownHospitalCodesOnly()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            UserControl screen;
+            using (Open(typeof(Control_Info_GiayCamKet_ChuyenCoSoKCB), record, out screen))
+            {
+                if (!Find<Control>(screen, "panelData").Visible)
+                {
+                    Find<Button>(screen, "btnThemPhieuHoiChan").PerformClick();
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                }
+                var code = Find<Control>(screen, "MaBenhVien_Chuyen");
+                var name = Find<Control>(screen, "TenBenhVien_Chuyen");
+                var keyDown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                code.Text = "01002";
+                keyDown.Invoke(code, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal("Bệnh viện Đa khoa Tỉnh", name.Text);
+                code.Text = "01099";
+                keyDown.Invoke(code, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal("", code.Text);
+                Assert.Equal("", name.Text);
             }
         }
     }

@@ -12,6 +12,19 @@ CREATE TABLE IF NOT EXISTS tb_bed (
 ALTER TABLE tb_patientrecord ADD COLUMN IF NOT EXISTS RoomID_OUT integer;
 ALTER TABLE tb_patientrecord ADD COLUMN IF NOT EXISTS BedID_OUT integer;
 
+CREATE TABLE IF NOT EXISTS tb_dm_benhvien (
+    DM_BenhVienID serial primary key,
+    DM_BenhVienKCBBD text,
+    DM_BenhVienName text,
+    DM_BenhVienDisable integer DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS tb_hospitalunit (
+    HospitalUnitID serial primary key,
+    HospitalUnitCode text,
+    HospitalUnitName text
+);
+
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemtiemchung_duoi1thangtuoi (
     MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID serial primary key,
     MedicalRecordID integer,

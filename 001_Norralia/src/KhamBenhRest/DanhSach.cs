@@ -19,4 +19,14 @@ namespace Norralia
             control.SetDataPhieu(medicalrecord, data, isReadOnly);
         }
     }
+
+    /// <summary>The saved copies of the undertaking to leave against advice (its "Danh sách" button).</summary>
+    public class Control_Info_GiayCamKet_RaVienKhongTheoChiDinh_DanhSach : Control_Info_DanhSach<Control_Info_GiayCamKet_RaVienKhongTheoChiDinh, MedicalRecord_GiayCamKet_RaVienKhongTheoChiDinh>
+    {
+        protected override void Show(Control_Info_GiayCamKet_RaVienKhongTheoChiDinh control, MedicalRecord medicalrecord, MedicalRecord_GiayCamKet_RaVienKhongTheoChiDinh data, bool isReadOnly)
+        {
+            control.mControl_Info_GiayCamKet_RaVienKhongTheoChiDinh_DanhSach = this;
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+    }
 }
