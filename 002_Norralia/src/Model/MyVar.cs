@@ -55,6 +55,19 @@ namespace Norralia.Model
 
         private FormViewPDF_BenhAnDienTu _mFormViewPDF_BenhAnDienTu;
         private IList<Bed> _mListBed;
+        private HospitalUnit _mHospitalUnit;
+
+        /// <summary>The unit of the hospital this program works for (the setting HospitalUnitID).</summary>
+        public HospitalUnit mHospitalUnit
+        {
+            get { return _mHospitalUnit ?? (_mHospitalUnit = HospitalUnit.GetCurrent()); }
+            set { _mHospitalUnit = value; }
+        }
+
+        public IList<DM_BenhVien> mListDM_BenhVien
+        {
+            get { return DM_BenhVien.GetDefaultList(); }
+        }
 
         public IList<Bed> mListBed
         {
