@@ -8,6 +8,7 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Bradalia.Report;
 using Bradalia.Utility.Logger;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -24,5 +24,11 @@ namespace Norralia.Presenter
         {
             return RecordDB<ChamSoc_TT32_TuyBien_Temp>.Insert(connection, trans, data);
         }
+
+        /// <summary>Every user's templates; the screen keeps those it may show.</summary>
+        public static IList<ChamSoc_TT32_TuyBien_Temp> GetChamSoc_TT32_TuyBien_Temps_Simp_ListUserID(IDbConnection connection, IDbTransaction trans)
+        {
+            return RecordDB<ChamSoc_TT32_TuyBien_Temp>.GetList(connection, trans, null);
+        }
     }
 }

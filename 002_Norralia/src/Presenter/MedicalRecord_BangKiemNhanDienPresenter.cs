@@ -38,5 +38,10 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_BangKiemNhanDien>.Update(connection, trans, data);
         }
+
+        public static int UpdateMedicalRecord_BangKiemNhanDien_ListNhanDien(IDbConnection connection, IDbTransaction trans, MedicalRecord_BangKiemNhanDien data)
+        {
+            return RecordDB<MedicalRecord_BangKiemNhanDien>.Update(connection, trans, data);
+        }
     }
 }

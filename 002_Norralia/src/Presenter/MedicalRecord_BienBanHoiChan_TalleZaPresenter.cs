@@ -28,5 +28,10 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_BienBanHoiChan_TalleZa>.Update(null, null, data);
         }
+
+        public static IList<MedicalRecord_BienBanHoiChan_TalleZa> GetMedicalRecord_BienBanHoiChan_BaRias_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
+        {
+            return RecordDB<MedicalRecord_BienBanHoiChan_TalleZa>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+        }
     }
 }

@@ -38,5 +38,10 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_ChamSoc_Cap1_TT32>.Update(connection, trans, data);
         }
+
+        public static int UpdateMedicalRecord_ChamSoc_Cap1_TT32_ListDataJson(MedicalRecord_ChamSoc_Cap1_TT32 data)
+        {
+            return RecordDB<MedicalRecord_ChamSoc_Cap1_TT32>.Update(data);
+        }
     }
 }

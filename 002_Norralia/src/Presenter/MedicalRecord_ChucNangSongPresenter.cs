@@ -28,5 +28,16 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_ChucNangSong>.Update(null, null, data);
         }
+
+        /// <summary>The patient record's sheets, each with its medical record (an empty one when it has none).</summary>
+        public static IList<MedicalRecord_ChucNangSong> GetMedicalRecord_ChucNangSongs_PatientRecord_WithNull(IDbConnection connection, IDbTransaction trans, int patientRecordID)
+        {
+            var list = RecordDB<MedicalRecord_ChucNangSong>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            foreach (var data in list)
+            {
+                data.mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, trans, data.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
+        }
     }
 }

@@ -38,5 +38,10 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_ChuyenDa>.Update(null, null, data);
         }
+
+        public static int UpdateMedicalRecord_ChuyenDa_Data(MedicalRecord_ChuyenDa data)
+        {
+            return RecordDB<MedicalRecord_ChuyenDa>.Update(data);
+        }
     }
 }

@@ -28,5 +28,10 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_ChuyenDichVuCLS>.Update(connection, trans, data);
         }
+
+        public static IList<MedicalRecord_ChuyenDichVuCLS> GetMedicalRecord_ChuyenDichVuCLSs(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
+        {
+            return RecordDB<MedicalRecord_ChuyenDichVuCLS>.GetList(connection, trans, "MedicalRecordID = @0", medicalRecordID);
+        }
     }
 }

@@ -33,5 +33,10 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_ChuyenVien>.Update(connection, trans, data);
         }
+
+        public static MedicalRecord_ChuyenVien GetMedicalRecord_ChuyenVien_ID(IDbConnection connection, IDbTransaction trans, int id)
+        {
+            return RecordDB<MedicalRecord_ChuyenVien>.GetList(connection, trans, "MedicalRecord_ChuyenVienID = @0", id).FirstOrDefault() ?? new MedicalRecord_ChuyenVien();
+        }
     }
 }

@@ -33,5 +33,10 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_GayMeNoiSoi>.Update(null, null, data);
         }
+
+        public static int UpdateMedicalRecord_GayMeNoiSoi_ListSinhHieu(MedicalRecord_GayMeNoiSoi data)
+        {
+            return RecordDB<MedicalRecord_GayMeNoiSoi>.Update(data);
+        }
     }
 }

@@ -38,5 +38,11 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_HIV_Lao>.Update(connection, trans, data);
         }
+
+        /// <summary>The sheets of all the given patient records (the patient's other stays).</summary>
+        public static IList<MedicalRecord_HIV_Lao> GetMedicalRecord_HIV_Laos_ListPatientRecordID(IDbConnection connection, IDbTransaction trans, IList<int> patientRecordIDs)
+        {
+            return RecordDB<MedicalRecord_HIV_Lao>.GetList(connection, trans, "PatientRecordID = ANY(@0)", (patientRecordIDs ?? new List<int>()).ToArray());
+        }
     }
 }

@@ -38,5 +38,11 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_KiemTraAnToanTruocMo>.Update(null, null, data);
         }
+
+        /// <summary>The checklist of the operation (procedure line), or an empty one.</summary>
+        public static MedicalRecord_KiemTraAnToanTruocMo GetMedicalRecord_KiemTraAnToanTruocMo_ServiceData_PTTTID(int serviceData_PTTTID)
+        {
+            return RecordDB<MedicalRecord_KiemTraAnToanTruocMo>.Get("ServiceData_PTTTID = @0", serviceData_PTTTID) ?? new MedicalRecord_KiemTraAnToanTruocMo();
+        }
     }
 }
