@@ -331,27 +331,26 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    /// <summary>Holds pop-up menus (its Items) and shows one when a control it was set on is right-clicked; never visible itself.</summary>
+    /// <summary>Holds pop-up menus (its Items) and shows one as the context menu of the controls it was set on; never visible itself.</summary>
     public class ContextMenuBar : Bar
     {
-        readonly Dictionary<Control, BaseItem> menus = new Dictionary<Control, BaseItem>();
         public ContextMenuBar() { base.Visible = false; }
         protected override void SetVisibleCore(bool value) => base.SetVisibleCore(false);
         public event DotNetBarManager.PopupOpenEventHandler PopupOpen;
         internal void RaisePopupOpen(object sender, PopupOpenEventArgs e) => PopupOpen?.Invoke(sender, e);
 
+        /// <summary>Right-clicking the control (or its menu key) pops up the item's sub-items, unless a PopupOpen handler cancels.</summary>
         public void SetContextMenuEx(Control control, BaseItem menu)
         {
             if (control == null) return;
-            if (!menus.ContainsKey(control)) control.MouseUp += Control_MouseUp;
-            if (menu == null) { menus.Remove(control); control.MouseUp -= Control_MouseUp; }
-            else menus[control] = menu;
-        }
-
-        void Control_MouseUp(object sender, MouseEventArgs e)
-        {
-            if (e.Button != MouseButtons.Right || !(sender is Control c) || !menus.TryGetValue(c, out var item)) return;
-            if (item is ButtonItem b) b.Popup(c.PointToScreen(e.Location));
+            if (!(menu is ButtonItem item)) { control.ContextMenuStrip = null; return; }
+            var strip = new ContextMenuStrip();
+            strip.Opening += (s, e) =>
+            {
+                strip.Items.Clear();
+                e.Cancel = !item.OpenPopup(strip);
+            };
+            control.ContextMenuStrip = strip;
         }
     }
 

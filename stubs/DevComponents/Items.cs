@@ -104,13 +104,20 @@ namespace DevComponents.DotNetBar
         /// <summary>Shows the sub-items as a menu at the given screen point.</summary>
         public void Popup(Point screenPoint)
         {
+            menu?.Close();
+            menu = new ContextMenuStrip();
+            if (OpenPopup(menu)) menu.Show(screenPoint);
+        }
+
+        /// <summary>Raises PopupOpen (the item's, then its bar's) and, unless cancelled, fills the menu with the visible sub-items.</summary>
+        internal bool OpenPopup(ContextMenuStrip target)
+        {
             var e = new PopupOpenEventArgs();
             PopupOpen?.Invoke(this, e);
             if (!e.Cancel && ContainerControl is ContextMenuBar bar) bar.RaisePopupOpen(this, e);
-            if (e.Cancel) return;
-            menu?.Close();
-            menu = PopupMenus.Build(SubItems);
-            if (menu.Items.Count > 0) menu.Show(screenPoint);
+            if (e.Cancel) return false;
+            PopupMenus.Fill(target.Items, SubItems);
+            return target.Items.Count > 0;
         }
         public void Popup(int x, int y) => Popup(new Point(x, y));
     }
@@ -158,7 +165,7 @@ namespace DevComponents.DotNetBar
             return menu;
         }
 
-        static void Fill(ToolStripItemCollection target, SubItemsCollection items)
+        internal static void Fill(ToolStripItemCollection target, SubItemsCollection items)
         {
             foreach (BaseItem item in items)
             {
