@@ -15,21 +15,26 @@ namespace Tests
     public class UtilityTests
     {
         [Fact]
-        public void AuditLogRowIsWrittenAndReadBack()
+        public void CatalogueFormSavesTheRowAndItsAuditRow()
         {
-            var old = new DM_QuocGia { DM_QuocGiaName = "Lào", DM_QuocGiaCode = "LA" };
-            var edited = ObjectCopier.Clone(old);
-            edited.DM_QuocGiaName = "Cộng hòa Lào";
+            var list = DM_QuocGiaPresenter.GetDM_QuocGias(null, null);
+            int maxid = list.Count == 0 ? -1 : list.Max(p => p.DM_QuocGiaID);
+            using (var form = new Norralia.FormEditDM_QuocGia(null, list, maxid))
+            {
+                form.Show();
+                form.Controls.Find("txtMaQuocGia", true)[0].Text = "LA9";
+                form.Controls.Find("txtTenQuocGia", true)[0].Text = "Lào Chín";
+                ((Button)form.Controls.Find("btnSave", true)[0]).PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !form.Visible));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
 
-            var log = MediboxLogPresenter.InitLog();
-            log.DM_MediLogTypeID = 2;
-            log.NoiDung = "Cập nhật quốc gia: " + edited.DM_QuocGiaName;
-            log.NoiDungChiTiet = BradaliaSystem.GetDiffData(old, edited);
-            Assert.True(MediboxLogPresenter.InsertMediboxLog(log) > 0);
-
-            var saved = MediboxLogPresenter.GetMediboxLogs(2).Single(p => p.MediboxLogID == log.MediboxLogID);
-            Assert.Equal("Cập nhật quốc gia: Cộng hòa Lào", saved.NoiDung);
-            Assert.Equal("DM_QuocGiaName: Lào -> Cộng hòa Lào", saved.NoiDungChiTiet);
+            Assert.Equal("Lào Chín", DM_QuocGiaPresenter.GetDM_QuocGias(null, null).Single(p => p.DM_QuocGiaCode == "LA9").DM_QuocGiaName);
+            var log = MediboxLogPresenter.GetMediboxLogs(2).Last();
+            Assert.Equal("Thêm quốc gia : Lào Chín", log.NoiDung);
+            Assert.Contains("DM_QuocGiaName:  -> Lào Chín", log.NoiDungChiTiet);
+            Assert.DoesNotContain("DM_QuocGiaDisable", log.NoiDungChiTiet);
+            Assert.Equal(Environment.MachineName, log.ComputerName);
         }
 
         [Fact]
