@@ -107,7 +107,7 @@ namespace DevComponents.DotNetBar.Controls
         protected override void OnClick(EventArgs e)
         {
             // A radio-style box is not unchecked by clicking it again.
-            if (CheckBoxStyle == eCheckBoxStyle.RadioButton && Checked) { base.OnClick(e); Checked = true; return; }
+            if (CheckBoxStyle == eCheckBoxStyle.RadioButton && Checked && AutoCheck) { AutoCheck = false; base.OnClick(e); AutoCheck = true; return; }
             base.OnClick(e);
         }
     }
