@@ -32,9 +32,14 @@ namespace Norralia
             {
                 var form = cboCatalogue.SelectedItem as Type;
                 rows = form == null ? new List<object>() : LoadCatalogue(CatalogueModel(form));
+                if (form != null)
+                {
+                    rows = InitCache(CatalogueModel(form), rows);
+                }
                 grid.DataSource = null;
                 grid.DataSource = rows;
             };
+            InitCaches();
             Action<object> open = row =>
             {
                 var form = cboCatalogue.SelectedItem as Type;
@@ -128,6 +133,49 @@ namespace Norralia
             return (Form)ctor.Invoke(args);
         }
 
+        /// <summary>
+        /// Loads every catalogue that keeps a cache (a static InitDefaultList) from its presenter,
+        /// as the lists of the forms read them from there.
+        /// </summary>
+        public static void InitCaches()
+        {
+            foreach (var model in typeof(Norralia.Model.BaseModel).Assembly.GetTypes().Where(t => t.Namespace == "Norralia.Model" && !t.IsGenericType))
+            {
+                if (InitMethod(model) != null && model.Assembly.GetType("Norralia.Presenter." + model.Name + "Presenter") != null)
+                {
+                    try
+                    {
+                        InitCache(model, LoadCatalogue(model));
+                    }
+                    catch (Exception ex)
+                    {
+                        Bradalia.Utility.Logger.BradaliaLog.e("MainWindow", model.Name + ": " + ex.Message);
+                    }
+                }
+            }
+        }
+
+        private static MethodInfo InitMethod(Type model)
+        {
+            return model.GetMethod("InitDefaultList", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IList<>).MakeGenericType(model) }, null);
+        }
+
+        /// <summary>
+        /// Puts the rows into the model's cache, when it keeps one, and returns the cache's full
+        /// list (its built-in entries with the stored rows merged in); else the rows.
+        /// </summary>
+        private static IList InitCache(Type model, IList rows)
+        {
+            var init = InitMethod(model);
+            var list = model.GetMethod("GetList", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(int) }, null);
+            if (init == null)
+            {
+                return rows;
+            }
+            init.Invoke(null, new object[] { rows });
+            return list == null ? rows : ToList(model, (IEnumerable)list.Invoke(null, new object[] { 1 }));
+        }
+
         private static IList ToList(Type model, IEnumerable items)
         {
             var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(model));
@@ -138,10 +186,11 @@ namespace Norralia
             return list;
         }
 
-        /// <summary>The highest {Model}ID of the rows, or -1 when there are none.</summary>
+        /// <summary>The highest ID of the rows ({Model}ID, else the first int ...ID that is not the DBID), or -1 when there are none.</summary>
         private static int MaxID(Type model, IList rows)
         {
-            var id = model.GetProperty(model.Name + "ID");
+            var id = model.GetProperty(model.Name + "ID") ?? model.GetProperties()
+                .FirstOrDefault(p => p.PropertyType == typeof(int) && p.Name.EndsWith("ID") && !p.Name.EndsWith("DBID"));
             if (id == null || id.PropertyType != typeof(int) || rows == null || rows.Count == 0)
             {
                 return -1;

@@ -130,7 +130,7 @@ namespace Norralia.Model
 
         public static void InitDefaultList(IList<DM_ServiceSubGroup_2> list_data)
         {
-            _DefaultList = null;
+            _DefaultList = list_data;
             var L = GetList(0);
 
             _DefaultList_Active = _DefaultList;

@@ -1,0 +1,8 @@
+-- Sample catalogue rows the editors choose from: service subgroups of the surgery group (8) and
+-- a first-level subgroup under one of them.
+INSERT INTO tb_dm_servicesubgroup (DM_ServiceSubGroupID, DM_ServiceGroupID, DM_ServiceSubGroupCode, DM_ServiceSubGroupName, DM_ServiceSubGroupOder, DM_ServiceSubGroupDisable)
+VALUES (801, 8, 'PT', 'Phẫu thuật', 1, 0),
+       (802, 8, 'TT', 'Thủ thuật', 2, 0);
+
+INSERT INTO tb_dm_servicesubgroup_1 (DM_ServiceSubGroup_1ID, DM_ServiceSubGroupID, DM_ServiceSubGroup_1Code, DM_ServiceSubGroup_1Name, DM_ServiceSubGroup_1Oder)
+VALUES (1, 801, 'PT1', 'Phẫu thuật loại 1', 1);
