@@ -14,11 +14,13 @@ namespace Norralia.Presenter
     {
         public static MediboxLog InitLog()
         {
+            var user = MyVar.Instance.mNhanVien;
             return new MediboxLog
             {
                 CreateDate = SystemInfo.NOW,
                 ComputerName = Environment.MachineName,
-                UserName = Environment.UserName
+                UserID = user.NhanVienID,
+                UserName = user.NhanVienName ?? Environment.UserName
             };
         }
 
