@@ -655,7 +655,8 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_phcn_kham_chidinh_temp (
     MedicalRecord_PHCN_Kham_ChiDinh_TempID serial PRIMARY KEY,
     UserID integer,
     MedicalRecordID integer,
-    PatientRecordID integer
+    PatientRecordID integer,
+    MedicalRecord_PHCN_Kham_ChiDinh_TempName text
 );
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_phcn_talmerexgiahoatdong (
     MedicalRecord_PHCN_TalmerexGiaHoatDongID serial PRIMARY KEY,
@@ -666,7 +667,8 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_phcn_talmerexgiahoatdong_temp (
     MedicalRecord_PHCN_TalmerexGiaHoatDong_TempID serial PRIMARY KEY,
     UserID integer,
     MedicalRecordID integer,
-    PatientRecordID integer
+    PatientRecordID integer,
+    MedicalRecord_PHCN_TalmerexGiaHoatDong_TempName text
 );
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_phcn_thuchienkythuat (
     MedicalRecord_PHCN_ThucHienKyThuatID serial PRIMARY KEY,
@@ -1698,7 +1700,9 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_theodoigiamdau_temp (
     MedicalRecord_TheoDoiGiamDau_TempID serial PRIMARY KEY,
     Data text,
     MedicalRecordID integer,
-    PatientRecordID integer
+    PatientRecordID integer,
+    UserID integer,
+    MedicalRecord_TheoDoiGiamDau_TempName text
 );
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_theodoihoitinh (
     MedicalRecord_TheoDoiHoiTinhID serial PRIMARY KEY,

@@ -8,7 +8,7 @@ namespace Norralia.Model
         public int MedicalRecord_CamTalmefenPTTTID { get; set; }
         public int MediboxDocumentID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int BacSi_ID { get; set; }
         public int BacSiPhauThuat_ID { get; set; }
         public int IsDongY_PT { get; set; }

@@ -7,7 +7,7 @@ namespace Norralia.Model
     {
         public int MedicalRecord_CapGiayChungSinhID { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int NguoiNhap { get; set; }

@@ -8,7 +8,7 @@ namespace Norralia.Model
         public int MedicalRecord_ChamSocLocMauID { get; set; }
         public int MediboxDocumentID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string ChanTalmefen { get; set; } = "";
         public string ChanTalmefenICD10 { get; set; } = "";
         public int IsDuongRaVaoMachMau { get; set; }
@@ -28,6 +28,6 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.List<object> mListSinhHieu { get; set; }
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_Data> mListSinhHieu { get; set; }
     }
 }

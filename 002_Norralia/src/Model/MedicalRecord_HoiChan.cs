@@ -10,7 +10,7 @@ namespace Norralia.Model
         public string QuariMex { get; set; } = "";
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int ChuToaID { get; set; }
         public int ThuKiID { get; set; }

@@ -7,7 +7,7 @@ namespace Norralia.Model
     {
         public int MedicalRecord_HoiChanDieuTriID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int MediboxDocumentID { get; set; }
         public int IsDaGuiThongTin { get; set; }
         public string NoiDungKetLuan { get; set; } = "";

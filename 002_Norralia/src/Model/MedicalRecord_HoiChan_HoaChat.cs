@@ -7,7 +7,7 @@ namespace Norralia.Model
     {
         public int MedicalRecord_HoiChan_HoaChatID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int ChuToaID { get; set; }
         public int ThuKiID { get; set; }
         public int ThanhVienID1 { get; set; }
@@ -37,6 +37,6 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.List<object> mListHoatChat { get; set; }
+        public System.Collections.Generic.IList<object> mListHoatChat { get; set; }
     }
 }

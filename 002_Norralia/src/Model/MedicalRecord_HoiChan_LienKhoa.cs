@@ -12,7 +12,7 @@ namespace Norralia.Model
         public MedicalRecord mMedicalRecord { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string ChuToa { get; set; } = "";
         public string ThuKi { get; set; } = "";

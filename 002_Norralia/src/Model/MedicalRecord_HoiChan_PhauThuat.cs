@@ -12,7 +12,7 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int MediboxDocumentID_PhieuHoiChan { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public DateTime NgayHoiChan { get; set; }
         public string ChuToa { get; set; } = "";

@@ -9,5 +9,6 @@ namespace Norralia.Model
         public int UserID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
+        public string MedicalRecord_PHCN_TalmerexGiaHoatDong_TempName { get; set; } = "";
     }
 }

@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public string ListThuocID { get; set; } = "";
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string CanThiepLan { get; set; } = "";
         public string VanDe { get; set; } = "";
         public string YKienDLS { get; set; } = "";

@@ -7,7 +7,7 @@ namespace Norralia.Model
     {
         public int MedicalRecord_PhanUngADRID { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
@@ -51,7 +51,7 @@ namespace Norralia.Model
         public string BinhLuanCanBoYTe { get; set; } = "";
         public int IsLanDau { get; set; }
         public int IsBoSung { get; set; }
-        public System.Collections.Generic.List<ThuocADR_Data> mListThuoc_NghiNgo { get; set; }
-        public System.Collections.Generic.List<ThuocADR_Data> mListThuoc_DongThoi { get; set; }
+        public System.Collections.Generic.IList<ThuocADR_Data> mListThuoc_NghiNgo { get; set; }
+        public System.Collections.Generic.IList<ThuocADR_Data> mListThuoc_DongThoi { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int IsPhauThuatTrong4Tuan { get; set; }
         public int HinhThuc_Benh { get; set; }
         public int HinhThuc_BiTanCong { get; set; }

@@ -8,7 +8,7 @@ namespace Norralia.Model
         public int MedicalRecord_PhieuCamKetSuDungDichVuID { get; set; }
         public int MediboxDocumentID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int NguoiNhap { get; set; }
@@ -18,8 +18,8 @@ namespace Norralia.Model
         public string ListDichVu { get; set; } = "";
         public string ListVatTu { get; set; } = "";
         public string ListThuoc { get; set; } = "";
-        public System.Collections.Generic.List<PhieuCamKetSuDungDichVu_Data> mListDichVu { get; set; }
-        public System.Collections.Generic.List<PhieuCamKetSuDungDichVu_Data> mListVatTu { get; set; }
-        public System.Collections.Generic.List<ServiceData> mListThuoc { get; set; }
+        public System.Collections.Generic.IList<PhieuCamKetSuDungDichVu_Data> mListDichVu { get; set; }
+        public System.Collections.Generic.IList<PhieuCamKetSuDungDichVu_Data> mListVatTu { get; set; }
+        public System.Collections.Generic.IList<ServiceData> mListThuoc { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace Norralia.Model
         public int MedicalRecord_PhieuChanTalmefenTuVongID { get; set; }
         public int MediboxDocumentID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public DateTime ThoiGianTuVong { get; set; }
         public string ChanTalmefenNguyeNhan_a { get; set; } = "";
         public string KhoangThoiGianUocTinh_a { get; set; } = "";

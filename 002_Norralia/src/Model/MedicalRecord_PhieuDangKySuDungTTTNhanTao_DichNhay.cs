@@ -11,7 +11,7 @@ namespace Norralia.Model
         public string LyDoThayDoi_IOL { get; set; } = "";
         public string LoaiIOL_SuDung { get; set; } = "";
         public string LoaiDichNhay_SuDung { get; set; } = "";
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string LoaiIOL_ThayDoi { get; set; } = "";
         public int MediboxDocumentID { get; set; }
         public int MedicalRecordID { get; set; }

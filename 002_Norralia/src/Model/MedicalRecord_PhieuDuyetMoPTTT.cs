@@ -7,7 +7,7 @@ namespace Norralia.Model
     {
         public int MedicalRecord_PhieuDuyetMoPTTTID { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string ChanTalmefenTruocPT { get; set; } = "";
         public string ChanTalmefenTruocPT_ICD10 { get; set; } = "";
         public int MedicalRecordID { get; set; }

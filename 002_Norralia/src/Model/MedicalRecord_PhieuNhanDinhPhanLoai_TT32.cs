@@ -8,7 +8,7 @@ namespace Norralia.Model
         public int MedicalRecord_PhieuNhanDinhPhanLoai_TT32ID { get; set; }
         public int MediboxDocumentID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public DateTime NgayDenKham { get; set; }
         public string LyDoVaoVien { get; set; } = "";
         public string L1_NhietDo { get; set; } = "";
@@ -49,6 +49,6 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.List<object> mListDauHieuSinhTon { get; set; }
+        public System.Collections.Generic.IList<DauHieuSinhTon_Data> mListDauHieuSinhTon { get; set; }
     }
 }

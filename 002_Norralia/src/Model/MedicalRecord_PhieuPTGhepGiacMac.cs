@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public DateTime NgayPT { get; set; }
         public DateTime GiacMacBaoQuan { get; set; }
         public DateTime LayManhGhepGiacMac { get; set; }

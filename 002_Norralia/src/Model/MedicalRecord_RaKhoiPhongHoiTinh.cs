@@ -8,7 +8,7 @@ namespace Norralia.Model
         public int MedicalRecord_RaKhoiPhongHoiTinhID { get; set; }
         public int MediboxDocumentID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string TenPhauThuat { get; set; } = "";
         public bool IsListCuDong { get; set; }
         public bool IsListHoHap { get; set; }

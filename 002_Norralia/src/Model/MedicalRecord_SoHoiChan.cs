@@ -7,7 +7,7 @@ namespace Norralia.Model
     {
         public int MedicalRecord_SoHoiChanID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int ChuToaID { get; set; }
         public int ThuKiID { get; set; }
         public int ThanhVienID1 { get; set; }

@@ -11,7 +11,7 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int BacSyChuyenKhoa { get; set; }
         public int BacSyDieuTri { get; set; }
         public string ChanTalmefen { get; set; } = "";

@@ -10,7 +10,7 @@ namespace Norralia.Model
         public string ThongTinBenhNhan { get; set; } = "";
         public MedicalRecord mMedicalRecord { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int DM_MediboxDocumentStatusID { get; set; }

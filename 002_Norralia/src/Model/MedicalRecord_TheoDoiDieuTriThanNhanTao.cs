@@ -6,7 +6,7 @@ namespace Norralia.Model
     public class MedicalRecord_TheoDoiDieuTriThanNhanTao : BaseModel
     {
         public int MedicalRecord_TheoDoiDieuTriThanNhanTaoID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int MediboxDocumentID { get; set; }
         public string ChanTalmefen { get; set; } = "";
@@ -54,6 +54,6 @@ namespace Norralia.Model
         public MedicalRecord mMedicalRecord { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public System.Collections.Generic.List<object> mListChiSoTheoDoi { get; set; }
+        public System.Collections.Generic.IList<ChiSoTheoDoi_Data> mListChiSoTheoDoi { get; set; }
     }
 }

@@ -72,7 +72,7 @@ namespace Norralia.Model
         public int Check_OnDinh_2 { get; set; }
         public int Check_KhamLaiKhac_2 { get; set; }
         public string Text_KhamLaiKhac_2 { get; set; } = "";
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int DM_PTTT_PhuongPhapID { get; set; }
         public int DM_PTTT_CanhThucID { get; set; }
         public int MediboxDocumentID { get; set; }
@@ -80,7 +80,7 @@ namespace Norralia.Model
         public int NguoiNhap { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.List<object> mListGiamDau { get; set; }
+        public System.Collections.Generic.IList<object> mListGiamDau { get; set; }
         public int PatientRecordID { get; set; }
     }
 }

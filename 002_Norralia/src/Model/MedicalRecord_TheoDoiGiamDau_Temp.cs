@@ -9,5 +9,7 @@ namespace Norralia.Model
         public string Data { get; set; } = "";
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
+        public int UserID { get; set; }
+        public string MedicalRecord_TheoDoiGiamDau_TempName { get; set; } = "";
     }
 }

@@ -12,7 +12,7 @@ namespace Norralia.Model
         public double CanNang { get; set; }
         public int DM_BloodTypeID { get; set; }
         public int DM_Blood_RH_TypeID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int MediboxDocumentID { get; set; }
         public string ChanTalmefen { get; set; } = "";
@@ -38,7 +38,7 @@ namespace Norralia.Model
         public string Thuoc_Marcain_SE { get; set; } = "";
         public string GhiChu { get; set; } = "";
         public MedicalRecord mMedicalRecord { get; set; }
-        public System.Collections.Generic.List<object> mListSinhHieu { get; set; }
-        public System.Collections.Generic.List<object> mListDieuDuong { get; set; }
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_Data> mListSinhHieu { get; set; }
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_DieuDuong> mListDieuDuong { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace Norralia.Model
         public int MedicalRecord_TheoDoiNguoiBenhHoiTinhID { get; set; }
         public int MediboxDocumentID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int DM_PTTT_PhuongPhapVoCamID { get; set; }
         public int DM_PTTT_PhuongPhapID { get; set; }
         public int PhongMoID { get; set; }
@@ -28,6 +28,6 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.List<object> mListTheoDoi { get; set; }
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhSauMo_Data> mListTheoDoi { get; set; }
     }
 }

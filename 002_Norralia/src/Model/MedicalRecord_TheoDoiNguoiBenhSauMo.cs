@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string CachThucPhauThuat { get; set; } = "";
         public int DM_PTTT_PhuongPhapID { get; set; }
@@ -25,6 +25,6 @@ namespace Norralia.Model
         public int ServiceDataID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.List<object> mListTheoDoi { get; set; }
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhSauMo_Data> mListTheoDoi { get; set; }
     }
 }

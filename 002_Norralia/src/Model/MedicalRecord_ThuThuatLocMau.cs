@@ -8,7 +8,7 @@ namespace Norralia.Model
         public int MedicalRecord_ThuThuatLocMauID { get; set; }
         public int NguoiNhap { get; set; }
         public int MediboxDocumentID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int DM_MediboxDocumentStatusID { get; set; }
         public int UserID_DieuTri { get; set; }
         public int UserID_ThucHien { get; set; }
@@ -53,7 +53,7 @@ namespace Norralia.Model
         public string QuariMex { get; set; } = "";
         public string DonThuoc { get; set; } = "";
         public string ListVatTu { get; set; } = "";
-        public System.Collections.Generic.List<PhieuCamKetSuDungDichVu_Data> mListVatTu { get; set; }
+        public System.Collections.Generic.IList<PhieuCamKetSuDungDichVu_Data> mListVatTu { get; set; }
         public int listPatientRecordID { get; set; }
     }
 }

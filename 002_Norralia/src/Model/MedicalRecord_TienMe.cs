@@ -15,7 +15,7 @@ namespace Norralia.Model
         public double HuyetAp_High { get; set; }
         public double NhipTho { get; set; }
         public double SpO2 { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int DM_BloodTypeID { get; set; }
         public int DM_Blood_RH_TypeID { get; set; }

@@ -7,7 +7,7 @@ namespace Norralia.Model
     {
         public int MedicalRecord_ToDieuTri_PhaThaiDataID { get; set; }
         public int ID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string TenKhoa { get; set; } = "";
         public string TenPhieu { get; set; } = "";
         public string ThongTinBenhNhan { get; set; } = "";

@@ -6,7 +6,7 @@ namespace Norralia.Model
     public class MedicalRecord_ToDieuTri_PhaThai_HutChanKhong : BaseModel
     {
         public int MedicalRecord_ToDieuTri_PhaThai_HutChanKhongID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int BPTT_ThuocTTKC { get; set; }
         public int BPTT_Khac { get; set; }

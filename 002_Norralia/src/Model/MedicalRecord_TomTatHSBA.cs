@@ -7,7 +7,7 @@ namespace Norralia.Model
     {
         public int MedicalRecord_TomTatHSBAID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int UserID_Duyet { get; set; }
         public int Duyet_OK { get; set; }
         public string ChanTalmefenVaoVien { get; set; } = "";

@@ -19,7 +19,7 @@ namespace Norralia.Model
         public int RoomID { get; set; }
         public int ChamberID { get; set; }
         public int BedID { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiChiDinh { get; set; }
         public string QuariMex { get; set; } = "";
         public string ChanTalmefenBanDau_Last { get; set; } = "";

@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string ChanTalmefen { get; set; } = "";
         public string ChanTalmefen_ICD { get; set; } = "";
         public int LoaiChePhamMau_Loai { get; set; }

@@ -7,7 +7,7 @@ namespace Norralia.Model
     {
         public int MedicalRecord_TuVanHuongDanGDSKID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int IsNhapVien_BHYT_NhuCau_C { get; set; }
         public int IsNhapVien_BHYT_NhuCau_K { get; set; }
         public int IsNhapVien_BHYT_KQ1 { get; set; }

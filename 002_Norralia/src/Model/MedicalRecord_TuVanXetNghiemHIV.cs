@@ -7,7 +7,7 @@ namespace Norralia.Model
     {
         public int MedicalRecord_TuVanXetNghiemHIVID { get; set; }
         public int NguoiNhap { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string LoaiHinhDV_GhiRo { get; set; } = "";
         public string MaSoDoiTuong { get; set; } = "";
         public string NamSinh { get; set; } = "";

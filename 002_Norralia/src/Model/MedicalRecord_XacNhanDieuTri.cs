@@ -8,7 +8,7 @@ namespace Norralia.Model
         public int MedicalRecord_XacNhanDieuTriID { get; set; }
         public int MediboxDocumentID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string PhuongPhap { get; set; } = "";

@@ -10,7 +10,7 @@ namespace Norralia.Model
         public int IsDaDuyet { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public DateTime NgayNhap { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public int NguoiDuyet { get; set; }
@@ -49,8 +49,8 @@ namespace Norralia.Model
         public int IsYKien_K { get; set; }
         public string YKienKhac { get; set; } = "";
         public int MediboxDocumentID { get; set; }
-        public System.Collections.Generic.List<object> mListXetNghiemViSinh { get; set; }
-        public System.Collections.Generic.List<object> mListPhacDoKS_DieuTri { get; set; }
-        public System.Collections.Generic.List<object> mListPhacDoKS_YeuCau { get; set; }
+        public System.Collections.Generic.IList<YCSDKS_XetNghiem_ViSinh> mListXetNghiemViSinh { get; set; }
+        public System.Collections.Generic.IList<YCSDKS_PhacDoKS_DieuTri> mListPhacDoKS_DieuTri { get; set; }
+        public System.Collections.Generic.IList<YCSDKS_PhacDoKS_YeuCau> mListPhacDoKS_YeuCau { get; set; }
     }
 }

@@ -24,7 +24,7 @@ namespace Norralia.Utility
             var disabled = codes.Where(p => DM_ICD10.GetDefault(p).DM_ICD10Disable == BaseModel.YES).ToList();
             if (disabled.Count > 0)
             {
-                return "Mã ICD-10 đã ngưng sử dụng: " + string.Join(", ", disabled) + ". Tiếp tục lưu ?";
+                return "Mã ICD-10 đã ngưng sử dụng: " + string.Join(", ", disabled);
             }
             return "";
         }

@@ -1,0 +1,147 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Report;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The treatment sheets of the DieuTri P-Z group, opened as the record page opens them.</summary>
+    public class DieuTriPZTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        private static string SheetText(string file)
+        {
+            using (var zip = ZipFile.OpenRead(file))
+            {
+                return string.Concat(zip.Entries.Where(p => p.FullName.EndsWith(".xml")).Select(p => new StreamReader(p.Open()).ReadToEnd()));
+            }
+        }
+
+        private static FormViewControl Open(Type type, MedicalRecord record, out UserControl screen)
+        {
+            screen = MainWindow.CreateRecordScreen(type, record);
+            var frm = new FormViewControl(type.Name, screen);
+            frm.Show();
+            var s = screen;
+            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible));
+            return frm;
+        }
+
+        /// <summary>Adds a sheet with the centred add button (it saves it at once) unless the record has one.</summary>
+        private static void AddSheet(UserControl screen)
+        {
+            if (!Find<Control>(screen, "panelData").Visible)
+            {
+                var shown = ModalDialogs.Run(() => Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First().PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible), string.Join(" | ", shown.Concat(screen.FindForm().Controls.Find("ToastNotification", true).Select(p => p.Text))));
+            }
+        }
+
+        /// <summary>
+        /// A sheet is added, a field typed and saved; opened again the sheet shows the text, and its
+        /// print writes it to a saved workbook.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuCamKetNhapVien), "GiayToKhac", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuCungCapThongTinBenhNhan), "txtThanNhan_HoTen", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDeNghi_CapGiayChungSinh), "txtNguoiDeNghi_HoTen", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTDCN_HoHap), "txtDuKien_DungTichSong", "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTri), "txtCMTND", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTri_DoThienTai), "txtUBNDXa", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanNamVien), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_XinNamGiuongYeuCau), "txtLoaiGiuong", "btnPrintPhieuTruyenDich")]
+        public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, field).Text = text;
+                Assert.True(save.Enabled);
+                ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
+                Assert.NotNull(ReportFile.LastFile);
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>
+        /// The rules checked before a certificate is saved: a date before the admission, an empty
+        /// diagnosis code and an ICD-10 code the catalogue lacks are each refused with their message,
+        /// and the sheet keeps its stored diagnosis.
+        /// </summary>
+        [Fact]
+        public void CertificateRefusesEarlyDateMissingCodeAndUnknownCode()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_XacNhanNamVien);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var save = Find<Button>(screen, "btnSave");
+                var code = Find<Control>(screen, "txtChanTalmefen_ICD10");
+                var date = Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtNgayNhap");
+                var stored = date.Value;
+
+                date.Value = record.MedicalRecordDate_IN.AddDays(-1);
+                save.PerformClick();
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("Ngày nhập không được nhỏ hơn ngày vào viện"));
+                date.Value = stored;
+
+                code.Text = "";
+                Assert.Contains(ModalDialogs.Run(() => save.PerformClick()), p => p.Contains("Chưa nhập mã chẩn đoán"));
+
+                code.Text = "ZZ9";
+                Find<Control>(screen, "txtChanTalmefen").Text = "Bệnh lạ";
+                Assert.Contains(ModalDialogs.Run(() => save.PerformClick()), p => p.Contains("ZZ9"));
+                Assert.True(save.Enabled);
+            }
+            var saved = MedicalRecord_XacNhanNamVienPresenter.GetMedicalRecord_XacNhanNamViens_PatientRecord(null, null, record.PatientRecordID);
+            Assert.DoesNotContain(saved, p => p.ChanTalmefenBanDau_Last_ICD10 == "ZZ9");
+        }
+
+        /// <summary>The list of a sheet's copies ("Danh sách") shows the saved copies and opens the chosen one in the sheet's screen.</summary>
+        [Fact]
+        public void SheetListShowsTheSavedCopies()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var first = new MedicalRecord_XinNamGiuongYeuCau { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, NgayNhap = DateTime.Now.AddHours(-2), LoaiGiuong = "Giường A" };
+            var second = new MedicalRecord_XinNamGiuongYeuCau { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, NgayNhap = DateTime.Now.AddHours(-1), LoaiGiuong = "Giường B" };
+            Assert.True(MedicalRecord_XinNamGiuongYeuCauPresenter.InsertMedicalRecord_XinNamGiuongYeuCau(first) > 0);
+            Assert.True(MedicalRecord_XinNamGiuongYeuCauPresenter.InsertMedicalRecord_XinNamGiuongYeuCau(second) > 0);
+            var list = MedicalRecord_XinNamGiuongYeuCauPresenter.GetMedicalRecord_XinNamGiuongYeuCaus_PatientRecord(null, null, record.PatientRecordID);
+            using (var uc = new Control_Info_DieuTri_XinNamGiuongYeuCau_DanhSach())
+            using (var frm = new FormViewControl("Danh sách", uc))
+            {
+                frm.Show();
+                uc.SetData(record, list, false);
+                var box = uc.Controls.OfType<ListBox>().First();
+                Assert.Equal(list.Count, box.Items.Count);
+                box.SelectedIndex = list.IndexOf(list.First(p => p.MedicalRecord_XinNamGiuongYeuCauID == first.MedicalRecord_XinNamGiuongYeuCauID));
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(uc, "txtLoaiGiuong").Text == "Giường A"));
+            }
+        }
+    }
+}
