@@ -21,6 +21,13 @@ namespace Norralia
         private readonly Button btnOK = new Button { Text = "Đồng ý", Dock = DockStyle.Bottom };
         private List<DM_ICD10> mListFound = new List<DM_ICD10>();
 
+        /// <summary>Shows the diagnoses without letting them be changed (the sheet's field is read-only).</summary>
+        public bool Is_ReadOnly
+        {
+            get { return !btnOK.Enabled; }
+            set { btnOK.Enabled = txtSearch.Enabled = lstCatalogue.Enabled = lstSelected.Enabled = !value; }
+        }
+
         public FormSelectChanTalmefen_KemTheo_Multi(string codes, string names)
         {
             this.Text = "Chọn chẩn đoán kèm theo";

@@ -11,5 +11,7 @@ namespace Norralia.Presenter
         public static int DeleteMedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh(MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh data) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh>.Delete(null, null, data); }
         public static MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh GetMedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh>.Get(connection, trans, id); }
         public static List<MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh> GetMedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhs_PatientRecord(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh>.List(connection, trans, "PatientRecordID", id); }
+        public static int InsertMedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh(MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh data) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh>.Save(null, null, data); }
+        public static int UpdateMedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh(MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh data) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh>.Save(null, null, data); }
     }
 }
