@@ -57,6 +57,13 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_CachLy_Ngung), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_DongY_GMHS), "txtDa", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_BenhNhanTruyenNhiem), "txtTinhTrang", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_CamTalmefenMoGayMe), "txtNoiDungCamTalmefen", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_DanhGiaBanDauNhapVien), "txtVanDeKhac", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_GiayDeNghi_GiamDinhYKhoa), "txtDoiTuong", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_GiayGioiThieu_GiamDinhYKhoa), "txtDoiTuong", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_KetQuaKhamKhucXa), "txtGhiChu", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_KhamGayMeTruocMo), "txtChanTalmefen", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_ChuyenDa), "txtGhiChu", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -67,8 +67,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangiaochuyenkhoa (
     ThongTinBenhNhan text,
     TinhTrangHienTai text,
     UserID_BanGiao integer,
-    UserID_Nhan integer,
-    mMedicalRecord text
+    UserID_Nhan integer
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangiaochuyenkhoa_temp (
@@ -151,7 +150,6 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangiaodieuduong (
     UserID_BanGiao integer,
     UserID_ChiDinhChuyen integer,
     UserID_Nhan integer,
-    mMedicalRecord text,
     DM_MediboxDocumentStatusID integer
 );
 
@@ -392,9 +390,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemgac (
     Truoc_Kim text,
     Truoc_Meche text,
     TuyBien_Json text,
-    XuLy text,
-    mListTuyBien text,
-    mMedicalRecord text
+    XuLy text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemgac_tuybienlist (
@@ -411,7 +407,6 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemnhandien (
     MediboxDocumentID integer,
     NgayNhap timestamp,
     NguoiNhap integer,
-    mListNhanDien text,
     ThongTinBenhNhan text
 );
 
@@ -497,8 +492,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_bienbanhoichanthongquamo (
     ThongTinBenhNhan text,
     TienSuBenhNhan text,
     TinhTrangNguoiBenh text,
-    ZenvelorSinhDuPhong text,
-    mMedicalRecord text
+    ZenvelorSinhDuPhong text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_bienbanhoichan_talleza (
@@ -825,9 +819,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoc_cap1_tt32 (
     VanDongPHCN text,
     VeSinhCaNhan text,
     XoayTroNB text,
-    mListDataJson text,
-    mListMoTa text,
-    mMedicalRecord text
+    mListMoTa text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoc_cap1_tt32_data (
@@ -909,8 +901,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoc_cap1_tt32_temp_data (
     NguoiNhap integer,
     ThongTinBenhNhan text,
     UserID integer,
-    mListDataJson text,
-    mMedicalRecord text
+    mListDataJson text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoc_cap23_tt32_temp (
@@ -931,7 +922,6 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoc_cap23_tt32_temp (
     STT text,
     ThongTinBenhNhan text,
     UserID integer,
-    mMedicalRecord text,
     DepartmentID integer
 );
 
@@ -1413,9 +1403,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoc_tt32 (
     VanDongPHCN text,
     VeSinhCaNhan text,
     XoayTroNB text,
-    mListMoTa text,
-    mListTuyBien text,
-    mMedicalRecord text
+    mListMoTa text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_chuanbitruocmo (
@@ -1498,7 +1486,6 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chuanbitruocmo (
     YTaChuanBi integer,
     YTaDua integer,
     YTaNhan integer,
-    mMedicalRecord text,
     DM_MediboxDocumentStatusID text
 );
 
@@ -1626,8 +1613,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chuyenda (
     Para text,
     SoLanMangThai integer,
     SoLanNhapVien integer,
-    ThoiDiemVoOi timestamp,
-    mListData text
+    ThoiDiemVoOi timestamp
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_chuyenda_data (
@@ -1733,8 +1719,6 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_congkhaidichvuthuoc (
     ThongTinBenhNhan text,
     YLenh_NguoiThucHien text,
     YLenh_ThoiGianThucHien text,
-    mListCongKhaiDichVuThuoc text,
-    mMedicalRecord text,
     mService text
 );
 
@@ -1764,7 +1748,6 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_danhgiabandaunhapvien (
     Noi_Kho integer,
     Noi_Khong integer,
     Noi_Ro integer,
-    NorraliaDocumentID integer,
     TamLy_BucXuc integer,
     TamLy_ChanNan integer,
     TamLy_LoLang integer,
@@ -1923,7 +1906,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaydenghi_giamdinhykhoa (
     DoiTuong text,
     KhamGiamDinh text,
     MediboxDocumentID integer,
-    NgayCapCCCD text,
+    NgayCapCCCD timestamp,
     NgayNhap timestamp,
     NguoiNhap integer,
     NoiDung text,
@@ -1944,7 +1927,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaygioithieu_giamdinhykhoa (
     DonViGioiThieu text,
     KhamGiamDinh text,
     MediboxDocumentID integer,
-    NgayCapCCCD text,
+    NgayCapCCCD timestamp,
     NgayNhap timestamp,
     NguoiNhap integer,
     NoiDung text,
@@ -2067,8 +2050,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_hiv_xetnghiem (
     NgayTraPCR timestamp,
     NgayXetNghiemPCR timestamp,
     NguoiNhap integer,
-    ThongTinBenhNhan text,
-    mMedicalRecord text
+    ThongTinBenhNhan text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_hoichanthongquamo_temp (
@@ -2133,7 +2115,6 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_ketquakhamkhucxa (
     NhanAp_Hoi_MT text,
     NhanAp_Lcare_MP text,
     NhanAp_Lcare_MT text,
-    NorraliaDocumentID integer,
     SoiDongTuSauLiet_Cau_MP text,
     SoiDongTuSauLiet_Cau_MT text,
     SoiDongTuSauLiet_ThiLuc_MP text,
@@ -2276,8 +2257,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_khamgaymetruocmo (
     UserID_GayMe2 integer,
     XetNghiemBatThuong text,
     YLenhTruocMo text,
-    YeuCauBoSung text,
-    mMedicalRecord text
+    YeuCauBoSung text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_khamgaymetruocmo_temp (
@@ -2295,17 +2275,16 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_kiemthaotuvong (
     PatientRecordID integer,
     MediboxDocumentID integer,
     NgayNhap timestamp,
-    mListQuariMex text,
-    NguoiNhap text,
+    NguoiNhap integer,
     CCCD_So text,
     CCCD_NgayCap text,
     CCCD_NoiCap text,
     ThoiGianHop timestamp,
     DiaDiem text,
-    UserID_ThuKy text,
-    UserID_ChuTri text,
-    ListThanhVienID integer,
-    TuVongLuc text,
+    UserID_ThuKy integer,
+    UserID_ChuTri integer,
+    ListThanhVienID text,
+    TuVongLuc timestamp,
     TV_DepartmentID integer,
     EvrofenNhan text,
     TomTatBenhSu text,
@@ -2332,7 +2311,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_kiemthaotuvong_data (
     EvrofenNhanKhachQuan text,
     KetLuan text,
     KhoaDieuTri integer,
-    ListThanhVienID integer,
+    ListThanhVienID text,
     MediboxDocumentID integer,
     MedicalRecord_KiemThaoTuVongID integer,
     NgayNhap timestamp,
@@ -2354,8 +2333,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_kiemthaotuvong_data (
     TuVongLuc timestamp,
     UserID_ChuTri integer,
     UserID_ThuKy integer,
-    mListQuariMex text,
-    mMedicalRecord text
+    mListQuariMex text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_kiemtraantoantruocmo (
@@ -2543,9 +2521,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_kiemtraantoantruocmo (
     VanDeVeDungCu_Co integer,
     VanDeVeDungCu_Khong integer,
     ZenvelorSinhDuPhong_Co integer,
-    ZenvelorSinhDuPhong_Khong integer,
-    mMedicalRecord text,
-    mServiceData_PTTT text
+    ZenvelorSinhDuPhong_Khong integer
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_kiemtraantoantruocmo_temp (
@@ -2620,10 +2596,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_ndlkhth_chamsoc (
     VanDong text,
     VanDongDieuTri text,
     VeSinhRangMieng text,
-    VetMo text,
-    mListKeHoach text,
-    mListNhanDinh text,
-    mListThucHien text
+    VetMo text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_ndlkhth_chamsoc_temp (
@@ -2677,8 +2650,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_nguoibenhravien (
     TapLuyen text,
     ThongTinBenhNhan text,
     ThuocTheoDon text,
-    XeKhac text,
-    mMedicalRecord text
+    XeKhac text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_nhandinhbandauvaonoitru (
@@ -2810,7 +2782,6 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_nhandinhbandauvaonoitru (
     NgonNgu_GhiRo text,
     NguoiNhap integer,
     NiemMac_GhiRo text,
-    NorraliaDocumentID integer,
     OngThongBangQuang_GhiRo text,
     OngThongBangQuang_Ngay timestamp,
     OngThongLuu_GhiRo text,
@@ -2821,8 +2792,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_nhandinhbandauvaonoitru (
     ThongTinBenhNhan text,
     TieuTien_GhiRo text,
     TrangThaiDa_GhiRo text,
-    User_DieuDuongID integer,
-    mMedicalRecord text
+    User_DieuDuongID integer
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_nhandinhbandauvaonoitru_temp (
@@ -2839,7 +2809,7 @@ CREATE TABLE IF NOT EXISTS tb_ndlkhth_chamsoc_data (
     MedicalRecordID integer,
     PatientRecordID integer,
     Click text,
-    STT text,
+    STT integer,
     Text text,
     mListKeHoach text,
     mListNhanDinh text,

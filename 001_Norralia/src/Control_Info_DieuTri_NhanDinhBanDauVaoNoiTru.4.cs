@@ -168,7 +168,7 @@ namespace Norralia
                 // Once a signed document exists, the record is frozen. SetData puts the stored
                 // values back on screen, so any unsaved edits are discarded rather than saved over
                 // the signed copy.
-                if (mData.NorraliaDocumentID > 0)
+                if (mData.MediboxDocumentID > 0)
                 {
                     DevComponents.DotNetBar.ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI().ToString());
                     SetData(mData);
@@ -392,9 +392,9 @@ namespace Norralia
                 mData = MedicalRecord_NhanDinhBanDauVaoNoiTruPresenter.GetMedicalRecord_NhanDinhBanDauVaoNoiTru(null, null, mData.MedicalRecord_NhanDinhBanDauVaoNoiTruID);
                 // The signed copy is shown only when a document exists and the store reports it
                 // viewable. Otherwise this falls back to printing from the record data.
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else

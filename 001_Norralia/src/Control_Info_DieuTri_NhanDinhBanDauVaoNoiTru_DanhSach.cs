@@ -14,6 +14,7 @@ using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
 using Norralia.Presenter;
 using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -199,4 +199,16 @@ namespace Norralia.Report
         }
     }
 
+    public class NT_125_PhieuNhanDinhBanDauVaoNoiTru : NT_GiayTo<NT_125_PhieuNhanDinhBanDauVaoNoiTru, MedicalRecord_NhanDinhBanDauVaoNoiTru>
+    {
+        protected override string Title { get { return "PHIẾU NHẬN ĐỊNH BAN ĐẦU VÀO NỘI TRÚ"; } }
+
+        /// <summary>Prints the saved sheet with the given ID.</summary>
+        public string DoPrint(int medicalRecord_NhanDinhBanDauVaoNoiTruID)
+        {
+            var data = Norralia.Presenter.MedicalRecord_NhanDinhBanDauVaoNoiTruPresenter.GetMedicalRecord_NhanDinhBanDauVaoNoiTru(null, null, medicalRecord_NhanDinhBanDauVaoNoiTruID);
+            return DoPrint(data, data.MedicalRecordID);
+        }
+    }
+
 }

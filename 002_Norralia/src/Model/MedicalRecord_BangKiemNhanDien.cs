@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
 using System;
 
 namespace Norralia.Model
@@ -11,7 +13,11 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
-        public string mListNhanDien { get; set; }
+        private string _ListNhanDienJson;
+        private IList<MedicalRecord_BangKiemNhanDien_Data> _mListNhanDienJson;
+        /// <summary>Kept as JSON in the column ListNhanDienJson.</summary>
+        public IList<MedicalRecord_BangKiemNhanDien_Data> mListNhanDien { get { return _mListNhanDienJson ?? (_mListNhanDienJson = string.IsNullOrEmpty(_ListNhanDienJson) ? new List<MedicalRecord_BangKiemNhanDien_Data>() : JsonConvert.DeserializeObject<List<MedicalRecord_BangKiemNhanDien_Data>>(_ListNhanDienJson)); } set { _mListNhanDienJson = value; } }
+        public string ListNhanDienJson { get { return _mListNhanDienJson != null ? JsonConvert.SerializeObject(_mListNhanDienJson) : _ListNhanDienJson; } set { _ListNhanDienJson = value; _mListNhanDienJson = null; } }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
         public string ThongTinBenhNhan { get; set; }
     }

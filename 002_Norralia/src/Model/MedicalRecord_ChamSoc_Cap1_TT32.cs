@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
 using System;
 
 namespace Norralia.Model
@@ -259,7 +261,11 @@ namespace Norralia.Model
         public string VanDongPHCN { get; set; }
         public string VeSinhCaNhan { get; set; }
         public string XoayTroNB { get; set; }
-        public string mListDataJson { get; set; }
+        private string _ListDataJsonJson;
+        private IList<MedicalRecord_ChamSoc_Cap1_TT32_Data> _mListDataJsonJson;
+        /// <summary>Kept as JSON in the column ListDataJsonJson.</summary>
+        public IList<MedicalRecord_ChamSoc_Cap1_TT32_Data> mListDataJson { get { return _mListDataJsonJson ?? (_mListDataJsonJson = string.IsNullOrEmpty(_ListDataJsonJson) ? new List<MedicalRecord_ChamSoc_Cap1_TT32_Data>() : JsonConvert.DeserializeObject<List<MedicalRecord_ChamSoc_Cap1_TT32_Data>>(_ListDataJsonJson)); } set { _mListDataJsonJson = value; } }
+        public string ListDataJsonJson { get { return _mListDataJsonJson != null ? JsonConvert.SerializeObject(_mListDataJsonJson) : _ListDataJsonJson; } set { _ListDataJsonJson = value; _mListDataJsonJson = null; } }
         public string mListMoTa { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }

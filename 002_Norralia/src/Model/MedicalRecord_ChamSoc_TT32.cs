@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
 using System;
 
 namespace Norralia.Model
@@ -483,7 +485,11 @@ namespace Norralia.Model
         public string VeSinhCaNhan { get; set; }
         public string XoayTroNB { get; set; }
         public string mListMoTa { get; set; }
-        public string mListTuyBien { get; set; }
+        private string _ListTuyBienJson;
+        private ChamSoc_TT32_TuyBienList _mListTuyBienJson;
+        /// <summary>Kept as JSON in the column ListTuyBienJson.</summary>
+        public ChamSoc_TT32_TuyBienList mListTuyBien { get { return _mListTuyBienJson ?? (_mListTuyBienJson = string.IsNullOrEmpty(_ListTuyBienJson) ? new ChamSoc_TT32_TuyBienList() : JsonConvert.DeserializeObject<ChamSoc_TT32_TuyBienList>(_ListTuyBienJson)); } set { _mListTuyBienJson = value; } }
+        public string ListTuyBienJson { get { return _mListTuyBienJson != null ? JsonConvert.SerializeObject(_mListTuyBienJson) : _ListTuyBienJson; } set { _ListTuyBienJson = value; _mListTuyBienJson = null; } }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
 using System;
 
 namespace Norralia.Model
@@ -23,7 +25,11 @@ namespace Norralia.Model
         public string ThongTinBenhNhan { get; set; }
         public string YLenh_NguoiThucHien { get; set; }
         public string YLenh_ThoiGianThucHien { get; set; }
-        public string mListCongKhaiDichVuThuoc { get; set; }
+        private string _ListCongKhaiDichVuThuocJson;
+        private IList<CongKhaiDichVuThuoc_Data> _mListCongKhaiDichVuThuocJson;
+        /// <summary>Kept as JSON in the column ListCongKhaiDichVuThuocJson.</summary>
+        public IList<CongKhaiDichVuThuoc_Data> mListCongKhaiDichVuThuoc { get { return _mListCongKhaiDichVuThuocJson ?? (_mListCongKhaiDichVuThuocJson = string.IsNullOrEmpty(_ListCongKhaiDichVuThuocJson) ? new List<CongKhaiDichVuThuoc_Data>() : JsonConvert.DeserializeObject<List<CongKhaiDichVuThuoc_Data>>(_ListCongKhaiDichVuThuocJson)); } set { _mListCongKhaiDichVuThuocJson = value; } }
+        public string ListCongKhaiDichVuThuocJson { get { return _mListCongKhaiDichVuThuocJson != null ? JsonConvert.SerializeObject(_mListCongKhaiDichVuThuocJson) : _ListCongKhaiDichVuThuocJson; } set { _ListCongKhaiDichVuThuocJson = value; _mListCongKhaiDichVuThuocJson = null; } }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
         public string mService { get; set; }
     }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
 using System;
 
 namespace Norralia.Model
@@ -11,7 +13,11 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
         public DateTime NgayNhap { get; set; } = DateTime.Now;
-        public string mListQuariMex { get; set; }
+        private string _ListQuariMexJson;
+        private IList<MedicalRecord_KiemThaoTuVong_Data> _mListQuariMexJson;
+        /// <summary>Kept as JSON in the column ListQuariMexJson.</summary>
+        public IList<MedicalRecord_KiemThaoTuVong_Data> mListQuariMex { get { return _mListQuariMexJson ?? (_mListQuariMexJson = string.IsNullOrEmpty(_ListQuariMexJson) ? new List<MedicalRecord_KiemThaoTuVong_Data>() : JsonConvert.DeserializeObject<List<MedicalRecord_KiemThaoTuVong_Data>>(_ListQuariMexJson)); } set { _mListQuariMexJson = value; } }
+        public string ListQuariMexJson { get { return _mListQuariMexJson != null ? JsonConvert.SerializeObject(_mListQuariMexJson) : _ListQuariMexJson; } set { _ListQuariMexJson = value; _mListQuariMexJson = null; } }
         public int NguoiNhap { get; set; }
         public string CCCD_So { get; set; }
         public string CCCD_NgayCap { get; set; }

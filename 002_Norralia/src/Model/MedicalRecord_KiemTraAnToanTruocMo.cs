@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
 using System;
 
 namespace Norralia.Model
@@ -191,6 +193,10 @@ namespace Norralia.Model
         public int ZenvelorSinhDuPhong_Co { get; set; }
         public int ZenvelorSinhDuPhong_Khong { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
-        public string mServiceData_PTTT { get; set; }
+        private string _ServiceData_PTTTJson;
+        private ServiceData_PTTT _mServiceData_PTTTJson;
+        /// <summary>Kept as JSON in the column ServiceData_PTTTJson.</summary>
+        public ServiceData_PTTT mServiceData_PTTT { get { return _mServiceData_PTTTJson ?? (_mServiceData_PTTTJson = string.IsNullOrEmpty(_ServiceData_PTTTJson) ? new ServiceData_PTTT() : JsonConvert.DeserializeObject<ServiceData_PTTT>(_ServiceData_PTTTJson)); } set { _mServiceData_PTTTJson = value; } }
+        public string ServiceData_PTTTJson { get { return _mServiceData_PTTTJson != null ? JsonConvert.SerializeObject(_mServiceData_PTTTJson) : _ServiceData_PTTTJson; } set { _ServiceData_PTTTJson = value; _mServiceData_PTTTJson = null; } }
     }
 }

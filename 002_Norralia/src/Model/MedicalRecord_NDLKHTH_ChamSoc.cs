@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
 using System;
 
 namespace Norralia.Model
@@ -64,8 +66,20 @@ namespace Norralia.Model
         public string VanDongDieuTri { get; set; }
         public string VeSinhRangMieng { get; set; }
         public string VetMo { get; set; }
-        public string mListKeHoach { get; set; }
-        public string mListNhanDinh { get; set; }
-        public string mListThucHien { get; set; }
+        private string _ListKeHoachJson;
+        private IList<NDLKHTH_ChamSoc_Data> _mListKeHoachJson;
+        /// <summary>Kept as JSON in the column ListKeHoachJson.</summary>
+        public IList<NDLKHTH_ChamSoc_Data> mListKeHoach { get { return _mListKeHoachJson ?? (_mListKeHoachJson = string.IsNullOrEmpty(_ListKeHoachJson) ? new List<NDLKHTH_ChamSoc_Data>() : JsonConvert.DeserializeObject<List<NDLKHTH_ChamSoc_Data>>(_ListKeHoachJson)); } set { _mListKeHoachJson = value; } }
+        public string ListKeHoachJson { get { return _mListKeHoachJson != null ? JsonConvert.SerializeObject(_mListKeHoachJson) : _ListKeHoachJson; } set { _ListKeHoachJson = value; _mListKeHoachJson = null; } }
+        private string _ListNhanDinhJson;
+        private IList<NDLKHTH_ChamSoc_Data> _mListNhanDinhJson;
+        /// <summary>Kept as JSON in the column ListNhanDinhJson.</summary>
+        public IList<NDLKHTH_ChamSoc_Data> mListNhanDinh { get { return _mListNhanDinhJson ?? (_mListNhanDinhJson = string.IsNullOrEmpty(_ListNhanDinhJson) ? new List<NDLKHTH_ChamSoc_Data>() : JsonConvert.DeserializeObject<List<NDLKHTH_ChamSoc_Data>>(_ListNhanDinhJson)); } set { _mListNhanDinhJson = value; } }
+        public string ListNhanDinhJson { get { return _mListNhanDinhJson != null ? JsonConvert.SerializeObject(_mListNhanDinhJson) : _ListNhanDinhJson; } set { _ListNhanDinhJson = value; _mListNhanDinhJson = null; } }
+        private string _ListThucHienJson;
+        private IList<NDLKHTH_ChamSoc_Data> _mListThucHienJson;
+        /// <summary>Kept as JSON in the column ListThucHienJson.</summary>
+        public IList<NDLKHTH_ChamSoc_Data> mListThucHien { get { return _mListThucHienJson ?? (_mListThucHienJson = string.IsNullOrEmpty(_ListThucHienJson) ? new List<NDLKHTH_ChamSoc_Data>() : JsonConvert.DeserializeObject<List<NDLKHTH_ChamSoc_Data>>(_ListThucHienJson)); } set { _mListThucHienJson = value; } }
+        public string ListThucHienJson { get { return _mListThucHienJson != null ? JsonConvert.SerializeObject(_mListThucHienJson) : _ListThucHienJson; } set { _ListThucHienJson = value; _mListThucHienJson = null; } }
     }
 }

@@ -133,7 +133,6 @@ namespace Norralia.Model
         public string NgonNgu_GhiRo { get; set; }
         public int NguoiNhap { get; set; }
         public string NiemMac_GhiRo { get; set; }
-        public int NorraliaDocumentID { get; set; }
         public string OngThongBangQuang_GhiRo { get; set; }
         public DateTime OngThongBangQuang_Ngay { get; set; }
         public string OngThongLuu_GhiRo { get; set; }

@@ -14,5 +14,6 @@ namespace Norralia.Model
         public string mListKeHoach { get; set; }
         public string mListNhanDinh { get; set; }
         public string TieuDe { get; set; }
+        public string NoiDung { get; set; }
     }
 }
