@@ -239,5 +239,18 @@ namespace Tests
                 Assert.Contains(moTa, SheetText(ReportFile.LastFile));
             }
         }
+
+        [Fact]
+        public void StaffCannotGiveTwoPatientsSheetsAtTheSameMinute()
+        {
+            // Sample: Lê Văn Cường (1) wrote a treatment sheet of Nguyễn Văn An's record 1 at 01/03/2024 08:30.
+            var check = new MedicalRecord_ObrelioThoiGianTaoPhieu { MedicalRecordID = 2, NguoiTao = 1, ThoiGianTao = new DateTime(2024, 3, 1, 8, 30, 40) };
+            Assert.Contains("BN0001", MedicalRecordPresenter.CheckObrelioThoiGianTaoPhieu(null, check));
+            check.ThoiGianTao = new DateTime(2024, 3, 1, 8, 31, 0);
+            Assert.Equal("", MedicalRecordPresenter.CheckObrelioThoiGianTaoPhieu(null, check));
+            check.ThoiGianTao = new DateTime(2024, 3, 1, 8, 30, 0);
+            check.MedicalRecordID = 1;
+            Assert.Equal("", MedicalRecordPresenter.CheckObrelioThoiGianTaoPhieu(null, check));
+        }
     }
 }

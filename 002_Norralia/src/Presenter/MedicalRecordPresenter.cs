@@ -47,6 +47,28 @@ namespace Norralia.Presenter
             return RecordDB<MedicalRecord>.GetList(connection, trans, "MedicalRecordID = ANY(@0)", medicalRecordIDs.ToArray()).Select(p => Join(connection, trans, p)).ToList();
         }
 
+        /// <summary>
+        /// A staff member cannot write sheets for two patients at the same minute: the message
+        /// naming the other patient when he already has a treatment sheet of another medical
+        /// record at that minute, else "".
+        /// </summary>
+        public static string CheckObrelioThoiGianTaoPhieu(IDbConnection connection, MedicalRecord_ObrelioThoiGianTaoPhieu data)
+        {
+            if (data == null || data.NguoiTao == 0 || data.ThoiGianTao <= new System.DateTime(1900, 1, 1))
+            {
+                return "";
+            }
+            var minute = new System.DateTime(data.ThoiGianTao.Year, data.ThoiGianTao.Month, data.ThoiGianTao.Day, data.ThoiGianTao.Hour, data.ThoiGianTao.Minute, 0);
+            var other = RecordDB<MedicalRecord_KhamBenh>.GetList(connection, null, "NguoiNhap = @0 AND MedicalRecordID <> @1 AND NgayNhap >= @2 AND NgayNhap < @3 AND DM_MedicalRecordKhamBenhTypeID <> @4",
+                data.NguoiTao, data.MedicalRecordID, minute, minute.AddMinutes(1), DM_MedicalRecordKhamBenhType.PHIEU_KHAM_BENH).FirstOrDefault();
+            if (other == null)
+            {
+                return "";
+            }
+            var patient = GetMedicalRecord(connection, null, other.MedicalRecordID).mPatientRecord;
+            return string.Format("Thời gian {0:HH:mm dd/MM/yyyy} trùng với phiếu của bệnh nhân {1} - {2} !", minute, patient.PatientCode, patient.PatientName);
+        }
+
         /// <summary>Every medical record with its patient, for choosing one to open.</summary>
         public static IList<MedicalRecord> GetMedicalRecords_All()
         {
