@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
+using Newtonsoft.Json;
+using static Bradalia.Utility.SystemInfo;
+
+namespace Norralia
+{
+    /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
+    public partial class Control_Info_BenhAnNoi_CapCuu
+    {
+        private List<int> mListVoBenhAnEdit = new List<int>();
+
+        private AutocompleteMenu mAuto_NhomMau = new AutocompleteMenu();
+
+        private AutocompleteMenu mAuto_RH = new AutocompleteMenu();
+
+        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
+
+        private System.ComponentModel.IContainer components = null;
+
+        public bool IsKeepAlway = false;
+
+        private void Control_Info_BenhAnNoi_CapCuu_Resize(object sender, EventArgs e)
+        {
+            // In a FormBase host the shrink button is shown; when embedded, the enlarge button is
+            // shown. Exactly one of the two is visible at a time.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                btnPhongTo.Visible = false;
+                btnThuNho.Visible = true;
+            }
+            else
+            {
+                btnPhongTo.Visible = true;
+                btnThuNho.Visible = false;
+            }
+        }
+
+        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var vFrm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, this.txtXetNghiemCLS.Value))
+            {
+                if (vFrm.ShowDialog() == DialogResult.OK)
+                {
+                    // With this flag on, the text is built by GetKetQuaCanLamSang2. Otherwise it
+                    // is the distinct names of the selected services joined by "; ", for example
+                    // "A; B".
+                    if (MyVar.IsYC_18239)
+                    {
+                        this.txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    }
+                    else
+                    {
+                        this.txtXetNghiemCLS.Value = string.Join("; ", vFrm.mListServiceData.Where(p => p.IsSelected).Select(p => p.ServiceName).Distinct().ToList());
+                    }
+                    // The detail is refreshed from the selected services whichever way the text
+                    // was built.
+                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
+            {
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
+                    // from the same selected rows, which keeps them consistent.
+                    txtTomTatCLSCoGiaTri.Value =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnPhongTo_Click(object sender, EventArgs e)
+        {
+            // IsKeepAlway stays true only while the enlarged dialog is open.
+            IsKeepAlway = true;
+            // Parent is captured first so the control can be added back under it once the enlarged
+            // dialog closes.
+            var parentControl = this.Parent;
+            using (var f = new FormViewControl("Bệnh án cấp cứu".Translate_UI(), this))
+            {
+                f.ShowDialog();
+            }
+            IsKeepAlway = false;
+            // A FormBase in Tag is what the Resize handler and btnThuNho read as "shown enlarged",
+            // so it is cleared before the control goes back.
+            this.Tag = null;
+            parentControl.Controls.Add(this);
+        }
+
+        private void btnThuNho_Click(object sender, EventArgs e)
+        {
+            // This closes only when the control is hosted in a FormBase window kept in Tag.
+            // Otherwise the click does nothing.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                (this.Tag as Form).Close();
+            }
+        }
+
+        private void txtBenhKemTheo_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var frm = new FormSelectChanTalmefen_KemTheo_Multi(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    // Codes and names are stored as two "|"-joined lists in matching order, so the
+                    // nth code pairs with the nth name. A "|" inside a custom name would shift
+                    // that pairing.
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
+                    txtBenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
+                    // Unlike the other pickers, choosing secondary diagnoses saves at once; these
+                    // values live only on the record object and not in a compared editor, so this
+                    // change would not otherwise enable Save.
+                    btnSave_Click(null, null);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
+using Newtonsoft.Json;
+using static Bradalia.Utility.SystemInfo;
+
+namespace Norralia
+{
+    /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
+    public partial class Control_Info_BenhAnNoi_Lao
+    {
+        private List<int> mListVoBenhAnEdit = new List<int>();
+
+        public bool IsKeepAlway = false;
+
+        private void Control_Info_BenhAnNoi_Lao_Resize(object sender, EventArgs e)
+        {
+            // In a FormBase host the shrink button is shown; when embedded, the enlarge button is
+            // shown. Exactly one of the two is visible at a time.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                btnPhongTo.Visible = false;
+                btnThuNho.Visible = true;
+            }
+            else
+            {
+                btnPhongTo.Visible = true;
+                btnThuNho.Visible = false;
+            }
+        }
+
+        private void GetMau()
+        {
+            btnMauBenhAn.Visible = mMedicalRecord.IsChoPhepSuaHoSo;
+
+            if (btnMauBenhAn.Visible)
+            {
+                #region Benh An
+                // remove previous entries
+                foreach (ButtonItem btn in mListSubBtn_BenhAn)
+                {
+                    if (btnMauBenhAn.SubItems.Contains(btn))
+                    {
+                        btnMauBenhAn.SubItems.Remove(btn);
+                    }
+                }
+                mListSubBtn_BenhAn = new List<ButtonItem>();
+
+                // Templates are keyed by TAG + "#" + panelMain.Name. The save and browse handlers
+                // must use the same key.
+                var list = mListFormTempData.Where(p => p.ControlName == (TAG + "#" + panelMain.Name)).ToList();
+                lbMauRieng_BenhAn.Visible = list.Count > 0;
+
+                if (list.Count > 0)
+                {
+                    int i = 1;
+                    foreach (var item in list)
+                    {
+                        // At most 19 templates get their own button. The 20th slot becomes a
+                        // browse entry that opens the template manager, and the loop stops there.
+                        // With 25 templates, for example, the menu shows 19 named buttons and one
+                        // browse entry.
+                        if (i >= 20)
+                        {
+                            var btn = new ButtonItem();
+                            btn.Tag = item;
+                            btn.Text = "Xem các mẫu khác...".Translate_UI();
+                            btn.Click += btnQuanLyMau_BenhAn_Click;
+                            btnMauBenhAn.SubItems.Add(btn);
+                            mListSubBtn_BenhAn.Add(btn);
+                            break;
+                        }
+                        else
+                        {
+                            var btn = new ButtonItem();
+                            btn.Tag = item;
+                            btn.Text = item.TempName;
+                            btn.Click += btn_MauBenhAn_Click;
+                            btnMauBenhAn.SubItems.Add(btn);
+                            mListSubBtn_BenhAn.Add(btn);
+                        }
+                        i++;
+                    }
+                }
+                btnMauBenhAn.RecalcLayout();
+                #endregion
+            }
+        }
+
+        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e)
+        {
+            if (MainTab.SelectedTab == tabA_BenhAn)
+            {
+                this.btnMauBenhAn.Width = 140;
+                this.btnMauTongKet.Width = 0;
+            }
+            else if (MainTab.SelectedTab == tabB_TongKet)
+            {
+                this.btnMauBenhAn.Width = 0;
+                this.btnMauTongKet.Width = 140;
+            }
+            else
+            {
+                this.btnMauBenhAn.Width = 0;
+                this.btnMauTongKet.Width = 0;
+            }
+        }
+
+        private void btnBALast_Click(object sender, EventArgs e)
+        {
+            #region //Nếu đã ký thì không Lấy bệnh án gần đây
+            if ((Model.MyVar.IsYC_20479 || Model.MyVar.IsYC_21224) && this.mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
+            {
+                var mMedicalRecord_BenhAn = Presenter.MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, this.mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                if (mMedicalRecord_BenhAn.MediboxDocumentID_BenhAn > 0)
+                {
+                    DevComponents.DotNetBar.ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Bệnh án đã được ký số !"));
+                    return;
+                }
+                else if (mMedicalRecord_BenhAn.MediboxDocumentID_TongKet > 0)
+                {
+                    DevComponents.DotNetBar.ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Tổng kết bệnh án đã được ký số !"));
+                    return;
+                }
+            }
+            #endregion
+
+            bwAsync_Start(ProcessingType.LayPhieuKhamBenhLanSau);
+        }
+
+        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (MyVar.IsYC_21789)
+            {
+                using (var frm = new FormEditChiSoSinhTon(mMedicalRecord))
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        this.txtMach.Value = frm.mChiSoSinhTon.NhipTim;
+                        this.txtNhietDo.Value = frm.mChiSoSinhTon.NhietDo;
+                        this.txtHuyetAp_H.Value = frm.mChiSoSinhTon.HuyetAp_High;
+                        this.txtHuyetAp_L.Value = frm.mChiSoSinhTon.HuyetAp_Low;
+                        this.txtNhipTho.Value = frm.mChiSoSinhTon.NhipTho;
+                        this.txtCanNang.Value = frm.mChiSoSinhTon.CanNang;
+                        this.txtChieuCao.Value = frm.mChiSoSinhTon.ChieuCao;
+                    }
+                }
+            }
+            else
+            {
+                this.bwAsync_Start(ProcessingType.CapNhatInfoSinhHieu);
+            }
+        }
+
+        private void btnGoiYNhapLieuBenhAn_Click(object sender, EventArgs e)
+        {
+            // Same dialog as the summary button, but it targets panelBenhAn, so suggestions fill
+            // the record-body fields.
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelBenhAn, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnGoiYNhapLieuTongKet_Click(object sender, EventArgs e)
+        {
+            // The current panel and TAG tell the suggestion dialog which section's fields to fill;
+            // panelTongKet holds the summary fields.
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelTongKet, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnLuuThanhMau_Click(object sender, EventArgs e)
+        {
+            // The key must match the one GetMau filters on, or the saved template will not be
+            // listed.
+            this.LuuMauMoi(this.Name + "#" + panelBenhAn.Name, panelBenhAn);
+        }
+
+        private void btnLuuThanhMau_TongKet_Click(object sender, EventArgs e)
+        {
+            this.LuuMauMoi(this.Name + "#" + panelTongKet.Name, panelTongKet);
+        }
+
+        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Both IDs are resolved from the displayed names, so the text must match a catalogue
+            // name exactly for a lookup to succeed. They are set on the record before the
+            // background save starts, so the worker sees the new values.
+            mMedicalRecord_BenhAn.DM_BloodTypeID = DM_BloodType.GetID_Name(txtNhomMau.Value);
+            mMedicalRecord_BenhAn.DM_Blood_RH_TypeID = DM_Blood_RH_Type.GetID_Name(txtRH.Value);
+
+            // Saving runs asynchronously; the record must not be changed again until the KHAC_0
+            // processing finishes.
+            bwAsync_Start(ProcessingType.KHAC_0);
+        }
+
+        private void btnPhongTo_Click(object sender, EventArgs e)
+        {
+            // IsKeepAlway stays true only while the enlarged dialog is open.
+            IsKeepAlway = true;
+            // Parent is captured first so the control can be added back under it once the enlarged
+            // dialog closes.
+            var parentControl = this.Parent;
+            using (var f = new FormViewControl("Bệnh án".Translate_UI(), this))
+            {
+                f.ShowDialog();
+            }
+            IsKeepAlway = false;
+            // A FormBase in Tag is what the Resize handler and btnThuNho read as "shown enlarged",
+            // so it is cleared before the control goes back.
+            this.Tag = null;
+            parentControl.Controls.Add(this);
+        }
+
+        private void btnPrintBenhAn_Click(object sender, EventArgs e)
+        {
+            if (MyVar.Instance.IsApDungBenhAnDienTu)
+            {
+            }
+            else
+            {
+                // Part 0 is passed for the full record. The bệnh án ID is passed only when
+                // IsBenhAnMoRong is set, otherwise 0.
+                BA_008_A4_BenhAnDaLieu.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+            }
+        }
+
+        private void btnPrint_Phan1_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 1, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan2_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 2, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan3_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 3, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_TrangBia_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 5, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnQuanLyMau_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnQuanLyMau_TongKet_Click(object sender, EventArgs e)
+        {
+            var list = XemDanhSachMau(this.Name + "#" + this.panelTongKet.Name);
+            if (list != null)
+            {
+                LanguageExtensions.SetFormValue(this.panelTongKet, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
+                mListVoBenhAnEdit.Add(2);
+            }
+        }
+
+        private void btnThuNho_Click(object sender, EventArgs e)
+        {
+            // This closes only when the control is hosted in a FormBase window kept in Tag.
+            // Otherwise the click does nothing.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                (this.Tag as Form).Close();
+            }
+        }
+
+        private void btnngayvaobamsinh_Click(object sender, EventArgs e)
+        {
+            // The day field is changed only when it is editable.
+            if (!txtVaoNgayThu.ReadOnly)
+            {
+                // A negative marker is stored instead of a day count. This item writes -1 and the
+                // khongro item writes -2, so the two values must stay distinct.
+                txtVaoNgayThu.Value = -1;
+            }
+        }
+
+        private void btnngayvaokhongro_Click(object sender, EventArgs e)
+        {
+            if (!txtVaoNgayThu.ReadOnly)
+            {
+                txtVaoNgayThu.Value = -2;
+            }
+        }
+
+        private void lblNgayVaoBenh_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Converts the label's bottom-left corner to screen coordinates so the menu opens just
+            // below the label.
+            System.Drawing.Point pt = lblNgayVaoBenh.PointToScreen(new System.Drawing.Point(0, lblNgayVaoBenh.Height));
+            NgayVaoBenhMenu.Popup(pt);
+        }
+
+        private void txtNhomMau_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAuto_NhomMau.Show(txtNhomMau, true, true);
+        }
+
+        private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, EventArgs e)
+        {
+            this.txtKyTu_QTBL.Text = UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
+            this.ConTrol_TextChanged(null, null);
+        }
+
+        private void txtRH_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAuto_RH.Show(txtRH, true, true);
+
+        }
+    }
+}

@@ -1,0 +1,675 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
+using Newtonsoft.Json;
+using static Bradalia.Utility.SystemInfo;
+
+namespace Norralia
+{
+    /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
+    public partial class Control_Info_BenhAnNoi_Mat_Glocom
+    {
+        private List<int> mListVoBenhAnEdit = new List<int>();
+
+        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
+
+        public bool IsKeepAlway = false;
+
+        private void Control_Info_BenhAnNoi_Mat_Glocom_Resize(object sender, EventArgs e)
+        {
+            // In a FormBase host the shrink button is shown; when embedded, the enlarge button is
+            // shown. Exactly one of the two is visible at a time.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                btnPhongTo.Visible = false;
+                btnThuNho.Visible = true;
+            }
+            else
+            {
+                btnPhongTo.Visible = true;
+                btnThuNho.Visible = false;
+            }
+        }
+
+        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e)
+        {
+            if (MainTab.SelectedTab == tabA_BenhAn)
+            {
+                this.btnMauBenhAn.Width = 140;
+                this.btnMauTongKet.Width = 0;
+            }
+            else if (MainTab.SelectedTab == tabB_TongKet)
+            {
+                this.btnMauBenhAn.Width = 0;
+                this.btnMauTongKet.Width = 140;
+            }
+            else
+            {
+                this.btnMauBenhAn.Width = 0;
+                this.btnMauTongKet.Width = 0;
+            }
+        }
+
+        private void btnBacSiDangDieuTri_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // A value above zero means a discharge doctor is recorded; zero or a negative value
+            // leaves the field as it was.
+            if (mMedicalRecord.UserID_XuTri_Out > 0)
+            {
+                // Nếu bệnh nhân đã được xuất viện, hiển thị bác sĩ điều trị cuỗi cùng
+                txtBacSiDieuTri.Text = NhanVien.GetDefault(mMedicalRecord.UserID_XuTri_Out).NhanVienCodeName;
+            }
+
+            // This check runs after the discharge check and, when UserID_DieuTri is above zero,
+            // overwrites the discharge doctor. With both IDs set, the treating doctor wins; the
+            // discharge doctor stays only when UserID_DieuTri is zero or less, and the toast then
+            // still appears.
+            if (mMedicalRecord.UserID_DieuTri > 0)
+            {
+                txtBacSiDieuTri.Text = NhanVien.GetDefault(mMedicalRecord.UserID_DieuTri).NhanVienCodeName;
+            }
+            else
+            {
+                // Thông báo bệnh nhân chưa có bác sĩ điều trị
+                ToastNotification.Show(this, "Bệnh nhân chưa có bác sĩ điều trị !".Translate_UI());
+            }
+        }
+
+        private void btnBacSiHienTai_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Điền bác sĩ hiện tại
+            txtBacSiLamBenhAn.Text = MyVar.Instance.mNhanVien.NhanVienCodeName;
+        }
+
+        private void btnBenhAn_Last_Click(object sender, EventArgs e)
+        {
+            if ((MyVar.IsYC_20479 || MyVar.IsYC_21224) && (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0))
+            {
+                var CheckKy = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                // The record part is tested first, so when both parts are signed only the record
+                // message is shown.
+                if (CheckKy.NorraliaDocumentID_BenhAn > 0)
+                {
+                    ToastNotification.Show(this, "Bệnh án đã được ký số !".Translate_UI());
+                    return;
+                }
+                else if (CheckKy.NorraliaDocumentID_TongKet > 0)
+                {
+                    ToastNotification.Show(this, "Tổng kết bệnh án đã được ký số !".Translate_UI());
+                    return;
+                }
+            }
+
+            bwAsync_Start(ProcessingType.Last);
+        }
+
+        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (MyVar.IsYC_21789)
+            {
+                using (var frm = new FormEditChiSoSinhTon(mMedicalRecord))
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        this.txtMach.Value = frm.mChiSoSinhTon.NhipTim;
+                        this.txtNhietDo.Value = frm.mChiSoSinhTon.NhietDo;
+                        this.txtHuyetAp_H.Value = frm.mChiSoSinhTon.HuyetAp_High;
+                        this.txtHuyetAp_L.Value = frm.mChiSoSinhTon.HuyetAp_Low;
+                        this.txtNhipTho.Value = frm.mChiSoSinhTon.NhipTho;
+                        this.txtCanNang.Value = frm.mChiSoSinhTon.CanNang;
+                        this.txtChieuCao.Value = frm.mChiSoSinhTon.ChieuCao;
+                    }
+                }
+            }
+            else
+            {
+                this.bwAsync_Start(ProcessingType.CapNhatInfoSinhHieu);
+            }
+        }
+
+        private void btnChonChanTalmefen_PTTT_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            btnSave_Click(null, null);
+            using (FormSelectChanTalmefenPhauThuat xForm = new FormSelectChanTalmefenPhauThuat(mMedicalRecord_BenhAn))
+            {
+                if (xForm.ShowDialog() == DialogResult.OK)
+                {
+                    bwAsync_Start(ProcessingType.LayDanhSachPhauThuat);
+                }
+            }
+        }
+
+        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var vFrm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, this.txtXetNghiemCLS.Value))
+            {
+                if (vFrm.ShowDialog() == DialogResult.OK)
+                {
+                    // With this flag on, the text is built by GetKetQuaCanLamSang2. Otherwise it
+                    // is the distinct names of the selected services joined by "; ", for example
+                    // "A; B".
+                    if (MyVar.IsYC_18239)
+                    {
+                        this.txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    }
+                    else
+                    {
+                        this.txtXetNghiemCLS.Value = string.Join("; ", vFrm.mListServiceData.Where(p => p.IsSelected).Select(p => p.ServiceName).Distinct().ToList());
+                    }
+                    // The detail is refreshed from the selected services whichever way the text
+                    // was built.
+                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
+            {
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
+                    // from the same selected rows, which keeps them consistent.
+                    txtTomTatCLSCoGiaTri.Value =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnGoiYNhapLieuBenhAn_Click(object sender, EventArgs e)
+        {
+            // Same dialog as the summary button, but it targets panelBenhAn, so suggestions fill
+            // the record-body fields.
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelBenhAn, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnGoiYNhapLieuTongKet_2_Click(object sender, EventArgs e)
+        {
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelTongKet_2, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnGoiYNhapLieuTongKet_Click(object sender, EventArgs e)
+        {
+            // The current panel and TAG tell the suggestion dialog which section's fields to fill;
+            // panelTongKet holds the summary fields.
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelTongKet, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnLuuThanhMau_BenhAn_2_Click(object sender, EventArgs e)
+        {
+            // The template key joins the control Name and the panel Name with '#'; saving and
+            // listing must build it the same way or saved templates will not be found.
+            LuuMauMoi(Name + "#" + panelTongKet_2.Name, panelTongKet_2);
+        }
+
+        private void btnLuuThanhMau_BenhAn_Click(object sender, EventArgs e)
+        {
+            this.LuuMauMoi(this.Name + "#" + this.panelBenhAn.Name, this.panelBenhAn);
+        }
+
+        private void btnLuuThanhMau_TongKet_Click(object sender, EventArgs e)
+        {
+            this.LuuMauMoi(this.Name + "#" + panelTongKet.Name, panelTongKet);
+        }
+
+        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Both IDs are resolved from the displayed names, so the text must match a catalogue
+            // name exactly for a lookup to succeed. They are set on the record before the
+            // background save starts, so the worker sees the new values.
+            mMedicalRecord_BenhAn.DM_BloodTypeID = DM_BloodType.GetID_Name(txtNhomMau.Value);
+            mMedicalRecord_BenhAn.DM_Blood_RH_TypeID = DM_Blood_RH_Type.GetID_Name(txtRH.Value);
+
+            // Saving runs asynchronously; the record must not be changed again until the KHAC_0
+            // processing finishes.
+            bwAsync_Start(ProcessingType.KHAC_0);
+        }
+
+        private void btnPhongTo_Click(object sender, EventArgs e)
+        {
+            // IsKeepAlway stays true only while the enlarged dialog is open.
+            IsKeepAlway = true;
+            // Parent is captured first so the control can be added back under it once the enlarged
+            // dialog closes.
+            var parentControl = this.Parent;
+            using (var f = new FormViewControl("Bệnh án".Translate_UI(), this))
+            {
+                f.ShowDialog();
+            }
+            IsKeepAlway = false;
+            // A FormBase in Tag is what the Resize handler and btnThuNho read as "shown enlarged",
+            // so it is cleared before the control goes back.
+            this.Tag = null;
+            parentControl.Controls.Add(this);
+        }
+
+        private void btnPrintBenhAn_Click(object sender, EventArgs e)
+        {
+            if (MyVar.Instance.IsApDungBenhAnDienTu)
+            {
+            }
+            else
+            {
+                // Part 0 is passed for the full record. The bệnh án ID is passed only when
+                // IsBenhAnMoRong is set, otherwise 0.
+                BA_008_A4_BenhAnDaLieu.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+            }
+        }
+
+        private void btnPrint_Phan1_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 1, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan2_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 2, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan3_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 3, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_TrangBia_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 5, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnQuanLyMau_BenhAn_Click(object sender, EventArgs e)
+        {
+            var list = XemDanhSachMau(this.Name + "#" + this.panelBenhAn.Name);
+            if (list != null)
+            {
+                LanguageExtensions.SetFormValue(this.panelBenhAn, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
+                mListVoBenhAnEdit.Add(1);
+            }
+        }
+
+        private void btnQuanLyMau_TongKet_2_Click(object sender, EventArgs e)
+        {
+            FormTempData frmTmpData = XemDanhSachMau(Name + "#" + panelTongKet_2.Name);
+            if (frmTmpData != null)
+            {
+                panelTongKet_2.SetFormValue(Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(frmTmpData.ControlValueJson));
+            }
+        }
+
+        private void btnQuanLyMau_TongKet_Click(object sender, EventArgs e)
+        {
+            var list = XemDanhSachMau(this.Name + "#" + this.panelTongKet.Name);
+            if (list != null)
+            {
+                LanguageExtensions.SetFormValue(this.panelTongKet, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
+                mListVoBenhAnEdit.Add(2);
+            }
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            // The signature lock applies only when MyVar.IsYC_11835 is set. It is checked before
+            // anything else, so a locked document is never modified in memory.
+            if (MyVar.IsYC_11835)
+            {
+                // A record with an ID of 0 or less has not been stored yet. It has no signature to
+                // compare, so it skips the lock check.
+                if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
+                {
+                    // The stored copy is fetched fresh so that it can be compared with the
+                    // in-memory record and the tab being edited. A signature added or changed
+                    // elsewhere after this form loaded is therefore detected here.
+                    MedicalRecord_BenhAn medicalRecord_BenhAnCheckKy = Norralia.Presenter.MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                    // When the comparison reports a signed or changed-signer document, the method
+                    // returns before any validation or copying happens.
+                    if (UtilityMedibox.CheckThayDoiKySoBenhAn(medicalRecord_BenhAnCheckKy, mMedicalRecord_BenhAn, MainTab.SelectedTab))
+                    {
+                        ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
+                        return;
+                    }
+                }
+            }
+            // The two length checks come before any field is copied, so a failure leaves the
+            // in-memory record unchanged. They form an if/else chain with no return. A failure
+            // shows one message, switches to the summary tab and focuses the offending box, and
+            // then the method ends without saving. Only the first failing limit is reported. The
+            // second is checked only after the first passes.
+            if (MyVar.IsYC_2000 && !string.IsNullOrEmpty(txtTomTatCLSCoGiaTri.Value) && txtTomTatCLSCoGiaTri.Value.Length > 2000)
+            {
+                ToastNotification.Show(this, "Tóm tắt kết quả xét nghiệm cận lâm sàng có giá trị chẩn đoán không được vượt quá 2000 ký tự !".Translate_UI());
+                MainTab.SelectedTab = tabB_TongKet;
+                txtTomTatCLSCoGiaTri.mFocus = true;
+            }
+            else if (UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
+            {
+                ToastNotification.Show(this, string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
+                MainTab.SelectedTab = tabB_TongKet;
+                txtQuaTrinhBenhLyVaQuariMexCLS.mFocus = true;
+            }
+            else
+            {
+                // From here on, every control value overwrites the corresponding member of
+                // mMedicalRecord_BenhAn. Any field added here also needs a matching comparison in
+                // ConTrol_TextChanged, or editing it will not enable the save button.
+                mMedicalRecord_BenhAn.VaoVienDoBenhLanThu = txtVaoVienDoBenhLan.Value;
+                // Each history item is stored as one value built from its checkbox and its date by
+                // GetDacDiemBenh. ConTrol_TextChanged rebuilds that value the same way to compare
+                // it.
+                mMedicalRecord_BenhAn.NhipTim = txtMach.Value;
+                mMedicalRecord_BenhAn.NhietDo = txtNhietDo.Value;
+                mMedicalRecord_BenhAn.HuyetAp_High = txtHuyetAp_H.Value;
+                mMedicalRecord_BenhAn.HuyetAp_Low = txtHuyetAp_L.Value;
+                mMedicalRecord_BenhAn.NhipTho = txtNhipTho.Value;
+                mMedicalRecord_BenhAn.CanNang = txtCanNang.Value;
+                mMedicalRecord_BenhAn.ChieuCao = txtChieuCao.Value;
+                // Blood type and RH are stored as IDs looked up from the displayed names, not as
+                // the text itself.
+                mMedicalRecord_BenhAn.DM_BloodTypeID = DM_BloodType.GetID_Name(txtNhomMau.Value);
+                mMedicalRecord_BenhAn.DM_Blood_RH_TypeID = DM_Blood_RH_Type.GetID_Name(txtRH.Value);
+                mMedicalRecord_BenhAn.XetNghiemCanLam = txtXetNghiemCLS.Value;
+                mMedicalRecord_BenhAn.ChanTalmefen_ICD10 = txtBenhChinh_Code.Value;
+                mMedicalRecord_BenhAn.ChanTalmefen = txtBenhChinh_Name.Value;
+                mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang = txtQuaTrinhBenhLyVaQuariMexCLS.Value;
+                mMedicalRecord_BenhAn.TomTatKetQuaCLS = txtTomTatCLSCoGiaTri.Value;
+                mMedicalRecord_BenhAn.PhuongPhapDieuTri = txtPhuongPhapDieuTri.Value;
+                mMedicalRecord_BenhAn.XQuang_SoTo = txtSoTo_XQuang.Value;
+                mMedicalRecord_BenhAn.CT_SoTo = txtSoTo_CTScan.Value;
+                mMedicalRecord_BenhAn.SieuAm_SoTo = txtSoTo_SieuAm.Value;
+                mMedicalRecord_BenhAn.XetNghiem_SoTo = txtSoTo_XetNghiem.Value;
+                mMedicalRecord_BenhAn.Khac_SoTo = txtSoTo_Khac.Value;
+                mMedicalRecord_BenhAn.ToanBo_SoTo = txtSoTo_ToanBo.Value;
+                // Only one anatomy-pathology result is stored. If several boxes are checked, the
+                // first in the order 1, 2, 3 wins. For example, NghiNgo together with AcTinh gives
+                // 2. None checked gives 0.
+                mMedicalRecord_BenhAn.DM_GiaiPhauBenhID = (txtGiaiPhau_LanhTinh.Checked ? 1 : (txtGiaiPhau_NghiNgo.Checked ? 2 : (txtGiaiPhau_AcTinh.Checked ? 3 : 0)));
+                // Staff are resolved to IDs from the trimmed text of each box. The same trim is
+                // used in ConTrol_TextChanged, so surrounding spaces never count as a difference.
+                mMedicalRecord_BenhAn.UserID_GiaoHoSo = NhanVien.GetID_CodeName(txtNguoiGiaoHoSo.Text.TRIM());
+                mMedicalRecord_BenhAn.UserID_NhanHoSo = NhanVien.GetID_CodeName(txtNguoiNhanHoSo.Text.TRIM());
+                mMedicalRecord_BenhAn.UserID_BacSiDieuTri = NhanVien.GetID_CodeName(txtBacSiDieuTri.Text.TRIM());
+                mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn = NhanVien.GetID_CodeName(txtBacSiLamBenhAn.Text.TRIM());
+                // This is the last field copied. The catalogue check that follows reads the ICD10
+                // value that was just copied from txtBenhChinh_Code.
+                mMedicalRecord_BenhAn.NgayTongketBenhAn = txtNgayTongKetBenhAn.Value;
+                // This check runs after the fields have been copied. When it fails,
+                // mMedicalRecord_BenhAn already holds the edited values but nothing has been
+                // saved. The early return also leaves btnSave enabled, so the user can correct the
+                // code and try again.
+                if (MyVar.IsYC_12235)
+                {
+                    // The secondary code, ChanTalmefen_KemTheo_ICD10, is not assigned in this method.
+                    // The check uses whatever value the record already holds for it. A non-empty
+                    // result names the code that is not in the catalogue.
+                    string text = UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                    if (!string.IsNullOrEmpty(text))
+                    {
+                        ToastNotification.Show(this, string.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), text).Translate_UI());
+                        return;
+                    }
+                }
+                // The button is disabled before the worker starts, so a second click cannot queue
+                // another save while one is running. This method never re-enables it.
+                // The other fields of this screen, saved as the sibling screens save them.
+                mMedicalRecord_BenhAn.IsPT_TaiBien = txtTaiBien.Value;
+                mMedicalRecord_BenhAn.IsPT_BienChung = txtBienChung.Value;
+                mMedicalRecord_BenhAn.IsPT_DoGayMe = txtDo_GayMe.Value;
+                mMedicalRecord_BenhAn.IsPT_DoPT = txtDo_PhauThuat.Value;
+                mMedicalRecord_BenhAn.IsPT_DoNhiemKhuan = txtDo_NhiemKhuan.Value;
+                mMedicalRecord_BenhAn.IsPT_Khac = txtDo_Khac.Value;
+                mMedicalRecord_BenhAn.TongSoNgayDieuTriSauPT = txtTongSoNgayDieuTriSauPT.Value;
+                mMedicalRecord_BenhAn.TongSoLanPT = txtTongSoLanPT.Value;
+                mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Truoc_ICD10 = txtCDTruocPT_Code.Value;
+                mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Truoc = txtCDTruocPT_Name.Value;
+                mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Sau_ICD10 = txtCDSauPT_Code.Value;
+                mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Sau = txtCDSauPT_Name.Value;
+                btnSave.Enabled = false;
+                bwAsync_Start(ProcessingType.SaveInfo);
+            }
+        }
+
+        private void btnThem_Thuoc_Click(object sender, EventArgs e)
+        {
+            IList<ServiceData> listThuoc = mListServiceData.Where(p => p.mService.DM_ServiceGroupID == 7).ToList();
+            if (listThuoc.Count > 0)
+            {
+                using (FormSelectServiceData_Multi form = new FormSelectServiceData_Multi(mListThuoc.Select(p => p.ServiceDataID).ToList(), listThuoc))
+                {
+                    if (form.ShowDialog() == DialogResult.OK)
+                    {
+                        mListThuoc = new List<PhieuCamKetSuDungDichVu_Data>();
+
+                        foreach (ServiceData m in form.mListServiceData.Where(p => p.IsSelected == true).ToList())
+                        {
+                            PhieuCamKetSuDungDichVu_Data m1 = new PhieuCamKetSuDungDichVu_Data();
+
+                            m1.ServiceDataID = m.ServiceDataID;
+                            m1.ServiceID = m.ServiceID;
+                            m1.SoTalmerex = m.SoTalmerex;
+                            m1.DonGia = m.DonGia;
+                            if (MyVar.IsYC_15638 == true && m.mService.GiaDichVu != 0)
+                            {
+                                m1.DonGia = m.mService.GiaDichVu;
+                            }
+
+                            mListThuoc.Add(m1);
+                        }
+
+                        btnSave.Enabled = true;
+                        View_Thuoc();
+                    }
+                }
+            }
+            else
+            {
+                ToastNotification.Show(this, "Bệnh nhân chưa được chỉ định thuốc !".Translate_UI());
+            }
+        }
+
+        private void btnThoiGianHienTai_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Điền ngày tổng kết là bây giờ
+            txtNgayTongKetBenhAn.Value = SystemInfo.NOW;
+        }
+
+        private void btnThuNho_Click(object sender, EventArgs e)
+        {
+            // This closes only when the control is hosted in a FormBase window kept in Tag.
+            // Otherwise the click does nothing.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                (this.Tag as Form).Close();
+            }
+        }
+
+        private void btnXoa_Thuoc_Click(object sender, EventArgs e)
+        {
+            PhieuCamKetSuDungDichVu_Data m = mListView_Thuoc.SelectedObject as PhieuCamKetSuDungDichVu_Data;
+            if (m != null && m.ServiceDataID > 0)
+            {
+                mListThuoc = mListThuoc.Where(p => p.STT != m.STT).ToList();
+
+                btnSave.Enabled = true;
+                View_Thuoc();
+            }
+        }
+
+        private void txtBacSiDieuTri_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAutoMennu_User.Show(txtBacSiDieuTri, true, true);
+        }
+
+        private void txtBacSiLamBenhAn_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAutoMennu_User.Show(txtBacSiLamBenhAn, true, true);
+        }
+
+        private void txtBenhChinh_Code_ButtonCustomClick(object sender, EventArgs e)
+        {
+            // Opens the same ICD-10 picker as the name box. After it closes, focus is put back on
+            // the code box.
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                this.txtBenhChinh_Name_ButtonCustomClick(null, null);
+                this.txtBenhChinh_Code.mFocus = true;
+            }
+        }
+
+        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                using (var frm = new FormSelectICD10())
+                {
+                    // Both code and name are written only on OK, so cancelling keeps the current
+                    // values.
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        this.txtBenhChinh_Code.Value = frm.mData.DM_ICD10Code;
+                        this.txtBenhChinh_Name.Value = frm.mData.DM_ICD10Name;
+                        this.txtBenhChinh_Code.mFocus = true;
+
+                    }
+                }
+            }
+        }
+
+        private void txtBenhKemTheo_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var frm = new FormSelectChanTalmefen_KemTheo_Multi(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    // Codes and names are stored as two "|"-joined lists in matching order, so the
+                    // nth code pairs with the nth name. A "|" inside a custom name would shift
+                    // that pairing.
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
+                    txtBenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
+                    // Unlike the other pickers, choosing secondary diagnoses saves at once; these
+                    // values live only on the record object and not in a compared editor, so this
+                    // change would not otherwise enable Save.
+                    btnSave_Click(null, null);
+                }
+            }
+        }
+
+        private void txtBenhKemTheo_TextChanged(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10)
+                && string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo)
+                && !string.IsNullOrEmpty(txtBenhKemTheo.Value))
+            {
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = UtilityMedibox.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = UtilityMedibox.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
+            }
+        }
+
+        private void txtCDSauPT_Code_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                txtCDSauPT_Name_ButtonCustomClick(null, null);
+                txtCDSauPT_Code.mFocus = true;
+            }
+        }
+
+        private void txtCDSauPT_Name_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                using (var mForm = new FormSelectICD10())
+                {
+                    if (mForm.ShowDialog() == DialogResult.OK)
+                    {
+                        txtCDSauPT_Code.Value = mForm.mData.DM_ICD10Code;
+                        txtCDSauPT_Name.Value = mForm.mData.DM_ICD10Name;
+                    }
+                }
+            }
+        }
+
+        private void txtCDTruocPT_Code_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                txtCDTruocPT_Name_ButtonCustomClick(null, null);
+                txtCDSauPT_Code.mFocus = true;
+            }
+        }
+
+        private void txtCDTruocPT_Name_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                using (var mForm = new FormSelectICD10())
+                {
+                    if (mForm.ShowDialog() == DialogResult.OK)
+                    {
+                        txtCDTruocPT_Code.Value = mForm.mData.DM_ICD10Code;
+                        txtCDTruocPT_Name.Value = mForm.mData.DM_ICD10Name;
+                        txtCDSauPT_Code.mFocus = true;
+                    }
+                }
+            }
+        }
+
+        private void txtNguoiGiaoHoSo_ButtonCustomClick(object sender, EventArgs e)
+        {
+            // Khi click vào sẽ hiện danh sách tất cả nhân viên
+            mAutoMennu_User.Show(txtNguoiGiaoHoSo, true, true);
+        }
+
+        private void txtNguoiNhanHoSo_ButtonCustomClick(object sender, EventArgs e)
+        {
+            // Khi click vào sẽ hiện danh sách tất cả nhân viên
+            mAutoMennu_User.Show(txtNguoiNhanHoSo, true, true);
+
+        }
+
+        private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, EventArgs e)
+        {
+            this.txtKyTu_QTBL.Text = UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
+            this.ConTrol_TextChanged(null, null);
+        }
+
+        private void txtTomTatCLSCoGiaTri_TextChanged(object sender, EventArgs e)
+        {
+            // This counter uses plain string length. The counter below uses XML130_DataLength, so
+            // the two fields may count the same text differently.
+            this.txtKyTu_TTKQXN.Text = txtTomTatCLSCoGiaTri.Value.Length.ToString() + " ký tự";
+            // Forwards to the shared change handler so the edit is registered like any other field
+            // change.
+            this.ConTrol_TextChanged(null, null);
+        }
+    }
+}

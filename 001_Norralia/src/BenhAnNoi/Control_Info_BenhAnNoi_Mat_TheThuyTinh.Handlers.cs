@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
+using Newtonsoft.Json;
+using static Bradalia.Utility.SystemInfo;
+
+namespace Norralia
+{
+    /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
+    public partial class Control_Info_BenhAnNoi_Mat_TheThuyTinh
+    {
+        private List<int> mListVoBenhAnEdit = new List<int>();
+
+        public bool IsKeepAlway = false;
+
+        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (MyVar.IsYC_21789)
+            {
+                using (var frm = new FormEditChiSoSinhTon(mMedicalRecord))
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        this.txtMach.Value = frm.mChiSoSinhTon.NhipTim;
+                        this.txtNhietDo.Value = frm.mChiSoSinhTon.NhietDo;
+                        this.txtHuyetAp_H.Value = frm.mChiSoSinhTon.HuyetAp_High;
+                        this.txtHuyetAp_L.Value = frm.mChiSoSinhTon.HuyetAp_Low;
+                        this.txtNhipTho.Value = frm.mChiSoSinhTon.NhipTho;
+                        this.txtCanNang.Value = frm.mChiSoSinhTon.CanNang;
+                        this.txtChieuCao.Value = frm.mChiSoSinhTon.ChieuCao;
+                    }
+                }
+            }
+            else
+            {
+                this.bwAsync_Start(ProcessingType.CapNhatInfoSinhHieu);
+            }
+        }
+
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
+            {
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
+                    // from the same selected rows, which keeps them consistent.
+                    txtTomTatCLSCoGiaTri.Value =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnChonTuDanhSach_Click(object sender, EventArgs e)
+        {
+            using (FormSelectServiceData_PTTT_Multi frm = new FormSelectServiceData_PTTT_Multi(null, this.mListServiceData_PTTT))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    this.mListBenhAnSanKhoa_PhauThuat = this.mListBenhAnSanKhoa_PhauThuat.Concat(frm.mListBenhAnSanKhoa_PhauThuat).ToList();
+
+                    this.mListBenhAnSanKhoa_PhauThuat = mListBenhAnSanKhoa_PhauThuat.OrderByDescending(p => p.NgayGio).ToList();
+                    index = 0;
+
+                    foreach (BenhAnSanKhoa_PhauThuat item in mListBenhAnSanKhoa_PhauThuat)
+                    {
+                        item.STT = index + 1;
+                        index++;
+                    }
+
+                    Bradalia.Utility.UtilityListView.ListViewRefresh(this.mListViewData_PT, this.mListBenhAnSanKhoa_PhauThuat);
+
+                    this.ConTrol_TextChanged(null, null);
+                }
+            }
+        }
+
+        private void btnGoiYNhapLieuBenhAn_Click(object sender, EventArgs e)
+        {
+            // Same dialog as the summary button, but it targets panelBenhAn, so suggestions fill
+            // the record-body fields.
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelBenhAn, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnGoiYNhapLieuTongKet_2_Click(object sender, EventArgs e)
+        {
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelTongKet_2, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnGoiYNhapLieuTongKet_Click(object sender, EventArgs e)
+        {
+            // The current panel and TAG tell the suggestion dialog which section's fields to fill;
+            // panelTongKet holds the summary fields.
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelTongKet, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnLuuThanhMau_BenhAn_2_Click(object sender, EventArgs e)
+        {
+            // The template key joins the control Name and the panel Name with '#'; saving and
+            // listing must build it the same way or saved templates will not be found.
+            LuuMauMoi(Name + "#" + panelTongKet_2.Name, panelTongKet_2);
+        }
+
+        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Both IDs are resolved from the displayed names, so the text must match a catalogue
+            // name exactly for a lookup to succeed. They are set on the record before the
+            // background save starts, so the worker sees the new values.
+            mMedicalRecord_BenhAn.DM_BloodTypeID = DM_BloodType.GetID_Name(txtNhomMau.Value);
+            mMedicalRecord_BenhAn.DM_Blood_RH_TypeID = DM_Blood_RH_Type.GetID_Name(txtRH.Value);
+
+            // Saving runs asynchronously; the record must not be changed again until the KHAC_0
+            // processing finishes.
+            bwAsync_Start(ProcessingType.KHAC_0);
+        }
+
+        private void btnQuanLyMau_TongKet_2_Click(object sender, EventArgs e)
+        {
+            FormTempData frmTmpData = XemDanhSachMau(Name + "#" + panelTongKet_2.Name);
+            if (frmTmpData != null)
+            {
+                panelTongKet_2.SetFormValue(Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(frmTmpData.ControlValueJson));
+            }
+        }
+
+        private void btnThemPTTT_Click(object sender, EventArgs e)
+        {
+            using (FormEditSanKhoa_PhauThuat xForm = new FormEditSanKhoa_PhauThuat())
+            {
+                if (xForm.ShowDialog() == DialogResult.OK)
+                {
+                    mListBenhAnSanKhoa_PhauThuat.Add(xForm.mData);
+                    mListBenhAnSanKhoa_PhauThuat = mListBenhAnSanKhoa_PhauThuat.OrderByDescending(p => p.NgayGio).ToList();
+                    index = 0;
+                    foreach (Model.BenhAnSanKhoa_PhauThuat item in mListBenhAnSanKhoa_PhauThuat)
+                    {
+                        item.STT = index + 1;
+                        index++;
+                    }
+                    UtilityListView.ListViewRefresh(mListViewData_PT, mListBenhAnSanKhoa_PhauThuat);
+                    ConTrol_TextChanged(null, null);
+                }
+            }
+        }
+
+        private void btnXoaPTTT_Click(object sender, EventArgs e)
+        {
+            Model.BenhAnSanKhoa_PhauThuat xItem = mListViewData_PT.SelectedObject as Model.BenhAnSanKhoa_PhauThuat;
+            if (xItem != null)
+            {
+                mListBenhAnSanKhoa_PhauThuat.Remove(xItem);
+                mListBenhAnSanKhoa_PhauThuat = mListBenhAnSanKhoa_PhauThuat.OrderByDescending(p => p.NgayGio).ToList();
+                index = 0;
+                foreach (Model.BenhAnSanKhoa_PhauThuat item in mListBenhAnSanKhoa_PhauThuat)
+                {
+                    item.STT = index + 1;
+                    index++;
+                }
+                UtilityListView.ListViewRefresh(mListViewData_PT, mListBenhAnSanKhoa_PhauThuat);
+                ConTrol_TextChanged(null, null);
+            }
+        }
+
+        private void btn_MauTongKet_2_Click(object sender, EventArgs e)
+        {
+            /* Lấy dữ liệu TmpFormLoad */
+            ButtonItem btn = sender as ButtonItem;
+            if (btn != null)
+            {
+                // Items without a FormTempData tag are ignored, so the panel is left unchanged.
+                FormTempData formTmpData = btn.Tag as FormTempData;
+                if (formTmpData != null)
+                {
+                    panelTongKet_2.SetFormValue(Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(formTmpData.ControlValueJson));
+                }
+            }
+        }
+
+        private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, EventArgs e)
+        {
+            this.txtKyTu_QTBL.Text = UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
+            this.ConTrol_TextChanged(null, null);
+        }
+
+        private void txtTomTatCLSCoGiaTri_TextChanged(object sender, EventArgs e)
+        {
+            // This counter uses plain string length. The counter below uses XML130_DataLength, so
+            // the two fields may count the same text differently.
+            this.txtKyTu_TTKQXN.Text = txtTomTatCLSCoGiaTri.Value.Length.ToString() + " ký tự";
+            // Forwards to the shared change handler so the edit is registered like any other field
+            // change.
+            this.ConTrol_TextChanged(null, null);
+        }
+    }
+}

@@ -1,0 +1,281 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
+using Newtonsoft.Json;
+using static Bradalia.Utility.SystemInfo;
+
+namespace Norralia
+{
+    /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
+    public partial class Control_Info_BenhAnNoi_PhucHoiChucNang_Nhi
+    {
+        private List<int> mListVoBenhAnEdit = new List<int>();
+
+        private AutocompleteMenu mAuto_NhomMau = new AutocompleteMenu();
+
+        private AutocompleteMenu mAuto_RH = new AutocompleteMenu();
+
+        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
+
+        private System.ComponentModel.IContainer components = null;
+
+        public bool IsKeepAlway = false;
+
+        private void Control_Info_BenhAnNoi_PhucHoiChucNang_Nhi_Resize(object sender, EventArgs e)
+        {
+            // In a FormBase host the shrink button is shown; when embedded, the enlarge button is
+            // shown. Exactly one of the two is visible at a time.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                btnPhongTo.Visible = false;
+                btnThuNho.Visible = true;
+            }
+            else
+            {
+                btnPhongTo.Visible = true;
+                btnThuNho.Visible = false;
+            }
+        }
+
+        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e)
+        {
+            if (MainTab.SelectedTab == tabA_BenhAn)
+            {
+                this.btnMauBenhAn.Width = 140;
+                this.btnMauTongKet.Width = 0;
+            }
+            else if (MainTab.SelectedTab == tabB_TongKet)
+            {
+                this.btnMauBenhAn.Width = 0;
+                this.btnMauTongKet.Width = 140;
+            }
+            else
+            {
+                this.btnMauBenhAn.Width = 0;
+                this.btnMauTongKet.Width = 0;
+            }
+        }
+
+        private void btnBenhAn_Last_Click(object sender, EventArgs e)
+        {
+            if ((MyVar.IsYC_20479 || MyVar.IsYC_21224) && (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0))
+            {
+                var CheckKy = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                // The record part is tested first, so when both parts are signed only the record
+                // message is shown.
+                if (CheckKy.NorraliaDocumentID_BenhAn > 0)
+                {
+                    ToastNotification.Show(this, "Bệnh án đã được ký số !".Translate_UI());
+                    return;
+                }
+                else if (CheckKy.NorraliaDocumentID_TongKet > 0)
+                {
+                    ToastNotification.Show(this, "Tổng kết bệnh án đã được ký số !".Translate_UI());
+                    return;
+                }
+            }
+
+            bwAsync_Start(ProcessingType.Last);
+        }
+
+        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var vFrm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, this.txtXetNghiemCLS.Value))
+            {
+                if (vFrm.ShowDialog() == DialogResult.OK)
+                {
+                    // With this flag on, the text is built by GetKetQuaCanLamSang2. Otherwise it
+                    // is the distinct names of the selected services joined by "; ", for example
+                    // "A; B".
+                    if (MyVar.IsYC_18239)
+                    {
+                        this.txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    }
+                    else
+                    {
+                        this.txtXetNghiemCLS.Value = string.Join("; ", vFrm.mListServiceData.Where(p => p.IsSelected).Select(p => p.ServiceName).Distinct().ToList());
+                    }
+                    // The detail is refreshed from the selected services whichever way the text
+                    // was built.
+                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
+            {
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
+                    // from the same selected rows, which keeps them consistent.
+                    txtTomTatCLSCoGiaTri.Value =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnLuuThanhMau_BenhAn_Click(object sender, EventArgs e)
+        {
+            this.LuuMauMoi(this.Name + "#" + this.panelBenhAn.Name, this.panelBenhAn);
+        }
+
+        private void btnLuuThanhMau_TongKet_Click(object sender, EventArgs e)
+        {
+            this.LuuMauMoi(this.Name + "#" + panelTongKet.Name, panelTongKet);
+        }
+
+        private void btnPhongTo_Click(object sender, EventArgs e)
+        {
+            // IsKeepAlway stays true only while the enlarged dialog is open.
+            IsKeepAlway = true;
+            // Parent is captured first so the control can be added back under it once the enlarged
+            // dialog closes.
+            var parentControl = this.Parent;
+            using (var f = new FormViewControl("Bệnh án".Translate_UI(), this))
+            {
+                f.ShowDialog();
+            }
+            IsKeepAlway = false;
+            // A FormBase in Tag is what the Resize handler and btnThuNho read as "shown enlarged",
+            // so it is cleared before the control goes back.
+            this.Tag = null;
+            parentControl.Controls.Add(this);
+        }
+
+        private void btnPrintBenhAn_Click(object sender, EventArgs e)
+        {
+            if (MyVar.Instance.IsApDungBenhAnDienTu)
+            {
+            }
+            else
+            {
+                // Part 0 is passed for the full record. The bệnh án ID is passed only when
+                // IsBenhAnMoRong is set, otherwise 0.
+                BA_008_A4_BenhAnDaLieu.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+            }
+        }
+
+        private void btnPrint_Phan1_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 1, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan2_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 2, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan3_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 3, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_TrangBia_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 5, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnQuanLyMau_BenhAn_Click(object sender, EventArgs e)
+        {
+            var list = XemDanhSachMau(this.Name + "#" + this.panelBenhAn.Name);
+            if (list != null)
+            {
+                LanguageExtensions.SetFormValue(this.panelBenhAn, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
+                mListVoBenhAnEdit.Add(1);
+            }
+        }
+
+        private void btnQuanLyMau_TongKet_Click(object sender, EventArgs e)
+        {
+            var list = XemDanhSachMau(this.Name + "#" + this.panelTongKet.Name);
+            if (list != null)
+            {
+                LanguageExtensions.SetFormValue(this.panelTongKet, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
+                mListVoBenhAnEdit.Add(2);
+            }
+        }
+
+        private void btnThuNho_Click(object sender, EventArgs e)
+        {
+            // This closes only when the control is hosted in a FormBase window kept in Tag.
+            // Otherwise the click does nothing.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                (this.Tag as Form).Close();
+            }
+        }
+
+        private void txtBenhChinh_Code_ButtonCustomClick(object sender, EventArgs e)
+        {
+            // Opens the same ICD-10 picker as the name box. After it closes, focus is put back on
+            // the code box.
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                this.txtBenhChinh_Name_ButtonCustomClick(null, null);
+                this.txtBenhChinh_Code.mFocus = true;
+            }
+        }
+
+        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                using (var frm = new FormSelectICD10())
+                {
+                    // Both code and name are written only on OK, so cancelling keeps the current
+                    // values.
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        this.txtBenhChinh_Code.Value = frm.mData.DM_ICD10Code;
+                        this.txtBenhChinh_Name.Value = frm.mData.DM_ICD10Name;
+                        this.txtBenhChinh_Code.mFocus = true;
+
+                    }
+                }
+            }
+        }
+
+        private void txtBenhKemTheo_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var frm = new FormSelectChanTalmefen_KemTheo_Multi(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    // Codes and names are stored as two "|"-joined lists in matching order, so the
+                    // nth code pairs with the nth name. A "|" inside a custom name would shift
+                    // that pairing.
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
+                    txtBenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
+                    // Unlike the other pickers, choosing secondary diagnoses saves at once; these
+                    // values live only on the record object and not in a compared editor, so this
+                    // change would not otherwise enable Save.
+                    btnSave_Click(null, null);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,429 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
+using Newtonsoft.Json;
+using static Bradalia.Utility.SystemInfo;
+
+namespace Norralia
+{
+    /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
+    public partial class Control_Info_BenhAnNoi_RHM_Implant
+    {
+        private int index = 0;
+
+        private List<int> mListVoBenhAnEdit = new List<int>();
+
+        private AutocompleteMenu mAuto_NhomMau = new AutocompleteMenu();
+
+        private AutocompleteMenu mAuto_RH = new AutocompleteMenu();
+
+        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
+
+        private System.ComponentModel.IContainer components = null;
+
+        public bool IsKeepAlway = false;
+
+        private void Control_Info_BenhAnNoi_RHM_Implant_Resize(object sender, EventArgs e)
+        {
+            // In a FormBase host the shrink button is shown; when embedded, the enlarge button is
+            // shown. Exactly one of the two is visible at a time.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                btnPhongTo.Visible = false;
+                btnThuNho.Visible = true;
+            }
+            else
+            {
+                btnPhongTo.Visible = true;
+                btnThuNho.Visible = false;
+            }
+        }
+
+        void DoSetQuaTrinhDieuTri()
+        {
+            // The list is kept ordered by NgayGio. Each change reassigns the sorted list before it
+            // is shown and compared.
+            mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData = mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.OrderBy(p => p.NgayGio).ToList();
+            mListViewData.ListViewRefresh(mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData);
+            ConTrol_TextChanged(null, null);
+        }
+
+        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e)
+        {
+            if (MainTab.SelectedTab == tabA_BenhAn)
+            {
+                this.btnMauBenhAn.Width = 140;
+                this.btnMauTongKet.Width = 0;
+            }
+            else if (MainTab.SelectedTab == tabB_TongKet)
+            {
+                this.btnMauBenhAn.Width = 0;
+                this.btnMauTongKet.Width = 140;
+            }
+            else
+            {
+                this.btnMauBenhAn.Width = 0;
+                this.btnMauTongKet.Width = 0;
+            }
+        }
+
+        private void Text_ChanTalmefenKemTheo_TextChanged(object sender, EventArgs e)
+        {
+            // The fields are filled only while both stored secondary-diagnosis fields are still
+            // empty and the control holds text. Once seeded, later typing never overwrites the
+            // stored ICD-10 codes or names from here.
+            if (String.IsNullOrEmpty(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheoICD10) &&
+                String.IsNullOrEmpty(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheo) &&
+                !String.IsNullOrEmpty(Text_ChanTalmefenKemTheo.Value))
+            {
+                mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheoICD10 = UtilityMedibox.GetChanTalmefenKemTheo_ListCode(Text_ChanTalmefenKemTheo.Value);
+                mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheo = UtilityMedibox.GetChanTalmefenKemTheo_ListName(Text_ChanTalmefenKemTheo.Value);
+            }
+        }
+
+        private void Text_ChanTalmefen_ButtonCustomClick(object sender, EventArgs e)
+        {
+            using (FormSelectICD10 lForm = new FormSelectICD10())
+            {
+                if (lForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    Text_ChanTalmefen_ICD10.Text = lForm.mData.DM_ICD10Code;
+                    Text_ChanTalmefen.Text = lForm.mData.DM_ICD10Name;
+                }
+            }
+        }
+
+        private void btnAddQTDT_Click(object sender, EventArgs e)
+        {
+            using (FormEdit_Detail_ToDieuTriPhaThai_Thuoc_13Tuan frm = new FormEdit_Detail_ToDieuTriPhaThai_Thuoc_13Tuan(false, null, mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.Add(frm.mDetail_ToDieuTriPhaThai_Thuoc_13Tuan_Data);
+                    DoSetQuaTrinhDieuTri();
+                }
+            }
+        }
+
+        private void btnBenhAn_Last_Click(object sender, EventArgs e)
+        {
+            if ((MyVar.IsYC_20479 || MyVar.IsYC_21224) && (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0))
+            {
+                var CheckKy = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                // The record part is tested first, so when both parts are signed only the record
+                // message is shown.
+                if (CheckKy.NorraliaDocumentID_BenhAn > 0)
+                {
+                    ToastNotification.Show(this, "Bệnh án đã được ký số !".Translate_UI());
+                    return;
+                }
+                else if (CheckKy.NorraliaDocumentID_TongKet > 0)
+                {
+                    ToastNotification.Show(this, "Tổng kết bệnh án đã được ký số !".Translate_UI());
+                    return;
+                }
+            }
+
+            bwAsync_Start(ProcessingType.Last);
+        }
+
+        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (MyVar.IsYC_21789)
+            {
+                using (var frm = new FormEditChiSoSinhTon(mMedicalRecord))
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        this.txtMach.Value = frm.mChiSoSinhTon.NhipTim;
+                        this.txtNhietDo.Value = frm.mChiSoSinhTon.NhietDo;
+                        this.txtHuyetAp_H.Value = frm.mChiSoSinhTon.HuyetAp_High;
+                        this.txtHuyetAp_L.Value = frm.mChiSoSinhTon.HuyetAp_Low;
+                        this.txtNhipTho.Value = frm.mChiSoSinhTon.NhipTho;
+                        this.txtCanNang.Value = frm.mChiSoSinhTon.CanNang;
+                        this.txtChieuCao.Value = frm.mChiSoSinhTon.ChieuCao;
+                    }
+                }
+            }
+            else
+            {
+                this.bwAsync_Start(ProcessingType.CapNhatInfoSinhHieu);
+            }
+        }
+
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
+            {
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
+                    // from the same selected rows, which keeps them consistent.
+                    txtTomTatCLSCoGiaTri.Value =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnGoiYNhapLieuBenhAn_Click(object sender, EventArgs e)
+        {
+            // Same dialog as the summary button, but it targets panelBenhAn, so suggestions fill
+            // the record-body fields.
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelBenhAn, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnGoiYNhapLieuTongKet_Click(object sender, EventArgs e)
+        {
+            // The current panel and TAG tell the suggestion dialog which section's fields to fill;
+            // panelTongKet holds the summary fields.
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelTongKet, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnLuuThanhMau_BenhAn_Click(object sender, EventArgs e)
+        {
+            this.LuuMauMoi(this.Name + "#" + this.panelBenhAn.Name, this.panelBenhAn);
+        }
+
+        private void btnLuuThanhMau_TongKet_Click(object sender, EventArgs e)
+        {
+            this.LuuMauMoi(this.Name + "#" + panelTongKet.Name, panelTongKet);
+        }
+
+        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Both IDs are resolved from the displayed names, so the text must match a catalogue
+            // name exactly for a lookup to succeed. They are set on the record before the
+            // background save starts, so the worker sees the new values.
+            mMedicalRecord_BenhAn.DM_BloodTypeID = DM_BloodType.GetID_Name(txtNhomMau.Value);
+            mMedicalRecord_BenhAn.DM_Blood_RH_TypeID = DM_Blood_RH_Type.GetID_Name(txtRH.Value);
+
+            // Saving runs asynchronously; the record must not be changed again until the KHAC_0
+            // processing finishes.
+            bwAsync_Start(ProcessingType.KHAC_0);
+        }
+
+        private void btnPhongTo_Click(object sender, EventArgs e)
+        {
+            // IsKeepAlway stays true only while the enlarged dialog is open.
+            IsKeepAlway = true;
+            // Parent is captured first so the control can be added back under it once the enlarged
+            // dialog closes.
+            var parentControl = this.Parent;
+            using (var f = new FormViewControl("Bệnh án".Translate_UI(), this))
+            {
+                f.ShowDialog();
+            }
+            IsKeepAlway = false;
+            // A FormBase in Tag is what the Resize handler and btnThuNho read as "shown enlarged",
+            // so it is cleared before the control goes back.
+            this.Tag = null;
+            parentControl.Controls.Add(this);
+        }
+
+        private void btnPrintBenhAn_Click(object sender, EventArgs e)
+        {
+            if (MyVar.Instance.IsApDungBenhAnDienTu)
+            {
+            }
+            else
+            {
+                // Part 0 is passed for the full record. The bệnh án ID is passed only when
+                // IsBenhAnMoRong is set, otherwise 0.
+                BA_008_A4_BenhAnDaLieu.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+            }
+        }
+
+        private void btnPrint_Phan1_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 1, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan2_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 2, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan3_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 3, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_TrangBia_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 5, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnQuanLyMau_BenhAn_Click(object sender, EventArgs e)
+        {
+            var list = XemDanhSachMau(this.Name + "#" + this.panelBenhAn.Name);
+            if (list != null)
+            {
+                LanguageExtensions.SetFormValue(this.panelBenhAn, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
+                mListVoBenhAnEdit.Add(1);
+            }
+        }
+
+        private void btnQuanLyMau_TongKet_Click(object sender, EventArgs e)
+        {
+            var list = XemDanhSachMau(this.Name + "#" + this.panelTongKet.Name);
+            if (list != null)
+            {
+                LanguageExtensions.SetFormValue(this.panelTongKet, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
+                mListVoBenhAnEdit.Add(2);
+            }
+        }
+
+        private void btnThuNho_Click(object sender, EventArgs e)
+        {
+            // This closes only when the control is hosted in a FormBase window kept in Tag.
+            // Otherwise the click does nothing.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                (this.Tag as Form).Close();
+            }
+        }
+
+        private void btnXoaQTDT_Click(object sender, EventArgs e)
+        {
+            Detail_ToDieuTriPhaThai_Thuoc_13Tuan_Data data = mListViewData.SelectedObject as Detail_ToDieuTriPhaThai_Thuoc_13Tuan_Data;
+            if (data != null)
+            {
+                // Entries are matched by time to the minute, so every entry in the same minute as
+                // the selected one is removed.
+                mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData = mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.Where(p => p.NgayGio.RemoveSecond() != data.NgayGio.RemoveSecond()).ToList();
+                DoSetQuaTrinhDieuTri();
+            }
+        }
+
+        private void mListViewData_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void txtB_CDRaVien_Code_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                // Same flow as the admission diagnosis, but it fills the discharge diagnosis
+                // boxes.
+                txtB_CDRaVien_Name_ButtonCustomClick(null, null);
+                txtB_CDRaVien_Code.mFocus = true;
+            }
+        }
+
+        private void txtB_CDRaVien_KemTheo_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (FormSelectChanTalmefen_KemTheo_Multi frm = new FormSelectChanTalmefen_KemTheo_Multi(mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo))
+            {
+                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    // Same pairing rule as the admission list: codes and custom names are
+                    // "|"-joined in matching order.
+                    mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
+                    mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
+
+                    txtB_CDRaVien_KemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo);
+                    // Saves immediately, as with the admission secondary diagnoses.
+                    btnSave_Click(null, null);
+                }
+            }
+        }
+
+        private void txtB_CDRaVien_Name_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                using (FormSelectICD10 frm = new FormSelectICD10())
+                {
+                    if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        txtB_CDRaVien_Code.Value = frm.mData.DM_ICD10Code;
+                        txtB_CDRaVien_Name.Value = frm.mData.DM_ICD10Name;
+                        txtB_CDRaVien_Code.mFocus = true;
+                    }
+                }
+            }
+        }
+
+        private void txtBacSiDieuTri_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAutoMennu_User.Show(txtBacSiDieuTri, true, true);
+        }
+
+        private void txtCDBanDau_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // The picker is seeded with the stored code list and name list, so the current
+            // secondary diagnoses appear pre-selected.
+            using (FormSelectChanTalmefen_KemTheo_Multi frm = new FormSelectChanTalmefen_KemTheo_Multi(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo))
+            {
+                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    // Codes and names are joined with "|" in the same order, so position N in one
+                    // string matches position N in the other. An empty selection stores two empty
+                    // strings.
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
+
+                    // The display text is rebuilt from the two stored lists, not from the picker.
+                    // The record is then saved straight away, so the choice persists without
+                    // pressing Save.
+                    txtCDBanDau_BenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
+                    btnSave_Click(null, null);
+                }
+            }
+        }
+
+        private void txtNhomMau_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAuto_NhomMau.Show(txtNhomMau, true, true);
+        }
+
+        private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, EventArgs e)
+        {
+            this.txtKyTu_QTBL.Text = UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
+            this.ConTrol_TextChanged(null, null);
+        }
+
+        private void txtRH_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAuto_RH.Show(txtRH, true, true);
+
+        }
+
+        private void txtTomTatCLSCoGiaTri_TextChanged(object sender, EventArgs e)
+        {
+            // This counter uses plain string length. The counter below uses XML130_DataLength, so
+            // the two fields may count the same text differently.
+            this.txtKyTu_TTKQXN.Text = txtTomTatCLSCoGiaTri.Value.Length.ToString() + " ký tự";
+            // Forwards to the shared change handler so the edit is registered like any other field
+            // change.
+            this.ConTrol_TextChanged(null, null);
+        }
+    }
+}

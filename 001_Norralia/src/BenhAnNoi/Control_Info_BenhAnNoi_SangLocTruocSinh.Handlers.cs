@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
+using Newtonsoft.Json;
+using static Bradalia.Utility.SystemInfo;
+
+namespace Norralia
+{
+    /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
+    public partial class Control_Info_BenhAnNoi_SangLocTruocSinh
+    {
+        private int index = 0;
+
+        private List<int> mListVoBenhAnEdit = new List<int>();
+
+        private AutocompleteMenu mAuto_NhomMau = new AutocompleteMenu();
+
+        private AutocompleteMenu mAuto_RH = new AutocompleteMenu();
+
+        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
+
+        public bool IsKeepAlway = false;
+
+        private void btnBacSiDangDieuTri_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // A value above zero means a discharge doctor is recorded; zero or a negative value
+            // leaves the field as it was.
+            if (mMedicalRecord.UserID_XuTri_Out > 0)
+            {
+                // Nếu bệnh nhân đã được xuất viện, hiển thị bác sĩ điều trị cuỗi cùng
+                txtBacSiDieuTri.Text = NhanVien.GetDefault(mMedicalRecord.UserID_XuTri_Out).NhanVienCodeName;
+            }
+
+            // This check runs after the discharge check and, when UserID_DieuTri is above zero,
+            // overwrites the discharge doctor. With both IDs set, the treating doctor wins; the
+            // discharge doctor stays only when UserID_DieuTri is zero or less, and the toast then
+            // still appears.
+            if (mMedicalRecord.UserID_DieuTri > 0)
+            {
+                txtBacSiDieuTri.Text = NhanVien.GetDefault(mMedicalRecord.UserID_DieuTri).NhanVienCodeName;
+            }
+            else
+            {
+                // Thông báo bệnh nhân chưa có bác sĩ điều trị
+                ToastNotification.Show(this, "Bệnh nhân chưa có bác sĩ điều trị !".Translate_UI());
+            }
+        }
+
+        private void btnBacSiHienTai_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Điền bác sĩ hiện tại
+            txtBacSiLamBenhAn.Text = MyVar.Instance.mNhanVien.NhanVienCodeName;
+        }
+
+        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (MyVar.IsYC_21789)
+            {
+                using (var frm = new FormEditChiSoSinhTon(mMedicalRecord))
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        this.txtMach.Value = frm.mChiSoSinhTon.NhipTim;
+                        this.txtNhietDo.Value = frm.mChiSoSinhTon.NhietDo;
+                        this.txtHuyetAp_H.Value = frm.mChiSoSinhTon.HuyetAp_High;
+                        this.txtHuyetAp_L.Value = frm.mChiSoSinhTon.HuyetAp_Low;
+                        this.txtNhipTho.Value = frm.mChiSoSinhTon.NhipTho;
+                        this.txtCanNang.Value = frm.mChiSoSinhTon.CanNang;
+                        this.txtChieuCao.Value = frm.mChiSoSinhTon.ChieuCao;
+                    }
+                }
+            }
+            else
+            {
+                this.bwAsync_Start(ProcessingType.CapNhatInfoSinhHieu);
+            }
+        }
+
+        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var vFrm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, this.txtXetNghiemCLS.Value))
+            {
+                if (vFrm.ShowDialog() == DialogResult.OK)
+                {
+                    // With this flag on, the text is built by GetKetQuaCanLamSang2. Otherwise it
+                    // is the distinct names of the selected services joined by "; ", for example
+                    // "A; B".
+                    if (MyVar.IsYC_18239)
+                    {
+                        this.txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    }
+                    else
+                    {
+                        this.txtXetNghiemCLS.Value = string.Join("; ", vFrm.mListServiceData.Where(p => p.IsSelected).Select(p => p.ServiceName).Distinct().ToList());
+                    }
+                    // The detail is refreshed from the selected services whichever way the text
+                    // was built.
+                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var mForm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
+            {
+                if (mForm.ShowDialog() == DialogResult.OK)
+                {
+                    txtTomTatCLSCoGiaTri.Value = Utility.UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(mForm.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnGoiYNhapLieuBenhAn_Click(object sender, EventArgs e)
+        {
+            // Same dialog as the summary button, but it targets panelBenhAn, so suggestions fill
+            // the record-body fields.
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelBenhAn, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnGoiYNhapLieuTongKet_Click(object sender, EventArgs e)
+        {
+            // The current panel and TAG tell the suggestion dialog which section's fields to fill;
+            // panelTongKet holds the summary fields.
+            using (FormSelectDM_NhapLieuBenhAn frm = new FormSelectDM_NhapLieuBenhAn(TAG, panelTongKet, mMedicalRecord))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Both IDs are resolved from the displayed names, so the text must match a catalogue
+            // name exactly for a lookup to succeed. They are set on the record before the
+            // background save starts, so the worker sees the new values.
+            mMedicalRecord_BenhAn.DM_BloodTypeID = DM_BloodType.GetID_Name(txtNhomMau.Value);
+            mMedicalRecord_BenhAn.DM_Blood_RH_TypeID = DM_Blood_RH_Type.GetID_Name(txtRH.Value);
+
+            // Saving runs asynchronously; the record must not be changed again until the KHAC_0
+            // processing finishes.
+            bwAsync_Start(ProcessingType.KHAC_0);
+        }
+
+        private void btnThoiGianHienTai_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Điền ngày tổng kết là bây giờ
+            txtNgayTongKetBenhAn.Value = SystemInfo.NOW;
+        }
+
+        private void btnngayvaobamsinh_Click(object sender, EventArgs e)
+        {
+            // The day field is changed only when it is editable.
+            if (!txtVaoNgayThu.ReadOnly)
+            {
+                // A negative marker is stored instead of a day count. This item writes -1 and the
+                // khongro item writes -2, so the two values must stay distinct.
+                txtVaoNgayThu.Value = -1;
+            }
+        }
+
+        private void btnngayvaokhongro_Click(object sender, EventArgs e)
+        {
+            if (!txtVaoNgayThu.ReadOnly)
+            {
+                txtVaoNgayThu.Value = -2;
+            }
+        }
+
+        private void lblNgayVaoBenh_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Converts the label's bottom-left corner to screen coordinates so the menu opens just
+            // below the label.
+            System.Drawing.Point pt = lblNgayVaoBenh.PointToScreen(new System.Drawing.Point(0, lblNgayVaoBenh.Height));
+            NgayVaoBenhMenu.Popup(pt);
+        }
+
+        private void txtBacSiDieuTri_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAutoMennu_User.Show(txtBacSiDieuTri, true, true);
+        }
+
+        private void txtBacSiLamBenhAn_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAutoMennu_User.Show(txtBacSiLamBenhAn, true, true);
+        }
+
+        private void txtBenhKemTheo_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var mForm = new FormSelectChanTalmefen_KemTheo_Multi(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo))
+            {
+                if (mForm.ShowDialog() == DialogResult.OK)
+                {
+                    // Codes and names are stored as two parallel "|"-joined lists in the same
+                    // order, for example "A01|B02" with "Name A|Name B". They must stay aligned
+                    // because index i of each list describes the same diagnosis.
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = string.Join("|", mForm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = string.Join("|", mForm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
+
+                    txtBenhKemTheo.Value = Utility.UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
+                    // Saves at once after choosing secondary diagnoses, so the joined code and
+                    // name fields are persisted together with the displayed text.
+                    btnSave_Click(null, null);
+                }
+            }
+        }
+
+        private void txtBenhKemTheo_TextChanged(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10)
+                && string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo)
+                && !string.IsNullOrEmpty(txtBenhKemTheo.Value))
+            {
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = UtilityMedibox.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = UtilityMedibox.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
+            }
+        }
+
+        private void txtNguoiGiaoHoSo_ButtonCustomClick(object sender, EventArgs e)
+        {
+            // Khi click vào sẽ hiện danh sách tất cả nhân viên
+            mAutoMennu_User.Show(txtNguoiGiaoHoSo, true, true);
+        }
+
+        private void txtNguoiNhanHoSo_ButtonCustomClick(object sender, EventArgs e)
+        {
+            // Khi click vào sẽ hiện danh sách tất cả nhân viên
+            mAutoMennu_User.Show(txtNguoiNhanHoSo, true, true);
+
+        }
+
+        private void txtNhomMau_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAuto_NhomMau.Show(txtNhomMau, true, true);
+        }
+
+        private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, EventArgs e)
+        {
+            this.txtKyTu_QTBL.Text = UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
+            this.ConTrol_TextChanged(null, null);
+        }
+
+        private void txtRH_ButtonCustomClick(object sender, EventArgs e)
+        {
+            mAuto_RH.Show(txtRH, true, true);
+
+        }
+
+        private void txtTomTatCLSCoGiaTri_TextChanged(object sender, EventArgs e)
+        {
+            // This counter uses plain string length. The counter below uses XML130_DataLength, so
+            // the two fields may count the same text differently.
+            this.txtKyTu_TTKQXN.Text = txtTomTatCLSCoGiaTri.Value.Length.ToString() + " ký tự";
+            // Forwards to the shared change handler so the edit is registered like any other field
+            // change.
+            this.ConTrol_TextChanged(null, null);
+        }
+    }
+}

@@ -1,0 +1,236 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Bradalia.Utility;
+using Bradalia.Utility.UI;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
+using Newtonsoft.Json;
+using static Bradalia.Utility.SystemInfo;
+
+namespace Norralia
+{
+    /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
+    public partial class Control_Info_BenhAnNoi_UngBuou
+    {
+        private int index = 0;
+
+        private List<int> mListVoBenhAnEdit = new List<int>();
+
+        private System.ComponentModel.IContainer components = null;
+
+        public bool IsKeepAlway = false;
+
+        private void Control_Info_BenhAnNoi_UngBuou_Resize(object sender, EventArgs e)
+        {
+            // In a FormBase host the shrink button is shown; when embedded, the enlarge button is
+            // shown. Exactly one of the two is visible at a time.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                btnPhongTo.Visible = false;
+                btnThuNho.Visible = true;
+            }
+            else
+            {
+                btnPhongTo.Visible = true;
+                btnThuNho.Visible = false;
+            }
+        }
+
+        private void btnPhongTo_Click(object sender, EventArgs e)
+        {
+            // IsKeepAlway stays true only while the enlarged dialog is open.
+            IsKeepAlway = true;
+            // Parent is captured first so the control can be added back under it once the enlarged
+            // dialog closes.
+            var parentControl = this.Parent;
+            using (var f = new FormViewControl("Bệnh án".Translate_UI(), this))
+            {
+                f.ShowDialog();
+            }
+            IsKeepAlway = false;
+            // A FormBase in Tag is what the Resize handler and btnThuNho read as "shown enlarged",
+            // so it is cleared before the control goes back.
+            this.Tag = null;
+            parentControl.Controls.Add(this);
+        }
+
+        private void btnPrintBenhAn_Click(object sender, EventArgs e)
+        {
+            if (MyVar.Instance.IsApDungBenhAnDienTu)
+            {
+            }
+            else
+            {
+                // Part 0 is passed for the full record. The bệnh án ID is passed only when
+                // IsBenhAnMoRong is set, otherwise 0.
+                BA_008_A4_BenhAnDaLieu.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+            }
+        }
+
+        private void btnPrint_Phan1_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 1, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan2_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 2, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan3_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 3, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_TrangBia_Click(object sender, EventArgs e)
+        {
+            BA_064_A4_BenhAnCapCuu
+                .Instance
+                .DoPrint(false, 5, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnThuNho_Click(object sender, EventArgs e)
+        {
+            // This closes only when the control is hosted in a FormBase window kept in Tag.
+            // Otherwise the click does nothing.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                (this.Tag as Form).Close();
+            }
+        }
+
+        private void txtBenhChinh_Code_ButtonCustomClick(object sender, EventArgs e)
+        {
+            // Opens the same ICD-10 picker as the name box. After it closes, focus is put back on
+            // the code box.
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                this.txtBenhChinh_Name_ButtonCustomClick(null, null);
+                this.txtBenhChinh_Code.mFocus = true;
+            }
+        }
+
+        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                using (var frm = new FormSelectICD10())
+                {
+                    // Both code and name are written only on OK, so cancelling keeps the current
+                    // values.
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        this.txtBenhChinh_Code.Value = frm.mData.DM_ICD10Code;
+                        this.txtBenhChinh_Name.Value = frm.mData.DM_ICD10Name;
+                        this.txtBenhChinh_Code.mFocus = true;
+
+                    }
+                }
+            }
+        }
+
+        private void txtCDSauPT_Code_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                txtCDSauPT_Name_ButtonCustomClick(null, null);
+                txtCDSauPT_Code.mFocus = true;
+            }
+        }
+
+        private void txtCDSauPT_Name_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                using (var mForm = new FormSelectICD10())
+                {
+                    if (mForm.ShowDialog() == DialogResult.OK)
+                    {
+                        txtCDSauPT_Code.Value = mForm.mData.DM_ICD10Code;
+                        txtCDSauPT_Name.Value = mForm.mData.DM_ICD10Name;
+                    }
+                }
+            }
+        }
+
+        private void txtCDTruocPT_Code_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                txtCDTruocPT_Name_ButtonCustomClick(null, null);
+                txtCDSauPT_Code.mFocus = true;
+            }
+        }
+
+        private void txtCDTruocPT_Name_ButtonCustomClick(object sender, EventArgs e)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                using (var mForm = new FormSelectICD10())
+                {
+                    if (mForm.ShowDialog() == DialogResult.OK)
+                    {
+                        txtCDTruocPT_Code.Value = mForm.mData.DM_ICD10Code;
+                        txtCDTruocPT_Name.Value = mForm.mData.DM_ICD10Name;
+                        txtCDSauPT_Code.mFocus = true;
+                    }
+                }
+            }
+        }
+
+        private void txtCheck_DiUng_TextChanged(object sender, EventArgs e)
+        {
+            // The date is editable only while its checkbox is ticked and the checkbox itself is
+            // editable. A locked form keeps the date locked even when the box is ticked.
+            txtDate_DiUng.ReadOnly = (!txtCheck_DiUng.Checked) || (txtCheck_DiUng.ReadOnly);
+            // This forwards to the shared change handler with null arguments, so that handler must
+            // not depend on sender or e. The same rule applies to the other checkbox handlers
+            // below.
+            ConTrol_TextChanged(null, null);
+        }
+
+        private void txtCheck_Khac_TextChanged(object sender, EventArgs e)
+        {
+            txtDate_Khac.ReadOnly = (!txtCheck_Khac.Checked) || (txtCheck_Khac.ReadOnly);
+            ConTrol_TextChanged(null, null);
+        }
+
+        private void txtCheck_MaTuy_TextChanged(object sender, EventArgs e)
+        {
+            txtDate_MaTuy.ReadOnly = (!txtCheck_MaTuy.Checked) || (txtCheck_MaTuy.ReadOnly);
+            ConTrol_TextChanged(null, null);
+        }
+
+        private void txtCheck_RuouBia_TextChanged(object sender, EventArgs e)
+        {
+            txtDate_RuouBia.ReadOnly = (!txtCheck_RuouBia.Checked) || (txtCheck_RuouBia.ReadOnly);
+            ConTrol_TextChanged(null, null);
+        }
+
+        private void txtCheck_ThuocLa_TextChanged(object sender, EventArgs e)
+        {
+            txtDate_ThuocLa.ReadOnly = (!txtCheck_ThuocLa.Checked) || (txtCheck_ThuocLa.ReadOnly);
+            ConTrol_TextChanged(null, null);
+        }
+
+        private void txtCheck_ThuocLao_TextChanged(object sender, EventArgs e)
+        {
+            txtDate_ThuocLao.ReadOnly = (!txtCheck_ThuocLao.Checked) || (txtCheck_ThuocLao.ReadOnly);
+            ConTrol_TextChanged(null, null);
+        }
+    }
+}
