@@ -29,7 +29,7 @@ namespace DevComponents.Editors
     /// <summary>Base of the DotNetBar input boxes: a text box with DotNetBar's styles, buttons and focus highlight.</summary>
     public class VisualControlBase : TextBox, PopupItemControl, ISupportInitialize
     {
-        public VisualControlBase() { BorderStyle = BorderStyle.FixedSingle; }
+        public VisualControlBase() { BorderStyle = BorderStyle.FixedSingle; SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public ElementStyle Border => BackgroundStyle;
         public InputButtonSettings ButtonFreeText { get; } = new InputButtonSettings();
