@@ -147,5 +147,39 @@ namespace Tests
                 Assert.Equal("", name.Text);
             }
         }
+
+        /// <summary>
+        /// A follow-up examination: a finding typed and saved, shown again when the screen is
+        /// opened anew, and printed with the examination sheet.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_KhamBenh_Mat_TiepTheo))]
+        [InlineData(typeof(Control_Info_KhamBenh_RHM_TiepTheo))]
+        [InlineData(typeof(Control_Info_KhamBenh_TMH_TiepTheo))]
+        public void ExaminationIsSavedReopenedAndPrinted(Type type)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string text = "Toàn thân tỉnh " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, "txtKhamToanThan").Text = text;
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+            }
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, "txtKhamToanThan").Text == text));
+                var shown = ModalDialogs.Run(() => Find<Button>(screen, "btnPrintBenhAn").PerformClick());
+                Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
     }
 }

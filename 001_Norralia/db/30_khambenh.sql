@@ -273,7 +273,16 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_mat (
     MedicalRecordID integer,
     PatientRecordID integer,
     NgayNhap timestamp,
-    NguoiNhap integer
+    NguoiNhap integer,
+    Mat_LanKham integer,
+    Mat_BenhChuyenKhoa text,
+    Mat_ThiLucKhongKinh_MatTrai text,
+    Mat_ThiLucKhongKinh_MatPhai text,
+    Mat_ThiLucCoKinh_MatTrai text,
+    Mat_ThiLucCoKinh_MatPhai text,
+    Mat_NhanAp_MatTrai text,
+    Mat_NhanAp_MatPhai text,
+    MediboxDocumentID integer
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_matdratavio (
@@ -300,7 +309,9 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_rhm (
     MedicalRecordID integer,
     PatientRecordID integer,
     NgayNhap timestamp,
-    NguoiNhap integer
+    NguoiNhap integer,
+    RHM_LanKham integer,
+    RHM_BenhChuyenKhoa text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_tanghuyetap (

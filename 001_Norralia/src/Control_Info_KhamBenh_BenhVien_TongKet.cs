@@ -10,6 +10,7 @@ using Norralia.Presenter;
 using Bradalia.Utility;
 using Norralia.Utility;
 
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_KhamBenh_BenhVien_TongKet : Control_Info_KhamBenh_ChuyenKhoa_Base

@@ -18,6 +18,8 @@ using Bradalia.Utility.Logger;
 using App = Norralia.Model.MyVar;
 using Action = System.Action;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_KhamBenh_Mat : Control_Info_KhamBenh_ChuyenKhoa_Base

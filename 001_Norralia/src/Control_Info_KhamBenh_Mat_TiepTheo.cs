@@ -13,6 +13,8 @@ using Norralia.Presenter;
 using Bradalia.Utility.Logger;
 using SystemInfo = Bradalia.Utility.SystemInfo;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     /// <summary>

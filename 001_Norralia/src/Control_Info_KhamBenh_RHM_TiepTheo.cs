@@ -9,6 +9,10 @@ using DevComponents.DotNetBar;
 using Newtonsoft.Json;
 using Bradalia.Utility.Logger;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
+using Norralia.Presenter;
 namespace Norralia
 {
     public class Control_Info_KhamBenh_RHM_TiepTheo : Control_Info_KhamBenh_ChuyenKhoa_Base

@@ -13,6 +13,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     /// <summary>

@@ -12,5 +12,14 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.MinValue;
         public int NguoiNhap { get; set; }
+        public int Mat_LanKham { get; set; }
+        public string Mat_BenhChuyenKhoa { get; set; }
+        public string Mat_ThiLucKhongKinh_MatTrai { get; set; }
+        public string Mat_ThiLucKhongKinh_MatPhai { get; set; }
+        public string Mat_ThiLucCoKinh_MatTrai { get; set; }
+        public string Mat_ThiLucCoKinh_MatPhai { get; set; }
+        public string Mat_NhanAp_MatTrai { get; set; }
+        public string Mat_NhanAp_MatPhai { get; set; }
+        public int MediboxDocumentID { get; set; }
     }
 }

@@ -12,5 +12,7 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.MinValue;
         public int NguoiNhap { get; set; }
+        public int RHM_LanKham { get; set; }
+        public string RHM_BenhChuyenKhoa { get; set; }
     }
 }

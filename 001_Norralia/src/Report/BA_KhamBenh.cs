@@ -1,0 +1,69 @@
+using Norralia.Model;
+using Norralia.Presenter;
+
+namespace Norralia.Report
+{
+    /// <summary>
+    /// Print of an examination sheet (BA_10x of the Control_Info_KhamBenh_* screens): the
+    /// examination of the record and the part of it the specialty keeps in its own table.
+    /// </summary>
+    public class BA_101_A4_BenhAnKhamBenh : ReportBase<BA_101_A4_BenhAnKhamBenh>
+    {
+        protected virtual string Title
+        {
+            get { return "BỆNH ÁN KHÁM BỆNH"; }
+        }
+
+        /// <summary>The specialty's part of the examination, where it has one.</summary>
+        protected virtual object Part(int medicalRecordID)
+        {
+            return null;
+        }
+
+        public string DoPrint(bool isPreview, int medicalRecordID)
+        {
+            return Print(Title, medicalRecordID,
+                MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(null, null, medicalRecordID),
+                Part(medicalRecordID));
+        }
+    }
+
+    public class BA_102_A4_BenhAnKhamBenh_Mat : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_102_A4_BenhAnKhamBenh_Mat Instance { get; } = new BA_102_A4_BenhAnKhamBenh_Mat();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN MẮT"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_KhamBenh_MatPresenter.GetMedicalRecord_KhamBenh_Mat_MedicalRecord(null, null, medicalRecordID);
+        }
+    }
+
+    public class BA_104_A4_BenhAnKhamBenh_RHM : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_104_A4_BenhAnKhamBenh_RHM Instance { get; } = new BA_104_A4_BenhAnKhamBenh_RHM();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN RĂNG HÀM MẶT"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_KhamBenh_RHMPresenter.GetMedicalRecord_KhamBenh_RHM_MedicalRecord(null, null, medicalRecordID);
+        }
+    }
+
+    /// <summary>The eye examination's result sheet.</summary>
+    public class KB_038_A4_PhieuKetQuaKham_Mat : ReportBase<KB_038_A4_PhieuKetQuaKham_Mat>
+    {
+        public string DoPrint(MedicalRecord_KhamBenh_Mat data)
+        {
+            return Print("PHIẾU KẾT QUẢ KHÁM MẮT", data.MedicalRecordID, data);
+        }
+    }
+}
