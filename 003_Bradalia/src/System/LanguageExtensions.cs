@@ -47,6 +47,18 @@ namespace System
             return Translate(text);
         }
 
+        /// <summary>The translated text with the values put into its {0}, {1}... places.</summary>
+        public static string Translate_UI(this string format, params object[] args)
+        {
+            return string.Format(Translate(format), args);
+        }
+
+        /// <summary>The translated text; the flag and language the screens pass choose nothing while one translation is loaded.</summary>
+        public static string Translate_UI(this string text, bool isUI, string language)
+        {
+            return Translate(text);
+        }
+
         public static void Translate_UI(this Control control)
         {
             Translate(control);
