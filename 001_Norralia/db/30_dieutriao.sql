@@ -390,7 +390,8 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemgac (
     Truoc_Kim text,
     Truoc_Meche text,
     TuyBien_Json text,
-    XuLy text
+    XuLy text,
+    ListTuyBienJson text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemgac_tuybienlist (
@@ -407,6 +408,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangkiemnhandien (
     MediboxDocumentID integer,
     NgayNhap timestamp,
     NguoiNhap integer,
+    ListNhanDienJson text,
     ThongTinBenhNhan text
 );
 
@@ -819,6 +821,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoc_cap1_tt32 (
     VanDongPHCN text,
     VeSinhCaNhan text,
     XoayTroNB text,
+    ListDataJsonJson text,
     mListMoTa text
 );
 
@@ -1403,7 +1406,8 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoc_tt32 (
     VanDongPHCN text,
     VeSinhCaNhan text,
     XoayTroNB text,
-    mListMoTa text
+    mListMoTa text,
+    ListTuyBienJson text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_chuanbitruocmo (
@@ -1613,7 +1617,8 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chuyenda (
     Para text,
     SoLanMangThai integer,
     SoLanNhapVien integer,
-    ThoiDiemVoOi timestamp
+    ThoiDiemVoOi timestamp,
+    ListDataJson text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_chuyenda_data (
@@ -1719,6 +1724,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_congkhaidichvuthuoc (
     ThongTinBenhNhan text,
     YLenh_NguoiThucHien text,
     YLenh_ThoiGianThucHien text,
+    ListCongKhaiDichVuThuocJson text,
     mService text
 );
 
@@ -2275,6 +2281,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_kiemthaotuvong (
     PatientRecordID integer,
     MediboxDocumentID integer,
     NgayNhap timestamp,
+    ListQuariMexJson text,
     NguoiNhap integer,
     CCCD_So text,
     CCCD_NgayCap text,
@@ -2521,7 +2528,8 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_kiemtraantoantruocmo (
     VanDeVeDungCu_Co integer,
     VanDeVeDungCu_Khong integer,
     ZenvelorSinhDuPhong_Co integer,
-    ZenvelorSinhDuPhong_Khong integer
+    ZenvelorSinhDuPhong_Khong integer,
+    ServiceData_PTTTJson text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_kiemtraantoantruocmo_temp (
@@ -2596,7 +2604,10 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_ndlkhth_chamsoc (
     VanDong text,
     VanDongDieuTri text,
     VeSinhRangMieng text,
-    VetMo text
+    VetMo text,
+    ListKeHoachJson text,
+    ListNhanDinhJson text,
+    ListThucHienJson text
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_ndlkhth_chamsoc_temp (
@@ -2813,5 +2824,6 @@ CREATE TABLE IF NOT EXISTS tb_ndlkhth_chamsoc_data (
     Text text,
     mListKeHoach text,
     mListNhanDinh text,
-    TieuDe text
+    TieuDe text,
+    NoiDung text
 );
