@@ -9,7 +9,7 @@ namespace Norralia.Model
     /// "code - name" and look them up by that text or by ID from the list MyVar keeps.
     /// </summary>
     [Serializable]
-    public class NhanVien : BaseModel
+    public partial class NhanVien : BaseModel
     {
         public int NhanVienID { get; set; }
         public string NhanVienCode { get; set; }

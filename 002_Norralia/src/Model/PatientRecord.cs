@@ -8,7 +8,7 @@ namespace Norralia.Model
     /// time); its medical records hang under it. Kept in tb_patientrecord.
     /// </summary>
     [Serializable]
-    public class PatientRecord : BaseModel
+    public partial class PatientRecord : BaseModel
     {
         public int PatientRecordID { get; set; }
         public int PatientID { get; set; }

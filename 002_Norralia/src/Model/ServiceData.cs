@@ -4,7 +4,7 @@ namespace Norralia.Model
 {
     /// <summary>A service given to a patient record (a test, an image, a procedure, a drug) with its result; kept in tb_servicedata.</summary>
     [Serializable]
-    public class ServiceData : BaseModel
+    public partial class ServiceData : BaseModel
     {
         public int ServiceDataID { get; set; }
         public int ServiceDataID_Master { get; set; }

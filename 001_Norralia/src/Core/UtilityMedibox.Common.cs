@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json;
+using Norralia.Model;
+
+namespace Norralia.Utility
+{
+    /// <summary>Members of UtilityMedibox that the screens of several groups share.</summary>
+    public static partial class UtilityMedibox
+    {
+        /// <summary>
+        /// Packs the values of a row of boxes into one text field, ";" between them and each box in
+        /// its place (an empty box stays an empty slot), as BradaliaUtility.GetListString_YHCT reads it back.
+        /// </summary>
+        public static string SetListString_Data(params string[] values)
+        {
+            return values == null ? string.Empty : string.Join(";", values.Select(p => (p ?? string.Empty).Replace(";", ",")));
+        }
+
+        /// <summary>The operations of an obstetric case sheet kept (as JSON) in its PTTT field; empty when there are none.</summary>
+        public static List<BenhAnSanKhoa_PhauThuat> SetBenhAnSanKhoa_PhauThuat(string pttt)
+        {
+            if (string.IsNullOrWhiteSpace(pttt))
+            {
+                return new List<BenhAnSanKhoa_PhauThuat>();
+            }
+            try
+            {
+                return JsonConvert.DeserializeObject<List<BenhAnSanKhoa_PhauThuat>>(pttt) ?? new List<BenhAnSanKhoa_PhauThuat>();
+            }
+            catch (JsonException)
+            {
+                return new List<BenhAnSanKhoa_PhauThuat>();
+            }
+        }
+
+        /// <summary>The operations as the PTTT field keeps them (JSON), "" when there are none.</summary>
+        public static string GetBenhAnSanKhoa_PhauThuat(IEnumerable<BenhAnSanKhoa_PhauThuat> list)
+        {
+            return list == null || !list.Any() ? string.Empty : JsonConvert.SerializeObject(list.ToList());
+        }
+
+        /// <summary>The staff member as the pickers show him: "code - name (department)", "" for no one.</summary>
+        public static string GetUserCodeNameKhoa(this int nhanVienID)
+        {
+            return nhanVienID > 0 ? NhanVien.GetDefault(nhanVienID).NhanVienCodeNameKhoa : "";
+        }
+
+        /// <summary>The ID of the staff member written as GetUserCodeNameKhoa shows him, else 0.</summary>
+        public static int GetID_CodeNameKhoa(this string codeNameKhoa)
+        {
+            return NhanVien.GetID_CodeNameKhoa(codeNameKhoa);
+        }
+
+        /// <summary>The service (drug, test, blood product ...) of the catalogue with this ID, or an empty one.</summary>
+        public static Service GetService(int serviceID)
+        {
+            return MyVar.Instance.mListService_ALL.FirstOrDefault(p => p.ServiceID == serviceID) ?? new Service();
+        }
+
+        /// <summary>
+        /// The results of the services picked, one line per order sheet (the services ordered
+        /// together share ServiceDataID_Master): "name: result unit; ...". Services without a result are left out.
+        /// </summary>
+        public static string GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(this IEnumerable<ServiceData> list)
+        {
+            if (list == null)
+            {
+                return string.Empty;
+            }
+            return string.Join(Environment.NewLine, list.Where(p => !string.IsNullOrWhiteSpace(p.Data_Value))
+                .GroupBy(p => p.ServiceDataID_Master > 0 ? p.ServiceDataID_Master : p.ServiceDataID)
+                .Select(g => GetKetQuaCanLamSang_CoKetQua(g)));
+        }
+
+        public static string GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(ServiceData serviceData)
+        {
+            return serviceData == null ? string.Empty : GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(new[] { serviceData });
+        }
+
+        /// <summary>
+        /// Days of treatment of a stay from its admission to its discharge: the calendar days
+        /// between the two dates, a stay that begins and ends on the same day counting one day.
+        /// 0 while the stay has no discharge yet (or the discharge is before the admission).
+        /// </summary>
+        public static int GetSoNgayDieuTri(DateTime dateIn, DateTime dateOut)
+        {
+            if (dateIn.Year <= 1900 || dateOut.Year <= 1900 || dateOut < dateIn)
+            {
+                return 0;
+            }
+            return Math.Max(1, (dateOut.Date - dateIn.Date).Days);
+        }
+
+        /// <summary>Days of treatment in the department of this medical record.</summary>
+        public static int GetSoNgayDieuTri(this MedicalRecord medicalRecord)
+        {
+            return medicalRecord == null ? 0 : GetSoNgayDieuTri(medicalRecord.MedicalRecordDate_IN, medicalRecord.MedicalRecordDate_OUT);
+        }
+
+        /// <summary>Days of inpatient treatment of the whole admission (admission to discharge from hospital).</summary>
+        public static int GetSoNgayDieuTriNoiTru(this PatientRecord patientRecord)
+        {
+            return patientRecord == null ? 0 : GetSoNgayDieuTri(patientRecord.MedicalRecordDate_IN, patientRecord.MedicalRecordDate_OUT);
+        }
+    }
+}
