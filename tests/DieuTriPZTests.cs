@@ -42,7 +42,9 @@ namespace Tests
         {
             if (!Find<Control>(screen, "panelData").Visible)
             {
-                var shown = ModalDialogs.Run(() => Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First().PerformClick(), DialogResult.Yes);
+                var add = Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First();
+                Assert.True(add.Enabled, add.Name + " disabled");
+                var shown = ModalDialogs.Run(() => add.PerformClick(), DialogResult.Yes);
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible), string.Join(" | ", shown.Concat(screen.FindForm().Controls.Find("ToastNotification", true).Select(p => p.Text))));
             }
         }
@@ -60,6 +62,11 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTri_DoThienTai), "txtUBNDXa", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_XacNhanNamVien), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_XinNamGiuongYeuCau), "txtLoaiGiuong", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT_GMHS), "txtTruyenMau", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuSoKet15NgayDieuTri), "txtQuariMexLamSang", "btnPrintPhieuSoKet15NgayDieuTri")]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiBN), "txtMangLoc", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_ThuThuatLocMau), "GhiChu", "btnPrintPhieuDieuTri")]
+        [InlineData(typeof(Control_Info_DieuTri_ToDieuTri_PhaThai_HutChanKhong), "txtGayTeDetail", "btnPrintGiayChungSinh")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

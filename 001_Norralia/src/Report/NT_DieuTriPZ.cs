@@ -156,9 +156,9 @@ namespace Norralia.Report
 
     public class NT_070_SoHoiChan : ReportBase<NT_070_SoHoiChan>
     {
-        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_SoHoiChan>.Get(id); return Print("So Hoi Chan", data?.MedicalRecordID ?? 0, data); }
         public string DoPrint(object report, object data, int medicalRecordID) { return Print("So Hoi Chan", medicalRecordID, data); }
         public string DoPrint_ALL(object report, int medicalRecordID) { return Print("So Hoi Chan", medicalRecordID); }
+        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_SoHoiChan>.Get(id); return Print("So Hoi Chan", data?.MedicalRecordID ?? 0, data); }
     }
 
     public class NT_073_PhieuXacNhanNamVien : ReportBase<NT_073_PhieuXacNhanNamVien>
@@ -253,7 +253,7 @@ namespace Norralia.Report
 
     public class NT_117_PhieuThuThuatLocMau : ReportBase<NT_117_PhieuThuThuatLocMau>
     {
-        public string DoPrint(int medicalRecordID) { return Print("Phieu Thu Thuat Loc Mau", medicalRecordID); }
+        public string DoPrint(int medicalRecordID) { return Print("Phieu Thu Thuat Loc Mau", medicalRecordID, RecordDB<MedicalRecord_ThuThuatLocMau>.GetList("MedicalRecordID = @0", medicalRecordID)); }
     }
 
     public class NT_120_PhieuLocMau_PKAN : ReportBase<NT_120_PhieuLocMau_PKAN>

@@ -20,13 +20,35 @@ namespace Norralia.Presenter
         /// <summary>The rows whose column equals value, newest first.</summary>
         public static List<T> List(IDbConnection connection, IDbTransaction trans, string column, object value)
         {
-            return RecordDB<T>.GetList(connection, trans, column + " = @0", value).Reverse().ToList();
+            return WithRecord(connection, trans, RecordDB<T>.GetList(connection, trans, column + " = @0", value).Reverse().ToList());
         }
 
         /// <summary>The rows whose column is one of the values, newest first.</summary>
         public static List<T> ListIn(IDbConnection connection, IDbTransaction trans, string column, IEnumerable<int> values)
         {
-            return RecordDB<T>.GetList(connection, trans, column + " = ANY(@0)", (values ?? new int[0]).ToArray()).Reverse().ToList();
+            return WithRecord(connection, trans, RecordDB<T>.GetList(connection, trans, column + " = ANY(@0)", (values ?? new int[0]).ToArray()).Reverse().ToList());
+        }
+
+        /// <summary>Sheets that carry their medical record (mMedicalRecord) get it, as the lists filter and show by it.</summary>
+        private static List<T> WithRecord(IDbConnection connection, IDbTransaction trans, List<T> list)
+        {
+            var record = typeof(T).GetProperty("mMedicalRecord");
+            var id = typeof(T).GetProperty("MedicalRecordID");
+            if (record == null || id == null || record.PropertyType != typeof(Norralia.Model.MedicalRecord))
+            {
+                return list;
+            }
+            var cache = new Dictionary<int, Norralia.Model.MedicalRecord>();
+            foreach (var item in list)
+            {
+                int key = System.Convert.ToInt32(id.GetValue(item));
+                if (!cache.ContainsKey(key))
+                {
+                    cache[key] = MedicalRecordPresenter.GetMedicalRecord(connection, trans, key) ?? new Norralia.Model.MedicalRecord();
+                }
+                record.SetValue(item, cache[key]);
+            }
+            return list;
         }
 
         public static List<T> All(IDbConnection connection, IDbTransaction trans)
