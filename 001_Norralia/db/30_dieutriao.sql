@@ -44,6 +44,18 @@ CREATE TABLE IF NOT EXISTS tb_congkhaidichvuthuoc_data (
     ServiceDataID integer
 );
 
+CREATE TABLE IF NOT EXISTS tb_mediboxlogpatientrecord (
+    MediboxLogPatientRecordID serial primary key,
+    PatientRecordID integer,
+    PatientRecordID_VP integer,
+    MedicalRecordID integer,
+    TreatmentID integer,
+    NoiDung text,
+    NoiDungChiTiet text,
+    UserID integer,
+    CreateDate timestamp
+);
+
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_bangiaochuyenkhoa (
     MedicalRecord_BanGiaoChuyenKhoaID serial primary key,
     MedicalRecordID integer,

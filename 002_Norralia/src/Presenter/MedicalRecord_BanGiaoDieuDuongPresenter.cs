@@ -28,5 +28,15 @@ namespace Norralia.Presenter
         {
             return RecordDB<MedicalRecord_BanGiaoDieuDuong>.Update(connection, trans, data);
         }
+
+        public static IList<MedicalRecord_BanGiaoDieuDuong> GetMedicalRecord_BanGiaoDieuDuongs_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
+        {
+            var list = RecordDB<MedicalRecord_BanGiaoDieuDuong>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            foreach (var data in list)
+            {
+                data.mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, trans, data.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
+        }
     }
 }

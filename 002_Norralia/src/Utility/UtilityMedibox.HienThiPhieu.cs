@@ -1,3 +1,5 @@
+using System;
+using Bradalia.Utility.UI;
 using Newtonsoft.Json;
 using Norralia.Model;
 
@@ -13,6 +15,18 @@ namespace Norralia.Utility
         {
             var data = MediboxOption.GetData(code);
             return (string.IsNullOrEmpty(data) ? null : JsonConvert.DeserializeObject<MediboxOption_HienThi_TatCaPhieu_CacKhoa>(data)) ?? new MediboxOption_HienThi_TatCaPhieu_CacKhoa();
+        }
+
+        /// <summary>A sheet's time as the lists and logs show it ("HH:mm dd/MM/yyyy"), empty when not set.</summary>
+        public static string GetThoiGian(DateTime thoiGian)
+        {
+            return thoiGian.Year > 1900 ? thoiGian.ToString("HH:mm dd/MM/yyyy") : "";
+        }
+
+        /// <summary>The status cell of a sheet list: marks the sheets that have an electronic document.</summary>
+        public static void FormatDocumentStatusCell(FormatCellEventArgs e)
+        {
+            e.FormatDocumentStatusCell();
         }
     }
 }
