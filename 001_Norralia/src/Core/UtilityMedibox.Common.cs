@@ -104,5 +104,51 @@ namespace Norralia.Utility
         {
             return patientRecord == null ? 0 : GetSoNgayDieuTri(patientRecord.MedicalRecordDate_IN, patientRecord.MedicalRecordDate_OUT);
         }
+
+        /// <summary>The name of the service of the catalogue with this ID, "" when there is none.</summary>
+        public static string GetServiceName(int serviceID)
+        {
+            return GetService(serviceID).ServiceName ?? "";
+        }
+
+        /// <summary>Blood pressure as the sheets write it, "systolic/diastolic" (high/low); "" when neither is measured.</summary>
+        public static string GetHuyetAp(double low, double high)
+        {
+            if (low <= 0 && high <= 0)
+            {
+                return "";
+            }
+            return string.Format("{0}/{1}", high > 0 ? high.ToString("0.#") : "", low > 0 ? low.ToString("0.#") : "");
+        }
+
+        /// <summary>The patient's age in whole months today.</summary>
+        public static int GetThangTuoi(PatientRecord patientRecord)
+        {
+            return GetThangTuoi(patientRecord, DateTime.Now);
+        }
+
+        /// <summary>
+        /// The patient's age in whole months on the given day, from the date of birth (or 1 January
+        /// of the year of birth when only the year is known); 0 without either, or before birth.
+        /// </summary>
+        public static int GetThangTuoi(PatientRecord patientRecord, DateTime ngay)
+        {
+            if (patientRecord == null)
+            {
+                return 0;
+            }
+            DateTime birthday = patientRecord.Birthday.Year > 1900 ? patientRecord.Birthday
+                : (patientRecord.BirthdayYear > 1900 ? new DateTime(patientRecord.BirthdayYear, 1, 1) : DateTime.MinValue);
+            if (birthday == DateTime.MinValue || ngay < birthday)
+            {
+                return 0;
+            }
+            int months = (ngay.Year - birthday.Year) * 12 + ngay.Month - birthday.Month;
+            if (ngay.Day < birthday.Day)
+            {
+                months--;
+            }
+            return Math.Max(0, months);
+        }
     }
 }

@@ -4,7 +4,7 @@ namespace Norralia.Model
 {
     /// <summary>A catalogue service (test, image, procedure, drug); kept in tb_service.</summary>
     [Serializable]
-    public class Service : BaseModel
+    public partial class Service : BaseModel
     {
         public int ServiceID { get; set; }
         public string ServiceCode { get; set; }

@@ -69,19 +69,19 @@ namespace Norralia.Utility
         }
 
         /// <summary>"dd/MM/yyyy", or "" for an unset date.</summary>
-        public static string GetNgayThang(DateTime date)
+        public static string GetNgayThang(this DateTime date)
         {
             return date > new DateTime(1900, 1, 1) ? date.ToString("dd/MM/yyyy") : "";
         }
 
         /// <summary>"Ngày dd tháng MM năm yyyy".</summary>
-        public static string GetNgayThangFull(DateTime date)
+        public static string GetNgayThangFull(this DateTime date)
         {
             return string.Format("Ngày {0:dd} tháng {0:MM} năm {0:yyyy}", date);
         }
 
         /// <summary>"HH giờ mm phút, ngày dd tháng MM năm yyyy".</summary>
-        public static string GetGioNgayThangFull(DateTime date)
+        public static string GetGioNgayThangFull(this DateTime date)
         {
             return string.Format("{0:HH} giờ {0:mm} phút, ngày {0:dd} tháng {0:MM} năm {0:yyyy}", date);
         }

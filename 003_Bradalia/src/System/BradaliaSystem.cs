@@ -282,7 +282,7 @@ namespace System
         };
 
         /// <summary>A date typed as text (dd/MM/yyyy and the like); unreadable text gives DateTime.MinValue.</summary>
-        public static DateTime GetDateTime(string value)
+        public static DateTime GetDateTime(this string value)
         {
             DateTime result;
             if (DateTime.TryParseExact(TRIM(value), DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out result))

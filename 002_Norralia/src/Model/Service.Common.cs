@@ -1,0 +1,11 @@
+namespace Norralia.Model
+{
+    public partial class Service
+    {
+        /// <summary>The service is a drug (its group is THUOC).</summary>
+        public bool IsLoaiThuoc
+        {
+            get { return DM_ServiceGroupID == DM_ServiceGroup.THUOC; }
+        }
+    }
+}
