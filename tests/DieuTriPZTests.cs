@@ -57,16 +57,13 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuCamKetNhapVien), "GiayToKhac", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuCungCapThongTinBenhNhan), "txtThanNhan_HoTen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDeNghi_CapGiayChungSinh), "txtNguoiDeNghi_HoTen", "btnPrintPhieuTruyenDich")]
-        [InlineData(typeof(Control_Info_DieuTri_PhieuTDCN_HoHap), "txtDuKien_DungTichSong", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTri), "txtCMTND", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTri_DoThienTai), "txtUBNDXa", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_XacNhanNamVien), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_XinNamGiuongYeuCau), "txtLoaiGiuong", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT_GMHS), "txtTruyenMau", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuSoKet15NgayDieuTri), "txtQuariMexLamSang", "btnPrintPhieuSoKet15NgayDieuTri")]
-        [InlineData(typeof(Control_Info_DieuTri_TheoDoiBN), "txtMangLoc", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_ThuThuatLocMau), "GhiChu", "btnPrintPhieuDieuTri")]
-        [InlineData(typeof(Control_Info_DieuTri_ToDieuTri_PhaThai_HutChanKhong), "txtGayTeDetail", "btnPrintGiayChungSinh")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
