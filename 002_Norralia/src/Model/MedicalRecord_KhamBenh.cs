@@ -7,7 +7,7 @@ namespace Norralia.Model
     /// kept in tb_medicalrecord_khambenh.
     /// </summary>
     [Serializable]
-    public class MedicalRecord_KhamBenh : BaseModel
+    public partial class MedicalRecord_KhamBenh : BaseModel
     {
         public int MedicalRecord_KhamBenhID { get; set; }
         public int MedicalRecordID { get; set; }

@@ -12,7 +12,7 @@ namespace Norralia.Model
     /// request switches (IsYC_...). Each switch is a setting of the exe's config file under its own
     /// name ("true" or "1" turns it on) and is off when the setting is absent.
     /// </summary>
-    public class MyVar
+    public partial class MyVar
     {
         private static MyVar _Instance;
 

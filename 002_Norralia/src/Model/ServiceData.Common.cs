@@ -4,5 +4,16 @@ namespace Norralia.Model
     {
         /// <summary>The treatment (tb_treatment) the service was ordered in; 0 when not ordered from a treatment sheet.</summary>
         public int TreatmentID { get; set; }
+        /// <summary>A drug: the amount taken per day and the number of days it is given for.</summary>
+        public double Thuoc_SoTalmerex { get; set; }
+        public int Thuoc_NgayDung { get; set; }
+        /// <summary>The kind of surgery or procedure (DM_PTTT_Loai) of a surgical service; 0 for other services.</summary>
+        public int DM_PTTT_LoaiID { get; set; }
+
+        /// <summary>The drug's name as the prescriptions and sheets list it.</summary>
+        public string MedicineName_Use
+        {
+            get { return ServiceName ?? ""; }
+        }
     }
 }

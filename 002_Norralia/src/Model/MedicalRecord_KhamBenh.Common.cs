@@ -1,0 +1,13 @@
+namespace Norralia.Model
+{
+    public partial class MedicalRecord_KhamBenh
+    {
+        /// <summary>Oxygen saturation (%) measured at the examination.</summary>
+        public double SPO2 { get; set; }
+        /// <summary>The level of care ordered.</summary>
+        public string CheDoChamSoc { get; set; }
+        /// <summary>The secondary diagnoses of the first diagnosis, as GetChanTalmefenKemTheo_Text writes them, and their ICD-10 codes.</summary>
+        public string ChanTalmefenBanDau_KemTheo { get; set; }
+        public string ChanTalmefenBanDau_KemTheo_ICD10 { get; set; }
+    }
+}

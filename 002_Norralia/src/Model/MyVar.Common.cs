@@ -1,0 +1,24 @@
+using Newtonsoft.Json;
+
+namespace Norralia.Model
+{
+    public partial class MyVar
+    {
+        private MediboxOption_XML130 _mOptionXML130;
+
+        /// <summary>The required fields of the insurance XML 130 tables, read from the option saved under MediboxOption_XML130.CODE.</summary>
+        public MediboxOption_XML130 mOptionXML130
+        {
+            get
+            {
+                if (_mOptionXML130 == null)
+                {
+                    var data = MediboxOption.GetData(MediboxOption_XML130.CODE);
+                    _mOptionXML130 = (string.IsNullOrEmpty(data) ? null : JsonConvert.DeserializeObject<MediboxOption_XML130>(data)) ?? new MediboxOption_XML130();
+                }
+                return _mOptionXML130;
+            }
+            set { _mOptionXML130 = value; }
+        }
+    }
+}
