@@ -316,6 +316,9 @@ namespace Norralia
                         mMedicalRecord_KhamBenh = MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenhs_PatientRecord(null, null, mMedicalRecord.PatientRecordID)
                             .OrderBy(p => p.NgayNhap).LastOrDefault() ?? new MedicalRecord_KhamBenh();
                         break;
+                    case ProcessingType.Update_MedicalRecord_HoSoBenhAn_NoiTru_Temp:
+                        SaveMedicalRecord_HoSoBenhAn_NoiTru_Temp();
+                        break;
                     case ProcessingType.LuuNhomMauRH:
                         MyVar.Instance.LastErrorMessage = "";
                         if (PatientRecordPresenter.UpdatePatientRecord(null, null, mMedicalRecord.mPatientRecord) <= 0)
