@@ -321,7 +321,7 @@ namespace Norralia
 				// The record is fetched again so the document ID reflects the latest state, not
 				// what was loaded earlier.
 				mData = MedicalRecord_BienBanHoiChan_TalleZaPresenter.GetMedicalRecord_BienBanHoiChan_TalleZa(null, null, mData.MedicalRecord_BienBanHoiChan_TalleZaID);
-				if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+				if (mData.NorraliaDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
 				{
 					MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
 					MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
