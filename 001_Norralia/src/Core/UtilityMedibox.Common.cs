@@ -150,5 +150,39 @@ namespace Norralia.Utility
             }
             return Math.Max(0, months);
         }
+
+        /// <summary>Body surface area (m², Mosteller) from weight (kg) and height (cm), to two decimals; "" without both.</summary>
+        public static string GetDienTichDa(double canNang, double chieuCao)
+        {
+            if (canNang <= 0 || chieuCao <= 0)
+            {
+                return "";
+            }
+            return Math.Round(Math.Sqrt(canNang * chieuCao / 3600), 2).ToString("0.##");
+        }
+
+        /// <summary>The ward code of the patient's address in its five boxes (zero-padded).</summary>
+        public static string GetXaCode_5KyTu(this PatientRecord patient)
+        {
+            return (patient == null ? "" : (patient.DM_XaCode ?? "").Trim()).PadLeft(5, '0');
+        }
+
+        /// <summary>The name of the hospital with this code, "" when the catalogue has none.</summary>
+        public static string GetTenBenhVien(string maBenhVien)
+        {
+            return string.IsNullOrWhiteSpace(maBenhVien) ? "" : DM_BenhVien.GetDefault(maBenhVien).DM_BenhVienName ?? "";
+        }
+
+        /// <summary>The IDs (";"-joined) of the staff members named in a ";"-separated text of "code - name" entries; names not found are left out.</summary>
+        public static string GetListUserID_CodeName(string listCodeName)
+        {
+            return BradaliaUtility.GetListString(listCodeName).Select(p => NhanVien.GetID_CodeNameKhoa(p)).Where(p => p > 0).SetListID();
+        }
+
+        /// <summary>The medical record is still open (not closed nor cancelled), so its sheets may be changed.</summary>
+        public static bool IsBenhAnDangMo(MedicalRecord medicalRecord)
+        {
+            return medicalRecord != null && medicalRecord.MedicalRecordID > 0 && medicalRecord.IsChoPhepSuaHoSo;
+        }
     }
 }
