@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevComponents.Editors;
 
@@ -26,30 +27,71 @@ namespace DevComponents.DotNetBar.Controls
         }
     }
 
-    /// <summary>A form field that takes whole numbers only (IntegerInput without its own border).</summary>
-    public class TextBoxX_NoBorder_Integer : IntegerInput
+    /// <summary>
+    /// A borderless form field that takes numbers only: keys other than digits, the sign and (for
+    /// decimals) the separator are refused; Value is the number typed (0 when empty) and raises
+    /// ValueChanged. The screens set both text-box and number-input settings on it.
+    /// </summary>
+    public abstract class TextBoxX_NoBorder_Number : TextBoxX_NoBorder
     {
-        public TextBoxX_NoBorder_Integer() { BorderStyle = BorderStyle.None; FieldLine.Attach(this, Border); }
-
-        /// <summary>Marks the field holding the day of illness on admission.</summary>
-        public bool IsNgayVaoBenh { get; set; }
-
-        public bool mFocus
+        public event EventHandler ValueChanged;
+        public string DisplayFormat { get; set; } = "";
+        public Color DisabledForeColor { get; set; }
+        public bool InputMouseWheelEnabled { get; set; } = true;
+        public eHorizontalAlignment InputHorizontalAlignment
         {
-            get => Focused;
-            set { if (value) FieldFocus.Set(this); }
+            get => TextAlign == HorizontalAlignment.Center ? eHorizontalAlignment.Center : TextAlign == HorizontalAlignment.Right ? eHorizontalAlignment.Right : eHorizontalAlignment.Left;
+            set => TextAlign = value == eHorizontalAlignment.Center ? HorizontalAlignment.Center : value == eHorizontalAlignment.Right ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+        }
+        public InputButtonSettings ButtonFreeText { get; } = new InputButtonSettings();
+        protected abstract bool AllowDecimal { get; }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            char c = e.KeyChar;
+            if (!(char.IsControl(c) || char.IsDigit(c) || c == '-' || AllowDecimal && (c == '.' || c == ',')))
+            {
+                e.Handled = true;
+            }
+            base.OnKeyPress(e);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            ValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 
-    /// <summary>A form field that takes numbers only (DoubleInput without its own border).</summary>
-    public class TextBoxX_NoBorder_Double : DoubleInput
+    /// <summary>A form field that takes whole numbers only.</summary>
+    public class TextBoxX_NoBorder_Integer : TextBoxX_NoBorder_Number
     {
-        public TextBoxX_NoBorder_Double() { BorderStyle = BorderStyle.None; FieldLine.Attach(this, Border); }
+        /// <summary>Marks the field holding the day of illness on admission.</summary>
+        public bool IsNgayVaoBenh { get; set; }
+        public int Increment { get; set; } = 1;
+        public int MinValue { get; set; } = int.MinValue;
+        public int MaxValue { get; set; } = int.MaxValue;
+        protected override bool AllowDecimal => false;
 
-        public bool mFocus
+        public new int Value
         {
-            get => Focused;
-            set { if (value) FieldFocus.Set(this); }
+            get => int.TryParse(Text.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var v) ? v : 0;
+            set => Text = value.ToString(DisplayFormat, CultureInfo.InvariantCulture);
+        }
+    }
+
+    /// <summary>A form field that takes numbers only.</summary>
+    public class TextBoxX_NoBorder_Double : TextBoxX_NoBorder_Number
+    {
+        public double Increment { get; set; } = 1;
+        public double MinValue { get; set; } = double.MinValue;
+        public double MaxValue { get; set; } = double.MaxValue;
+        protected override bool AllowDecimal => true;
+
+        public new double Value
+        {
+            get => double.TryParse(Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var v) ? v : 0;
+            set => Text = value.ToString(DisplayFormat, CultureInfo.InvariantCulture);
         }
     }
 
