@@ -44,15 +44,16 @@ namespace Tests
         /// the paper shows the text, and its print (where it has one) writes it to a saved workbook.
         /// </summary>
         [Theory]
-        [InlineData(typeof(Control_Info_GiayCamKet_TuChoiDichVu), "Text_NguyCo", true)]
-        [InlineData(typeof(Control_Info_GiayCamKet_DieuTriHoaTri), "Text_Thuoc", true)]
-        [InlineData(typeof(Control_Info_GiayDeNghi_TomTatBA), "Text_MucDich", true)]
-        [InlineData(typeof(Control_Info_GiayGiaoNhan_TreSoSinh), "Text_DuDinhTenCon", true)]
-        [InlineData(typeof(Control_Info_GiayCamKet_ChuyenCoSoKCB), "Text_DiaChi", true)]
-        [InlineData(typeof(Control_Info_GiayCamKet_RaVienKhongTheoChiDinh), "Text_DiaChi", true)]
-        [InlineData(typeof(Control_Info_SoDatVong), "txtGhiChu", false)]
-        [InlineData(typeof(Control_Info_SoThucHienTranhThai), "txtGhiChu", false)]
-        public void PaperIsAddedSavedReopenedAndPrinted(Type type, string field, bool printed)
+        [InlineData(typeof(Control_Info_GiayCamKet_TuChoiDichVu), "Text_NguyCo", "btnThemPhieuHoiChan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_GiayCamKet_DieuTriHoaTri), "Text_Thuoc", "btnThemPhieuHoiChan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_GiayDeNghi_TomTatBA), "Text_MucDich", "btnThemPhieuHoiChan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_GiayGiaoNhan_TreSoSinh), "Text_DuDinhTenCon", "btnThemPhieuHoiChan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_GiayCamKet_ChuyenCoSoKCB), "Text_DiaChi", "btnThemPhieuHoiChan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_GiayCamKet_RaVienKhongTheoChiDinh), "Text_DiaChi", "btnThemPhieuHoiChan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_SoDatVong), "txtGhiChu", "btnThemPhieuHoiChan", null)]
+        [InlineData(typeof(Control_Info_SoThucHienTranhThai), "txtGhiChu", "btnThemPhieuHoiChan", null)]
+        [InlineData(typeof(Control_Info_TiemVacXinPhongDai), "KyHieuLo", "btnThemPhieuHoiChan", "btnPrintPhieu")]
+        public void PaperIsAddedSavedReopenedAndPrinted(Type type, string field, string addButton, string printButton)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -61,7 +62,7 @@ namespace Tests
             {
                 if (!Find<Control>(screen, "panelData").Visible)
                 {
-                    Find<Button>(screen, "btnThemPhieuHoiChan").PerformClick();
+                    Find<Button>(screen, addButton).PerformClick();
                     var s = screen;
                     Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
                 }
@@ -77,11 +78,11 @@ namespace Tests
                 var s = screen;
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text));
                 Assert.False(Find<Button>(screen, "btnSave").Enabled);
-                if (!printed)
+                if (printButton == null)
                 {
                     return; // the register's print button does nothing
                 }
-                var shown = ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
+                var shown = ModalDialogs.Run(() => Find<Button>(s, printButton).PerformClick());
                 Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
                 var sheet = SheetText(ReportFile.LastFile);
                 Assert.Contains(text, sheet);

@@ -9,6 +9,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_DaiThaoDuong : Control_Info_BenhAn

@@ -8,6 +8,9 @@ using System.Data;
 using Newtonsoft.Json;
 
 using Norralia.Model;
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_DaiThaoDuong : Control_Info_BenhAn

@@ -1,3 +1,7 @@
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
+using Norralia.Presenter;
 namespace Norralia
 {
     using Norralia.Model;

@@ -15,6 +15,7 @@ using Norralia.Model;
 using Norralia.Utility;
 using Norralia.Presenter;
 
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_DaiThaoDuong : Control_Info_BenhAn

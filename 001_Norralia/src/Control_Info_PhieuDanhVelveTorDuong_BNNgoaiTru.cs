@@ -2,6 +2,10 @@ using System;
 using System.Linq;
 using DevComponents.DotNetBar;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
+using Norralia.Presenter;
 namespace Norralia
 {
   public partial class Control_Info_PhieuDanhVelveTorDuong_BNNgoaiTru : Control_Info_BenhAn

@@ -8,6 +8,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
 	public partial class Control_Info_SangLocDanhVelveTorDuong : Control_Info_BenhAn

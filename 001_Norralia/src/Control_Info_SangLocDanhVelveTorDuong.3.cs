@@ -1,6 +1,10 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_SangLocDanhVelveTorDuong : Control_Info_BenhAn

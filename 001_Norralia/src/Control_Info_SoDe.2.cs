@@ -5,6 +5,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_SoDe : Control_Info_BenhAn

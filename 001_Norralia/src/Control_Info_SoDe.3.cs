@@ -6,6 +6,9 @@ using DevComponents.DotNetBar;
 using Norralia.Model;
 using Bradalia.Utility.UI;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_SoDe : Control_Info_BenhAn

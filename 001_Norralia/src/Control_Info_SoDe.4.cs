@@ -5,6 +5,10 @@ using Norralia.Properties;
 using System.Windows.Forms;
 
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_SoDe : Control_Info_BenhAn

@@ -1,6 +1,9 @@
 using Norralia.Model;
 using System.Windows.Forms;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_SoDe : Control_Info_BenhAn

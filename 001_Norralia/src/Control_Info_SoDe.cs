@@ -6,6 +6,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_SoDe : Control_Info_BenhAn
@@ -277,13 +281,13 @@ namespace Norralia
                         // is set. Any other value clears both boxes.
                         if (mMedicalRecord_GiayChungSinh.DM_GioiTinhID == 1) //=1: GioiTinh La Nam=
                         {
-                            txtCanNang_Trai.Text = mMedicalRecord_GiayChungSinh.CanNang.GetTextDouble();
+                            txtCanNang_Trai.Text = BradaliaSystem.GetTextDouble(mMedicalRecord_GiayChungSinh.CanNang);
                             txtCanNang_Gai.Text = "";
                         }
                         else if (mMedicalRecord_GiayChungSinh.DM_GioiTinhID == 2) //=2: GioiTinh LA NU=
                         {
                             txtCanNang_Trai.Text = "";
-                            txtCanNang_Gai.Text = mMedicalRecord_GiayChungSinh.CanNang.GetTextDouble();
+                            txtCanNang_Gai.Text = BradaliaSystem.GetTextDouble(mMedicalRecord_GiayChungSinh.CanNang);
                         }
                         else //=other GioiTinh=
                         {

@@ -5,6 +5,10 @@ using System.ComponentModel;
 using DevComponents.Editors;
 using System.Drawing;
 using DevComponents.DotNetBar;
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_TaiNan : Control_Info_BenhAn

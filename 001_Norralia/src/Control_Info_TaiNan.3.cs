@@ -11,6 +11,8 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Bradalia.Utility;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_TaiNan : Control_Info_BenhAn

@@ -7,6 +7,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
 	public partial class Control_Info_TaiNan : Control_Info_BenhAn

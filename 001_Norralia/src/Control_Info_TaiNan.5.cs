@@ -1,5 +1,9 @@
 using System.Windows.Forms;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_TaiNan : Control_Info_BenhAn

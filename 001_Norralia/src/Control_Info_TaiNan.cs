@@ -4,6 +4,9 @@ using Norralia.Model;
 using Bradalia.Utility.ExtendedThread;
 using System.ComponentModel;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_TaiNan : Control_Info_BenhAn

@@ -6,6 +6,10 @@ using System.Windows.Forms;
 #endregion
 
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_TangHuyetAp : Control_Info_BenhAn

@@ -2,6 +2,9 @@ using DevComponents.DotNetBar;
 using Norralia.Model;
 using System.Windows.Forms;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_TangHuyetAp : Control_Info_BenhAn

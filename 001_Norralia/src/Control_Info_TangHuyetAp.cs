@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_TangHuyetAp : Control_Info_BenhAn

@@ -4,6 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Norralia.Model;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class Control_Info_TiemVacXinPhongDai : Control_Info_BenhAn

@@ -1,3 +1,7 @@
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
+using Norralia.Presenter;
 namespace Norralia
 {
     using DevComponents.DotNetBar;
@@ -21,7 +25,7 @@ namespace Norralia
         /// </summary>
         private void Control_Info_KhamBenh_LamSang_Load(object sender, EventArgs e)
         {
-            this.mAutoMennu_User.SetAutocompleteItems<AutoData>((from p in MyVar.Instance.mListNhanVien
+            this.mAutoMennu_User.SetAutocompleteItems((from p in MyVar.Instance.mListNhanVien
                 where p.NhanVienDisable == 0
                 select new AutoData(p.NhanVienCodeName, p.NhanVienCode)).ToList<AutoData>());
             this.mAutoMennu_User.ComboboxMode = true;
@@ -134,7 +138,7 @@ namespace Norralia
             // 1 when the first option is checked, 2 when the second is, 0 when neither is.
             // ConTrol_TextChanged encodes it the same way.
             this.mData.IsTiemVacXin = this.IsTiemVacXin_1.Checked ? 1 : (this.IsTiemVacXin_2.Checked ? 2 : 0);
-            base.bwAsync_Start(ProcessingType.SaveData);
+            this.bwAsync_Start(ProcessingType.SaveData);
         }
 
         /// <summary>
@@ -249,7 +253,7 @@ namespace Norralia
                 }
                 else if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn hủy phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    base.bwAsync_Start(ProcessingType.HuyGiayNghiOm);
+                    this.bwAsync_Start(ProcessingType.HuyGiayNghiOm);
                 }
             }
             else
@@ -282,7 +286,7 @@ namespace Norralia
                 using (FormViewControl control = new FormViewControl("Danh Sách Tiêm Vắc Xin Phòng Dại - ".Translate_UI() + this.mMedicalRecord.mPatientRecord.PatientName, danhSach))
                 {
                     control.ShowDialog();
-                    base.bwAsync_Start(ProcessingType.LoadDanhSach);
+                    this.bwAsync_Start(ProcessingType.LoadDanhSach);
                 }
             }
         }
@@ -300,7 +304,7 @@ namespace Norralia
                 {
                     control2.ShowDialog();
                 }
-                base.bwAsync_Start(ProcessingType.LoadData);
+                this.bwAsync_Start(ProcessingType.LoadData);
             }
         }
 

@@ -8,6 +8,9 @@ using Bradalia.Utility;
 
 
 #endregion
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
 	public partial class Control_Info_TiemVacXinPhongDai : Control_Info_BenhAn

@@ -13,6 +13,8 @@ using Norralia.Presenter;
 
 using Bradalia.Utility;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_TiemVacXinPhongDai : Control_Info_BenhAn

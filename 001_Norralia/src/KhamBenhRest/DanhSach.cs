@@ -29,4 +29,32 @@ namespace Norralia
             control.SetDataPhieu(medicalrecord, data, isReadOnly);
         }
     }
+
+    /// <summary>The saved nutrition assessments of an outpatient (its "Danh sách" button).</summary>
+    public class Control_Info_PhieuDanhVelveTorDuong_BNNgoaiTru_DanhSach : Control_Info_DanhSach<Control_Info_PhieuDanhVelveTorDuong_BNNgoaiTru, MedicalRecord_DanhVelveTorDuong_BNNgoaiTru>
+    {
+        protected override void Show(Control_Info_PhieuDanhVelveTorDuong_BNNgoaiTru control, MedicalRecord medicalrecord, MedicalRecord_DanhVelveTorDuong_BNNgoaiTru data, bool isReadOnly)
+        {
+            control.mControl_Info_PhieuDanhVelveTorDuong_BNNgoaiTru_DanhSach = this;
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+    }
+
+    /// <summary>The entries of the delivery register (its "Danh sách" button).</summary>
+    public class Control_Info_SoDe_DanhSach : Control_Info_DanhSach<Control_Info_SoDe, MedicalRecord_SoDe>
+    {
+        protected override void Show(Control_Info_SoDe control, MedicalRecord medicalrecord, MedicalRecord_SoDe data, bool isReadOnly)
+        {
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+    }
+
+    /// <summary>The saved rabies vaccination sheets (its "Danh sách" button).</summary>
+    public class Control_Info_TiemVacXinPhongDai_DanhSach : Control_Info_DanhSach<Control_Info_TiemVacXinPhongDai, MedicalRecord_TiemVacXinPhongDai>
+    {
+        protected override void Show(Control_Info_TiemVacXinPhongDai control, MedicalRecord medicalrecord, MedicalRecord_TiemVacXinPhongDai data, bool isReadOnly)
+        {
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+    }
 }

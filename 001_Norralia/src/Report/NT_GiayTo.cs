@@ -55,4 +55,18 @@ namespace Norralia.Report
     {
         protected override string Title { get { return "GIẤY GIAO NHẬN TRẺ SƠ SINH"; } }
     }
+
+    public class KB_046_A4_SangLocDanhVelveTorDuong_BNNgoaiTru : NT_GiayTo<KB_046_A4_SangLocDanhVelveTorDuong_BNNgoaiTru, MedicalRecord_DanhVelveTorDuong_BNNgoaiTru>
+    {
+        protected override string Title { get { return "PHIẾU SÀNG LỌC VÀ ĐÁNH GIÁ DINH DƯỠNG NGƯỜI BỆNH NGOẠI TRÚ"; } }
+    }
+
+    /// <summary>The rabies vaccination sheet; the record is the sheet's own.</summary>
+    public class KB_037_TiemVacxinPhongDai : ReportBase<KB_037_TiemVacxinPhongDai>
+    {
+        public string DoPrint(MedicalRecord medicalRecord, MedicalRecord_TiemVacXinPhongDai data)
+        {
+            return Print("PHIẾU TIÊM VẮC XIN PHÒNG DẠI", medicalRecord != null ? medicalRecord.MedicalRecordID : data.MedicalRecordID, data);
+        }
+    }
 }

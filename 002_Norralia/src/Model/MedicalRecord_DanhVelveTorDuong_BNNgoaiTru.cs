@@ -11,5 +11,24 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.MinValue;
         public int NguoiNhap { get; set; }
+        public int MediboxDocumentID { get; set; }
+        public string ChanTalmefen { get; set; }
+        public string ChanTalmefen_ICD10 { get; set; }
+        public double CanNang { get; set; }
+        public double ChieuCao { get; set; }
+        public double SutCan3Thang_KG { get; set; }
+        public double TyLeMatCan { get; set; }
+        public string BenhSu { get; set; }
+        public string TienSu { get; set; }
+        public int IsSutCan3Thang_Khong { get; set; }
+        public int IsSutCan3Thang_Co_KB { get; set; }
+        public int IsIsSutCan3Thang_Co { get; set; }
+        public int IsYeuToDD_BMI { get; set; }
+        public int IsYeuToDD_TyLe { get; set; }
+        public int IsYeuToDD_BenhLy { get; set; }
+        public int IsMucDo { get; set; }
+        public int UserID_DieuDuong { get; set; }
+        public int UserID_BacSi { get; set; }
+        public string Diem_DanhGia { get; set; }
     }
 }
