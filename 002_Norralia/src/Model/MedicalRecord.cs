@@ -23,6 +23,8 @@ namespace Norralia.Model
         public int DM_HinhThucRaVienID { get; set; }
         public int ClinicStatus { get; set; }
         public int DepartmentID { get; set; }
+        /// <summary>The name of the record's department.</summary>
+        public string DepartmentName { get { return Norralia.Utility.UtilityMedibox.GetDepartmentName(DepartmentID); } }
         public int RoomID { get; set; }
         public int BedID { get; set; }
         public string BedName { get; set; }
