@@ -34,6 +34,14 @@ namespace Norralia
 
         public bool IsKeepAlway = false;
 
+        public Control_Info_BenhAnNoi_DaLieu()
+        {
+            InitializeComponent();
+            this.Translate_UI();
+            this.UpdateUI();
+            UtilityMacro.AutoMacto_Control(this, false);
+        }
+
         private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             using (var vFrm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, this.txtXetNghiemCLS.Value))

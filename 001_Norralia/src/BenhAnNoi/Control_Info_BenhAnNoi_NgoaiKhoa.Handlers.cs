@@ -32,6 +32,14 @@ namespace Norralia
 
         private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
 
+        public Control_Info_BenhAnNoi_NgoaiKhoa()
+        {
+            InitializeComponent();
+            this.Translate_UI();
+            this.UpdateUI();
+            UtilityMacro.AutoMacto_Control(this, false);
+        }
+
         private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e)
         {
             if (MainTab.SelectedTab == tabA_BenhAn)

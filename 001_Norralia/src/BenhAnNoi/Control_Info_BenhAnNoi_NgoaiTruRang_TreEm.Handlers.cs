@@ -34,6 +34,14 @@ namespace Norralia
 
         public bool IsKeepAlway = false;
 
+        public Control_Info_BenhAnNoi_NgoaiTruRang_TreEm()
+        {
+            InitializeComponent();
+            this.Translate_UI();
+            this.UpdateUI();
+            UtilityMacro.AutoMacto_Control(this, false);
+        }
+
         private void Control_Info_BenhAnNoi_NgoaiTruRang_TreEm_Resize(object sender, EventArgs e)
         {
             // In a FormBase host the shrink button is shown; when embedded, the enlarge button is
@@ -85,11 +93,16 @@ namespace Norralia
 
         private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            using (FormSelectServiceData_Multi_KetQua control = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, this.KetQuaCLS.Text))
+            // Results can be picked only while the field is editable. Only selected rows are used,
+            // and the text is appended to what is already in the field.
+            if (this.CLS_KetQua.ReadOnly == false && this.CLS_KetQua.Enabled)
             {
-                if (control.ShowDialog() == DialogResult.OK)
+                using (FormSelectServiceData_Multi_KetQua frm = new FormSelectServiceData_Multi_KetQua(null, this.mMedicalRecord.MedicalRecordID, null, ""))
                 {
-                    this.KetQuaCLS.Text = control.mListServiceData.Where(p => p.IsSelected).ToList().GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh();
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        this.CLS_KetQua.Text += UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(frm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    }
                 }
             }
         }

@@ -32,6 +32,14 @@ namespace Norralia
 
         public bool IsKeepAlway = false;
 
+        public Control_Info_BenhAnNoi_NgoaiTru_ViemGanB()
+        {
+            InitializeComponent();
+            this.Translate_UI();
+            this.UpdateUI();
+            UtilityMacro.AutoMacto_Control(this, false);
+        }
+
         private void Control_Info_BenhAnNoi_NgoaiTru_ViemGanB_Resize(object sender, EventArgs e)
         {
             // In a FormBase host the shrink button is shown; when embedded, the enlarge button is

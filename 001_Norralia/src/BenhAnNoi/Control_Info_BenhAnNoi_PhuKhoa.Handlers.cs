@@ -34,6 +34,14 @@ namespace Norralia
 
         public bool IsKeepAlway = false;
 
+        public Control_Info_BenhAnNoi_PhuKhoa()
+        {
+            InitializeComponent();
+            this.Translate_UI();
+            this.UpdateUI();
+            UtilityMacro.AutoMacto_Control(this, false);
+        }
+
         private void Control_Info_BenhAnNoi_PhuKhoa_Resize(object sender, EventArgs e)
         {
             // In a FormBase host the shrink button is shown; when embedded, the enlarge button is
@@ -102,23 +110,29 @@ namespace Norralia
 
         private void btnBenhAn_Last_Click(object sender, EventArgs e)
         {
-            if ((MyVar.IsYC_20479 || MyVar.IsYC_21224) && (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0))
+            if (MyVar.IsYC_20479 || MyVar.IsYC_21224)
             {
-                var CheckKy = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
-                // The record part is tested first, so when both parts are signed only the record
-                // message is shown.
-                if (CheckKy.NorraliaDocumentID_BenhAn > 0)
+                // A record that has not been saved yet (ID 0) has nothing signed, so it skips the
+                // lookup.
+                if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
                 {
-                    ToastNotification.Show(this, "Bệnh án đã được ký số !".Translate_UI());
-                    return;
-                }
-                else if (CheckKy.NorraliaDocumentID_TongKet > 0)
-                {
-                    ToastNotification.Show(this, "Tổng kết bệnh án đã được ký số !".Translate_UI());
-                    return;
+                    var cMedicalRecord_BenhAn = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                    // The signed state is re-read from storage rather than taken from the
+                    // in-memory record, so a signature added elsewhere is still caught.
+                    if (cMedicalRecord_BenhAn.MediboxDocumentID_BenhAn > 0)
+                    {
+                        DevComponents.DotNetBar.ToastNotification.Show(this, "Bệnh án đã được ký số !".Translate_UI());
+                        return;
+                    }
+                    else if (cMedicalRecord_BenhAn.MediboxDocumentID_TongKet > 0)
+                    {
+                        DevComponents.DotNetBar.ToastNotification.Show(this, "Tổng kết bệnh án đã được ký số !".Translate_UI());
+                        return;
+                    }
                 }
             }
-
+            // The work runs through the background worker. This handler returns before it
+            // completes.
             bwAsync_Start(ProcessingType.Last);
         }
 

@@ -32,6 +32,14 @@ namespace Norralia
 
         public bool IsKeepAlway = false;
 
+        public Control_Info_BenhAnNoi_SangLocTruocSinh()
+        {
+            InitializeComponent();
+            this.Translate_UI();
+            this.UpdateUI();
+            UtilityMacro.AutoMacto_Control(this, false);
+        }
+
         private void btnBacSiDangDieuTri_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // A value above zero means a discharge doctor is recorded; zero or a negative value
