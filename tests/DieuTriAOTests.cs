@@ -57,6 +57,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_CachLy_Ngung), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_DongY_GMHS), "txtDa", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_BenhNhanTruyenNhiem), "txtTinhTrang", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_KiemThaoTuVong), "txtDiaDiem", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_BanGiaoChuyenKhoa), "txtLyDoChuyen", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_BanGiaoDieuDuong_ChuyenKhoaMat), "LyDoChuyen", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan_TalleZa), "txtKetLuan", "btnPrintPhieuHoiChan")]

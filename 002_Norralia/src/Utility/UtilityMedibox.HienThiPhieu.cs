@@ -23,6 +23,12 @@ namespace Norralia.Utility
             return thoiGian.Year > 1900 ? thoiGian.ToString("HH:mm dd/MM/yyyy") : "";
         }
 
+        /// <summary>A measured value as a sheet's text field shows it: empty when not given (0).</summary>
+        public static string GetChiSo(double value)
+        {
+            return value > 0 ? value.ToString() : "";
+        }
+
         /// <summary>The status cell of a sheet list: marks the sheets that have an electronic document.</summary>
         public static void FormatDocumentStatusCell(FormatCellEventArgs e)
         {
