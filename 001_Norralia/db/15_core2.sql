@@ -7,3 +7,10 @@ ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS SPO2 double preci
 ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS CheDoChamSoc text;
 ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS ChanTalmefenBanDau_KemTheo text;
 ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS ChanTalmefenBanDau_KemTheo_ICD10 text;
+ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS DonGia double precision;
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS GiaDichVu double precision;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS QuaTrinhBenhLyVaQuariMexLamSang text;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS TomTatKetQuaCLS text;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS PhuongPhapDieuTri text;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS TinhTrangNguoiRaVien text;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS HuongDieuTriTiepTheo text;

@@ -9,5 +9,12 @@ namespace Norralia.Model
         /// <summary>The secondary diagnoses of the first diagnosis, as GetChanTalmefenKemTheo_Text writes them, and their ICD-10 codes.</summary>
         public string ChanTalmefenBanDau_KemTheo { get; set; }
         public string ChanTalmefenBanDau_KemTheo_ICD10 { get; set; }
+
+        /// <summary>The summary of an outpatient examination: course and findings, useful test results, treatment given, state at the end, further treatment.</summary>
+        public string QuaTrinhBenhLyVaQuariMexLamSang { get; set; }
+        public string TomTatKetQuaCLS { get; set; }
+        public string PhuongPhapDieuTri { get; set; }
+        public string TinhTrangNguoiRaVien { get; set; }
+        public string HuongDieuTriTiepTheo { get; set; }
     }
 }

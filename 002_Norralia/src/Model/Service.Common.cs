@@ -7,5 +7,8 @@ namespace Norralia.Model
         {
             get { return DM_ServiceGroupID == DM_ServiceGroup.THUOC; }
         }
+
+        /// <summary>The catalogue price of the service (for blood products, the price per unit).</summary>
+        public double GiaDichVu { get; set; }
     }
 }

@@ -15,5 +15,11 @@ namespace Norralia.Model
         {
             get { return ServiceName ?? ""; }
         }
+
+        /// <summary>The unit price charged for the service.</summary>
+        public double DonGia { get; set; }
+
+        /// <summary>The treatment the service was ordered in, joined by the screen that lists them.</summary>
+        public Treatment mTreatment { get; set; } = new Treatment();
     }
 }
