@@ -119,5 +119,25 @@ namespace Tests
                 Assert.False(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text.EndsWith(" sửa"), 1500));
             }
         }
+
+        /// <summary>A sheet that already has an electronic document is not changed by a save: the notice tells why and the stored text stays.</summary>
+        [Fact]
+        public void SheetWithElectronicDocumentIsNotChanged()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var data = new MedicalRecord_CachLy { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, BenhSu = "đã ký", MediboxDocumentID = 1 };
+            MedicalRecord_CachLyPresenter.MedicalRecord_CachLy_Processing_Insert(data);
+            var screen = new Control_Info_DieuTri_CachLy();
+            using (var frm = new FormViewControl("CachLy", screen))
+            {
+                frm.Show();
+                screen.SetDataPhieu(record, data, false);
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "txtBenhSu").Text == "đã ký"));
+                Find<Control>(screen, "txtBenhSu").Text = "sửa sau khi ký";
+                Find<Button>(screen, "btnSave").PerformClick();
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("tài liệu điện tử"));
+            }
+            Assert.Equal("đã ký", MedicalRecord_CachLyPresenter.GetMedicalRecord_CachLy(null, null, data.MedicalRecord_CachLyID).BenhSu);
+        }
     }
 }
