@@ -11,6 +11,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class FormEditChanTalmefenChamSocCap1_TT32 : FormBase

@@ -12,6 +12,8 @@ using System.Windows.Forms;
 
 
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class FormEditChiSoSinhTon : FormBase

@@ -8,6 +8,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public partial class FormEditMedicalRecord_BangKiemGac_TuyBien : System.FormBase

@@ -4,6 +4,9 @@ using Bradalia.Utility.UI;
 using System.Collections.Generic;
 using System.Linq;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Presenter;
 namespace Norralia
 {
     public class FormEditTuyBienChamSocCap23_TT32_ZennoRel : FormBase

@@ -4,6 +4,9 @@ using Bradalia.Utility;
 using DevComponents.DotNetBar;
 using Norralia.Presenter;
 
+using Norralia.Utility;
+using Norralia.Report;
+using Norralia.Model;
 namespace Norralia
 {
     public partial class FormEditTuyBien_CoQuanBiBenh : System.FormBase
