@@ -14,3 +14,4 @@ ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS TomTatKetQuaCLS t
 ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS PhuongPhapDieuTri text;
 ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS TinhTrangNguoiRaVien text;
 ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS HuongDieuTriTiepTheo text;
+ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS IsSelected boolean;

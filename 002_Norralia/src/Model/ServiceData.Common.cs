@@ -21,5 +21,8 @@ namespace Norralia.Model
 
         /// <summary>The treatment the service was ordered in, joined by the screen that lists them.</summary>
         public Treatment mTreatment { get; set; } = new Treatment();
+
+        /// <summary>Ticked in a pick list (FormSelectServiceData_Multi).</summary>
+        public bool IsSelected { get; set; }
     }
 }
