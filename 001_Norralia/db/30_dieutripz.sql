@@ -164,7 +164,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoclocmau_data (
     Mach text,
     TrongTalmerex text,
     GhiChu text,
-    ThoiGian timestamp,
+    ThoiGian text,
     MedicalRecordID integer,
     PatientRecordID integer
 );

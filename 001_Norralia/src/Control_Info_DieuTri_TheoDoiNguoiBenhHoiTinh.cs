@@ -190,7 +190,7 @@ namespace Norralia
         /// Field initializers run before the constructor body, so this option is read once per
         /// instance, before InitializeComponent.
         /// </summary>
-        MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        MediboxOption_HienThi_TatCaPhieu_CacKhoa mMediboxOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
         IList<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Temp> mListMedicalRecord_TheoDoiNguoiBenhHoiTinh_Temp = new List<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Temp>();
         MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data mMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data = null;
         IList<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data> mListMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data = new List<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data>();

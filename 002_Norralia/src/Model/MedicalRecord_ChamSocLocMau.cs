@@ -28,6 +28,6 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_Data> mListSinhHieu { get; set; }
+        public System.Collections.Generic.IList<MedicalRecord_ChamSocLocMau_Data> mListSinhHieu { get; set; }
     }
 }

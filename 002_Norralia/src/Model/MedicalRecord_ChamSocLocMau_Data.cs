@@ -12,7 +12,7 @@ namespace Norralia.Model
         public string Mach { get; set; } = "";
         public string TrongTalmerex { get; set; } = "";
         public string GhiChu { get; set; } = "";
-        public DateTime ThoiGian { get; set; }
+        public string ThoiGian { get; set; } = "";
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
     }

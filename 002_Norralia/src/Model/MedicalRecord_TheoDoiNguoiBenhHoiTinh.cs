@@ -28,6 +28,6 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhSauMo_Data> mListTheoDoi { get; set; }
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data> mListTheoDoi { get; set; }
     }
 }
