@@ -182,5 +182,23 @@ namespace Tests
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
             }
         }
+
+        /// <summary>The vital-signs dialog hands the typed values to its caller when saved.</summary>
+        [Fact]
+        public void VitalSignsDialogReturnsWhatWasTyped()
+        {
+            using (var frm = new FormEditChiSoSinhTon(MedicalRecordPresenter.GetMedicalRecord(1)))
+            {
+                frm.Show();
+                ((DevComponents.Editors.DoubleInput)Find<Control>(frm, "txtMach")).Value = 88;
+                ((DevComponents.Editors.DoubleInput)Find<Control>(frm, "txtNhietDo")).Value = 37.5;
+                Find<Control>(frm, "txtDichVao").Text = "1500 ml";
+                Find<Button>(frm, "btnSave").PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.Equal(88, frm.mChiSoSinhTon.NhipTim);
+                Assert.Equal(37.5, frm.mChiSoSinhTon.NhietDo);
+                Assert.Equal("1500 ml", frm.mChiSoSinhTon.DichVao);
+            }
+        }
     }
 }
