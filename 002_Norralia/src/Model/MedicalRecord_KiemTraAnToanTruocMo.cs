@@ -177,11 +177,11 @@ namespace Norralia.Model
         public int TienTalmerexMatMau_Khong { get; set; }
         public int TrinhChieuHinhAnh_Co { get; set; }
         public int TrinhChieuHinhAnh_Khong { get; set; }
-        public string UserID_DieuDuong { get; set; }
+        public int UserID_DieuDuong { get; set; }
         public int UserID_DieuDuongVongNgoai { get; set; }
-        public string UserID_GayMe { get; set; }
-        public string UserID_KTV { get; set; }
-        public string UserID_PTV { get; set; }
+        public int UserID_GayMe { get; set; }
+        public int UserID_KTV { get; set; }
+        public int UserID_PTV { get; set; }
         public int UserID_PhuMe { get; set; }
         public int VanDeDacBiet_Co { get; set; }
         public int VanDeDacBiet_Khong { get; set; }
