@@ -15,3 +15,24 @@ ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS PhuongPhapDieuTri
 ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS TinhTrangNguoiRaVien text;
 ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS HuongDieuTriTiepTheo text;
 ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS IsSelected boolean;
+
+-- The occupation and ethnicity catalogues of the patients' administrative part (DM_NgheNghiep, DM_DanToc).
+CREATE TABLE IF NOT EXISTS tb_dm_nghenghiep (
+    DM_NgheNghiepID serial primary key,
+    DM_NgheNghiepCode text,
+    DM_NgheNghiepName text,
+    STT_Order integer,
+    DM_NgheNghiepDisable integer
+);
+CREATE TABLE IF NOT EXISTS tb_dm_dantoc (
+    DM_DanTocID serial primary key,
+    DM_DanTocCode text,
+    DM_DanTocName text,
+    STT_Order integer,
+    DM_DanTocDisable integer
+);
+INSERT INTO tb_dm_nghenghiep (DM_NgheNghiepCode, DM_NgheNghiepName, STT_Order, DM_NgheNghiepDisable) VALUES
+('01', 'Cán bộ, công chức', 1, 0), ('02', 'Công nhân', 2, 0), ('03', 'Nông dân', 3, 0), ('04', 'Học sinh, sinh viên', 4, 0),
+('05', 'Hưu trí', 5, 0), ('06', 'Trẻ em dưới 6 tuổi', 6, 0), ('07', 'Nghề khác', 7, 0);
+INSERT INTO tb_dm_dantoc (DM_DanTocCode, DM_DanTocName, STT_Order, DM_DanTocDisable) VALUES
+('01', 'Kinh', 1, 0), ('02', 'Tày', 2, 0), ('03', 'Thái', 3, 0), ('04', 'Hoa', 4, 0), ('05', 'Khơ-me', 5, 0), ('06', 'Mường', 6, 0), ('07', 'Nùng', 7, 0);
