@@ -60,7 +60,7 @@ namespace Norralia.Presenter
     /// Reads and saves the examination sheet of a medical record (tb_medicalrecord_khambenh), the
     /// same way: empty when not yet written, inserted on the first save.
     /// </summary>
-    public class MedicalRecord_KhamBenhPresenter : BasePresenter
+    public partial class MedicalRecord_KhamBenhPresenter : BasePresenter
     {
         public static MedicalRecord_KhamBenh GetMedicalRecord_KhamBenh_MedicalRecordID(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
         {
