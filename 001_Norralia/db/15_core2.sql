@@ -36,3 +36,12 @@ INSERT INTO tb_dm_nghenghiep (DM_NgheNghiepCode, DM_NgheNghiepName, STT_Order, D
 ('05', 'Hưu trí', 5, 0), ('06', 'Trẻ em dưới 6 tuổi', 6, 0), ('07', 'Nghề khác', 7, 0);
 INSERT INTO tb_dm_dantoc (DM_DanTocCode, DM_DanTocName, STT_Order, DM_DanTocDisable) VALUES
 ('01', 'Kinh', 1, 0), ('02', 'Tày', 2, 0), ('03', 'Thái', 3, 0), ('04', 'Hoa', 4, 0), ('05', 'Khơ-me', 5, 0), ('06', 'Mường', 6, 0), ('07', 'Nùng', 7, 0);
+
+-- The print forms the sheets' print buttons offer (MediboxReport), by function.
+CREATE TABLE IF NOT EXISTS tb_mediboxreport (
+    MediboxReportID serial primary key,
+    MediboxReportFunctionID integer,
+    MediboxReportName text,
+    STT_Order integer,
+    MediboxReportDisable integer
+);
