@@ -211,4 +211,14 @@ namespace Norralia.Report
         }
     }
 
+    /// <summary>The care sheets (assessment, plan, performed care) of the medical record, one row each.</summary>
+    public class NT_127_PhieuNDLKHTH_ChamSoc : ReportBase<NT_127_PhieuNDLKHTH_ChamSoc>
+    {
+        public string DoPrint(int medicalRecordID)
+        {
+            var list = Norralia.Database.RecordDB<MedicalRecord_NDLKHTH_ChamSoc>.GetList("MedicalRecordID = @0", medicalRecordID);
+            return Print("PHIẾU NHẬN ĐỊNH - LẬP KẾ HOẠCH - THỰC HIỆN CHĂM SÓC", medicalRecordID, list);
+        }
+    }
+
 }
