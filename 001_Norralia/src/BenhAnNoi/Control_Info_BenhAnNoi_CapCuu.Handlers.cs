@@ -20,6 +20,7 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_CapCuu
     {
+        private AutocompleteMenu mAuto_Department = new AutocompleteMenu();
         private List<int> mListVoBenhAnEdit = new List<int>();
 
         private AutocompleteMenu mAuto_NhomMau = new AutocompleteMenu();

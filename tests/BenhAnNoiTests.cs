@@ -1,0 +1,96 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Report;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The inpatient case-sheet screens (Control_Info_BenhAnNoi_*) opened as the main window opens them.</summary>
+    public class BenhAnNoiTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>A control of the screen by its field name (the designer does not name every one).</summary>
+        private static T Field<T>(Control screen, string name) where T : Control
+        {
+            return (T)screen.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(screen);
+        }
+
+        private static string SheetText(string file)
+        {
+            using (var zip = ZipFile.OpenRead(file))
+            {
+                return string.Concat(zip.Entries.Where(p => p.FullName.EndsWith(".xml")).Select(p => new StreamReader(p.Open()).ReadToEnd()));
+            }
+        }
+
+        private static MedicalRecord_BenhAn Stored(MedicalRecord record)
+        {
+            return MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, record.PatientRecordID);
+        }
+
+        [Theory]
+        [InlineData(typeof(Control_Info_BenhAnNoi_UngThuTuyenGiap))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_CapCuu))]
+        public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string lyDo = "Sốt cao " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Field<Control>(screen, "txtLyDoVaoVien").Text = lyDo;
+                Field<Control>(screen, "txtQuaTrinhBenhLy").Text = "Ho kéo dài 3 ngày";
+                var save = Field<Button>(screen, "btnSave");
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+            }
+            var stored = Stored(record);
+            Assert.Equal(lyDo, stored.LyDoVaoVien);
+            Assert.Equal("Ho kéo dài 3 ngày", stored.QuaTrinhBenhLy);
+
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                var shown = ModalDialogs.Run(() => Field<Button>(screen, "btnPrintBenhAn").PerformClick());
+                Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                Assert.Contains(lyDo, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        [Fact]
+        public void TooLongCourseOfIllnessIsNotSaved()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string before = Stored(record).LyDoVaoVien;
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(typeof(Control_Info_BenhAnNoi_UngThuTuyenGiap), record))
+            using (var frm = new FormViewControl("UngThuTuyenGiap", screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Field<Control>(screen, "txtLyDoVaoVien").Text = "Không được lưu";
+                // 1000 characters, but 2000 and more once "&" is written out for the XML export.
+                Field<Control>(screen, "txtQuaTrinhBenhLyVaQuariMexCLS").Text = new string('&', 1000);
+                var save = Field<Button>(screen, "btnSave");
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Assert.True(save.Enabled);
+                Assert.Contains("2000", Find<Label>(frm, "ToastNotification").Text);
+            }
+            Assert.Equal(before, Stored(record).LyDoVaoVien);
+        }
+    }
+}
