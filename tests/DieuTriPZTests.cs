@@ -64,6 +64,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT_GMHS), "txtTruyenMau", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuSoKet15NgayDieuTri), "txtQuariMexLamSang", "btnPrintPhieuSoKet15NgayDieuTri")]
         [InlineData(typeof(Control_Info_DieuTri_ThuThuatLocMau), "GhiChu", "btnPrintPhieuDieuTri")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTomTatHSBA), "LyDoVaoVien", "btnPrintPhieuSoKet15NgayDieuTri")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

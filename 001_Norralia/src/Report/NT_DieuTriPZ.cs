@@ -20,14 +20,14 @@ namespace Norralia.Report
 
     public class BA_138_A4_TomTatBenhAn : ReportBase<BA_138_A4_TomTatBenhAn>
     {
-        public string DoPrint(bool isPreview, int part, int medicalRecordID, int id) { return Print("Tom Tat Benh An", medicalRecordID); }
+        public string DoPrint(bool isPreview, int part, int medicalRecordID, int id) { return Print("Tom Tat Benh An", medicalRecordID, RecordDB<MedicalRecord_TomTatHSBA>.GetList("MedicalRecordID = @0", medicalRecordID)); }
     }
 
     public class NT_012_A4_PhieuTheoDoiTruyenDich : ReportBase<NT_012_A4_PhieuTheoDoiTruyenDich>
     {
-        public string DoPrint(int medicalRecordID, DateTime date) { return Print("Phieu Theo Doi Truyen Dich", medicalRecordID, date); }
         public string DoPrint(int id) { var data = RecordDB<MedicalRecord_TruyenDich>.Get(id); return Print("Phieu Theo Doi Truyen Dich", data?.MedicalRecordID ?? 0, data); }
         public string DoPrint_ALL(MedicalRecord medicalRecord) { return Print("Phieu Theo Doi Truyen Dich", medicalRecord.MedicalRecordID); }
+        public string DoPrint(int medicalRecordID, DateTime date) { return Print("Phieu Theo Doi Truyen Dich", medicalRecordID, date); }
     }
 
     public class NT_014_A5_GiayChapNhanPTTT : ReportBase<NT_014_A5_GiayChapNhanPTTT>
@@ -44,7 +44,7 @@ namespace Norralia.Report
 
     public class NT_018_A4_SoKet15NgayDieuTri : ReportBase<NT_018_A4_SoKet15NgayDieuTri>
     {
-        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_SoKet15NgayDieuTri>.Get(id); return Print("So Ket15Ngay Dieu Tri", data?.MedicalRecordID ?? 0, data); }
+        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_TomTatHSBA>.Get(id); return Print("So Ket15Ngay Dieu Tri", data?.MedicalRecordID ?? 0, data); }
         public string DoPrint(object data, int medicalRecordID) { return Print("So Ket15Ngay Dieu Tri", medicalRecordID, data); }
     }
 
@@ -156,9 +156,9 @@ namespace Norralia.Report
 
     public class NT_070_SoHoiChan : ReportBase<NT_070_SoHoiChan>
     {
+        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_SoHoiChan>.Get(id); return Print("So Hoi Chan", data?.MedicalRecordID ?? 0, data); }
         public string DoPrint(object report, object data, int medicalRecordID) { return Print("So Hoi Chan", medicalRecordID, data); }
         public string DoPrint_ALL(object report, int medicalRecordID) { return Print("So Hoi Chan", medicalRecordID); }
-        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_SoHoiChan>.Get(id); return Print("So Hoi Chan", data?.MedicalRecordID ?? 0, data); }
     }
 
     public class NT_073_PhieuXacNhanNamVien : ReportBase<NT_073_PhieuXacNhanNamVien>
