@@ -45,3 +45,16 @@ CREATE TABLE IF NOT EXISTS tb_mediboxreport (
     STT_Order integer,
     MediboxReportDisable integer
 );
+
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS HoatChat_ServiceName text;
+-- The education levels (DM_TrinhDoHocVan).
+CREATE TABLE IF NOT EXISTS tb_dm_trinhdohocvan (
+    DM_TrinhDoHocVanID serial primary key,
+    DM_TrinhDoHocVanCode text,
+    DM_TrinhDoHocVanName text,
+    STT_Order integer,
+    DM_TrinhDoHocVanDisable integer
+);
+INSERT INTO tb_dm_trinhdohocvan (DM_TrinhDoHocVanCode, DM_TrinhDoHocVanName, STT_Order, DM_TrinhDoHocVanDisable) VALUES
+('01', 'Không biết chữ', 1, 0), ('02', 'Tiểu học', 2, 0), ('03', 'Trung học cơ sở', 3, 0), ('04', 'Trung học phổ thông', 4, 0),
+('05', 'Trung cấp, cao đẳng', 5, 0), ('06', 'Đại học', 6, 0), ('07', 'Sau đại học', 7, 0);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Norralia.Model
@@ -19,6 +20,12 @@ namespace Norralia.Model
                 return _mOptionXML130;
             }
             set { _mOptionXML130 = value; }
+        }
+
+        /// <summary>The education levels, for the pickers of the sheets.</summary>
+        public IList<DM_TrinhDoHocVan> mListDM_TrinhDoHocVan
+        {
+            get { return DM_TrinhDoHocVan.GetDefaultList(0); }
         }
     }
 }

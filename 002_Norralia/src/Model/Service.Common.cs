@@ -10,5 +10,8 @@ namespace Norralia.Model
 
         /// <summary>The catalogue price of the service (for blood products, the price per unit).</summary>
         public double GiaDichVu { get; set; }
+
+        /// <summary>The active ingredient of a drug or vaccine, as the sheets name it.</summary>
+        public string HoatChat_ServiceName { get; set; }
     }
 }
