@@ -58,3 +58,9 @@ CREATE TABLE IF NOT EXISTS tb_dm_trinhdohocvan (
 INSERT INTO tb_dm_trinhdohocvan (DM_TrinhDoHocVanCode, DM_TrinhDoHocVanName, STT_Order, DM_TrinhDoHocVanDisable) VALUES
 ('01', 'Không biết chữ', 1, 0), ('02', 'Tiểu học', 2, 0), ('03', 'Trung học cơ sở', 3, 0), ('04', 'Trung học phổ thông', 4, 0),
 ('05', 'Trung cấp, cao đẳng', 5, 0), ('06', 'Đại học', 6, 0), ('07', 'Sau đại học', 7, 0);
+
+-- The treatments (orders) the services were given under; written by the admitting module, read here (Treatment).
+CREATE TABLE IF NOT EXISTS tb_treatment (
+    TreatmentID serial primary key,
+    TreatmentCode_Use text
+);
