@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
+using Norralia;
 using Norralia.Model;
 using Norralia.Utility;
 using Xunit;
@@ -51,6 +53,22 @@ namespace Tests
             Assert.Contains(nhanVien.DepartmentID.GetDepartmentNameShort(), text);
             Assert.Equal(nhanVien.NhanVienID, text.GetID_CodeNameKhoa());
             Assert.Equal(nhanVien.NhanVienID, NhanVien.GetID_CodeNameKhoa(nhanVien.NhanVienCodeName));
+        }
+
+        [Fact]
+        public void FormReadOnly_LocksEveryInputOfThePanelAndUnlocksAgain()
+        {
+            var panel = new Panel();
+            var text = new TextBox();
+            var check = new CheckBox();
+            var inner = new Panel();
+            var innerText = new TextBox();
+            inner.Controls.Add(innerText);
+            panel.Controls.AddRange(new Control[] { text, check, inner });
+            panel.SetFormReadOnly(true);
+            Assert.True(text.ReadOnly && innerText.ReadOnly && !check.Enabled);
+            panel.SetFormReadOnly(false);
+            Assert.True(!text.ReadOnly && !innerText.ReadOnly && check.Enabled);
         }
     }
 }
