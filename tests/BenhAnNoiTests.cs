@@ -41,6 +41,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_BenhAnNoi_UngThuTuyenGiap))]
         [InlineData(typeof(Control_Info_BenhAnNoi_CapCuu))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_DD_PHCN))]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

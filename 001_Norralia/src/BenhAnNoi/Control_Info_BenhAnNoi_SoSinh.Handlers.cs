@@ -180,34 +180,34 @@ namespace Norralia
             {
                 // Part 0 is passed for the full record. The bệnh án ID is passed only when
                 // IsBenhAnMoRong is set, otherwise 0.
-                BA_008_A4_BenhAnDaLieu.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+                BA_BenhAnNoi_SoSinh.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
             }
         }
 
         private void btnPrint_Phan1_Click(object sender, EventArgs e)
         {
-            BA_064_A4_BenhAnCapCuu
+            BA_BenhAnNoi_SoSinh
                 .Instance
                 .DoPrint(false, 1, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
         }
 
         private void btnPrint_Phan2_Click(object sender, EventArgs e)
         {
-            BA_064_A4_BenhAnCapCuu
+            BA_BenhAnNoi_SoSinh
                 .Instance
                 .DoPrint(false, 2, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
         }
 
         private void btnPrint_Phan3_Click(object sender, EventArgs e)
         {
-            BA_064_A4_BenhAnCapCuu
+            BA_BenhAnNoi_SoSinh
                 .Instance
                 .DoPrint(false, 3, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
         }
 
         private void btnPrint_TrangBia_Click(object sender, EventArgs e)
         {
-            BA_064_A4_BenhAnCapCuu
+            BA_BenhAnNoi_SoSinh
                 .Instance
                 .DoPrint(false, 5, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
         }

@@ -129,4 +129,168 @@ namespace Norralia.Report
             return MedicalRecord_BenhAn_NgoaiTru_MatPresenter.GetMedicalRecord_BenhAn_NgoaiTru_Mat_BenhAnID(null, null, benhAn.MedicalRecord_BenhAnID);
         }
     }
+    public class BA_BenhAnNoi_Bong : BA_BenhAnNoi<BA_BenhAnNoi_Bong>
+    {
+        protected override string Title { get { return "BỆNH ÁN Bong"; } }
+    }
+
+    public class BA_BenhAnNoi_DD_PHCN : BA_BenhAnNoi<BA_BenhAnNoi_DD_PHCN>
+    {
+        protected override string Title { get { return "BỆNH ÁN DD PHCN"; } }
+    }
+
+    public class BA_BenhAnNoi_GayXuongChanThuong : BA_BenhAnNoi<BA_BenhAnNoi_GayXuongChanThuong>
+    {
+        protected override string Title { get { return "BỆNH ÁN GayXuongChanThuong"; } }
+    }
+
+    public class BA_BenhAnNoi_HHTM : BA_BenhAnNoi<BA_BenhAnNoi_HHTM>
+    {
+        protected override string Title { get { return "BỆNH ÁN HHTM"; } }
+    }
+
+    public class BA_BenhAnNoi_Lao : BA_BenhAnNoi<BA_BenhAnNoi_Lao>
+    {
+        protected override string Title { get { return "BỆNH ÁN Lao"; } }
+    }
+
+    public class BA_BenhAnNoi_Mat : BA_BenhAnNoi<BA_BenhAnNoi_Mat>
+    {
+        protected override string Title { get { return "BỆNH ÁN Mat"; } }
+    }
+
+    public class BA_BenhAnNoi_Mat_BanPhanTruoc : BA_BenhAnNoi<BA_BenhAnNoi_Mat_BanPhanTruoc>
+    {
+        protected override string Title { get { return "BỆNH ÁN Mat BanPhanTruoc"; } }
+    }
+
+    public class BA_BenhAnNoi_Mat_ChanThuong : BA_BenhAnNoi<BA_BenhAnNoi_Mat_ChanThuong>
+    {
+        protected override string Title { get { return "BỆNH ÁN Mat ChanThuong"; } }
+    }
+
+    public class BA_BenhAnNoi_Mat_DayMat : BA_BenhAnNoi<BA_BenhAnNoi_Mat_DayMat>
+    {
+        protected override string Title { get { return "BỆNH ÁN Mat DayMat"; } }
+    }
+
+    public class BA_BenhAnNoi_Mat_Glocom : BA_BenhAnNoi<BA_BenhAnNoi_Mat_Glocom>
+    {
+        protected override string Title { get { return "BỆNH ÁN Mat Glocom"; } }
+    }
+
+    public class BA_BenhAnNoi_NgoaiTru : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTru>
+    {
+        protected override string Title { get { return "BỆNH ÁN NgoaiTru"; } }
+    }
+
+    public class BA_BenhAnNoi_NgoaiTruRHM : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTruRHM>
+    {
+        protected override string Title { get { return "BỆNH ÁN NgoaiTruRHM"; } }
+    }
+
+    public class BA_BenhAnNoi_NgoaiTruRang_NanChinh : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTruRang_NanChinh>
+    {
+        protected override string Title { get { return "BỆNH ÁN NgoaiTruRang NanChinh"; } }
+    }
+
+    public class BA_BenhAnNoi_NgoaiTruRang_NoiNha : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTruRang_NoiNha>
+    {
+        protected override string Title { get { return "BỆNH ÁN NgoaiTruRang NoiNha"; } }
+    }
+
+    public class BA_BenhAnNoi_NgoaiTruRang_PhauThuat : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTruRang_PhauThuat>
+    {
+        protected override string Title { get { return "BỆNH ÁN NgoaiTruRang PhauThuat"; } }
+    }
+
+    public class BA_BenhAnNoi_NgoaiTruRang_TreEm : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTruRang_TreEm>
+    {
+        protected override string Title { get { return "BỆNH ÁN NgoaiTruRang TreEm"; } }
+    }
+
+    public class BA_BenhAnNoi_NgoaiTruRang_YeuCau : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTruRang_YeuCau>
+    {
+        protected override string Title { get { return "BỆNH ÁN NgoaiTruRang YeuCau"; } }
+    }
+
+    public class BA_BenhAnNoi_NgoaiTruXaPhuong : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTruXaPhuong>
+    {
+        protected override string Title { get { return "BỆNH ÁN NgoaiTruXaPhuong"; } }
+    }
+
+    public class BA_BenhAnNoi_NgoaiTru_PHCN : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTru_PHCN>
+    {
+        protected override string Title { get { return "BỆNH ÁN NgoaiTru PHCN"; } }
+    }
+
+    public class BA_BenhAnNoi_NgoaiTru_ViemGanB : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTru_ViemGanB>
+    {
+        protected override string Title { get { return "BỆNH ÁN NgoaiTru ViemGanB"; } }
+    }
+
+    public class BA_BenhAnNoi_Nhi : BA_BenhAnNoi<BA_BenhAnNoi_Nhi>
+    {
+        protected override string Title { get { return "BỆNH ÁN Nhi"; } }
+    }
+
+    public class BA_BenhAnNoi_PhuKhoa : BA_BenhAnNoi<BA_BenhAnNoi_PhuKhoa>
+    {
+        protected override string Title { get { return "BỆNH ÁN PhuKhoa"; } }
+    }
+
+    public class BA_BenhAnNoi_PhucHoiChucNang : BA_BenhAnNoi<BA_BenhAnNoi_PhucHoiChucNang>
+    {
+        protected override string Title { get { return "BỆNH ÁN PhucHoiChucNang"; } }
+    }
+
+    public class BA_BenhAnNoi_PhucHoiChucNang_Nhi : BA_BenhAnNoi<BA_BenhAnNoi_PhucHoiChucNang_Nhi>
+    {
+        protected override string Title { get { return "BỆNH ÁN PhucHoiChucNang Nhi"; } }
+    }
+
+    public class BA_BenhAnNoi_RHM : BA_BenhAnNoi<BA_BenhAnNoi_RHM>
+    {
+        protected override string Title { get { return "BỆNH ÁN RHM"; } }
+    }
+
+    public class BA_BenhAnNoi_RHM_Implant : BA_BenhAnNoi<BA_BenhAnNoi_RHM_Implant>
+    {
+        protected override string Title { get { return "BỆNH ÁN RHM Implant"; } }
+    }
+
+    public class BA_BenhAnNoi_RHM_NhaChu : BA_BenhAnNoi<BA_BenhAnNoi_RHM_NhaChu>
+    {
+        protected override string Title { get { return "BỆNH ÁN RHM NhaChu"; } }
+    }
+
+    public class BA_BenhAnNoi_RHM_TreEm : BA_BenhAnNoi<BA_BenhAnNoi_RHM_TreEm>
+    {
+        protected override string Title { get { return "BỆNH ÁN RHM TreEm"; } }
+    }
+
+    public class BA_BenhAnNoi_SoSinh : BA_BenhAnNoi<BA_BenhAnNoi_SoSinh>
+    {
+        protected override string Title { get { return "BỆNH ÁN SoSinh"; } }
+    }
+
+    public class BA_BenhAnNoi_TMH : BA_BenhAnNoi<BA_BenhAnNoi_TMH>
+    {
+        protected override string Title { get { return "BỆNH ÁN TMH"; } }
+    }
+
+    public class BA_BenhAnNoi_TamThan : BA_BenhAnNoi<BA_BenhAnNoi_TamThan>
+    {
+        protected override string Title { get { return "BỆNH ÁN TamThan"; } }
+    }
+
+    public class BA_BenhAnNoi_UngBuou : BA_BenhAnNoi<BA_BenhAnNoi_UngBuou>
+    {
+        protected override string Title { get { return "BỆNH ÁN UngBuou"; } }
+    }
+
+    public class BA_BenhAnNoi_YHCT_NgoaiTru : BA_BenhAnNoi<BA_BenhAnNoi_YHCT_NgoaiTru>
+    {
+        protected override string Title { get { return "BỆNH ÁN YHCT NgoaiTru"; } }
+    }
 }
