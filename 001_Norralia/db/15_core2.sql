@@ -64,3 +64,19 @@ CREATE TABLE IF NOT EXISTS tb_treatment (
     TreatmentID serial primary key,
     TreatmentCode_Use text
 );
+
+-- Templates of the discharge summary (MedicalRecord_TongKetBenhAn_Temp); columns added one by one so a later definition of the same table only adds to it.
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_tongketbenhan_temp (MedicalRecord_TongKetBenhAn_TempID serial primary key);
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS MedicalRecord_TongKetBenhAn_TempName text;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS TempName text;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS QuaTrinhBenhLyVaQuariMexLamSang text;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS TomTatKetQuaCLS text;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS PhuongPhapDieuTri text;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS TinhTrangNguoiRaVien text;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS HuongDieuTriTiepTheo text;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS XQuang_SoTo integer;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS CT_SoTo integer;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS SieuAm_SoTo integer;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS XetNghiem_SoTo integer;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS Khac_SoTo integer;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS ToanBo_SoTo integer;

@@ -19,7 +19,7 @@ namespace Norralia.Utility
         }
 
         /// <summary>The operations of an obstetric case sheet kept (as JSON) in its PTTT field; empty when there are none.</summary>
-        public static List<BenhAnSanKhoa_PhauThuat> SetBenhAnSanKhoa_PhauThuat(string pttt)
+        public static List<BenhAnSanKhoa_PhauThuat> SetBenhAnSanKhoa_PhauThuat(this string pttt)
         {
             if (string.IsNullOrWhiteSpace(pttt))
             {
@@ -36,7 +36,7 @@ namespace Norralia.Utility
         }
 
         /// <summary>The operations as the PTTT field keeps them (JSON), "" when there are none.</summary>
-        public static string GetBenhAnSanKhoa_PhauThuat(IEnumerable<BenhAnSanKhoa_PhauThuat> list)
+        public static string GetBenhAnSanKhoa_PhauThuat(this IEnumerable<BenhAnSanKhoa_PhauThuat> list)
         {
             return list == null || !list.Any() ? string.Empty : JsonConvert.SerializeObject(list.ToList());
         }
