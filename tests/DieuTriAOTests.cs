@@ -57,6 +57,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_CachLy_Ngung), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_DongY_GMHS), "txtDa", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_BenhNhanTruyenNhiem), "txtTinhTrang", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_ChuanBiTruocMo), "txtThuocTienMe", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_ChuanBiTruocMo_Mat), "txtBienPhapPhauThuat", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_NDLKHTHChamSoc), "CVP", "btnPrintPhieuDieuTri")]
         [InlineData(typeof(Control_Info_DieuTri_GiayMoiHoiChan), "txtNoiHoiChan", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_KiemTraAnToanTruocMo_Mat), "txtChanTalmefen", "btnPrintPhieuHoiChan")]

@@ -97,7 +97,7 @@ namespace Norralia
                 mData = MedicalRecord_ChuanBiTruocMoPresenter.GetMedicalRecord_ChuanBiTruocMo(null, null, mData.MedicalRecord_ChuanBiTruocMoID);
                 // A document that exists and passes the view check is shown as the signed PDF. Any
                 // other case falls back to printing the form.
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.NorraliaDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
                 {
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();

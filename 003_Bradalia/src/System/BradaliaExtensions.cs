@@ -15,6 +15,11 @@ namespace System
             return BradaliaSystem.EqualText(a, b);
         }
 
+        public static bool IsNullOrEmpty(this string value)
+        {
+            return string.IsNullOrEmpty(value);
+        }
+
         public static string RemoveVietNamSign(this string value)
         {
             return BradaliaSystem.RemoveVietNamSign(value);
