@@ -1,3 +1,4 @@
+using System;
 using Norralia.Utility;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

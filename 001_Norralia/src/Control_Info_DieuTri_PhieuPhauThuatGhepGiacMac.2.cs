@@ -1,3 +1,4 @@
+using System;
 using Norralia.Utility;
 using System.ComponentModel;
 using System.Drawing.Imaging;
