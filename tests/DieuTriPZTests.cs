@@ -65,6 +65,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuSoKet15NgayDieuTri), "txtQuariMexLamSang", "btnPrintPhieuSoKet15NgayDieuTri")]
         [InlineData(typeof(Control_Info_DieuTri_ThuThuatLocMau), "GhiChu", "btnPrintPhieuDieuTri")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuTomTatHSBA), "LyDoVaoVien", "btnPrintPhieuSoKet15NgayDieuTri")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuPhauThuatGhepGiacMac), "Text_ChiDinhPT", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
