@@ -29,7 +29,8 @@ namespace Norralia
             foreach (var box in new[] { txtPhauThuatVien, txtBacSiGayMe })
             {
                 box.DisplayMember = "NhanVienCodeName";
-                box.DataSource = staff.ToList();
+                box.Items.AddRange(staff.Cast<object>().ToArray());
+                box.SelectedIndex = 0;
             }
             var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true };
             AddRow(table, "Ngày giờ", txtNgayGio);

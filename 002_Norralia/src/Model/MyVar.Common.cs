@@ -27,5 +27,13 @@ namespace Norralia.Model
         {
             get { return DM_TrinhDoHocVan.GetDefaultList(0); }
         }
+
+        private FormEditPatient_NguoiNha _mFormEditPatient_NguoiNha;
+
+        /// <summary>The dialog that edits a child patient's parents, made again once closed for good.</summary>
+        public FormEditPatient_NguoiNha mFormEditPatient_NguoiNha
+        {
+            get { return _mFormEditPatient_NguoiNha == null || _mFormEditPatient_NguoiNha.IsDisposed ? (_mFormEditPatient_NguoiNha = new FormEditPatient_NguoiNha()) : _mFormEditPatient_NguoiNha; }
+        }
     }
 }
