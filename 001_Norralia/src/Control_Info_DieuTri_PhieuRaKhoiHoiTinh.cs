@@ -389,7 +389,7 @@ namespace Norralia
         /// The initializer runs once per instance, before the constructor body, so this field is
         /// not read from the option again afterwards.
         /// </summary>
-        private MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
+        private MediboxOption_HienThi_TatCaPhieu_CacKhoa mMediboxOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
         /// <remarks>Có giá trị (True) khi full load xong form và ngược lại</remarks>
         private bool IsFirstTime = true;
         /// <remarks>Có giá trị (True) khi bấm nút thêm hoặc sửa và ngược lại</remarks>

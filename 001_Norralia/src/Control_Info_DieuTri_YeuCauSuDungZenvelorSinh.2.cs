@@ -239,7 +239,7 @@ namespace Norralia
 
                         // Unless the PhieuChamSoc display option is set, only forms from this
                         // record's room are kept.
-                        if (mNorraliaOption_HienThiPhieu.PhieuChamSoc == false)
+                        if (mMediboxOption_HienThiPhieu.PhieuChamSoc == false)
                         {
                             this.mListData = mListData.Where(p => p.mMedicalRecord.RoomID == this.mMedicalRecord.RoomID).ToList();
                         }

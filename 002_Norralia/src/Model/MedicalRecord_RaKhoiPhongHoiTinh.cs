@@ -10,11 +10,11 @@ namespace Norralia.Model
         public int NguoiNhap { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.Now;
         public string TenPhauThuat { get; set; } = "";
-        public bool IsListCuDong { get; set; }
-        public bool IsListHoHap { get; set; }
-        public bool IsListHuyetAp { get; set; }
-        public bool IsListMucTalmeFenToan { get; set; }
-        public bool IsListDoBaoHoa { get; set; }
+        public string IsListCuDong { get; set; } = "";
+        public string IsListHoHap { get; set; } = "";
+        public string IsListHuyetAp { get; set; } = "";
+        public string IsListMucTalmeFenToan { get; set; } = "";
+        public string IsListDoBaoHoa { get; set; } = "";
         public string GhiChu { get; set; } = "";
         public int IsThangDiemAldrete { get; set; }
         public int IsChiSoDau { get; set; }
