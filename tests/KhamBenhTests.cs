@@ -53,6 +53,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_SoDatVong), "txtGhiChu", "btnThemPhieuHoiChan", null)]
         [InlineData(typeof(Control_Info_SoThucHienTranhThai), "txtGhiChu", "btnThemPhieuHoiChan", null)]
         [InlineData(typeof(Control_Info_TiemVacXinPhongDai), "KyHieuLo", "btnThemPhieuHoiChan", "btnPrintPhieu")]
+        [InlineData(typeof(Control_Info_SoKhamThai), "txtTienSuSucKhoe", "btnThemPhieuHoiChan", null)]
+        [InlineData(typeof(Control_Info_SoPhaThai), "txtVongKinh", "btnThemPhieuHoiChan", null)]
         public void PaperIsAddedSavedReopenedAndPrinted(Type type, string field, string addButton, string printButton)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -80,7 +82,7 @@ namespace Tests
                 Assert.False(Find<Button>(screen, "btnSave").Enabled);
                 if (printButton == null)
                 {
-                    return; // the register's print button does nothing
+                    return; // the register prints from its list (its own print button does nothing or is hidden)
                 }
                 var shown = ModalDialogs.Run(() => Find<Button>(s, printButton).PerformClick());
                 Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));

@@ -16,6 +16,8 @@ using Bradalia.Utility.ExtendedThread;
 using SpreadsheetGear;
 using DevComponents.DotNetBar;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
 	public partial class Control_Info_PhieuKhamThai_DanhSach : UserControl

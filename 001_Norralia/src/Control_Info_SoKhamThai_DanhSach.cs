@@ -12,6 +12,8 @@ using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Properties;
 using System.Drawing;
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_SoKhamThai_DanhSach : UserControl

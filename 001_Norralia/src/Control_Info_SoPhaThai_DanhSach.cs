@@ -11,6 +11,8 @@ using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
 using System.ComponentModel;
 
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_SoPhaThai_DanhSach : UserControl

@@ -69,4 +69,13 @@ namespace Norralia.Report
             return Print("PHIẾU TIÊM VẮC XIN PHÒNG DẠI", medicalRecord != null ? medicalRecord.MedicalRecordID : data.MedicalRecordID, data);
         }
     }
+
+    /// <summary>The antenatal register's sheet; the record is the sheet's own.</summary>
+    public class KB_034_A4_SoKhamThai : ReportBase<KB_034_A4_SoKhamThai>
+    {
+        public string DoPrint(MedicalRecord_SoKhamThai data)
+        {
+            return Print("SỔ KHÁM THAI", data.MedicalRecordID, data);
+        }
+    }
 }
