@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
@@ -34,6 +36,51 @@ namespace Norralia.Model
         public FormEditPatient_NguoiNha mFormEditPatient_NguoiNha
         {
             get { return _mFormEditPatient_NguoiNha == null || _mFormEditPatient_NguoiNha.IsDisposed ? (_mFormEditPatient_NguoiNha = new FormEditPatient_NguoiNha()) : _mFormEditPatient_NguoiNha; }
+        }
+
+        private readonly Dictionary<string, Bradalia.Utility.UI.AutocompleteMenu> mAutoMennu_KhamBenh = new Dictionary<string, Bradalia.Utility.UI.AutocompleteMenu>();
+
+        /// <summary>
+        /// The autocomplete menu of a text field of the examination and case sheets: it offers the
+        /// texts written earlier in that field of the examination sheets (tb_medicalrecord_khambenh).
+        /// </summary>
+        private Bradalia.Utility.UI.AutocompleteMenu GetAutoMennu_KhamBenh(string field, Func<MedicalRecord_KhamBenh, string> value)
+        {
+            Bradalia.Utility.UI.AutocompleteMenu menu;
+            if (!mAutoMennu_KhamBenh.TryGetValue(field, out menu))
+            {
+                menu = new Bradalia.Utility.UI.AutocompleteMenu();
+                menu.SetAutocompleteItems(Norralia.Database.RecordDB<MedicalRecord_KhamBenh>.GetList(field + " <> ''")
+                    .Select(value).Where(p => !string.IsNullOrWhiteSpace(p)).Select(p => p.Trim()).Distinct().OrderBy(p => p).ToList());
+                mAutoMennu_KhamBenh[field] = menu;
+            }
+            return menu;
+        }
+
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_LyDoVaoVien { get { return GetAutoMennu_KhamBenh("LyDoDenKham", p => p.LyDoDenKham); } }
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_QuaTrinhBenhLy { get { return GetAutoMennu_KhamBenh("QuaTrinhBenhLy", p => p.QuaTrinhBenhLy); } }
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_TienSu_BanThan { get { return GetAutoMennu_KhamBenh("TienSuBenhBanThan", p => p.TienSuBenhBanThan); } }
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_TienSu_VelveTor { get { return GetAutoMennu_KhamBenh("TienSuBenhVelveTor", p => p.TienSuBenhVelveTor); } }
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_KhamToanThan { get { return GetAutoMennu_KhamBenh("KhamToanThan", p => p.KhamToanThan); } }
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_TomTatKetQua_CLS { get { return GetAutoMennu_KhamBenh("TomTatKetQuaCLS", p => p.TomTatKetQuaCLS); } }
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_PhuongPhap_DieuTri { get { return GetAutoMennu_KhamBenh("PhuongPhapDieuTri", p => p.PhuongPhapDieuTri); } }
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_TinhTrangBN_RaVien { get { return GetAutoMennu_KhamBenh("TinhTrangNguoiRaVien", p => p.TinhTrangNguoiRaVien); } }
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_HuongDieuTriTiepTheo { get { return GetAutoMennu_KhamBenh("HuongDieuTriTiepTheo", p => p.HuongDieuTriTiepTheo); } }
+
+        private Bradalia.Utility.UI.AutocompleteMenu _mAutoMennu_DM_Xa;
+
+        /// <summary>The wards of the catalogue by their full name (ward, district, province), for the address boxes.</summary>
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_DM_Xa
+        {
+            get
+            {
+                if (_mAutoMennu_DM_Xa == null)
+                {
+                    _mAutoMennu_DM_Xa = new Bradalia.Utility.UI.AutocompleteMenu();
+                    _mAutoMennu_DM_Xa.SetAutocompleteItems(DM_Xa.GetList(0).Select(p => new Bradalia.Utility.UI.AutoData(p.DM_FULLNAME, p.DM_XaCode)));
+                }
+                return _mAutoMennu_DM_Xa;
+            }
         }
     }
 }
