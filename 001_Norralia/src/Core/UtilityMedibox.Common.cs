@@ -184,5 +184,14 @@ namespace Norralia.Utility
         {
             return medicalRecord != null && medicalRecord.MedicalRecordID > 0 && medicalRecord.IsChoPhepSuaHoSo;
         }
+
+        /// <summary>
+        /// The start of the address shortcut a new address box is given (the hospital's own
+        /// province and district, so the user types only the ward): the exe's setting MaGoTatDiaChi, "" without it.
+        /// </summary>
+        public static string GetMaGoTatDiaChi()
+        {
+            return System.Configuration.ConfigurationManager.AppSettings["MaGoTatDiaChi"] ?? "";
+        }
     }
 }
