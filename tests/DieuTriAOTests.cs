@@ -57,6 +57,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_CachLy_Ngung), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_DongY_GMHS), "txtDa", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_BenhNhanTruyenNhiem), "txtTinhTrang", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_KiemTraAnToanTruocMo), "txtNhungVanDeChamSoc", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_ChuanBiTruocMo), "txtThuocTienMe", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_ChuanBiTruocMo_Mat), "txtBienPhapPhauThuat", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_NDLKHTHChamSoc), "CVP", "btnPrintPhieuDieuTri")]

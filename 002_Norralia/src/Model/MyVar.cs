@@ -142,6 +142,9 @@ namespace Norralia.Model
             set { _mListDM_ChanTalmefenMucTieu = value; }
         }
 
+        /// <summary>The menu of operation methods, set up by the surgical safety checklist for its method field.</summary>
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_DM_PTTT_PhuongPhap { get; set; }
+
         private Bradalia.Utility.UI.AutocompleteMenu _mAutoMennu_ICD10_Code, _mAutoMennu_ICD10_Name, _mAutoMennu_NhanVien_CodeName;
 
         /// <summary>Offers the ICD-10 codes in a diagnosis code box.</summary>
