@@ -25,6 +25,10 @@ namespace Tests
             Assert.Equal(0, Stay(new DateTime(2026, 3, 10), new DateTime(2026, 3, 9)).GetSoNgayDieuTri());
             var patient = new PatientRecord { MedicalRecordDate_IN = new DateTime(2026, 2, 27, 9, 0, 0), MedicalRecordDate_OUT = new DateTime(2026, 3, 2, 9, 0, 0) };
             Assert.Equal(3, patient.GetSoNgayDieuTriNoiTru());
+            var beds = new[] { 27, 27, 28 }.Select(d => new ServiceData { DM_ServiceGroupID = DM_ServiceGroup.GIUONG_NOI_TRU, ServiceDataUseDate = new DateTime(2026, 2, d, 10, 0, 0) })
+                .Concat(new[] { new ServiceData { DM_ServiceGroupID = DM_ServiceGroup.THUOC, ServiceDataUseDate = new DateTime(2026, 3, 1) } });
+            Assert.Equal(2, patient.GetSoNgayDieuTri_130(beds));
+            Assert.Equal(3, patient.GetSoNgayDieuTri_130(beds.Where(p => p.DM_ServiceGroupID == DM_ServiceGroup.THUOC)));
         }
 
         [Fact]

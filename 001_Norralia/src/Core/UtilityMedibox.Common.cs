@@ -193,5 +193,19 @@ namespace Norralia.Utility
         {
             return System.Configuration.ConfigurationManager.AppSettings["MaGoTatDiaChi"] ?? "";
         }
+
+        /// <summary>
+        /// Days of inpatient treatment counted from the services given (as the insurance XML 130
+        /// data are): the days on which an inpatient bed was charged; the admission's own count
+        /// (GetSoNgayDieuTriNoiTru) when no bed was charged.
+        /// </summary>
+        public static int GetSoNgayDieuTri_130(this PatientRecord patientRecord, IEnumerable<ServiceData> listServiceData)
+        {
+            int days = (listServiceData ?? Enumerable.Empty<ServiceData>())
+                .Where(p => p.DM_ServiceGroupID == DM_ServiceGroup.GIUONG_NOI_TRU)
+                .Select(p => (p.ServiceDataUseDate.Year > 1900 ? p.ServiceDataUseDate : p.Data_Date).Date)
+                .Where(p => p.Year > 1900).Distinct().Count();
+            return days > 0 ? days : patientRecord.GetSoNgayDieuTriNoiTru();
+        }
     }
 }
