@@ -66,6 +66,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_ThuThuatLocMau), "GhiChu", "btnPrintPhieuDieuTri")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuTomTatHSBA), "LyDoVaoVien", "btnPrintPhieuSoKet15NgayDieuTri")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuPhauThuatGhepGiacMac), "Text_ChiDinhPT", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanKhongDuSucKhoeChamCon), "txtKetLuan", "btnPrintPhieuTruyenDich")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -267,7 +267,7 @@ namespace Norralia
                     // empty diagnosis values from it.
                     if (MyVar.IsYC_23697 && mMedicalRecord.MedicalRecordID_Master > 0)
                     {
-                        mMedicalRecord_Master = MedicalRecordPresenter.GetMedicalRecord(iMedicalRecordID: mMedicalRecord.MedicalRecordID_Master);
+                        mMedicalRecord_Master = MedicalRecordPresenter.GetMedicalRecord(mMedicalRecord.MedicalRecordID_Master);
                     }
 
                     break;
@@ -484,7 +484,7 @@ namespace Norralia
                 mData = mData = MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConPresenter.GetMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon(mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConID: mData.MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConID);
                 // Show the stored electronic document only if it exists and reports as viewable.
                 // Otherwise print the report from the certificate data.
-                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(mMediboxDocumentID: mData.MediboxDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
@@ -509,7 +509,7 @@ namespace Norralia
             // for an electronic document, and finally the user's confirmation.
             if (mData != null && mData.MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConID > 0 && !this.IsReadOnly)
             {
-                string sMessage_Khoa = UtilityMedibox.CheckPhanQuyenXoaPhieu(iNguoiNhap: mData.NguoiNhap);
+                string sMessage_Khoa = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(sMessage_Khoa))
                 {
                     DevComponents.DotNetBar.ToastNotification.Show(this, (sMessage_Khoa).Translate_UI());

@@ -334,7 +334,7 @@ namespace Norralia.Report
 
     public class NT_151_PhieuXacNhanKhongDuSucKhoeChamCon : ReportBase<NT_151_PhieuXacNhanKhongDuSucKhoeChamCon>
     {
-        public string DoPrint(object data, int medicalRecordID) { return Print("Phieu Xac Nhan Khong Du Suc Khoe Cham Con", medicalRecordID, data); }
+        public string DoPrint(object pMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon, int pMedicalRecordID) { return Print("Phieu Xac Nhan Khong Du Suc Khoe Cham Con", pMedicalRecordID, pMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon); }
     }
 
     public class NT_154_PhieuCungCapThongTinBenhNhan : ReportBase<NT_154_PhieuCungCapThongTinBenhNhan>

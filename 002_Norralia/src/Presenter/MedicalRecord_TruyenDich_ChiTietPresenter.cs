@@ -10,7 +10,7 @@ namespace Norralia.Presenter
     {
         public static int DeleteMedicalRecord_TruyenDich_ChiTiet(MedicalRecord_TruyenDich_ChiTiet data) { return SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.Delete(null, null, data); }
         public static int DeleteMedicalRecord_TruyenDich_ChiTiet(IDbConnection connection, IDbTransaction trans, int medicalRecord_TruyenDichID) { return SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.DeleteWhere(connection, trans, "MedicalRecord_TruyenDichID", medicalRecord_TruyenDichID); }
-        public static List<MedicalRecord_TruyenDich_ChiTiet> GetMedicalRecord_TruyenDich_ChiTiets(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.List(connection, trans, "MedicalRecordID", id); }
+        public static List<MedicalRecord_TruyenDich_ChiTiet> GetMedicalRecord_TruyenDich_ChiTiets(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.List(connection, trans, "MedicalRecord_TruyenDichID", id); }
         public static int InsertMedicalRecord_TruyenDich_ChiTiet(IDbConnection connection, IDbTransaction trans, MedicalRecord_TruyenDich_ChiTiet data) { return SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.Save(connection, trans, data); }
         public static int UpdateMedicalRecord_TruyenDich_ChiTiet(MedicalRecord_TruyenDich_ChiTiet data) { return SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.Save(null, null, data); }
         public static int UpdateMedicalRecord_TruyenDich_ChiTiet_Order(MedicalRecord_TruyenDich_ChiTiet data) { return SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.Save(null, null, data); }
