@@ -519,7 +519,7 @@ namespace Norralia
             this.IsVaoVien_HoTro_KQ3.Size = new System.Drawing.Size(27, 27);
             this.IsVaoVien_HoTro_KQ3.TabIndex = 1150;
             this.IsVaoVien_HoTro_KQ3.TextAlignment = System.Drawing.StringAlignment.Center;
-            this.IsVaoVien_HoTro_KQ3.Value = 0D;
+            this.IsVaoVien_HoTro_KQ3.Value = 0;
             this.IsVaoVien_HoTro_KQ3.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // IsRaVien_DiKham_KQ3
@@ -539,7 +539,7 @@ namespace Norralia
             this.IsRaVien_DiKham_KQ3.Size = new System.Drawing.Size(27, 27);
             this.IsRaVien_DiKham_KQ3.TabIndex = 1150;
             this.IsRaVien_DiKham_KQ3.TextAlignment = System.Drawing.StringAlignment.Center;
-            this.IsRaVien_DiKham_KQ3.Value = 0D;
+            this.IsRaVien_DiKham_KQ3.Value = 0;
             this.IsRaVien_DiKham_KQ3.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // IsVaoVien_VanDong_KQ3
@@ -559,7 +559,7 @@ namespace Norralia
             this.IsVaoVien_VanDong_KQ3.Size = new System.Drawing.Size(27, 27);
             this.IsVaoVien_VanDong_KQ3.TabIndex = 1150;
             this.IsVaoVien_VanDong_KQ3.TextAlignment = System.Drawing.StringAlignment.Center;
-            this.IsVaoVien_VanDong_KQ3.Value = 0D;
+            this.IsVaoVien_VanDong_KQ3.Value = 0;
             this.IsVaoVien_VanDong_KQ3.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // IsVaoVien_ChamSoc_KQ3
@@ -579,7 +579,7 @@ namespace Norralia
             this.IsVaoVien_ChamSoc_KQ3.Size = new System.Drawing.Size(27, 27);
             this.IsVaoVien_ChamSoc_KQ3.TabIndex = 1150;
             this.IsVaoVien_ChamSoc_KQ3.TextAlignment = System.Drawing.StringAlignment.Center;
-            this.IsVaoVien_ChamSoc_KQ3.Value = 0D;
+            this.IsVaoVien_ChamSoc_KQ3.Value = 0;
             this.IsVaoVien_ChamSoc_KQ3.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // IsRaVien_LienHe_KQ3
@@ -599,7 +599,7 @@ namespace Norralia
             this.IsRaVien_LienHe_KQ3.Size = new System.Drawing.Size(27, 27);
             this.IsRaVien_LienHe_KQ3.TabIndex = 1150;
             this.IsRaVien_LienHe_KQ3.TextAlignment = System.Drawing.StringAlignment.Center;
-            this.IsRaVien_LienHe_KQ3.Value = 0D;
+            this.IsRaVien_LienHe_KQ3.Value = 0;
             this.IsRaVien_LienHe_KQ3.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // IsVaoVien_AnToan_KQ3
@@ -619,7 +619,7 @@ namespace Norralia
             this.IsVaoVien_AnToan_KQ3.Size = new System.Drawing.Size(27, 27);
             this.IsVaoVien_AnToan_KQ3.TabIndex = 1150;
             this.IsVaoVien_AnToan_KQ3.TextAlignment = System.Drawing.StringAlignment.Center;
-            this.IsVaoVien_AnToan_KQ3.Value = 0D;
+            this.IsVaoVien_AnToan_KQ3.Value = 0;
             this.IsVaoVien_AnToan_KQ3.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // IsRaVien_ThoiGian_KQ3
