@@ -207,5 +207,17 @@ namespace Norralia.Utility
                 .Where(p => p.Year > 1900).Distinct().Count();
             return days > 0 ? days : patientRecord.GetSoNgayDieuTriNoiTru();
         }
+
+        /// <summary>The patient's age in years at admission, as three digits (the age boxes of the newer sheets).</summary>
+        public static string GetListTuoi_3KyTu(this PatientRecord patient)
+        {
+            var at = patient.ReceptionDate > new DateTime(1900, 1, 1) ? patient.ReceptionDate : DateTime.Now;
+            int age = patient.BirthdayYear > 0 ? at.Year - patient.BirthdayYear : 0;
+            if (patient.Birthday > DateTime.MinValue && at < patient.Birthday.AddYears(age))
+            {
+                age--;
+            }
+            return Math.Max(0, Math.Min(999, age)).ToString("000");
+        }
     }
 }

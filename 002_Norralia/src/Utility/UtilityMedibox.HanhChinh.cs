@@ -20,8 +20,8 @@ namespace Norralia.Utility
 
         /// <summary>The two-letter code of the nationality ("VN"); "  " when not known.</summary>
         public static string GetQuocTichCode(PatientRecord patient) { return (DM_QuocGia.GetDefault(patient.DM_QuocGiaID).DM_QuocGiaCode ?? "").PadRight(2); }
-        public static string GetNgheNghiepCode(PatientRecord patient) { return Math.Max(0, patient.DM_NgheNghiepID).ToString("00"); }
-        public static string GetDanTocCode(PatientRecord patient) { return Math.Max(0, patient.DM_DanTocID).ToString("00"); }
+        public static string GetNgheNghiepCode(this PatientRecord patient) { return Math.Max(0, patient.DM_NgheNghiepID).ToString("00"); }
+        public static string GetDanTocCode(this PatientRecord patient) { return Math.Max(0, patient.DM_DanTocID).ToString("00"); }
 
         /// <summary>"Foreign national" is marked for a known nationality other than Vietnam; "" otherwise.</summary>
         public static string GetNgoaiKieu(PatientRecord patient) { return patient.DM_QuocGiaID > 0 && patient.DM_QuocGiaID != DM_QuocGia.VIETNAM ? "X" : ""; }

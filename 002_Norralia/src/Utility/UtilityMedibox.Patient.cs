@@ -57,13 +57,13 @@ namespace Norralia.Utility
         }
 
         /// <summary>Province code of the address as three digits, as the sheets' boxes take it.</summary>
-        public static string GetDiaChi_Tinh_Code(PatientRecord patient)
+        public static string GetDiaChi_Tinh_Code(this PatientRecord patient)
         {
             return (patient.DM_TinhCode ?? "").Trim().PadLeft(3, '0');
         }
 
         /// <summary>District code of the address as three digits.</summary>
-        public static string GetDiaChi_Melneria_Code(PatientRecord patient)
+        public static string GetDiaChi_Melneria_Code(this PatientRecord patient)
         {
             return (patient.DM_MelneriaCode ?? "").Trim().PadLeft(3, '0');
         }

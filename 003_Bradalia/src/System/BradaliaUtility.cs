@@ -39,7 +39,7 @@ namespace System
         /// Splits a ";"-separated text by position into at least count entries (missing ones are
         /// empty), so slot i always maps to the i-th value that SetListString packed.
         /// </summary>
-        public static IList<string> GetListString_YHCT(string value, int count)
+        public static IList<string> GetListString_YHCT(this string value, int count)
         {
             var result = string.IsNullOrEmpty(value) ? new List<string>() : value.Split(SEPARATOR).ToList();
             while (result.Count < count)
