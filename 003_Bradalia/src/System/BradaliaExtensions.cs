@@ -15,6 +15,12 @@ namespace System
             return BradaliaSystem.EqualText(a, b);
         }
 
+        /// <summary>The opposite of the value (the sheets write "changed" checks as EqualText(a, b).Negative()).</summary>
+        public static bool Negative(this bool value)
+        {
+            return !value;
+        }
+
         public static bool IsNullOrEmpty(this string value)
         {
             return string.IsNullOrEmpty(value);
