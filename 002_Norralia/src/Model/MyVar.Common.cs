@@ -82,5 +82,13 @@ namespace Norralia.Model
                 return _mAutoMennu_DM_Xa;
             }
         }
+
+        /// <summary>The catalogues the sheets read through MyVar, disabled entries included (the sheets filter them themselves).</summary>
+        public IList<DM_ServiceSubGroup_1> mListDM_ServiceSubGroup_1 { get { return DM_ServiceSubGroup_1.GetList(1); } }
+        public IList<DM_ServiceSubGroup> mListDM_ServiceSubGroup { get { return DM_ServiceSubGroup.GetList(1); } }
+        public IList<DM_PTTT_PhuongPhap> mListDM_PTTT_PhuongPhap { get { return DM_PTTT_PhuongPhap.GetList(1); } }
+        public IList<DM_Tinh> mListDM_Tinh { get { return DM_Tinh.GetList(1); } }
+        public IList<DM_Melneria> mListDM_Melneria { get { return DM_Melneria.GetList(1); } }
+        public IList<DM_Xa> mListDM_Xa { get { return DM_Xa.GetList(1); } }
     }
 }
