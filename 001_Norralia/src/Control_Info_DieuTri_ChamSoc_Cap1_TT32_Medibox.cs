@@ -8,6 +8,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Bradalia.Utility.UI;
 using Norralia.Model;
+using Norralia.Utility;
+using Norralia.Utility.UI;
 using Bradalia.Utility;
 using DevComponents.Editors.DateTimeAdv;
 
