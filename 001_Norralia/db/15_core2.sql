@@ -80,3 +80,10 @@ ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS SieuAm_
 ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS XetNghiem_SoTo integer;
 ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS Khac_SoTo integer;
 ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS ToanBo_SoTo integer;
+
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS Mat_ThiLucKhongKinh_MatPhai text;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS Mat_ThiLucKhongKinh_MatTrai text;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS Mat_ThiLucCoKinh_MatPhai text;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS Mat_ThiLucCoKinh_MatTrai text;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS Mat_NhanAp_Icare_MatPhai text;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS Mat_NhanAp_Icare_MatTrai text;

@@ -16,5 +16,13 @@ namespace Norralia.Model
         public string PhuongPhapDieuTri { get; set; }
         public string TinhTrangNguoiRaVien { get; set; }
         public string HuongDieuTriTiepTheo { get; set; }
+
+        /// <summary>The eye findings of the examination the eye case sheets show: visual acuity without and with glasses, and eye pressure (iCare), right and left eye.</summary>
+        public string Mat_ThiLucKhongKinh_MatPhai { get; set; }
+        public string Mat_ThiLucKhongKinh_MatTrai { get; set; }
+        public string Mat_ThiLucCoKinh_MatPhai { get; set; }
+        public string Mat_ThiLucCoKinh_MatTrai { get; set; }
+        public string Mat_NhanAp_Icare_MatPhai { get; set; }
+        public string Mat_NhanAp_Icare_MatTrai { get; set; }
     }
 }
