@@ -107,7 +107,7 @@ namespace Norralia.Presenter
     }
 
     /// <summary>Reads the services given to a patient record (tb_servicedata).</summary>
-    public class ServiceDataPresenter : BasePresenter
+    public partial class ServiceDataPresenter : BasePresenter
     {
         public static ServiceData GetServiceData(IDbConnection connection, IDbTransaction trans, int serviceDataID)
         {
