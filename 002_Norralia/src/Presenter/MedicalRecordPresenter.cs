@@ -77,7 +77,7 @@ namespace Norralia.Presenter
     }
 
     /// <summary>Reads and writes patient records (tb_patientrecord).</summary>
-    public class PatientRecordPresenter : BasePresenter
+    public partial class PatientRecordPresenter : BasePresenter
     {
         public static PatientRecord GetPatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
