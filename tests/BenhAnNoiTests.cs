@@ -45,6 +45,20 @@ namespace Tests
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                SaveAndPrint(type, record);
+            }
+            finally
+            {
+                // The sample record's case sheet is read by other tests.
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
+        private static void SaveAndPrint(Type type, MedicalRecord record)
+        {
             string lyDo = "Sốt cao " + Guid.NewGuid().ToString("N").Substring(0, 6);
             using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
             using (var frm = new FormViewControl(type.Name, screen))
