@@ -54,7 +54,7 @@ namespace Norralia
             };
             lstScreen.DoubleClick += (s, e) => btnOpen.PerformClick();
 
-            var split = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 380 };
+            var split = new SplitContainer { Size = new System.Drawing.Size(1000, 600), FixedPanel = FixedPanel.Panel1, SplitterDistance = 380, Dock = DockStyle.Fill };
             split.Panel1.Controls.Add(lstRecord);
             split.Panel1.Controls.Add(new Label { Text = "Hồ sơ bệnh án", Dock = DockStyle.Top });
             split.Panel2.Controls.Add(lstScreen);
