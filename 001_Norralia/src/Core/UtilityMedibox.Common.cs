@@ -219,5 +219,12 @@ namespace Norralia.Utility
             }
             return Math.Max(0, Math.Min(999, age)).ToString("000");
         }
+
+        /// <summary>The results quoted in the surgical consultation minutes: one line per service with a result, "name: result unit", oldest first.</summary>
+        public static string GetKetQuaCanLamSang_HoiChanPT(IEnumerable<ServiceData> list)
+        {
+            return list == null ? string.Empty : string.Join(Environment.NewLine, list.Where(p => !string.IsNullOrWhiteSpace(p.Data_Value)).OrderBy(p => p.Data_Date)
+                .Select(p => (p.ServiceName + ": " + p.Data_Value + " " + (p.ServiceResultUnit ?? "")).Trim()));
+        }
     }
 }
