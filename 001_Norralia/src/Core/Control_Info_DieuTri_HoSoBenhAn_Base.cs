@@ -23,8 +23,6 @@ namespace Norralia
     /// </summary>
     public abstract partial class Control_Info_DieuTri_HoSoBenhAn_Base : Control_Info_BenhAn
     {
-        private const string TAG = "Control_Info_DieuTri_HoSoBenhAn_Base";
-
         /// <summary>
         /// The jobs of the background worker. The screens name the same job differently; such
         /// names are aliases of one value (GetData is the load SetData starts, Save the save of
@@ -356,6 +354,7 @@ namespace Norralia
             }
             mMedicalRecord_KhamBenh = MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(null, null, mMedicalRecord.MedicalRecordID);
             mListFormTempData = FormTempDataPresenter.GetFormTempDatas(null, null, MyVar.Instance.mNhanVien.NhanVienID);
+            LoadHoSoDieuTri();
         }
 
         /// <summary>
