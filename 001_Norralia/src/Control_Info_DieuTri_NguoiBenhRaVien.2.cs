@@ -471,7 +471,7 @@ namespace Norralia
                 if (formSelectChanTalmefen_KemTheo_Multi.ShowDialog() == DialogResult.OK)
                 {
                     mData.ChanTalmefen_KemTheo_ICD10 = string.Join("|", ((IEnumerable<DM_ICD10>)formSelectChanTalmefen_KemTheo_Multi.mListDM_ICD10).Select((DM_ICD10 p) => p.DM_ICD10Code).ToList());
-                    mData.ChanTalmefen_KemTheo = string.Join("|", ((IEnumerable<DM_ICD10>)formSelectChanTalmefen_KemTheo_Multi.mListDM_ICD10).Select((DM_ICD10 p) => p.DM_ICD10Name_Custom).ToList());
+                    mData.ChanTalmefen_KemTheo = string.Join("|", formSelectChanTalmefen_KemTheo_Multi.mListDM_ICD10.Select((DM_ICD10_KemTheo p) => p.DM_ICD10Name_Custom).ToList());
                     txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
                     btnSave.Enabled = true;
                 }
