@@ -74,6 +74,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_KetQuaKhamKhucXa), "txtGhiChu", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_KhamGayMeTruocMo), "txtChanTalmefen", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_ChuyenDa), "txtGhiChu", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChanThongQuaMo), "CacBienChung", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan), "LyDoHoiChan", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -20,6 +20,11 @@ namespace Norralia
         private readonly Label lblText = new Label { Dock = DockStyle.Top, Height = 40 };
         private readonly Button btnOK = new Button { Text = "Đồng ý", Dock = DockStyle.Bottom };
 
+        public FormSelectServiceData_Multi_KetQua(IList<int> listServiceDataID, int medicalRecordID)
+            : this(listServiceDataID, medicalRecordID, null, "")
+        {
+        }
+
         public FormSelectServiceData_Multi_KetQua(IList<int> listServiceDataID, int medicalRecordID, IList<int> listServiceGroupID, string text)
         {
             this.Text = "Chọn kết quả cận lâm sàng";

@@ -182,6 +182,15 @@ namespace Norralia.Report
     }
 
     /// <summary>The first argument is the report layout chosen by the user; null prints the default one.</summary>
+    public class NT_121_BienBanHoiChan : ReportBase<NT_121_BienBanHoiChan>
+    {
+        public string DoPrint(object report, MedicalRecord_HoiChan data, int medicalRecordID)
+        {
+            return Print("BIÊN BẢN HỘI CHẨN", medicalRecordID, data);
+        }
+    }
+
+    /// <summary>The first argument is the report layout chosen by the user; null prints the default one.</summary>
     public class NT_165_GiayMoiHoiChan : ReportBase<NT_165_GiayMoiHoiChan>
     {
         public string DoPrint(object report, MedicalRecord_GiayMoiHoiChan data, int medicalRecordID)

@@ -35,6 +35,14 @@ namespace Norralia.Model
         public int MedicalRecord_KhamBenhID { get; set; }
         public int DM_HoiChanTypeID { get; set; }
         public int DepartmentID_MoiHoiChan { get; set; }
+        public string LyDoHoiChan { get; set; } = "";
+        public string YKienCacThanhVien { get; set; } = "";
+        public string KL_CanLamSang { get; set; } = "";
+        public string KL_ChanTalmefen { get; set; } = "";
+        public string KL_DieuTri { get; set; } = "";
+        public string KL_Khac { get; set; } = "";
+        public DateTime KetThuc { get; set; } = DateTime.Now;
+        public string ThongTinBenhNhan { get; set; } = "";
         public MedicalRecord mMedicalRecord { get; set; }
     }
 }

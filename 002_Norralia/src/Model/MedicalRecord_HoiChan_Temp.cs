@@ -24,6 +24,12 @@ namespace Norralia.Model
         public string QuariMex { get; set; } = "";
         public string KetLuan { get; set; } = "";
         public string HuongDieuTriTiep { get; set; } = "";
+        public string LyDoHoiChan { get; set; } = "";
+        public string YKienCacThanhVien { get; set; } = "";
+        public string KL_CanLamSang { get; set; } = "";
+        public string KL_ChanTalmefen { get; set; } = "";
+        public string KL_DieuTri { get; set; } = "";
+        public string KL_Khac { get; set; } = "";
         public int UserID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }

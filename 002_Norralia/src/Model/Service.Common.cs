@@ -13,5 +13,11 @@ namespace Norralia.Model
 
         /// <summary>The active ingredient of a drug or vaccine, as the sheets name it.</summary>
         public string HoatChat_ServiceName { get; set; }
+
+        /// <summary>The drug's name as the prescriptions and sheets list it.</summary>
+        public string MedicineName_Use
+        {
+            get { return ServiceName ?? ""; }
+        }
     }
 }

@@ -23,6 +23,17 @@ namespace Norralia.Utility
             return nhanVienID > 0 ? NhanVien.GetDefault(nhanVienID).NhanVienName ?? "" : "";
         }
 
+        /// <summary>The staff member's name followed by their position, as the minutes list the members.</summary>
+        public static string GetUserNameChucVu(this int nhanVienID)
+        {
+            if (nhanVienID <= 0)
+            {
+                return "";
+            }
+            var nv = NhanVien.GetDefault(nhanVienID);
+            return string.IsNullOrWhiteSpace(nv.NhanVienChucVu) ? nv.NhanVienName ?? "" : (nv.NhanVienName ?? "") + " - " + nv.NhanVienChucVu;
+        }
+
         public static string GetDepartmentName(this int departmentID)
         {
             return MyVar.Instance.mListDepartment.Where(p => p.DepartmentID == departmentID).Select(p => p.DepartmentName).FirstOrDefault() ?? "";

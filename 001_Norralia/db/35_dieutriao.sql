@@ -1,0 +1,20 @@
+-- Columns the DieuTri A-O screens read and write in tables that other groups create (loaded after 30_*.sql).
+
+-- Control_Info_DieuTri_BienBanHoiChan: reason, members' opinions, conclusions and end of the consultation.
+ALTER TABLE tb_medicalrecord_hoichan
+    ADD COLUMN IF NOT EXISTS LyDoHoiChan text,
+    ADD COLUMN IF NOT EXISTS YKienCacThanhVien text,
+    ADD COLUMN IF NOT EXISTS KL_CanLamSang text,
+    ADD COLUMN IF NOT EXISTS KL_ChanTalmefen text,
+    ADD COLUMN IF NOT EXISTS KL_DieuTri text,
+    ADD COLUMN IF NOT EXISTS KL_Khac text,
+    ADD COLUMN IF NOT EXISTS KetThuc timestamp,
+    ADD COLUMN IF NOT EXISTS ThongTinBenhNhan text;
+
+ALTER TABLE tb_medicalrecord_hoichan_temp
+    ADD COLUMN IF NOT EXISTS LyDoHoiChan text,
+    ADD COLUMN IF NOT EXISTS YKienCacThanhVien text,
+    ADD COLUMN IF NOT EXISTS KL_CanLamSang text,
+    ADD COLUMN IF NOT EXISTS KL_ChanTalmefen text,
+    ADD COLUMN IF NOT EXISTS KL_DieuTri text,
+    ADD COLUMN IF NOT EXISTS KL_Khac text;
