@@ -54,6 +54,8 @@ namespace Tests
         /// </summary>
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_NguoiBenhRaVien), "txtHuongDanVeSinh", "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_ChuanBiVaBanGiao), "txtCacLuuYDacBiet", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_GiayChungNhanThuongTich), "txtDieuTri", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
