@@ -119,3 +119,16 @@ INSERT INTO tb_dm_maquyuockyhieu (DM_MaQuyUocKyHieuCode, DM_MaQuyUocKyHieuName, 
     ('(+)', 'Có', 0),
     ('(-)', 'Không', 0),
     ('BT', 'Bình thường', 0);
+
+CREATE TABLE IF NOT EXISTS tb_dm_capbac (
+    DM_CapBacID serial primary key,
+    DM_CapBacName text
+);
+INSERT INTO tb_dm_capbac (DM_CapBacName) VALUES ('Thiếu úy'), ('Trung úy'), ('Đại úy');
+
+CREATE TABLE IF NOT EXISTS tb_dm_hoichantype (
+    DM_HoiChanTypeID serial primary key,
+    DM_HoiChanTypeName text,
+    DM_HoiChanTypeDisable integer
+);
+INSERT INTO tb_dm_hoichantype (DM_HoiChanTypeName, DM_HoiChanTypeDisable) VALUES ('Hội chẩn khoa', 0), ('Hội chẩn liên khoa', 0), ('Hội chẩn toàn viện', 0);

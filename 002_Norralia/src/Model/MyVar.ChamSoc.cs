@@ -3,7 +3,7 @@ using Norralia.Database;
 
 namespace Norralia.Model
 {
-    /// <summary>The catalogues the care sheets pick from, read once.</summary>
+    /// <summary>The catalogues the care sheets (and the consultation minutes) pick from, read once.</summary>
     public partial class MyVar
     {
         private IList<DM_CheDoChamSoc> _mListDM_CheDoChamSoc;
@@ -76,6 +76,15 @@ namespace Norralia.Model
         {
             get { return _mListDM_MaQuyUocKyHieu ?? (_mListDM_MaQuyUocKyHieu = RecordDB<DM_MaQuyUocKyHieu>.GetList("")); }
             set { _mListDM_MaQuyUocKyHieu = value; }
+        }
+
+        private IList<DM_HoiChanType> _mListDM_HoiChanType;
+
+        /// <summary>The kinds of consultation.</summary>
+        public IList<DM_HoiChanType> mListDM_HoiChanType
+        {
+            get { return _mListDM_HoiChanType ?? (_mListDM_HoiChanType = RecordDB<DM_HoiChanType>.GetList("")); }
+            set { _mListDM_HoiChanType = value; }
         }
     }
 }
