@@ -55,6 +55,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_TiemVacXinPhongDai), "KyHieuLo", "btnThemPhieuHoiChan", "btnPrintPhieu")]
         [InlineData(typeof(Control_Info_SoKhamThai), "txtTienSuSucKhoe", "btnThemPhieuHoiChan", null)]
         [InlineData(typeof(Control_Info_SoPhaThai), "txtVongKinh", "btnThemPhieuHoiChan", null)]
+        [InlineData(typeof(Control_Info_SoDe), "txtGhiChu", "btnThemPhieuHoiChan", null)]
+        [InlineData(typeof(Control_Info_PhieuDanhVelveTorDuong_BNNgoaiTru), "BenhSu", "btnThemGiayThuPhanUngThuoc", "btnPrintPhieuTruyenDich")]
         public void PaperIsAddedSavedReopenedAndPrinted(Type type, string field, string addButton, string printButton)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

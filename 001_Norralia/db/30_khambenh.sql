@@ -112,7 +112,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_danhvelvetorduong_bnngoaitru (
     IsMucDo integer,
     UserID_DieuDuong integer,
     UserID_BacSi integer,
-    Diem_DanhGia text
+    Diem_DanhGia integer
 );
 
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaycamket_chuyencosokcb (

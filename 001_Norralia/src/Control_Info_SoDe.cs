@@ -328,6 +328,7 @@ namespace Norralia
                         var MedicalRecord = listMedicalRecord.FirstOrDefault(p1 => p1.MedicalRecordID == p.MedicalRecordID);
                         // The cast to object forces a plain reference null check, which ignores
                         // any == overload on the model type.
+                        p.mMedicalRecord = MedicalRecord ?? new Model.MedicalRecord();
                         if ((object)MedicalRecord!=null)
                         {
                             p.ThongTinBenhNhan = $"{MedicalRecord.DepartmentName}";

@@ -29,6 +29,6 @@ namespace Norralia.Model
         public int IsMucDo { get; set; }
         public int UserID_DieuDuong { get; set; }
         public int UserID_BacSi { get; set; }
-        public string Diem_DanhGia { get; set; }
+        public int Diem_DanhGia { get; set; }
     }
 }
