@@ -56,6 +56,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_NguoiBenhRaVien), "txtHuongDanVeSinh", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_ChuanBiVaBanGiao), "txtCacLuuYDacBiet", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_GiayChungNhanThuongTich), "txtDieuTri", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_HIV_DieuTri), "MaTheBHYT", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -79,6 +80,37 @@ namespace Tests
                 ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
                 Assert.NotNull(ReportFile.LastFile);
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
+    
+        /// <summary>Sheets filled from catalogue pickers: the picked row is saved, picked again on reopening, and printed.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_HIV_XetNghiem), "DM_HIV_KetQuaXetNghiemID")]
+        [InlineData(typeof(Control_Info_DieuTri_HIV_Lao), "DM_Lao_KetQuaID")]
+        public void PickedRowIsSavedReopenedAndPrinted(Type type, string picker)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            UserControl screen;
+            int index;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var combo = Find<ComboBox>(screen, picker);
+                index = (combo.SelectedIndex + 1) % combo.Items.Count;
+                combo.SelectedIndex = index;
+                var save = Find<Button>(screen, "btnSave");
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<ComboBox>(s, picker).SelectedIndex == index));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
+                Assert.Contains(picker, SheetText(ReportFile.LastFile));
             }
         }
     }

@@ -1,6 +1,3 @@
-using DevComponents.DotNetBar;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace Norralia
 {
