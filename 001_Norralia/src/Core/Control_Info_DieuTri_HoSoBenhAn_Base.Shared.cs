@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevComponents.DotNetBar;
@@ -30,6 +31,17 @@ namespace Norralia
         protected IList<ServiceData> mListServiceData_PTTT = new List<ServiceData>();
         /// <summary>The template buttons of a screen's second summary section.</summary>
         protected List<ButtonItem> mListSubBtn_TongKet_2 = new List<ButtonItem>();
+
+        /// <summary>The dental case sheets' treatment course (kept as JSON in Text_QuaTrinhDieuTri) and its copy as loaded, to see a change.</summary>
+        protected Detail_Rang_NanChinh mDetail_Rang_NanChinh = new Detail_Rang_NanChinh();
+        protected Detail_Rang_NanChinh mDetail_Rang_NanChinh_Plat = new Detail_Rang_NanChinh();
+
+        /// <summary>Reads a dental case sheet's treatment course from its Text_QuaTrinhDieuTri.</summary>
+        protected void LoadDetail_Rang_NanChinh(string text_QuaTrinhDieuTri)
+        {
+            mDetail_Rang_NanChinh_Plat = (string.IsNullOrEmpty(text_QuaTrinhDieuTri) ? null : text_QuaTrinhDieuTri.DeserializerObject_JSON<Detail_Rang_NanChinh>()) ?? new Detail_Rang_NanChinh();
+            mDetail_Rang_NanChinh = mDetail_Rang_NanChinh_Plat.Clone();
+        }
 
         /// <summary>Loads the stay's records, transfer and death papers and procedures of mMedicalRecord.</summary>
         protected void LoadHoSoDieuTri()
