@@ -76,6 +76,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_ChuyenDa), "txtGhiChu", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChanThongQuaMo), "CacBienChung", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan), "LyDoHoiChan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_BanGiaoNguoiDiMo), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -79,6 +79,11 @@ namespace Norralia.Report
         protected override string Title { get { return "PHIẾU BÀN GIAO CHUYỂN KHOA"; } }
     }
 
+    public class NT_PhieuBanGiaoNguoiBenhDiMo : NT_GiayTo<NT_PhieuBanGiaoNguoiBenhDiMo, MedicalRecord_BanGiaoNguoiDiMo>
+    {
+        protected override string Title { get { return "PHIẾU BÀN GIAO NGƯỜI BỆNH ĐI MỔ"; } }
+    }
+
     public class NT_107_BienBanKiemThaoTuVong : NT_GiayTo<NT_107_BienBanKiemThaoTuVong, MedicalRecord_KiemThaoTuVong>
     {
         protected override string Title { get { return "BIÊN BẢN KIỂM THẢO TỬ VONG"; } }

@@ -24,6 +24,11 @@ namespace Norralia.Presenter
             return list;
         }
 
+        public static int DeleteMedicalRecord_BanGiaoNguoiDiMo(MedicalRecord_BanGiaoNguoiDiMo data)
+        {
+            return RecordDB<MedicalRecord_BanGiaoNguoiDiMo>.Delete(null, null, "MedicalRecord_BanGiaoNguoiDiMoID = @0", data.MedicalRecord_BanGiaoNguoiDiMoID);
+        }
+
         public static int InsertMedicalRecord_BanGiaoNguoiDiMo(MedicalRecord_BanGiaoNguoiDiMo data)
         {
             return RecordDB<MedicalRecord_BanGiaoNguoiDiMo>.Insert(null, null, data);
