@@ -67,6 +67,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuTomTatHSBA), "LyDoVaoVien", "btnPrintPhieuSoKet15NgayDieuTri")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuPhauThuatGhepGiacMac), "Text_ChiDinhPT", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_XacNhanKhongDuSucKhoeChamCon), "txtKetLuan", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_PhanUngADR), "txtMoTaADR", "btnPrintPhieuTruyenDich")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -90,6 +91,61 @@ namespace Tests
                 ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
                 Assert.NotNull(ReportFile.LastFile);
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>
+        /// The drug-use analysis is written by pharmacists only: anyone else is refused the new
+        /// sheet; a pharmacist adds one, types the problem, saves, sees it again on reopening and
+        /// prints it.
+        /// </summary>
+        [Fact]
+        public void DrugUseAnalysisIsForPharmacistsSavedReopenedAndPrinted()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_PhanTichSuDungThuoc_ALL);
+            var user = MyVar.Instance.mNhanVien;
+            int kind = user.DM_NhanVienTypeID;
+            string text = "Vấn đề " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            try
+            {
+                user.DM_NhanVienTypeID = DM_NhanVienType.DUOC_SI + 1;
+                using (var frm = Open(type, record, out screen))
+                {
+                    if (!Find<Control>(screen, "panelData").Visible)
+                    {
+                        Find<Button>(screen, "btnThemPhieuChamSoc").PerformClick();
+                        Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("Bạn không phải là dược sĩ"));
+                        Assert.False(Find<Control>(screen, "panelData").Visible);
+                    }
+                }
+
+                user.DM_NhanVienTypeID = DM_NhanVienType.DUOC_SI;
+                using (Open(type, record, out screen))
+                {
+                    AddSheet(screen);
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => s.Controls.Find("txtVanDe", true).Any(p => p.Visible)));
+                    Find<Control>(screen, "txtVanDe").Text = text;
+                    var save = Find<Button>(screen, "btnSave");
+                    ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                    Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+                }
+
+                using (Open(type, record, out screen))
+                {
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => s.Controls.Find("txtVanDe", true).Any(p => p.Text == text)));
+                    ReportFile.LastFile = null;
+                    ModalDialogs.Run(() => Find<Button>(s, "btnPrintGiayChungSinh").PerformClick());
+                    Assert.NotNull(ReportFile.LastFile);
+                    Assert.Contains(text, SheetText(ReportFile.LastFile));
+                }
+            }
+            finally
+            {
+                user.DM_NhanVienTypeID = kind;
             }
         }
 

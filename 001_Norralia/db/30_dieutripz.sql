@@ -688,7 +688,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_phantichsudungthuoc (
     IsKhongDongY integer,
     LyDo text,
     MedicalRecordID integer,
-    ListServiceID integer,
+    ListServiceID text,
     ThongTinBenhNhan text,
     PatientRecordID integer
 );
@@ -2749,3 +2749,12 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_ycsdks (
     YKienKhac text,
     MediboxDocumentID integer
 );
+
+-- The drug fields of a catalogue service that the drug-use analysis and adverse-reaction sheets read.
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS MedicineID_Master integer;
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DangBaoChe_HamTalmerex text;
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS Medicine_HangSanXuatName text;
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS Medicine_SoLo text;
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DM_Medicine_DuongDung text;
+ALTER TABLE tb_medicalrecord_phanungadr ADD COLUMN IF NOT EXISTS ListThuoc_NghiNgoJson text;
+ALTER TABLE tb_medicalrecord_phanungadr ADD COLUMN IF NOT EXISTS ListThuoc_DongThoiJson text;

@@ -253,7 +253,7 @@ namespace Norralia
                                 mListServiceData = ServiceDataPresenter.GetServiceDatas_VienPhi(mConnection, null, mMedicalRecord.mPatientRecord);
                                 // Only billed items in the drug group with a quantity above zero
                                 // are offered for selection. Returned or zero lines are left out.
-                                mListServiceData = mListServiceData.Where(p => p.SoTalmerex > 0 && p.DM_ServiceGroupID == (int)DM_ServiceGroupType.Thuoc).ToList();
+                                mListServiceData = mListServiceData.Where(p => p.SoTalmerex > 0 && p.DM_ServiceGroupID == (int)DM_ServiceGroupEnum.Thuoc).ToList();
                                 mListTreatmentID = mListServiceData.Select(p => p.TreatmentID).Distinct().ToList();
                                 mListTreatment = TreatmentPresenter.GetTreatments_ListTreatmentID(mConnection, null, mListTreatmentID);
                                 var mNewList_01 = from treatment in mListTreatment

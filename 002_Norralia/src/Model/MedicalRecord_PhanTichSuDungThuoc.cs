@@ -17,7 +17,7 @@ namespace Norralia.Model
         public int IsKhongDongY { get; set; }
         public string LyDo { get; set; } = "";
         public int MedicalRecordID { get; set; }
-        public int ListServiceID { get; set; }
+        public string ListServiceID { get; set; } = "";
         public string ThongTinBenhNhan { get; set; } = "";
         public int PatientRecordID { get; set; }
     }

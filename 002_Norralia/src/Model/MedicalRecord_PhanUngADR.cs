@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace Norralia.Model
 {
@@ -51,7 +53,14 @@ namespace Norralia.Model
         public string BinhLuanCanBoYTe { get; set; } = "";
         public int IsLanDau { get; set; }
         public int IsBoSung { get; set; }
-        public System.Collections.Generic.IList<ThuocADR_Data> mListThuoc_NghiNgo { get; set; }
-        public System.Collections.Generic.IList<ThuocADR_Data> mListThuoc_DongThoi { get; set; }
+        // The suspected and the concurrent drugs are kept as JSON in ListThuoc_NghiNgoJson and ListThuoc_DongThoiJson.
+        private IList<ThuocADR_Data> _mListThuoc_NghiNgo;
+        private string _ListThuoc_NghiNgoJson;
+        public IList<ThuocADR_Data> mListThuoc_NghiNgo { get { return _mListThuoc_NghiNgo ?? (_mListThuoc_NghiNgo = string.IsNullOrEmpty(_ListThuoc_NghiNgoJson) ? new List<ThuocADR_Data>() : JsonConvert.DeserializeObject<List<ThuocADR_Data>>(_ListThuoc_NghiNgoJson)); } set { _mListThuoc_NghiNgo = value; } }
+        public string ListThuoc_NghiNgoJson { get { return _mListThuoc_NghiNgo != null ? JsonConvert.SerializeObject(_mListThuoc_NghiNgo) : _ListThuoc_NghiNgoJson; } set { _ListThuoc_NghiNgoJson = value; _mListThuoc_NghiNgo = null; } }
+        private IList<ThuocADR_Data> _mListThuoc_DongThoi;
+        private string _ListThuoc_DongThoiJson;
+        public IList<ThuocADR_Data> mListThuoc_DongThoi { get { return _mListThuoc_DongThoi ?? (_mListThuoc_DongThoi = string.IsNullOrEmpty(_ListThuoc_DongThoiJson) ? new List<ThuocADR_Data>() : JsonConvert.DeserializeObject<List<ThuocADR_Data>>(_ListThuoc_DongThoiJson)); } set { _mListThuoc_DongThoi = value; } }
+        public string ListThuoc_DongThoiJson { get { return _mListThuoc_DongThoi != null ? JsonConvert.SerializeObject(_mListThuoc_DongThoi) : _ListThuoc_DongThoiJson; } set { _ListThuoc_DongThoiJson = value; _mListThuoc_DongThoi = null; } }
     }
 }

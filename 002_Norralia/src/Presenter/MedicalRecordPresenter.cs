@@ -145,6 +145,11 @@ namespace Norralia.Presenter
             return RecordDB<NhanVien>.Get(nhanVienID) ?? new NhanVien();
         }
 
+        public static NhanVien GetNhanVien(IDbConnection connection, IDbTransaction trans, int nhanVienID)
+        {
+            return RecordDB<NhanVien>.GetList(connection, trans, "NhanVienID = @0", nhanVienID).FirstOrDefault() ?? new NhanVien();
+        }
+
         public static IList<NhanVien> GetNhanViens()
         {
             return RecordDB<NhanVien>.GetList("");
