@@ -22,12 +22,6 @@ namespace Norralia
     {
         private IList<BenhAnSanKhoa_PhauThuat> mListBenhAnSanKhoa_PhauThuat = new List<BenhAnSanKhoa_PhauThuat>();
 
-        private List<int> mListVoBenhAnEdit = new List<int>();
-
-        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
-
-        public bool IsKeepAlway = false;
-
         public Control_Info_BenhAnNoi_RHM()
         {
             InitializeComponent();
@@ -352,16 +346,6 @@ namespace Norralia
         {
             // Điền ngày tổng kết là bây giờ
             txtNgayTongKetBenhAn.Value = SystemInfo.NOW;
-        }
-
-        private void btnThuNho_Click(object sender, EventArgs e)
-        {
-            // This closes only when the control is hosted in a FormBase window kept in Tag.
-            // Otherwise the click does nothing.
-            if (this.Tag != null && this.Tag is FormBase)
-            {
-                (this.Tag as Form).Close();
-            }
         }
 
         private void btnXoaPTTT_Click(object sender, EventArgs e)

@@ -379,7 +379,6 @@ namespace Norralia
         private void Text_MatRang_HT_Ngang_9_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_NgoaiMieng_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_Panorama_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_SoNgayDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TruocDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_VatLieu_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_XN_HuyetHoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
@@ -480,29 +479,5 @@ namespace Norralia
         private void Text_XQuang_HT_MatDo_7_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_XQuang_HT_MatDo_8_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_XQuang_HT_MatDo_9_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtCanNang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtChieuCao_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtDieuTri_Den_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtDieuTri_Tu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtHuongDieuTriTiepTheo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtHuyetAp_H_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtHuyetAp_L_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtLyDoVaoVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtNhietDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtNhipTho_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtPhuongPhapDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtQuaTrinhBenhLyVaQuariMexCLS_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtQuaTrinhBenhLy_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_CTScan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_SieuAm_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_XQuang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_XetNghiem_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTS_BanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTS_VelveTor_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTinhTrangBenhNhanRaVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtToanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTomTatCLSCoGiaTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
     }
 }

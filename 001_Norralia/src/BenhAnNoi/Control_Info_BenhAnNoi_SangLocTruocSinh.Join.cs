@@ -31,7 +31,6 @@ namespace Norralia
         private void txtChong_ThongTinKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtChong_UongRuou_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtHocVan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtHuongDieuTriTiepTheo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtSoKet_ChanTalmefen_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtSoKet_HuongXuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtSoKet_Karyotype_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
@@ -42,7 +41,6 @@ namespace Norralia
         private void txtSoKet_QFPCR_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtSoKet_SoLanSieuAm_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtSoKet_ThoiDiemChocOi_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTinhTrangBenhNhanRaVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtVelveTor_BenhKhac_CuThe_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtVelveTor_BeoPhi_CuThe_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtVelveTor_CaoHuyetAp_CuThe_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }

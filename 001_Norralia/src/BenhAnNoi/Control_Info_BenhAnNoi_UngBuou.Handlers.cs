@@ -20,13 +20,7 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_UngBuou
     {
-        private int index = 0;
-
-        private List<int> mListVoBenhAnEdit = new List<int>();
-
         private System.ComponentModel.IContainer components = null;
-
-        public bool IsKeepAlway = false;
 
         private void Control_Info_BenhAnNoi_UngBuou_Resize(object sender, EventArgs e)
         {
@@ -101,16 +95,6 @@ namespace Norralia
             BA_BenhAnNoi_UngBuou
                 .Instance
                 .DoPrint(false, 5, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
-        }
-
-        private void btnThuNho_Click(object sender, EventArgs e)
-        {
-            // This closes only when the control is hosted in a FormBase window kept in Tag.
-            // Otherwise the click does nothing.
-            if (this.Tag != null && this.Tag is FormBase)
-            {
-                (this.Tag as Form).Close();
-            }
         }
 
         private void txtBenhChinh_Code_ButtonCustomClick(object sender, EventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
@@ -11,7 +12,7 @@ namespace Norralia
     /// <summary>
     /// Members of the base that many screens read the same way: the stay's records (the one the
     /// patient was admitted on, the one of discharge, all of them), its transfer and death papers,
-    /// its surgeries and procedures; the load fills them with the rest of the record.
+    /// its services, surgeries and procedures and how it began; the load fills them with the rest of the record.
     /// </summary>
     public abstract partial class Control_Info_DieuTri_HoSoBenhAn_Base
     {
@@ -29,6 +30,10 @@ namespace Norralia
         protected List<MedicalRecord> mListMedicalRecord = new List<MedicalRecord>();
         /// <summary>The surgeries and procedures given in the patient record.</summary>
         protected IList<ServiceData> mListServiceData_PTTT = new List<ServiceData>();
+        /// <summary>The services given in the patient record.</summary>
+        protected IList<ServiceData> mListServiceData = new List<ServiceData>();
+        /// <summary>How the stay began: 1 through the emergency department, 2 through the outpatient examination, 3 straight into the treating department.</summary>
+        protected int IsTrucTiepVao = 3;
         /// <summary>The template buttons of a screen's second summary section.</summary>
         protected List<ButtonItem> mListSubBtn_TongKet_2 = new List<ButtonItem>();
 
@@ -56,6 +61,82 @@ namespace Norralia
             mMedicalRecord_ChuyenVien = MedicalRecord_ChuyenVienPresenter.GetMedicalRecord_ChuyenViens_PatientRecord(null, null, patientRecordID).LastOrDefault() ?? new MedicalRecord_ChuyenVien();
             mMedicalRecord_TuVong = RecordDB<MedicalRecord_TuVong>.GetList(null, null, "PatientRecordID = @0", patientRecordID).LastOrDefault() ?? new MedicalRecord_TuVong();
             mListServiceData_PTTT = ServiceDataPresenter.GetServiceDatas_CHUYENKHOA_PatientRecord(null, null, patientRecordID);
+            mListServiceData = ServiceDataPresenter.GetServiceDatas_PatientRecordID(null, null, patientRecordID);
+            IsTrucTiepVao = mMedicalRecord_IN.DM_HinhThucVaoVienID == DM_HinhThucVaoVien.KhoaCapCuu ? 1 : mMedicalRecord_IN.DM_HinhThucVaoVienID == DM_HinhThucVaoVien.KhoaKhamBenh ? 2 : 3;
         }
+    }
+
+    /// <summary>Members the inpatient case sheets (Control_Info_BenhAnNoi_*) declare and wire alike.</summary>
+    public abstract partial class Control_Info_DieuTri_HoSoBenhAn_Base
+    {
+        /// <summary>The sections (1 case sheet, 2 summary) a template was loaded into since the last save.</summary>
+        protected List<int> mListVoBenhAnEdit = new List<int>();
+        protected Bradalia.Utility.UI.AutocompleteMenu mAuto_NhomMau = new Bradalia.Utility.UI.AutocompleteMenu();
+        protected Bradalia.Utility.UI.AutocompleteMenu mAuto_RH = new Bradalia.Utility.UI.AutocompleteMenu();
+        protected Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_User = new Bradalia.Utility.UI.AutocompleteMenu();
+        /// <summary>The running number the screens give the rows of their lists.</summary>
+        protected int index = 0;
+
+        protected void btnThuNho_Click(object sender, EventArgs e)
+        {
+            // This closes only when the control is hosted in a FormBase window kept in Tag.
+            // Otherwise the click does nothing.
+            if (this.Tag != null && this.Tag is FormBase)
+            {
+                (this.Tag as Form).Close();
+            }
+        }
+
+        // Enter in these fields moves on to the next one.
+        protected void Text_SoNgayDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtCanNang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtChieuCao_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtCoXuongKhop_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtDate_DiUng_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtDate_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtDate_MaTuy_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtDate_RuouBia_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtDate_ThuocLa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtDate_ThuocLao_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtDieuTri_Den_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtDieuTri_Tu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtHoHap_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtHuongDieuTriTiepTheo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtHuongDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtHuyetAp_H_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtHuyetAp_L_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtLyDoVaoVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtNhietDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtNhipTho_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtNoiTiet_DinhDuong_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtPhanBiet_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtPhuongPhapDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtQuaTrinhBenhLyVaQuariMexCLS_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtQuaTrinhBenhLy_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtSoTo_CTScan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtSoTo_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtSoTo_SieuAm_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtSoTo_XQuang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtSoTo_XetNghiem_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTS_BanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTS_VelveTor_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTaiMuiHong_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtThanKinh_NoiKhoa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtThan_TietNieu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTienSuBenh_BanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTienSuBenh_VelveTor_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTienTalmerex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTienThai_S1_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTieuHoa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTinhTrangBenhNhanRaVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtToanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTomTatBenhAn_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTomTatCLSCoGiaTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTongSoLanPT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTongSoNgayDieuTriSauPT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtTuanHoan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtVaoNgayThu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtXetNghiemCLS_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
     }
 }
