@@ -66,7 +66,7 @@ namespace Norralia
                     mListServiceData = Presenter.ServiceDataPresenter.GetServiceDatas_VienPhi(null, null, mMedicalRecord.mPatientRecord);
                     break;
                 case ProcessingType.SaveData:
-                    using (System.Data.IDbConnection conn = global::Norralia.Database.MediboxDatabaseUtility.GetDatabaseDAO().GetConnection())
+                    using (System.Data.IDbConnection conn = Bradalia.Utility.Database.Utility.DatabaseUtility.GetDatabaseDAO().GetConnection())
                     {
                         System.BradaliaSystem.DoOpen(conn, TAG);
                         using (System.Data.IDbTransaction tran = conn.BeginTransaction())

@@ -39,6 +39,12 @@ namespace Norralia
             this.Controls.Add(btnOK);
         }
 
+        /// <summary>The surgery records of the stay offered the same way, each under its service's name and the time it ended.</summary>
+        public FormSelectServiceData_PTTT_Multi(IList<int> listSelectedID, IEnumerable<ServiceData_PTTT> listServiceData_PTTT)
+            : this(listSelectedID, (listServiceData_PTTT ?? Enumerable.Empty<ServiceData_PTTT>()).Select(p => new ServiceData { ServiceDataID = p.ServiceDataID, ServiceID = p.ServiceID, ServiceName = p.mService.ServiceName, ServiceDataUseDate = p.NgayPTTT_End }))
+        {
+        }
+
         private static DateTime NgayGio(ServiceData item)
         {
             return item.ServiceDataUseDate.Year > 1900 ? item.ServiceDataUseDate : item.Data_Date;

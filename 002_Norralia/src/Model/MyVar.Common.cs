@@ -62,6 +62,7 @@ namespace Norralia.Model
         public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_TienSu_BanThan { get { return GetAutoMennu_KhamBenh("TienSuBenhBanThan", p => p.TienSuBenhBanThan); } }
         public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_TienSu_VelveTor { get { return GetAutoMennu_KhamBenh("TienSuBenhVelveTor", p => p.TienSuBenhVelveTor); } }
         public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_KhamToanThan { get { return GetAutoMennu_KhamBenh("KhamToanThan", p => p.KhamToanThan); } }
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_KhamBoPhan { get { return GetAutoMennu_KhamBenh("KhamBoPhan", p => p.KhamBoPhan); } }
         public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_TomTatKetQua_CLS { get { return GetAutoMennu_KhamBenh("TomTatKetQuaCLS", p => p.TomTatKetQuaCLS); } }
         public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_PhuongPhap_DieuTri { get { return GetAutoMennu_KhamBenh("PhuongPhapDieuTri", p => p.PhuongPhapDieuTri); } }
         public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_TinhTrangBN_RaVien { get { return GetAutoMennu_KhamBenh("TinhTrangNguoiRaVien", p => p.TinhTrangNguoiRaVien); } }
@@ -80,6 +81,22 @@ namespace Norralia.Model
                     _mAutoMennu_DM_Xa.SetAutocompleteItems(DM_Xa.GetList(0).Select(p => new Bradalia.Utility.UI.AutoData(p.DM_FULLNAME, p.DM_XaCode)));
                 }
                 return _mAutoMennu_DM_Xa;
+            }
+        }
+
+        private Bradalia.Utility.UI.AutocompleteMenu _mAutoMennu_BenhVien_Name;
+
+        /// <summary>The hospitals of the catalogue by name (the text put in the box), for the transfer sheets.</summary>
+        public Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_BenhVien_Name
+        {
+            get
+            {
+                if (_mAutoMennu_BenhVien_Name == null)
+                {
+                    _mAutoMennu_BenhVien_Name = new Bradalia.Utility.UI.AutocompleteMenu();
+                    _mAutoMennu_BenhVien_Name.SetAutocompleteItems(DM_BenhVien.GetDefaultList().Select(p => new Bradalia.Utility.UI.AutoData(p.DM_BenhVienName, p.DM_BenhVienKCBBD)));
+                }
+                return _mAutoMennu_BenhVien_Name;
             }
         }
 

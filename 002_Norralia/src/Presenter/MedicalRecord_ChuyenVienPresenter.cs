@@ -24,6 +24,12 @@ namespace Norralia.Presenter
             return list;
         }
 
+        /// <summary>The slips of the patient record written in this room (the room of each slip's medical record).</summary>
+        public static IList<MedicalRecord_ChuyenVien> GetMedicalRecord_ChuyenViens_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID, int roomID)
+        {
+            return GetMedicalRecord_ChuyenViens_PatientRecord(connection, trans, patientRecordID).Where(p => p.mMedicalRecord.RoomID == roomID).ToList();
+        }
+
         public static int InsertMedicalRecord_ChuyenVien(IDbConnection connection, IDbTransaction trans, MedicalRecord_ChuyenVien data)
         {
             return RecordDB<MedicalRecord_ChuyenVien>.Insert(connection, trans, data);

@@ -103,10 +103,11 @@ namespace Norralia.Utility
             return name + " (" + icd10 + ")";
         }
 
-        /// <summary>The "|"-joined diagnoses shown one per line from index on (0 = all).</summary>
+        /// <summary>The diagnosis in slot index (0 = the first) of "|"-joined slots, as the sheets save them (empty slots kept).</summary>
         public static string GetChanTalmefen(string names, int index)
         {
-            return string.Join("; ", (names ?? "").Split('|').Select(p => p.Trim()).Where(p => p.Length > 0).Skip(index));
+            var slots = (names ?? "").Split('|');
+            return index >= 0 && index < slots.Length ? slots[index].Trim() : "";
         }
 
         /// <summary>The accompanying diagnoses ("|"-joined codes and names, pairing by position) as "code - name; ...".</summary>
