@@ -132,3 +132,5 @@ CREATE TABLE IF NOT EXISTS tb_dm_hoichantype (
     DM_HoiChanTypeDisable integer
 );
 INSERT INTO tb_dm_hoichantype (DM_HoiChanTypeName, DM_HoiChanTypeDisable) VALUES ('Hội chẩn khoa', 0), ('Hội chẩn liên khoa', 0), ('Hội chẩn toàn viện', 0);
+
+ALTER TABLE tb_medicalrecord ADD COLUMN IF NOT EXISTS DM_HinhThucVaoVienID integer;

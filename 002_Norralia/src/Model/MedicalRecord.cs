@@ -21,6 +21,8 @@ namespace Norralia.Model
         public int DM_KetQuaDieuTriID { get; set; }
         public int DM_GiaiTalmefenBenhID_IN { get; set; }
         public int DM_HinhThucRaVienID { get; set; }
+        /// <summary>How the patient came into this record's department (DM_HinhThucVaoVien).</summary>
+        public int DM_HinhThucVaoVienID { get; set; }
         public int ClinicStatus { get; set; }
         public int DepartmentID { get; set; }
         /// <summary>The name of the record's department.</summary>
