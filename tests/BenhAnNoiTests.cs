@@ -42,6 +42,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_UngThuTuyenGiap))]
         [InlineData(typeof(Control_Info_BenhAnNoi_CapCuu))]
         [InlineData(typeof(Control_Info_BenhAnNoi_DD_PHCN))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat))]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -11,7 +11,7 @@ namespace Norralia.Utility
     public static partial class UtilityMedibox
     {
         /// <summary>The length a text takes in the XML export (special characters escaped), which its limits are counted in.</summary>
-        public static int XML130_DataLength(string text)
+        public static int XML130_DataLength(this string text)
         {
             return string.IsNullOrEmpty(text) ? 0 : System.Security.SecurityElement.Escape(text).Length;
         }
