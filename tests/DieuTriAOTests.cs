@@ -77,6 +77,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChanThongQuaMo), "CacBienChung", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan), "LyDoHoiChan", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_BanGiaoNguoiDiMo), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_BangKiemGac_TT32), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -100,6 +101,23 @@ namespace Tests
                 ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
                 Assert.NotNull(ReportFile.LastFile);
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>The list button opens the list of the record's sheets in its own window.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan))]
+        [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChanThongQuaMo))]
+        [InlineData(typeof(Control_Info_DieuTri_BangKiemGac_TT32))]
+        [InlineData(typeof(Control_Info_DieuTri_BanGiaoNguoiDiMo))]
+        public void ListButtonOpensTheSheetsList(Type type)
+        {
+            UserControl screen;
+            using (Open(type, MedicalRecordPresenter.GetMedicalRecord(1), out screen))
+            {
+                AddSheet(screen);
+                var shown = ModalDialogs.Run(() => Find<Button>(screen, "btnDanhSach").PerformClick());
+                Assert.Contains(shown, p => p.StartsWith("Danh Sách"));
             }
         }
 

@@ -18,7 +18,7 @@ namespace Norralia
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Control_Info_DieuTri_BangKiemGac_DanhSach));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Control_Info_DieuTri_BangKiemGac_TT32_DanhSach));
             this.KetQuaRender = new Bradalia.Utility.UI.BarRenderer();
             this.image_list = new System.Windows.Forms.ImageList(this.components);
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();

@@ -94,11 +94,8 @@ namespace Norralia.Model
         public string Truoc_Meche { get; set; }
         public string TuyBien_Json { get; set; }
         public string XuLy { get; set; }
-        private string _ListTuyBienJson;
-        private MedicalRecord_BangKiemGac_TuyBienList _mListTuyBienJson;
-        /// <summary>Kept as JSON in the column ListTuyBienJson.</summary>
-        public MedicalRecord_BangKiemGac_TuyBienList mListTuyBien { get { return _mListTuyBienJson ?? (_mListTuyBienJson = string.IsNullOrEmpty(_ListTuyBienJson) ? new MedicalRecord_BangKiemGac_TuyBienList() : JsonConvert.DeserializeObject<MedicalRecord_BangKiemGac_TuyBienList>(_ListTuyBienJson)); } set { _mListTuyBienJson = value; } }
-        public string ListTuyBienJson { get { return _mListTuyBienJson != null ? JsonConvert.SerializeObject(_mListTuyBienJson) : _ListTuyBienJson; } set { _ListTuyBienJson = value; _mListTuyBienJson = null; } }
+        /// <summary>The sheet's own rows (TuyBien_Json read back); changes are kept by writing TuyBien_Json again.</summary>
+        public MedicalRecord_BangKiemGac_TuyBienList mListTuyBien { get { return string.IsNullOrEmpty(TuyBien_Json) ? new MedicalRecord_BangKiemGac_TuyBienList() : JsonConvert.DeserializeObject<MedicalRecord_BangKiemGac_TuyBienList>(TuyBien_Json); } }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

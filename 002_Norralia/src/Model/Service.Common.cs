@@ -8,6 +8,12 @@ namespace Norralia.Model
             get { return DM_ServiceGroupID == DM_ServiceGroup.THUOC; }
         }
 
+        /// <summary>The service is a medical supply (its group is VAT_TU).</summary>
+        public bool IsLoaiVatTu
+        {
+            get { return DM_ServiceGroupID == DM_ServiceGroup.VAT_TU; }
+        }
+
         /// <summary>The catalogue price of the service (for blood products, the price per unit).</summary>
         public double GiaDichVu { get; set; }
 
