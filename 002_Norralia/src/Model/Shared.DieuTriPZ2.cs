@@ -1,0 +1,13 @@
+namespace Norralia.Model
+{
+    // Members of shared models that the DieuTri P-Z sheets (second half) call.
+
+    public partial class Service
+    {
+        /// <summary>The service is one the hospital bills as a service (its group is one of DM_ServiceGroup.mListID_DichVu).</summary>
+        public bool IsLoaiDichVu_VienPhi
+        {
+            get { return DM_ServiceGroup.mListID_DichVu.Contains(DM_ServiceGroupID); }
+        }
+    }
+}
