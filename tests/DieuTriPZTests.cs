@@ -68,6 +68,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuPhauThuatGhepGiacMac), "Text_ChiDinhPT", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_XacNhanKhongDuSucKhoeChamCon), "txtKetLuan", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhanUngADR), "txtMoTaADR", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT), "txtNoiLamViec", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT_TT32), "txtNBL_HoTen", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -51,7 +51,7 @@ namespace Norralia
 
                                 // Only countries with DM_QuocGiaDisable == 0 are offered.
                                 // Provinces and ethnic groups below use the same rule.
-                                txtQuocGia.DataSource = DM_QuocGia.GetList().Where(p => p.DM_QuocGiaDisable == 0).ToList();
+                                txtQuocGia.DataSource = DM_QuocGia.GetList(1).Where(p => p.DM_QuocGiaDisable == 0).ToList();
                                 txtQuocGia.DisplayMember = "DM_QuocGiaName";
                                 txtQuocGia.SelectedIndex = -1;
 

@@ -43,7 +43,7 @@ namespace Norralia
             dtBegin = BradaliaSystem.BeginTime(SystemInfo.NOW);
             dtEnd = BradaliaSystem.EndTime(SystemInfo.NOW);
 
-            mThread = new ExtendedThread.ExBackgroundWorker(TAG);
+            mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker(TAG);
             mThread.WorkerReportsProgress = true;
             mThread.WorkerSupportsCancellation = true;
             mThread.ProgressChanged += bwAsync_WorkerChanged;

@@ -7,5 +7,16 @@ namespace Norralia.Model
         {
             get { return this; }
         }
+
+        /// <summary>The month and the day of the date of birth, 0 when only the year is known.</summary>
+        public int BirthdayMonth
+        {
+            get { return Birthday.Year > 1900 ? Birthday.Month : 0; }
+        }
+
+        public int BirthdayDay
+        {
+            get { return Birthday.Year > 1900 ? Birthday.Day : 0; }
+        }
     }
 }

@@ -76,7 +76,7 @@ namespace System
             return result;
         }
 
-        public static string RemoveSign4VN(string value)
+        public static string RemoveSign4VN(this string value)
         {
             return BradaliaSystem.RemoveVietNamSign(value);
         }
