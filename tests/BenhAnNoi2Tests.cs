@@ -1,0 +1,106 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Report;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The second half of the inpatient case-sheet screens, opened as the main window opens them.</summary>
+    public class BenhAnNoi2Tests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private static T Field<T>(Control screen, string name) where T : Control
+        {
+            return (T)screen.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(screen);
+        }
+
+        private static string SheetText(string file)
+        {
+            using (var zip = ZipFile.OpenRead(file))
+            {
+                return string.Concat(zip.Entries.Where(p => p.FullName.EndsWith(".xml")).Select(p => new StreamReader(p.Open()).ReadToEnd()));
+            }
+        }
+
+        private static MedicalRecord_BenhAn Stored(MedicalRecord record)
+        {
+            return MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, record.PatientRecordID);
+        }
+
+        /// <summary>Opens the screen on the record as the main window does and waits for its load.</summary>
+        private static void Open(Type type, MedicalRecord record, Action<Control_Info_DieuTri_HoSoBenhAn_Base, Form> action)
+        {
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                action(screen, frm);
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NoiKhoa))]
+        public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                string lyDo = "Đau ngực " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                Open(type, record, (screen, frm) =>
+                {
+                    Field<Control>(screen, "txtLyDoVaoVien").Text = lyDo;
+                    Field<Control>(screen, "txtQuaTrinhBenhLy").Text = "Khó thở 2 ngày";
+                    var save = Field<Button>(screen, "btnSave");
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                });
+                Assert.Equal(lyDo, Stored(record).LyDoVaoVien);
+
+                Open(type, record, (screen, frm) =>
+                {
+                    Assert.Equal(lyDo, Field<Control>(screen, "txtLyDoVaoVien").Text);
+                    Assert.Equal("Khó thở 2 ngày", Field<Control>(screen, "txtQuaTrinhBenhLy").Text);
+                    var shown = ModalDialogs.Run(() => Field<Button>(screen, "btnPrintBenhAn").PerformClick());
+                    Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                    Assert.Contains(lyDo, SheetText(ReportFile.LastFile));
+                });
+            }
+            finally
+            {
+                // The sample record's case sheet is read by other tests.
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
+        [Fact]
+        public void TooLongCourseOfIllnessIsNotSaved()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string before = Stored(record).LyDoVaoVien;
+            Open(typeof(Control_Info_BenhAnNoi_NoiKhoa), record, (screen, frm) =>
+            {
+                Field<Control>(screen, "txtLyDoVaoVien").Text = "Không được lưu";
+                // 600 characters, but 2400 once "<" is written out for the XML export.
+                Field<Control>(screen, "txtQuaTrinhBenhLyVaQuariMexCLS").Text = new string('<', 600);
+                var save = Field<Button>(screen, "btnSave");
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Assert.True(save.Enabled);
+                Assert.Contains("2000", Find<Label>(frm, "ToastNotification").Text);
+            });
+            Assert.Equal(before, Stored(record).LyDoVaoVien);
+        }
+    }
+}
