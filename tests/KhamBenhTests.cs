@@ -161,7 +161,10 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_Mat_TiepTheo))]
         [InlineData(typeof(Control_Info_KhamBenh_RHM_TiepTheo))]
         [InlineData(typeof(Control_Info_KhamBenh_TMH_TiepTheo))]
-        public void ExaminationIsSavedReopenedAndPrinted(Type type)
+        [InlineData(typeof(Control_Info_KhamBenh_BenhVien))]
+        [InlineData(typeof(Control_Info_KhamBenh_Mat))]
+        [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet), "txtQuaTrinhBenhLy")]
+        public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan")
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             string text = "Toàn thân tỉnh " + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -171,19 +174,19 @@ namespace Tests
                 frm.Show();
                 Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
                 var save = Find<Button>(screen, "btnSave");
-                Find<Control>(screen, "txtKhamToanThan").Text = text;
+                Find<Control>(screen, field).Text = text;
                 Assert.True(save.Enabled);
                 save.PerformClick();
                 Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                var shown = ModalDialogs.Run(() => Find<Button>(screen, "btnPrintBenhAn").PerformClick());
+                Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
             }
             using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
             using (var frm = new FormViewControl(type.Name, screen))
             {
                 frm.Show();
-                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, "txtKhamToanThan").Text == text));
-                var shown = ModalDialogs.Run(() => Find<Button>(screen, "btnPrintBenhAn").PerformClick());
-                Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
-                Assert.Contains(text, SheetText(ReportFile.LastFile));
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, field).Text == text));
             }
         }
 

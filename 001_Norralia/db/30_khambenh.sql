@@ -762,3 +762,23 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_tiemvacxinphongdai (
     NguoiHuy integer,
     NgayHuy timestamp
 );
+
+-- the examination summary screens keep each employee's own summary templates
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS UserID integer;
+
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_thiluc (
+    MedicalRecord_KhamBenh_ThiLucID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer,
+    ThiLuc_T_KhongKinh text,
+    ThiLuc_P_KhongKinh text,
+    ThiLuc_T_CoKinh text,
+    ThiLuc_P_CoKinh text,
+    NhanAp_T_KhongTiepXuc text,
+    NhanAp_P_KhongTiepXuc text
+);
+
+-- the examination sheet's electronic document (a signed sheet is not saved over)
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS MediboxDocumentID integer DEFAULT 0;

@@ -5,7 +5,6 @@ using Norralia.Presenter;
 namespace Norralia
 {
     #region Using...
-    using Presenter = Norralia.Presenter;
     using SpreadsheetGear;
     using Norralia.Model;
     using System;
@@ -243,11 +242,15 @@ namespace Norralia
                     // The record is fetched by mMedicalRecordLast's ID. The completed handler
                     // compares the two IDs to detect a switch during the fetch.
                     mMedicalRecord = Presenter.MedicalRecordPresenter.GetMedicalRecord(null, null, mMedicalRecordLast.MedicalRecordID);
+                    mData = Presenter.MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(null, null, mMedicalRecord.MedicalRecordID);
                     // Templates belong to the logged-in staff member. Only that member's templates
                     // are loaded.
                     mListFormTempData = Presenter.FormTempDataPresenter.GetFormTempDatas(null, null, MyVar.Instance.mNhanVien.NhanVienID);
                     break;
                 #endregion
+                case ProcessingType.UpdateData:
+                    Presenter.MedicalRecord_KhamBenhPresenter.UpdateMedicalRecord_KhamBenh(mData, mMedicalRecord);
+                    break;
                 #region  ProcessingType.
                 case ProcessingType.CapSoBenhAn:
                     e.Result = Presenter.PatientRecord_LuuTruLogPresenter.UpdatePatientRecord_LuuTruLog_Processing_NhapKho(null, mMedicalRecord.mPatientRecord, null, true);

@@ -67,3 +67,16 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The hospital examination sheet (Control_Info_KhamBenh_BenhVien and its summary page); part 0 the whole sheet, 1 the summary, 3 the summary's cover.</summary>
+    public class BA_113_A4_BenhAnKhamBenhBenhVien : ReportBase<BA_113_A4_BenhAnKhamBenhBenhVien>
+    {
+        public string DoPrint(bool isPreview, int part, object printer, MedicalRecord medicalRecord)
+        {
+            return Print(part == 0 ? "BỆNH ÁN KHÁM BỆNH" : "TỔNG KẾT BỆNH ÁN", medicalRecord.MedicalRecordID,
+                MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(null, null, medicalRecord.MedicalRecordID));
+        }
+    }
+}

@@ -14,6 +14,7 @@ namespace Norralia
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Norralia.Model.MyVar.mSynchronizationContext = new WindowsFormsSynchronizationContext();
             if (!DBA.InitConnection())
             {
                 return;

@@ -39,5 +39,6 @@ namespace Norralia.Model
         public int XetNghiem_SoTo { get; set; }
         public int Khac_SoTo { get; set; }
         public int ToanBo_SoTo { get; set; }
+        public int MediboxDocumentID { get; set; }
     }
 }

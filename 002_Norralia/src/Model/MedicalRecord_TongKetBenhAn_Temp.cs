@@ -20,5 +20,7 @@ namespace Norralia.Model
         public string TomTatKetQuaCLS { get; set; } = "";
         public int XQuang_SoTo { get; set; }
         public int XetNghiem_SoTo { get; set; }
+        /// <summary>The employee whose template it is (the examination summary screens list only the user's own).</summary>
+        public int UserID { get; set; }
     }
 }

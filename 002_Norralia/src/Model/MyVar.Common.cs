@@ -107,5 +107,14 @@ namespace Norralia.Model
         public IList<DM_Tinh> mListDM_Tinh { get { return DM_Tinh.GetList(1); } }
         public IList<DM_Melneria> mListDM_Melneria { get { return DM_Melneria.GetList(1); } }
         public IList<DM_Xa> mListDM_Xa { get { return DM_Xa.GetList(1); } }
+
+        private static System.Threading.SynchronizationContext _mSynchronizationContext;
+
+        /// <summary>The UI thread's context (set at the start); work running on another thread posts its UI changes to it.</summary>
+        public static System.Threading.SynchronizationContext mSynchronizationContext
+        {
+            get { return _mSynchronizationContext ?? (_mSynchronizationContext = new System.Threading.SynchronizationContext()); }
+            set { _mSynchronizationContext = value; }
+        }
     }
 }

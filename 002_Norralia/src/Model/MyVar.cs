@@ -271,6 +271,7 @@ namespace Norralia.Model
         public static bool IsYC_18132 { get { return Setting("IsYC_18132"); } }
         public static bool IsYC_18222 { get { return Setting("IsYC_18222"); } }
         public static bool IsYC_18239 { get { return Setting("IsYC_18239"); } }
+        public static bool IsYC_18396 { get { return Setting("IsYC_18396"); } }
         public static bool IsYC_18514 { get { return Setting("IsYC_18514"); } }
         public static bool IsYC_18612 { get { return Setting("IsYC_18612"); } }
         public static bool IsYC_18683 { get { return Setting("IsYC_18683"); } }

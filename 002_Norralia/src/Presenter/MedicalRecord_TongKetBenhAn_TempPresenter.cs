@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Norralia.Database;
 using Norralia.Model;
@@ -17,6 +18,12 @@ namespace Norralia.Presenter
         public static MedicalRecord_TongKetBenhAn_Temp GetMedicalRecord_TongKetBenhAn_Temp(int id)
         {
             return RecordDB<MedicalRecord_TongKetBenhAn_Temp>.GetList("MedicalRecord_TongKetBenhAn_TempID = @0", id).FirstOrDefault() ?? new MedicalRecord_TongKetBenhAn_Temp();
+        }
+
+        /// <summary>The templates of one employee.</summary>
+        public static IList<MedicalRecord_TongKetBenhAn_Temp> GetMedicalRecord_TongKetBenhAn_Temps_Simp(IDbConnection connection, IDbTransaction trans, int userID)
+        {
+            return RecordDB<MedicalRecord_TongKetBenhAn_Temp>.GetList(connection, trans, "UserID = @0", userID);
         }
 
         public static int InsertMedicalRecord_TongKetBenhAn_Temp(MedicalRecord_TongKetBenhAn_Temp data)
