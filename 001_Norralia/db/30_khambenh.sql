@@ -782,3 +782,6 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_thiluc (
 
 -- the examination sheet's electronic document (a signed sheet is not saved over)
 ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS MediboxDocumentID integer DEFAULT 0;
+
+-- the outpatient case sheet's type is the catalogue's ID (DM_BA_NgoaiTruType), a number
+ALTER TABLE tb_medicalrecord_benhan ALTER COLUMN DM_BA_NgoaiTruTypeID TYPE integer USING NULLIF(DM_BA_NgoaiTruTypeID::text, '')::integer;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
+using Norralia.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;

@@ -25,6 +25,20 @@ namespace Norralia
         {
         }
 
+        /// <summary>The form the outpatient examinations call (named arguments): the services of the record, those of the area types to load, less those of the area types to leave out.</summary>
+        public FormSelectServiceData_Multi_KetQua(List<int> lstLoadIgnoreAreaTypeId, int medicalRecordId, List<int> lstLoadAreaTypeId, string info_KT_CLS_A4_Service)
+            : this((IList<int>)null, medicalRecordId, (IList<int>)lstLoadAreaTypeId, info_KT_CLS_A4_Service)
+        {
+            for (int i = mListServiceData.Count - 1; lstLoadIgnoreAreaTypeId != null && i >= 0; i--)
+            {
+                if (lstLoadIgnoreAreaTypeId.Contains(mListServiceData[i].DM_ServiceGroupID))
+                {
+                    mListServiceData.RemoveAt(i);
+                    lstData.Items.RemoveAt(i);
+                }
+            }
+        }
+
         public FormSelectServiceData_Multi_KetQua(IList<int> listServiceDataID, int medicalRecordID, IList<int> listServiceGroupID, string text)
         {
             this.Text = "Chọn kết quả cận lâm sàng";

@@ -80,3 +80,18 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The outpatient hepatitis B case sheet (Control_Info_KhamBenh_ViemGanB): its case sheet and examination.</summary>
+    public class BA_122_A4_BenhAnKhamBenh_ViemGanB : ReportBase<BA_122_A4_BenhAnKhamBenh_ViemGanB>
+    {
+        public string DoPrint(bool isPreview, int medicalRecordID)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(medicalRecordID);
+            return Print("BỆNH ÁN NGOẠI TRÚ VIÊM GAN B", medicalRecordID,
+                MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, record.PatientRecordID),
+                MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(null, null, medicalRecordID));
+        }
+    }
+}

@@ -54,7 +54,7 @@ namespace Norralia.Model
         public int Check_RaVien_TuVong { get; set; }
         public double ChieuCao { get; set; }
         public double Creatinin { get; set; }
-        public string DM_BA_NgoaiTruTypeID { get; set; } = "";
+        public int DM_BA_NgoaiTruTypeID { get; set; }
         public int DM_BloodTypeID { get; set; }
         public int DM_Blood_RH_TypeID { get; set; }
         public int DM_Bong_PhanLoaiID { get; set; }
