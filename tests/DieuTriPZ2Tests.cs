@@ -38,31 +38,34 @@ namespace Tests
         }
 
         /// <summary>Adds a sheet with the centred add button unless the record has one.</summary>
-        private static void AddSheet(UserControl screen)
+        private static void AddSheet(UserControl screen, DialogResult answer = DialogResult.Yes)
         {
             if (!Find<Control>(screen, "panelData").Visible)
             {
                 var add = Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First();
                 Assert.True(add.Enabled, add.Name + " disabled");
-                var shown = ModalDialogs.Run(() => add.PerformClick(), DialogResult.Yes);
+                var shown = ModalDialogs.Run(() => add.PerformClick(), answer);
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible), string.Join(" | ", shown));
             }
         }
 
         /// <summary>
-        /// A sheet is added, a field typed and saved; opened again the sheet shows the text, and its
-        /// print writes it to a saved workbook.
+        /// A sheet is added (its add dialog answered as given), a field typed (a new text, or the given value where the field holds a
+        /// catalogue entry) and saved; opened again the sheet shows it, and its print writes the
+        /// sheet (the typed text, else the patient) to a saved workbook.
         /// </summary>
         [Theory]
-        [InlineData(typeof(Control_Info_DieuTri_PhieuRaKhoiHoiTinh), "TenPhauThuat", "btnPrintPhieuChamSoc")]
-        public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
+        [InlineData(typeof(Control_Info_DieuTri_PhieuRaKhoiHoiTinh), "TenPhauThuat", null, "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTienSuDiUng), "txtThucPham_LamSang", null, "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiNguoiBenhSauMo), "UserID_PTV", "BS001 - Lê Văn Cường", "btnPrintPhieuHoiChan", DialogResult.OK)]
+        public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
-            string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string text = value ?? "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
             UserControl screen;
             using (Open(type, record, out screen))
             {
-                AddSheet(screen);
+                AddSheet(screen, answer);
                 var save = Find<Button>(screen, "btnSave");
                 Find<Control>(screen, field).Text = text;
                 Assert.True(save.Enabled, "save disabled");
@@ -77,7 +80,7 @@ namespace Tests
                 ReportFile.LastFile = null;
                 ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
                 Assert.NotNull(ReportFile.LastFile);
-                Assert.Contains(text, SheetText(ReportFile.LastFile));
+                Assert.Contains(value == null ? text : record.mPatientRecord.PatientName, SheetText(ReportFile.LastFile));
             }
         }
     }

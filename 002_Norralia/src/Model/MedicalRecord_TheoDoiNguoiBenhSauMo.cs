@@ -25,6 +25,10 @@ namespace Norralia.Model
         public int ServiceDataID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhSauMo_Data> mListTheoDoi { get; set; }
+        // The follow-up rows are kept as JSON in ListTheoDoiJson.
+        private System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhSauMo_Data> _mListTheoDoi;
+        private string _ListTheoDoiJson;
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhSauMo_Data> mListTheoDoi { get { return _mListTheoDoi ?? (_mListTheoDoi = string.IsNullOrEmpty(_ListTheoDoiJson) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiNguoiBenhSauMo_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiNguoiBenhSauMo_Data>>(_ListTheoDoiJson)); } set { _mListTheoDoi = value; } }
+        public string ListTheoDoiJson { get { return _mListTheoDoi != null ? Newtonsoft.Json.JsonConvert.SerializeObject(_mListTheoDoi) : _ListTheoDoiJson; } set { _ListTheoDoiJson = value; _mListTheoDoi = null; } }
     }
 }
