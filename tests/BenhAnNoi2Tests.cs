@@ -51,6 +51,13 @@ namespace Tests
 
         [Theory]
         [InlineData(typeof(Control_Info_BenhAnNoi_NoiKhoa))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Nhi))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_TruyenNhiem))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_ThanKinh))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_TamThan))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_SoSinh))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_PhucHoiChucNang))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_PhuKhoa))]
         public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -163,7 +163,7 @@ namespace Norralia
                     {
                         // The returned text names the unknown diagnosis and is inserted into the
                         // message. A non-empty result is the only thing that blocks the save here.
-                        ToastNotification.Show(this, "Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI().Format(mchandoan).Translate_UI());
+                        ToastNotification.Show(this, string.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), mchandoan).Translate_UI());
                         return;
                     }
                 }

@@ -271,5 +271,85 @@ namespace Norralia
                 }
             }
         }
+
+        /// <summary>After the load, shows the case sheet in the fields the save reads; after a save, its error.</summary>
+        protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            base.bwAsync_WorkerCompleted(sender, e);
+            switch (mProcessingType)
+            {
+                case ProcessingType.GetData:
+                    txtLyDoVaoVien.Value = mMedicalRecord_BenhAn.LyDoVaoVien;
+                    txtVaoNgayThu.Value = mMedicalRecord_BenhAn.VaoNgayThuCuaBenh;
+                    txtQuaTrinhBenhLy.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLy;
+                    txtVaoVienDoBenhLan.Value = mMedicalRecord_BenhAn.VaoVienDoBenhLanThu;
+                    txtTienSuBenh_BanThan.Value = mMedicalRecord_BenhAn.TienSuBenhBanThan;
+                    txtTienSuBenh_VelveTor.Value = mMedicalRecord_BenhAn.TienSuBenhVelveTor;
+                    txtConThuMay.Value = mMedicalRecord_BenhAn.Nhi_ConThuMay;
+                    txtNhi_TienThai_S1_Text.Value = mMedicalRecord_BenhAn.Nhi_TienThai_S1_Text;
+                    txtNhi_TienThai_S2_Text.Value = mMedicalRecord_BenhAn.Nhi_TienThai_S2_Text;
+                    txtNhi_TienThai_S3_Text.Value = mMedicalRecord_BenhAn.Nhi_TienThai_S3_Text;
+                    txtNhi_TienThai_S4_Text.Value = mMedicalRecord_BenhAn.Nhi_TienThai_S4_Text;
+                    txtCanNangLucSinh.Value = mMedicalRecord_BenhAn.Nhi_CanNangKhiSinh;
+                    txtDiTatBamSinh.Value = mMedicalRecord_BenhAn.Nhi_DiTatBamSinh;
+                    txtDiTatBamSinh_CuThe.Value = mMedicalRecord_BenhAn.Nhi_DiTatBamSinhChiTiet;
+                    txtPhatTrienTinhThan.Value = mMedicalRecord_BenhAn.Nhi_PhatTrienTinhThan;
+                    txtPhatTrienVanDong.Value = mMedicalRecord_BenhAn.Nhi_PhatTrienVanDong;
+                    txtCacBenhLyKhac.Value = mMedicalRecord_BenhAn.Nhi_BenhLyKhac;
+                    txtCaiSuaThangThu.Value = mMedicalRecord_BenhAn.Nhi_ThangCaiSua;
+                    txtTiemChung_1.Value = mMedicalRecord_BenhAn.Nhi_TiemChung_Lao;
+                    txtTiemChung_2.Value = mMedicalRecord_BenhAn.Nhi_TiemChung_BaiLiet;
+                    txtTiemChung_3.Value = mMedicalRecord_BenhAn.Nhi_TiemChung_Soi;
+                    txtTiemChung_4.Value = mMedicalRecord_BenhAn.Nhi_TiemChung_HoGa;
+                    txtTiemChung_5.Value = mMedicalRecord_BenhAn.Nhi_TiemChung_UonVan;
+                    txtTiemChung_6.Value = mMedicalRecord_BenhAn.Nhi_TiemChung_BachHau;
+                    txtTiemChung_7.Value = mMedicalRecord_BenhAn.Nhi_TiemChung_Khac;
+                    txtTiemChung_Khac.Value = mMedicalRecord_BenhAn.Nhi_TiemChung_Khac_ChiTiet;
+                    txtChieuCao.Value = mMedicalRecord_BenhAn.ChieuCao;
+                    txtVongNguc.Value = mMedicalRecord_BenhAn.VongNguc;
+                    txtVongDau.Value = mMedicalRecord_BenhAn.VongDau;
+                    txtMach.Value = mMedicalRecord_BenhAn.NhipTim;
+                    txtNhietDo.Value = mMedicalRecord_BenhAn.NhietDo;
+                    txtHuyetAp_H.Value = mMedicalRecord_BenhAn.HuyetAp_High;
+                    txtHuyetAp_L.Value = mMedicalRecord_BenhAn.HuyetAp_Low;
+                    txtNhipTho.Value = mMedicalRecord_BenhAn.NhipTho;
+                    txtCanNang.Value = mMedicalRecord_BenhAn.CanNang;
+                    txtToanThan.Value = mMedicalRecord_BenhAn.KhamToanThan;
+                    txtTuanHoan.Value = mMedicalRecord_BenhAn.KhamBoPhan_TuanHoan;
+                    txtHoHap.Value = mMedicalRecord_BenhAn.KhamBoPhan_HoHap;
+                    txtTieuHoa.Value = mMedicalRecord_BenhAn.KhamBoPhan_TieuHoa;
+                    txtThan_TietNieu.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanTietLieu;
+                    txtThanKinh.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanKinh;
+                    txtCoXuongKhop.Value = mMedicalRecord_BenhAn.KhamBoPhan_CoXuong;
+                    txtTaiMuiHong.Value = mMedicalRecord_BenhAn.KhamBoPhan_TaiMuiHong;
+                    txtXetNghiemCLS.Value = mMedicalRecord_BenhAn.XetNghiemCanLam;
+                    txtTomTatBenhAn.Value = mMedicalRecord_BenhAn.TomTatBenhAn;
+                    txtBenhChinh_Code.Value = mMedicalRecord_BenhAn.ChanTalmefen_ICD10;
+                    txtBenhChinh_Name.Value = mMedicalRecord_BenhAn.ChanTalmefen;
+                    txtPhanBiet.Value = mMedicalRecord_BenhAn.Nhi_PhanBiet;
+                    txtTienTalmerex.Value = mMedicalRecord_BenhAn.TienTalmerex;
+                    txtHuongDieuTri.Value = mMedicalRecord_BenhAn.HuongDieuTri;
+                    txtQuaTrinhBenhLyVaQuariMexCLS.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang;
+                    txtTomTatCLSCoGiaTri.Value = mMedicalRecord_BenhAn.TomTatKetQuaCLS;
+                    txtPhuongPhapDieuTri.Value = mMedicalRecord_BenhAn.PhuongPhapDieuTri;
+                    txtTinhTrangBenhNhanRaVien.Value = mMedicalRecord_BenhAn.TinhTrangNguoiRaVien;
+                    txtHuongDieuTriTiepTheo.Value = mMedicalRecord_BenhAn.HuongDieuTriTiepTheo;
+                    txtSoTo_XQuang.Value = mMedicalRecord_BenhAn.XQuang_SoTo;
+                    txtSoTo_CTScan.Value = mMedicalRecord_BenhAn.CT_SoTo;
+                    txtSoTo_SieuAm.Value = mMedicalRecord_BenhAn.SieuAm_SoTo;
+                    txtSoTo_XetNghiem.Value = mMedicalRecord_BenhAn.XetNghiem_SoTo;
+                    txtSoTo_Khac.Value = mMedicalRecord_BenhAn.Khac_SoTo;
+                    txtSoTo_ToanBo.Value = mMedicalRecord_BenhAn.ToanBo_SoTo;
+                    txtNgayTongKetBenhAn.Value = mMedicalRecord_BenhAn.NgayTongketBenhAn;
+                    break;
+                case ProcessingType.Save:
+                    if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                        btnSave.Enabled = true;
+                    }
+                    break;
+            }
+        }
     }
 }

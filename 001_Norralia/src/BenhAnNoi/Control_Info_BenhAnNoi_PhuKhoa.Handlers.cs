@@ -515,5 +515,132 @@ namespace Norralia
             // change.
             this.ConTrol_TextChanged(null, null);
         }
+
+        /// <summary>After the load, shows the case sheet in the fields the save reads; after a save, its error.</summary>
+        protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            base.bwAsync_WorkerCompleted(sender, e);
+            switch (mProcessingType)
+            {
+                case ProcessingType.GetData:
+                    txtLyDoVaoVien.Value = mMedicalRecord_BenhAn.LyDoVaoVien;
+                    txtVaoNgayThu.Value = mMedicalRecord_BenhAn.VaoNgayThuCuaBenh;
+                    txtQuaTrinhBenhLy.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLy;
+                    txtVaoVienDoBenhLan.Value = mMedicalRecord_BenhAn.VaoVienDoBenhLanThu;
+                    txtTienSuBenh_BanThan.Value = mMedicalRecord_BenhAn.TienSuBenhBanThan;
+                    txtTienSuBenh_VelveTor.Value = mMedicalRecord_BenhAn.TienSuBenhVelveTor;
+                    txtPhauThuat.Value = mMedicalRecord_BenhAn.IsPhauThuat;
+                    txtThuThuat.Value = mMedicalRecord_BenhAn.IsThuThuat;
+                    txtTaiBien.Value = mMedicalRecord_BenhAn.IsPT_TaiBien;
+                    txtBienChung.Value = mMedicalRecord_BenhAn.IsPT_BienChung;
+                    txtDo_GayMe.Value = mMedicalRecord_BenhAn.IsPT_DoGayMe;
+                    txtDo_PhauThuat.Value = mMedicalRecord_BenhAn.IsPT_DoPT;
+                    txtDo_NhiemKhuan.Value = mMedicalRecord_BenhAn.IsPT_DoNhiemKhuan;
+                    txtDo_Khac.Value = mMedicalRecord_BenhAn.IsPT_Khac;
+                    txtTongSoNgayDieuTriSauPT.Value = mMedicalRecord_BenhAn.TongSoNgayDieuTriSauPT;
+                    txtTongSoLanPT.Value = mMedicalRecord_BenhAn.TongSoLanPT;
+                    txtCDTruocPT_Code.Value = mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Truoc_ICD10;
+                    txtCDTruocPT_Name.Value = mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Truoc;
+                    txtCDSauPT_Code.Value = mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Sau_ICD10;
+                    txtCDSauPT_Name.Value = mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Sau;
+                    txtBatDauThayKinh_Nam.Value = mMedicalRecord_BenhAn.Phu_KinhNguyet_Nam;
+                    txtTinhChatKinhNguyet.Value = mMedicalRecord_BenhAn.Phu_KinhNguyet_TinhChat;
+                    txtChuKyNgay.Value = mMedicalRecord_BenhAn.Phu_KinhNguyet_SoNgay;
+                    txtSoNgayThayKinh.Value = mMedicalRecord_BenhAn.Phu_KinhNguyet_SoNgayKinh;
+                    txtTalmerexKinh.Value = mMedicalRecord_BenhAn.Phu_KinhNguyet_TalmerexKinh;
+                    txtDauBung.Value = mMedicalRecord_BenhAn.Phu_KinhNguyet_DauBung;
+                    txtDauBung_1.Value = mMedicalRecord_BenhAn.Phu_KinhNguyet_ThoiGian_S1;
+                    txtDauBung_2.Value = mMedicalRecord_BenhAn.Phu_KinhNguyet_ThoiGian_S2;
+                    txtDauBung_3.Value = mMedicalRecord_BenhAn.Phu_KinhNguyet_ThoiGian_S3;
+                    txtLayChong_Nam.Value = mMedicalRecord_BenhAn.Phu_LayChong_Nam;
+                    txtHetKinh_Nam.Value = mMedicalRecord_BenhAn.Phu_KinhNguyet_NamHet;
+                    txtNhungBenhPKDaDT.Value = mMedicalRecord_BenhAn.Phu_BenhPhuKhoa;
+                    txtTienThai_S1.Text = mMedicalRecord_BenhAn.Phu_TienThai_S1_Text;
+                    txtTienThai_S2.Text = mMedicalRecord_BenhAn.Phu_TienThai_S2_Text;
+                    txtTienThai_S3.Text = mMedicalRecord_BenhAn.Phu_TienThai_S3_Text;
+                    txtTienThai_S4.Text = mMedicalRecord_BenhAn.Phu_TienThai_S4_Text;
+                    txtHach.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_Hach;
+                    txtVu.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_Vu;
+                    txtNgoai_DauHieu.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_DauHieu;
+                    txtNgoai_MoiLon.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_MoiLon;
+                    txtNgoai_MoiBe.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_MoiBe;
+                    txtNgoai_AmVat.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_AmVat;
+                    txtNgoai_AmHo.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_AmHo;
+                    txtNgoai_MangTrinh.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_MangTrinh;
+                    txtNgoai_TangSinhMon.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_SinhMon;
+                    txtTrong_AmDao.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_AmDao;
+                    txtTrong_CoTuCung.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_CoTuCung;
+                    txtTrong_ThanTuCung.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_ThanTuCung;
+                    txtTrong_PhanPhu.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_PhanPhu;
+                    txtTrong_CacTuiCung.Value = mMedicalRecord_BenhAn.KhamChuyenKhoa_PhuKhoa_TuiCung;
+                    txtMach.Value = mMedicalRecord_BenhAn.NhipTim;
+                    txtNhietDo.Value = mMedicalRecord_BenhAn.NhietDo;
+                    txtHuyetAp_H.Value = mMedicalRecord_BenhAn.HuyetAp_High;
+                    txtHuyetAp_L.Value = mMedicalRecord_BenhAn.HuyetAp_Low;
+                    txtNhipTho.Value = mMedicalRecord_BenhAn.NhipTho;
+                    txtCanNang.Value = mMedicalRecord_BenhAn.CanNang;
+                    txtChieuCao.Value = mMedicalRecord_BenhAn.ChieuCao;
+                    txtToanThan.Value = mMedicalRecord_BenhAn.KhamToanThan;
+                    txtTuanHoan.Value = mMedicalRecord_BenhAn.KhamBoPhan_TuanHoan;
+                    txtHoHap.Value = mMedicalRecord_BenhAn.KhamBoPhan_HoHap;
+                    txtTieuHoa.Value = mMedicalRecord_BenhAn.KhamBoPhan_TieuHoa;
+                    txtThan_TietNieu.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanTietLieu;
+                    txtThanKinh.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanKinh;
+                    txtKhac.Value = mMedicalRecord_BenhAn.KhamBoPhan_Khac;
+                    txtCoXuongKhop.Value = mMedicalRecord_BenhAn.KhamBoPhan_CoXuong;
+                    txtXetNghiemCLS.Value = mMedicalRecord_BenhAn.XetNghiemCanLam;
+                    txtTomTatBenhAn.Value = mMedicalRecord_BenhAn.TomTatBenhAn;
+                    txtBenhChinh_Code.Value = mMedicalRecord_BenhAn.ChanTalmefen_ICD10;
+                    txtBenhChinh_Name.Value = mMedicalRecord_BenhAn.ChanTalmefen;
+                    txtPhanBiet.Value = mMedicalRecord_BenhAn.Nhi_PhanBiet;
+                    txtTienTalmerex.Value = mMedicalRecord_BenhAn.TienTalmerex;
+                    txtHuongDieuTri.Value = mMedicalRecord_BenhAn.HuongDieuTri;
+                    txtQuaTrinhBenhLyVaQuariMexCLS.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang;
+                    txtTomTatCLSCoGiaTri.Value = mMedicalRecord_BenhAn.TomTatKetQuaCLS;
+                    txtPhuongPhapDieuTri.Value = mMedicalRecord_BenhAn.PhuongPhapDieuTri;
+                    txtTinhTrangBenhNhanRaVien.Value = mMedicalRecord_BenhAn.TinhTrangNguoiRaVien;
+                    txtHuongDieuTriTiepTheo.Value = mMedicalRecord_BenhAn.HuongDieuTriTiepTheo;
+                    txtSoTo_XQuang.Value = mMedicalRecord_BenhAn.XQuang_SoTo;
+                    txtSoTo_CTScan.Value = mMedicalRecord_BenhAn.CT_SoTo;
+                    txtSoTo_SieuAm.Value = mMedicalRecord_BenhAn.SieuAm_SoTo;
+                    txtSoTo_XetNghiem.Value = mMedicalRecord_BenhAn.XetNghiem_SoTo;
+                    txtSoTo_Khac.Value = mMedicalRecord_BenhAn.Khac_SoTo;
+                    txtSoTo_ToanBo.Value = mMedicalRecord_BenhAn.ToanBo_SoTo;
+                    txtNgayTongKetBenhAn.Value = mMedicalRecord_BenhAn.NgayTongketBenhAn;
+                    break;
+                case ProcessingType.Save:
+                    if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                        btnSave.Enabled = true;
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>The patient's age in the year typed beside it (menstruation began, married, menopause).</summary>
+        private int TuoiNam(int nam)
+        {
+            int namSinh = mMedicalRecord.mPatientRecord.Birthday > DateTime.MinValue ? mMedicalRecord.mPatientRecord.Birthday.Year : mMedicalRecord.mPatientRecord.BirthdayYear;
+            return nam > 0 && namSinh > 0 && nam >= namSinh ? nam - namSinh : 0;
+        }
+
+        private void txtBatDauThayKinh_Nam_TextChanged(object sender, EventArgs e)
+        {
+            txtBatDauThayKinh_Tuoi.Value = TuoiNam(txtBatDauThayKinh_Nam.Value);
+            ConTrol_TextChanged(sender, e);
+        }
+
+        private void txtLayChong_Nam_TextChanged(object sender, EventArgs e)
+        {
+            txtLayChong_Tuoi.Value = TuoiNam(txtLayChong_Nam.Value);
+            ConTrol_TextChanged(sender, e);
+        }
+
+        private void txtHetKinh_Nam_TextChanged(object sender, EventArgs e)
+        {
+            txtHetKinh_Tuoi.Value = TuoiNam(txtHetKinh_Nam.Value);
+            ConTrol_TextChanged(sender, e);
+        }
     }
 }

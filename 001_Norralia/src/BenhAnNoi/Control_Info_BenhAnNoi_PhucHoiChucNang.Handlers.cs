@@ -334,5 +334,91 @@ namespace Norralia
             // change.
             this.ConTrol_TextChanged(null, null);
         }
+
+        /// <summary>After the load, shows the case sheet in the fields the save reads; after a save, its error.</summary>
+        protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            base.bwAsync_WorkerCompleted(sender, e);
+            switch (mProcessingType)
+            {
+                case ProcessingType.GetData:
+                    txtLyDoVaoVien.Value = mMedicalRecord_BenhAn.LyDoVaoVien;
+                    txtVaoNgayThu.Value = mMedicalRecord_BenhAn.VaoNgayThuCuaBenh;
+                    txtQuaTrinhBenhLy.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLy;
+                    txtVaoVienDoBenhLan.Value = mMedicalRecord_BenhAn.VaoVienDoBenhLanThu;
+                    txtPHCN_Nhi_IsKhuyetTat_K.Value = mMedicalRecord_BenhAn.PHCN_Nhi_IsKhuyetTat_K;
+                    txtPHCN_Nhi_IsKhuyetTat_C.Value = mMedicalRecord_BenhAn.PHCN_Nhi_IsKhuyetTat_C;
+                    txtPHCN_Nhi_DangKhuyetTat.Value = mMedicalRecord_BenhAn.PHCN_Nhi_DangKhuyetTat;
+                    txtPHCN_Nhi_MucKhuyetTat.Value = mMedicalRecord_BenhAn.PHCN_Nhi_MucKhuyetTat;
+                    txtPHCN_Nhi_ChiDinhDieuTri.Value = mMedicalRecord_BenhAn.PHCN_Nhi_ChiDinhDieuTri;
+                    txtPHCN_Nhi_DieuTriBenhLy.Value = mMedicalRecord_BenhAn.PHCN_Nhi_DieuTriBenhLy;
+                    txtPHCN_Nhi_CheDoChamSoc.Value = mMedicalRecord_BenhAn.PHCN_Nhi_CheDoChamSoc;
+                    txtPHCN_Nhi_HoiNhapXaHoi.Value = mMedicalRecord_BenhAn.PHCN_Nhi_HoiNhapXaHoi;
+                    txtPHCN_Nhi_VanDongDiChuyen.Value = mMedicalRecord_BenhAn.PHCN_Nhi_VanDongDiChuyen;
+                    txtPHCN_Nhi_ChucNangSinhHoat.Value = mMedicalRecord_BenhAn.PHCN_Nhi_ChucNangSinhHoat;
+                    txtPHCN_Nhi_NhanThuc.Value = mMedicalRecord_BenhAn.PHCN_Nhi_NhanThuc;
+                    txtPHCN_Nhi_ChucNangKhac.Value = mMedicalRecord_BenhAn.PHCN_Nhi_ChucNangKhac;
+                    txtPHCN_Nhi_HoatDongXaHoi.Value = mMedicalRecord_BenhAn.PHCN_Nhi_HoatDongXaHoi;
+                    txtPHCN_Nhi_YeuToMoiTruong.Value = mMedicalRecord_BenhAn.PHCN_Nhi_YeuToMoiTruong;
+                    txtMach.Value = mMedicalRecord_BenhAn.NhipTim;
+                    txtNhietDo.Value = mMedicalRecord_BenhAn.NhietDo;
+                    txtHuyetAp_H.Value = mMedicalRecord_BenhAn.HuyetAp_High;
+                    txtHuyetAp_L.Value = mMedicalRecord_BenhAn.HuyetAp_Low;
+                    txtNhipTho.Value = mMedicalRecord_BenhAn.NhipTho;
+                    txtCanNang.Value = mMedicalRecord_BenhAn.CanNang;
+                    txtChieuCao.Value = mMedicalRecord_BenhAn.ChieuCao;
+                    txtTienSuBenh_BanThan.Value = mMedicalRecord_BenhAn.TienSuBenhBanThan;
+                    txtTienSuBenh_VelveTor.Value = mMedicalRecord_BenhAn.TienSuBenhVelveTor;
+                    txtTienSuBenh_DiUng.Value = mMedicalRecord_BenhAn.TienSuBenhDiUng;
+                    txtTinhTrangDau.Value = mMedicalRecord_BenhAn.KhamToanThan_TinhTrangDau;
+                    txtToanThan.Value = mMedicalRecord_BenhAn.KhamToanThan;
+                    txtThanKinh.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanKinh;
+                    txtCoXuongKhop.Value = mMedicalRecord_BenhAn.KhamBoPhan_CoXuong;
+                    txtChuyenKhoaKhac.Value = mMedicalRecord_BenhAn.KhamBoPhan_Khac;
+                    txtXetNghiemCLS.Value = mMedicalRecord_BenhAn.XetNghiemCanLam;
+                    txtTomTatBenhAn.Value = mMedicalRecord_BenhAn.TomTatBenhAn;
+                    txtBenhChinh_Code.Value = mMedicalRecord_BenhAn.ChanTalmefen_ICD10;
+                    txtBenhChinh_Name.Value = mMedicalRecord_BenhAn.ChanTalmefen;
+                    txtPhanBiet.Value = mMedicalRecord_BenhAn.Nhi_PhanBiet;
+                    txtQuaTrinhBenhLyVaQuariMexCLS.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang;
+                    txtTomTatCLSCoGiaTri.Value = mMedicalRecord_BenhAn.TomTatKetQuaCLS;
+                    txtPhuongPhapDieuTri.Value = mMedicalRecord_BenhAn.PhuongPhapDieuTri;
+                    txtHuongDieuTriTiepTheo.Value = mMedicalRecord_BenhAn.HuongDieuTriTiepTheo;
+                    txtSoTo_XQuang.Value = mMedicalRecord_BenhAn.XQuang_SoTo;
+                    txtSoTo_CTScan.Value = mMedicalRecord_BenhAn.CT_SoTo;
+                    txtSoTo_SieuAm.Value = mMedicalRecord_BenhAn.SieuAm_SoTo;
+                    txtSoTo_XetNghiem.Value = mMedicalRecord_BenhAn.XetNghiem_SoTo;
+                    txtSoTo_Khac.Value = mMedicalRecord_BenhAn.Khac_SoTo;
+                    txtSoTo_ToanBo.Value = mMedicalRecord_BenhAn.ToanBo_SoTo;
+                    txtNgayTongKetBenhAn.Value = mMedicalRecord_BenhAn.NgayTongketBenhAn;
+                    break;
+                case ProcessingType.Save:
+                    if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                        btnSave.Enabled = true;
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>Weight or height typed: the body mass index beside them follows.</summary>
+        private void BMI_Textchange(object sender, EventArgs e)
+        {
+            txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
+            ConTrol_TextChanged(sender, e);
+        }
+
+        /// <summary>Adds a department picked from the list to the examination by other specialties.</summary>
+        private void btnChonChuyenKhoa_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var frm = new FormSelectText("Chọn chuyên khoa".Translate_UI(), MyVar.Instance.mListDepartment.Select(p => p.DepartmentName).ToList()))
+            {
+                if (frm.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(frm.mName))
+                {
+                    txtChuyenKhoaKhac.Value = string.IsNullOrEmpty(txtChuyenKhoaKhac.Value) ? frm.mName + ": " : txtChuyenKhoaKhac.Value + Environment.NewLine + frm.mName + ": ";
+                }
+            }
+        }
     }
 }

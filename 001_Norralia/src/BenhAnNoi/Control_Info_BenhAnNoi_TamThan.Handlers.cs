@@ -492,5 +492,100 @@ namespace Norralia
             // change.
             this.ConTrol_TextChanged(null, null);
         }
+
+        /// <summary>After the load, shows the case sheet in the fields the save reads; after a save, its error.</summary>
+        protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            base.bwAsync_WorkerCompleted(sender, e);
+            switch (mProcessingType)
+            {
+                case ProcessingType.GetData:
+                    txtLyDoVaoVien.Value = mMedicalRecord_BenhAn.LyDoVaoVien;
+                    txtVaoNgayThu.Value = mMedicalRecord_BenhAn.VaoNgayThuCuaBenh;
+                    txtQuaTrinhBenhLy.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLy;
+                    txtVaoVienDoBenhLan.Value = mMedicalRecord_BenhAn.VaoVienDoBenhLanThu;
+                    txtTienSuBenh_BanThan.Value = mMedicalRecord_BenhAn.TienSuBenhBanThan;
+                    txtTienSuBenh_VelveTor.Value = mMedicalRecord_BenhAn.TienSuBenhVelveTor;
+                    txtGiamDinh_Noi.Value = mMedicalRecord_BenhAn.GiamDinh_Noi;
+                    txtGiamDinh_So.Value = mMedicalRecord_BenhAn.GiamDinh_So;
+                    txtGiamDinh_ThoiGian.Value = mMedicalRecord_BenhAn.GiamDinh_ThoiGian;
+                    txtThanKinh_DayThanKinh.Value = mMedicalRecord_BenhAn.TamThan_DayThanKinhSoNao;
+                    txtThanKinh_DayMat.Value = mMedicalRecord_BenhAn.TamThan_DayMat;
+                    txtThanKinh_VanDong.Value = mMedicalRecord_BenhAn.TamThan_VanDong;
+                    txtThanKinh_TruongLucCo.Value = mMedicalRecord_BenhAn.TamThan_TruongLuc;
+                    txtThanKinh_CamGiac.Value = mMedicalRecord_BenhAn.TamThan_CamGiac;
+                    txtThanKinh_PhanXa.Value = mMedicalRecord_BenhAn.TamThan_PhanXa;
+                    txtTamThan_BieuHienChung.Value = mMedicalRecord_BenhAn.TamThan_BieuHienChung;
+                    txtTamThan_KhongGian.Value = mMedicalRecord_BenhAn.TamThan_YThucDinhHuong_S1;
+                    txtTamThan_ThoiGian.Value = mMedicalRecord_BenhAn.TamThan_YThucDinhHuong_S2;
+                    txtTamThan_BanThan.Value = mMedicalRecord_BenhAn.TamThan_YThucDinhHuong_S3;
+                    txtTamThan_TinhCam.Value = mMedicalRecord_BenhAn.TamThan_TinhCam;
+                    txtTamThan_TriGiac.Value = mMedicalRecord_BenhAn.TamThan_TriGiac;
+                    txtTamThan_HinhThuc.Value = mMedicalRecord_BenhAn.TamThan_TuDuy_S1;
+                    txtTamThan_NoiDung.Value = mMedicalRecord_BenhAn.TamThan_TuDuy_S2;
+                    txtTamThan_HDCoYChi.Value = mMedicalRecord_BenhAn.TamThan_HanhVi_S1;
+                    txtTamThan_HDBanNang.Value = mMedicalRecord_BenhAn.TamThan_HanhVi_S2;
+                    txtTamThan_NhoMayMoc.Value = mMedicalRecord_BenhAn.TamThan_TriNho_S1;
+                    txtTamThan_ThongHieu.Value = mMedicalRecord_BenhAn.TamThan_TriNho_S2;
+                    txtTamThan_PhanTich.Value = mMedicalRecord_BenhAn.TamThan_TriNang_S1;
+                    txtTamThan_TongHop.Value = mMedicalRecord_BenhAn.TamThan_TriNang_S2;
+                    txtTamThan_ChuY.Value = mMedicalRecord_BenhAn.TamThan_ChuY;
+                    txtMach.Value = mMedicalRecord_BenhAn.NhipTim;
+                    txtNhietDo.Value = mMedicalRecord_BenhAn.NhietDo;
+                    txtHuyetAp_H.Value = mMedicalRecord_BenhAn.HuyetAp_High;
+                    txtHuyetAp_L.Value = mMedicalRecord_BenhAn.HuyetAp_Low;
+                    txtNhipTho.Value = mMedicalRecord_BenhAn.NhipTho;
+                    txtCanNang.Value = mMedicalRecord_BenhAn.CanNang;
+                    txtChieuCao.Value = mMedicalRecord_BenhAn.ChieuCao;
+                    txtToanThan.Value = mMedicalRecord_BenhAn.KhamToanThan;
+                    txtTuanHoan.Value = mMedicalRecord_BenhAn.KhamBoPhan_TuanHoan;
+                    txtHoHap.Value = mMedicalRecord_BenhAn.KhamBoPhan_HoHap;
+                    txtTieuHoa.Value = mMedicalRecord_BenhAn.KhamBoPhan_TieuHoa;
+                    txtThan_TietNieu.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanTietLieu;
+                    txtRangHamMat.Value = mMedicalRecord_BenhAn.KhamBoPhan_RangHamMat;
+                    txtMat.Value = mMedicalRecord_BenhAn.KhamBoPhan_Mat;
+                    txtNoiTiet_DinhDuong.Value = mMedicalRecord_BenhAn.KhamBoPhan_NoiTiet;
+                    txtCoXuongKhop.Value = mMedicalRecord_BenhAn.KhamBoPhan_CoXuong;
+                    txtTaiMuiHong.Value = mMedicalRecord_BenhAn.KhamBoPhan_TaiMuiHong;
+                    txtXetNghiemCLS.Value = mMedicalRecord_BenhAn.XetNghiemCanLam;
+                    txtTomTatBenhAn.Value = mMedicalRecord_BenhAn.TomTatBenhAn;
+                    txtBenhChinh_Code.Value = mMedicalRecord_BenhAn.ChanTalmefen_ICD10;
+                    txtBenhChinh_Name.Value = mMedicalRecord_BenhAn.ChanTalmefen;
+                    txtPhanBiet.Value = mMedicalRecord_BenhAn.Nhi_PhanBiet;
+                    txtTienTalmerex.Value = mMedicalRecord_BenhAn.TienTalmerex;
+                    txtHuongDieuTri.Value = mMedicalRecord_BenhAn.HuongDieuTri;
+                    txtQuaTrinhBenhLyVaQuariMexCLS.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang;
+                    txtTomTatCLSCoGiaTri.Value = mMedicalRecord_BenhAn.TomTatKetQuaCLS;
+                    txtPhuongPhapDieuTri.Value = mMedicalRecord_BenhAn.PhuongPhapDieuTri;
+                    txtTinhTrangBenhNhanRaVien.Value = mMedicalRecord_BenhAn.TinhTrangNguoiRaVien;
+                    txtHuongDieuTriTiepTheo.Value = mMedicalRecord_BenhAn.HuongDieuTriTiepTheo;
+                    txtSoTo_XQuang.Value = mMedicalRecord_BenhAn.XQuang_SoTo;
+                    txtSoTo_CTScan.Value = mMedicalRecord_BenhAn.CT_SoTo;
+                    txtSoTo_SieuAm.Value = mMedicalRecord_BenhAn.SieuAm_SoTo;
+                    txtSoTo_XetNghiem.Value = mMedicalRecord_BenhAn.XetNghiem_SoTo;
+                    txtSoTo_Khac.Value = mMedicalRecord_BenhAn.Khac_SoTo;
+                    txtSoTo_ToanBo.Value = mMedicalRecord_BenhAn.ToanBo_SoTo;
+                    txtNgayTongKetBenhAn.Value = mMedicalRecord_BenhAn.NgayTongketBenhAn;
+                    break;
+                case ProcessingType.Save:
+                    if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                        btnSave.Enabled = true;
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>The heading "Mẫu Bệnh Án" of the template menu; clicking it does nothing.</summary>
+        private void labelItem2_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>"Danh Sách" of the template menu: the list of the user's case-sheet templates.</summary>
+        private void lbMauRieng_BenhAn_Click(object sender, EventArgs e)
+        {
+            btnQuanLyMau_BenhAn_Click(sender, e);
+        }
     }
 }
