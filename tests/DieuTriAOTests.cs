@@ -78,6 +78,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan), "LyDoHoiChan", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_BanGiaoNguoiDiMo), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_BangKiemGac_TT32), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32), "TienSuBenhAn", "btnPrintPhieuChamSoc")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -18,3 +18,8 @@ ALTER TABLE tb_medicalrecord_hoichan_temp
     ADD COLUMN IF NOT EXISTS KL_ChanTalmefen text,
     ADD COLUMN IF NOT EXISTS KL_DieuTri text,
     ADD COLUMN IF NOT EXISTS KL_Khac text;
+
+-- Control_Info_DieuTri_ChamSoc_Cap23_TT32: the print forms offered only to some rooms or staff.
+ALTER TABLE tb_mediboxreport
+    ADD COLUMN IF NOT EXISTS ListPhongChucNangID text,
+    ADD COLUMN IF NOT EXISTS ListNhanVienID text;

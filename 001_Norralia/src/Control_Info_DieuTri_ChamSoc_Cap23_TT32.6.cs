@@ -13,6 +13,7 @@ using Bradalia.Utility;
 using Bradalia.Utility.UI;
 
 using Norralia.Presenter;
+using Norralia.Report;
 using Norralia.Model;
 
 #endregion

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Norralia.Model;
 using Norralia.Presenter;
+using Norralia.Report;
 using Newtonsoft.Json;
 using Norralia.Utility;
 

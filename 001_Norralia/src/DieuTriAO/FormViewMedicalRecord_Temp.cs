@@ -98,6 +98,13 @@ namespace Norralia
         public Norralia.Model.MedicalRecord_ChamSoc_Cap23_TT32_Temp mMedicalRecord_ChamSoc_Cap23_TT32_Temp { get { return Selected; } }
     }
 
+    public class FormViewChamSoc_TT32_TuyBien_Temp : FormViewMedicalRecord_Temp<Norralia.Model.ChamSoc_TT32_TuyBien_Temp>
+    {
+        public FormViewChamSoc_TT32_TuyBien_Temp(int userID) : base(userID) { }
+
+        public Norralia.Model.ChamSoc_TT32_TuyBien_Temp mChamSoc_TT32_TuyBien_Temp { get { return Selected; } }
+    }
+
     public class FormViewMedicalRecord_ChuanBiTruocMo_Temp : FormViewMedicalRecord_Temp<Norralia.Model.MedicalRecord_ChuanBiTruocMo_Temp>
     {
         public FormViewMedicalRecord_ChuanBiTruocMo_Temp(int userID) : base(userID) { }

@@ -84,6 +84,16 @@ namespace Norralia.Report
         protected override string Title { get { return "PHIẾU BÀN GIAO NGƯỜI BỆNH ĐI MỔ"; } }
     }
 
+    /// <summary>One care sheet (level 2/3), read by its ID.</summary>
+    public class NT_108_PhieuChamSoc_TT32 : ReportBase<NT_108_PhieuChamSoc_TT32>
+    {
+        public string DoPrint(int medicalRecord_ChamSoc_TT32ID)
+        {
+            var data = Norralia.Database.RecordDB<MedicalRecord_ChamSoc_TT32>.Get(medicalRecord_ChamSoc_TT32ID);
+            return Print("PHIẾU CHĂM SÓC", data.MedicalRecordID, data);
+        }
+    }
+
     public class NT_107_BienBanKiemThaoTuVong : NT_GiayTo<NT_107_BienBanKiemThaoTuVong, MedicalRecord_KiemThaoTuVong>
     {
         protected override string Title { get { return "BIÊN BẢN KIỂM THẢO TỬ VONG"; } }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Norralia.Model
 {
@@ -8,6 +9,6 @@ namespace Norralia.Model
         public int ChamSoc_TT32_TuyBienListID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public string data { get; set; }
+        public List<ChamSoc_TT32_TuyBien> data { get; set; } = new List<ChamSoc_TT32_TuyBien>();
     }
 }

@@ -485,11 +485,8 @@ namespace Norralia.Model
         public string VeSinhCaNhan { get; set; }
         public string XoayTroNB { get; set; }
         public string mListMoTa { get; set; }
-        private string _ListTuyBienJson;
-        private ChamSoc_TT32_TuyBienList _mListTuyBienJson;
-        /// <summary>Kept as JSON in the column ListTuyBienJson.</summary>
-        public ChamSoc_TT32_TuyBienList mListTuyBien { get { return _mListTuyBienJson ?? (_mListTuyBienJson = string.IsNullOrEmpty(_ListTuyBienJson) ? new ChamSoc_TT32_TuyBienList() : JsonConvert.DeserializeObject<ChamSoc_TT32_TuyBienList>(_ListTuyBienJson)); } set { _mListTuyBienJson = value; } }
-        public string ListTuyBienJson { get { return _mListTuyBienJson != null ? JsonConvert.SerializeObject(_mListTuyBienJson) : _ListTuyBienJson; } set { _ListTuyBienJson = value; _mListTuyBienJson = null; } }
+        /// <summary>The sheet's own rows (TuyBien_Json read back); changes are kept by writing TuyBien_Json again.</summary>
+        public ChamSoc_TT32_TuyBienList mListTuyBien { get { return string.IsNullOrEmpty(TuyBien_Json) ? new ChamSoc_TT32_TuyBienList() : JsonConvert.DeserializeObject<ChamSoc_TT32_TuyBienList>(TuyBien_Json); } }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
     }
 }

@@ -104,6 +104,15 @@ namespace Bradalia.Utility.UI
             };
         }
 
+        /// <summary>Makes the menu offer its choices in this box when enabled is set.</summary>
+        public void SetAutocompleteMenu(bool enabled, Control box)
+        {
+            if (enabled)
+            {
+                SetAutocompleteMenu(box);
+            }
+        }
+
         /// <summary>Opens the menu under the box now (all choices in ComboboxMode, else those matching its text).</summary>
         public void Show(Control box, bool forced, bool showAll = false)
         {

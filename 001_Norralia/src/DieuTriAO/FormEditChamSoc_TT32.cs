@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Bradalia.Utility.UI;
+using Newtonsoft.Json;
+using Norralia.Model;
+
+namespace Norralia
+{
+    /// <summary>
+    /// Adds or edits one row the nurse adds to a care sheet (group, what is watched, its value).
+    /// What is watched must be given and may stand only once in the sheet's rows; mChamSoc_TT32_TuyBien
+    /// holds the row on OK.
+    /// </summary>
+    public class FormEditTuyBienChamSocCap23_TT32 : FormBase
+    {
+        public ChamSoc_TT32_TuyBien mChamSoc_TT32_TuyBien = new ChamSoc_TT32_TuyBien();
+        private readonly IList<ChamSoc_TT32_TuyBien> mListData;
+        private readonly TextBox txtNhom = new TextBox { Name = "txtNhom", Width = 320 };
+        private readonly TextBox txtNoiDung = new TextBox { Name = "txtNoiDung", Width = 320 };
+        private readonly TextBox txtGiaTri = new TextBox { Name = "txtGiaTri", Width = 320 };
+
+        public FormEditTuyBienChamSocCap23_TT32(ChamSoc_TT32_TuyBien data, IList<ChamSoc_TT32_TuyBien> list)
+        {
+            Text = "Nội dung tùy biến";
+            Size = new Size(460, 220);
+            StartPosition = FormStartPosition.CenterParent;
+            mListData = list ?? new List<ChamSoc_TT32_TuyBien>();
+            if (data != null)
+            {
+                mChamSoc_TT32_TuyBien = new ChamSoc_TT32_TuyBien { STT = data.STT, Nhom = data.Nhom, NoiDung = data.NoiDung, GiaTri = data.GiaTri };
+            }
+            txtNhom.Text = mChamSoc_TT32_TuyBien.Nhom;
+            txtNoiDung.Text = mChamSoc_TT32_TuyBien.NoiDung;
+            txtGiaTri.Text = mChamSoc_TT32_TuyBien.GiaTri;
+            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
+            table.Controls.Add(new Label { Text = "Nhóm", AutoSize = true }, 0, 0);
+            table.Controls.Add(txtNhom, 1, 0);
+            table.Controls.Add(new Label { Text = "Nội dung", AutoSize = true }, 0, 1);
+            table.Controls.Add(txtNoiDung, 1, 1);
+            table.Controls.Add(new Label { Text = "Giá trị", AutoSize = true }, 0, 2);
+            table.Controls.Add(txtGiaTri, 1, 2);
+            var btnSave = new Button { Name = "btnSave", Text = "Lưu", Dock = DockStyle.Bottom };
+            btnSave.Click += btnSave_Click;
+            Controls.Add(table);
+            Controls.Add(btnSave);
+            AcceptButton = btnSave;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            string noiDung = txtNoiDung.Text.Trim();
+            if (noiDung.Length == 0)
+            {
+                BradaliaMessageBox.Show("Chưa nhập nội dung !", "Thông Báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (mListData.Any(p => p.STT != mChamSoc_TT32_TuyBien.STT && p.NoiDung == noiDung))
+            {
+                BradaliaMessageBox.Show("Nội dung này đã có !", "Thông Báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            mChamSoc_TT32_TuyBien.Nhom = txtNhom.Text.Trim();
+            mChamSoc_TT32_TuyBien.NoiDung = noiDung;
+            mChamSoc_TT32_TuyBien.GiaTri = txtGiaTri.Text.Trim();
+            DialogResult = DialogResult.OK;
+        }
+    }
+
+    /// <summary>
+    /// The nursing diagnoses of a care sheet (up to eight, each with its two goals); mData is an
+    /// edited copy of the sheet, given back on OK.
+    /// </summary>
+    public class FormEditChanTalmefenChamSocCap2_TT32 : FormBase
+    {
+        public MedicalRecord_ChamSoc_TT32 mData;
+        private readonly List<KeyValuePair<string, TextBox>> mBoxes = new List<KeyValuePair<string, TextBox>>();
+
+        public FormEditChanTalmefenChamSocCap2_TT32(MedicalRecord_ChamSoc_TT32 data)
+        {
+            Text = "Chẩn đoán điều dưỡng";
+            Size = new Size(900, 360);
+            StartPosition = FormStartPosition.CenterParent;
+            mData = JsonConvert.DeserializeObject<MedicalRecord_ChamSoc_TT32>(JsonConvert.SerializeObject(data ?? new MedicalRecord_ChamSoc_TT32()));
+            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, AutoScroll = true };
+            for (int i = 1; i <= 8; i++)
+            {
+                AddBox(table, "ChanTalmefen_" + i, 0, i - 1);
+                AddBox(table, "ChanTalmefen_Text_" + i + "_MucTieu_1", 1, i - 1);
+                AddBox(table, "ChanTalmefen_Text_" + i + "_MucTieu_2", 2, i - 1);
+            }
+            var btnSave = new Button { Name = "btnSave", Text = "Lưu", Dock = DockStyle.Bottom };
+            btnSave.Click += (s, e) =>
+            {
+                foreach (var box in mBoxes)
+                {
+                    typeof(MedicalRecord_ChamSoc_TT32).GetProperty(box.Key).SetValue(mData, box.Value.Text.Trim());
+                }
+                DialogResult = DialogResult.OK;
+            };
+            Controls.Add(table);
+            Controls.Add(btnSave);
+        }
+
+        private void AddBox(TableLayoutPanel table, string property, int column, int row)
+        {
+            var box = new TextBox { Name = property, Width = 280, Text = typeof(MedicalRecord_ChamSoc_TT32).GetProperty(property).GetValue(mData) as string ?? "" };
+            mBoxes.Add(new KeyValuePair<string, TextBox>(property, box));
+            table.Controls.Add(box, column, row);
+        }
+    }
+}
