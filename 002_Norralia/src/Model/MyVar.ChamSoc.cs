@@ -86,5 +86,23 @@ namespace Norralia.Model
             get { return _mListDM_HoiChanType ?? (_mListDM_HoiChanType = RecordDB<DM_HoiChanType>.GetList("")); }
             set { _mListDM_HoiChanType = value; }
         }
+
+        private IList<DM_MucTieuChamSoc> _mListDM_MucTieuChamSoc;
+
+        /// <summary>The care goals.</summary>
+        public IList<DM_MucTieuChamSoc> mListDM_MucTieuChamSoc
+        {
+            get { return _mListDM_MucTieuChamSoc ?? (_mListDM_MucTieuChamSoc = Norralia.Presenter.DM_MucTieuChamSocPresenter.GetDM_MucTieuChamSocs(null, null)); }
+            set { _mListDM_MucTieuChamSoc = value; }
+        }
+
+        private IList<DM_TheoDoiChamSoc> _mListDM_TheoDoiChamSoc;
+
+        /// <summary>The things followed on the care follow-up sheets.</summary>
+        public IList<DM_TheoDoiChamSoc> mListDM_TheoDoiChamSoc
+        {
+            get { return _mListDM_TheoDoiChamSoc ?? (_mListDM_TheoDoiChamSoc = Norralia.Presenter.DM_TheoDoiChamSocPresenter.GetDM_TheoDoiChamSocs()); }
+            set { _mListDM_TheoDoiChamSoc = value; }
+        }
     }
 }
