@@ -58,6 +58,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_SoSinh))]
         [InlineData(typeof(Control_Info_BenhAnNoi_PhucHoiChucNang))]
         [InlineData(typeof(Control_Info_BenhAnNoi_PhuKhoa))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_PhucHoiChucNang_Nhi))]
         public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

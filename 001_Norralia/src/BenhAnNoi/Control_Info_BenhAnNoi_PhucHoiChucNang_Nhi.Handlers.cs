@@ -271,5 +271,90 @@ namespace Norralia
                 }
             }
         }
+
+        /// <summary>After the load, shows the case sheet in the fields the save reads; after a save, its error.</summary>
+        protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            base.bwAsync_WorkerCompleted(sender, e);
+            switch (mProcessingType)
+            {
+                case ProcessingType.GetData:
+                    txtLyDoVaoVien.Value = mMedicalRecord_BenhAn.LyDoVaoVien;
+                    txtVaoNgayThu.Value = mMedicalRecord_BenhAn.VaoNgayThuCuaBenh;
+                    txtQuaTrinhBenhLy.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLy;
+                    txtVaoVienDoBenhLan.Value = mMedicalRecord_BenhAn.VaoVienDoBenhLanThu;
+                    txtConThuMay.Value = mMedicalRecord_BenhAn.Nhi_ConThuMay;
+                    txtNhi_TienThai_S1_Text.Value = mMedicalRecord_BenhAn.Nhi_TienThai_S1_Text;
+                    txtNhi_TienThai_S2_Text.Value = mMedicalRecord_BenhAn.Nhi_TienThai_S2_Text;
+                    txtNhi_TienThai_S3_Text.Value = mMedicalRecord_BenhAn.Nhi_TienThai_S3_Text;
+                    txtNhi_TienThai_S4_Text.Value = mMedicalRecord_BenhAn.Nhi_TienThai_S4_Text;
+                    txtPHCN_Nhi_IsKhuyetTat_K.Value = mMedicalRecord_BenhAn.PHCN_Nhi_IsKhuyetTat_K;
+                    txtPHCN_Nhi_IsKhuyetTat_C.Value = mMedicalRecord_BenhAn.PHCN_Nhi_IsKhuyetTat_C;
+                    txtPHCN_Nhi_DangKhuyetTat.Value = mMedicalRecord_BenhAn.PHCN_Nhi_DangKhuyetTat;
+                    txtPHCN_Nhi_MucKhuyetTat.Value = mMedicalRecord_BenhAn.PHCN_Nhi_MucKhuyetTat;
+                    txtPHCN_Nhi_TuoiMeKhiSinh.Value = mMedicalRecord_BenhAn.PHCN_Nhi_TuoiMeKhiSinh;
+                    txtPHCN_Nhi_TTSKMangThai.Value = mMedicalRecord_BenhAn.PHCN_Nhi_TTSKMangThai;
+                    txtPHCN_Nhi_TuoiThai.Value = mMedicalRecord_BenhAn.PHCN_Nhi_TuoiThai;
+                    txtPHCN_Nhi_IsDuThang.Value = mMedicalRecord_BenhAn.PHCN_Nhi_IsDuThang;
+                    txtPHCN_Nhi_IsNonThang.Value = mMedicalRecord_BenhAn.PHCN_Nhi_IsNonThang;
+                    txtPHCN_Nhi_IsGiaThang.Value = mMedicalRecord_BenhAn.PHCN_Nhi_IsGiaThang;
+                    txtPHCN_Nhi_IsCanDu.Value = mMedicalRecord_BenhAn.PHCN_Nhi_IsCanDu;
+                    txtPHCN_Nhi_IsCanThap.Value = mMedicalRecord_BenhAn.PHCN_Nhi_IsCanThap;
+                    txtPHCN_Nhi_IsCanRatThap.Value = mMedicalRecord_BenhAn.PHCN_Nhi_IsCanRatThap;
+                    txtPHCN_Nhi_TinhTrangSauSinh.Value = mMedicalRecord_BenhAn.PHCN_Nhi_TinhTrangSauSinh;
+                    txtPHCN_Nhi_TiemVacxin.Value = mMedicalRecord_BenhAn.PHCN_Nhi_TiemVacxin;
+                    txtPHCN_Nhi_SoConTrongVelveTor.Value = mMedicalRecord_BenhAn.PHCN_Nhi_SoConTrongVelveTor;
+                    txtPHCN_Nhi_SoTreBatThuong.Value = mMedicalRecord_BenhAn.PHCN_Nhi_SoTreBatThuong;
+                    txtPHCN_Nhi_NhiemChatDocDaCam.Value = mMedicalRecord_BenhAn.PHCN_Nhi_NhiemChatDocDaCam;
+                    txtPHCN_Nhi_ChiDinhDieuTri.Value = mMedicalRecord_BenhAn.PHCN_Nhi_ChiDinhDieuTri;
+                    txtPHCN_Nhi_DieuTriBenhLy.Value = mMedicalRecord_BenhAn.PHCN_Nhi_DieuTriBenhLy;
+                    txtPHCN_Nhi_CheDoChamSoc.Value = mMedicalRecord_BenhAn.PHCN_Nhi_CheDoChamSoc;
+                    txtPHCN_Nhi_HoiNhapXaHoi.Value = mMedicalRecord_BenhAn.PHCN_Nhi_HoiNhapXaHoi;
+                    txtPHCN_Nhi_VanDongDiChuyen.Value = mMedicalRecord_BenhAn.PHCN_Nhi_VanDongDiChuyen;
+                    txtPHCN_Nhi_ChucNangSinhHoat.Value = mMedicalRecord_BenhAn.PHCN_Nhi_ChucNangSinhHoat;
+                    txtPHCN_Nhi_NhanThuc.Value = mMedicalRecord_BenhAn.PHCN_Nhi_NhanThuc;
+                    txtPHCN_Nhi_ChucNangKhac.Value = mMedicalRecord_BenhAn.PHCN_Nhi_ChucNangKhac;
+                    txtPHCN_Nhi_HoatDongXaHoi.Value = mMedicalRecord_BenhAn.PHCN_Nhi_HoatDongXaHoi;
+                    txtPHCN_Nhi_YeuToMoiTruong.Value = mMedicalRecord_BenhAn.PHCN_Nhi_YeuToMoiTruong;
+                    txtCanNangLucSinh.Value = mMedicalRecord_BenhAn.Nhi_CanNangKhiSinh;
+                    txtChieuCao.Value = mMedicalRecord_BenhAn.ChieuCao;
+                    txtVongNguc.Value = mMedicalRecord_BenhAn.VongNguc;
+                    txtVongDau.Value = mMedicalRecord_BenhAn.VongDau;
+                    txtMach.Value = mMedicalRecord_BenhAn.NhipTim;
+                    txtNhietDo.Value = mMedicalRecord_BenhAn.NhietDo;
+                    txtHuyetAp_H.Value = mMedicalRecord_BenhAn.HuyetAp_High;
+                    txtHuyetAp_L.Value = mMedicalRecord_BenhAn.HuyetAp_Low;
+                    txtNhipTho.Value = mMedicalRecord_BenhAn.NhipTho;
+                    txtCanNang.Value = mMedicalRecord_BenhAn.CanNang;
+                    txtToanThan.Value = mMedicalRecord_BenhAn.KhamToanThan;
+                    txtThanKinh.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanKinh;
+                    txtCoXuongKhop.Value = mMedicalRecord_BenhAn.KhamBoPhan_CoXuong;
+                    txtChuyenKhoaKhac.Value = mMedicalRecord_BenhAn.KhamBoPhan_Khac;
+                    txtXetNghiemCLS.Value = mMedicalRecord_BenhAn.XetNghiemCanLam;
+                    txtTomTatBenhAn.Value = mMedicalRecord_BenhAn.TomTatBenhAn;
+                    txtBenhChinh_Code.Value = mMedicalRecord_BenhAn.ChanTalmefen_ICD10;
+                    txtBenhChinh_Name.Value = mMedicalRecord_BenhAn.ChanTalmefen;
+                    txtPhanBiet.Value = mMedicalRecord_BenhAn.Nhi_PhanBiet;
+                    txtQuaTrinhBenhLyVaQuariMexCLS.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang;
+                    txtTomTatCLSCoGiaTri.Value = mMedicalRecord_BenhAn.TomTatKetQuaCLS;
+                    txtPhuongPhapDieuTri.Value = mMedicalRecord_BenhAn.PhuongPhapDieuTri;
+                    txtHuongDieuTriTiepTheo.Value = mMedicalRecord_BenhAn.HuongDieuTriTiepTheo;
+                    txtSoTo_XQuang.Value = mMedicalRecord_BenhAn.XQuang_SoTo;
+                    txtSoTo_CTScan.Value = mMedicalRecord_BenhAn.CT_SoTo;
+                    txtSoTo_SieuAm.Value = mMedicalRecord_BenhAn.SieuAm_SoTo;
+                    txtSoTo_XetNghiem.Value = mMedicalRecord_BenhAn.XetNghiem_SoTo;
+                    txtSoTo_Khac.Value = mMedicalRecord_BenhAn.Khac_SoTo;
+                    txtSoTo_ToanBo.Value = mMedicalRecord_BenhAn.ToanBo_SoTo;
+                    txtNgayTongKetBenhAn.Value = mMedicalRecord_BenhAn.NgayTongketBenhAn;
+                    break;
+                case ProcessingType.Save:
+                    if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                        btnSave.Enabled = true;
+                    }
+                    break;
+            }
+        }
     }
 }
