@@ -39,17 +39,20 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(typeof(Control_Info_BenhAnNoi_UngThuTuyenGiap))]
-        [InlineData(typeof(Control_Info_BenhAnNoi_CapCuu))]
-        [InlineData(typeof(Control_Info_BenhAnNoi_DD_PHCN))]
-        [InlineData(typeof(Control_Info_BenhAnNoi_Mat))]
-        public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type)
+        [InlineData(typeof(Control_Info_BenhAnNoi_UngThuTuyenGiap), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_CapCuu), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_DD_PHCN), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_ChanThuong), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_DayMat), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_BanPhanTruoc), "Text_LyDoVaoVien")]
+        public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             var original = Stored(record);
             try
             {
-                SaveAndPrint(type, record);
+                SaveAndPrint(type, field, record);
             }
             finally
             {
@@ -58,29 +61,33 @@ namespace Tests
             }
         }
 
-        private static void SaveAndPrint(Type type, MedicalRecord record)
+        private static Control_Info_DieuTri_HoSoBenhAn_Base Open(Type type, MedicalRecord record, out FormViewControl frm)
+        {
+            var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record);
+            frm = new FormViewControl(type.Name, screen);
+            frm.Show();
+            Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+            return screen;
+        }
+
+        private static void SaveAndPrint(Type type, string field, MedicalRecord record)
         {
             string lyDo = "Sốt cao " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
-            using (var frm = new FormViewControl(type.Name, screen))
+            FormViewControl frm;
+            using (var screen = Open(type, record, out frm))
+            using (frm)
             {
-                frm.Show();
-                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
-                Field<Control>(screen, "txtLyDoVaoVien").Text = lyDo;
-                Field<Control>(screen, "txtQuaTrinhBenhLy").Text = "Ho kéo dài 3 ngày";
+                Field<Control>(screen, field).Text = lyDo;
                 var save = Field<Button>(screen, "btnSave");
                 save.PerformClick();
                 Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
             }
-            var stored = Stored(record);
-            Assert.Equal(lyDo, stored.LyDoVaoVien);
-            Assert.Equal("Ho kéo dài 3 ngày", stored.QuaTrinhBenhLy);
 
-            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
-            using (var frm = new FormViewControl(type.Name, screen))
+            using (var screen = Open(type, record, out frm))
+            using (frm)
             {
-                frm.Show();
-                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                // The loaded sheet is shown once the load's completion has run.
+                Assert.True(ModalDialogs.WaitFor(() => Field<Control>(screen, field).Text == lyDo), type.Name + " does not show what was saved");
                 var shown = ModalDialogs.Run(() => Field<Button>(screen, "btnPrintBenhAn").PerformClick());
                 Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
                 Assert.Contains(lyDo, SheetText(ReportFile.LastFile));

@@ -622,5 +622,10 @@ namespace Norralia
             // change.
             this.ConTrol_TextChanged(null, null);
         }
+
+        // The heading of the template menu; the designer wires its click, which does nothing.
+        private void labelItem5_Click(object sender, EventArgs e)
+        {
+        }
     }
 }

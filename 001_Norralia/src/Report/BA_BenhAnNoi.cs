@@ -162,6 +162,11 @@ namespace Norralia.Report
     public class BA_BenhAnNoi_Mat_BanPhanTruoc : BA_BenhAnNoi<BA_BenhAnNoi_Mat_BanPhanTruoc>
     {
         protected override string Title { get { return "BỆNH ÁN Mat BanPhanTruoc"; } }
+
+        protected override object Part(MedicalRecord_BenhAn benhAn)
+        {
+            return MedicalRecord_BenhAn_Mat_BanPhanTruocPresenter.GetMedicalRecord_BenhAn_Mat_BanPhanTruoc_BenhAnID(null, null, benhAn.MedicalRecord_BenhAnID);
+        }
     }
 
     public class BA_BenhAnNoi_Mat_ChanThuong : BA_BenhAnNoi<BA_BenhAnNoi_Mat_ChanThuong>
