@@ -1,3 +1,6 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Bradalia.Utility.UI;

@@ -51,6 +51,12 @@ namespace Norralia.Model
         public string ChanTalmefen_4_MucTieu_1_CT { get; set; }
         public string ChanTalmefen_4_MucTieu_2 { get; set; }
         public string ChanTalmefen_4_MucTieu_2_CT { get; set; }
+        public string ChanTalmefen_5 { get; set; }
+        public string ChanTalmefen_5_Code { get; set; }
+        public string ChanTalmefen_5_MucTieu_1 { get; set; }
+        public string ChanTalmefen_5_MucTieu_1_CT { get; set; }
+        public string ChanTalmefen_5_MucTieu_2 { get; set; }
+        public string ChanTalmefen_5_MucTieu_2_CT { get; set; }
         public string ChanTalmefen_KemTheo { get; set; }
         public string ChanTalmefen_KemTheo_ICD10 { get; set; }
         public string CoQuanBiBenh { get; set; }

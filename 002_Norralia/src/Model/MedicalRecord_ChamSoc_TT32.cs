@@ -465,6 +465,36 @@ namespace Norralia.Model
         public string TuyBien_70_MaHoa { get; set; }
         public string TuyBien_70_Ten { get; set; }
         public string TuyBien_70_YNghia { get; set; }
+        public string TuyBien_71_Ten { get; set; }
+        public string TuyBien_71_GiaTri { get; set; }
+        public string TuyBien_72_Ten { get; set; }
+        public string TuyBien_72_GiaTri { get; set; }
+        public string TuyBien_73_Ten { get; set; }
+        public string TuyBien_73_GiaTri { get; set; }
+        public string TuyBien_74_Ten { get; set; }
+        public string TuyBien_74_GiaTri { get; set; }
+        public string TuyBien_75_Ten { get; set; }
+        public string TuyBien_75_GiaTri { get; set; }
+        public string TuyBien_76_Ten { get; set; }
+        public string TuyBien_76_GiaTri { get; set; }
+        public string TuyBien_77_Ten { get; set; }
+        public string TuyBien_77_GiaTri { get; set; }
+        public string TuyBien_78_Ten { get; set; }
+        public string TuyBien_78_GiaTri { get; set; }
+        public string TuyBien_79_Ten { get; set; }
+        public string TuyBien_79_GiaTri { get; set; }
+        public string TuyBien_80_Ten { get; set; }
+        public string TuyBien_80_GiaTri { get; set; }
+        public string TuyBien_81_Ten { get; set; }
+        public string TuyBien_81_GiaTri { get; set; }
+        public string TuyBien_82_Ten { get; set; }
+        public string TuyBien_82_GiaTri { get; set; }
+        public string TuyBien_83_Ten { get; set; }
+        public string TuyBien_83_GiaTri { get; set; }
+        public string TuyBien_84_Ten { get; set; }
+        public string TuyBien_84_GiaTri { get; set; }
+        public string TuyBien_85_Ten { get; set; }
+        public string TuyBien_85_GiaTri { get; set; }
         public string TuyBien_7_GiaTri { get; set; }
         public string TuyBien_7_MaHoa { get; set; }
         public string TuyBien_7_Ten { get; set; }

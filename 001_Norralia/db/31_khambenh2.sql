@@ -1,0 +1,65 @@
+-- Group KhamBenhRest2 (helper kb2): the tables of its screens and the columns its dialogs add to other groups' sheets.
+
+-- The fifth care diagnosis of the level 1 care sheet (FormEditChanTalmefenChamSocCap1_TT32).
+ALTER TABLE tb_medicalrecord_chamsoc_cap1_tt32
+    ADD COLUMN IF NOT EXISTS ChanTalmefen_5 text,
+    ADD COLUMN IF NOT EXISTS ChanTalmefen_5_Code text,
+    ADD COLUMN IF NOT EXISTS ChanTalmefen_5_MucTieu_1 text,
+    ADD COLUMN IF NOT EXISTS ChanTalmefen_5_MucTieu_1_CT text,
+    ADD COLUMN IF NOT EXISTS ChanTalmefen_5_MucTieu_2 text,
+    ADD COLUMN IF NOT EXISTS ChanTalmefen_5_MucTieu_2_CT text;
+
+-- The custom rows 71-85 of the care sheet (FormEditTuyBien_CoQuanBiBenh).
+ALTER TABLE tb_medicalrecord_chamsoc_tt32
+    ADD COLUMN IF NOT EXISTS TuyBien_71_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_71_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_72_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_72_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_73_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_73_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_74_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_74_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_75_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_75_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_76_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_76_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_77_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_77_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_78_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_78_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_79_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_79_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_80_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_80_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_81_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_81_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_82_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_82_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_83_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_83_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_84_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_84_GiaTri text,
+    ADD COLUMN IF NOT EXISTS TuyBien_85_Ten text,
+    ADD COLUMN IF NOT EXISTS TuyBien_85_GiaTri text;
+
+-- The catalogues of the custom rows of the level 2/3 care sheet (FormEditTuyBienChamSocCap23_TT32_ZennoRel).
+CREATE TABLE IF NOT EXISTS tb_dm_nhomtuybienchamsoc (
+    DM_NhomTuyBienChamSocID serial primary key,
+    DM_NhomTuyBienChamSocName text,
+    IsChoNhapGiaTri integer
+);
+CREATE TABLE IF NOT EXISTS tb_dm_tuybienchamsoc_noidungtheodoi (
+    DM_TuyBienChamSoc_NoiDungTheoDoiID serial primary key,
+    DM_TuyBienChamSoc_NoiDungTheoDoiName text,
+    ListNhomID text
+);
+CREATE TABLE IF NOT EXISTS tb_dm_tuybienchamsoc_giatri (
+    DM_TuyBienChamSoc_GiaTriID serial primary key,
+    DM_TuyBienChamSoc_GiaTriName text,
+    ListNoiDungID text,
+    DM_TuyBienChamSoc_GiaTriDisable integer
+);
+INSERT INTO tb_dm_nhomtuybienchamsoc (DM_NhomTuyBienChamSocName, IsChoNhapGiaTri) VALUES ('Dấu hiệu sinh tồn', 0), ('Ghi chú', 1);
+INSERT INTO tb_dm_tuybienchamsoc_noidungtheodoi (DM_TuyBienChamSoc_NoiDungTheoDoiName, ListNhomID) VALUES ('SpO2', '1'), ('Nước tiểu', '1');
+INSERT INTO tb_dm_tuybienchamsoc_giatri (DM_TuyBienChamSoc_GiaTriName, ListNoiDungID, DM_TuyBienChamSoc_GiaTriDisable) VALUES ('Bình thường', '1,2', 0), ('Giảm', '1', 0);
+
