@@ -785,3 +785,41 @@ ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS MediboxDocumentID
 
 -- the outpatient case sheet's type is the catalogue's ID (DM_BA_NgoaiTruType), a number
 ALTER TABLE tb_medicalrecord_benhan ALTER COLUMN DM_BA_NgoaiTruTypeID TYPE integer USING NULLIF(DM_BA_NgoaiTruTypeID::text, '')::integer;
+
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_LanKham integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_DaDuongPhatHien integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_DaDuongPhatHien_ThoiGian timestamp;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_DaDuongPhatHien_ChiSoDuongMau double precision;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_CoDieuTriThuongXuyen integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_CoDieuTriThuongXuyen_Thuoc text;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_CoThucHienAnKiengLuyenTap integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_CacStressLienQuan integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_DauDauChongMat integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_HoKhan integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_KhoThoKhiGangSuc integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_HoiHop integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_DauNguc integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_UTai integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_NoiNgong integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_MatNgu integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_DauCachHoi integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_TienSuBanThan integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_TienSu_TaiBienMachMauNao integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_TienSu_DauNguc integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_TienSu_ThuaCanBeoPhi integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_TienSu_HutThuoc integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_TienSu_UongRuou integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_TienSu_LuoiVanDong integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_TienSu_AnMan integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_TienSu_VelveTor_DaiThaoDuong integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_TienSu_VelveTor_TimMachSom integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_Kham_Tim_NhipKhongDeu integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_Kham_Tim_TiengThoi integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_Kham_Tim_SuyTim integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_Kham_Mat_ThiLucGiam integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_Kham_Mat_ThiLucGiam_MT integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_Kham_Mat_ThiLucGiam_MP integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_Kham_Phoi_KhoTho integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_Kham_Mat_Ran integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_Kham_Phu integer;
+ALTER TABLE tb_medicalrecord_khambenh_tanghuyetap ADD COLUMN IF NOT EXISTS THA_Kham_BenhLyKhac integer;

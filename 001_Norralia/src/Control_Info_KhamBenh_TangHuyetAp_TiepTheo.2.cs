@@ -151,7 +151,7 @@ namespace Norralia
                     // on either. It runs last so it sees all loaded values.
                     ConTrol_TextChanged(null, null);
                     break;
-                case ProcessingType.UpdateData:
+                case ProcessingType.SaveData:
                     ConTrol_TextChanged(null, null);
                     // The print button is re-checked after a save, so it turns on as soon as the
                     // save yields a positive ID.

@@ -217,7 +217,7 @@ namespace Norralia
             Sao_Chep_HS,
             SaveBenhAn_YC_21240,
             Save_BoSung,
-            Save_Option,
+            Save_Option = CapSoBenhAn,
             SoHoaBenhAn,
             UpLoad_LamSangToBenhAn,
             UpdateData,

@@ -95,3 +95,60 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The diabetes examination sheet, first visit (Control_Info_KhamBenh_DaiThaoDuong).</summary>
+    public class BA_105_A4_BenhAnKhamBenh_DaiThaoDuong : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_105_A4_BenhAnKhamBenh_DaiThaoDuong Instance { get; } = new BA_105_A4_BenhAnKhamBenh_DaiThaoDuong();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN ĐÁI THÁO ĐƯỜNG"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_KhamBenh_DaiThaoDuongPresenter.GetMedicalRecord_KhamBenh_DaiThaoDuong_MedicalRecord(null, null, medicalRecordID);
+        }
+    }
+
+    /// <summary>The diabetes examination sheet, later visits (Control_Info_KhamBenh_DaiThaoDuong_TiepTheo).</summary>
+    public class BA_106_A4_BenhAnKhamBenh_DaiThaoDuong_LanTiepTheo : BA_105_A4_BenhAnKhamBenh_DaiThaoDuong
+    {
+        public static new BA_106_A4_BenhAnKhamBenh_DaiThaoDuong_LanTiepTheo Instance { get; } = new BA_106_A4_BenhAnKhamBenh_DaiThaoDuong_LanTiepTheo();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN ĐÁI THÁO ĐƯỜNG (LẦN TIẾP THEO)"; }
+        }
+    }
+
+    /// <summary>The hypertension examination sheet, first visit (Control_Info_KhamBenh_TangHuyetAp).</summary>
+    public class BA_107_A4_BenhAnKhamBenh_TangHuyetAp : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_107_A4_BenhAnKhamBenh_TangHuyetAp Instance { get; } = new BA_107_A4_BenhAnKhamBenh_TangHuyetAp();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN TĂNG HUYẾT ÁP"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_KhamBenh_TangHuyetApPresenter.GetMedicalRecord_KhamBenh_TangHuyetAp_MedicalRecordID(null, null, medicalRecordID);
+        }
+    }
+
+    /// <summary>The hypertension examination sheet, later visits (Control_Info_KhamBenh_TangHuyetAp_TiepTheo).</summary>
+    public class BA_108_A4_BenhAnKhamBenh_TangHuyetAp_LanTiepTheo : BA_107_A4_BenhAnKhamBenh_TangHuyetAp
+    {
+        public static new BA_108_A4_BenhAnKhamBenh_TangHuyetAp_LanTiepTheo Instance { get; } = new BA_108_A4_BenhAnKhamBenh_TangHuyetAp_LanTiepTheo();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN TĂNG HUYẾT ÁP (LẦN TIẾP THEO)"; }
+        }
+    }
+}
