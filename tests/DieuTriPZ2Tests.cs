@@ -59,6 +59,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuTienSuDiUng), "txtThucPham_LamSang", null, "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiNguoiBenhSauMo), "UserID_PTV", "BS001 - Lê Văn Cường", "btnPrintPhieuHoiChan", DialogResult.OK)]
         [InlineData(typeof(Control_Info_DieuTri_TienMe), "Text_TienSuGayMe", null, "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTriVoSinhLaoDongNu), "txtPhuongPhap", null, "btnPrintPhieuTruyenDich")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

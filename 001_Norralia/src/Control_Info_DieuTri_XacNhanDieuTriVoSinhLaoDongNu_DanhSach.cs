@@ -306,7 +306,7 @@ namespace Norralia
                             {
                                 try
                                 {
-                                    return MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(form: form, mediboxdocument: new MediboxDocument(data.MediboxDocumentID));
+                                    return MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(null, form, document: new MediboxDocument(data.MediboxDocumentID));
                                 }
                                 catch (Exception ex) { BradaliaLog.e(TAG, ex); }
                                 // Errors are logged and reported as false, so one failed form does
@@ -327,7 +327,7 @@ namespace Norralia
 
                                 try
                                 {
-                                    return MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(form: form, _DoProcessing: action);
+                                    return MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(null, form, action);
                                 }
                                 catch (Exception ex) { BradaliaLog.e(TAG, ex); }
                                 return false;
