@@ -79,6 +79,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_BanGiaoNguoiDiMo), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_BangKiemGac_TT32), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32), "TienSuBenhAn", "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_Old), "NhanDinhTheoDoi", "btnPrintPhieuChamSoc")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
