@@ -181,7 +181,7 @@ namespace Norralia
             UpdateSoBenhAn = CapSoBenhAn,
             AutoNhapKho,
             CapNhat,
-            DangCapNhatCanhBao,
+            DangCapNhatCanhBao = Save,
             Data,
             DeleteMau,
             DoBinding,
