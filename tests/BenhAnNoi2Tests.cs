@@ -59,6 +59,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_PhucHoiChucNang))]
         [InlineData(typeof(Control_Info_BenhAnNoi_PhuKhoa))]
         [InlineData(typeof(Control_Info_BenhAnNoi_PhucHoiChucNang_Nhi))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_PTTM))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_RHM))]
         public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
