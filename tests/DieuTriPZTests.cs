@@ -70,6 +70,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhanUngADR), "txtMoTaADR", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT), "txtNoiLamViec", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT_TT32), "txtNBL_HoTen", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuChanTalmefenTuVong), "txtChanTalmefenNguyeNhan_a", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDangKySuDungTTTNhanTao_DichNhay), "txtLyDoThayDoi", "btnPrintPhieuTruyenDich")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -148,6 +150,56 @@ namespace Tests
             finally
             {
                 user.DM_NhanVienTypeID = kind;
+            }
+        }
+
+        /// <summary>
+        /// The surgery approval sheet refuses a save without the date of the operation, without
+        /// emergency or scheduled ticked, without the course of the illness and without the
+        /// surgeon; filled in, it saves, shows the text on reopening and prints it.
+        /// </summary>
+        [Fact]
+        public void SurgeryApprovalRefusesMissingFieldsThenSavesAndPrints()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_PhieuDuyetMoPTTT);
+            string text = "Theo dõi " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "btnPrintPhieuHoiChan").Enabled));
+                var save = Find<Button>(screen, "btnSave");
+                Action<string> refused = message =>
+                {
+                    save.PerformClick();
+                    Assert.Contains(message, string.Join(" | ", frm.Controls.Find("ToastNotification", true).Select(p => p.Text)));
+                };
+                Find<Control>(screen, "GayMeHoiSuc").Text = "Mê nội khí quản";
+                refused("chưa nhập ngày tiến hành");
+                Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "NgayTienHanh").Value = DateTime.Now;
+                refused("chưa chọn tình trạng mổ");
+                Find<DevComponents.DotNetBar.Controls.CheckBoxX>(screen, "CapCuu").Checked = true;
+                refused("chưa nhập quá trình bệnh lý");
+                Find<Control>(screen, "QuaTrinhBenhLy").Text = text;
+                Find<Control>(screen, "ChanTalmefen_ICD10").Text = "K35";
+                Find<Control>(screen, "ChanTalmefenTruocPT_ICD10").Text = "K35";
+                Find<Control>(screen, "PTTT_DuKien").Text = "Cắt ruột thừa";
+                refused("chưa nhập người thực hiện");
+                Find<Control>(screen, "NguoiThucHienID").Text = Find<Control>(screen, "NguoiPhuID").Text = MyVar.Instance.mNhanVien.NhanVienCodeName;
+                Find<Control>(screen, "KhoaChuanBiID").Text = MyVar.Instance.mListDepartment.First().DepartmentName;
+                ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "QuaTrinhBenhLy").Text == text));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
             }
         }
 

@@ -2756,5 +2756,6 @@ ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DangBaoChe_HamTalmerex text;
 ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS Medicine_HangSanXuatName text;
 ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS Medicine_SoLo text;
 ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DM_Medicine_DuongDung text;
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DM_ServiceSubGroup_1ID integer;
 ALTER TABLE tb_medicalrecord_phanungadr ADD COLUMN IF NOT EXISTS ListThuoc_NghiNgoJson text;
 ALTER TABLE tb_medicalrecord_phanungadr ADD COLUMN IF NOT EXISTS ListThuoc_DongThoiJson text;

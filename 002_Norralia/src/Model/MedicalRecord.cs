@@ -36,6 +36,8 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public DateTime MedicalRecordDate { get; set; }
         public DateTime MedicalRecordDate_IN { get; set; }
+        /// <summary>The admission date, as the sheets name it.</summary>
+        public DateTime NgayVaoVien { get { return MedicalRecordDate_IN; } }
         public DateTime MedicalRecordDate_OUT { get; set; }
         public string ChanTalmefenBanDau { get; set; }
         public string ChanTalmefenBanDau_ICD10 { get; set; }

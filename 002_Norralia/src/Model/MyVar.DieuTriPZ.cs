@@ -25,5 +25,11 @@ namespace Norralia.Model
 
         /// <summary>The ethnic groups, disabled ones included (the sheets filter them).</summary>
         public IList<DM_DanToc> mListDM_DanToc { get { return DM_DanToc.GetDefaultList(1); } }
+
+        /// <summary>The billable services other than drugs and supplies (tests, imaging, procedures ...).</summary>
+        public IList<Service> mListService_DichVu { get { return mListService_ALL.Where(p => p.IsLoaiDichVu_VienPhi).ToList(); } }
+
+        /// <summary>The medical supplies of the catalogue.</summary>
+        public IList<Service> mListService_VatTu { get { return mListService_ALL.Where(p => p.DM_ServiceGroupID == DM_ServiceGroup.VAT_TU).ToList(); } }
     }
 }

@@ -1,6 +1,6 @@
 namespace Norralia.Model
 {
-    /// <summary>The drug fields of a catalogue service that the drug-use analysis and adverse-reaction sheets read.</summary>
+    /// <summary>The drug and supply fields of a catalogue service that the drug-use analysis, adverse-reaction and lens registration sheets read.</summary>
     public partial class Service
     {
         /// <summary>The master drug that this drug (a brand or strength of it) belongs to.</summary>
@@ -11,5 +11,7 @@ namespace Norralia.Model
         public string Medicine_SoLo { get; set; }
         /// <summary>Route of administration.</summary>
         public string DM_Medicine_DuongDung { get; set; }
+        /// <summary>The kind of supply (the first level of the service subgroups: lenses, viscoelastics ...).</summary>
+        public int DM_ServiceSubGroup_1ID { get; set; }
     }
 }

@@ -19,6 +19,13 @@ namespace Norralia.Presenter
             return RecordDB<MedicalRecord_BienBanHoiChanThongQuaMo>.GetList(null, null, "MedicalRecord_BienBanHoiChanThongQuaMoID = @0", id).FirstOrDefault() ?? new MedicalRecord_BienBanHoiChanThongQuaMo();
         }
 
+        /// <summary>The latest minutes of this medical record, or an empty one.</summary>
+        public static MedicalRecord_BienBanHoiChanThongQuaMo GetMedicalRecord_BienBanHoiChanThongQuaMo_Last(int medicalRecordID)
+        {
+            return RecordDB<MedicalRecord_BienBanHoiChanThongQuaMo>.GetList(null, null, "MedicalRecordID = @0", medicalRecordID)
+                .OrderByDescending(p => p.NgayNhap).FirstOrDefault() ?? new MedicalRecord_BienBanHoiChanThongQuaMo();
+        }
+
         public static IList<MedicalRecord_BienBanHoiChanThongQuaMo> GetMedicalRecord_BienBanHoiChanThongQuaMos_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
             var list = RecordDB<MedicalRecord_BienBanHoiChanThongQuaMo>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);

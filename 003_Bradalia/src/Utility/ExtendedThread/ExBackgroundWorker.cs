@@ -55,6 +55,12 @@ namespace Bradalia.Utility.ExtendedThread
             RunWorkerAsync(argument);
         }
 
+        /// <summary>As DoRunWorkerAsync(argument, owner) for an owner given as an object.</summary>
+        public void DoRunWorkerAsync(object argument, object owner)
+        {
+            DoRunWorkerAsync(argument, owner as Control);
+        }
+
         /// <summary>Stops the running DoWork at once.</summary>
         public void StopImmediately()
         {
