@@ -48,6 +48,22 @@ namespace Tests
             }
         }
 
+        /// <summary>Runs the action, answering each dialog of type TForm that opens with pick (which ticks or picks, then confirms).</summary>
+        private static void WithDialog<TForm>(Action action, Action<TForm> pick) where TForm : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => Application.OpenForms.OfType<TForm>().ToList().ForEach(pick);
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+        }
+
         /// <summary>
         /// A sheet is added, a field typed and saved; opened again the sheet shows the text, and its
         /// print writes it to a saved workbook.
@@ -112,6 +128,73 @@ namespace Tests
                 ReportFile.LastFile = null;
                 ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
                 Assert.Contains(picker, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>
+        /// The disclosure sheet lists the services ticked in its picker: ticked, saved by the picker,
+        /// shown again on reopening and printed with their names.
+        /// </summary>
+        [Fact]
+        public void DisclosedServicesAreSavedReopenedAndPrinted()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_CongKhaiDichVuThuoc);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                WithDialog<FormSelectServiceData_CongKhaiDichVuThuoc>(() => Find<Button>(screen, "btnAdd").PerformClick(), f =>
+                {
+                    f.SetChecked(2, true);
+                    f.Controls.OfType<Button>().First().PerformClick();
+                });
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var list = Find<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewServiceData");
+                Assert.True(ModalDialogs.WaitFor(() => list.Objects.Cast<ServiceData>().Any(p => p.ServiceName == "Amoxicillin 500mg")));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(screen, "btnPrintPhieuTruyenDich").PerformClick());
+                Assert.Contains("Amoxicillin 500mg", SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>
+        /// The surgical safety checklist is added for a surgery picked from the stay's services; the
+        /// typed field is saved, shown on reopening and printed.
+        /// </summary>
+        [Fact]
+        public void SafetyChecklistOfPickedSurgeryIsSavedReopenedAndPrinted()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            Norralia.Database.RecordDB<ServiceData>.Insert(new ServiceData { PatientRecordID = record.PatientRecordID, MedicalRecordID = record.MedicalRecordID, ServiceName = "Cắt ruột thừa", DM_PTTT_LoaiID = 1, ServiceDataUseDate = DateTime.Now });
+            var type = typeof(Control_Info_DieuTri_KiemTraAnToanTruocMo2);
+            string text = "Đủ dụng cụ " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                WithDialog<FormSelectDichVuPTTT>(() => Find<Button>(screen, "btnThemPhieuHoiChan").PerformClick(), f =>
+                {
+                    f.Controls.OfType<ListBox>().First().SelectedIndex = 0;
+                    f.Controls.OfType<Button>().First().PerformClick();
+                });
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                Find<Control>(screen, "txtVanDeDungCuGhiRo").Text = text;
+                var save = Find<Button>(screen, "btnSave");
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtVanDeDungCuGhiRo").Text == text));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
             }
         }
     }

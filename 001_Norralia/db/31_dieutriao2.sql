@@ -362,3 +362,10 @@ INSERT INTO tb_dm_lao_kqdieutri (DM_Lao_KQDieuTriID, DM_Lao_KQDieuTriCode, DM_La
     (6, '6', 'Chuyển đi')
 ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('tb_dm_lao_kqdieutri', 'dm_lao_kqdieutriid'), (SELECT MAX(DM_Lao_KQDieuTriID) FROM tb_dm_lao_kqdieutri));
+
+-- The services: when and by whom each was done, the drugs' orders carried out, the place in the order.
+ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS Do_ServiceDataDate timestamp;
+ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS Do_UserID integer;
+ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS YLenh_ThoiGianThucHien timestamp;
+ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS YLenh_NguoiThucHien integer;
+ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS STT_ChiDinh integer;

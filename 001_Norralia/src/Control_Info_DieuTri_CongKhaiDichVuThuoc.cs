@@ -19,6 +19,7 @@ using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using DevComponents.Editors;
 using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {
