@@ -72,6 +72,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT_TT32), "txtNBL_HoTen", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuChanTalmefenTuVong), "txtChanTalmefenNguyeNhan_a", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDangKySuDungTTTNhanTao_DichNhay), "txtLyDoThayDoi", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuCamKetSuDungDichVu), "txtNguoiDaiDien_HoTen", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace Norralia.Model
 {
@@ -18,8 +20,14 @@ namespace Norralia.Model
         public string ListDichVu { get; set; } = "";
         public string ListVatTu { get; set; } = "";
         public string ListThuoc { get; set; } = "";
-        public System.Collections.Generic.IList<PhieuCamKetSuDungDichVu_Data> mListDichVu { get; set; }
-        public System.Collections.Generic.IList<PhieuCamKetSuDungDichVu_Data> mListVatTu { get; set; }
-        public System.Collections.Generic.IList<ServiceData> mListThuoc { get; set; }
+        /// <summary>The services, supplies and drugs of the commitment, read from their JSON in ListDichVu, ListVatTu and ListThuoc (the screen writes those).</summary>
+        public IList<PhieuCamKetSuDungDichVu_Data> mListDichVu { get { return Read(ListDichVu); } }
+        public IList<PhieuCamKetSuDungDichVu_Data> mListVatTu { get { return Read(ListVatTu); } }
+        public IList<PhieuCamKetSuDungDichVu_Data> mListThuoc { get { return Read(ListThuoc); } }
+
+        private static IList<PhieuCamKetSuDungDichVu_Data> Read(string json)
+        {
+            return (string.IsNullOrEmpty(json) ? null : JsonConvert.DeserializeObject<List<PhieuCamKetSuDungDichVu_Data>>(json)) ?? new List<PhieuCamKetSuDungDichVu_Data>();
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int ServiceDataID { get; set; }
         public int STT { get; set; }
         public int ServiceID { get; set; }
-        public string SoTalmerex { get; set; } = "";
-        public string DonGia { get; set; } = "";
+        public double SoTalmerex { get; set; }
+        public double DonGia { get; set; }
     }
 }
