@@ -61,6 +61,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_PhucHoiChucNang_Nhi))]
         [InlineData(typeof(Control_Info_BenhAnNoi_PTTM))]
         [InlineData(typeof(Control_Info_BenhAnNoi_RHM))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_UngBuou))]
         public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -216,5 +216,31 @@ namespace Norralia
             txtDate_ThuocLao.ReadOnly = (!txtCheck_ThuocLao.Checked) || (txtCheck_ThuocLao.ReadOnly);
             ConTrol_TextChanged(null, null);
         }
+
+        /// <summary>The stages of the catalogue offered in the stage box.</summary>
+        private void txtGiaiTalmefenBenh_ButtonCustomClick(object sender, EventArgs e)
+        {
+            var menu = new AutocompleteMenu();
+            menu.SetAutocompleteItems(DM_GiaiTalmefenBenh.GetList(0).Select(p => p.DM_GiaiTalmefenBenhName));
+            menu.Show(txtGiaiTalmefenBenh, true, true);
+        }
+
+        /// <summary>The results of the record's tests picked into the box of their kind (blood, biochemistry, cytology, X-ray, ultrasound).</summary>
+        private void ChonKetQuaCLS(Control box)
+        {
+            using (var frm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, box.Text))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    box.Text = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(frm.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        private void btnXN_Mau_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtXN_Mau); }
+        private void btnXN_BLGP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtXN_BLGP); }
+        private void btnXN_TeBao_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtXN_TeBao); }
+        private void btnXQuang_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtXQuang); }
+        private void btnSieuAm_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtSieuAm); }
     }
 }

@@ -20,6 +20,10 @@ namespace Norralia.Model
         public int DM_LoaiKCBID { get; set; }
         public int DM_KetQuaDieuTriID { get; set; }
         public int DM_GiaiTalmefenBenhID_IN { get; set; }
+        /// <summary>The cancer stage at the end of this record (DM_GiaiTalmefenBenh); _IN is the one on admission.</summary>
+        public int DM_GiaiTalmefenBenhID { get; set; }
+        /// <summary>The TNM staging of this record, "T;N;M".</summary>
+        public string ListGiaiTalmefenBenh_TNM { get; set; } = "";
         public int DM_HinhThucRaVienID { get; set; }
         /// <summary>How the patient came into this record's department (DM_HinhThucVaoVien).</summary>
         public int DM_HinhThucVaoVienID { get; set; }
