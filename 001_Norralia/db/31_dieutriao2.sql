@@ -369,3 +369,8 @@ ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS Do_UserID integer;
 ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS YLenh_ThoiGianThucHien timestamp;
 ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS YLenh_NguoiThucHien integer;
 ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS STT_ChiDinh integer;
+
+-- The case summary templates: surgery / procedure done and their list.
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS IsPhauThuat integer;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS IsThuThuat integer;
+ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS PTTT text;

@@ -22,5 +22,9 @@ namespace Norralia.Model
         public int XetNghiem_SoTo { get; set; }
         /// <summary>The employee whose template it is (the examination summary screens list only the user's own).</summary>
         public int UserID { get; set; }
+        /// <summary>A surgery (IsPhauThuat 1) or procedure (IsThuThuat 1) was done, and the list of them (text of BenhAnSanKhoa_PhauThuat rows).</summary>
+        public int IsPhauThuat { get; set; }
+        public int IsThuThuat { get; set; }
+        public string PTTT { get; set; } = "";
     }
 }
