@@ -63,3 +63,7 @@ INSERT INTO tb_dm_nhomtuybienchamsoc (DM_NhomTuyBienChamSocName, IsChoNhapGiaTri
 INSERT INTO tb_dm_tuybienchamsoc_noidungtheodoi (DM_TuyBienChamSoc_NoiDungTheoDoiName, ListNhomID) VALUES ('SpO2', '1'), ('Nước tiểu', '1');
 INSERT INTO tb_dm_tuybienchamsoc_giatri (DM_TuyBienChamSoc_GiaTriName, ListNoiDungID, DM_TuyBienChamSoc_GiaTriDisable) VALUES ('Bình thường', '1,2', 0), ('Giảm', '1', 0);
 
+-- Weight and height of the diabetes and hypertension sheets are typed as text on their screens.
+ALTER TABLE tb_medicalrecord_tanghuyetap ALTER COLUMN CanNang TYPE text, ALTER COLUMN ChieuCao TYPE text;
+ALTER TABLE tb_medicalrecord_daithaoduong ALTER COLUMN CanNang TYPE text, ALTER COLUMN ChieuCao TYPE text;
+

@@ -229,10 +229,10 @@ namespace Norralia
                 // The sheet is reloaded first so MediboxDocumentID reflects the stored state. A
                 // viewable stored document is shown as PDF; otherwise the sheet is printed from
                 // its data.
-                this.mData = MedicalRecord_DaiThaoDuongPresenter.GetMedicalRecord_DaiThaoDuong(mDb: null, mTransaction: null, MedicalRecord_DaiThaoDuongID: mData.MedicalRecord_DaiThaoDuongID);
-                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(mDb: null, mTransaction: null, MediboxDocumentID: this.mData.MediboxDocumentID))
+                this.mData = MedicalRecord_DaiThaoDuongPresenter.GetMedicalRecord_DaiThaoDuong(null, null, mData.MedicalRecord_DaiThaoDuongID);
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, this.mData.MediboxDocumentID))
                 {
-                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mMediboxDocumentID: mData.MediboxDocumentID);
+                    MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
                 }
                 else
@@ -306,7 +306,7 @@ namespace Norralia
             {
                 // A second instance of this control shows the sheet in a larger dialog; the data
                 // is reloaded after it closes since that instance may have saved or deleted.
-                _Contol.SetDataPhieu(mMedicalRecord: mMedicalRecord, mData: mData, IsReadOnly: IsReadOnly);
+                _Contol.SetDataPhieu(mMedicalRecord, mData, IsReadOnly);
                 using (FormViewControl form = new FormViewControl("Phiếu Đái Tháo Đường".Translate_UI(), _Contol))
                 {
                     form.ShowDialog();

@@ -20,8 +20,8 @@ namespace Norralia.Model
         public string ThuocDieuTri { get; set; }
         public string HA_TamThu { get; set; }
         public string HA_TamTruong { get; set; }
-        public double CanNang { get; set; }
-        public double ChieuCao { get; set; }
+        public string CanNang { get; set; }
+        public string ChieuCao { get; set; }
         public string VongEo { get; set; }
         public int IsRoiLoanLipid { get; set; }
         public int IsHutThuoc { get; set; }

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using Norralia.Model;
+
+namespace Norralia
+{
+    /// <summary>The saved hypertension sheets of the patient (its "Danh sách" button).</summary>
+    public class Control_Info_TangHuyetAp_DanhSach : Control_Info_DanhSach<Control_Info_TangHuyetAp, MedicalRecord_TangHuyetAp>
+    {
+        protected override void Show(Control_Info_TangHuyetAp control, MedicalRecord medicalrecord, MedicalRecord_TangHuyetAp data, bool isReadOnly)
+        {
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+    }
+
+    /// <summary>The saved diabetes sheets of the patient (its "Danh sách" button).</summary>
+    public class Control_Info_DaiThaoDuong_DanhSach : Control_Info_DanhSach<Control_Info_DaiThaoDuong, MedicalRecord_DaiThaoDuong>
+    {
+        protected override void Show(Control_Info_DaiThaoDuong control, MedicalRecord medicalrecord, MedicalRecord_DaiThaoDuong data, bool isReadOnly)
+        {
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+
+        /// <summary>The list as the sheet's screen hands it over.</summary>
+        public void SetData(MedicalRecord mMedicalRecord, IList<MedicalRecord_DaiThaoDuong> mListData, bool IsReadOnly)
+        {
+            base.SetData(mMedicalRecord, mListData, IsReadOnly);
+        }
+    }
+}

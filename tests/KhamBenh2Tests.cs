@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Report;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The registers, checklists and chronic-disease sheets of the KhamBenhRest2 group, opened as the record page opens them.</summary>
+    public class KhamBenh2Tests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private static string SheetText(string file)
+        {
+            using (var zip = ZipFile.OpenRead(file))
+            {
+                return string.Concat(zip.Entries.Where(p => p.FullName.EndsWith(".xml")).Select(p => new StreamReader(p.Open()).ReadToEnd()));
+            }
+        }
+
+        /// <summary>Opens the screen for the record and waits until it shows either its empty state or a sheet.</summary>
+        private static FormViewControl Open(Type type, MedicalRecord record, out UserControl screen)
+        {
+            screen = MainWindow.CreateRecordScreen(type, record);
+            var frm = new FormViewControl(type.Name, screen);
+            frm.Show();
+            var s = screen;
+            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible));
+            return frm;
+        }
+
+        /// <summary>
+        /// A sheet is added (the add button saves it at once), a field typed and saved; opened again
+        /// the sheet shows the text, and its print writes it to a saved workbook.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_TangHuyetAp), "txtVongEo", "btnThemPhieuHoiChan", "btnPrintPhieu")]
+        [InlineData(typeof(Control_Info_DaiThaoDuong), "txtVongEo", "btnThemPhieuHoiChan", "btnPrintPhieu")]
+        public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string addButton, string printButton)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                if (!Find<Control>(screen, "panelData").Visible)
+                {
+                    Find<Button>(screen, addButton).PerformClick();
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                }
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, field).Text = text;
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text));
+                Assert.False(Find<Button>(screen, "btnSave").Enabled);
+                var shown = ModalDialogs.Run(() => Find<Button>(s, printButton).PerformClick());
+                Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                var sheet = SheetText(ReportFile.LastFile);
+                Assert.Contains(text, sheet);
+                Assert.Contains("Nguyễn Văn An", sheet);
+            }
+        }
+    }
+}
