@@ -46,6 +46,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_ChanThuong), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_DayMat), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_BanPhanTruoc), "Text_LyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_HoiSucCapCuu), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Bong), "txtLyDoVaoVien")]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

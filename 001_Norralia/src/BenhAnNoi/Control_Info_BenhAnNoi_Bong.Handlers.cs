@@ -639,5 +639,25 @@ namespace Norralia
             // change.
             this.ConTrol_TextChanged(null, null);
         }
+
+        private AutocompleteMenu mAuto_CapDo = new AutocompleteMenu();
+
+        // The screen loads its data through SetData; nothing more is done on Load.
+        private void Control_Info_BenhAnNoi_Bong_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void txtNguoiVe_ButtonCustomClick(object sender, EventArgs e)
+        {
+            // The staff list, as for the other staff fields.
+            mAutoMennu_User.Show(txtNguoiVe, true, true);
+        }
+
+        private void txtCapDo_ButtonCustomClick(object sender, EventArgs e)
+        {
+            // The burn grades of the catalogue, by the names the save looks up.
+            mAuto_CapDo.SetAutocompleteItems(DM_Bong_PhanLoai.GetList(0).Select(p => p.DM_Bong_PhanLoaiName));
+            mAuto_CapDo.Show(txtCapDo, true, true);
+        }
     }
 }

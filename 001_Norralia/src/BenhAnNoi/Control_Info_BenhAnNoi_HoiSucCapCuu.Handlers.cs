@@ -279,5 +279,19 @@ namespace Norralia
                 }
             }
         }
+
+        /// <summary>The summary's secondary diagnoses, picked as the case sheet's are; kept in its _HSCC fields.</summary>
+        private void btnTK_VV_BenhKemTheo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var frm = new FormSelectChanTalmefen_KemTheo_Multi(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10_HSCC, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_HSCC))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10_HSCC = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_HSCC = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
+                    txtBenhKemTheo_TongKet.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10_HSCC, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_HSCC);
+                }
+            }
+        }
     }
 }

@@ -95,8 +95,16 @@ namespace Norralia.Report
         protected override string Title { get { return "BỆNH ÁN UNG THƯ TUYẾN GIÁP"; } }
     }
 
-    public class BA_137_A4_BenhAnHoiSucCapCuu : BA_BenhAnNoi<BA_137_A4_BenhAnHoiSucCapCuu>
+    /// <summary>The intensive-care sheet prints as the internal-medicine one does (its screen calls it as one), under its own title.</summary>
+    public class BA_137_A4_BenhAnHoiSucCapCuu : BA_001_A4_BenhAnNoiKhoa
     {
+        private static BA_137_A4_BenhAnHoiSucCapCuu _Instance;
+
+        public static new BA_137_A4_BenhAnHoiSucCapCuu Instance
+        {
+            get { return _Instance ?? (_Instance = new BA_137_A4_BenhAnHoiSucCapCuu()); }
+        }
+
         protected override string Title { get { return "BỆNH ÁN HỒI SỨC CẤP CỨU"; } }
     }
 
