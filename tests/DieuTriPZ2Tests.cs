@@ -60,6 +60,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiNguoiBenhSauMo), "UserID_PTV", "BS001 - Lê Văn Cường", "btnPrintPhieuHoiChan", DialogResult.OK)]
         [InlineData(typeof(Control_Info_DieuTri_TienMe), "Text_TienSuGayMe", null, "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTriVoSinhLaoDongNu), "txtPhuongPhap", null, "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiDieuTriThanNhanTao), "txtMayChayThan", null, "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -11,3 +11,11 @@ CREATE TABLE IF NOT EXISTS tb_patient (
 
 -- Follow-up rows of the post-operative sheet, kept with the sheet as JSON.
 ALTER TABLE tb_medicalrecord_theodoinguoibenhsaumo ADD COLUMN IF NOT EXISTS ListTheoDoiJson text;
+
+-- Dialysis orders of a treatment sheet, which the dialysis follow-up sheet takes over.
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS ThoiGianLocMau double precision DEFAULT 0;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS UF_CanRut double precision DEFAULT 0;
+ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS Heparin double precision DEFAULT 0;
+
+-- List fields of the sheets, kept with the sheet as JSON.
+ALTER TABLE tb_medicalrecord_theodoidieutrithannhantao ADD COLUMN IF NOT EXISTS ListChiSoTheoDoiJson text;

@@ -54,6 +54,10 @@ namespace Norralia.Model
         public MedicalRecord mMedicalRecord { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public System.Collections.Generic.IList<ChiSoTheoDoi_Data> mListChiSoTheoDoi { get; set; }
+        // mListChiSoTheoDoi is kept as JSON in ListChiSoTheoDoiJson.
+        private System.Collections.Generic.IList<ChiSoTheoDoi_Data> _mListChiSoTheoDoi;
+        private string _ListChiSoTheoDoiJson;
+        public System.Collections.Generic.IList<ChiSoTheoDoi_Data> mListChiSoTheoDoi { get { return _mListChiSoTheoDoi ?? (_mListChiSoTheoDoi = string.IsNullOrEmpty(_ListChiSoTheoDoiJson) ? new System.Collections.Generic.List<ChiSoTheoDoi_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ChiSoTheoDoi_Data>>(_ListChiSoTheoDoiJson)); } set { _mListChiSoTheoDoi = value; } }
+        public string ListChiSoTheoDoiJson { get { return _mListChiSoTheoDoi != null ? Newtonsoft.Json.JsonConvert.SerializeObject(_mListChiSoTheoDoi) : _ListChiSoTheoDoiJson; } set { _ListChiSoTheoDoiJson = value; _mListChiSoTheoDoi = null; } }
     }
 }

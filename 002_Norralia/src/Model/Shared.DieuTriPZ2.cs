@@ -10,4 +10,14 @@ namespace Norralia.Model
             get { return DM_ServiceGroup.mListID_DichVu.Contains(DM_ServiceGroupID); }
         }
     }
+
+    public partial class MedicalRecord_KhamBenh
+    {
+        /// <summary>Dialysis duration ordered on the treatment sheet (hours).</summary>
+        public double ThoiGianLocMau { get; set; }
+        /// <summary>Ultrafiltration volume to remove ordered on the treatment sheet.</summary>
+        public double UF_CanRut { get; set; }
+        /// <summary>Heparin dose ordered on the treatment sheet.</summary>
+        public double Heparin { get; set; }
+    }
 }

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Data;
+using Norralia.Database;
 using Norralia.Model;
 
 namespace Norralia.Presenter
@@ -10,6 +12,15 @@ namespace Norralia.Presenter
         public static IList<ServiceData> GetServiceDatas_VienPhi(PatientRecord patientRecord)
         {
             return GetServiceDatas_VienPhi(null, null, patientRecord);
+        }
+    }
+
+    public partial class MedicalRecord_KhamBenhPresenter
+    {
+        /// <summary>The treatment sheets of the medical record (every kind but the first examination), whose dialysis orders the dialysis sheet takes over.</summary>
+        public static IList<MedicalRecord_KhamBenh> GetMedicalRecord_KhamBenhs_Simple_PhieuThanNhanTao(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
+        {
+            return RecordDB<MedicalRecord_KhamBenh>.GetList(connection, trans, "MedicalRecordID = @0 AND DM_MedicalRecordKhamBenhTypeID <> @1", medicalRecordID, DM_MedicalRecordKhamBenhType.PHIEU_KHAM_BENH);
         }
     }
 }
