@@ -167,6 +167,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_TangHuyetAp_TiepTheo))]
         [InlineData(typeof(Control_Info_KhamBenh_DaiThaoDuong_TiepTheo))]
         [InlineData(typeof(Control_Info_KhamBenh_DaiThaoDuong))]
+        [InlineData(typeof(Control_Info_KhamBenh_TangHuyetAp))]
         [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet), "txtQuaTrinhBenhLy")]
         public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan")
         {

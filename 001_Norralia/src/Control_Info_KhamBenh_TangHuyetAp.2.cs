@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -392,7 +393,7 @@ namespace Norralia
                     break;
                 // No reload happens here. Only the handler and the print button are refreshed from
                 // data already held.
-                case ProcessingType.None:
+                case ProcessingType.Save:
                     ConTrol_TextChanged(null, null);
                     btnPrintBenhAn.Enabled = mData.MedicalRecord_KhamBenhID > 0;
                     break;

@@ -1,3 +1,5 @@
+using Norralia.Report;
+using Norralia.Utility;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -20,9 +22,9 @@ namespace Norralia
 			e.Result = loadtype;
 			switch (loadtype)
 			{
-				case ProcessingType.UpdateData:
+				case ProcessingType.GetData:
 					// Load errors are only logged. The fields then keep whatever they held before
-					// the call, and the completion handler still receives UpdateData.
+					// the call, and the completion handler still receives GetData.
 					try
 					{
 						using (IDbConnection cnn = SoftUpdatePresenter.GetConnection())
@@ -59,7 +61,7 @@ namespace Norralia
 					}
 					break;
 				case ProcessingType.Save:
-					// Unlike UpdateData, this case has no catch. A failure here ends the worker
+					// Unlike GetData, this case has no catch. A failure here ends the worker
 					// and reaches the completion handler through DoWorkEventArgs.
 					MedicalRecord_KhamBenhPresenter.UpdateMedicalRecord_KhamBenh(mData, mMedicalRecord);
 					// The ID is copied only after the parent row is written, so the child gets
@@ -107,7 +109,7 @@ namespace Norralia
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
 			// Cancel reloads the record from the database, discarding unsaved edits on the screen.
-			bwAsync_Start(ProcessingType.UpdateData);
+			bwAsync_Start(ProcessingType.GetData);
 		}
 		private void btnSave_Click(object sender, EventArgs e)
 		{

@@ -1,3 +1,5 @@
+using Norralia.Utility;
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
