@@ -226,5 +226,44 @@ namespace Tests
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
             }
         }
+
+        /// <summary>
+        /// A sheet of tests sent to another facility, made from the list screen: a service added
+        /// with its dialog and the facility typed are saved, shown on reopening and printed.
+        /// </summary>
+        [Fact]
+        public void SentTestSheetIsSavedReopenedAndPrinted()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_ChuyenDichVuCLS_ALL);
+            string text = "Bệnh viện tuyến trên " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => s.Controls.Find("txtTenCoSo", true).Length > 0));
+                WithDialog<FormChuyenDichVuCLS>(() => Find<Button>(screen, "btnThemPTTT").PerformClick(), f =>
+                {
+                    f.Controls.OfType<ComboBox>().First().SelectedIndex = 0;
+                    f.Controls.OfType<Button>().First().PerformClick();
+                });
+                Find<Control>(screen, "txtTenCoSo").Text = text;
+                var save = Find<Button>(screen, "btnSave");
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => s.Controls.Find("txtTenCoSo", true).Any(p => p.Text == text)));
+                var rows = s.Controls.Find("mListViewData", true).OfType<Bradalia.Utility.UI.ObjectListView>().SelectMany(p => p.Objects.Cast<object>());
+                Assert.Contains(rows, p => p is ChuyenDichVuCLS_Data);
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintGiayChungSinh").PerformClick());
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
     }
 }

@@ -374,3 +374,6 @@ ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS STT_ChiDinh integer;
 ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS IsPhauThuat integer;
 ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS IsThuThuat integer;
 ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS PTTT text;
+
+-- The services' codes in the national shared catalogue.
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DMDC_AnhXaCode text;
