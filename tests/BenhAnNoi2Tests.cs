@@ -62,6 +62,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_PTTM))]
         [InlineData(typeof(Control_Info_BenhAnNoi_RHM))]
         [InlineData(typeof(Control_Info_BenhAnNoi_UngBuou))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_TMH))]
         public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -459,5 +459,139 @@ namespace Norralia
             mAuto_RH.Show(txtRH, true, true);
 
         }
+
+        /// <summary>Puts a picture chosen from a file into the box of its site (the pictures of the ears, nose, throat and larynx).</summary>
+        private void ChonAnh(PictureBox pic)
+        {
+            using (var dialog = new OpenFileDialog { Multiselect = false, Filter = "Mở file ảnh|*.bmp;*.jpg;*.png;", Title = "Mở file ảnh" })
+            {
+                if (dialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                try
+                {
+                    pic.Image = System.Drawing.Image.FromFile(dialog.FileName);
+                    btnSave.Enabled = true;
+                }
+                catch (Exception ex)
+                {
+                    Bradalia.Utility.Logger.BradaliaLog.e(TAG, ex);
+                }
+            }
+        }
+
+        private void XoaAnh(PictureBox pic)
+        {
+            pic.Image = null;
+            btnSave.Enabled = true;
+        }
+
+        private void btnImage_conghiengtrai_Click(object sender, EventArgs e) { ChonAnh(pic_conghiengtrai); }
+        private void btnXoaAnh_conghiengtrai_Click(object sender, EventArgs e) { XoaAnh(pic_conghiengtrai); }
+        private void pic_conghiengtrai_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { ChonAnh(pic_conghiengtrai); } }
+        private void btnImage_conghiengphai_Click(object sender, EventArgs e) { ChonAnh(pic_conghiengphai); }
+        private void btnXoaAnh_conghiengphai_Click(object sender, EventArgs e) { XoaAnh(pic_conghiengphai); }
+        private void pic_conghiengphai_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { ChonAnh(pic_conghiengphai); } }
+        private void btnImage_hong_Click(object sender, EventArgs e) { ChonAnh(pic_hong); }
+        private void btnXoaAnh_hong_Click(object sender, EventArgs e) { XoaAnh(pic_hong); }
+        private void pic_hong_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { ChonAnh(pic_hong); } }
+        private void btnImage_mangnhiphai_Click(object sender, EventArgs e) { ChonAnh(pic_mangnhiphai); }
+        private void btnXoaAnh_mangnhiphai_Click(object sender, EventArgs e) { XoaAnh(pic_mangnhiphai); }
+        private void pic_mangnhiphai_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { ChonAnh(pic_mangnhiphai); } }
+        private void btnImage_mangnhitrai_Click(object sender, EventArgs e) { ChonAnh(pic_mangnhitrai); }
+        private void btnXoaAnh_mangnhitrai_Click(object sender, EventArgs e) { XoaAnh(pic_mangnhitrai); }
+        private void pic_mangnhitrai_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { ChonAnh(pic_mangnhitrai); } }
+        private void btnImage_muisau_Click(object sender, EventArgs e) { ChonAnh(pic_muisau); }
+        private void btnXoaAnh_muisau_Click(object sender, EventArgs e) { XoaAnh(pic_muisau); }
+        private void pic_muisau_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { ChonAnh(pic_muisau); } }
+        private void btnImage_muitruoc_Click(object sender, EventArgs e) { ChonAnh(pic_muitruoc); }
+        private void btnXoaAnh_muitruoc_Click(object sender, EventArgs e) { XoaAnh(pic_muitruoc); }
+        private void pic_muitruoc_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { ChonAnh(pic_muitruoc); } }
+        private void btnImage_thanhquan_Click(object sender, EventArgs e) { ChonAnh(pic_thanhquan); }
+        private void btnXoaAnh_thanhquan_Click(object sender, EventArgs e) { XoaAnh(pic_thanhquan); }
+        private void pic_thanhquan_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { ChonAnh(pic_thanhquan); } }
+
+        /// <summary>After the load, shows the case sheet in the fields the save reads; after a save, its error.</summary>
+        protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            base.bwAsync_WorkerCompleted(sender, e);
+            switch (mProcessingType)
+            {
+                case ProcessingType.GetData:
+                    txtLyDoVaoVien.Value = mMedicalRecord_BenhAn.LyDoVaoVien;
+                    txtVaoNgayThu.Value = mMedicalRecord_BenhAn.VaoNgayThuCuaBenh;
+                    txtVaoVienDoBenhLan.Value = mMedicalRecord_BenhAn.VaoVienDoBenhLanThu;
+                    txtQuaTrinhBenhLy.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLy;
+                    txtTienSuBenh_BanThan.Value = mMedicalRecord_BenhAn.TienSuBenhBanThan;
+                    txtTienSuBenh_VelveTor.Value = mMedicalRecord_BenhAn.TienSuBenhVelveTor;
+                    txtBenhChuyenKhoa.Value = mMedicalRecord_BenhAn.TMH_BenhChuyenKhoa;
+                    txtTMH_TonThuong_MangNhiPhai.Value = mMedicalRecord_BenhAn.TMH_TonThuong_MangNhiPhai;
+                    txtTMH_TonThuong_MangNhiTrai.Value = mMedicalRecord_BenhAn.TMH_TonThuong_MangNhiTrai;
+                    txtTMH_TonThuong_MuiTruoc.Value = mMedicalRecord_BenhAn.TMH_TonThuong_MuiTruoc;
+                    txtTMH_TonThuong_MuiSau.Value = mMedicalRecord_BenhAn.TMH_TonThuong_MuiSau;
+                    txtTMH_TonThuong_ThanhQuan.Value = mMedicalRecord_BenhAn.TMH_TonThuong_ThanhQuan;
+                    txtTMH_TonThuong_Hong.Value = mMedicalRecord_BenhAn.TMH_TonThuong_Hong;
+                    txtTMH_TonThuong_CoPhai.Value = mMedicalRecord_BenhAn.TMH_TonThuong_CoPhai;
+                    txtTMH_TonThuong_CoTrai.Value = mMedicalRecord_BenhAn.TMH_TonThuong_CoTrai;
+                    txtPhauThuat.Value = mMedicalRecord_BenhAn.IsPhauThuat;
+                    txtThuThuat.Value = mMedicalRecord_BenhAn.IsThuThuat;
+                    txtTaiBien.Value = mMedicalRecord_BenhAn.IsPT_TaiBien;
+                    txtBienChung.Value = mMedicalRecord_BenhAn.IsPT_BienChung;
+                    txtDo_GayMe.Value = mMedicalRecord_BenhAn.IsPT_DoGayMe;
+                    txtDo_PhauThuat.Value = mMedicalRecord_BenhAn.IsPT_DoPT;
+                    txtDo_NhiemKhuan.Value = mMedicalRecord_BenhAn.IsPT_DoNhiemKhuan;
+                    txtDo_Khac.Value = mMedicalRecord_BenhAn.IsPT_Khac;
+                    txtTongSoNgayDieuTriSauPT.Value = mMedicalRecord_BenhAn.TongSoNgayDieuTriSauPT;
+                    txtTongSoLanPT.Value = mMedicalRecord_BenhAn.TongSoLanPT;
+                    txtCDTruocPT_Code.Value = mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Truoc_ICD10;
+                    txtCDTruocPT_Name.Value = mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Truoc;
+                    txtCDSauPT_Code.Value = mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Sau_ICD10;
+                    txtCDSauPT_Name.Value = mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Sau;
+                    txtMach.Value = mMedicalRecord_BenhAn.NhipTim;
+                    txtNhietDo.Value = mMedicalRecord_BenhAn.NhietDo;
+                    txtHuyetAp_H.Value = mMedicalRecord_BenhAn.HuyetAp_High;
+                    txtHuyetAp_L.Value = mMedicalRecord_BenhAn.HuyetAp_Low;
+                    txtNhipTho.Value = mMedicalRecord_BenhAn.NhipTho;
+                    txtCanNang.Value = mMedicalRecord_BenhAn.CanNang;
+                    txtChieuCao.Value = mMedicalRecord_BenhAn.ChieuCao;
+                    txtToanThan.Value = mMedicalRecord_BenhAn.KhamToanThan;
+                    txtTuanHoan.Value = mMedicalRecord_BenhAn.KhamBoPhan_TuanHoan;
+                    txtHoHap.Value = mMedicalRecord_BenhAn.KhamBoPhan_HoHap;
+                    txtTieuHoa.Value = mMedicalRecord_BenhAn.KhamBoPhan_TieuHoa;
+                    txtThan_TietNieu.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanTietLieu;
+                    txtThanKinh.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanKinh;
+                    txtKhac.Value = mMedicalRecord_BenhAn.KhamBoPhan_Khac;
+                    txtCoXuongKhop.Value = mMedicalRecord_BenhAn.KhamBoPhan_CoXuong;
+                    txtDaVaMoDuoiDa.Value = mMedicalRecord_BenhAn.RHM_Da_MoDuoiDa;
+                    txtXetNghiemCLS.Value = mMedicalRecord_BenhAn.XetNghiemCanLam;
+                    txtTomTatBenhAn.Value = mMedicalRecord_BenhAn.TomTatBenhAn;
+                    txtBenhChinh_Code.Value = mMedicalRecord_BenhAn.ChanTalmefen_ICD10;
+                    txtBenhChinh_Name.Value = mMedicalRecord_BenhAn.ChanTalmefen;
+                    txtPhanBiet.Value = mMedicalRecord_BenhAn.Nhi_PhanBiet;
+                    txtTienTalmerex.Value = mMedicalRecord_BenhAn.TienTalmerex;
+                    txtHuongDieuTri.Value = mMedicalRecord_BenhAn.HuongDieuTri;
+                    txtQuaTrinhBenhLyVaQuariMexCLS.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang;
+                    txtTomTatCLSCoGiaTri.Value = mMedicalRecord_BenhAn.TomTatKetQuaCLS;
+                    txtPhuongPhapDieuTri.Value = mMedicalRecord_BenhAn.PhuongPhapDieuTri;
+                    txtTinhTrangBenhNhanRaVien.Value = mMedicalRecord_BenhAn.TinhTrangNguoiRaVien;
+                    txtHuongDieuTriTiepTheo.Value = mMedicalRecord_BenhAn.HuongDieuTriTiepTheo;
+                    txtSoTo_XQuang.Value = mMedicalRecord_BenhAn.XQuang_SoTo;
+                    txtSoTo_CTScan.Value = mMedicalRecord_BenhAn.CT_SoTo;
+                    txtSoTo_SieuAm.Value = mMedicalRecord_BenhAn.SieuAm_SoTo;
+                    txtSoTo_XetNghiem.Value = mMedicalRecord_BenhAn.XetNghiem_SoTo;
+                    txtSoTo_Khac.Value = mMedicalRecord_BenhAn.Khac_SoTo;
+                    txtSoTo_ToanBo.Value = mMedicalRecord_BenhAn.ToanBo_SoTo;
+                    txtNgayTongKetBenhAn.Value = mMedicalRecord_BenhAn.NgayTongketBenhAn;
+                    break;
+                case ProcessingType.Save:
+                    if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                        btnSave.Enabled = true;
+                    }
+                    break;
+            }
+        }
     }
 }
