@@ -47,6 +47,10 @@ namespace Tests
                 var shown = ModalDialogs.Run(() => add.PerformClick(), DialogResult.Yes);
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible), string.Join(" | ", shown.Concat(screen.FindForm().Controls.Find("ToastNotification", true).Select(p => p.Text))));
             }
+            // The new sheet is loaded again after its first save: typing before that load ends would be overwritten.
+            var workers = screen.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Select(p => p.GetValue(screen)).OfType<System.ComponentModel.BackgroundWorker>().ToList();
+            Assert.True(ModalDialogs.WaitFor(() => workers.All(p => !p.IsBusy)));
         }
 
         /// <summary>
@@ -73,6 +77,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuChanTalmefenTuVong), "txtChanTalmefenNguyeNhan_a", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDangKySuDungTTTNhanTao_DichNhay), "txtLyDoThayDoi", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuCamKetSuDungDichVu), "txtNguoiDaiDien_HoTen", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_HCLienKhoa), "txtKetLuan", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -443,9 +443,9 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_hoichan_lienkhoa (
     TienSu text,
     KetLuan text,
     HuongDieuTri text,
-    ChuToa_ID integer,
-    ThuKi_ID integer,
-    ThanhVien_ID integer
+    ChuToa_ID text,
+    ThuKi_ID text,
+    ThanhVien_ID text
 );
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_hoichan_lienkhoa_temp (
     MedicalRecord_HoiChan_LienKhoa_TempID serial PRIMARY KEY,
@@ -541,10 +541,10 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_hoichan_phauthuat (
     DuTruMau text,
     DuKienNgayMo timestamp,
     DuKienKhoKhan text,
-    ChuToa_ID integer,
-    ThuKi_ID integer,
+    ChuToa_ID text,
+    ThuKi_ID text,
     TruongKipTruc_ID integer,
-    ThanhVien_ID integer
+    ThanhVien_ID text
 );
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_hoichan_phauthuat_temp (
     MedicalRecord_HoiChan_PhauThuat_TempID serial PRIMARY KEY,

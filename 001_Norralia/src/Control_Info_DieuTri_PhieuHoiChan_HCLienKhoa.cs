@@ -1063,7 +1063,7 @@ namespace Norralia
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    IList<ServiceData> list = frm.mListServiceData.Where(p => p.IsSelected).ToList();
+                    IList<ServiceData> list = frm.mListServiceData.Where(p => p.IsSelected).ToList<ServiceData>();
                     // Only finished results with an end date after 2001 are inserted; group 3
                     // fills lab results and group 4 imaging.
                     list = list.Where(p => p.End_Date.Year > 2001).ToList();

@@ -239,6 +239,9 @@ namespace Norralia.Report
     public class NT_110_PhieuChamSoc_Cap1_TT32 : ReportBase<NT_110_PhieuChamSoc_Cap1_TT32>
     {
         public string DoPrint(int id) { var data = RecordDB<MedicalRecord_TheoDoiChamSoc_TT32>.Get(id); return Print("Phieu Cham Soc Cap1 TT32", data?.MedicalRecordID ?? 0, data); }
+
+        /// <summary>The level 1 care sheet given (isChiPhieuNay: only this sheet is printed, as here).</summary>
+        public string DoPrint(MedicalRecord_ChamSoc_Cap1_TT32 data, int medicalRecordID, bool isChiPhieuNay) { return Print("Phieu Cham Soc Cap1 TT32", medicalRecordID, data); }
     }
 
     public class NT_112_PhieuDieuTriSoSinh_TT32 : ReportBase<NT_112_PhieuDieuTriSoSinh_TT32>
@@ -294,7 +297,11 @@ namespace Norralia.Report
 
     public class NT_133_A4_BienBanHoiChanLienKhoa : ReportBase<NT_133_A4_BienBanHoiChanLienKhoa>
     {
-
+        /// <summary>Part 0 prints the whole minutes, 1 the patient's information part, 2 the follow-up part; each shows the sheet's fields.</summary>
+        public string DoPrint(int part, object report, object data, int medicalRecordID)
+        {
+            return Print(part == 1 ? "Bien Ban Hoi Chan Lien Khoa - Thong Tin" : part == 2 ? "Bien Ban Hoi Chan Lien Khoa - Theo Doi" : "Bien Ban Hoi Chan Lien Khoa", medicalRecordID, data);
+        }
     }
 
     public class NT_135_PhieuKhamTienMe : ReportBase<NT_135_PhieuKhamTienMe>

@@ -29,8 +29,8 @@ namespace Norralia.Model
         public string TienSu { get; set; } = "";
         public string KetLuan { get; set; } = "";
         public string HuongDieuTri { get; set; } = "";
-        public int ChuToa_ID { get; set; }
-        public int ThuKi_ID { get; set; }
-        public int ThanhVien_ID { get; set; }
+        public string ChuToa_ID { get; set; } = "";
+        public string ThuKi_ID { get; set; } = "";
+        public string ThanhVien_ID { get; set; } = "";
     }
 }

@@ -91,9 +91,9 @@ namespace Norralia.Model
         public DateTime DuKienNgayMo { get; set; }
         public string DuKienKhoKhan { get; set; } = "";
         public MedicalRecord mMedicalRecord { get; set; }
-        public int ChuToa_ID { get; set; }
-        public int ThuKi_ID { get; set; }
+        public string ChuToa_ID { get; set; } = "";
+        public string ThuKi_ID { get; set; } = "";
         public int TruongKipTruc_ID { get; set; }
-        public int ThanhVien_ID { get; set; }
+        public string ThanhVien_ID { get; set; } = "";
     }
 }
