@@ -48,6 +48,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_BanPhanTruoc), "Text_LyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_HoiSucCapCuu), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_Bong), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Lao), "txtLyDoVaoVien")]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -323,10 +323,32 @@ namespace Norralia
             mAuto_NhomMau.Show(txtNhomMau, true, true);
         }
 
+        // Wired to the long text fields of this sheet (which has no character counter): a change to save.
         private void txtQuaTrinhBenhLyVaQuariMexCLS_TextChanged(object sender, EventArgs e)
         {
-            this.txtKyTu_QTBL.Text = UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value).ToString() + " ký tự";
             this.ConTrol_TextChanged(null, null);
+        }
+
+        /// <summary>Fills the case-sheet panel from the template of the menu entry clicked (GetMau tags each entry with it).</summary>
+        private void btn_MauBenhAn_Click(object sender, EventArgs e)
+        {
+            var vMau = (sender as ButtonItem)?.Tag as FormTempData;
+            if (vMau != null)
+            {
+                panelMain.SetFormValue(Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(vMau.ControlValueJson));
+                mListVoBenhAnEdit.Add(1);
+            }
+        }
+
+        /// <summary>The template list of the panel (under the key GetMau uses), the one picked filled in.</summary>
+        private void btnQuanLyMau_BenhAn_Click(object sender, EventArgs e)
+        {
+            var vMau = XemDanhSachMau(TAG + "#" + panelMain.Name);
+            if (vMau != null)
+            {
+                panelMain.SetFormValue(Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(vMau.ControlValueJson));
+                mListVoBenhAnEdit.Add(1);
+            }
         }
 
         private void txtRH_ButtonCustomClick(object sender, EventArgs e)

@@ -9,13 +9,22 @@ namespace Norralia
     {
         protected MedicalRecord_BenhAn_Lao mMedicalRecord_BenhAn_Lao = new MedicalRecord_BenhAn_Lao();
 
+        /// <summary>The load SetData starts runs under the name this screen's completion shows it by (NapPhieuDieuTri).</summary>
+        public override void SetData(MedicalRecord medicalrecord, bool _IsReadOnly)
+        {
+            mMedicalRecordLast = medicalrecord ?? new MedicalRecord();
+            IsReadOnly = _IsReadOnly;
+            bwAsync_Start(ProcessingType.NapPhieuDieuTri);
+        }
+
         /// <summary>The MedicalRecord_BenhAn_Lao part is read and written with the case sheet it belongs to.</summary>
         protected override void bwAsync_Worker(object sender, DoWorkEventArgs e)
         {
             base.bwAsync_Worker(sender, e);
             switch ((ProcessingType)e.Argument)
             {
-                case ProcessingType.GetData:
+                case ProcessingType.NapPhieuDieuTri:
+                    DoLoad();
                     mMedicalRecord_BenhAn_Lao = MedicalRecord_BenhAn_LaoPresenter.GetMedicalRecord_BenhAn_Lao_BenhAnID(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
                     break;
                 case ProcessingType.Save:
