@@ -168,6 +168,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_DaiThaoDuong_TiepTheo))]
         [InlineData(typeof(Control_Info_KhamBenh_DaiThaoDuong))]
         [InlineData(typeof(Control_Info_KhamBenh_TangHuyetAp))]
+        [InlineData(typeof(Control_Info_KhamBenh_MatDrataVio), "txtThiLucKinhLo_P")]
         [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet), "txtQuaTrinhBenhLy")]
         public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan")
         {

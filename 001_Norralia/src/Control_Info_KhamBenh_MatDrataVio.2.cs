@@ -1,3 +1,4 @@
+using System;
 using DevComponents.DotNetBar;
 using System.ComponentModel;
 using System.Drawing;

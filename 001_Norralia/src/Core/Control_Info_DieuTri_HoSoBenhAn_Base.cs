@@ -203,7 +203,7 @@ namespace Norralia
             LoadBenhAnTuNgay,
             LoadGridLuuTru = CapSoBenhAn,
             LoadMauEditLast,
-            LoadMedicalRecord,
+            LoadMedicalRecord = GetData,
             Load_21Bieu_Export_GetInfo,
             Loading = GetData,
             LuuPhieuDieuTri,
@@ -230,7 +230,7 @@ namespace Norralia
             Update_KhamBenh_To_BenhAn,
             Update_MedicalRecord_HoSoBenhAn_NoiTru_Temp,
             XacNhanTiepTucDieuTri,
-            eGetMau,
+            eGetMau = Save,
         }
 
         protected ProcessingType mProcessingType = ProcessingType.GetData;

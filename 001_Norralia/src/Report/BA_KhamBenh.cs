@@ -152,3 +152,22 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The specialist eye examination sheet (Control_Info_KhamBenh_MatDrataVio).</summary>
+    public class BA_117_A4_BenhAnKhamBenh_Mat_ChuyenKhoa : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_117_A4_BenhAnKhamBenh_Mat_ChuyenKhoa Instance { get; } = new BA_117_A4_BenhAnKhamBenh_Mat_ChuyenKhoa();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN MẮT CHUYÊN KHOA"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_KhamBenh_MatDrataVioPresenter.GetMedicalRecord_KhamBenh_MatDrataVio_MedicalRecord(null, null, medicalRecordID);
+        }
+    }
+}
