@@ -61,6 +61,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_TienMe), "Text_TienSuGayMe", null, "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTriVoSinhLaoDongNu), "txtPhuongPhap", null, "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiDieuTriThanNhanTao), "txtMayChayThan", null, "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_ThuThuatLocMau_PKAN), "DuongVaoMM", null, "btnPrintPhieuDieuTri")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -53,7 +53,11 @@ namespace Norralia.Model
         public string QuariMex { get; set; } = "";
         public string DonThuoc { get; set; } = "";
         public string ListVatTu { get; set; } = "";
-        public System.Collections.Generic.IList<PhieuCamKetSuDungDichVu_Data> mListVatTu { get; set; }
-        public int listPatientRecordID { get; set; }
+        /// <summary>The consumables, read from ListVatTu (the JSON the PKAN screen writes there).</summary>
+        public System.Collections.Generic.IList<LocMau_Data> mListVatTu
+        {
+            get { return string.IsNullOrEmpty(ListVatTu) ? new System.Collections.Generic.List<LocMau_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<LocMau_Data>>(ListVatTu); }
+            set { ListVatTu = Newtonsoft.Json.JsonConvert.SerializeObject(value); }
+        }
     }
 }
