@@ -265,5 +265,54 @@ namespace Tests
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
             }
         }
+
+        /// <summary>
+        /// The HIV sheets refuse a saved sheet whose end date is before its start (the XML 130
+        /// table-6 rules): the notice names the rule and the stored sheet keeps its dates.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_HIV_Lao), "DieuTri_BatDau", "DieuTri_KetThuc", "Ngày kết thúc điều trị lao")]
+        [InlineData(typeof(Control_Info_DieuTri_HIV_XetNghiem), "NgayLayMau", "NgayTraKetQua", "Ngày trả kết quả tải lượng HIV")]
+        [InlineData(typeof(Control_Info_DieuTri_HIV_DieuTri), "NgayBatDauARV", "NgayKetThucARV", "Ngày kết thúc ARV")]
+        public void HivSheetEndingBeforeItStartsIsRefused(Type type, string start, string end, string notice)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, start).Value = DateTime.Today;
+                Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, end).Value = DateTime.Today.AddDays(-1);
+                var save = Find<Button>(screen, "btnSave");
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains(notice));
+                Assert.True(save.Enabled);
+            }
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.False(ModalDialogs.WaitFor(() => Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, end).Value.Date == DateTime.Today.AddDays(-1), 1500));
+            }
+        }
+
+        /// <summary>A sheet dated before the admission is refused with a notice.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_NguoiBenhRaVien))]
+        [InlineData(typeof(Control_Info_DieuTri_ChuanBiVaBanGiao))]
+        public void SheetDatedBeforeAdmissionIsRefused(Type type)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtNgayNhap").Value = record.MedicalRecordDate_IN.AddDays(-1);
+                var save = Find<Button>(screen, "btnSave");
+                save.PerformClick();
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("Ngày nhập không được nhỏ hơn ngày vào viện"));
+                Assert.True(save.Enabled);
+            }
+        }
     }
 }
