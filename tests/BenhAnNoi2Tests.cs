@@ -63,6 +63,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_RHM))]
         [InlineData(typeof(Control_Info_BenhAnNoi_UngBuou))]
         [InlineData(typeof(Control_Info_BenhAnNoi_TMH))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_SangLocTruocSinh))]
         public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

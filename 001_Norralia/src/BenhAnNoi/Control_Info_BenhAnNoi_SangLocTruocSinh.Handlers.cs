@@ -20,6 +20,9 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_SangLocTruocSinh
     {
+        /// <summary>The screening sheet the save fills from the screen's history and summary boxes.</summary>
+        private MedicalRecord_KhamBenh_SangLocTruocSinh mMedicalRecord_KhamBenh_SangLocTruocSinh = new MedicalRecord_KhamBenh_SangLocTruocSinh();
+
         public Control_Info_BenhAnNoi_SangLocTruocSinh()
         {
             InitializeComponent();
@@ -263,6 +266,67 @@ namespace Norralia
             // Forwards to the shared change handler so the edit is registered like any other field
             // change.
             this.ConTrol_TextChanged(null, null);
+        }
+
+        /// <summary>After the load, shows the case sheet in the fields the save reads; after a save, its error.</summary>
+        protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            base.bwAsync_WorkerCompleted(sender, e);
+            switch (mProcessingType)
+            {
+                case ProcessingType.GetData:
+                    txtLyDoVaoVien.Value = mMedicalRecord_BenhAn.LyDoVaoVien;
+                    txtVaoNgayThu.Value = mMedicalRecord_BenhAn.VaoNgayThuCuaBenh;
+                    txtQuaTrinhBenhLy.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLy;
+                    txtVaoVienDoBenhLan.Value = mMedicalRecord_BenhAn.VaoVienDoBenhLanThu;
+                    txtTienSuBenh_BanThan.Value = mMedicalRecord_BenhAn.TienSuBenhBanThan;
+                    txtTienSuBenh_VelveTor.Value = mMedicalRecord_BenhAn.TienSuBenhVelveTor;
+                    txtMach.Value = mMedicalRecord_BenhAn.NhipTim;
+                    txtNhietDo.Value = mMedicalRecord_BenhAn.NhietDo;
+                    txtHuyetAp_H.Value = mMedicalRecord_BenhAn.HuyetAp_High;
+                    txtHuyetAp_L.Value = mMedicalRecord_BenhAn.HuyetAp_Low;
+                    txtNhipTho.Value = mMedicalRecord_BenhAn.NhipTho;
+                    txtCanNang.Value = mMedicalRecord_BenhAn.CanNang;
+                    txtChieuCao.Value = mMedicalRecord_BenhAn.ChieuCao;
+                    txtToanThan.Value = mMedicalRecord_BenhAn.KhamToanThan;
+                    txtTuanHoan.Value = mMedicalRecord_BenhAn.KhamBoPhan_TuanHoan;
+                    txtHoHap.Value = mMedicalRecord_BenhAn.KhamBoPhan_HoHap;
+                    txtTieuHoa.Value = mMedicalRecord_BenhAn.KhamBoPhan_TieuHoa;
+                    txtThan_TietNieu.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanTietLieu;
+                    txtThanKinh_NoiKhoa.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanKinh;
+                    txtRangHamMat.Value = mMedicalRecord_BenhAn.KhamBoPhan_RangHamMat;
+                    txtMat.Value = mMedicalRecord_BenhAn.KhamBoPhan_Mat;
+                    txtNoiTiet_DinhDuong.Value = mMedicalRecord_BenhAn.KhamBoPhan_NoiTiet;
+                    txtCoXuongKhop.Value = mMedicalRecord_BenhAn.KhamBoPhan_CoXuong;
+                    txtTaiMuiHong.Value = mMedicalRecord_BenhAn.KhamBoPhan_TaiMuiHong;
+                    txtXetNghiemCLS.Value = mMedicalRecord_BenhAn.XetNghiemCanLam;
+                    txtTomTatBenhAn.Value = mMedicalRecord_BenhAn.TomTatBenhAn;
+                    txtBenhChinh_Code.Value = mMedicalRecord_BenhAn.ChanTalmefen_ICD10;
+                    txtBenhChinh_Name.Value = mMedicalRecord_BenhAn.ChanTalmefen;
+                    txtPhanBiet.Value = mMedicalRecord_BenhAn.Nhi_PhanBiet;
+                    txtTienTalmerex.Value = mMedicalRecord_BenhAn.TienTalmerex;
+                    txtHuongDieuTri.Value = mMedicalRecord_BenhAn.HuongDieuTri;
+                    txtQuaTrinhBenhLyVaQuariMexCLS.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang;
+                    txtTomTatCLSCoGiaTri.Value = mMedicalRecord_BenhAn.TomTatKetQuaCLS;
+                    txtPhuongPhapDieuTri.Value = mMedicalRecord_BenhAn.PhuongPhapDieuTri;
+                    txtTinhTrangBenhNhanRaVien.Value = mMedicalRecord_BenhAn.TinhTrangNguoiRaVien;
+                    txtHuongDieuTriTiepTheo.Value = mMedicalRecord_BenhAn.HuongDieuTriTiepTheo;
+                    txtSoTo_XQuang.Value = mMedicalRecord_BenhAn.XQuang_SoTo;
+                    txtSoTo_CTScan.Value = mMedicalRecord_BenhAn.CT_SoTo;
+                    txtSoTo_SieuAm.Value = mMedicalRecord_BenhAn.SieuAm_SoTo;
+                    txtSoTo_XetNghiem.Value = mMedicalRecord_BenhAn.XetNghiem_SoTo;
+                    txtSoTo_Khac.Value = mMedicalRecord_BenhAn.Khac_SoTo;
+                    txtSoTo_ToanBo.Value = mMedicalRecord_BenhAn.ToanBo_SoTo;
+                    txtNgayTongKetBenhAn.Value = mMedicalRecord_BenhAn.NgayTongketBenhAn;
+                    break;
+                case ProcessingType.Save:
+                    if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                        btnSave.Enabled = true;
+                    }
+                    break;
+            }
         }
     }
 }
