@@ -169,6 +169,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_DaiThaoDuong))]
         [InlineData(typeof(Control_Info_KhamBenh_TangHuyetAp))]
         [InlineData(typeof(Control_Info_KhamBenh_MatDrataVio), "txtThiLucKinhLo_P")]
+        [InlineData(typeof(Control_Info_KhamBenh_TongKet_UngBuou), "txtHuongDieuTriTiepTheo")]
         [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet), "txtQuaTrinhBenhLy")]
         public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan")
         {

@@ -919,3 +919,12 @@ ALTER TABLE tb_medicalrecord_khambenh_matdratavio ADD COLUMN IF NOT EXISTS ThiLu
 ALTER TABLE tb_medicalrecord_khambenh_matdratavio ADD COLUMN IF NOT EXISTS ThiLucKinhLo_T text;
 ALTER TABLE tb_medicalrecord_khambenh_matdratavio ADD COLUMN IF NOT EXISTS ChieuDaiTrucNhanCau_P text;
 ALTER TABLE tb_medicalrecord_khambenh_matdratavio ADD COLUMN IF NOT EXISTS ChieuDaiTrucNhanCau_T text;
+
+CREATE TABLE IF NOT EXISTS tb_serviceresultgiaiphaubenh_tebao (
+    ServiceResultGiaiPhauBenh_TeBaoID serial primary key,
+    ServiceDataID integer,
+    NgayNhap timestamp,
+    NguoiNhap integer,
+    MoTa text,
+    KetLuan text
+);

@@ -16,6 +16,12 @@ namespace Norralia
     public class FormSelectServiceData_Multi_KetQua : FormBase
     {
         public List<ServiceData_KetQua> mListServiceData = new List<ServiceData_KetQua>();
+
+        /// <summary>The ticked results as one text (service: result; ...), what the summary fields take.</summary>
+        public string ListKetQua
+        {
+            get { return string.Join("; ", mListServiceData.Where(p => p.IsSelected).Select(p => string.IsNullOrWhiteSpace(p.Data_Value) ? p.ServiceName : p.ServiceName + ": " + p.Data_Value)); }
+        }
         private readonly CheckedListBox lstData = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
         private readonly Label lblText = new Label { Dock = DockStyle.Top, Height = 40 };
         private readonly Button btnOK = new Button { Text = "Đồng ý", Dock = DockStyle.Bottom };

@@ -22,6 +22,12 @@ namespace Norralia.Report
             return Print(Title + PartName(part), medicalRecordID, benhAn, Part(benhAn));
         }
 
+        /// <summary>The same print called with the record itself (the tumour summary page calls it so).</summary>
+        public string DoPrint(bool isPreview, int part, MedicalRecord medicalRecord, int medicalRecord_BenhAnID)
+        {
+            return DoPrint(isPreview, part, medicalRecord.MedicalRecordID, medicalRecord_BenhAnID);
+        }
+
         /// <summary>The part of the sheet kept in its own table, if the screen has one.</summary>
         protected virtual object Part(MedicalRecord_BenhAn benhAn)
         {

@@ -171,3 +171,18 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The tumour case sheet's summary (Control_Info_KhamBenh_TongKet_UngBuou, records of type 13).</summary>
+    public class BA_111_A4_BenhAnUngBuouTongKet : BA_BenhAnNoi<BA_111_A4_BenhAnUngBuouTongKet>
+    {
+        protected override string Title { get { return "TỔNG KẾT BỆNH ÁN UNG BƯỚU"; } }
+    }
+
+    /// <summary>The outpatient tumour case sheet's summary (Control_Info_KhamBenh_TongKet_UngBuou, other records).</summary>
+    public class BA_115_A4_BenhAnUngBuouTongKet_NgoaiTru : BA_BenhAnNoi<BA_115_A4_BenhAnUngBuouTongKet_NgoaiTru>
+    {
+        protected override string Title { get { return "TỔNG KẾT BỆNH ÁN UNG BƯỚU NGOẠI TRÚ"; } }
+    }
+}
