@@ -74,6 +74,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_GiayChungNhanThuongTich), "txtDieuTri", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_HIV_DieuTri), "MaTheBHYT", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_ChuyenTuyen_KetHop), "txtHuongDieuTri", "btnPrintPhieuChuyenVien")]
+        [InlineData(typeof(Control_Info_DieuTri_KiemTraAnToanTruocMo3), "M3_Text_CoVanDeDungCu", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -9,4 +9,11 @@ namespace Norralia.Model
     {
         Phieu_ChuanBiVaBanGiaoBenhNhan = 80,
     }
+
+    /// <summary>The same document types under the names the case-record lists use (value: the type's ID).</summary>
+    public enum HoSoBenhAn
+    {
+        /// <summary>The surgical safety checklist, type 49 as its other lists number it.</summary>
+        BANG_KIEM_AN_TOAN_TRUOC_MO = 49,
+    }
 }
