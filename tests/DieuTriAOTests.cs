@@ -77,9 +77,11 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChanThongQuaMo), "CacBienChung", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan), "LyDoHoiChan", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_BanGiaoNguoiDiMo), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_BangKiemGac), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_BangKiemGac_TT32), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32), "TienSuBenhAn", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_Old), "NhanDinhTheoDoi", "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32_ZENREVIA), "TuanHoan", "btnPrintPhieuChamSoc")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -110,6 +112,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan))]
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChanThongQuaMo))]
+        [InlineData(typeof(Control_Info_DieuTri_BangKiemGac))]
         [InlineData(typeof(Control_Info_DieuTri_BangKiemGac_TT32))]
         [InlineData(typeof(Control_Info_DieuTri_BanGiaoNguoiDiMo))]
         public void ListButtonOpensTheSheetsList(Type type)

@@ -112,3 +112,40 @@ namespace Norralia
         }
     }
 }
+
+namespace Norralia
+{
+    /// <summary>The level 1 care sheets already made for the patient, newest first; the chosen one is mMedicalRecord_ChamSoc_Cap1_TT32 on OK.</summary>
+    public class FormViewPhieuChamSoc_Cap1_TT32_History : FormBase
+    {
+        public MedicalRecord_ChamSoc_Cap1_TT32 mMedicalRecord_ChamSoc_Cap1_TT32 = new MedicalRecord_ChamSoc_Cap1_TT32();
+        private readonly List<MedicalRecord_ChamSoc_Cap1_TT32> mListData;
+        private readonly ListBox lstData = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+
+        public FormViewPhieuChamSoc_Cap1_TT32_History(MedicalRecord medicalRecord)
+        {
+            Text = "Phiếu chăm sóc đã lập";
+            Size = new Size(600, 420);
+            StartPosition = FormStartPosition.CenterParent;
+            medicalRecord = medicalRecord ?? new MedicalRecord();
+            mListData = Norralia.Presenter.MedicalRecord_ChamSoc_Cap1_TT32Presenter.GetMedicalRecord_ChamSoc_Cap1_TT32s_PatientRecord(null, null, medicalRecord.PatientRecordID)
+                .OrderByDescending(p => p.NgayNhap).ToList();
+            foreach (var item in mListData)
+            {
+                lstData.Items.Add(string.Format("{0:dd/MM/yyyy HH:mm} - {1}", item.NgayNhap, Norralia.Utility.UtilityMedibox.GetUserName(item.NguoiNhap)));
+            }
+            var btnOK = new Button { Text = "Đồng ý", Dock = DockStyle.Bottom };
+            btnOK.Click += (s, e) =>
+            {
+                if (lstData.SelectedIndex >= 0)
+                {
+                    mMedicalRecord_ChamSoc_Cap1_TT32 = mListData[lstData.SelectedIndex];
+                    DialogResult = DialogResult.OK;
+                }
+            };
+            lstData.DoubleClick += (s, e) => btnOK.PerformClick();
+            Controls.Add(lstData);
+            Controls.Add(btnOK);
+        }
+    }
+}

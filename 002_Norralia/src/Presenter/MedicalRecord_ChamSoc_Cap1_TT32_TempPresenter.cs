@@ -15,6 +15,12 @@ namespace Norralia.Presenter
         }
 
         /// <summary>The templates of the user.</summary>
+        /// <summary>The user's own templates and those kept for the user's department.</summary>
+        public static IList<MedicalRecord_ChamSoc_Cap1_TT32_Temp> GetMedicalRecord_ChamSoc_Cap1_TT32_Temps_Simp(IDbConnection connection, IDbTransaction trans, int userID, int departmentID)
+        {
+            return RecordDB<MedicalRecord_ChamSoc_Cap1_TT32_Temp>.GetList(connection, trans, "UserID = @0 OR (DepartmentID > 0 AND DepartmentID = @1)", userID, departmentID);
+        }
+
         public static IList<MedicalRecord_ChamSoc_Cap1_TT32_Temp> GetMedicalRecord_ChamSoc_Cap1_TT32_Temps_Simp(IDbConnection connection, IDbTransaction trans, int userID)
         {
             return RecordDB<MedicalRecord_ChamSoc_Cap1_TT32_Temp>.GetList(connection, trans, "UserID = @0", userID);
