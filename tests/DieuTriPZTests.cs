@@ -210,6 +210,40 @@ namespace Tests
         }
 
         /// <summary>
+        /// The death certificate refuses a main cause that may not stand as one (R99 of the sample
+        /// catalogue); with another code it saves, shows the relative's name on reopening and prints it.
+        /// </summary>
+        [Fact]
+        public void DeathCertificateRefusesUnusableMainCauseThenSavesAndPrints()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_PhieuChanTalmefenTuVong_QD1996);
+            string text = "Người thân " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, "txtHoTenNguoiThan").Text = text;
+                Find<Control>(screen, "txtChanTalmefenICD").Text = "R99";
+                save.PerformClick();
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("không được sử dụng làm mã bệnh chính tử vong"));
+                Find<Control>(screen, "txtChanTalmefenICD").Text = "I10";
+                ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtHoTenNguoiThan").Text == text));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>
         /// The rules checked before a certificate is saved: a date before the admission, an empty
         /// diagnosis code and an ICD-10 code the catalogue lacks are each refused with their message,
         /// and the sheet keeps its stored diagnosis.

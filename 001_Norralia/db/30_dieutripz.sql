@@ -2759,3 +2759,14 @@ ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DM_Medicine_DuongDung text;
 ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DM_ServiceSubGroup_1ID integer;
 ALTER TABLE tb_medicalrecord_phanungadr ADD COLUMN IF NOT EXISTS ListThuoc_NghiNgoJson text;
 ALTER TABLE tb_medicalrecord_phanungadr ADD COLUMN IF NOT EXISTS ListThuoc_DongThoiJson text;
+
+-- The death notices of the records, and the ICD-10 codes a death certificate may not take as its main cause.
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaybaotu (
+    MedicalRecord_GiayBaoTuID serial PRIMARY KEY,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NguoiNhap integer,
+    NgayNhap timestamp,
+    SoGiayBaoTu text
+);
+ALTER TABLE tb_dm_icd10 ADD COLUMN IF NOT EXISTS Is_KhongSuDungTuVong integer;

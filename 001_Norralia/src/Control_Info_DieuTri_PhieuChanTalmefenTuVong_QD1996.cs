@@ -9,6 +9,7 @@ using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 
 using Norralia.Model;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -13,6 +13,8 @@ namespace Norralia.Model
     {
         public int DM_ICD10ID { get; set; }
         public string DM_ICD10Code { get; set; }
+        /// <summary>1: the code may not stand as the main cause on a death certificate.</summary>
+        public int Is_KhongSuDungTuVong { get; set; }
         public string DM_ICD10Name { get; set; }
         public int DM_ICD10Disable { get; set; }
 
