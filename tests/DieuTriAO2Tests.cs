@@ -315,5 +315,25 @@ namespace Tests
                 Assert.True(save.Enabled);
             }
         }
+
+        /// <summary>The list button of a sheet opens the list of the record's sheets in its own window.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_ChuanBiVaBanGiao))]
+        [InlineData(typeof(Control_Info_DieuTri_HIV_XetNghiem))]
+        [InlineData(typeof(Control_Info_DieuTri_HIV_DieuTri))]
+        [InlineData(typeof(Control_Info_DieuTri_HIV_Lao))]
+        [InlineData(typeof(Control_Info_DieuTri_ChuyenTuyen_KetHop))]
+        [InlineData(typeof(Control_Info_DieuTri_KiemTraAnToanTruocMo3))]
+        public void ListOfSheetsOpens(Type type)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var seen = ModalDialogs.Run(() => Find<Button>(screen, "btnDanhSach").PerformClick());
+                Assert.Contains(seen, p => p.StartsWith("Danh"));
+            }
+        }
     }
 }
