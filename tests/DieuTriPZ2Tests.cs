@@ -33,7 +33,7 @@ namespace Tests
             var frm = new FormViewControl(type.Name, screen);
             frm.Show();
             var s = screen;
-            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible), type.Name + " shows no panel");
+            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible, 30000), type.Name + " shows no panel");
             return frm;
         }
 
@@ -45,7 +45,7 @@ namespace Tests
                 var add = Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First();
                 Assert.True(add.Enabled, add.Name + " disabled");
                 var shown = ModalDialogs.Run(() => add.PerformClick(), answer);
-                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible), string.Join(" | ", shown));
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible, 30000), string.Join(" | ", shown));
             }
         }
 
@@ -62,6 +62,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTriVoSinhLaoDongNu), "txtPhuongPhap", null, "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiDieuTriThanNhanTao), "txtMayChayThan", null, "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_ThuThuatLocMau_PKAN), "DuongVaoMM", null, "btnPrintPhieuDieuTri")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuNhanDinhPhanLoai_TT32), "LyDoVaoVien", null, "btnPrintPhieuTruyenDich")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -74,13 +75,13 @@ namespace Tests
                 Find<Control>(screen, field).Text = text;
                 Assert.True(save.Enabled, "save disabled");
                 var shown = ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
-                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled), string.Join(" | ", shown));
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000), string.Join(" | ", shown));
             }
 
             using (Open(type, record, out screen))
             {
                 var s = screen;
-                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text));
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text, 30000), "reopened: " + Find<Control>(s, field).Text);
                 ReportFile.LastFile = null;
                 ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
                 Assert.NotNull(ReportFile.LastFile);

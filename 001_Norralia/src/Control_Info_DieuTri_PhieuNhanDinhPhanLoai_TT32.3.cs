@@ -117,7 +117,7 @@ namespace Norralia
             // Suppress change detection while the controls are filled, then recompute once at the
             // end. The form then equals mData, so Save starts disabled.
             IsStartEdit = false;
-            txtNguoiNhap.Text = GetUserCodeName(mData.NguoiNhap);
+            txtNguoiNhap.Text = UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
             txtNgayNhap.Value = mData.NgayNhap;
             NgayDenKham.Value = mData.NgayDenKham;
             LyDoVaoVien.Text = mData.LyDoVaoVien;

@@ -11,6 +11,7 @@ namespace Norralia.Model
         public string Mach { get; set; } = "";
         public string HuyetAp_L { get; set; } = "";
         public string HuyetAp_H { get; set; } = "";
+        public string NhipTho { get; set; } = "";
         public string Sp02 { get; set; } = "";
         public string BMI { get; set; } = "";
         public string ThangDiem { get; set; } = "";

@@ -49,6 +49,11 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.IList<DauHieuSinhTon_Data> mListDauHieuSinhTon { get; set; }
+        /// <summary>The vital-sign rows, read from DauHieuSinhTon_Json (the JSON the screen writes there).</summary>
+        public System.Collections.Generic.IList<DauHieuSinhTon_Data> mListDauHieuSinhTon
+        {
+            get { return string.IsNullOrEmpty(DauHieuSinhTon_Json) ? new System.Collections.Generic.List<DauHieuSinhTon_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<DauHieuSinhTon_Data>>(DauHieuSinhTon_Json); }
+            set { DauHieuSinhTon_Json = Newtonsoft.Json.JsonConvert.SerializeObject(value); }
+        }
     }
 }

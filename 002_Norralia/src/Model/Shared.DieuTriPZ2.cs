@@ -19,5 +19,11 @@ namespace Norralia.Model
         public double UF_CanRut { get; set; }
         /// <summary>Heparin dose ordered on the treatment sheet.</summary>
         public double Heparin { get; set; }
+
+        /// <summary>The body-mass index of the sheet's weight and height, as text.</summary>
+        public string DanhGia_BMI_T
+        {
+            get { return Norralia.Utility.UtilityMedibox.GetBMI(CanNang, ChieuCao); }
+        }
     }
 }
