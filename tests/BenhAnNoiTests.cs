@@ -49,6 +49,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_HoiSucCapCuu), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_Bong), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_Lao), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru_PHCN), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_GayXuongChanThuong), "txtLyDoVaoVien")]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Norralia.Model;
 using Newtonsoft.Json;
+using Norralia.Utility;
 
 namespace Norralia
 {
