@@ -64,7 +64,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_UngBuou))]
         [InlineData(typeof(Control_Info_BenhAnNoi_TMH))]
         [InlineData(typeof(Control_Info_BenhAnNoi_SangLocTruocSinh))]
-        public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type)
+        [InlineData(typeof(Control_Info_BenhAnNoi_YHCT_NgoaiTru), "txtTK_LyDoVaoVien", "txtBenhSu")]
+        public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string lyDoVaoVien = "txtLyDoVaoVien", string quaTrinhBenhLy = "txtQuaTrinhBenhLy")
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             var original = Stored(record);
@@ -73,8 +74,8 @@ namespace Tests
                 string lyDo = "Đau ngực " + Guid.NewGuid().ToString("N").Substring(0, 6);
                 Open(type, record, (screen, frm) =>
                 {
-                    Field<Control>(screen, "txtLyDoVaoVien").Text = lyDo;
-                    Field<Control>(screen, "txtQuaTrinhBenhLy").Text = "Khó thở 2 ngày";
+                    Field<Control>(screen, lyDoVaoVien).Text = lyDo;
+                    Field<Control>(screen, quaTrinhBenhLy).Text = "Khó thở 2 ngày";
                     var save = Field<Button>(screen, "btnSave");
                     save.PerformClick();
                     Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
@@ -83,8 +84,8 @@ namespace Tests
 
                 Open(type, record, (screen, frm) =>
                 {
-                    Assert.Equal(lyDo, Field<Control>(screen, "txtLyDoVaoVien").Text);
-                    Assert.Equal("Khó thở 2 ngày", Field<Control>(screen, "txtQuaTrinhBenhLy").Text);
+                    Assert.Equal(lyDo, Field<Control>(screen, lyDoVaoVien).Text);
+                    Assert.Equal("Khó thở 2 ngày", Field<Control>(screen, quaTrinhBenhLy).Text);
                     var shown = ModalDialogs.Run(() => Field<Button>(screen, "btnPrintBenhAn").PerformClick());
                     Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
                     Assert.Contains(lyDo, SheetText(ReportFile.LastFile));

@@ -20,6 +20,9 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_YHCT_NgoaiTru
     {
+        /// <summary>The traditional-medicine part of the sheet (four examinations, diagnosis, treatment).</summary>
+        protected MedicalRecord_KhamBenh_YHocCoTruyen mMedicalRecord_KhamBenh_YHocCoTruyen = new MedicalRecord_KhamBenh_YHocCoTruyen();
+
         public Control_Info_BenhAnNoi_YHCT_NgoaiTru()
         {
             InitializeComponent();
@@ -389,6 +392,193 @@ namespace Norralia
             // Forwards to the shared change handler so the edit is registered like any other field
             // change.
             this.ConTrol_TextChanged(null, null);
+        }
+
+        /// <summary>Picks a diagnosis from the ICD-10 catalogue into a code box and its name box.</summary>
+        private void ChonICD10(Control code, Control name)
+        {
+            if (!mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                return;
+            }
+            using (var frm = new FormSelectICD10())
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    code.Text = frm.mData.DM_ICD10Code;
+                    name.Text = frm.mData.DM_ICD10Name;
+                }
+            }
+        }
+
+        // The main diagnoses on admission and discharge, in modern and in traditional medicine.
+        private void txtTK_VV_BenhChinh_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtTK_VV_BenhChinhICD, txtTK_VV_BenhChinh); }
+        private void txtTK_VV_BenhChinhICD_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtTK_VV_BenhChinhICD, txtTK_VV_BenhChinh); }
+        private void txtTK_VV_BenhChinh_YHCT_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtTK_VV_BenhChinhICD_YHCT, txtTK_VV_BenhChinh_YHCT); }
+        private void txtTK_VV_BenhChinhICD_YHCT_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtTK_VV_BenhChinhICD_YHCT, txtTK_VV_BenhChinh_YHCT); }
+        private void txtTK_RV_BenhChinh_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtTK_RV_BenhChinhICD, txtTK_RV_BenhChinh); }
+        private void txtTK_RV_BenhChinhICD_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtTK_RV_BenhChinhICD, txtTK_RV_BenhChinh); }
+        private void txtTK_RV_BenhChinh_YHCT_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtTK_RV_BenhChinhICD_YHCT, txtTK_RV_BenhChinh_YHCT); }
+        private void txtTK_RV_BenhChinhICD_YHCT_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtTK_RV_BenhChinhICD_YHCT, txtTK_RV_BenhChinh_YHCT); }
+
+        // Typing in these boxes counts as a change of the sheet.
+        private void txtTK_VV_BenhChinh_TextChanged(object sender, EventArgs e) { ConTrol_TextChanged(sender, e); }
+        private void txtTK_VV_BenhChinhICD_TextChanged(object sender, EventArgs e) { ConTrol_TextChanged(sender, e); }
+        private void txtTK_RV_BenhChinhICD_TextChanged(object sender, EventArgs e) { ConTrol_TextChanged(sender, e); }
+        private void txtTK_RV_BenhChinhICD_YHCT_TextChanged(object sender, EventArgs e) { ConTrol_TextChanged(sender, e); }
+        private void txtTK_LyDoVaoVien_TextChanged(object sender, EventArgs e) { ConTrol_TextChanged(sender, e); }
+        private void txtLyDoVaoVien_TextChanged(object sender, EventArgs e) { ConTrol_TextChanged(sender, e); }
+        private void txtBenhChinh_Code_TextChanged(object sender, EventArgs e) { ConTrol_TextChanged(sender, e); }
+        private void txtBenhChinh_Name_TextChanged(object sender, EventArgs e) { ConTrol_TextChanged(sender, e); }
+
+        /// <summary>Weight typed: the body mass index beside it follows.</summary>
+        private void txtCanNang_TextChanged(object sender, EventArgs e)
+        {
+            txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
+            ConTrol_TextChanged(sender, e);
+        }
+
+        /// <summary>Picks the secondary diagnoses into a box; codes and names go to the sheet where it keeps them.</summary>
+        private void ChonBenhKemTheo(Control box, Action<string, string> keep, string codes, string names)
+        {
+            using (var frm = new FormSelectChanTalmefen_KemTheo_Multi(codes, names))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    string code = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
+                    string name = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
+                    keep?.Invoke(code, name);
+                    box.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(code, name);
+                }
+            }
+        }
+
+        private void btnTK_VV_BenhKemTheo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ChonBenhKemTheo(txtTK_VV_BenhKemTheo, (code, name) => { mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = code; mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = name; },
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
+        }
+
+        private void btnTK_RV_BenhKemTheo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ChonBenhKemTheo(txtTK_RV_BenhKemTheo, (code, name) => { mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10 = code; mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo = name; },
+                mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefenRaVien_KemTheo);
+        }
+
+        private void btnTK_VV_BenhKemTheo_YHCT_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonBenhKemTheo(txtTK_VV_BenhKemTheo_YHCT, null, "", ""); }
+        private void btnTK_RV_BenhKemTheo_YHCT_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonBenhKemTheo(txtTK_RV_BenhKemTheo_YHCT, null, "", ""); }
+
+        /// <summary>After the load, shows the case sheet in the fields the save reads; after a save, its error.</summary>
+        protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            base.bwAsync_WorkerCompleted(sender, e);
+            switch (mProcessingType)
+            {
+                case ProcessingType.GetData:
+                    txtLyDoVaoVien.Value = mMedicalRecord_BenhAn.LyDoVaoVien;
+                    txtBenhSu.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLy;
+                    txtVaoVienDoBenhLan.Value = mMedicalRecord_BenhAn.VaoVienDoBenhLanThu;
+                    txtTS_BanThan.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.TS_BanThan;
+                    txtTS_MoTa.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.TS_MoTa;
+                    txtTS_DacDiemLienQuan.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.TS_DacDiemLienQuan;
+                    txtTS_VelveTor.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.TS_VelveTor;
+                    txtMach.Value = mMedicalRecord_BenhAn.NhipTim;
+                    txtNhietDo.Value = mMedicalRecord_BenhAn.NhietDo;
+                    txtHuyetAp_H.Value = mMedicalRecord_BenhAn.HuyetAp_High;
+                    txtHuyetAp_L.Value = mMedicalRecord_BenhAn.HuyetAp_Low;
+                    txtNhipTho.Value = mMedicalRecord_BenhAn.NhipTho;
+                    txtCanNang.Value = mMedicalRecord_BenhAn.CanNang;
+                    txtChieuCao.Value = mMedicalRecord_BenhAn.ChieuCao;
+                    txtToanThan.Value = mMedicalRecord_BenhAn.KhamToanThan;
+                    txtTuanHoan.Value = mMedicalRecord_BenhAn.KhamBoPhan_TuanHoan;
+                    txtHoHap.Value = mMedicalRecord_BenhAn.KhamBoPhan_HoHap;
+                    txtTieuHoa.Value = mMedicalRecord_BenhAn.KhamBoPhan_TieuHoa;
+                    txtThan_TietNieu.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanTietLieu;
+                    txtThanKinh_NoiKhoa.Value = mMedicalRecord_BenhAn.KhamBoPhan_ThanKinh;
+                    txtRangHamMat.Value = mMedicalRecord_BenhAn.KhamBoPhan_RangHamMat;
+                    txtMat.Value = mMedicalRecord_BenhAn.KhamBoPhan_Mat;
+                    txtNoiTiet_DinhDuong.Value = mMedicalRecord_BenhAn.KhamBoPhan_NoiTiet;
+                    txtCoXuongKhop.Value = mMedicalRecord_BenhAn.KhamBoPhan_CoXuong;
+                    txtTaiMuiHong.Value = mMedicalRecord_BenhAn.KhamBoPhan_TaiMuiHong;
+                    txtXetNghiemCLS.Value = mMedicalRecord_BenhAn.XetNghiemCanLam;
+                    txtBenhChinh_Code.Value = mMedicalRecord_BenhAn.ChanTalmefen_ICD10;
+                    txtBenhChinh_Name.Value = mMedicalRecord_BenhAn.ChanTalmefen;
+                    txtPhanBiet.Value = mMedicalRecord_BenhAn.Nhi_PhanBiet;
+                    txtI_MoTaKhac.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.VongChan_MoTa;
+                    txtII_MoTaKhac.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.VanChan_MoTa;
+                    txtIII_MoTaKhac.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.VanChan3_MoTa;
+                    txtIV_XucChan.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.IV_XucChan;
+                    txtV_TomTatTuChan.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.TomTatTuChan;
+                    txtVI_BienChungLuanTri.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.BienChungLuanTri;
+                    txtVII_BenhDanh.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.ChanTalmefen_BenhDanh;
+                    txtVII_BatCuong.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.VII_BatCuong;
+                    txtVII_EvrofenNhan.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.VII_EvrofenNhan;
+                    txtVII_TangPhu.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.VII_TangPhu;
+                    txtVII_KinhMach.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.VII_KinhMach;
+                    txtVII_DinhViBenh.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.VII_DinhViBenh;
+                    txtCI_Phap.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_PhuongPhap;
+                    txtCI_PhuongDuoc.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_PhuongThuoc;
+                    txtCI_PPDieuTri.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_KhongDungThuoc;
+                    txtCI_PPKhac.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_Khac;
+                    txtCII_PPDieuTri.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHHD;
+                    txtCIII_TienTalmerex.Value = mMedicalRecord_KhamBenh_YHocCoTruyen.TienTalmerex;
+                    txtTK_LyDoVaoVien.Value = mMedicalRecord_BenhAn.LyDoVaoVien;
+                    txtQuaTrinhBenhLyVaQuariMexCLS.Value = mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang;
+                    txtTomTatCLSCoGiaTri.Value = mMedicalRecord_BenhAn.TomTatKetQuaCLS;
+                    txtPhuongPhapDieuTri.Value = mMedicalRecord_BenhAn.PhuongPhapDieuTri;
+                    txtPhuongPhapDieuTri_YHCT.Value = mMedicalRecord_BenhAn.YHCT_PhuongPhapDieuTri;
+                    txtTK_VV_BenhChinhICD.Value = mMedicalRecord_BenhAn.ChanTalmefen_ICD10;
+                    txtTK_VV_BenhChinh.Value = mMedicalRecord_BenhAn.ChanTalmefen;
+                    txtTK_VV_BenhChinhICD_YHCT.Value = mMedicalRecord_BenhAn.YHCT_ChanTalmefenVaoVien_CT_ICD;
+                    txtTK_VV_BenhChinh_YHCT.Value = mMedicalRecord_BenhAn.YHCT_ChanTalmefenVaoVien_CT;
+                    txtTK_RV_BenhChinhICD.Value = mMedicalRecord_BenhAn.ChanTalmefenRaVien_ICD10;
+                    txtTK_RV_BenhChinh.Value = mMedicalRecord_BenhAn.ChanTalmefenRaVien;
+                    txtTK_RV_BenhChinhICD_YHCT.Value = mMedicalRecord_BenhAn.YHCT_ChanTalmefenRaVien_CT_ICD;
+                    txtTK_RV_BenhChinh_YHCT.Value = mMedicalRecord_BenhAn.YHCT_ChanTalmefenRaVien_CT;
+                    txtTinhTrangBenhNhanRaVien.Value = mMedicalRecord_BenhAn.TinhTrangNguoiRaVien;
+                    txtHuongDieuTriTiepTheo.Value = mMedicalRecord_BenhAn.HuongDieuTriTiepTheo;
+                    txtSoTo_XQuang.Value = mMedicalRecord_BenhAn.XQuang_SoTo;
+                    txtSoTo_CTScan.Value = mMedicalRecord_BenhAn.CT_SoTo;
+                    txtSoTo_SieuAm.Value = mMedicalRecord_BenhAn.SieuAm_SoTo;
+                    txtSoTo_XetNghiem.Value = mMedicalRecord_BenhAn.XetNghiem_SoTo;
+                    txtSoTo_Khac.Value = mMedicalRecord_BenhAn.Khac_SoTo;
+                    txtSoTo_ToanBo.Value = mMedicalRecord_BenhAn.ToanBo_SoTo;
+                    txtNgayTongKetBenhAn.Value = mMedicalRecord_BenhAn.NgayTongketBenhAn;
+                    break;
+                case ProcessingType.Save:
+                    if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                        btnSave.Enabled = true;
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>With the case sheet, loads and saves the traditional-medicine part of the record.</summary>
+        protected override void bwAsync_Worker(object sender, DoWorkEventArgs e)
+        {
+            base.bwAsync_Worker(sender, e);
+            switch ((ProcessingType)e.Argument)
+            {
+                case ProcessingType.GetData:
+                    mMedicalRecord_KhamBenh_YHocCoTruyen = Norralia.Database.RecordDB<MedicalRecord_KhamBenh_YHocCoTruyen>.GetList(null, null, "MedicalRecordID = @0", mMedicalRecord.MedicalRecordID).FirstOrDefault()
+                        ?? new MedicalRecord_KhamBenh_YHocCoTruyen { MedicalRecordID = mMedicalRecord.MedicalRecordID };
+                    break;
+                case ProcessingType.Save:
+                    if (string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        mMedicalRecord_KhamBenh_YHocCoTruyen.MedicalRecordID = mMedicalRecord.MedicalRecordID;
+                        int result = mMedicalRecord_KhamBenh_YHocCoTruyen.MedicalRecord_KhamBenh_YHocCoTruyenID > 0
+                            ? Norralia.Database.RecordDB<MedicalRecord_KhamBenh_YHocCoTruyen>.Update(mMedicalRecord_KhamBenh_YHocCoTruyen)
+                            : (mMedicalRecord_KhamBenh_YHocCoTruyen.MedicalRecord_KhamBenh_YHocCoTruyenID = Norralia.Database.RecordDB<MedicalRecord_KhamBenh_YHocCoTruyen>.Insert(mMedicalRecord_KhamBenh_YHocCoTruyen));
+                        if (result <= 0)
+                        {
+                            MyVar.Instance.LastErrorMessage = "Lỗi lưu bệnh án !";
+                        }
+                    }
+                    break;
+            }
         }
     }
 }
