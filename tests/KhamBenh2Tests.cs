@@ -27,6 +27,13 @@ namespace Tests
             }
         }
 
+        /// <summary>True while the screen's background worker (its field mThread) loads or saves.</summary>
+        private static bool Busy(Control screen)
+        {
+            var field = screen.GetType().GetField("mThread", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return ((System.ComponentModel.BackgroundWorker)field.GetValue(screen)).IsBusy;
+        }
+
         /// <summary>Opens the screen for the record and waits until it shows either its empty state or a sheet.</summary>
         private static FormViewControl Open(Type type, MedicalRecord record, out UserControl screen)
         {
@@ -34,7 +41,7 @@ namespace Tests
             var frm = new FormViewControl(type.Name, screen);
             frm.Show();
             var s = screen;
-            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible));
+            Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && (Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible)));
             return frm;
         }
 
@@ -45,7 +52,8 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_TangHuyetAp), "txtVongEo", "btnThemPhieuHoiChan", "btnPrintPhieu")]
         [InlineData(typeof(Control_Info_DaiThaoDuong), "txtVongEo", "btnThemPhieuHoiChan", "btnPrintPhieu")]
-        public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string addButton, string printButton)
+        [InlineData(typeof(Control_Info_SangLocDanhVelveTorDuong), "CheDoNuoiDuong_Text", "btnThemPhieuHoiChan", "btnPrintPhieu", "CheDoNuoiDuong")]
+        public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string addButton, string printButton, string tick = null)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -56,25 +64,63 @@ namespace Tests
                 {
                     Find<Button>(screen, addButton).PerformClick();
                     var s = screen;
-                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                    Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && Find<Control>(s, "panelData").Visible));
                 }
                 var save = Find<Button>(screen, "btnSave");
+                if (tick != null)
+                {
+                    Find<DevComponents.DotNetBar.LabelXBorderEdit>(screen, tick).Checked = true;
+                }
                 Find<Control>(screen, field).Text = text;
                 Assert.True(save.Enabled);
                 save.PerformClick();
-                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+                var sc = screen;
+                Assert.True(ModalDialogs.WaitFor(() => !Busy(sc) && !save.Enabled));
             }
 
             using (Open(type, record, out screen))
             {
                 var s = screen;
-                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text));
+                Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && Find<Control>(s, field).Text == text));
                 Assert.False(Find<Button>(screen, "btnSave").Enabled);
                 var shown = ModalDialogs.Run(() => Find<Button>(s, printButton).PerformClick());
                 Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
                 var sheet = SheetText(ReportFile.LastFile);
                 Assert.Contains(text, sheet);
                 Assert.Contains("Nguyễn Văn An", sheet);
+            }
+        }
+
+        /// <summary>
+        /// A child's nutrition screening fed by mouth needs its feeding plan: ticked and written.
+        /// Without either the save is refused (nothing written, Save stays on); with both it is saved.
+        /// </summary>
+        [Fact]
+        public void NutritionScreeningFedByMouthNeedsItsFeedingPlan()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            UserControl screen;
+            using (Open(typeof(Control_Info_SangLocDanhVelveTorDuong), record, out screen))
+            {
+                var s = screen;
+                if (!Find<Control>(screen, "panelData").Visible)
+                {
+                    Find<Button>(screen, "btnThemPhieuHoiChan").PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && Find<Control>(s, "panelData").Visible));
+                }
+                var save = Find<Button>(screen, "btnSave");
+                Func<int> stored = () => MedicalRecord_SangLocDanhVelveTorDuongPresenter.GetMedicalRecord_SangLocDanhVelveTorDuongs_PatientRecordID(record.PatientRecordID).Single().QuaMieng;
+                Find<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "QuaMieng").Checked = true;
+                save.PerformClick();
+                Assert.False(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled, 500));
+                Find<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "CheDoNuoiDuong").Checked = true;
+                save.PerformClick();
+                Assert.False(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled, 500));
+                Assert.Equal(0, stored());
+                Find<Control>(screen, "CheDoNuoiDuong_Text").Text = "Sữa công thức 6 bữa/ngày";
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled));
+                Assert.Equal(1, stored());
             }
         }
     }

@@ -67,3 +67,22 @@ INSERT INTO tb_dm_tuybienchamsoc_giatri (DM_TuyBienChamSoc_GiaTriName, ListNoiDu
 ALTER TABLE tb_medicalrecord_tanghuyetap ALTER COLUMN CanNang TYPE text, ALTER COLUMN ChieuCao TYPE text;
 ALTER TABLE tb_medicalrecord_daithaoduong ALTER COLUMN CanNang TYPE text, ALTER COLUMN ChieuCao TYPE text;
 
+-- The growth reference of the nutrition screenings (LMS values by kind of score, sex and age in months or length).
+CREATE TABLE IF NOT EXISTS tb_dm_tinhtrangdinhduong (
+    DM_TinhTrangDinhDuongID serial primary key,
+    LoaiZcore integer,
+    DM_GioiTinhID integer,
+    Month integer,
+    Length double precision,
+    GiaTri_L double precision,
+    GiaTri_M double precision,
+    GiaTri_S double precision
+);
+INSERT INTO tb_dm_tinhtrangdinhduong (LoaiZcore, DM_GioiTinhID, Month, Length, GiaTri_L, GiaTri_M, GiaTri_S) VALUES
+    (3, 1, 12, 0, 0.1644, 9.6479, 0.10925),
+    (4, 1, 12, 0, 1, 75.7488, 0.03137),
+    (1, 1, 12, 0, -0.1694, 16.8987, 0.08064),
+    (3, 2, 12, 0, -0.0756, 8.9481, 0.12268),
+    (4, 2, 12, 0, 1, 74.0150, 0.03479),
+    (1, 2, 12, 0, -0.1879, 16.3869, 0.08599);
+

@@ -149,7 +149,7 @@ namespace Norralia
 			this.mData.SDD_ThapCoi_NguyCo = (this.SDD_ThapCoi_NguyCo.Checked ? 1 : 0);
 			this.mData.SDD_ThapCoi_Khong = (this.SDD_ThapCoi_Khong.Checked ? 1 : 0);
 			this.mData.IsThuaCan = (this.IsThuaCan_Co.Checked ? 1 : (this.IsThuaCan_Khong.Checked ? 2 : 0));
-			base.bwAsync_Start(Control_Info_SangLocDanhVelveTorDuong.ProcessingType.SaveData);
+			this.bwAsync_Start(Control_Info_SangLocDanhVelveTorDuong.ProcessingType.SaveData);
 		}
 
 		/// <summary>
@@ -458,7 +458,7 @@ namespace Norralia
 					formViewControl.ShowDialog();
 					// The list dialog can add or remove records, so the list is reloaded once it
 					// closes.
-					base.bwAsync_Start(ProcessingType.LoadDanhSach);
+					this.bwAsync_Start(ProcessingType.LoadDanhSach);
 				}
 			}
 		}
@@ -474,7 +474,7 @@ namespace Norralia
 				{
 					formViewControl.ShowDialog();
 				}
-				base.bwAsync_Start(ProcessingType.LoadData);
+				this.bwAsync_Start(ProcessingType.LoadData);
 			}
 		}
 

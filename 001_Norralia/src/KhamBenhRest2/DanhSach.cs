@@ -26,4 +26,13 @@ namespace Norralia
             base.SetData(mMedicalRecord, mListData, IsReadOnly);
         }
     }
+
+    /// <summary>The saved nutrition screenings of an inpatient child (its "Danh sách" button).</summary>
+    public class Control_Info_SangLocDanhVelveTorDuong_DanhSach : Control_Info_DanhSach<Control_Info_SangLocDanhVelveTorDuong, MedicalRecord_SangLocDanhVelveTorDuong>
+    {
+        protected override void Show(Control_Info_SangLocDanhVelveTorDuong control, MedicalRecord medicalrecord, MedicalRecord_SangLocDanhVelveTorDuong data, bool isReadOnly)
+        {
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+    }
 }

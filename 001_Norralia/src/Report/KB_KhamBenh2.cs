@@ -17,3 +17,12 @@ namespace Norralia.Report
         protected override string Title { get { return "PHIẾU QUẢN LÝ BỆNH TĂNG HUYẾT ÁP"; } }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The nutrition screening of an inpatient child.</summary>
+    public class NT_128_A4_SangLocDanhVelveTorDuong : NT_GiayTo<NT_128_A4_SangLocDanhVelveTorDuong, MedicalRecord_SangLocDanhVelveTorDuong>
+    {
+        protected override string Title { get { return "PHIẾU SÀNG LỌC VÀ ĐÁNH GIÁ DINH DƯỠNG BỆNH NHÂN NHI NỘI TRÚ"; } }
+    }
+}
