@@ -1,3 +1,5 @@
+using Norralia.Report;
+using Norralia.Utility;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Newtonsoft.Json;
@@ -96,7 +98,7 @@ namespace Norralia
 
             // The background save starts only after every field has been assigned, so it never
             // sees a half-copied record.
-            bwAsync_Start(ProcessingType.SaveData);
+            bwAsync_Start(ProcessingType.UpdateData);
         }
 
         #endregion

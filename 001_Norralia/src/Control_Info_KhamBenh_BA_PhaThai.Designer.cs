@@ -2,10 +2,6 @@ namespace Norralia
 {
     partial class Control_Info_KhamBenh_BA_PhaThai
     {
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Component Designer generated code
 

@@ -186,3 +186,22 @@ namespace Norralia.Report
         protected override string Title { get { return "TỔNG KẾT BỆNH ÁN UNG BƯỚU NGOẠI TRÚ"; } }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The outpatient abortion case sheet (Control_Info_KhamBenh_BA_PhaThai): the examination and its termination part.</summary>
+    public class BA_133_A4_BenhAnNgoaiTruPhaThai : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_133_A4_BenhAnNgoaiTruPhaThai Instance { get; } = new BA_133_A4_BenhAnNgoaiTruPhaThai();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN NGOẠI TRÚ PHÁ THAI"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_KhamBenh_PhaThaiPresenter.GetMedicalRecord_KhamBenh_PhaThai_PatientRecordID(null, null, MedicalRecordPresenter.GetMedicalRecord(medicalRecordID).PatientRecordID);
+        }
+    }
+}
