@@ -78,6 +78,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuDangKySuDungTTTNhanTao_DichNhay), "txtLyDoThayDoi", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuCamKetSuDungDichVu), "txtNguoiDaiDien_HoTen", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_HCLienKhoa), "txtKetLuan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuBenhNangXinVe_QD1996), "txtNoiGhiNhanCaBenh", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
