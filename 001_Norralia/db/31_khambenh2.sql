@@ -86,3 +86,70 @@ INSERT INTO tb_dm_tinhtrangdinhduong (LoaiZcore, DM_GioiTinhID, Month, Length, G
     (4, 2, 12, 0, 1, 74.0150, 0.03479),
     (1, 2, 12, 0, -0.1879, 16.3869, 0.08599);
 
+-- The vaccination checklists' fields and their templates (name, owner, the sheet as JSON).
+ALTER TABLE tb_medicalrecord_bangkiemtiemchung_duoi1thangtuoi
+    ADD COLUMN IF NOT EXISTS CanNang text,
+    ADD COLUMN IF NOT EXISTS ChongChiDinh text,
+    ADD COLUMN IF NOT EXISTS NhietDo text,
+    ADD COLUMN IF NOT EXISTS KhamSangLoc_ChuyenKhoa text,
+    ADD COLUMN IF NOT EXISTS KhamSangLoc_KetLuan text,
+    ADD COLUMN IF NOT EXISTS KhamSangLoc_KetQua text,
+    ADD COLUMN IF NOT EXISTS KhamSangLoc_LyDo text,
+    ADD COLUMN IF NOT EXISTS LoaiVacxin text,
+    ADD COLUMN IF NOT EXISTS IsChongChiDinhKhac integer,
+    ADD COLUMN IF NOT EXISTS IsChongChiDinhTiemChung integer,
+    ADD COLUMN IF NOT EXISTS IsDuDieuKien integer,
+    ADD COLUMN IF NOT EXISTS IsKhamSangLoc integer,
+    ADD COLUMN IF NOT EXISTS IsMacBenhCapTinh integer,
+    ADD COLUMN IF NOT EXISTS IsSot integer,
+    ADD COLUMN IF NOT EXISTS IsSuyGiamMienDich integer,
+    ADD COLUMN IF NOT EXISTS IsTamHoan integer,
+    ADD COLUMN IF NOT EXISTS MediboxDocumentID integer,
+    ADD COLUMN IF NOT EXISTS NorraliaDocumentID integer,
+    ADD COLUMN IF NOT EXISTS TuoiThai text,
+    ADD COLUMN IF NOT EXISTS IsBuKem integer,
+    ADD COLUMN IF NOT EXISTS IsCanNang integer,
+    ADD COLUMN IF NOT EXISTS IsDaMoi integer,
+    ADD COLUMN IF NOT EXISTS IsHbsAg integer,
+    ADD COLUMN IF NOT EXISTS IsHbsAg_KetQua integer,
+    ADD COLUMN IF NOT EXISTS IsKhocBe integer,
+    ADD COLUMN IF NOT EXISTS IsTinhTrangSucKhoe integer,
+    ADD COLUMN IF NOT EXISTS IsTuoiThai integer,
+    ADD COLUMN IF NOT EXISTS IsTuoiThai28 integer;
+
+ALTER TABLE tb_medicalrecord_bangkiemtiemchung_tren1thangtuoi
+    ADD COLUMN IF NOT EXISTS CanNang text,
+    ADD COLUMN IF NOT EXISTS ChongChiDinh text,
+    ADD COLUMN IF NOT EXISTS NhietDo text,
+    ADD COLUMN IF NOT EXISTS KhamSangLoc_ChuyenKhoa text,
+    ADD COLUMN IF NOT EXISTS KhamSangLoc_KetLuan text,
+    ADD COLUMN IF NOT EXISTS KhamSangLoc_KetQua text,
+    ADD COLUMN IF NOT EXISTS KhamSangLoc_LyDo text,
+    ADD COLUMN IF NOT EXISTS LoaiVacxin text,
+    ADD COLUMN IF NOT EXISTS IsChongChiDinhKhac integer,
+    ADD COLUMN IF NOT EXISTS IsChongChiDinhTiemChung integer,
+    ADD COLUMN IF NOT EXISTS IsDuDieuKien integer,
+    ADD COLUMN IF NOT EXISTS IsKhamSangLoc integer,
+    ADD COLUMN IF NOT EXISTS IsMacBenhCapTinh integer,
+    ADD COLUMN IF NOT EXISTS IsSot integer,
+    ADD COLUMN IF NOT EXISTS IsSuyGiamMienDich integer,
+    ADD COLUMN IF NOT EXISTS IsTamHoan integer,
+    ADD COLUMN IF NOT EXISTS MediboxDocumentID integer,
+    ADD COLUMN IF NOT EXISTS NorraliaDocumentID integer,
+    ADD COLUMN IF NOT EXISTS IsDieuTriCorticoid integer,
+    ADD COLUMN IF NOT EXISTS IsNgheTim integer,
+    ADD COLUMN IF NOT EXISTS IsNhipTho integer,
+    ADD COLUMN IF NOT EXISTS IsPhanVe integer,
+    ADD COLUMN IF NOT EXISTS IsTriGiacBatThuong integer,
+    ADD COLUMN IF NOT EXISTS ThongTinBenhNhan text;
+
+ALTER TABLE tb_medicalrecord_bangkiemtiemchung_duoi1thangtuoi_temp
+    ADD COLUMN IF NOT EXISTS MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi_TempName text,
+    ADD COLUMN IF NOT EXISTS UserID integer,
+    ADD COLUMN IF NOT EXISTS Data text;
+
+ALTER TABLE tb_medicalrecord_bangkiemtiemchung_tren1thangtuoi_temp
+    ADD COLUMN IF NOT EXISTS MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi_TempName text,
+    ADD COLUMN IF NOT EXISTS UserID integer,
+    ADD COLUMN IF NOT EXISTS Data text;
+

@@ -1,3 +1,5 @@
+using Norralia.Report;
+using Norralia.Utility;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System;
 using System.Windows.Forms;
 using System.Drawing;

@@ -35,4 +35,14 @@ namespace Norralia
             control.SetDataPhieu(medicalrecord, data, isReadOnly);
         }
     }
+
+    /// <summary>The saved vaccination checklists of a newborn (its "Danh sách" button).</summary>
+    public class Control_Info_BangKiemTiemChung_Duoi1ThangTuoi_DanhSach : Control_Info_DanhSach<Control_Info_BangKiemTiemChung_Duoi1ThangTuoi, MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>
+    {
+        protected override void Show(Control_Info_BangKiemTiemChung_Duoi1ThangTuoi control, MedicalRecord medicalrecord, MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi data, bool isReadOnly)
+        {
+            control.mControl_Info_BangKiemTiemChung_Duoi1ThangTuoi_DanhSach = this;
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+    }
 }

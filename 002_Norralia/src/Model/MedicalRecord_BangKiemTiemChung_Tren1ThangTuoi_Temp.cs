@@ -10,5 +10,8 @@ namespace Norralia.Model
         public string TempName { get; set; }
         public int NguoiNhap { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.MinValue;
+        public string MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi_TempName { get; set; }
+        public int UserID { get; set; }
+        public string Data { get; set; }
     }
 }

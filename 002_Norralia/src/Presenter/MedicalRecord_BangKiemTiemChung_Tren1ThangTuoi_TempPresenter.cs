@@ -16,7 +16,7 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi_Temp> GetMedicalRecord_BangKiemTiemChung_Tren1ThangTuoi_Temps_Simp(IDbConnection connection, IDbTransaction trans, int nguoiNhap)
         {
-            return RecordDB<MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi_Temp>.GetList(connection, trans, "NguoiNhap = @0", nguoiNhap);
+            return RecordDB<MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi_Temp>.GetList(connection, trans, "UserID = @0", nguoiNhap);
         }
 
         /// <summary>Inserts a new sheet (ID 0) or writes an existing one; returns its ID (-1 on failure).</summary>
