@@ -63,6 +63,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiDieuTriThanNhanTao), "txtMayChayThan", null, "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_ThuThuatLocMau_PKAN), "DuongVaoMM", null, "btnPrintPhieuDieuTri")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuNhanDinhPhanLoai_TT32), "LyDoVaoVien", null, "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiBN), "txtMangLoc", null, "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -87,6 +88,79 @@ namespace Tests
                 Assert.NotNull(ReportFile.LastFile);
                 Assert.Contains(value == null ? text : record.mPatientRecord.PatientName, SheetText(ReportFile.LastFile));
             }
+        }
+
+        /// <summary>
+        /// The lung-function sheet, once saved, is saved again only with both doctors named as
+        /// staff of the list and a diagnosis: each lack is refused with its message and leaves the
+        /// save open; with them the typed values are stored.
+        /// </summary>
+        [Fact]
+        public void LungFunctionSheetNeedsKnownDoctorsAndDiagnosis()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_PhieuTDCN_HoHap);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, "txtDuKien_DungTichSong").Text = "3,5";
+                var specialist = Find<Control>(screen, "txtBacSyChuyenKhoa");
+                var doctor = Find<Control>(screen, "txtBacSyDieuTri");
+                specialist.Text = "";
+                Assert.Contains(ModalDialogs.Run(() => save.PerformClick()), p => p.Contains("Chưa nhập bác sỹ chuyên khoa"));
+                specialist.Text = "BS999 - Không Có";
+                Assert.Contains(ModalDialogs.Run(() => save.PerformClick()), p => p.Contains("Bác sỹ chuyên khoa không tồn tại"));
+                specialist.Text = "BS001 - Lê Văn Cường";
+                doctor.Text = "";
+                Assert.Contains(ModalDialogs.Run(() => save.PerformClick()), p => p.Contains("Chưa nhập bác sỹ điều trị"));
+                doctor.Text = "BS002 - Phạm Thị Dung";
+                Find<Control>(screen, "txtChanTalmefen_ICD10").Text = "";
+                Assert.Contains(ModalDialogs.Run(() => save.PerformClick()), p => p.Contains("Chưa nhập mã chẩn đoán"));
+                Assert.True(save.Enabled);
+                Find<Control>(screen, "txtChanTalmefen_ICD10").Text = "J18";
+                Find<Control>(screen, "txtChanTalmefen").Text = "Viêm phổi";
+                var shown = ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000), string.Join(" | ", shown));
+            }
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtBacSyDieuTri").Text == "BS002 - Phạm Thị Dung", 30000), Find<Control>(s, "txtBacSyDieuTri").Text);
+                Assert.Equal("3,5", Find<Control>(s, "txtDuKien_DungTichSong").Text);
+            }
+        }
+
+        /// <summary>
+        /// A sheet whose electronic document has been made is not changed any more: a save is
+        /// refused with its message and the screen shows the stored sheet again (on the second
+        /// sample record, so the other tests' sheets stay open).
+        /// </summary>
+        [Fact]
+        public void SheetWithDocumentRefusesSave()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var type = typeof(Control_Info_DieuTri_PhieuRaKhoiHoiTinh);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+            }
+            var sheet = MedicalRecord_RaKhoiPhongHoiTinhPresenter.GetMedicalRecord_RaKhoiPhongHoiTinhs_PatientRecord(null, null, record.PatientRecordID).First();
+            sheet.TenPhauThuat = "Đã ký";
+            sheet.MediboxDocumentID = 7;
+            Assert.True(MedicalRecord_RaKhoiPhongHoiTinhPresenter.UpdateMedicalRecord_RaKhoiPhongHoiTinh(null, null, sheet) > 0);
+            using (var frm = Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "TenPhauThuat").Text == "Đã ký", 30000));
+                Find<Control>(s, "TenPhauThuat").Text = "Sửa sau khi ký";
+                ModalDialogs.Run(() => Find<Button>(s, "btnSave").PerformClick(), DialogResult.Yes);
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("đã được tạo tài liệu điện tử"));
+                Assert.Equal("Đã ký", Find<Control>(s, "TenPhauThuat").Text);
+            }
+            Assert.Equal("Đã ký", MedicalRecord_RaKhoiPhongHoiTinhPresenter.GetMedicalRecord_RaKhoiPhongHoiTinh(null, null, sheet.MedicalRecord_RaKhoiPhongHoiTinhID).TenPhauThuat);
         }
     }
 }

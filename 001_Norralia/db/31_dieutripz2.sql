@@ -19,3 +19,4 @@ ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS Heparin double pr
 
 -- List fields of the sheets, kept with the sheet as JSON.
 ALTER TABLE tb_medicalrecord_theodoidieutrithannhantao ADD COLUMN IF NOT EXISTS ListChiSoTheoDoiJson text;
+ALTER TABLE tb_medicalrecord_theodoibn ADD COLUMN IF NOT EXISTS ListTheoDoiBenhNhanJson text;

@@ -15,6 +15,10 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.IList<MedicalRecord_TheoDoiBN_Data> mListTheoDoiBenhNhan { get; set; }
+        // mListTheoDoiBenhNhan is kept as JSON in ListTheoDoiBenhNhanJson.
+        private System.Collections.Generic.IList<MedicalRecord_TheoDoiBN_Data> _mListTheoDoiBenhNhan;
+        private string _ListTheoDoiBenhNhanJson;
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiBN_Data> mListTheoDoiBenhNhan { get { return _mListTheoDoiBenhNhan ?? (_mListTheoDoiBenhNhan = string.IsNullOrEmpty(_ListTheoDoiBenhNhanJson) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiBN_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiBN_Data>>(_ListTheoDoiBenhNhanJson)); } set { _mListTheoDoiBenhNhan = value; } }
+        public string ListTheoDoiBenhNhanJson { get { return _mListTheoDoiBenhNhan != null ? Newtonsoft.Json.JsonConvert.SerializeObject(_mListTheoDoiBenhNhan) : _ListTheoDoiBenhNhanJson; } set { _ListTheoDoiBenhNhanJson = value; _mListTheoDoiBenhNhan = null; } }
     }
 }
