@@ -51,6 +51,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_Lao), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru_PHCN), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_GayXuongChanThuong), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_HHTM), "txtLyDoVaoVien")]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

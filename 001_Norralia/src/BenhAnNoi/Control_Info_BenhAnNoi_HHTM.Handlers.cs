@@ -156,20 +156,10 @@ namespace Norralia
             }
         }
 
+        // This sheet's test-results link next to the results summary: the same picker as its results button.
         private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Results can be picked only while the field is editable. Only selected rows are used,
-            // and the text is appended to what is already in the field.
-            if (this.CLS_KetQua.ReadOnly == false && this.CLS_KetQua.Enabled)
-            {
-                using (FormSelectServiceData_Multi_KetQua frm = new FormSelectServiceData_Multi_KetQua(null, this.mMedicalRecord.MedicalRecordID, null, ""))
-                {
-                    if (frm.ShowDialog() == DialogResult.OK)
-                    {
-                        this.CLS_KetQua.Text += UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(frm.mListServiceData.Where(p => p.IsSelected).ToList());
-                    }
-                }
-            }
+            btnChonKetQuaCLS_LinkClicked(sender, e);
         }
 
         private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
