@@ -19,6 +19,17 @@ namespace Tests
             return (T)parent.Controls.Find(name, true).First();
         }
 
+        /// <summary>Types the value, or ticks a form check box with value "1".</summary>
+        private static void Set(Control control, string value)
+        {
+            if (control is DevComponents.DotNetBar.LabelXBorderEdit box) box.Value = int.Parse(value); else control.Text = value;
+        }
+
+        private static string Get(Control control)
+        {
+            return control is DevComponents.DotNetBar.LabelXBorderEdit box ? box.Value.ToString() : control.Text;
+        }
+
         private static string SheetText(string file)
         {
             using (var zip = ZipFile.OpenRead(file))
@@ -51,7 +62,7 @@ namespace Tests
 
         /// <summary>
         /// A sheet is added (its add dialog answered as given), a field typed (a new text, or the given value where the field holds a
-        /// catalogue entry) and saved; opened again the sheet shows it, and its print writes the
+        /// catalogue entry or is a check box) and saved; opened again the sheet shows it, and its print writes the
         /// sheet (the typed text, else the patient) to a saved workbook.
         /// </summary>
         [Theory]
@@ -64,6 +75,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_ThuThuatLocMau_PKAN), "DuongVaoMM", null, "btnPrintPhieuDieuTri")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuNhanDinhPhanLoai_TT32), "LyDoVaoVien", null, "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiBN), "txtMangLoc", null, "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_TuVanHuongDanGDSK), "IsNhapVien_BHYT_KQ1", "1", "btnPrintPhieuChamSoc")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -73,7 +85,7 @@ namespace Tests
             {
                 AddSheet(screen, answer);
                 var save = Find<Button>(screen, "btnSave");
-                Find<Control>(screen, field).Text = text;
+                Set(Find<Control>(screen, field), text);
                 Assert.True(save.Enabled, "save disabled");
                 var shown = ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
                 Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000), string.Join(" | ", shown));
@@ -82,7 +94,7 @@ namespace Tests
             using (Open(type, record, out screen))
             {
                 var s = screen;
-                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text, 30000), "reopened: " + Find<Control>(s, field).Text);
+                Assert.True(ModalDialogs.WaitFor(() => Get(Find<Control>(s, field)) == text, 30000), "reopened: " + Get(Find<Control>(s, field)));
                 ReportFile.LastFile = null;
                 ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
                 Assert.NotNull(ReportFile.LastFile);
