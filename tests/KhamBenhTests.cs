@@ -171,6 +171,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_MatDrataVio), "txtThiLucKinhLo_P")]
         [InlineData(typeof(Control_Info_KhamBenh_TongKet_UngBuou), "txtHuongDieuTriTiepTheo")]
         [InlineData(typeof(Control_Info_KhamBenh_BA_PhaThai), "txtKetLuan")]
+        [InlineData(typeof(Control_Info_KhamBenh_SangLocTruocSinh), "txtHocVan")]
         [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet), "txtQuaTrinhBenhLy")]
         public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan")
         {

@@ -986,3 +986,311 @@ ALTER TABLE tb_medicalrecord_khambenh_phathai ADD COLUMN IF NOT EXISTS KhongSuDu
 ALTER TABLE tb_medicalrecord_khambenh_phathai ADD COLUMN IF NOT EXISTS KhamLaiBatThuong text;
 ALTER TABLE tb_medicalrecord_khambenh_phathai ADD COLUMN IF NOT EXISTS KhamLaiTheoHen text;
 ALTER TABLE tb_medicalrecord_khambenh_phathai ADD COLUMN IF NOT EXISTS KetLuan text;
+
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KhongBietBenh integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_DaBietBenh integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_III_DaBietBenh text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_III_ThoiGian text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_III_DotCap text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_ThuocDuyTri_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_ThuocDuyTri_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_III_ThuocDuyTri_Co text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_Ho_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_Ho_It integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_Ho_Nhieu integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KhacDam_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KhacDam_It integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KhacDam_Nhieu integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_III_KhacDam_MauSac text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KhoKhe_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KhoKhe_It integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KhoKhe_Nhieu integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KhoTho_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KhoTho_TungDot integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KhoTho_ManTinh integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_mMRC_Bac0 integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_mMRC_Bac1 integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_mMRC_Bac2 integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_mMRC_Bac3 integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_mMRC_Bac4 integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_TCMuiHong_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_TCMuiHong_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_III_TCMuiHong_Co text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_KhoiThuocLa integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_Bui integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_HoaChat integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_ThuCoLong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_MuiLa integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_Cum integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_ThoiTiet integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_Lanh integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_SauSinh integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_KinhNguyet integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_GangSuc integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_CamXuc integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_Aspirin integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_ThucAn integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_RuouBia integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_III_KP_Khac integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_III_KP_Khac text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_HutThuoc_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_HutThuoc_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_HutThuoc_PY text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_HutThuoc_NgungHut integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_HutThuoc_ThoiGian text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_HutThuoc_ThuDong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_HutThuoc_ThuDong text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_HutThuoc_ConHut integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_HutThuoc_Dieu_Ngay text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_HutThuoc_MuonCai integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_HutThuoc_KhongMuonCai integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_ChatDot_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_ChatDot_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_ChatDot_Nam text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_ChatDot_TenHoatChat text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_BuiKhoi_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_BuiKhoi_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_BuiKhoi_Nam text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_BuiKhoi_TenHoatChat text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_RuouBia_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_RuouBia_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_DiUng_MeDay integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_DiUng_Cham integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_DiUng_LacSua integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_DiUng_ViemMui integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_DiUng_ViemKetMac integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_DiUng_ThucAn integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_DiUng_Thuoc integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_DiEvrofen text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_TaiMuiHong text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_TraoNguocDaDay text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_Khac text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_VelveTor_Hen_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_IV_VelveTor_Hen_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_VelveTor_Hen_Co text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_IV_VelveTor_Khac text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_MuiHong_BT integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_MuiHong_BatThuong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_V_MuiHong_BatThuong text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_Tim_BT integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_Tim_BatThuong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_V_Tim_BatThuong text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_Phoi_BT integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_Phoi_RanRit integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_Phoi_RanNgay integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_Phoi_KhoKhe integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_Phoi_RanAm integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_Phoi_RanNo integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_V_Phoi_GiamAmPheBao integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_V_CoQuanKhac text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_VI_XQuangNguc text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_HoHapKy integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_PheThanKy integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_DLCO integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_FeNO integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_IOS integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_TacNghen_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_TacNghen_Nhe integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_TacNghen_TB integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_TacNghen_Nang integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_TacNghen_RatNang integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_DPQ_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_DPQ_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_HanChe_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_HanChe_Nhe integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_HanChe_TB integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_HanChe_Nang integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_CangPhinhPhoi_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_CangPhinhPhoi_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_DLCO_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_DLCO_Nhe integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_DLCO_TB integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_DLCO_Nang integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_Tang_DLCO integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_UKhiPheNang_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_UKhiPheNang_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_TangFeNO_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VI_TangFeNO_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_VI_XetNghiem text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VII_Hen integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_VII_Bac text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VII_ViemMuiDiUng integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VII_Khac integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_VII_Khac text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VIII_CaiThuocLa integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VIII_PHCN integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VIII_TiemCum integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_VIII_TiemPheCau integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_VIII_Thuoc text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_LyDo text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_BenhSu text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_TienCan text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_KhamLamSang text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_ChanTalmefenSoBo text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_XQuangNguc text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_DH_TacNghen_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_DH_TacNghen_Nhe integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_DH_TacNghen_TB integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_DH_TacNghen_Nang integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_DH_TacNghen_RatNang integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_DH_Test_Khong integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Check_DH_Test_Co integer;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_XetNghiem text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_ChanTalmefenXacDinh text;
+ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_DieuTri text;
+
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NhanCuocGoi timestamp;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS DenHienTruong text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS DenBenhVien text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS QuayVeCoSoKBCB text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TaiNha integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NoiCongCong integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CoSoYTe integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS SongHo integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NoiLamViec integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Khac integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS DiaChiCapCuu text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS DiaChi_Xa text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS DiaChi_Melneria text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS QuangDuong text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NoiXuatPhat_HienTruong text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS HienTruong_BV text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BV_Tram text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_TNGT integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_HoaKhi integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_TaiNanSinhHoat integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_TaiNanLaoDong integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_DienGiat integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_NgaCao integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_NgatNuoc integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_Bong integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_TimMach integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_ThanTietNieu integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_HoHap integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_CoXuongKhop integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_TieuHoa integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_TruyenNhiem integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_ThanKinh integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_Khac integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Khac_DVCan integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Khac_ConObrelioDot integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Khac_NgoDoc integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Khac_SayNang integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TienSu text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_Glasgow double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_NhipTim double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_NhietDo double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_HuyetAp_Low double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_HuyetAp_High double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_NhipTho double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_SPO2 double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS KhamCapCuu text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS ChanTalmefenBanDau text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS ChanTalmefenBanDau_ICD10 text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Heimlich integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Tho_Oxy integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NangCam integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BopBong integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS LayDiVat integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Tho_May integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Dat_Canuynl integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CamMau integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NoiKhiQuan integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CPR integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS ChocMang integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NepCo integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Mo_KQ integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NepChi integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS HutDom integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS VanCung integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS XuTriKhac text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TV_TaiNha integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TV_TrenDuong integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TV_KhiDenBBV integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_CaiThien integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_KhongThayDoi integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_XauDi integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_DeLai integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_ChuyenVien integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_Khac integer;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_Glasgow double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_NhipTim double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_NhietDo double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_HuyetAp_Low double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_HuyetAp_High double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_NhipTho double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_SPO2 double precision;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TinhTrang_Text text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NoiTiepNhan text;
+ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS ThoiDiemBanGiao timestamp;
+
+-- the prenatal-screening sheet of the screening examination (its history, husband and summary)
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_sangloctruocsinh (
+    MedicalRecord_KhamBenh_SangLocTruocSinhID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    BanThan_BenhPhuKhoaDaMac text,
+    BanThan_CaoHuyetAp integer,
+    BanThan_CaoHuyetAp_CuThe text,
+    BanThan_ChuKyKinh double precision,
+    BanThan_DiUng integer,
+    BanThan_DiUng_CuThe text,
+    BanThan_DongKinh integer,
+    BanThan_DongKinh_CuThe text,
+    BanThan_HoHap integer,
+    BanThan_HoHap_CuThe text,
+    BanThan_Khac text,
+    BanThan_NoiNgoaiKhoa integer,
+    BanThan_NoiTiet integer,
+    BanThan_NoiTiet_CuThe text,
+    BanThan_PhauThuat integer,
+    BanThan_PhauThuat_CuThe text,
+    BanThan_PhuKhoa integer,
+    BanThan_SoNgayCoKinh double precision,
+    BanThan_Than integer,
+    BanThan_Than_CuThe text,
+    BanThan_TimMach integer,
+    BanThan_TimMach_CuThe text,
+    BanThan_TuoiCoKinh double precision,
+    BanThan_TuoiLayChong double precision,
+    CanNang_HienTai double precision,
+    CanNang_TruocCoThai double precision,
+    ChieuCao double precision,
+    Chong_DienThoai text,
+    Chong_HoTen text,
+    Chong_HutThuoc text,
+    Chong_Khac text,
+    Chong_NamSinh integer,
+    Chong_NgheNghiep text,
+    Chong_ThongTinKhac text,
+    Chong_UongRuou text,
+    HocVan text,
+    SoKet_ChanTalmefen text,
+    SoKet_ChocOi integer,
+    SoKet_HuongXuTri text,
+    SoKet_Karyotype text,
+    SoKet_KetLuan text,
+    SoKet_KetLuanTheoSieuAm text,
+    SoKet_KetQua text,
+    SoKet_Loai text,
+    SoKet_QFPCR text,
+    SoKet_SieuAmHoiChan integer,
+    SoKet_SoLanSieuAm integer,
+    SoKet_ThoiDiemChocOi text,
+    SoKet_XNSLTS integer,
+    VelveTor_BenhKhac integer,
+    VelveTor_BenhKhac_CuThe text,
+    VelveTor_BeoPhi integer,
+    VelveTor_BeoPhi_CuThe text,
+    VelveTor_CaoHuyetAp integer,
+    VelveTor_CaoHuyetAp_CuThe text,
+    VelveTor_DaiThaoDuong integer,
+    VelveTor_DaiThaoDuong_CuThe text,
+    VelveTor_DiDang integer,
+    VelveTor_DiDang_CuThe text,
+    VelveTor_DiTruyen integer,
+    VelveTor_DiTruyen_CuThe text,
+    VelveTor_NoiNgoaiKhoaChong text,
+    VelveTor_SinhDoi integer,
+    VelveTor_SinhDoi_CuThe text
+);

@@ -180,7 +180,7 @@ namespace Norralia
             NhanSoHoSo = CapSoBenhAn,
             UpdateSoBenhAn = CapSoBenhAn,
             AutoNhapKho = CapSoBenhAn,
-            CapNhat,
+            CapNhat = Save,
             DangCapNhatCanhBao = Save,
             Data = GetData,
             DeleteMau = CapNhat + 1,

@@ -22,6 +22,12 @@ namespace Norralia.Report
             return Print(Title + PartName(part), medicalRecordID, benhAn, Part(benhAn));
         }
 
+        /// <summary>The whole sheet of the record (the examination screens call it so).</summary>
+        public string DoPrint(bool isPreview, int medicalRecordID)
+        {
+            return DoPrint(isPreview, 0, medicalRecordID, 0);
+        }
+
         /// <summary>The same print called with the record itself (the tumour summary page calls it so).</summary>
         public string DoPrint(bool isPreview, int part, MedicalRecord medicalRecord, int medicalRecord_BenhAnID)
         {
@@ -94,6 +100,11 @@ namespace Norralia.Report
     public class BA_120_A4_BenhAn_SangLocTruocSinh : BA_BenhAnNoi<BA_120_A4_BenhAn_SangLocTruocSinh>
     {
         protected override string Title { get { return "BỆNH ÁN SÀNG LỌC TRƯỚC SINH"; } }
+
+        protected override object Part(MedicalRecord_BenhAn benhAn)
+        {
+            return MedicalRecord_KhamBenh_SangLocTruocSinhPresenter.GetMedicalRecord_KhamBenh_SangLocTruocSinh_MedicalRecordID(null, null, benhAn.MedicalRecordID);
+        }
     }
 
     public class BA_134_A4_BenhAnUngThuTuyenGiap : BA_BenhAnNoi<BA_134_A4_BenhAnUngThuTuyenGiap>
