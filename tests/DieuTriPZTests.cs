@@ -79,6 +79,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuCamKetSuDungDichVu), "txtNguoiDaiDien_HoTen", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_HCLienKhoa), "txtKetLuan", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuBenhNangXinVe_QD1996), "txtNoiGhiNhanCaBenh", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_PHCN_Kham_ChiDinh_ALL), "txtKhamChuyenKhoa", "btnPrintGiayChungSinh")]
+        [InlineData(typeof(Control_Info_DieuTri_PHCN_TalmerexGiaHoatDong_ALL), "txtYeuToCaNhan", "btnPrintGiayChungSinh")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -656,7 +656,7 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_phcn_kham_chidinh_temp (
     UserID integer,
     MedicalRecordID integer,
     PatientRecordID integer,
-    MedicalRecord_PHCN_Kham_ChiDinh_TempName text
+    TempName text
 );
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_phcn_talmerexgiahoatdong (
     MedicalRecord_PHCN_TalmerexGiaHoatDongID serial PRIMARY KEY,
@@ -2770,3 +2770,35 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_giaybaotu (
     SoGiayBaoTu text
 );
 ALTER TABLE tb_dm_icd10 ADD COLUMN IF NOT EXISTS Is_KhongSuDungTuVong integer;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh ADD COLUMN IF NOT EXISTS MediboxDocumentID integer;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh ADD COLUMN IF NOT EXISTS NguoiNhap integer;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh ADD COLUMN IF NOT EXISTS NgayNhap timestamp;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh ADD COLUMN IF NOT EXISTS ChanTalmefen text;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh ADD COLUMN IF NOT EXISTS ChanTalmefen_ICD10 text;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh ADD COLUMN IF NOT EXISTS ChanTalmefen_KemTheo text;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh ADD COLUMN IF NOT EXISTS ChanTalmefen_KemTheo_ICD10 text;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh ADD COLUMN IF NOT EXISTS KhamChuyenKhoa text;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh ADD COLUMN IF NOT EXISTS ChiDinhPhuongPhap text;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh_temp ADD COLUMN IF NOT EXISTS KhamChuyenKhoa text;
+ALTER TABLE tb_medicalrecord_phcn_kham_chidinh_temp ADD COLUMN IF NOT EXISTS ChiDinhPhuongPhap text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS MediboxDocumentID integer;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS NguoiNhap integer;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS NgayNhap timestamp;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS ChanTalmefen text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS ChanTalmefen_ICD10 text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS ChanTalmefenPhu text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS ChanTalmefenPhu_ICD10 text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS VanDongVaDiChuyen text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS ChucNangHangNgay text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS NhanThucGiaoTiep text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS HoatDongVelveTorXaHoi text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS ChucNangKhac text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS YeuToCaNhan text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong ADD COLUMN IF NOT EXISTS YeuToMoiTruong text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong_temp ADD COLUMN IF NOT EXISTS VanDongVaDiChuyen text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong_temp ADD COLUMN IF NOT EXISTS ChucNangHangNgay text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong_temp ADD COLUMN IF NOT EXISTS NhanThucGiaoTiep text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong_temp ADD COLUMN IF NOT EXISTS HoatDongVelveTorXaHoi text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong_temp ADD COLUMN IF NOT EXISTS ChucNangKhac text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong_temp ADD COLUMN IF NOT EXISTS YeuToCaNhan text;
+ALTER TABLE tb_medicalrecord_phcn_talmerexgiahoatdong_temp ADD COLUMN IF NOT EXISTS YeuToMoiTruong text;

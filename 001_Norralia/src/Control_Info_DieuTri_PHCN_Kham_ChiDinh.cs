@@ -1,6 +1,8 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
+using Norralia.Utility;
+using Norralia.Report;
 using Norralia.Presenter;
 using Norralia.Properties;
 using Bradalia.Utility.ExtendedThread;

@@ -10,6 +10,8 @@ using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
 using DevComponents.DotNetBar;
 using Norralia.Model;
+using Norralia.Utility;
+using Norralia.Report;
 using Norralia.Presenter;
 using Norralia.Database;
 

@@ -43,7 +43,18 @@ namespace Norralia
         public FormSelectServiceData_PTTT_Multi(IList<int> listSelectedID, IEnumerable<ServiceData_PTTT> listServiceData_PTTT)
             : this(listSelectedID, (listServiceData_PTTT ?? Enumerable.Empty<ServiceData_PTTT>()).Select(p => new ServiceData { ServiceDataID = p.ServiceDataID, ServiceID = p.ServiceID, ServiceName = p.mService.ServiceName, ServiceDataUseDate = p.NgayPTTT_End }))
         {
+            // The surgery records given come back in mListServiceData_PTTT, the ticked ones with IsSelected.
+            mListServiceData_PTTT = (listServiceData_PTTT ?? Enumerable.Empty<ServiceData_PTTT>()).ToList();
+            this.FormClosing += (s, e) =>
+            {
+                for (int i = 0; this.DialogResult == DialogResult.OK && i < mListServiceData_PTTT.Count; i++)
+                {
+                    mListServiceData_PTTT[i].IsSelected = lstData.GetItemChecked(i);
+                }
+            };
         }
+
+        public List<ServiceData_PTTT> mListServiceData_PTTT = new List<ServiceData_PTTT>();
 
         private static DateTime NgayGio(ServiceData item)
         {

@@ -9,6 +9,8 @@ namespace Norralia.Model
         public int UserID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public string MedicalRecord_PHCN_Kham_ChiDinh_TempName { get; set; } = "";
+        public string TempName { get; set; } = "";
+        public string KhamChuyenKhoa { get; set; } = "";
+        public string ChiDinhPhuongPhap { get; set; } = "";
     }
 }

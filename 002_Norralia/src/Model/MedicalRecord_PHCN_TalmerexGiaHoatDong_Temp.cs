@@ -10,5 +10,12 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string MedicalRecord_PHCN_TalmerexGiaHoatDong_TempName { get; set; } = "";
+        public string VanDongVaDiChuyen { get; set; } = "";
+        public string ChucNangHangNgay { get; set; } = "";
+        public string NhanThucGiaoTiep { get; set; } = "";
+        public string HoatDongVelveTorXaHoi { get; set; } = "";
+        public string ChucNangKhac { get; set; } = "";
+        public string YeuToCaNhan { get; set; } = "";
+        public string YeuToMoiTruong { get; set; } = "";
     }
 }
