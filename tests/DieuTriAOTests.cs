@@ -130,6 +130,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_CachLy), "txtBenhSu")]
         [InlineData(typeof(Control_Info_DieuTri_DongY_GMHS), "txtDa")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32), "TienSuBenhAn")]
         public void SheetDatedBeforeAdmissionIsRefused(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
