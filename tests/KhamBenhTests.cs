@@ -199,6 +199,40 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The eye examination reads its eye row again before saving: once that row has a signed
+        /// electronic document, the save is refused and the examination keeps what was stored.
+        /// </summary>
+        [Fact]
+        public void EyeExaminationWithSignedSheetRefusesTheSave()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var type = typeof(Control_Info_KhamBenh_Mat);
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Find<Control>(screen, "txtKhamToanThan").Text = "trước khi ký";
+                Find<Button>(screen, "btnSave").PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !Find<Button>(screen, "btnSave").Enabled));
+            }
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, "txtKhamToanThan").Text == "trước khi ký"));
+                var mat = MedicalRecord_KhamBenh_MatPresenter.GetMedicalRecord_KhamBenh_Mat_MedicalRecord(null, null, record.MedicalRecordID);
+                mat.MediboxDocumentID = 7;
+                MedicalRecord_KhamBenh_MatPresenter.UpdateMedicalRecord_KhamBenh_Mat(mat);
+                Find<Control>(screen, "txtKhamToanThan").Text = "sửa sau khi ký";
+                Find<Button>(screen, "btnSave").PerformClick();
+                ModalDialogs.WaitFor(() => false, 500);
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Assert.Equal("trước khi ký", MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(null, null, record.MedicalRecordID).KhamToanThan);
+            }
+        }
+
         /// <summary>The vital-signs dialog hands the typed values to its caller when saved.</summary>
         [Fact]
         public void VitalSignsDialogReturnsWhatWasTyped()

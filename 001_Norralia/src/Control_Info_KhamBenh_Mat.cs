@@ -400,7 +400,7 @@ namespace Norralia
 
                 // Once the record has an electronic document, saving is refused and the form
                 // values are not copied.
-                if (mData.MediboxDocumentID > 0)
+                if (mMedicalRecord_KhamBenh_Mat.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     return;
