@@ -99,6 +99,39 @@ namespace Tests
         }
 
         [Fact]
+        public void AbortionCaseSheetSavesShowsAndPrintsItsReason()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                string lyDo = "Ngoài ý muốn " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                Open(typeof(Control_Info_BenhAn_PhaThai), record, (screen, frm) =>
+                {
+                    Field<Control>(screen, "txtLyDoPhaThai").Text = lyDo;
+                    Field<Control>(screen, "txtTienSuBenh_BanThan").Text = "Khỏe mạnh";
+                    var save = Field<Button>(screen, "btnSave");
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                });
+                Assert.Equal(lyDo, MedicalRecord_KhamBenh_PhaThaiPresenter.GetMedicalRecord_KhamBenh_PhaThai_PatientRecordID(null, null, record.PatientRecordID).LyDoPhaThai);
+
+                Open(typeof(Control_Info_BenhAn_PhaThai), record, (screen, frm) =>
+                {
+                    Assert.Equal(lyDo, Field<Control>(screen, "txtLyDoPhaThai").Text);
+                    Assert.Equal("Khỏe mạnh", Field<Control>(screen, "txtTienSuBenh_BanThan").Text);
+                    var shown = ModalDialogs.Run(() => Field<Button>(screen, "btnPrintBenhAn").PerformClick());
+                    Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                    Assert.Contains("Khỏe mạnh", SheetText(ReportFile.LastFile));
+                });
+            }
+            finally
+            {
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
+        [Fact]
         public void TooLongCourseOfIllnessIsNotSaved()
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
