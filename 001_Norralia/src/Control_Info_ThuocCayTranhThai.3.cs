@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -4,6 +4,7 @@ namespace Norralia
     using DevComponents.DotNetBar.Controls;
     using Norralia.Model;
     using Norralia.Presenter;
+    using Norralia.Utility;
     using Norralia.Properties;
     using Bradalia.Utility;
     using Bradalia.Utility.ExtendedThread;

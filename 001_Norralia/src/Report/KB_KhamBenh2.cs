@@ -26,3 +26,12 @@ namespace Norralia.Report
         protected override string Title { get { return "PHIẾU SÀNG LỌC VÀ ĐÁNH GIÁ DINH DƯỠNG BỆNH NHÂN NHI NỘI TRÚ"; } }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The contraceptive implant sheet, with its insertions.</summary>
+    public class NT_158_PhieuCayThuocTranhThai : NT_GiayTo<NT_158_PhieuCayThuocTranhThai, MedicalRecord_ThuocCayTranhThai>
+    {
+        protected override string Title { get { return "PHIẾU CẤY THUỐC TRÁNH THAI"; } }
+    }
+}
