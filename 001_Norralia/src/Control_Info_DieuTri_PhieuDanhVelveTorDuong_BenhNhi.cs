@@ -4,6 +4,8 @@ using DevComponents.Editors.DateTimeAdv;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;

@@ -11,6 +11,8 @@ using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar.Controls;
 using Control = System.Windows.Forms.Control;
 using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhiSoSinh : Control_Info_BenhAn

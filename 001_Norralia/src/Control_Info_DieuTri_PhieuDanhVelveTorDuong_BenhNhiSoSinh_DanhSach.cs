@@ -5,6 +5,8 @@ namespace Norralia
     using DevComponents.DotNetBar.Controls;
     using Norralia.Model;
     using Norralia.Presenter;
+    using Norralia.Utility;
+    using Norralia.Report;
     using Norralia.Properties;
     using Bradalia.Utility;
     using SpreadsheetGear;
@@ -70,7 +72,7 @@ namespace Norralia
             this.dtBegin = BradaliaSystem.BeginTime(SystemInfo.NOW);
             this.dtEnd = BradaliaSystem.EndTime(SystemInfo.NOW);
 
-            this.mThread = new ExtendedThread.ExBackgroundWorker(TAG);
+            this.mThread = new Bradalia.Utility.ExtendedThread.ExBackgroundWorker(TAG);
             this.mThread.WorkerReportsProgress = true;
             this.mThread.WorkerSupportsCancellation = true;
 
