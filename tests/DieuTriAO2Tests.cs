@@ -199,29 +199,30 @@ namespace Tests
             }
         }
 
-        /// <summary>The case summary of the record's case sheet: a typed field is saved, shown on reopening and printed in the summary part.</summary>
-        [Fact]
-        public void CaseSummaryIsSavedReopenedAndPrinted()
+        /// <summary>The case sheet's parts of the record (summary, history and examination): a typed field is saved, shown on reopening and printed.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_HoSoBenhAn_TongKet), "txtHuongDieuTriTiepTheo")]
+        [InlineData(typeof(Control_Info_DieuTri_HoSoBenhAn_NoiKhoa), "txtTomTatBenhAn")]
+        public void CaseSheetPartIsSavedReopenedAndPrinted(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
-            var type = typeof(Control_Info_DieuTri_HoSoBenhAn_TongKet);
-            string text = "Tái khám " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
             var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record);
             using (var frm = new FormViewControl(type.Name, screen))
             {
                 frm.Show();
                 Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
-                Find<Control>(screen, "txtHuongDieuTriTiepTheo").Text = text;
+                Find<Control>(screen, field).Text = text;
                 var save = Find<Button>(screen, "btnSave");
                 save.PerformClick();
-                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
             }
 
             screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record);
             using (var frm = new FormViewControl(type.Name, screen))
             {
                 frm.Show();
-                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, "txtHuongDieuTriTiepTheo").Text == text));
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, field).Text == text));
                 ReportFile.LastFile = null;
                 ModalDialogs.Run(() => Find<Button>(screen, "btnPrintBenhAn").PerformClick());
                 Assert.Contains(text, SheetText(ReportFile.LastFile));

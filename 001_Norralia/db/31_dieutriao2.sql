@@ -377,3 +377,32 @@ ALTER TABLE tb_medicalrecord_tongketbenhan_temp ADD COLUMN IF NOT EXISTS PTTT te
 
 -- The services' codes in the national shared catalogue.
 ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DMDC_AnhXaCode text;
+
+-- The templates of the inpatient case sheet's history and examination, each of one user.
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_hosobenhan_noitru_temp (
+    MedicalRecord_HoSoBenhAn_NoiTru_TempID serial primary key,
+    HuongDieuTri text,
+    KhamCoXuongKhop text,
+    KhamHoHap text,
+    KhamKhac text,
+    KhamMat text,
+    KhamNoiTiet text,
+    KhamRangHamMat text,
+    KhamSinhDuc text,
+    KhamTaiMuiHong text,
+    KhamThanKinh text,
+    KhamThanTietNieu text,
+    KhamTieuHoa text,
+    KhamToanThan text,
+    KhamTuanHoan text,
+    LyDoVaoVien text,
+    MedicalRecord_HoSoBenhAn_NoiTru_TempName text,
+    QuaTrinhBenh text,
+    TempName text,
+    TienSuBanThan text,
+    TienSuVelveTor text,
+    TienTalmerex text,
+    TomTatBenhAn text,
+    UserID integer
+);
+ALTER TABLE tb_medicalrecord_hosobenhan_noitru_temp ADD COLUMN IF NOT EXISTS UserID integer;

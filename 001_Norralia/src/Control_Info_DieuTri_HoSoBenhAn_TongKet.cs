@@ -287,7 +287,7 @@ namespace Norralia
         /// </summary>
         private void btnPrintBenhAn_Click(object sender, EventArgs e)
         {
-            Report.BA_001_A4_BenhAnNoiKhoa.Instance.DoPrint(false, 3, mMedicalRecord.MedicalRecordID, this.IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+            Report.BA_001_A4_BenhAnNoiKhoa.Instance.DoPrint(false, 3, mMedicalRecord, this.IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
         }
 
         #endregion

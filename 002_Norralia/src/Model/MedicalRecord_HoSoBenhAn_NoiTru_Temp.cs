@@ -29,5 +29,7 @@ namespace Norralia.Model
         public string TienSuVelveTor { get; set; } = "";
         public string TienTalmerex { get; set; } = "";
         public string TomTatBenhAn { get; set; } = "";
+        /// <summary>The employee whose template it is (each sees only their own).</summary>
+        public int UserID { get; set; }
     }
 }
