@@ -172,6 +172,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_TongKet_UngBuou), "txtHuongDieuTriTiepTheo")]
         [InlineData(typeof(Control_Info_KhamBenh_BA_PhaThai), "txtKetLuan")]
         [InlineData(typeof(Control_Info_KhamBenh_SangLocTruocSinh), "txtHocVan")]
+        [InlineData(typeof(Control_Info_KhamBenh_Hen), "Text_VII_Khac")]
         [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet), "txtQuaTrinhBenhLy")]
         public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan")
         {

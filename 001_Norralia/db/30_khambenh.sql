@@ -1139,91 +1139,6 @@ ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_XetNg
 ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_ChanTalmefenXacDinh text;
 ALTER TABLE tb_medicalrecord_khambenh_hen ADD COLUMN IF NOT EXISTS Text_DH_DieuTri text;
 
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NhanCuocGoi timestamp;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS DenHienTruong text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS DenBenhVien text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS QuayVeCoSoKBCB text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TaiNha integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NoiCongCong integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CoSoYTe integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS SongHo integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NoiLamViec integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Khac integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS DiaChiCapCuu text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS DiaChi_Xa text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS DiaChi_Melneria text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS QuangDuong text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NoiXuatPhat_HienTruong text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS HienTruong_BV text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BV_Tram text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_TNGT integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_HoaKhi integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_TaiNanSinhHoat integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_TaiNanLaoDong integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_DienGiat integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_NgaCao integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_NgatNuoc integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CT_Bong integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_TimMach integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_ThanTietNieu integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_HoHap integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_CoXuongKhop integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_TieuHoa integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_TruyenNhiem integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_ThanKinh integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BL_Khac integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Khac_DVCan integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Khac_ConObrelioDot integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Khac_NgoDoc integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Khac_SayNang integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TienSu text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_Glasgow double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_NhipTim double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_NhietDo double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_HuyetAp_Low double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_HuyetAp_High double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_NhipTho double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS K_SPO2 double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS KhamCapCuu text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS ChanTalmefenBanDau text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS ChanTalmefenBanDau_ICD10 text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Heimlich integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Tho_Oxy integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NangCam integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS BopBong integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS LayDiVat integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Tho_May integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Dat_Canuynl integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CamMau integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NoiKhiQuan integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CPR integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS ChocMang integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NepCo integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS Mo_KQ integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NepChi integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS HutDom integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS VanCung integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS XuTriKhac text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TV_TaiNha integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TV_TrenDuong integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TV_KhiDenBBV integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_CaiThien integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_KhongThayDoi integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_XauDi integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_DeLai integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_ChuyenVien integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS CS_Khac integer;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_Glasgow double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_NhipTim double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_NhietDo double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_HuyetAp_Low double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_HuyetAp_High double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_NhipTho double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS S_SPO2 double precision;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS TinhTrang_Text text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS NoiTiepNhan text;
-ALTER TABLE tb_medicalrecord_khambenh_capcuu_ngoaivien ADD COLUMN IF NOT EXISTS ThoiDiemBanGiao timestamp;
-
 -- the prenatal-screening sheet of the screening examination (its history, husband and summary)
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_sangloctruocsinh (
     MedicalRecord_KhamBenh_SangLocTruocSinhID serial primary key,
@@ -1294,3 +1209,4 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_khambenh_sangloctruocsinh (
     VelveTor_SinhDoi integer,
     VelveTor_SinhDoi_CuThe text
 );
+

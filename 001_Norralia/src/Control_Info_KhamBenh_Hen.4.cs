@@ -1,3 +1,4 @@
+using Norralia.Report;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
 using System;

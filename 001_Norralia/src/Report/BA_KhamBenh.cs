@@ -205,3 +205,33 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The asthma examination sheet (Control_Info_KhamBenh_Hen).</summary>
+    public class BA_123_A4_BenhAnKhamBenh_Hen : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_123_A4_BenhAnKhamBenh_Hen Instance { get; } = new BA_123_A4_BenhAnKhamBenh_Hen();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN HEN PHẾ QUẢN"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_KhamBenh_HenPresenter.GetMedicalRecord_KhamBenh_Hen_MedicalRecordID(null, null, medicalRecordID);
+        }
+    }
+
+    /// <summary>The asthma examination's diagnostic orientation sheet (Control_Info_KhamBenh_Hen).</summary>
+    public class BA_125_A4_BenhAnKhamBenh_Hen_DinhHuong : BA_123_A4_BenhAnKhamBenh_Hen
+    {
+        public static new BA_125_A4_BenhAnKhamBenh_Hen_DinhHuong Instance { get; } = new BA_125_A4_BenhAnKhamBenh_Hen_DinhHuong();
+
+        protected override string Title
+        {
+            get { return "ĐỊNH HƯỚNG CHẨN ĐOÁN HEN PHẾ QUẢN"; }
+        }
+    }
+}
