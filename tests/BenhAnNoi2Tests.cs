@@ -65,6 +65,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_TMH))]
         [InlineData(typeof(Control_Info_BenhAnNoi_SangLocTruocSinh))]
         [InlineData(typeof(Control_Info_BenhAnNoi_YHCT_NgoaiTru), "txtTK_LyDoVaoVien", "txtBenhSu")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_TreEm))]
         public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string lyDoVaoVien = "txtLyDoVaoVien", string quaTrinhBenhLy = "txtQuaTrinhBenhLy")
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

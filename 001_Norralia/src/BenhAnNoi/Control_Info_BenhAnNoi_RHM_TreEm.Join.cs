@@ -17,6 +17,7 @@ namespace Norralia
             {
                 case ProcessingType.GetData:
                     mMedicalRecord_BenhAn_Rang_TreEm = MedicalRecord_BenhAn_Rang_TreEmPresenter.GetMedicalRecord_BenhAn_Rang_TreEm_BenhAnID(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                    LoadDetail_Rang_NanChinh(mMedicalRecord_BenhAn_Rang_TreEm.Text_QuaTrinhDieuTri);
                     break;
                 case ProcessingType.Save:
                     if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
