@@ -9,7 +9,6 @@ using System.Data;
 using Norralia.Model;
 using Norralia.Presenter;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Linq;
 using System.Drawing.Drawing2D;
 using Norralia.Utility;

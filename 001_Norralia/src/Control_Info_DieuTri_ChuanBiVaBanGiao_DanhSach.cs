@@ -1,12 +1,9 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.Drawing;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -17,8 +14,6 @@ using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
-using SpreadsheetGear;
-using Newtonsoft.Json;
 using Norralia.Utility;
 
 namespace Norralia

@@ -1,8 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
-using Newtonsoft.Json;
-using SpreadsheetGear;
 using System.Windows.Forms;
 
 namespace Norralia

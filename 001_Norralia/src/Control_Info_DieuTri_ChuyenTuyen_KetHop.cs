@@ -6,8 +6,6 @@ using System.Threading;
 using Bradalia.Utility.UI;
 using Norralia.Model;
 using System.Data.SqlClient;
-using Newtonsoft.Json;
-using SpreadsheetGear;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Bradalia.Utility.ExtendedThread;

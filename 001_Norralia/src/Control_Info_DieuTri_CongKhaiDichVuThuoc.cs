@@ -9,7 +9,6 @@ using Norralia.Model;
 using Norralia.Presenter;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using System.Collections;
 using Norralia.Database;
 using Norralia.Model;
 using System.Threading;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using SpreadsheetGear;
 using Bradalia.Utility;
 
 namespace Norralia

@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia;
 using Norralia.Properties;
-using SpreadsheetGear;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

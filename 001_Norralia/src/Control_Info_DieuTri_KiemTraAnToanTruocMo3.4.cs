@@ -3,7 +3,6 @@ using DevComponents.Editors;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
-using Newtonsoft.Json;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using System;
