@@ -173,6 +173,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_BA_PhaThai), "txtKetLuan")]
         [InlineData(typeof(Control_Info_KhamBenh_SangLocTruocSinh), "txtHocVan")]
         [InlineData(typeof(Control_Info_KhamBenh_Hen), "Text_VII_Khac")]
+        [InlineData(typeof(Control_Info_KhamBenh_YHocCoTruyen), "txtDieuTri_Phap")]
         [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet), "txtQuaTrinhBenhLy")]
         public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan")
         {

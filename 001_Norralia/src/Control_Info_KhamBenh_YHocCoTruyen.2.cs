@@ -1,3 +1,5 @@
+using Norralia.Utility;
+using System;
 #region Using
 
 using System.Windows.Forms;

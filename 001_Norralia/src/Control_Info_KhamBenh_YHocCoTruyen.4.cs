@@ -1,3 +1,4 @@
+using Norralia.Report;
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;

@@ -8,7 +8,7 @@ namespace Norralia
         private void InitializeComponentPart4()
         {
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_DaiTien_Bi).TabIndex = 18;
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DaiTieuTien_DaiTien_Bi).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DaiTieuTien_DaiTien_Bi.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_DaiTien_Bi).Text = "Bí";
             btn_VanChan3_DaiTieuTien_DaiTien_Bi.TextColor = System.Drawing.SystemColors.WindowText;
             btn_VanChan3_DaiTieuTien_DaiTien_Bi.CheckedChanged += new System.EventHandler(Change);
@@ -16,7 +16,7 @@ namespace Norralia
             btn_VanChan3_DaiTieuTien_TieuTien_KhongTuChu.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_KhongTuChu).Name = nameof(btn_VanChan3_DaiTieuTien_TieuTien_KhongTuChu);
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_KhongTuChu).Size = new System.Drawing.Size(100, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DaiTieuTien_TieuTien_KhongTuChu).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DaiTieuTien_TieuTien_KhongTuChu.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_KhongTuChu).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_KhongTuChu).Text = "Không tự chủ";
             btn_VanChan3_DaiTieuTien_TieuTien_KhongTuChu.TextColor = System.Drawing.SystemColors.WindowText;
@@ -25,7 +25,7 @@ namespace Norralia
             btn_ThietChan_MachChan_Te.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ThietChan_MachChan_Te).Name = nameof(btn_ThietChan_MachChan_Te);
             ((System.Windows.Forms.Control)btn_ThietChan_MachChan_Te).Size = new System.Drawing.Size(57, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ThietChan_MachChan_Te).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ThietChan_MachChan_Te.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ThietChan_MachChan_Te).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ThietChan_MachChan_Te).Text = "Tế";
             btn_ThietChan_MachChan_Te.TextColor = System.Drawing.SystemColors.WindowText;
@@ -34,7 +34,7 @@ namespace Norralia
             btn_ThietChan_XucChan_Bung_DauThienAn.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Bung_DauThienAn).Name = nameof(btn_ThietChan_XucChan_Bung_DauThienAn);
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Bung_DauThienAn).Size = new System.Drawing.Size(98, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ThietChan_XucChan_Bung_DauThienAn).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ThietChan_XucChan_Bung_DauThienAn.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Bung_DauThienAn).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Bung_DauThienAn).Text = "Đau thiện án";
             btn_ThietChan_XucChan_Bung_DauThienAn.TextColor = System.Drawing.SystemColors.WindowText;
@@ -43,7 +43,7 @@ namespace Norralia
             btn_ThietChan_XucChan_CoXuongKhop_GanDau.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_CoXuongKhop_GanDau).Name = nameof(btn_ThietChan_XucChan_CoXuongKhop_GanDau);
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_CoXuongKhop_GanDau).Size = new System.Drawing.Size(87, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ThietChan_XucChan_CoXuongKhop_GanDau).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ThietChan_XucChan_CoXuongKhop_GanDau.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_CoXuongKhop_GanDau).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_CoXuongKhop_GanDau).Text = "Gân đau";
             btn_ThietChan_XucChan_CoXuongKhop_GanDau.TextColor = System.Drawing.SystemColors.WindowText;
@@ -52,7 +52,7 @@ namespace Norralia
             btn_ThietChan_MachChan_Tram.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ThietChan_MachChan_Tram).Name = nameof(btn_ThietChan_MachChan_Tram);
             ((System.Windows.Forms.Control)btn_ThietChan_MachChan_Tram).Size = new System.Drawing.Size(70, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ThietChan_MachChan_Tram).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ThietChan_MachChan_Tram.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ThietChan_MachChan_Tram).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ThietChan_MachChan_Tram).Text = "Trầm";
             btn_ThietChan_MachChan_Tram.TextColor = System.Drawing.SystemColors.WindowText;
@@ -61,7 +61,7 @@ namespace Norralia
             btn_ThietChan_XucChan_Bung_Chuong.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Bung_Chuong).Name = nameof(btn_ThietChan_XucChan_Bung_Chuong);
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Bung_Chuong).Size = new System.Drawing.Size(87, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ThietChan_XucChan_Bung_Chuong).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ThietChan_XucChan_Bung_Chuong.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Bung_Chuong).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Bung_Chuong).Text = "Chướng";
             btn_ThietChan_XucChan_Bung_Chuong.TextColor = System.Drawing.SystemColors.WindowText;
@@ -70,7 +70,7 @@ namespace Norralia
             btn_ThietChan_XucChan_CoXuongKhop_CangCung.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_CoXuongKhop_CangCung).Name = nameof(btn_ThietChan_XucChan_CoXuongKhop_CangCung);
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_CoXuongKhop_CangCung).Size = new System.Drawing.Size(87, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ThietChan_XucChan_CoXuongKhop_CangCung).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ThietChan_XucChan_CoXuongKhop_CangCung.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_CoXuongKhop_CangCung).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_CoXuongKhop_CangCung).Text = "Căng cứng";
             btn_ThietChan_XucChan_CoXuongKhop_CangCung.TextColor = System.Drawing.SystemColors.WindowText;
@@ -79,7 +79,7 @@ namespace Norralia
             btn_ThietChan_XucChan_MoHoi_Chan.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_MoHoi_Chan).Name = nameof(btn_ThietChan_XucChan_MoHoi_Chan);
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_MoHoi_Chan).Size = new System.Drawing.Size(51, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ThietChan_XucChan_MoHoi_Chan).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ThietChan_XucChan_MoHoi_Chan.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_MoHoi_Chan).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_MoHoi_Chan).Text = "Chân tay";
             btn_ThietChan_XucChan_MoHoi_Chan.TextColor = System.Drawing.SystemColors.WindowText;
@@ -88,7 +88,7 @@ namespace Norralia
             btn_ThietChan_XucChan_Da_Nong.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Da_Nong).Name = nameof(btn_ThietChan_XucChan_Da_Nong);
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Da_Nong).Size = new System.Drawing.Size(51, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ThietChan_XucChan_Da_Nong).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ThietChan_XucChan_Da_Nong.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Da_Nong).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ThietChan_XucChan_Da_Nong).Text = "Nóng";
             btn_ThietChan_XucChan_Da_Nong.TextColor = System.Drawing.SystemColors.WindowText;
@@ -97,7 +97,7 @@ namespace Norralia
             btn_VanChan3_DaiTieuTien_DaiTien_Song.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_DaiTien_Song).Name = nameof(btn_VanChan3_DaiTieuTien_DaiTien_Song);
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_DaiTien_Song).Size = new System.Drawing.Size(65, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DaiTieuTien_DaiTien_Song).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DaiTieuTien_DaiTien_Song.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_DaiTien_Song).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_DaiTien_Song).Text = "Sống";
             btn_VanChan3_DaiTieuTien_DaiTien_Song.TextColor = System.Drawing.SystemColors.WindowText;
@@ -106,7 +106,7 @@ namespace Norralia
             btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_SayThaiLienTiep.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_SayThaiLienTiep).Name = nameof(btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_SayThaiLienTiep);
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_SayThaiLienTiep).Size = new System.Drawing.Size(117, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_SayThaiLienTiep).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_SayThaiLienTiep.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_SayThaiLienTiep).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_SayThaiLienTiep).Text = "Sảy thai liên tiếp";
             btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_SayThaiLienTiep.TextColor = System.Drawing.SystemColors.WindowText;
@@ -115,7 +115,7 @@ namespace Norralia
             btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_DiTinh.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_DiTinh).Name = nameof(btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_DiTinh);
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_DiTinh).Size = new System.Drawing.Size(57, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_DiTinh).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_DiTinh.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_DiTinh).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_DiTinh).Text = "Di tinh";
             btn_VanChan3_KinhNguyetSinhDuc_RoiLoanKhaNangSinhDuc_DiTinh.TextColor = System.Drawing.SystemColors.WindowText;
@@ -124,7 +124,7 @@ namespace Norralia
             btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_DoiHa_Hoi.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_DoiHa_Hoi).Name = nameof(btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_DoiHa_Hoi);
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_DoiHa_Hoi).Size = new System.Drawing.Size(65, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_DoiHa_Hoi).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_DoiHa_Hoi.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_DoiHa_Hoi).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_DoiHa_Hoi).Text = "Hôi";
             btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_DoiHa_Hoi.TextColor = System.Drawing.SystemColors.WindowText;
@@ -133,7 +133,7 @@ namespace Norralia
             btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_ThongKinh_DauSauKy.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_ThongKinh_DauSauKy).Name = nameof(btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_ThongKinh_DauSauKy);
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_ThongKinh_DauSauKy).Size = new System.Drawing.Size(98, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_ThongKinh_DauSauKy).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_ThongKinh_DauSauKy.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_ThongKinh_DauSauKy).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_ThongKinh_DauSauKy).Text = "Đau sau kỳ";
             btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_ThongKinh_DauSauKy.TextColor = System.Drawing.SystemColors.WindowText;
@@ -142,7 +142,7 @@ namespace Norralia
             btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_RoiLoan_LucTruocLucSau.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_RoiLoan_LucTruocLucSau).Name = nameof(btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_RoiLoan_LucTruocLucSau);
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_RoiLoan_LucTruocLucSau).Size = new System.Drawing.Size(216, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_RoiLoan_LucTruocLucSau).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_RoiLoan_LucTruocLucSau.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_RoiLoan_LucTruocLucSau).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_RoiLoan_LucTruocLucSau).Text = "Lúc đến trước kỳ, lúc đến sau kỳ";
             btn_VanChan3_KinhNguyetSinhDuc_KinhNguyet_RoiLoan_LucTruocLucSau.TextColor = System.Drawing.SystemColors.WindowText;
@@ -151,7 +151,7 @@ namespace Norralia
             btn_VanChan3_Ngu_BHBL_DaySom.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_Ngu_BHBL_DaySom).Name = nameof(btn_VanChan3_Ngu_BHBL_DaySom);
             ((System.Windows.Forms.Control)btn_VanChan3_Ngu_BHBL_DaySom).Size = new System.Drawing.Size(83, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_Ngu_BHBL_DaySom).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_Ngu_BHBL_DaySom.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_Ngu_BHBL_DaySom).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_Ngu_BHBL_DaySom).Text = "Dậy sớm";
             btn_VanChan3_Ngu_BHBL_DaySom.TextColor = System.Drawing.SystemColors.WindowText;
@@ -160,7 +160,7 @@ namespace Norralia
             btn_VanChan3_DaiTieuTien_TieuTien_Duc.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_Duc).Name = nameof(btn_VanChan3_DaiTieuTien_TieuTien_Duc);
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_Duc).Size = new System.Drawing.Size(65, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DaiTieuTien_TieuTien_Duc).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DaiTieuTien_TieuTien_Duc.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_Duc).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_Duc).Text = "Đục";
             btn_VanChan3_DaiTieuTien_TieuTien_Duc.TextColor = System.Drawing.SystemColors.WindowText;
@@ -169,7 +169,7 @@ namespace Norralia
             btn_VanChan3_Uong_ThichUong_Nhieu.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_Uong_ThichUong_Nhieu).Name = nameof(btn_VanChan3_Uong_ThichUong_Nhieu);
             ((System.Windows.Forms.Control)btn_VanChan3_Uong_ThichUong_Nhieu).Size = new System.Drawing.Size(56, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_Uong_ThichUong_Nhieu).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_Uong_ThichUong_Nhieu.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_Uong_ThichUong_Nhieu).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_Uong_ThichUong_Nhieu).Text = "Nhiều";
             btn_VanChan3_Uong_ThichUong_Nhieu.TextColor = System.Drawing.SystemColors.WindowText;
@@ -178,7 +178,7 @@ namespace Norralia
             btn_VanChan3_An_BHBL_AnNhieu.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_AnNhieu).Name = nameof(btn_VanChan3_An_BHBL_AnNhieu);
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_AnNhieu).Size = new System.Drawing.Size(69, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_An_BHBL_AnNhieu).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_An_BHBL_AnNhieu.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_AnNhieu).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_AnNhieu).Text = "Ăn nhiều";
             btn_VanChan3_An_BHBL_AnNhieu.TextColor = System.Drawing.SystemColors.WindowText;
@@ -187,7 +187,7 @@ namespace Norralia
             btn_VanChan3_BungNguc_BHBL_Soi.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_Soi).Name = nameof(btn_VanChan3_BungNguc_BHBL_Soi);
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_Soi).Size = new System.Drawing.Size(49, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_BungNguc_BHBL_Soi).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_BungNguc_BHBL_Soi.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_Soi).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_Soi).Text = "Sôi";
             btn_VanChan3_BungNguc_BHBL_Soi.TextColor = System.Drawing.SystemColors.WindowText;
@@ -196,7 +196,7 @@ namespace Norralia
             btn_VanChan3_Lung_BHBL_CoCung.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_Lung_BHBL_CoCung).Name = nameof(btn_VanChan3_Lung_BHBL_CoCung);
             ((System.Windows.Forms.Control)btn_VanChan3_Lung_BHBL_CoCung).Size = new System.Drawing.Size(93, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_Lung_BHBL_CoCung).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_Lung_BHBL_CoCung.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_Lung_BHBL_CoCung).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_Lung_BHBL_CoCung).Text = "Cơ cứng";
             btn_VanChan3_Lung_BHBL_CoCung.TextColor = System.Drawing.SystemColors.WindowText;
@@ -205,7 +205,7 @@ namespace Norralia
             btn_VanChan3_DauMat_CoVai_KhoVanDong.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_CoVai_KhoVanDong).Name = nameof(btn_VanChan3_DauMat_CoVai_KhoVanDong);
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_CoVai_KhoVanDong).Size = new System.Drawing.Size(112, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DauMat_CoVai_KhoVanDong).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DauMat_CoVai_KhoVanDong.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_CoVai_KhoVanDong).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_CoVai_KhoVanDong).Text = "Khó vận động";
             btn_VanChan3_DauMat_CoVai_KhoVanDong.TextColor = System.Drawing.SystemColors.WindowText;
@@ -214,7 +214,7 @@ namespace Norralia
             btn_VanChan3_DauMat_Mui_ChayMauCam.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_Mui_ChayMauCam).Name = nameof(btn_VanChan3_DauMat_Mui_ChayMauCam);
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_Mui_ChayMauCam).Size = new System.Drawing.Size(118, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DauMat_Mui_ChayMauCam).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DauMat_Mui_ChayMauCam.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_Mui_ChayMauCam).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_Mui_ChayMauCam).Text = "Chảy máu cam";
             btn_VanChan3_DauMat_Mui_ChayMauCam.TextColor = System.Drawing.SystemColors.WindowText;
@@ -223,7 +223,7 @@ namespace Norralia
             btn_VanChan3_DauMat_Tai_Nang.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_Tai_Nang).Name = nameof(btn_VanChan3_DauMat_Tai_Nang);
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_Tai_Nang).Size = new System.Drawing.Size(87, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DauMat_Tai_Nang).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DauMat_Tai_Nang.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_Tai_Nang).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_Tai_Nang).Text = "Nặng";
             btn_VanChan3_DauMat_Tai_Nang.TextColor = System.Drawing.SystemColors.WindowText;
@@ -232,7 +232,7 @@ namespace Norralia
             btn_VanChan3_DauMat_DauDau_CaDau.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_CaDau).Name = nameof(btn_VanChan3_DauMat_DauDau_CaDau);
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_CaDau).Size = new System.Drawing.Size(87, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DauMat_DauDau_CaDau).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DauMat_DauDau_CaDau.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_CaDau).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_CaDau).Text = "Cả đầu";
             btn_VanChan3_DauMat_DauDau_CaDau.TextColor = System.Drawing.SystemColors.WindowText;
@@ -241,7 +241,7 @@ namespace Norralia
             btn_VanChan3_MoHoi_TuHan.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_TuHan).Name = nameof(btn_VanChan3_MoHoi_TuHan);
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_TuHan).Size = new System.Drawing.Size(67, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_MoHoi_TuHan).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_MoHoi_TuHan.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_TuHan).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_TuHan).Text = "Tự hãn";
             btn_VanChan3_MoHoi_TuHan.TextColor = System.Drawing.SystemColors.WindowText;
@@ -250,7 +250,7 @@ namespace Norralia
             btn_VanChan3_BieuHien_Nhiet.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_BieuHien_Nhiet).Name = nameof(btn_VanChan3_BieuHien_Nhiet);
             ((System.Windows.Forms.Control)btn_VanChan3_BieuHien_Nhiet).Size = new System.Drawing.Size(66, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_BieuHien_Nhiet).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_BieuHien_Nhiet.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_BieuHien_Nhiet).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_BieuHien_Nhiet).Text = "Nhiệt";
             btn_VanChan3_BieuHien_Nhiet.TextColor = System.Drawing.SystemColors.WindowText;
@@ -259,7 +259,7 @@ namespace Norralia
             btn_VanChan_HoiTho_Ngan.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan_HoiTho_Ngan).Name = nameof(btn_VanChan_HoiTho_Ngan);
             ((System.Windows.Forms.Control)btn_VanChan_HoiTho_Ngan).Size = new System.Drawing.Size(66, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan_HoiTho_Ngan).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan_HoiTho_Ngan.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan_HoiTho_Ngan).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan_HoiTho_Ngan).Text = "Ngắn";
             btn_VanChan_HoiTho_Ngan.TextColor = System.Drawing.SystemColors.WindowText;
@@ -268,7 +268,7 @@ namespace Norralia
             btn_VanChanHo_Ho_Khan.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChanHo_Ho_Khan).Name = nameof(btn_VanChanHo_Ho_Khan);
             ((System.Windows.Forms.Control)btn_VanChanHo_Ho_Khan).Size = new System.Drawing.Size(66, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChanHo_Ho_Khan).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChanHo_Ho_Khan.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChanHo_Ho_Khan).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChanHo_Ho_Khan).Text = "Khan";
             btn_VanChanHo_Ho_Khan.TextColor = System.Drawing.SystemColors.WindowText;
@@ -277,7 +277,7 @@ namespace Norralia
             btn_VanChan_ChatThaiBieuHienSinhLy_KhiHu.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan_ChatThaiBieuHienSinhLy_KhiHu).Name = nameof(btn_VanChan_ChatThaiBieuHienSinhLy_KhiHu);
             ((System.Windows.Forms.Control)btn_VanChan_ChatThaiBieuHienSinhLy_KhiHu).Size = new System.Drawing.Size(67, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan_ChatThaiBieuHienSinhLy_KhiHu).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan_ChatThaiBieuHienSinhLy_KhiHu.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan_ChatThaiBieuHienSinhLy_KhiHu).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan_ChatThaiBieuHienSinhLy_KhiHu).Text = "Khí hư";
             btn_VanChan_ChatThaiBieuHienSinhLy_KhiHu.TextColor = System.Drawing.SystemColors.WindowText;
@@ -286,7 +286,7 @@ namespace Norralia
             btn_VanChan_MuiCoThe_Hoi.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan_MuiCoThe_Hoi).Name = nameof(btn_VanChan_MuiCoThe_Hoi);
             ((System.Windows.Forms.Control)btn_VanChan_MuiCoThe_Hoi).Size = new System.Drawing.Size(47, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan_MuiCoThe_Hoi).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan_MuiCoThe_Hoi.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan_MuiCoThe_Hoi).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan_MuiCoThe_Hoi).Text = "Hôi";
             btn_VanChan_MuiCoThe_Hoi.TextColor = System.Drawing.SystemColors.WindowText;
@@ -295,7 +295,7 @@ namespace Norralia
             btn_VanChan3_BieuHien_TrongNguoiNong.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_BieuHien_TrongNguoiNong).Name = nameof(btn_VanChan3_BieuHien_TrongNguoiNong);
             ((System.Windows.Forms.Control)btn_VanChan3_BieuHien_TrongNguoiNong).Size = new System.Drawing.Size(127, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_BieuHien_TrongNguoiNong).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_BieuHien_TrongNguoiNong.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_BieuHien_TrongNguoiNong).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_BieuHien_TrongNguoiNong).Text = "Trong người nóng";
             btn_VanChan3_BieuHien_TrongNguoiNong.TextColor = System.Drawing.SystemColors.WindowText;
@@ -304,7 +304,7 @@ namespace Norralia
             btn_VanChan_TiengNoi_Khan.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan_TiengNoi_Khan).Name = nameof(btn_VanChan_TiengNoi_Khan);
             ((System.Windows.Forms.Control)btn_VanChan_TiengNoi_Khan).Size = new System.Drawing.Size(66, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan_TiengNoi_Khan).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan_TiengNoi_Khan.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan_TiengNoi_Khan).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan_TiengNoi_Khan).Text = "Khàn";
             btn_VanChan_TiengNoi_Khan.TextColor = System.Drawing.SystemColors.WindowText;
@@ -313,7 +313,7 @@ namespace Norralia
             btn_VongChan_ChatLuoi_Cung.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VongChan_ChatLuoi_Cung).Name = nameof(btn_VongChan_ChatLuoi_Cung);
             ((System.Windows.Forms.Control)btn_VongChan_ChatLuoi_Cung).Size = new System.Drawing.Size(66, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VongChan_ChatLuoi_Cung).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VongChan_ChatLuoi_Cung.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VongChan_ChatLuoi_Cung).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VongChan_ChatLuoi_Cung).Text = "Cứng";
             btn_VongChan_ChatLuoi_Cung.TextColor = System.Drawing.SystemColors.WindowText;
@@ -322,7 +322,7 @@ namespace Norralia
             btn_VongChan_Sac_Den.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VongChan_Sac_Den).Name = nameof(btn_VongChan_Sac_Den);
             ((System.Windows.Forms.Control)btn_VongChan_Sac_Den).Size = new System.Drawing.Size(67, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VongChan_Sac_Den).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VongChan_Sac_Den.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VongChan_Sac_Den).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VongChan_Sac_Den).Text = "Đen";
             btn_VongChan_Sac_Den.TextColor = System.Drawing.SystemColors.WindowText;
@@ -331,7 +331,7 @@ namespace Norralia
             btn_VongChan_HinhThai_UuTinh.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VongChan_HinhThai_UuTinh).Name = nameof(btn_VongChan_HinhThai_UuTinh);
             ((System.Windows.Forms.Control)btn_VongChan_HinhThai_UuTinh).Size = new System.Drawing.Size(83, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VongChan_HinhThai_UuTinh).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VongChan_HinhThai_UuTinh.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VongChan_HinhThai_UuTinh).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VongChan_HinhThai_UuTinh).Text = "Ưa tĩnh";
             btn_VongChan_HinhThai_UuTinh.TextColor = System.Drawing.SystemColors.WindowText;
@@ -340,7 +340,7 @@ namespace Norralia
             btn_VongChan_ReuLuoi_Dinh.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VongChan_ReuLuoi_Dinh).Name = nameof(btn_VongChan_ReuLuoi_Dinh);
             ((System.Windows.Forms.Control)btn_VongChan_ReuLuoi_Dinh).Size = new System.Drawing.Size(63, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VongChan_ReuLuoi_Dinh).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VongChan_ReuLuoi_Dinh.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VongChan_ReuLuoi_Dinh).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VongChan_ReuLuoi_Dinh).Text = "Dính";
             btn_VongChan_ReuLuoi_Dinh.TextColor = System.Drawing.SystemColors.WindowText;
@@ -349,7 +349,7 @@ namespace Norralia
             btn_VanChan3_DauMat_DauDau_NangDau.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_NangDau).Name = nameof(btn_VanChan3_DauMat_DauDau_NangDau);
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_NangDau).Size = new System.Drawing.Size(72, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DauMat_DauDau_NangDau).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DauMat_DauDau_NangDau.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_NangDau).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_NangDau).Text = "Nặng đầu";
             btn_VanChan3_DauMat_DauDau_NangDau.TextColor = System.Drawing.SystemColors.WindowText;
@@ -358,7 +358,7 @@ namespace Norralia
             btn_VanChan3_DauMat_DauDau_Cang.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_Cang).Name = nameof(btn_VanChan3_DauMat_DauDau_Cang);
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_Cang).Size = new System.Drawing.Size(67, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DauMat_DauDau_Cang).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DauMat_DauDau_Cang.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_Cang).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_Cang).Text = "Căng";
             btn_VanChan3_DauMat_DauDau_Cang.TextColor = System.Drawing.SystemColors.WindowText;
@@ -367,7 +367,7 @@ namespace Norralia
             btn_VanChan3_MoHoi_Khac.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_Khac).Name = nameof(btn_VanChan3_MoHoi_Khac);
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_Khac).Size = new System.Drawing.Size(72, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_MoHoi_Khac).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_MoHoi_Khac.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_Khac).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_Khac).Text = "Khác";
             btn_VanChan3_MoHoi_Khac.TextColor = System.Drawing.SystemColors.WindowText;
@@ -376,7 +376,7 @@ namespace Norralia
             btn_VanChan3_DauMat_DauDau_Nhoi.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_Nhoi).Name = nameof(btn_VanChan3_DauMat_DauDau_Nhoi);
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_Nhoi).Size = new System.Drawing.Size(67, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DauMat_DauDau_Nhoi).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DauMat_DauDau_Nhoi.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_Nhoi).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DauMat_DauDau_Nhoi).Text = "Nhói";
             btn_VanChan3_DauMat_DauDau_Nhoi.TextColor = System.Drawing.SystemColors.WindowText;
@@ -385,7 +385,7 @@ namespace Norralia
             btn_VanChan3_MoHoi_It.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_It).Name = nameof(btn_VanChan3_MoHoi_It);
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_It).Size = new System.Drawing.Size(51, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_MoHoi_It).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_MoHoi_It.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_It).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_MoHoi_It).Text = "Ít";
             btn_VanChan3_MoHoi_It.TextColor = System.Drawing.SystemColors.WindowText;
@@ -394,7 +394,7 @@ namespace Norralia
             btn_VongChan_SacLuoi_DamUHuyet.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VongChan_SacLuoi_DamUHuyet).Name = nameof(btn_VongChan_SacLuoi_DamUHuyet);
             ((System.Windows.Forms.Control)btn_VongChan_SacLuoi_DamUHuyet).Size = new System.Drawing.Size(95, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VongChan_SacLuoi_DamUHuyet).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VongChan_SacLuoi_DamUHuyet.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VongChan_SacLuoi_DamUHuyet).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VongChan_SacLuoi_DamUHuyet).Text = "Đám ứ huyết";
             btn_VongChan_SacLuoi_DamUHuyet.TextColor = System.Drawing.SystemColors.WindowText;
@@ -403,7 +403,7 @@ namespace Norralia
             btn_VanChan3_An_BHBL_Khac.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_Khac).Name = nameof(btn_VanChan3_An_BHBL_Khac);
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_Khac).Size = new System.Drawing.Size(75, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_An_BHBL_Khac).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_An_BHBL_Khac.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_Khac).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_Khac).Text = "Khác";
             btn_VanChan3_An_BHBL_Khac.TextColor = System.Drawing.SystemColors.WindowText;
@@ -412,7 +412,7 @@ namespace Norralia
             btn_VanChan3_BungNguc_BHBL_Khac.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_Khac).Name = nameof(btn_VanChan3_BungNguc_BHBL_Khac);
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_Khac).Size = new System.Drawing.Size(61, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_BungNguc_BHBL_Khac).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_BungNguc_BHBL_Khac.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_Khac).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_Khac).Text = "Khác";
             btn_VanChan3_BungNguc_BHBL_Khac.TextColor = System.Drawing.SystemColors.WindowText;
@@ -421,7 +421,7 @@ namespace Norralia
             btn_VanChan3_An_BHBL_ThemAn.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_ThemAn).Name = nameof(btn_VanChan3_An_BHBL_ThemAn);
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_ThemAn).Size = new System.Drawing.Size(85, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_An_BHBL_ThemAn).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_An_BHBL_ThemAn.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_ThemAn).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_An_BHBL_ThemAn).Text = "Thèm ăn";
             btn_VanChan3_An_BHBL_ThemAn.TextColor = System.Drawing.SystemColors.WindowText;
@@ -430,7 +430,7 @@ namespace Norralia
             btn_VanChan3_DaiTieuTien_TieuTien_Bi.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_Bi).Name = nameof(btn_VanChan3_DaiTieuTien_TieuTien_Bi);
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_Bi).Size = new System.Drawing.Size(60, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_DaiTieuTien_TieuTien_Bi).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_DaiTieuTien_TieuTien_Bi.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_Bi).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_DaiTieuTien_TieuTien_Bi).Text = "Bí";
             btn_VanChan3_DaiTieuTien_TieuTien_Bi.TextColor = System.Drawing.SystemColors.WindowText;
@@ -439,7 +439,7 @@ namespace Norralia
             btn_VanChan3_BungNguc_BHBL_DauTucCanhSuon.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_DauTucCanhSuon).Name = nameof(btn_VanChan3_BungNguc_BHBL_DauTucCanhSuon);
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_DauTucCanhSuon).Size = new System.Drawing.Size(131, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_VanChan3_BungNguc_BHBL_DauTucCanhSuon).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_VanChan3_BungNguc_BHBL_DauTucCanhSuon.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_DauTucCanhSuon).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_VanChan3_BungNguc_BHBL_DauTucCanhSuon).Text = "Đau tức cạnh sườn";
             btn_VanChan3_BungNguc_BHBL_DauTucCanhSuon.TextColor = System.Drawing.SystemColors.WindowText;
@@ -448,7 +448,7 @@ namespace Norralia
             btn_ChanTalmefen_KinhMach_DaiTruong.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ChanTalmefen_KinhMach_DaiTruong).Name = nameof(btn_ChanTalmefen_KinhMach_DaiTruong);
             ((System.Windows.Forms.Control)btn_ChanTalmefen_KinhMach_DaiTruong).Size = new System.Drawing.Size(79, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ChanTalmefen_KinhMach_DaiTruong).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ChanTalmefen_KinhMach_DaiTruong.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ChanTalmefen_KinhMach_DaiTruong).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ChanTalmefen_KinhMach_DaiTruong).Text = "Đại trường";
             btn_ChanTalmefen_KinhMach_DaiTruong.TextColor = System.Drawing.SystemColors.WindowText;
@@ -457,7 +457,7 @@ namespace Norralia
             btn_ChanTalmefen_TangPhu_Vi.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ChanTalmefen_TangPhu_Vi).Name = nameof(btn_ChanTalmefen_TangPhu_Vi);
             ((System.Windows.Forms.Control)btn_ChanTalmefen_TangPhu_Vi).Size = new System.Drawing.Size(45, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ChanTalmefen_TangPhu_Vi).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ChanTalmefen_TangPhu_Vi.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ChanTalmefen_TangPhu_Vi).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ChanTalmefen_TangPhu_Vi).Text = "Vị";
             btn_ChanTalmefen_TangPhu_Vi.TextColor = System.Drawing.SystemColors.WindowText;
@@ -466,7 +466,7 @@ namespace Norralia
             btn_ChanTalmefen_BatCuong_Duong.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)btn_ChanTalmefen_BatCuong_Duong).Name = nameof(btn_ChanTalmefen_BatCuong_Duong);
             ((System.Windows.Forms.Control)btn_ChanTalmefen_BatCuong_Duong).Size = new System.Drawing.Size(56, 23);
-            ((DevComponents.DotNetBar.BaseItemControl)btn_ChanTalmefen_BatCuong_Duong).Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            btn_ChanTalmefen_BatCuong_Duong.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             ((System.Windows.Forms.Control)btn_ChanTalmefen_BatCuong_Duong).TabIndex = 18;
             ((System.Windows.Forms.Control)btn_ChanTalmefen_BatCuong_Duong).Text = "Dương";
             btn_ChanTalmefen_BatCuong_Duong.TextColor = System.Drawing.SystemColors.WindowText;

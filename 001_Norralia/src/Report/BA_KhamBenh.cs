@@ -235,3 +235,22 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The traditional-medicine examination sheet (Control_Info_KhamBenh_YHocCoTruyen).</summary>
+    public class BA_109_A4_BenhAnKhamBenh_YHocCoTruyen : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_109_A4_BenhAnKhamBenh_YHocCoTruyen Instance { get; } = new BA_109_A4_BenhAnKhamBenh_YHocCoTruyen();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN Y HỌC CỔ TRUYỀN"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_KhamBenh_YHocCoTruyenPresenter.GetMedicalRecord_KhamBenh_YHocCoTruyen_MedicalRecordID(null, null, medicalRecordID);
+        }
+    }
+}
