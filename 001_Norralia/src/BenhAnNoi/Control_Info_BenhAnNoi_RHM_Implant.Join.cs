@@ -17,6 +17,7 @@ namespace Norralia
             {
                 case ProcessingType.GetData:
                     mMedicalRecord_BenhAn_Rang_Implant = MedicalRecord_BenhAn_Rang_ImplantPresenter.GetMedicalRecord_BenhAn_Rang_Implant_BenhAnID(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                    LoadDetail_Rang_NanChinh(mMedicalRecord_BenhAn_Rang_Implant.Text_QuaTrinhDieuTri);
                     break;
                 case ProcessingType.Save:
                     if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
@@ -479,5 +480,89 @@ namespace Norralia
         private void Text_XQuang_HT_MatDo_7_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_XQuang_HT_MatDo_8_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_XQuang_HT_MatDo_9_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+
+        /// <summary>
+        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// controls no other part sets up or places, set up and placed as the sibling screens have
+        /// them, and the handlers of the screen no part wires.
+        /// </summary>
+        private void InitializeComponentPart36()
+        {
+            this.labelX55.Location = new System.Drawing.Point(735, 441);
+            this.labelX55.Name = "labelX55";
+            this.labelX55.Size = new System.Drawing.Size(104, 23);
+            this.labelX55.Text = "Điện thoại số:";
+            this.labelX53.Location = new System.Drawing.Point(12, 441);
+            this.labelX53.Name = "labelX53";
+            this.labelX53.Size = new System.Drawing.Size(314, 23);
+            this.labelX53.Text = "15. Họ tên, địa chỉ người nhà khi cần báo tin:";
+            this.labelX51.Location = new System.Drawing.Point(512, 325);
+            this.labelX51.Name = "labelX51";
+            this.labelX51.Size = new System.Drawing.Size(103, 23);
+            this.labelX51.Text = "Số thẻ BHYT";
+            this.labelX49.Location = new System.Drawing.Point(12, 325);
+            this.labelX49.Name = "labelX49";
+            this.labelX49.Size = new System.Drawing.Size(154, 23);
+            this.labelX49.Text = "11. BHYT giá trị đến:";
+            this.labelX48.Location = new System.Drawing.Point(479, 295);
+            this.labelX48.Name = "labelX48";
+            this.labelX48.Size = new System.Drawing.Size(56, 23);
+            this.labelX48.Text = "4. Khác";
+            this.labelX44.Location = new System.Drawing.Point(354, 295);
+            this.labelX44.Name = "labelX44";
+            this.labelX44.Size = new System.Drawing.Size(87, 23);
+            this.labelX44.Text = "3. Miễn phí";
+            this.labelX45.Location = new System.Drawing.Point(238, 295);
+            this.labelX45.Name = "labelX45";
+            this.labelX45.Size = new System.Drawing.Size(80, 23);
+            this.labelX45.Text = "2. Thu phí";
+            this.labelX46.Location = new System.Drawing.Point(133, 295);
+            this.labelX46.Name = "labelX46";
+            this.labelX46.Size = new System.Drawing.Size(65, 23);
+            this.labelX46.Text = "1. BHYT";
+            this.labelX88.Location = new System.Drawing.Point(259, 152);
+            this.labelX88.Name = "labelX88";
+            this.labelX88.Size = new System.Drawing.Size(51, 23);
+            this.labelX88.Text = "2. Nữ";
+            this.labelX130.Location = new System.Drawing.Point(144, 152);
+            this.labelX130.Name = "labelX130";
+            this.labelX130.Size = new System.Drawing.Size(55, 23);
+            this.labelX130.Text = "1. Nam";
+            this.labelX131.Location = new System.Drawing.Point(12, 353);
+            this.labelX131.Name = "labelX131";
+            this.labelX131.Size = new System.Drawing.Size(168, 23);
+            this.labelX131.Text = "12. Đến khám bệnh lúc:";
+            this.labelX147.Location = new System.Drawing.Point(12, 412);
+            this.labelX147.Name = "labelX147";
+            this.labelX147.Size = new System.Drawing.Size(230, 23);
+            this.labelX147.Text = "14. Chẩn đoán của nơi giới thiệu:";
+            this.labelX30.Location = new System.Drawing.Point(12, 382);
+            this.labelX30.Name = "labelX30";
+            this.labelX30.Size = new System.Drawing.Size(168, 23);
+            this.labelX30.Text = "13. Nơi giới thiệu:";
+            this.Text_ImplantDaCay_Duoi_10.KeyDown += this.Text_ImplantDaCay_Duoi_10_KeyDown;
+            this.Text_ImplantDaCay_Duoi_11.KeyDown += this.Text_ImplantDaCay_Duoi_11_KeyDown;
+            this.Text_ImplantDaCay_Duoi_12.KeyDown += this.Text_ImplantDaCay_Duoi_12_KeyDown;
+            this.Text_ImplantDaCay_Duoi_14.KeyDown += this.Text_ImplantDaCay_Duoi_14_KeyDown;
+            this.Text_ImplantDaCay_Duoi_15.KeyDown += this.Text_ImplantDaCay_Duoi_15_KeyDown;
+            this.Text_ImplantDaCay_Duoi_16.KeyDown += this.Text_ImplantDaCay_Duoi_16_KeyDown;
+            this.Text_ImplantDaCay_Duoi_2.KeyDown += this.Text_ImplantDaCay_Duoi_2_KeyDown;
+            this.Text_ImplantDaCay_Duoi_3.KeyDown += this.Text_ImplantDaCay_Duoi_3_KeyDown;
+            this.Text_ImplantDaCay_Duoi_4.KeyDown += this.Text_ImplantDaCay_Duoi_4_KeyDown;
+            this.Text_ImplantDaCay_Duoi_6.KeyDown += this.Text_ImplantDaCay_Duoi_6_KeyDown;
+            this.Text_ImplantDaCay_Duoi_7.KeyDown += this.Text_ImplantDaCay_Duoi_7_KeyDown;
+            this.Text_ImplantDaCay_Duoi_8.KeyDown += this.Text_ImplantDaCay_Duoi_8_KeyDown;
+            this.Text_ImplantDaCay_Tren_10.KeyDown += this.Text_ImplantDaCay_Tren_10_KeyDown;
+            this.Text_ImplantDaCay_Tren_11.KeyDown += this.Text_ImplantDaCay_Tren_11_KeyDown;
+            this.Text_ImplantDaCay_Tren_12.KeyDown += this.Text_ImplantDaCay_Tren_12_KeyDown;
+            this.Text_ImplantDaCay_Tren_14.KeyDown += this.Text_ImplantDaCay_Tren_14_KeyDown;
+            this.Text_ImplantDaCay_Tren_15.KeyDown += this.Text_ImplantDaCay_Tren_15_KeyDown;
+            this.Text_ImplantDaCay_Tren_16.KeyDown += this.Text_ImplantDaCay_Tren_16_KeyDown;
+            this.Text_ImplantDaCay_Tren_2.KeyDown += this.Text_ImplantDaCay_Tren_2_KeyDown;
+            this.Text_ImplantDaCay_Tren_4.KeyDown += this.Text_ImplantDaCay_Tren_4_KeyDown;
+            this.Text_ImplantDaCay_Tren_6.KeyDown += this.Text_ImplantDaCay_Tren_6_KeyDown;
+            this.Text_ImplantDaCay_Tren_7.KeyDown += this.Text_ImplantDaCay_Tren_7_KeyDown;
+            this.Text_ImplantDaCay_Tren_8.KeyDown += this.Text_ImplantDaCay_Tren_8_KeyDown;
+        }
     }
 }
