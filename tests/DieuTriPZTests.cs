@@ -83,6 +83,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PHCN_TalmerexGiaHoatDong_ALL), "txtYeuToCaNhan", "btnPrintGiayChungSinh")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhi), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhiSoSinh), "DanhGiaTangTruong", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDieuTriSoSinh), "Me_HoTen", "btnInGop")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -103,7 +104,13 @@ namespace Tests
                 var s = screen;
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text));
                 ReportFile.LastFile = null;
-                ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
+                // A print entry of a button's menu (a ButtonItem, not a control) is clicked through its handler.
+                var button = s.Controls.Find(print, true).OfType<Button>().FirstOrDefault();
+                ModalDialogs.Run(() =>
+                {
+                    if (button != null) button.PerformClick();
+                    else type.GetMethod(print + "_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(s, new object[] { null, EventArgs.Empty });
+                });
                 Assert.NotNull(ReportFile.LastFile);
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
             }
