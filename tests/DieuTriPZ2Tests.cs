@@ -76,19 +76,20 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuNhanDinhPhanLoai_TT32), "LyDoVaoVien", null, "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiBN), "txtMangLoc", null, "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_TuVanHuongDanGDSK), "IsNhapVien_BHYT_KQ1", "1", "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_YeuCauSuDungZenvelorSinh), "txtIsNKKhac", "1", "btnPrintPhieuChamSoc")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             string text = value ?? "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
             UserControl screen;
-            using (Open(type, record, out screen))
+            using (var frm = Open(type, record, out screen))
             {
                 AddSheet(screen, answer);
                 var save = Find<Button>(screen, "btnSave");
                 Set(Find<Control>(screen, field), text);
                 Assert.True(save.Enabled, "save disabled");
                 var shown = ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
-                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000), string.Join(" | ", shown));
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000), string.Join(" | ", shown.Concat(frm.Controls.Find("ToastNotification", true).Select(p => p.Text))));
             }
 
             using (Open(type, record, out screen))

@@ -20,3 +20,12 @@ ALTER TABLE tb_medicalrecord_khambenh ADD COLUMN IF NOT EXISTS Heparin double pr
 -- List fields of the sheets, kept with the sheet as JSON.
 ALTER TABLE tb_medicalrecord_theodoidieutrithannhantao ADD COLUMN IF NOT EXISTS ListChiSoTheoDoiJson text;
 ALTER TABLE tb_medicalrecord_theodoibn ADD COLUMN IF NOT EXISTS ListTheoDoiBenhNhanJson text;
+ALTER TABLE tb_medicalrecord_ycsdks ADD COLUMN IF NOT EXISTS ListXetNghiemViSinhJson text;
+ALTER TABLE tb_medicalrecord_ycsdks ADD COLUMN IF NOT EXISTS ListPhacDoKS_DieuTriJson text;
+ALTER TABLE tb_medicalrecord_ycsdks ADD COLUMN IF NOT EXISTS ListPhacDoKS_YeuCauJson text;
+
+CREATE TABLE IF NOT EXISTS tb_medicine_hoatchat (
+    Medicine_HoatChatID serial primary key,
+    Medicine_HoatChatCode text,
+    Medicine_HoatChatName text
+);

@@ -131,7 +131,7 @@ namespace Norralia
             bool isError = false;
             // isError separates a blocking error from a warning. An error always aborts. A warning
             // aborts unless the user answers Yes, so No and Cancel both return to editing.
-            Tmp = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, ListDM_ICD10.Select(p => p.DM_ICD10Code).ToList(), out isError);
+            Tmp = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, ListDM_ICD10.Select(p => p.DM_ICD10Code).ToList(), ref isError);
             if (!string.IsNullOrEmpty(Tmp))
             {
                 if (isError)

@@ -49,8 +49,20 @@ namespace Norralia.Model
         public int IsYKien_K { get; set; }
         public string YKienKhac { get; set; } = "";
         public int MediboxDocumentID { get; set; }
-        public System.Collections.Generic.IList<YCSDKS_XetNghiem_ViSinh> mListXetNghiemViSinh { get; set; }
-        public System.Collections.Generic.IList<YCSDKS_PhacDoKS_DieuTri> mListPhacDoKS_DieuTri { get; set; }
-        public System.Collections.Generic.IList<YCSDKS_PhacDoKS_YeuCau> mListPhacDoKS_YeuCau { get; set; }
+        // mListXetNghiemViSinh is kept as JSON in ListXetNghiemViSinhJson.
+        private System.Collections.Generic.IList<YCSDKS_XetNghiem_ViSinh> _mListXetNghiemViSinh;
+        private string _ListXetNghiemViSinhJson;
+        public System.Collections.Generic.IList<YCSDKS_XetNghiem_ViSinh> mListXetNghiemViSinh { get { return _mListXetNghiemViSinh ?? (_mListXetNghiemViSinh = string.IsNullOrEmpty(_ListXetNghiemViSinhJson) ? new System.Collections.Generic.List<YCSDKS_XetNghiem_ViSinh>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<YCSDKS_XetNghiem_ViSinh>>(_ListXetNghiemViSinhJson)); } set { _mListXetNghiemViSinh = value; } }
+        public string ListXetNghiemViSinhJson { get { return _mListXetNghiemViSinh != null ? Newtonsoft.Json.JsonConvert.SerializeObject(_mListXetNghiemViSinh) : _ListXetNghiemViSinhJson; } set { _ListXetNghiemViSinhJson = value; _mListXetNghiemViSinh = null; } }
+        // mListPhacDoKS_DieuTri is kept as JSON in ListPhacDoKS_DieuTriJson.
+        private System.Collections.Generic.IList<YCSDKS_PhacDoKS_DieuTri> _mListPhacDoKS_DieuTri;
+        private string _ListPhacDoKS_DieuTriJson;
+        public System.Collections.Generic.IList<YCSDKS_PhacDoKS_DieuTri> mListPhacDoKS_DieuTri { get { return _mListPhacDoKS_DieuTri ?? (_mListPhacDoKS_DieuTri = string.IsNullOrEmpty(_ListPhacDoKS_DieuTriJson) ? new System.Collections.Generic.List<YCSDKS_PhacDoKS_DieuTri>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<YCSDKS_PhacDoKS_DieuTri>>(_ListPhacDoKS_DieuTriJson)); } set { _mListPhacDoKS_DieuTri = value; } }
+        public string ListPhacDoKS_DieuTriJson { get { return _mListPhacDoKS_DieuTri != null ? Newtonsoft.Json.JsonConvert.SerializeObject(_mListPhacDoKS_DieuTri) : _ListPhacDoKS_DieuTriJson; } set { _ListPhacDoKS_DieuTriJson = value; _mListPhacDoKS_DieuTri = null; } }
+        // mListPhacDoKS_YeuCau is kept as JSON in ListPhacDoKS_YeuCauJson.
+        private System.Collections.Generic.IList<YCSDKS_PhacDoKS_YeuCau> _mListPhacDoKS_YeuCau;
+        private string _ListPhacDoKS_YeuCauJson;
+        public System.Collections.Generic.IList<YCSDKS_PhacDoKS_YeuCau> mListPhacDoKS_YeuCau { get { return _mListPhacDoKS_YeuCau ?? (_mListPhacDoKS_YeuCau = string.IsNullOrEmpty(_ListPhacDoKS_YeuCauJson) ? new System.Collections.Generic.List<YCSDKS_PhacDoKS_YeuCau>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<YCSDKS_PhacDoKS_YeuCau>>(_ListPhacDoKS_YeuCauJson)); } set { _mListPhacDoKS_YeuCau = value; } }
+        public string ListPhacDoKS_YeuCauJson { get { return _mListPhacDoKS_YeuCau != null ? Newtonsoft.Json.JsonConvert.SerializeObject(_mListPhacDoKS_YeuCau) : _ListPhacDoKS_YeuCauJson; } set { _ListPhacDoKS_YeuCauJson = value; _mListPhacDoKS_YeuCau = null; } }
     }
 }

@@ -9,6 +9,12 @@ namespace Norralia.Model
         {
             get { return DM_ServiceGroup.mListID_DichVu.Contains(DM_ServiceGroupID); }
         }
+
+        /// <summary>The drug's active ingredient as the sheets name a drug by it, else its name.</summary>
+        public string MedicineName_HoatChat
+        {
+            get { return string.IsNullOrEmpty(HoatChat_ServiceName) ? ServiceName ?? "" : HoatChat_ServiceName; }
+        }
     }
 
     public partial class MedicalRecord_KhamBenh

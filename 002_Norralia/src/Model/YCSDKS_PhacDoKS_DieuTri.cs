@@ -7,5 +7,6 @@ namespace Norralia.Model
     {
         public int YCSDKS_PhacDoKS_DieuTriID { get; set; }
         public int STT { get; set; }
+        public string PhacDo { get; set; } = "";
     }
 }

@@ -9,5 +9,7 @@ namespace Norralia.Model
         public int STT { get; set; }
         public DateTime NgayCay { get; set; }
         public DateTime NgayTra { get; set; }
+        public string BenhPham { get; set; } = "";
+        public string KetQua { get; set; } = "";
     }
 }
