@@ -24,7 +24,7 @@ CREATE TABLE IF NOT EXISTS tb_chamsoc_tt32_tuybien_temp (
     ChamSoc_TT32_TuyBien_TempName text,
     Data text,
     UserID integer,
-    ListPhanQuyen_UserID integer
+    ListPhanQuyen_UserID text
 );
 
 CREATE TABLE IF NOT EXISTS tb_chuyendichvucls_data (

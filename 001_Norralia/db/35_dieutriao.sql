@@ -23,3 +23,7 @@ ALTER TABLE tb_medicalrecord_hoichan_temp
 ALTER TABLE tb_mediboxreport
     ADD COLUMN IF NOT EXISTS ListPhongChucNangID text,
     ADD COLUMN IF NOT EXISTS ListNhanVienID text;
+
+-- Control_Info_DieuTri_ChamSoc_Cap23_TT32_ZennoRel: the order of the groups of a care sheet's custom rows.
+ALTER TABLE tb_dm_nhomtuybienchamsoc
+    ADD COLUMN IF NOT EXISTS STT_Order integer;

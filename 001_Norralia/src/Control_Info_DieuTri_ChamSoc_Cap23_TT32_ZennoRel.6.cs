@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using static Norralia.Model.MyVar;
 using Bradalia.Utility;
 using SpreadsheetGear;
+using static System.BradaliaSystem;
 
 namespace Norralia {
     public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_ZennoRel : Control_Info_BenhAn {

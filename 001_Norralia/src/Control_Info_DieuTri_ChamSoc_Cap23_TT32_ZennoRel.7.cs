@@ -12,6 +12,7 @@ using SpreadsheetGear;
 using System.Collections;
 using Norralia.Utility;
 using static Norralia.Model.MyVar;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Norralia.Report;
 
 namespace Norralia
 {
@@ -150,7 +151,7 @@ namespace Norralia
             var mList2 = mList
                 // group theo Nhom (null/rỗng => "")
                 .GroupBy(x => (x.Nhom ?? "").Trim())
-                .OrderBy(g => GetNhomOrder(g.Key))
+                .OrderBy(g => GetSTTOrderNhom(g.Key))
                 .ThenBy(g => g.Key)
                 .SelectMany(g => g.OrderBy(x => x.NoiDung ?? ""))
                 .ToList();

@@ -149,3 +149,20 @@ namespace Norralia
         }
     }
 }
+
+namespace Norralia
+{
+    /// <summary>Picks care goals; ListDM_MucTieuChamSocCodeName are the chosen ones' codes and names, ";" between them.</summary>
+    public class FormSelectDM_MucTieuChamSoc_Multi : FormSelectDM_Multi<DM_MucTieuChamSoc>
+    {
+        public FormSelectDM_MucTieuChamSoc_Multi(IList<int> listSelectedID, IEnumerable<DM_MucTieuChamSoc> list)
+            : base("Chọn mục tiêu chăm sóc", list, p => p.MucTieuCodeName, p => listSelectedID != null && listSelectedID.Contains(p.DM_MucTieuChamSocID))
+        {
+        }
+
+        public string ListDM_MucTieuChamSocCodeName
+        {
+            get { return System.BradaliaUtility.SetListString(mListSelected.Select(p => p.MucTieuCodeName)); }
+        }
+    }
+}

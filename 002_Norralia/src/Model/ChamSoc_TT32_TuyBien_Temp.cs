@@ -11,6 +11,7 @@ namespace Norralia.Model
         public string ChamSoc_TT32_TuyBien_TempName { get; set; }
         public string Data { get; set; }
         public int UserID { get; set; }
-        public int ListPhanQuyen_UserID { get; set; }
+        /// <summary>The other users the template is shared with (";"-joined IDs).</summary>
+        public string ListPhanQuyen_UserID { get; set; }
     }
 }

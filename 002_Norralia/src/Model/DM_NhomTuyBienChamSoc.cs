@@ -9,5 +9,7 @@ namespace Norralia.Model
         public int DM_NhomTuyBienChamSocID { get; set; }
         public string DM_NhomTuyBienChamSocName { get; set; } = "";
         public int IsChoNhapGiaTri { get; set; }
+        /// <summary>The group's place in the care sheets' custom rows.</summary>
+        public int STT_Order { get; set; }
     }
 }

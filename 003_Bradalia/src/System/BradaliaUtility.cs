@@ -25,6 +25,12 @@ namespace System
             return list == null ? string.Empty : string.Join(SEPARATOR.ToString(), list);
         }
 
+        /// <summary>The codes a box lists, ";" between them (as GetListString).</summary>
+        public static IList<string> GetListStringICD(this string value)
+        {
+            return GetListString(value);
+        }
+
         /// <summary>The non-empty trimmed entries of a ";"-separated text.</summary>
         public static IList<string> GetListString(string value)
         {

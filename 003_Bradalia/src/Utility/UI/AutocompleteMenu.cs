@@ -147,6 +147,12 @@ namespace Bradalia.Utility.UI
         }
 
         /// <summary>Puts the selected choice in the box the menu was opened on.</summary>
+        /// <summary>The text of the choice highlighted in the open list, null when none is.</summary>
+        public string SelectedItemText
+        {
+            get { return (list.SelectedItem as AutoData)?.Text; }
+        }
+
         public void Choose()
         {
             var item = list.SelectedItem as AutoData;
