@@ -52,6 +52,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru_PHCN), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_GayXuongChanThuong), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_HHTM), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_DaLieu), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruTMH), "txtLyDoVaoVien")]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
