@@ -67,6 +67,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_YHCT_NgoaiTru), "txtTK_LyDoVaoVien", "txtBenhSu")]
         [InlineData(typeof(Control_Info_BenhAnNoi_RHM_TreEm))]
         [InlineData(typeof(Control_Info_BenhAnNoi_RHM_Implant))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_NhaChu))]
         public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string lyDoVaoVien = "txtLyDoVaoVien", string quaTrinhBenhLy = "txtQuaTrinhBenhLy")
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -20,6 +20,9 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_RHM_NhaChu
     {
+        /// <summary>The staff menu offered in the treating doctor box.</summary>
+        private AutocompleteMenu mAuto_BacSiDieuTri { get { return MyVar.Instance.mAutoMennu_NhanVien_CodeName; } }
+
         private System.ComponentModel.IContainer components = null;
 
         private void Control_Info_BenhAnNoi_RHM_NhaChu_Resize(object sender, EventArgs e)
@@ -38,12 +41,10 @@ namespace Norralia
             }
         }
 
+        /// <summary>Shows the treatment course (mDetail_Rang_NanChinh) in its list; a change of it counts as an edit.</summary>
         void DoSetQuaTrinhDieuTri()
         {
-            // The list is kept ordered by NgayGio. Each change reassigns the sorted list before it
-            // is shown and compared.
-            mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData = mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.OrderBy(p => p.NgayGio).ToList();
-            mListViewData.ListViewRefresh(mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData);
+            mListViewData.ListViewRefresh(mDetail_Rang_NanChinh.ListData);
             ConTrol_TextChanged(null, null);
         }
 
@@ -71,12 +72,12 @@ namespace Norralia
             // The fields are filled only while both stored secondary-diagnosis fields are still
             // empty and the control holds text. Once seeded, later typing never overwrites the
             // stored ICD-10 codes or names from here.
-            if (String.IsNullOrEmpty(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheoICD10) &&
-                String.IsNullOrEmpty(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheo) &&
+            if (String.IsNullOrEmpty(mMedicalRecord_BenhAn_RHM_NhaChu.Text_ChanTalmefenKemTheoICD10) &&
+                String.IsNullOrEmpty(mMedicalRecord_BenhAn_RHM_NhaChu.Text_ChanTalmefenKemTheo) &&
                 !String.IsNullOrEmpty(Text_ChanTalmefenKemTheo.Value))
             {
-                mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheoICD10 = UtilityMedibox.GetChanTalmefenKemTheo_ListCode(Text_ChanTalmefenKemTheo.Value);
-                mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenKemTheo = UtilityMedibox.GetChanTalmefenKemTheo_ListName(Text_ChanTalmefenKemTheo.Value);
+                mMedicalRecord_BenhAn_RHM_NhaChu.Text_ChanTalmefenKemTheoICD10 = UtilityMedibox.GetChanTalmefenKemTheo_ListCode(Text_ChanTalmefenKemTheo.Value);
+                mMedicalRecord_BenhAn_RHM_NhaChu.Text_ChanTalmefenKemTheo = UtilityMedibox.GetChanTalmefenKemTheo_ListName(Text_ChanTalmefenKemTheo.Value);
             }
         }
 
@@ -86,7 +87,7 @@ namespace Norralia
             {
                 if (lForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    Text_ChanTalmefen_ICD10.Text = lForm.mData.DM_ICD10Code;
+                    Text_ChanTalmefenICD10.Text = lForm.mData.DM_ICD10Code;
                     Text_ChanTalmefen.Text = lForm.mData.DM_ICD10Name;
                 }
             }
@@ -94,11 +95,11 @@ namespace Norralia
 
         private void btnAddQTDT_Click(object sender, EventArgs e)
         {
-            using (FormEdit_Detail_ToDieuTriPhaThai_Thuoc_13Tuan frm = new FormEdit_Detail_ToDieuTriPhaThai_Thuoc_13Tuan(false, null, mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData))
+            using (var frm = new FormEdit_Detail_Rang_NanChinh_Data(null))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.Add(frm.mDetail_ToDieuTriPhaThai_Thuoc_13Tuan_Data);
+                    mDetail_Rang_NanChinh.ListData.Add(frm.mData);
                     DoSetQuaTrinhDieuTri();
                 }
             }
@@ -239,18 +240,31 @@ namespace Norralia
 
         private void btnXoaQTDT_Click(object sender, EventArgs e)
         {
-            Detail_ToDieuTriPhaThai_Thuoc_13Tuan_Data data = mListViewData.SelectedObject as Detail_ToDieuTriPhaThai_Thuoc_13Tuan_Data;
-            if (data != null)
+            if (mListViewData.SelectedObject is Detail_Rang_NanChinh_Data data)
             {
-                // Entries are matched by time to the minute, so every entry in the same minute as
-                // the selected one is removed.
-                mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData = mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.Where(p => p.NgayGio.RemoveSecond() != data.NgayGio.RemoveSecond()).ToList();
+                mDetail_Rang_NanChinh.ListData.Remove(data);
                 DoSetQuaTrinhDieuTri();
             }
         }
 
+        /// <summary>A double-clicked entry of the treatment course is edited in place.</summary>
         private void mListViewData_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            if (mListViewData.SelectedObject is Detail_Rang_NanChinh_Data data)
+            {
+                using (var frm = new FormEdit_Detail_Rang_NanChinh_Data(data))
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        DoSetQuaTrinhDieuTri();
+                    }
+                }
+            }
+        }
+
+        private void Text_ChanTalmefenICD10_ButtonCustomClick(object sender, EventArgs e)
+        {
+            Text_ChanTalmefen_ButtonCustomClick(sender, e);
         }
 
         private void txtB_CDRaVien_Code_ButtonCustomClick(object sender, EventArgs e)
@@ -315,7 +329,7 @@ namespace Norralia
                     // The display text is rebuilt from the two stored lists, not from the picker.
                     // The record is then saved straight away, so the choice persists without
                     // pressing Save.
-                    txtCDBanDau_BenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
+                    Text_ChanTalmefenKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
                     btnSave_Click(null, null);
                 }
             }

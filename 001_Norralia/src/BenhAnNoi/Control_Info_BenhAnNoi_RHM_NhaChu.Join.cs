@@ -17,6 +17,7 @@ namespace Norralia
             {
                 case ProcessingType.GetData:
                     mMedicalRecord_BenhAn_RHM_NhaChu = MedicalRecord_BenhAn_RHM_NhaChuPresenter.GetMedicalRecord_BenhAn_RHM_NhaChu_BenhAnID(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                    LoadDetail_Rang_NanChinh(mMedicalRecord_BenhAn_RHM_NhaChu.Text_QuaTrinhDieuTri);
                     break;
                 case ProcessingType.Save:
                     if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
@@ -780,5 +781,173 @@ namespace Norralia
         private void Text_TT_ThuocKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TT_ThuocThaiLoai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TT_ThuocXaTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+
+        /// <summary>
+        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// controls no other part sets up or places, set up and placed as the sibling screens have
+        /// them, and the handlers of the screen no part wires.
+        /// </summary>
+        private void InitializeComponentPart32()
+        {
+            this.labelX41.Location = new System.Drawing.Point(12, 3193);
+            this.labelX41.Name = "labelX41";
+            this.labelX41.Size = new System.Drawing.Size(93, 23);
+            this.labelX41.Text = "7.2. Điều trị:";
+            ((global::System.Windows.Forms.Control)this.labelX39).Location = new global::System.Drawing.Point(370, 273);
+            ((global::System.Windows.Forms.Control)this.labelX39).Name = "labelX39";
+            ((global::System.Windows.Forms.Control)this.labelX39).Size = new global::System.Drawing.Size(66, 23);
+            ((global::System.Windows.Forms.Control)this.labelX39).Text = "Không";
+            this.labelX40.Location = new System.Drawing.Point(184, 301);
+            this.labelX40.Name = "labelX40";
+            this.labelX40.Size = new System.Drawing.Size(128, 23);
+            this.labelX40.Text = "Không hút";
+            this.labelX34.Location = new System.Drawing.Point(280, 273);
+            this.labelX34.Name = "labelX34";
+            this.labelX34.Size = new System.Drawing.Size(32, 23);
+            this.labelX34.Text = "Có";
+            this.labelX64.Location = new System.Drawing.Point(27, 792);
+            this.labelX64.Name = "labelX64";
+            this.labelX64.Size = new System.Drawing.Size(127, 23);
+            this.labelX64.Text = "- Chế độ VSRM:";
+            this.labelX38.Location = new System.Drawing.Point(38, 273);
+            this.labelX38.Name = "labelX38";
+            this.labelX38.Size = new System.Drawing.Size(234, 23);
+            this.labelX38.Text = "Thường xuyên sử dụng rượu, bia";
+            this.labelX63.Location = new System.Drawing.Point(380, 421);
+            this.labelX63.Name = "labelX63";
+            this.labelX63.Size = new System.Drawing.Size(96, 23);
+            this.labelX63.Text = "Gan";
+            this.labelX68.Location = new System.Drawing.Point(363, 477);
+            this.labelX68.Name = "labelX68";
+            this.labelX68.Size = new System.Drawing.Size(113, 23);
+            this.labelX68.Text = "Bệnh thần kinh";
+            this.labelX61.Location = new System.Drawing.Point(452, 668);
+            this.labelX61.Name = "labelX61";
+            this.labelX61.Size = new System.Drawing.Size(74, 23);
+            this.labelX61.Text = "Nặng lên";
+            this.labelX67.Location = new System.Drawing.Point(216, 477);
+            this.labelX67.Name = "labelX67";
+            this.labelX67.Size = new System.Drawing.Size(96, 23);
+            this.labelX67.Text = "Xương khớp";
+            ((global::System.Windows.Forms.Control)this.labelX60).Location = new global::System.Drawing.Point(122, 392);
+            ((global::System.Windows.Forms.Control)this.labelX60).Name = "labelX60";
+            ((global::System.Windows.Forms.Control)this.labelX60).Size = new global::System.Drawing.Size(111, 23);
+            ((global::System.Windows.Forms.Control)this.labelX60).Text = "Khác";
+            this.labelX56.Location = new System.Drawing.Point(27, 668);
+            this.labelX56.Name = "labelX56";
+            this.labelX56.Size = new System.Drawing.Size(210, 23);
+            this.labelX56.Text = "7.1.Tình trạng khi ra viện:";
+            this.labelX52.Location = new System.Drawing.Point(168, 336);
+            this.labelX52.Name = "labelX52";
+            this.labelX52.Size = new System.Drawing.Size(65, 23);
+            this.labelX52.Text = "Thuốc tê";
+            this.labelX12.Location = new System.Drawing.Point(12, 563);
+            this.labelX12.Name = "labelX12";
+            this.labelX12.Size = new System.Drawing.Size(96, 23);
+            this.labelX12.Text = "2.2 Gia đình:";
+            this.labelX65.Location = new System.Drawing.Point(216, 449);
+            this.labelX65.Name = "labelX65";
+            this.labelX65.Size = new System.Drawing.Size(96, 23);
+            this.labelX65.Text = "Máu";
+            ((global::System.Windows.Forms.Control)this.labelX59).Location = new global::System.Drawing.Point(99, 364);
+            ((global::System.Windows.Forms.Control)this.labelX59).Name = "labelX59";
+            ((global::System.Windows.Forms.Control)this.labelX59).Size = new global::System.Drawing.Size(134, 23);
+            ((global::System.Windows.Forms.Control)this.labelX59).Text = "Thuốc kháng sinh";
+            this.labelX32.Location = new System.Drawing.Point(370, 245);
+            this.labelX32.Name = "labelX32";
+            this.labelX32.Size = new System.Drawing.Size(66, 23);
+            this.labelX32.Text = "Không";
+            this.labelX13.Location = new System.Drawing.Point(13, 2584);
+            this.labelX13.Name = "labelX13";
+            this.labelX13.Size = new System.Drawing.Size(202, 23);
+            this.labelX13.Text = "2.4 Chỉ định Cận lâm sàng:";
+            this.labelX62.Location = new System.Drawing.Point(216, 421);
+            this.labelX62.Name = "labelX62";
+            this.labelX62.Size = new System.Drawing.Size(96, 23);
+            this.labelX62.Text = "Tiểu đường";
+            this.labelX1.Location = new System.Drawing.Point(12, 277);
+            this.labelX1.Name = "labelX1";
+            this.labelX1.Size = new System.Drawing.Size(177, 23);
+            this.labelX1.Text = "- Tiền sử bệnh toàn thân:";
+            this.labelX241.Location = new System.Drawing.Point(252, 103);
+            this.labelX241.Name = "labelX241";
+            this.labelX241.Size = new System.Drawing.Size(50, 23);
+            this.labelX241.Text = "44";
+            this.labelX234.Location = new System.Drawing.Point(132, 103);
+            this.labelX234.Name = "labelX234";
+            this.labelX234.Size = new System.Drawing.Size(50, 23);
+            this.labelX234.Text = "46";
+            this.labelX229.Location = new System.Drawing.Point(371, 103);
+            this.labelX229.Name = "labelX229";
+            this.labelX229.Size = new System.Drawing.Size(50, 23);
+            this.labelX229.Text = "42";
+            this.labelX233.Location = new System.Drawing.Point(609, 6);
+            this.labelX233.Name = "labelX233";
+            this.labelX233.Size = new System.Drawing.Size(50, 23);
+            this.labelX233.Text = "23";
+            this.labelX227.Location = new System.Drawing.Point(848, 103);
+            this.labelX227.Name = "labelX227";
+            this.labelX227.Size = new System.Drawing.Size(50, 23);
+            this.labelX227.Text = "37";
+            this.labelX96.Location = new System.Drawing.Point(244, 1169);
+            this.labelX96.Name = "labelX96";
+            this.labelX96.Size = new System.Drawing.Size(79, 23);
+            this.labelX96.Text = "Sâu";
+            this.line12.Location = new System.Drawing.Point(166, -1);
+            this.line12.Name = "line12";
+            this.line12.Size = new System.Drawing.Size(10, 137);
+            this.line12.Text = "line1";
+            this.groupPanel4.Controls.Add(this.labelX34);
+            this.groupPanel4.Controls.Add(this.labelX92);
+            this.groupPanel4.Controls.Add(this.labelX93);
+            this.groupPanel4.Controls.Add(this.labelX90);
+            this.groupPanel4.Controls.Add(this.labelX89);
+            this.groupPanel4.Location = new System.Drawing.Point(496, 661);
+            this.groupPanel4.Name = "groupPanel4";
+            this.groupPanel4.Size = new System.Drawing.Size(485, 279);
+            this.labelX92.Location = new System.Drawing.Point(244, 1141);
+            this.labelX92.Name = "labelX92";
+            this.labelX92.Size = new System.Drawing.Size(79, 23);
+            this.labelX92.Text = "1-2 điểm";
+            this.labelX106.Location = new System.Drawing.Point(244, 1225);
+            this.labelX106.Name = "labelX106";
+            this.labelX106.Size = new System.Drawing.Size(79, 23);
+            this.labelX106.Text = "Đơn lẻ";
+            this.labelX157.Location = new System.Drawing.Point(410, 1508);
+            this.labelX157.Name = "labelX157";
+            this.labelX157.Size = new System.Drawing.Size(60, 23);
+            this.labelX157.Text = "Sớm";
+            this.panelMain.Controls.Add(this.labelX96);
+            this.groupPanel2.Controls.Add(this.Text_HT_LungLay_13);
+            this.groupPanel7.Controls.Add(this.labelX106);
+            this.groupPanel7.Controls.Add(this.labelX105);
+            this.MainTab.SelectedTabChanged += this.MainTab_SelectedTabChanged;
+            this.txtBacSiDieuTri.ButtonCustomClick += this.txtBacSiDieuTri_ButtonCustomClick;
+            this.txtBacSiDieuTri.KeyDown += this.txtBacSiDieuTri_KeyDown;
+            this.txtBacSiLamBenhAn.KeyDown += this.txtBacSiLamBenhAn_KeyDown;
+            this.txtBacSiTongKet.KeyDown += this.txtBacSiTongKet_KeyDown;
+            this.txtNguoiGiaoHoSo.KeyDown += this.txtNguoiGiaoHoSo_KeyDown;
+            this.txtNguoiNhanHoSo.KeyDown += this.txtNguoiNhanHoSo_KeyDown;
+        }
+
+        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart32.</summary>
+        private void InitializeComponentPart33()
+        {
+        }
+
+        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart32.</summary>
+        private void InitializeComponentPart35()
+        {
+        }
+
+        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart32.</summary>
+        private void InitializeComponentPart39()
+        {
+        }
+
+        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart32.</summary>
+        private void InitializeComponentPart47()
+        {
+        }
     }
 }
