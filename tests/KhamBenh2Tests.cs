@@ -55,6 +55,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BangKiemTiemChung_Duoi1ThangTuoi), "LoaiVacxin", "btnThemGiayThuPhanUngThuoc", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_BangKiemTiemChung_Tren1ThangTuoi), "LoaiVacxin", "btnThemGiayThuPhanUngThuoc", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_ThuocCayTranhThai), "txtMach", "btnThemGiayThuPhanUngThuoc", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_GiayNghiOm), "txtHoTenCha", "btnThemPhieuHoiChan", "btnPrintPhieuNghiOm")]
         [InlineData(typeof(Control_Info_SangLocDanhVelveTorDuong), "CheDoNuoiDuong_Text", "btnThemPhieuHoiChan", "btnPrintPhieu", "CheDoNuoiDuong")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string addButton, string printButton, string tick = null)
         {
@@ -124,6 +125,36 @@ namespace Tests
                 save.PerformClick();
                 Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled));
                 Assert.Equal(1, stored());
+            }
+        }
+
+        /// <summary>
+        /// A sick-leave certificate of a child under 7 (the sample record has no date, so its
+        /// patient counts as one) needs the father's or the mother's name: without it the save is
+        /// refused with its message and nothing is written (not even by the add button, which saves
+        /// at once); with the father's name it is saved.
+        /// </summary>
+        [Fact]
+        public void ChildsSickLeaveNeedsAParentsName()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            UserControl screen;
+            using (var frm = Open(typeof(Control_Info_GiayNghiOm), record, out screen))
+            {
+                var s = screen;
+                Find<Button>(screen, "btnThemPhieuHoiChan").PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && Find<Control>(s, "panelData").Visible));
+                var save = Find<Button>(screen, "btnSave");
+                Func<MedicalRecord_NghiOm> stored = () => MedicalRecord_NghiOmPresenter.GetMedicalRecord_NghiOms_PatientRecordID(null, null, record.PatientRecordID).SingleOrDefault();
+                Find<Control>(screen, "txtGhiChu").Text = "Nghỉ theo dõi";
+                save.PerformClick();
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text == "Trẻ dưới 7 tuổi bắt buộc nhập thông tin cha hoặc mẹ !");
+                Assert.False(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled, 500));
+                Assert.Null(stored());
+                Find<Control>(screen, "txtHoTenCha").Text = "Trần Văn Bố";
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled));
+                Assert.Equal("Nghỉ theo dõi", stored().GhiChu);
             }
         }
     }

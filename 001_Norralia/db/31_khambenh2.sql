@@ -199,3 +199,50 @@ ALTER TABLE tb_medicalrecord_thuoccaytranhthai
     ADD COLUMN IF NOT EXISTS IsTuCung integer,
     ADD COLUMN IF NOT EXISTS MediboxDocumentID integer;
 
+-- The sick-leave certificate's fields, the patient's extended information and the seafarers' workplaces it reads.
+ALTER TABLE tb_medicalrecord_nghiom
+    ADD COLUMN IF NOT EXISTS CCCD text,
+    ADD COLUMN IF NOT EXISTS CCCD_NoiCap text,
+    ADD COLUMN IF NOT EXISTS ChanTalmefen text,
+    ADD COLUMN IF NOT EXISTS ChanTalmefen_DieuTri text,
+    ADD COLUMN IF NOT EXISTS ChanTalmefen_ICD10 text,
+    ADD COLUMN IF NOT EXISTS DinhChiThai_EvrofenNhan text,
+    ADD COLUMN IF NOT EXISTS DonViLamViec text,
+    ADD COLUMN IF NOT EXISTS DonViLamViec_Cha text,
+    ADD COLUMN IF NOT EXISTS DonViLamViec_Me text,
+    ADD COLUMN IF NOT EXISTS GhiChu text,
+    ADD COLUMN IF NOT EXISTS HoTen_Cha text,
+    ADD COLUMN IF NOT EXISTS HoTen_Me text,
+    ADD COLUMN IF NOT EXISTS MaSoBHXH text,
+    ADD COLUMN IF NOT EXISTS MaSoBHXH_Cha text,
+    ADD COLUMN IF NOT EXISTS MaSoBHXH_Me text,
+    ADD COLUMN IF NOT EXISTS NguoiDaiDien text,
+    ADD COLUMN IF NOT EXISTS SoTheBHYT text,
+    ADD COLUMN IF NOT EXISTS SoTheBHYT_Cha text,
+    ADD COLUMN IF NOT EXISTS SoTheBHYT_Me text,
+    ADD COLUMN IF NOT EXISTS ThongTinBenhNhan text,
+    ADD COLUMN IF NOT EXISTS DM_LoaiGiayToID integer,
+    ADD COLUMN IF NOT EXISTS DinhChiThai_TuoiThai integer,
+    ADD COLUMN IF NOT EXISTS IsDinhChiThai integer,
+    ADD COLUMN IF NOT EXISTS IsHuyGiay integer,
+    ADD COLUMN IF NOT EXISTS NguoiHuy integer,
+    ADD COLUMN IF NOT EXISTS SoNgayNghi integer,
+    ADD COLUMN IF NOT EXISTS UserID integer,
+    ADD COLUMN IF NOT EXISTS UserID_TTDV integer,
+    ADD COLUMN IF NOT EXISTS MediboxDocumentID integer,
+    ADD COLUMN IF NOT EXISTS CCCD_NgayCap timestamp,
+    ADD COLUMN IF NOT EXISTS NgayHuy timestamp,
+    ADD COLUMN IF NOT EXISTS NgayNghi timestamp,
+    ADD COLUMN IF NOT EXISTS Ngay_KCB timestamp;
+
+ALTER TABLE tb_patientrecord ADD COLUMN IF NOT EXISTS ThongTinMoRong_Json text;
+CREATE TABLE IF NOT EXISTS tb_dm_noilamviecthuyenvien (
+    DM_NoiLamViecThuyenVienID serial primary key,
+    TenCongTy text,
+    DiaChi text,
+    isSelected boolean
+);
+INSERT INTO tb_dm_noilamviecthuyenvien (TenCongTy, DiaChi, isSelected) VALUES
+    ('Công ty Vận tải biển Bắc', 'Số 1 Đường Cảng, Hải Phòng', false),
+    ('Công ty Hàng hải Nam', 'Số 5 Đường Bến, Vũng Tàu', false);
+

@@ -1,3 +1,5 @@
+using Norralia.Report;
+using Norralia.Utility;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;

@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;

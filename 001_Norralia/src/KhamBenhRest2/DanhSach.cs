@@ -45,4 +45,13 @@ namespace Norralia
             control.SetDataPhieu(medicalrecord, data, isReadOnly);
         }
     }
+
+    /// <summary>The saved sick-leave certificates of the patient (its "Danh sách" button).</summary>
+    public class Control_Info_GiayNghiOm_DanhSach : Control_Info_DanhSach<Control_Info_GiayNghiOm, MedicalRecord_NghiOm>
+    {
+        protected override void Show(Control_Info_GiayNghiOm control, MedicalRecord medicalrecord, MedicalRecord_NghiOm data, bool isReadOnly)
+        {
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+    }
 }

@@ -35,3 +35,16 @@ namespace Norralia.Report
         protected override string Title { get { return "PHIẾU CẤY THUỐC TRÁNH THAI"; } }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The certificate of leave for sickness (the social insurance paper).</summary>
+    public class KB_026_A4_PhieuNghiOm : ReportBase<KB_026_A4_PhieuNghiOm>
+    {
+        /// <summary>Prints the certificate; the record is the certificate's own when none is given.</summary>
+        public string DoPrint(MedicalRecord medicalRecord, MedicalRecord_NghiOm data)
+        {
+            return Print("GIẤY CHỨNG NHẬN NGHỈ VIỆC HƯỞNG BẢO HIỂM XÃ HỘI", medicalRecord != null ? medicalRecord.MedicalRecordID : data.MedicalRecordID, data);
+        }
+    }
+}

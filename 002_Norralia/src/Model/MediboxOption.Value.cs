@@ -13,6 +13,7 @@ namespace Norralia.Model
         public const string DIEU_TRI_BATBUOC_NHAP_PHIEUDIEUTRI_BBHOICHAN = "DIEU_TRI_BATBUOC_NHAP_PHIEUDIEUTRI_BBHOICHAN";
         public const string CNTT_BIEU_DO_CHUYEN_DA = "CNTT_BIEU_DO_CHUYEN_DA";
         public const string DIEU_TRI_HIENTHI_TATCA_PHIEU = "DIEU_TRI_HIENTHI_TATCA_PHIEU";
+        public const string KHAMBENH_BATBUOC_NHAP_GIAYNGHIOM = "KHAMBENH_BATBUOC_NHAP_GIAYNGHIOM";
 
         public int MediboxOptionID { get; set; }
         public string MediboxOptionCode { get; set; }

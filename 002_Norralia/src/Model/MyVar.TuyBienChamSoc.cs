@@ -31,3 +31,18 @@ namespace Norralia.Model
         }
     }
 }
+
+namespace Norralia.Model
+{
+    /// <summary>The seafarers' workplaces the sick-leave certificate offers, read once.</summary>
+    public partial class MyVar
+    {
+        private IList<DM_NoiLamViecThuyenVien> _mListDM_NoiLamViecThuyenVien;
+
+        public IList<DM_NoiLamViecThuyenVien> mListDM_NoiLamViecThuyenVien
+        {
+            get { return _mListDM_NoiLamViecThuyenVien ?? (_mListDM_NoiLamViecThuyenVien = RecordDB<DM_NoiLamViecThuyenVien>.GetList("")); }
+            set { _mListDM_NoiLamViecThuyenVien = value; }
+        }
+    }
+}

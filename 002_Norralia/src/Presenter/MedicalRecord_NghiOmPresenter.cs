@@ -24,6 +24,12 @@ namespace Norralia.Presenter
             return RecordDB<MedicalRecord_NghiOm>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
         }
 
+        /// <summary>The certificates of any of the patient records.</summary>
+        public static IList<MedicalRecord_NghiOm> GetMedicalRecord_NghiOms_PatientRecordID(IDbConnection connection, IDbTransaction trans, IList<int> listPatientRecordID)
+        {
+            return RecordDB<MedicalRecord_NghiOm>.GetList(connection, trans, "PatientRecordID = ANY(@0)", listPatientRecordID.ToArray());
+        }
+
         /// <summary>Inserts a new sheet (ID 0) or writes an existing one; returns its ID (-1 on failure).</summary>
         public static int MedicalRecord_NghiOm_Processing_Insert(MedicalRecord_NghiOm data)
         {
