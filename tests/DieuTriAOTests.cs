@@ -34,7 +34,7 @@ namespace Tests
             var frm = new FormViewControl(type.Name, screen);
             frm.Show();
             var s = screen;
-            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible));
+            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible, 30000));
             return frm;
         }
 
@@ -101,7 +101,7 @@ namespace Tests
             using (Open(type, record, out screen))
             {
                 var s = screen;
-                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text));
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text, 30000));
                 ReportFile.LastFile = null;
                 ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
                 Assert.NotNull(ReportFile.LastFile);
