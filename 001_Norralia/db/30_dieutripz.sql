@@ -2855,3 +2855,25 @@ ALTER TABLE tb_medicalrecord_danhvelvetorduong_benhnhisosinh ADD COLUMN IF NOT E
 ALTER TABLE tb_medicalrecord_danhvelvetorduong_benhnhisosinh ADD COLUMN IF NOT EXISTS UserID_DieuDuong integer;
 ALTER TABLE tb_medicalrecord_danhvelvetorduong_benhnhisosinh ADD COLUMN IF NOT EXISTS VongDau double precision;
 ALTER TABLE tb_medicalrecord_danhvelvetorduong_benhnhisosinh ADD COLUMN IF NOT EXISTS VongDauSoVoiTuoi double precision;
+
+-- The eye case sheets (strabismus and ptosis, children) whose findings the surgery approval of eye surgery copies.
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_benhan_mat_lacsupmi (
+    MedicalRecord_BenhAn_Mat_LacSupMiID serial PRIMARY KEY,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    Text_VV_KhongKinh_MP text,
+    Text_VV_KhongKinh_MT text,
+    Text_KhucXa_TruocAtropine_MP text,
+    Text_KhucXa_TruocAtropine_MT text
+);
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_benhan_mat_treem (
+    MedicalRecord_BenhAn_Mat_TreEmID serial PRIMARY KEY,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NgayNhap timestamp,
+    Text_VV_P_KhongKinh text,
+    Text_VV_T_KhongKinh text,
+    Text_VV_P_ApNhan text,
+    Text_VV_T_ApNhan text
+);
