@@ -134,6 +134,39 @@ namespace Tests
             }
         }
 
+        /// <summary>A dental sheet's treatment course is kept on its sheet: an entry added is saved and listed again on reopening.</summary>
+        [Fact]
+        public void DentalTreatmentCourseEntryIsSavedAndListedAgain()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                int before = 0;
+                Open(typeof(Control_Info_BenhAnNoi_RHM_TreEm), record, (screen, frm) =>
+                {
+                    var list = Field<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewData");
+                    before = list.Objects.Cast<object>().Count();
+                    // The add button sits on a tab not shown, so its handler is called as its click calls it;
+                    // the entry dialog is answered OK with the date it proposes (today).
+                    var add = screen.GetType().GetMethod("btnAddQTDT_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    ModalDialogs.Run(() => add.Invoke(screen, new object[] { null, EventArgs.Empty }));
+                    Assert.Equal(before + 1, list.Objects.Cast<object>().Count());
+                    var save = Field<Button>(screen, "btnSave");
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                });
+                var sheet = MedicalRecord_BenhAn_Rang_TreEmPresenter.GetMedicalRecord_BenhAn_Rang_TreEm_BenhAnID(null, null, Stored(record).MedicalRecord_BenhAnID);
+                Assert.Contains(DateTime.Now.ToString("dd/MM/yyyy"), sheet.Text_QuaTrinhDieuTri);
+                Open(typeof(Control_Info_BenhAnNoi_RHM_TreEm), record, (screen, frm) =>
+                    Assert.Equal(before + 1, Field<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewData").Objects.Cast<object>().Count()));
+            }
+            finally
+            {
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
         [Fact]
         public void TooLongCourseOfIllnessIsNotSaved()
         {
