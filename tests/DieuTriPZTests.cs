@@ -257,6 +257,32 @@ namespace Tests
         }
 
         /// <summary>
+        /// An adverse-reaction report that the signing service has made a document of is locked:
+        /// its save is refused with the message and the stored report stays as it was.
+        /// </summary>
+        [Fact]
+        public void SignedAdverseReactionReportRefusesSave()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            using (var frm = Open(typeof(Control_Info_DieuTri_PhanUngADR), record, out screen))
+            {
+                AddSheet(screen);
+                var stored = MedicalRecord_PhanUngADRPresenter.GetMedicalRecord_PhanUngADRs_PatientRecord(null, null, record.PatientRecordID).First();
+                stored.MediboxDocumentID = 7;
+                MedicalRecord_PhanUngADRPresenter.UpdateMedicalRecord_PhanUngADR(null, null, stored);
+                Find<Control>(screen, "txtMoTaADR").Text = "Sửa sau khi ký";
+                Find<Button>(screen, "btnSave").PerformClick();
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("đã được tạo tài liệu điện tử"));
+                var after = MedicalRecord_PhanUngADRPresenter.GetMedicalRecord_PhanUngADR(null, null, stored.MedicalRecord_PhanUngADRID);
+                Assert.NotEqual("Sửa sau khi ký", after.MoTaADR);
+                // The report is unlocked again for the other tests of this record.
+                after.MediboxDocumentID = 0;
+                MedicalRecord_PhanUngADRPresenter.UpdateMedicalRecord_PhanUngADR(null, null, after);
+            }
+        }
+
+        /// <summary>
         /// The rules checked before a certificate is saved: a date before the admission, an empty
         /// diagnosis code and an ICD-10 code the catalogue lacks are each refused with their message,
         /// and the sheet keeps its stored diagnosis.
