@@ -54,6 +54,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_HHTM), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_DaLieu), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruTMH), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiKhoa), "txtLyDoVaoVien")]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

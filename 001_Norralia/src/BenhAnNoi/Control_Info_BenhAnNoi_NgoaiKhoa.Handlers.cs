@@ -525,5 +525,48 @@ namespace Norralia
             // change.
             this.ConTrol_TextChanged(null, null);
         }
+
+        // The print buttons: the whole sheet (0), its parts 1 to 3 and the cover (5), as the sibling sheets print.
+        private void btnPrintBenhAn_Click(object sender, EventArgs e)
+        {
+            BA_BenhAnNoi_NgoaiKhoa.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan1_Click(object sender, EventArgs e)
+        {
+            BA_BenhAnNoi_NgoaiKhoa.Instance.DoPrint(false, 1, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan2_Click(object sender, EventArgs e)
+        {
+            BA_BenhAnNoi_NgoaiKhoa.Instance.DoPrint(false, 2, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_Phan3_Click(object sender, EventArgs e)
+        {
+            BA_BenhAnNoi_NgoaiKhoa.Instance.DoPrint(false, 3, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnPrint_TrangBia_Click(object sender, EventArgs e)
+        {
+            BA_BenhAnNoi_NgoaiKhoa.Instance.DoPrint(false, 5, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+        }
+
+        private void btnLuuThanhMau_BenhAn_Click(object sender, EventArgs e)
+        {
+            this.LuuMauMoi(this.Name + "#" + this.panelBenhAn.Name, this.panelBenhAn);
+        }
+
+        private void btnPhongTo_Click(object sender, EventArgs e)
+        {
+            // The sheet is shown enlarged in a window of its own, then put back where it was.
+            var parentControl = this.Parent;
+            using (var f = new FormViewControl("Bệnh án ngoại khoa".Translate_UI(), this))
+            {
+                f.ShowDialog();
+            }
+            this.Tag = null;
+            parentControl.Controls.Add(this);
+        }
     }
 }
