@@ -175,5 +175,33 @@ namespace Tests
             }
             Assert.Equal("Đã ký", MedicalRecord_RaKhoiPhongHoiTinhPresenter.GetMedicalRecord_RaKhoiPhongHoiTinh(null, null, sheet.MedicalRecord_RaKhoiPhongHoiTinhID).TenPhauThuat);
         }
+
+        /// <summary>
+        /// An antibiotic request once approved is not changed any more: a save is refused with its
+        /// message and the stored request keeps its values (on the second sample record).
+        /// </summary>
+        [Fact]
+        public void ApprovedAntibioticRequestRefusesSave()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var type = typeof(Control_Info_DieuTri_YeuCauSuDungZenvelorSinh);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+            }
+            var sheet = MedicalRecord_YCSDKSPresenter.GetMedicalRecord_YCSDKSs_PatientRecord(null, null, record.PatientRecordID).First();
+            sheet.IsDaDuyet = 1;
+            Assert.True(MedicalRecord_YCSDKSPresenter.UpdateMedicalRecord_YCSDKS_Duyet(null, null, sheet) > 0);
+            using (var frm = Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible, 30000));
+                Set(Find<Control>(s, "txtIsNKKhac"), "1");
+                ModalDialogs.Run(() => Find<Button>(s, "btnSave").PerformClick(), DialogResult.Yes);
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("đã được duyệt"));
+            }
+            Assert.Equal(0, MedicalRecord_YCSDKSPresenter.GetMedicalRecord_YCSDKS(null, null, sheet.MedicalRecord_YCSDKSID).IsNKKhac);
+        }
     }
 }
