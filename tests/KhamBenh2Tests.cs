@@ -47,7 +47,7 @@ namespace Tests
 
         /// <summary>
         /// A sheet is added (the add button saves it at once), a field typed and saved; opened again
-        /// the sheet shows the text, and its print writes it to a saved workbook.
+        /// the sheet shows the text, its print writes it to a saved workbook and its list opens.
         /// </summary>
         [Theory]
         [InlineData(typeof(Control_Info_TangHuyetAp), "txtVongEo", "btnThemPhieuHoiChan", "btnPrintPhieu")]
@@ -92,6 +92,8 @@ namespace Tests
                 var sheet = SheetText(ReportFile.LastFile);
                 Assert.Contains(text, sheet);
                 Assert.Contains("Nguyễn Văn An", sheet);
+                var seen = ModalDialogs.Run(() => Find<Button>(s, "btnDanhSach").PerformClick());
+                Assert.Contains(seen, p => p.StartsWith("Danh"));
             }
         }
 
@@ -155,6 +157,46 @@ namespace Tests
                 save.PerformClick();
                 Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled));
                 Assert.Equal("Nghỉ theo dõi", stored().GhiChu);
+            }
+        }
+
+        /// <summary>
+        /// An antenatal sheet added on its screen is listed by the sheets' list, which opens it in
+        /// the sheet's screen; a date changed there is saved and shown when the screen is opened anew.
+        /// </summary>
+        [Fact]
+        public void AntenatalSheetIsAddedListedChangedAndReopened()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var day = new DateTime(2026, 3, 4, 8, 30, 0);
+            using (var screen = MainWindow.CreateRecordScreen(typeof(Control_Info_PhieuKhamThai), record))
+            using (var frm = new FormViewControl("PhieuKhamThai", screen))
+            {
+                frm.Show();
+                Find<Button>(screen, "btnThemPhieu").PerformClick();
+                Assert.True(Find<Control>(screen, "panelData").Visible);
+            }
+            var list = MedicalRecord_PhieuKhamThai_TT32Presenter.GetMedicalRecord_PhieuKhamThai_TT32s_PatientRecord(null, null, record.PatientRecordID);
+            using (var danhSach = new Control_Info_PhieuKhamThai_DanhSach())
+            using (var frm = new FormViewControl("PhieuKhamThai_DanhSach", danhSach))
+            {
+                frm.Show();
+                danhSach.SetData(record, list, false);
+                var listView = Find<Control>(danhSach, "mListViewData");
+                listView.GetType().GetProperty("SelectedIndex").SetValue(listView, 0);
+                var sheet = Find<Control_Info_PhieuKhamThai>(danhSach, "mControl_Info_PhieuKhamThai");
+                Assert.True(Find<Control>(sheet, "panelData").Visible);
+                Find<DateTimePicker>(sheet, "txtNgayNhap").Value = day;
+                var save = Find<Button>(sheet, "btnSave");
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.False(save.Enabled);
+            }
+            using (var screen = MainWindow.CreateRecordScreen(typeof(Control_Info_PhieuKhamThai), record))
+            using (var frm = new FormViewControl("PhieuKhamThai", screen))
+            {
+                frm.Show();
+                Assert.Equal(day, Find<DateTimePicker>(screen, "txtNgayNhap").Value);
             }
         }
     }

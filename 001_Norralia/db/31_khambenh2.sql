@@ -246,3 +246,7 @@ INSERT INTO tb_dm_noilamviecthuyenvien (TenCongTy, DiaChi, isSelected) VALUES
     ('Công ty Vận tải biển Bắc', 'Số 1 Đường Cảng, Hải Phòng', false),
     ('Công ty Hàng hải Nam', 'Số 5 Đường Bến, Vũng Tàu', false);
 
+ALTER TABLE tb_medicalrecord_phieukhamthai_tt32
+    ADD COLUMN IF NOT EXISTS ThongTinBenhNhan text,
+    ADD COLUMN IF NOT EXISTS MediboxDocumentID integer;
+

@@ -48,3 +48,12 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The antenatal examination sheet.</summary>
+    public class NT_111_PhieuKhamThai : NT_GiayTo<NT_111_PhieuKhamThai, MedicalRecord_PhieuKhamThai_TT32>
+    {
+        protected override string Title { get { return "PHIẾU KHÁM THAI"; } }
+    }
+}

@@ -12,5 +12,7 @@ namespace Norralia.Model
         public DateTime NgayNhap { get; set; } = DateTime.MinValue;
         public int NguoiNhap { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
+        public string ThongTinBenhNhan { get; set; }
+        public int MediboxDocumentID { get; set; }
     }
 }

@@ -21,7 +21,14 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi> GetMedicalRecord_BangKiemTiemChung_Duoi1ThangTuois_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            var list = RecordDB<MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            // Each sheet with its medical record, which the lists show and filter by.
+            var records = MedicalRecordPresenter.GetMedicalRecords(connection, trans, list.Select(p => p.MedicalRecordID).Distinct().ToList());
+            foreach (var item in list)
+            {
+                item.mMedicalRecord = records.FirstOrDefault(p => p.MedicalRecordID == item.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
         }
 
         /// <summary>Inserts a new sheet (ID 0) or writes an existing one; returns its ID (-1 on failure).</summary>
