@@ -208,7 +208,7 @@ namespace Norralia
             Load_21Bieu_Export_GetInfo = 115,
             Loading = GetData,
             LuuPhieuDieuTri = 116,
-            MedicalRecord_BenhAn_Rang_PhauThuat_SaveTongKet = 117,
+            MedicalRecord_BenhAn_Rang_PhauThuat_SaveTongKet = Save,
             Medicalrecord_ListToKho = CapSoBenhAn,
             NapPhieuDieuTri = 118,
             None = 119,

@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Report;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The dental outpatient case-sheet screens (Control_Info_BenhAnNoi_NgoaiTruRang_*, _NgoaiTruRHM), opened as the main window opens them.</summary>
+    public class BenhAnNoi3Tests
+    {
+        private static T Field<T>(Control screen, string name) where T : Control
+        {
+            return (T)screen.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(screen);
+        }
+
+        private static string SheetText(string file)
+        {
+            using (var zip = ZipFile.OpenRead(file))
+            {
+                return string.Concat(zip.Entries.Where(p => p.FullName.EndsWith(".xml")).Select(p => new StreamReader(p.Open()).ReadToEnd()));
+            }
+        }
+
+        private static MedicalRecord_BenhAn Stored(MedicalRecord record)
+        {
+            return MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, record.PatientRecordID);
+        }
+
+        /// <summary>Opens the screen on the record as the main window does and waits for its load.</summary>
+        private static void Open(Type type, MedicalRecord record, Action<Control_Info_DieuTri_HoSoBenhAn_Base> action)
+        {
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                action(screen);
+            }
+        }
+
+        /// <summary>A field of the case sheet and one of the dental sheet kept beside it are saved, shown again and printed.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_PhauThuat), "Text_CanLamSang")]
+        public void DentalCaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string dentalField)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                string lyDo = "Đau răng " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                Open(type, record, screen =>
+                {
+                    Field<Control>(screen, "txtLyDoVaoVien").Text = lyDo;
+                    Field<Control>(screen, dentalField).Text = "Phim răng bình thường";
+                    var save = Field<Button>(screen, "btnSave");
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                });
+                Assert.Equal(lyDo, Stored(record).LyDoVaoVien);
+
+                Open(type, record, screen =>
+                {
+                    Assert.Equal(lyDo, Field<Control>(screen, "txtLyDoVaoVien").Text);
+                    Assert.Equal("Phim răng bình thường", Field<Control>(screen, dentalField).Text);
+                    var shown = ModalDialogs.Run(() => Field<Button>(screen, "btnPrintBenhAn").PerformClick());
+                    Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                    Assert.Contains(lyDo, SheetText(ReportFile.LastFile));
+                });
+            }
+            finally
+            {
+                // The sample record's case sheet is read by other tests.
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+    }
+}
