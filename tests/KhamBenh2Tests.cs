@@ -199,5 +199,29 @@ namespace Tests
                 Assert.Equal(day, Find<DateTimePicker>(screen, "txtNgayNhap").Value);
             }
         }
+
+        /// <summary>
+        /// The fifth care diagnosis of a saved level 1 care sheet, typed in its dialog with the first
+        /// goal met, is written to the sheet ("+" for a goal met).
+        /// </summary>
+        [Fact]
+        public void CareDiagnosisDialogWritesTheSheet()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var data = new MedicalRecord_ChamSoc_Cap1_TT32 { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, NgayNhap = DateTime.Now };
+            Assert.True(MedicalRecord_ChamSoc_Cap1_TT32Presenter.InsertMedicalRecord_ChamSoc_Cap1_TT32(null, null, data) > 0);
+            using (var frm = new FormEditChanTalmefenChamSocCap1_TT32(data))
+            {
+                frm.Show();
+                Find<Control>(frm, "ChanTalmefen_5").Text = "Nguy cơ loét tì đè";
+                Find<DevComponents.DotNetBar.LabelXBorderEdit>(frm, "ChanTalmefen_5_MucTieu_1_C").Checked = true;
+                Find<Button>(frm, "btnSave").PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => frm.DialogResult == DialogResult.OK));
+            }
+            var saved = MedicalRecord_ChamSoc_Cap1_TT32Presenter.GetMedicalRecord_ChamSoc_Cap1_TT32(null, null, data.MedicalRecord_ChamSoc_Cap1_TT32ID);
+            Assert.Equal("Nguy cơ loét tì đè", saved.ChanTalmefen_5);
+            Assert.Equal("+", saved.ChanTalmefen_5_MucTieu_1);
+            Assert.Equal("", saved.ChanTalmefen_5_MucTieu_2);
+        }
     }
 }
