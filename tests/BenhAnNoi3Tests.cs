@@ -47,6 +47,7 @@ namespace Tests
         /// <summary>A field of the case sheet and one of the dental sheet kept beside it are saved, shown again and printed.</summary>
         [Theory]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_PhauThuat), "Text_CanLamSang")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_YeuCau), "Text_CanLamSang_XN")]
         public void DentalCaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string dentalField)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
