@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -38,6 +39,38 @@ namespace Tests
             return frm;
         }
 
+        /// <summary>The background workers of a control and of the controls it holds (their load and save jobs).</summary>
+        private static IEnumerable<System.ComponentModel.BackgroundWorker> Workers(Control control)
+        {
+            for (var t = control.GetType(); t != typeof(UserControl) && t != null; t = t.BaseType)
+            {
+                foreach (var f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    if (typeof(System.ComponentModel.BackgroundWorker).IsAssignableFrom(f.FieldType) && f.GetValue(control) != null)
+                    {
+                        yield return (System.ComponentModel.BackgroundWorker)f.GetValue(control);
+                    }
+                }
+            }
+            foreach (Control child in control.Controls)
+            {
+                foreach (var w in Workers(child))
+                {
+                    yield return w;
+                }
+            }
+        }
+
+        /// <summary>Pumps messages until the screen's jobs are done, including those a finished job starts.</summary>
+        private static void WaitIdle(Control screen)
+        {
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.True(ModalDialogs.WaitFor(() => !Workers(screen).Any(w => w.IsBusy)));
+                ModalDialogs.WaitFor(() => false, 200);
+            }
+        }
+
         /// <summary>Adds a sheet with the centred add button (it saves it at once) unless the record has one, and waits for it.</summary>
         private static void AddSheet(UserControl screen)
         {
@@ -46,6 +79,7 @@ namespace Tests
                 Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First().PerformClick();
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible));
             }
+            WaitIdle(screen);
         }
 
         /// <summary>Runs the action, answering each dialog of type TForm that opens with pick (which ticks or picks, then confirms).</summary>
@@ -245,6 +279,7 @@ namespace Tests
                 AddSheet(screen);
                 var s = screen;
                 Assert.True(ModalDialogs.WaitFor(() => s.Controls.Find("txtTenCoSo", true).Length > 0));
+                WaitIdle(screen);
                 WithDialog<FormChuyenDichVuCLS>(() => Find<Button>(screen, "btnThemPTTT").PerformClick(), f =>
                 {
                     f.Controls.OfType<ComboBox>().First().SelectedIndex = 0;
@@ -334,6 +369,34 @@ namespace Tests
                 AddSheet(screen);
                 var seen = ModalDialogs.Run(() => Find<Button>(screen, "btnDanhSach").PerformClick());
                 Assert.Contains(seen, p => p.StartsWith("Danh"));
+            }
+        }
+
+        /// <summary>A vital-signs sheet: the pulse typed is saved, shown on reopening and printed.</summary>
+        [Fact]
+        public void VitalSignsSheetIsSavedReopenedAndPrinted()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_ChucNangSong);
+            double mach = 60 + new Random().Next(60);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                Find<DevComponents.Editors.DoubleInput>(screen, "txtMach").Value = mach;
+                var save = Find<Button>(screen, "btnSave");
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<DevComponents.Editors.DoubleInput>(s, "txtMach").Value == mach));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuDieuTri").PerformClick());
+                Assert.Contains("S_NhipTim", SheetText(ReportFile.LastFile));
             }
         }
     }

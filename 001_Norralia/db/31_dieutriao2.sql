@@ -406,3 +406,11 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_hosobenhan_noitru_temp (
     UserID integer
 );
 ALTER TABLE tb_medicalrecord_hosobenhan_noitru_temp ADD COLUMN IF NOT EXISTS UserID integer;
+
+-- The user-defined kinds of vital-signs sheet and the measures each records (JSON).
+CREATE TABLE IF NOT EXISTS tb_dm_chucnangsong_nhom (
+    DM_ChucNangSong_NhomID serial primary key,
+    DM_ChucNangSong_NhomName text,
+    ListChiSoID text,
+    DM_ChucNangSong_NhomDisable integer default 0
+);

@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Utility;
+using Norralia.Report;
 
 namespace Norralia
 {

@@ -15,4 +15,39 @@ namespace Norralia.Report
             return Print("PHIẾU CÔNG KHAI DỊCH VỤ KHÁM, CHỮA BỆNH NỘI TRÚ", medicalRecordID, data, services);
         }
     }
+
+    /// <summary>The vital-signs sheets of a medical record, one row each, under the title of the kind printed.</summary>
+    public abstract class NT_030_PhieuTheoDoiChucNangSong_Base<T> : ReportBase<T> where T : NT_030_PhieuTheoDoiChucNangSong_Base<T>, new()
+    {
+        protected virtual string Title { get { return "PHIẾU THEO DÕI CHỨC NĂNG SỐNG"; } }
+
+        public string DoPrint(int medicalRecordID)
+        {
+            var sheets = Norralia.Database.RecordDB<MedicalRecord_ChucNangSong>.GetList("MedicalRecordID = @0", medicalRecordID).OrderBy(p => p.NgayNhap).ToList();
+            return Print(Title, medicalRecordID, sheets);
+        }
+    }
+
+    public class NT_030_A4_PhieuTheoDoiChucNangSong : NT_030_PhieuTheoDoiChucNangSong_Base<NT_030_A4_PhieuTheoDoiChucNangSong>
+    {
+    }
+
+    public class NT_030_A4_PhieuTheoDoiChucNangSong_TuyBien : NT_030_PhieuTheoDoiChucNangSong_Base<NT_030_A4_PhieuTheoDoiChucNangSong_TuyBien>
+    {
+    }
+
+    public class NT_030_A4_PhieuTheoDoiChucNangSong_Cap1 : NT_030_PhieuTheoDoiChucNangSong_Base<NT_030_A4_PhieuTheoDoiChucNangSong_Cap1>
+    {
+        protected override string Title { get { return "PHIẾU THEO DÕI CHỨC NĂNG SỐNG - CHĂM SÓC CẤP 1"; } }
+    }
+
+    public class NT_030_A4_PhieuTheoDoiChucNangSong_Cap2 : NT_030_PhieuTheoDoiChucNangSong_Base<NT_030_A4_PhieuTheoDoiChucNangSong_Cap2>
+    {
+        protected override string Title { get { return "PHIẾU THEO DÕI CHỨC NĂNG SỐNG - CHĂM SÓC CẤP 2"; } }
+    }
+
+    public class NT_030_A4_PhieuTheoDoiChucNangSong_Cap3 : NT_030_PhieuTheoDoiChucNangSong_Base<NT_030_A4_PhieuTheoDoiChucNangSong_Cap3>
+    {
+        protected override string Title { get { return "PHIẾU THEO DÕI CHỨC NĂNG SỐNG - CHĂM SÓC CẤP 3"; } }
+    }
 }

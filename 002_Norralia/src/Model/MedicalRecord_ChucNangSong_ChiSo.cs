@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Norralia.Model
 {
@@ -8,7 +9,7 @@ namespace Norralia.Model
         public int MedicalRecord_ChucNangSong_ChiSoID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public string data { get; set; }
-        public string SerializeObject_JSON { get; set; }
+        /// <summary>The values of the sheet's measures, one row each (kept as JSON in the sheet's ThongTinChiSo).</summary>
+        public List<MedicalRecord_ChucNangSong_ChiSoData> data { get; set; } = new List<MedicalRecord_ChucNangSong_ChiSoData>();
     }
 }
