@@ -56,6 +56,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BangKiemTiemChung_Tren1ThangTuoi), "LoaiVacxin", "btnThemGiayThuPhanUngThuoc", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_ThuocCayTranhThai), "txtMach", "btnThemGiayThuPhanUngThuoc", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_GiayNghiOm), "txtHoTenCha", "btnThemPhieuHoiChan", "btnPrintPhieuNghiOm")]
+        [InlineData(typeof(Control_Info_SangLocNguyCoDinhDuong), "BenhSu", "btnThemPhieuHoiChan", "btnPrintPhieu")]
         [InlineData(typeof(Control_Info_SangLocDanhVelveTorDuong), "CheDoNuoiDuong_Text", "btnThemPhieuHoiChan", "btnPrintPhieu", "CheDoNuoiDuong")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string addButton, string printButton, string tick = null)
         {

@@ -402,7 +402,7 @@ namespace Norralia
             using (Control_Info_SangLocNguyCoDinhDuong_DanhSach frm = new Control_Info_SangLocNguyCoDinhDuong_DanhSach())
             {
                 frm.SetData(mMedicalRecord, mListData, IsReadOnly);
-                using (Bradalia.UI.Forms.FormViewControl frm2 = new Bradalia.UI.Forms.FormViewControl("Danh Sách Phiếu Sàng Lọc Nguy Cơ Dinh Dưỡng Bệnh Nhân Nhi Ngoại Trú - ".Translate_UI() + mMedicalRecord.mPatientRecord.PatientName, frm))
+                using (FormViewControl frm2 = new FormViewControl("Danh Sách Phiếu Sàng Lọc Nguy Cơ Dinh Dưỡng Bệnh Nhân Nhi Ngoại Trú - ".Translate_UI() + mMedicalRecord.mPatientRecord.PatientName, frm))
                 {
                     frm2.ShowDialog();
                     // The list is reloaded after the dialog closes, because it may have changed
@@ -416,7 +416,7 @@ namespace Norralia
             using (Control_Info_SangLocNguyCoDinhDuong frm = new Control_Info_SangLocNguyCoDinhDuong())
             {
                 frm.SetDataPhieu(mMedicalRecord, mData, IsReadOnly);
-                using (Bradalia.UI.Forms.FormViewControl frm2 = new Bradalia.UI.Forms.FormViewControl("Phiếu Sàng Lọc Nguy Cơ Dinh Dưỡng Bệnh Nhân Nhi Ngoại Trú".Translate_UI(), frm))
+                using (FormViewControl frm2 = new FormViewControl("Phiếu Sàng Lọc Nguy Cơ Dinh Dưỡng Bệnh Nhân Nhi Ngoại Trú".Translate_UI(), frm))
                 {
                     frm2.ShowDialog();
                 }

@@ -54,4 +54,13 @@ namespace Norralia
             control.SetDataPhieu(medicalrecord, data, isReadOnly);
         }
     }
+
+    /// <summary>The saved nutrition-risk screenings of an outpatient child (its "Danh sách" button).</summary>
+    public class Control_Info_SangLocNguyCoDinhDuong_DanhSach : Control_Info_DanhSach<Control_Info_SangLocNguyCoDinhDuong, MedicalRecord_NguyCoDinhDuong>
+    {
+        protected override void Show(Control_Info_SangLocNguyCoDinhDuong control, MedicalRecord medicalrecord, MedicalRecord_NguyCoDinhDuong data, bool isReadOnly)
+        {
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
+        }
+    }
 }

@@ -57,3 +57,12 @@ namespace Norralia.Report
         protected override string Title { get { return "PHIẾU KHÁM THAI"; } }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The nutrition-risk screening of an outpatient child.</summary>
+    public class KB_042_A4_SangLocSuyDinhDuong : NT_GiayTo<KB_042_A4_SangLocSuyDinhDuong, MedicalRecord_NguyCoDinhDuong>
+    {
+        protected override string Title { get { return "PHIẾU SÀNG LỌC NGUY CƠ SUY DINH DƯỠNG"; } }
+    }
+}
