@@ -235,6 +235,28 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The outpatient examination refuses a save until the case sheet's type is chosen: it
+        /// says so and stores nothing.
+        /// </summary>
+        [Fact]
+        public void OutpatientExaminationRefusesSaveWithoutItsType()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var type = typeof(Control_Info_KhamBenh_NgoaiTru);
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Find<Control>(screen, "txtLyDoVaoVien").Text = "đau bụng";
+                var refused = ModalDialogs.Run(() => Find<Button>(screen, "btnSave").PerformClick());
+                Assert.Contains(refused, p => p.Contains("Chưa nhập loại bệnh án"));
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Assert.NotEqual("đau bụng", MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, record.PatientRecordID).LyDoVaoVien);
+            }
+        }
+
         /// <summary>The vital-signs dialog hands the typed values to its caller when saved.</summary>
         [Fact]
         public void VitalSignsDialogReturnsWhatWasTyped()

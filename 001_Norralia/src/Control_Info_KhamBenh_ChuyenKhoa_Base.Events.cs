@@ -1,3 +1,4 @@
+using System;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using System.ComponentModel;

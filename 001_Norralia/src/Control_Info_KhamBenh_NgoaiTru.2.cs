@@ -1,3 +1,4 @@
+using Norralia.Utility;
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;

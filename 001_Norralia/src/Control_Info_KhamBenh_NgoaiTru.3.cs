@@ -43,7 +43,7 @@ namespace Norralia
 
         private void txtLoaiBenhAn_ButtonCustomClick(object sender, EventArgs e)
         {
-            mAutocompleteMenu_LoaiBA.Show(this.txtLoaiBenhAn, show_all: true);
+            mAutocompleteMenu_LoaiBA.Show(this.txtLoaiBenhAn, true, true);
         }
 
         private void btnTomTatKQCLS_Kham_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -254,3 +254,22 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The outpatient examination sheet (Control_Info_KhamBenh_NgoaiTru): the examination and the outpatient case sheet.</summary>
+    public class BA_121_A4_BenhAnKhamBenh_NgoaiTru : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_121_A4_BenhAnKhamBenh_NgoaiTru Instance { get; } = new BA_121_A4_BenhAnKhamBenh_NgoaiTru();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN NGOẠI TRÚ"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, MedicalRecordPresenter.GetMedicalRecord(medicalRecordID).PatientRecordID);
+        }
+    }
+}
