@@ -1,3 +1,4 @@
+using System;
 using Norralia.Model;
 using Norralia.Presenter;
 using System.ComponentModel;
@@ -8,15 +9,29 @@ namespace Norralia
     public partial class Control_Info_BenhAnNoi_NgoaiTruRang_NoiNha
     {
         protected MedicalRecord_BenhAn_Rang_NoiNha mMedicalRecord_BenhAn_Rang_NoiNha = new MedicalRecord_BenhAn_Rang_NoiNha();
+        /// <summary>The root canals treated (kept as JSON in Text_TrongMieng_OngTuy) and their copy as loaded, to see a change.</summary>
+        private Detail_Rang_OngTuy mDetail_Rang_OngTuy = new Detail_Rang_OngTuy();
+        private Detail_Rang_OngTuy mDetail_Rang_OngTuy_Plat = new Detail_Rang_OngTuy();
 
         /// <summary>The MedicalRecord_BenhAn_Rang_NoiNha part is read and written with the case sheet it belongs to.</summary>
         protected override void bwAsync_Worker(object sender, DoWorkEventArgs e)
         {
-            base.bwAsync_Worker(sender, e);
-            switch ((ProcessingType)e.Argument)
+            var type = (ProcessingType)e.Argument;
+            // This screen starts its save as UpdateData, and the save of the blood group it sets on
+            // the case sheet as UpdateDetailBenhAnRangNoiNha: both are the case sheet's save.
+            if (type == ProcessingType.UpdateData || type == ProcessingType.UpdateDetailBenhAnRangNoiNha)
+            {
+                type = ProcessingType.Save;
+            }
+            base.bwAsync_Worker(sender, new DoWorkEventArgs(type));
+            e.Result = type;
+            switch (type)
             {
                 case ProcessingType.GetData:
                     mMedicalRecord_BenhAn_Rang_NoiNha = MedicalRecord_BenhAn_Rang_NoiNhaPresenter.GetMedicalRecord_BenhAn_Rang_NoiNha_BenhAnID(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                    LoadDetail_Rang_NanChinh(mMedicalRecord_BenhAn_Rang_NoiNha.Text_QuaTrinhDieuTri);
+                    mDetail_Rang_OngTuy_Plat = mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_OngTuy.DeserializerObject_JSON<Detail_Rang_OngTuy>() ?? new Detail_Rang_OngTuy();
+                    mDetail_Rang_OngTuy = mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_OngTuy.DeserializerObject_JSON<Detail_Rang_OngTuy>() ?? new Detail_Rang_OngTuy();
                     break;
                 case ProcessingType.Save:
                     if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
@@ -45,7 +60,6 @@ namespace Norralia
 
         // Enter in these fields moves on to the next one.
         private void Text_ChanTalmefen_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_SoNgayDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TrongMieng_Duoi_1_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TrongMieng_Duoi_2_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TrongMieng_Tren_10_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
@@ -62,29 +76,5 @@ namespace Norralia
         private void Text_TrongMieng_Tren_7_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TrongMieng_Tren_8_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TrongMieng_Tren_9_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtCanNang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtChieuCao_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtDieuTri_Den_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtDieuTri_Tu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtHuongDieuTriTiepTheo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtHuyetAp_H_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtHuyetAp_L_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtLyDoVaoVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtNhietDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtNhipTho_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtPhuongPhapDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtQuaTrinhBenhLyVaQuariMexCLS_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtQuaTrinhBenhLy_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_CTScan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_SieuAm_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_XQuang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_XetNghiem_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTS_BanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTS_VelveTor_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTinhTrangBenhNhanRaVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtToanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTomTatCLSCoGiaTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
     }
 }
