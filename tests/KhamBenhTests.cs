@@ -179,25 +179,34 @@ namespace Tests
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             string text = "Toàn thân tỉnh " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
-            using (var frm = new FormViewControl(type.Name, screen))
+            var original = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, record.PatientRecordID);
+            try
             {
-                frm.Show();
-                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
-                var save = Find<Button>(screen, "btnSave");
-                Find<Control>(screen, field).Text = text;
-                Assert.True(save.Enabled);
-                save.PerformClick();
-                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
-                var shown = ModalDialogs.Run(() => Find<Button>(screen, "btnPrintBenhAn").PerformClick());
-                Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
-                Assert.Contains(text, SheetText(ReportFile.LastFile));
+                using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+                using (var frm = new FormViewControl(type.Name, screen))
+                {
+                    frm.Show();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                    var save = Find<Button>(screen, "btnSave");
+                    Find<Control>(screen, field).Text = text;
+                    Assert.True(save.Enabled);
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                    var shown = ModalDialogs.Run(() => Find<Button>(screen, "btnPrintBenhAn").PerformClick());
+                    Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                    Assert.Contains(text, SheetText(ReportFile.LastFile));
+                }
+                using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+                using (var frm = new FormViewControl(type.Name, screen))
+                {
+                    frm.Show();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, field).Text == text));
+                }
             }
-            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
-            using (var frm = new FormViewControl(type.Name, screen))
+            finally
             {
-                frm.Show();
-                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, field).Text == text));
+                // The sample record's case sheet is read by other tests.
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
             }
         }
 
