@@ -3324,3 +3324,7 @@ ALTER TABLE tb_medicalrecord_benhan_capcuu ADD COLUMN IF NOT EXISTS Text_TienSu_
 ALTER TABLE tb_medicalrecord_benhan_capcuu ADD COLUMN IF NOT EXISTS Text_TienSu_ThuocKhac text;
 ALTER TABLE tb_medicalrecord_benhan_capcuu ADD COLUMN IF NOT EXISTS Text_YeuCauNhapVien_Khoa text;
 ALTER TABLE tb_medicalrecord_benhan_capcuu ADD COLUMN IF NOT EXISTS Text_YeuCauNhapVien_LyDo text;
+
+-- The procedure and surgery flags of a medical record (the eye sheets read them over the stay).
+ALTER TABLE tb_medicalrecord ADD COLUMN IF NOT EXISTS IsThuThuat integer;
+ALTER TABLE tb_medicalrecord ADD COLUMN IF NOT EXISTS IsPhauThuat integer;

@@ -29,6 +29,9 @@ namespace Norralia.Model
         public int DM_HinhThucVaoVienID { get; set; }
         public int ClinicStatus { get; set; }
         public int DepartmentID { get; set; }
+        /// <summary>1 when a procedure (IsThuThuat) or a surgery (IsPhauThuat) was done in this record; the eye sheets tick theirs from the stay's records.</summary>
+        public int IsThuThuat { get; set; }
+        public int IsPhauThuat { get; set; }
         /// <summary>The name of the record's department.</summary>
         public string DepartmentName { get { return Norralia.Utility.UtilityMedibox.GetDepartmentName(DepartmentID); } }
         public int RoomID { get; set; }
