@@ -49,6 +49,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_PhauThuat), "Text_CanLamSang")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_YeuCau), "Text_CanLamSang_XN")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_NoiNha), "Text_CanLamSang")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRHM), "txtBenhChuyenKhoa")]
         public void DentalCaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string dentalField)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

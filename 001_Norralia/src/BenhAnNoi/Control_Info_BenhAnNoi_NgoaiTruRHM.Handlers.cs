@@ -20,14 +20,6 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_NgoaiTruRHM
     {
-        private List<int> mListVoBenhAnEdit = new List<int>();
-
-        private AutocompleteMenu mAuto_NhomMau = new AutocompleteMenu();
-
-        private AutocompleteMenu mAuto_RH = new AutocompleteMenu();
-
-        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
-
         private System.ComponentModel.IContainer components = null;
 
         public bool IsKeepAlway = false;
@@ -298,32 +290,19 @@ namespace Norralia
                 }
             }
 
-                // The other fields of this screen, saved as the sibling screens save them.
+                // The other fields of this screen, saved in the case sheet's fields its load shows.
                 mMedicalRecord_BenhAn.KhamToanThan = txtToanThan.Value;
                 mMedicalRecord_BenhAn.ChanTalmefenRaVien_ICD10 = txtB_CDRaVien_Code.Value;
                 mMedicalRecord_BenhAn.ChanTalmefenRaVien = txtB_CDRaVien_Name.Value;
                 mMedicalRecord_BenhAn.DieuTri_Tu = txtDieuTri_Tu.Value;
                 mMedicalRecord_BenhAn.DieuTri_Den = txtDieuTri_Den.Value;
                 mMedicalRecord_BenhAn.DieuTri_TongSoNgay = txtDieuTri_TongSoNgay.Value;
-                mMedicalRecord_BenhAn.NgoaiTruTMH_BenhChuyenKhoa = txtBenhChuyenKhoa.Value;
+                mMedicalRecord_BenhAn.NgoaiTruRHM_BenhChuyenKhoa = txtBenhChuyenKhoa.Value;
                 mMedicalRecord_BenhAn.ChanTalmefen_ICD10 = txtCDBanDau_Code.Value;
                 mMedicalRecord_BenhAn.ChanTalmefen = txtCDBanDau_Name.Value;
-                mMedicalRecord_BenhAn.NgoaiTruTMH_XuLyTuyenDuoi = txtDaXuLy.Value;
-                mMedicalRecord_BenhAn.NgoaiTruChung_DaXuLy = txtDaXuLy.Value;
-                mMedicalRecord_BenhAn.RHM_BenhChuyenKhoa = txtBenhChuyenKhoa.Value;
-                mMedicalRecord_BenhAn.TMH_BenhChuyenKhoa = txtBenhChuyenKhoa.Value;
+                mMedicalRecord_BenhAn.NgoaiTruRHM_XuLyTuyenDuoi = txtDaXuLy.Value;
             btnSave.Enabled = false;
             bwAsync_Start(ProcessingType.SaveApVidt);
-        }
-
-        private void btnThuNho_Click(object sender, EventArgs e)
-        {
-            // This closes only when the control is hosted in a FormBase window kept in Tag.
-            // Otherwise the click does nothing.
-            if (this.Tag != null && this.Tag is FormBase)
-            {
-                (this.Tag as Form).Close();
-            }
         }
 
         private void txtB_CDRaVien_Code_ButtonCustomClick(object sender, EventArgs e)
@@ -383,7 +362,7 @@ namespace Norralia
             if (mMedicalRecord.IsChoPhepSuaHoSo)
             {
                 this.txtBenhChinh_Name_ButtonCustomClick(null, null);
-                this.txtBenhChinh_Code.mFocus = true;
+                this.txtCDBanDau_Code.mFocus = true;
             }
         }
 
@@ -466,5 +445,69 @@ namespace Norralia
             // change.
             this.ConTrol_TextChanged(null, null);
         }
+
+        /// <summary>Puts a picture chosen from a file into the box of its site (the six dental sketches).</summary>
+        private void ChonAnh(PictureBox pic)
+        {
+            using (var dialog = new OpenFileDialog { Multiselect = false, Filter = "Mở file ảnh|*.bmp;*.jpg;*.png;", Title = "Mở file ảnh" })
+            {
+                if (dialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                try
+                {
+                    pic.Image = System.Drawing.Image.FromFile(dialog.FileName);
+                    btnSave.Enabled = true;
+                }
+                catch (Exception ex)
+                {
+                    Bradalia.Utility.Logger.BradaliaLog.e(TAG, ex);
+                }
+            }
+        }
+
+        private void XoaAnh(PictureBox pic)
+        {
+            pic.Image = null;
+            btnSave.Enabled = true;
+        }
+
+        /// <summary>Draws on the site's sketch; the drawing is shown on OK.</summary>
+        private void VeLuocDo(PictureBox pic)
+        {
+            using (var frm = new FormPaint_LuocDoPTTT(pic.Image))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    pic.Image = frm.mImage;
+                    btnSave.Enabled = true;
+                }
+            }
+        }
+        private void btnImage_kheho_Click(object sender, EventArgs e) { ChonAnh(pic_kheho); }
+        private void btnXoaAnh_kheho_Click(object sender, EventArgs e) { XoaAnh(pic_kheho); }
+        private void btnVeLuocDo_KheHo_Click(object sender, EventArgs e) { VeLuocDo(pic_kheho); }
+        private void pic_kheho_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { VeLuocDo(pic_kheho); } }
+        private void btnImage_hamtren_Click(object sender, EventArgs e) { ChonAnh(pic_hamtren); }
+        private void btnXoaAnh_hamtren_Click(object sender, EventArgs e) { XoaAnh(pic_hamtren); }
+        private void btnVeLuocDo_hamtren_Click(object sender, EventArgs e) { VeLuocDo(pic_hamtren); }
+        private void pic_hamtren_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { VeLuocDo(pic_hamtren); } }
+        private void btnImage_thang_Click(object sender, EventArgs e) { ChonAnh(pic_thang); }
+        private void btnXoaAnh_thang_Click(object sender, EventArgs e) { XoaAnh(pic_thang); }
+        private void btnVeLuocDo_thang_Click(object sender, EventArgs e) { VeLuocDo(pic_thang); }
+        private void pic_thang_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { VeLuocDo(pic_thang); } }
+        private void btnImage_hamduoi_Click(object sender, EventArgs e) { ChonAnh(pic_hamduoi); }
+        private void btnXoaAnh_hamduoi_Click(object sender, EventArgs e) { XoaAnh(pic_hamduoi); }
+        private void btnVeLuocDo_hamduoi_Click(object sender, EventArgs e) { VeLuocDo(pic_hamduoi); }
+        private void pic_hamduoi_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { VeLuocDo(pic_hamduoi); } }
+        private void btnImage_trai_Click(object sender, EventArgs e) { ChonAnh(pic_trai); }
+        private void btnXoaAnh_trai_Click(object sender, EventArgs e) { XoaAnh(pic_trai); }
+        private void btnVeLuocDo_trai_Click(object sender, EventArgs e) { VeLuocDo(pic_trai); }
+        private void pic_trai_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { VeLuocDo(pic_trai); } }
+        private void btnImage_phai_Click(object sender, EventArgs e) { ChonAnh(pic_phai); }
+        private void btnXoaAnh_phai_Click(object sender, EventArgs e) { XoaAnh(pic_phai); }
+        private void btnVeLuocDo_phai_Click(object sender, EventArgs e) { VeLuocDo(pic_phai); }
+        private void pic_phai_MouseClick(object sender, MouseEventArgs e) { if (e.Button == MouseButtons.Left) { VeLuocDo(pic_phai); } }
     }
 }
