@@ -50,6 +50,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_YeuCau), "Text_CanLamSang_XN")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_NoiNha), "Text_CanLamSang")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRHM), "txtBenhChuyenKhoa")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_TreEm), "Text_CanLamSang")]
         public void DentalCaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string dentalField)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -22,14 +22,6 @@ namespace Norralia
     {
         private int index = 0;
 
-        private List<int> mListVoBenhAnEdit = new List<int>();
-
-        private AutocompleteMenu mAuto_NhomMau = new AutocompleteMenu();
-
-        private AutocompleteMenu mAuto_RH = new AutocompleteMenu();
-
-        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
-
         private System.ComponentModel.IContainer components = null;
 
         public bool IsKeepAlway = false;
@@ -58,12 +50,10 @@ namespace Norralia
             }
         }
 
+        /// <summary>Shows the treatment course (mDetail_Rang_NanChinh) in its list; a change of it counts as an edit.</summary>
         void DoSetQuaTrinhDieuTri()
         {
-            // The list is kept ordered by NgayGio. Each change reassigns the sorted list before it
-            // is shown and compared.
-            mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData = mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.OrderBy(p => p.NgayGio).ToList();
-            mListViewData.ListViewRefresh(mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData);
+            mListViewData.ListViewRefresh(mDetail_Rang_NanChinh.ListData);
             ConTrol_TextChanged(null, null);
         }
 
@@ -73,7 +63,7 @@ namespace Norralia
             {
                 if (lForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    Text_ChanTalmefen_ICD10.Text = lForm.mData.DM_ICD10Code;
+                    Text_ChanTalmefenICD10.Text = lForm.mData.DM_ICD10Code;
                     Text_ChanTalmefen.Text = lForm.mData.DM_ICD10Name;
                 }
             }
@@ -81,11 +71,11 @@ namespace Norralia
 
         private void btnAddQTDT_Click(object sender, EventArgs e)
         {
-            using (FormEdit_Detail_ToDieuTriPhaThai_Thuoc_13Tuan frm = new FormEdit_Detail_ToDieuTriPhaThai_Thuoc_13Tuan(false, null, mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData))
+            using (var frm = new FormEdit_Detail_Rang_NanChinh_Data(null))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.Add(frm.mDetail_ToDieuTriPhaThai_Thuoc_13Tuan_Data);
+                    mDetail_Rang_NanChinh.ListData.Add(frm.mData);
                     DoSetQuaTrinhDieuTri();
                 }
             }
@@ -95,13 +85,13 @@ namespace Norralia
         {
             // Results can be picked only while the field is editable. Only selected rows are used,
             // and the text is appended to what is already in the field.
-            if (this.CLS_KetQua.ReadOnly == false && this.CLS_KetQua.Enabled)
+            if (this.Text_CanLamSang.ReadOnly == false && this.Text_CanLamSang.Enabled)
             {
                 using (FormSelectServiceData_Multi_KetQua frm = new FormSelectServiceData_Multi_KetQua(null, this.mMedicalRecord.MedicalRecordID, null, ""))
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
-                        this.CLS_KetQua.Text += UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(frm.mListServiceData.Where(p => p.IsSelected).ToList());
+                        this.Text_CanLamSang.Text += UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_PhieuChiDinh(frm.mListServiceData.Where(p => p.IsSelected).ToList());
                     }
                 }
             }
@@ -182,30 +172,33 @@ namespace Norralia
                 .DoPrint(false, 5, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
         }
 
-        private void btnThuNho_Click(object sender, EventArgs e)
-        {
-            // This closes only when the control is hosted in a FormBase window kept in Tag.
-            // Otherwise the click does nothing.
-            if (this.Tag != null && this.Tag is FormBase)
-            {
-                (this.Tag as Form).Close();
-            }
-        }
-
         private void btnXoaQTDT_Click(object sender, EventArgs e)
         {
-            Detail_ToDieuTriPhaThai_Thuoc_13Tuan_Data data = mListViewData.SelectedObject as Detail_ToDieuTriPhaThai_Thuoc_13Tuan_Data;
-            if (data != null)
+            if (mListViewData.SelectedObject is Detail_Rang_NanChinh_Data data)
             {
-                // Entries are matched by time to the minute, so every entry in the same minute as
-                // the selected one is removed.
-                mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData = mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.Where(p => p.NgayGio.RemoveSecond() != data.NgayGio.RemoveSecond()).ToList();
+                mDetail_Rang_NanChinh.ListData.Remove(data);
                 DoSetQuaTrinhDieuTri();
             }
         }
 
+        /// <summary>A double-clicked entry of the treatment course is edited in place.</summary>
         private void mListViewData_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            if (mListViewData.SelectedObject is Detail_Rang_NanChinh_Data data)
+            {
+                using (var frm = new FormEdit_Detail_Rang_NanChinh_Data(data))
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        DoSetQuaTrinhDieuTri();
+                    }
+                }
+            }
+        }
+
+        private void Text_ChanTalmefenICD10_ButtonCustomClick(object sender, EventArgs e)
+        {
+            Text_ChanTalmefen_ButtonCustomClick(sender, e);
         }
 
         private void txtB_CDRaVien_Code_ButtonCustomClick(object sender, EventArgs e)
@@ -270,7 +263,7 @@ namespace Norralia
                     // The display text is rebuilt from the two stored lists, not from the picker.
                     // The record is then saved straight away, so the choice persists without
                     // pressing Save.
-                    txtCDBanDau_BenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
+                    Text_ChanTalmefenKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
                     btnSave_Click(null, null);
                 }
             }
@@ -285,6 +278,12 @@ namespace Norralia
         {
             mAuto_RH.Show(txtRH, true, true);
 
+        }
+
+        /// <summary>The screen calls BradaliaUtility.GetListString_YHCT by its plain name, which its using static does not give an extension method.</summary>
+        private static IList<string> GetListString_YHCT(string value, int count)
+        {
+            return BradaliaUtility.GetListString_YHCT(value, count);
         }
     }
 }
