@@ -57,6 +57,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiKhoa), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru_Mat), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_TheThuyTinh), "txtLyDoVaoVien")]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
