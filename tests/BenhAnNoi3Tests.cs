@@ -51,6 +51,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_NoiNha), "Text_CanLamSang")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRHM), "txtBenhChuyenKhoa")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_TreEm), "Text_CanLamSang")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_NanChinh), "Text_XQuang")]
         public void DentalCaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string dentalField)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -20,14 +20,6 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_NgoaiTruRang_NanChinh
     {
-        private List<int> mListVoBenhAnEdit = new List<int>();
-
-        private AutocompleteMenu mAuto_NhomMau = new AutocompleteMenu();
-
-        private AutocompleteMenu mAuto_RH = new AutocompleteMenu();
-
-        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
-
         public bool IsKeepAlway = false;
 
         public Control_Info_BenhAnNoi_NgoaiTruRang_NanChinh()
@@ -54,12 +46,10 @@ namespace Norralia
             }
         }
 
+        /// <summary>Shows the treatment course (mDetail_Rang_NanChinh) in its list; a change of it counts as an edit.</summary>
         void DoSetQuaTrinhDieuTri()
         {
-            // The list is kept ordered by NgayGio. Each change reassigns the sorted list before it
-            // is shown and compared.
-            mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData = mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.OrderBy(p => p.NgayGio).ToList();
-            mListViewData.ListViewRefresh(mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData);
+            mListViewData.ListViewRefresh(mDetail_Rang_NanChinh.ListData);
             ConTrol_TextChanged(null, null);
         }
 
@@ -84,11 +74,11 @@ namespace Norralia
 
         private void btnAddQTDT_Click(object sender, EventArgs e)
         {
-            using (FormEdit_Detail_ToDieuTriPhaThai_Thuoc_13Tuan frm = new FormEdit_Detail_ToDieuTriPhaThai_Thuoc_13Tuan(false, null, mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData))
+            using (var frm = new FormEdit_Detail_Rang_NanChinh_Data(null))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.Add(frm.mDetail_ToDieuTriPhaThai_Thuoc_13Tuan_Data);
+                    mDetail_Rang_NanChinh.ListData.Add(frm.mData);
                     DoSetQuaTrinhDieuTri();
                 }
             }
@@ -321,24 +311,11 @@ namespace Norralia
             txtNgayTongKetBenhAn.Value = SystemInfo.NOW;
         }
 
-        private void btnThuNho_Click(object sender, EventArgs e)
-        {
-            // This closes only when the control is hosted in a FormBase window kept in Tag.
-            // Otherwise the click does nothing.
-            if (this.Tag != null && this.Tag is FormBase)
-            {
-                (this.Tag as Form).Close();
-            }
-        }
-
         private void btnXoaQTDT_Click(object sender, EventArgs e)
         {
-            Detail_ToDieuTriPhaThai_Thuoc_13Tuan_Data data = mListViewData.SelectedObject as Detail_ToDieuTriPhaThai_Thuoc_13Tuan_Data;
-            if (data != null)
+            if (mListViewData.SelectedObject is Detail_Rang_NanChinh_Data data)
             {
-                // Entries are matched by time to the minute, so every entry in the same minute as
-                // the selected one is removed.
-                mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData = mDetail_ToDieuTriPhaThai_Thuoc_13Tuan.ListData.Where(p => p.NgayGio.RemoveSecond() != data.NgayGio.RemoveSecond()).ToList();
+                mDetail_Rang_NanChinh.ListData.Remove(data);
                 DoSetQuaTrinhDieuTri();
             }
         }
@@ -374,8 +351,19 @@ namespace Norralia
 
         }
 
+        /// <summary>A double-clicked entry of the treatment course is edited in place.</summary>
         private void mListViewData_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            if (mListViewData.SelectedObject is Detail_Rang_NanChinh_Data data)
+            {
+                using (var frm = new FormEdit_Detail_Rang_NanChinh_Data(data))
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        DoSetQuaTrinhDieuTri();
+                    }
+                }
+            }
         }
 
         private void txtB_CDRaVien_Code_ButtonCustomClick(object sender, EventArgs e)
@@ -441,14 +429,14 @@ namespace Norralia
                 {
                     txtChanTalmefen_ICD10.Text = frmSelect.mData.DM_ICD10Code;
                     txtChanTalmefen.Text = frmSelect.mData.DM_ICD10Name;
-                    BG_NhietDo.Focus();
+                    txtChanTalmefen_ICD10.mFocus = true;
                 }
             }
         }
 
         private void txtChanTalmefen_ICD10_ButtonCustomClick(object sender, EventArgs e)
         {
-            ICD_PopUp();
+            txtChanTalmefen_ButtonCustomClick(sender, e);
         }
 
         private void txtNguoiGiaoHoSo_ButtonCustomClick(object sender, EventArgs e)

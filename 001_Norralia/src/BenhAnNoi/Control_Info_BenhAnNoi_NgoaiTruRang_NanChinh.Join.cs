@@ -17,6 +17,7 @@ namespace Norralia
             {
                 case ProcessingType.GetData:
                     mMedicalRecord_BenhAn_Rang_NanChinh = MedicalRecord_BenhAn_Rang_NanChinhPresenter.GetMedicalRecord_BenhAn_Rang_NanChinh_BenhAnID(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                    LoadDetail_Rang_NanChinh(mMedicalRecord_BenhAn_Rang_NanChinh.Text_QuaTrinhDieuTri);
                     break;
                 case ProcessingType.Save:
                     if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
@@ -92,28 +93,6 @@ namespace Norralia
         private void Text_TruocChinhRang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_VelveTor_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_XQuang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtCanNang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtChieuCao_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtDieuTri_Den_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtDieuTri_TongSoNgay_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtDieuTri_Tu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtHuongDieuTriTiepTheo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtHuyetAp_H_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtHuyetAp_L_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtLyDoVaoVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtNhietDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtNhipTho_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtPhuongPhapDieuTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtQuaTrinhBenhLyVaQuariMexCLS_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtQuaTrinhBenhLy_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_CTScan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_SieuAm_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_XQuang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtSoTo_XetNghiem_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTinhTrangBenhNhanRaVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtToanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtTomTatCLSCoGiaTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
     }
 }
