@@ -84,5 +84,25 @@ namespace Tests
                 MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
             }
         }
+
+        /// <summary>A course of illness over 2000 characters as the XML export counts them is refused, and nothing is saved.</summary>
+        [Fact]
+        public void TooLongCourseOfIllnessIsNotSaved()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string before = Stored(record).LyDoVaoVien;
+            Open(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_PhauThuat), record, screen =>
+            {
+                Field<Control>(screen, "txtLyDoVaoVien").Text = "Không được lưu";
+                // 1000 characters, but 2000 and more once "&" is written out for the XML export.
+                Field<Control>(screen, "txtQuaTrinhBenhLyVaQuariMexCLS").Text = new string('&', 1000);
+                var save = Field<Button>(screen, "btnSave");
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Assert.True(save.Enabled);
+                Assert.Contains("2000", ((Label)screen.FindForm().Controls.Find("ToastNotification", true).Single()).Text);
+            });
+            Assert.Equal(before, Stored(record).LyDoVaoVien);
+        }
     }
 }
