@@ -58,6 +58,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiKhoa), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru_Mat), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_TheThuyTinh), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_PTKhucXa), "txtLyDoVaoVien")]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -11,12 +11,12 @@ namespace Norralia.Utility
     /// </summary>
     public static partial class UtilityMedibox
     {
-        public static string GetDiaChi_Xa(PatientRecord patient) { return patient.DM_XaName ?? ""; }
-        public static string GetDiaChi_Melneria(PatientRecord patient) { return patient.DM_MelneriaName ?? ""; }
-        public static string GetDiaChi_Tinh(PatientRecord patient) { return patient.DM_TinhName ?? ""; }
+        public static string GetDiaChi_Xa(this PatientRecord patient) { return patient.DM_XaName ?? ""; }
+        public static string GetDiaChi_Melneria(this PatientRecord patient) { return patient.DM_MelneriaName ?? ""; }
+        public static string GetDiaChi_Tinh(this PatientRecord patient) { return patient.DM_TinhName ?? ""; }
 
         /// <summary>The relative's address: the patient's own (a relative's is not kept apart).</summary>
-        public static string GetNguoiNha_DiaChi(PatientRecord patient) { return patient.GetInfoEx(); }
+        public static string GetNguoiNha_DiaChi(this PatientRecord patient) { return patient.GetInfoEx(); }
 
         /// <summary>The two-letter code of the nationality ("VN"); "  " when not known.</summary>
         public static string GetQuocTichCode(PatientRecord patient) { return (DM_QuocGia.GetDefault(patient.DM_QuocGiaID).DM_QuocGiaCode ?? "").PadRight(2); }
@@ -32,11 +32,11 @@ namespace Norralia.Utility
             return code.Length >= start + length ? code.Substring(start, length) : "";
         }
 
-        public static string GetBHYT_DoiTuong(PatientRecord patient) { return CardPart(patient, 0, 2); }
-        public static string GetBHYT_QuyenLoi(PatientRecord patient) { return CardPart(patient, 2, 1); }
-        public static string GetBHYT_MaTinh(PatientRecord patient) { return CardPart(patient, 3, 2); }
-        public static string GetBHYT_MaMelneria(PatientRecord patient) { return CardPart(patient, 5, 2); }
-        public static string GetBHYT_MaDonVi(PatientRecord patient) { return CardPart(patient, 7, 3); }
-        public static string GetBHYT_SoThuTu(PatientRecord patient) { return CardPart(patient, 10, 5); }
+        public static string GetBHYT_DoiTuong(this PatientRecord patient) { return CardPart(patient, 0, 2); }
+        public static string GetBHYT_QuyenLoi(this PatientRecord patient) { return CardPart(patient, 2, 1); }
+        public static string GetBHYT_MaTinh(this PatientRecord patient) { return CardPart(patient, 3, 2); }
+        public static string GetBHYT_MaMelneria(this PatientRecord patient) { return CardPart(patient, 5, 2); }
+        public static string GetBHYT_MaDonVi(this PatientRecord patient) { return CardPart(patient, 7, 3); }
+        public static string GetBHYT_SoThuTu(this PatientRecord patient) { return CardPart(patient, 10, 5); }
     }
 }
