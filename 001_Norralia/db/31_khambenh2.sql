@@ -309,3 +309,35 @@ ALTER TABLE tb_medicalrecord_nguycodinhduong
     ADD COLUMN IF NOT EXISTS IsHuyGiay integer,
     ADD COLUMN IF NOT EXISTS NorraliaDocumentID integer;
 
+-- The injury catalogues of the accident sheet (TaiNan).
+CREATE TABLE IF NOT EXISTS tb_dm_loaitainan (
+    DM_LoaiTaiNanID serial primary key,
+    DM_LoaiTaiNanName text
+);
+INSERT INTO tb_dm_loaitainan (DM_LoaiTaiNanName) VALUES ('Giao thông'), ('Ngã'), ('Vật sắc nhọn'), ('Bỏng'), ('Đuối nước'), ('Ngộ độc'), ('Bạo lực'), ('Khác');
+CREATE TABLE IF NOT EXISTS tb_dm_doituonggaybaoluc (
+    DM_DoiTuongGayBaoLucID serial primary key,
+    DM_DoiTuongGayBaoLucName text
+);
+INSERT INTO tb_dm_doituonggaybaoluc (DM_DoiTuongGayBaoLucName) VALUES ('Vợ/chồng'), ('Cha mẹ'), ('Người quen'), ('Người lạ'), ('Khác');
+CREATE TABLE IF NOT EXISTS tb_dm_hinhthucgaybaoluc (
+    DM_HinhThucGayBaoLucID serial primary key,
+    DM_HinhThucGayBaoLucName text
+);
+INSERT INTO tb_dm_hinhthucgaybaoluc (DM_HinhThucGayBaoLucName) VALUES ('Thể chất'), ('Tinh thần'), ('Tình dục'), ('Khác');
+CREATE TABLE IF NOT EXISTS tb_dm_mucdotonhaisuckhoe (
+    DM_MucDoTonHaiSucKhoeID serial primary key,
+    DM_MucDoTonHaiSucKhoeName text
+);
+INSERT INTO tb_dm_mucdotonhaisuckhoe (DM_MucDoTonHaiSucKhoeName) VALUES ('Nhẹ'), ('Trung bình'), ('Nặng'), ('Tử vong');
+CREATE TABLE IF NOT EXISTS tb_dm_cungcapnoitamlanh (
+    DM_CungCapNoiTamLanhID serial primary key,
+    DM_CungCapNoiTamLanhName text
+);
+INSERT INTO tb_dm_cungcapnoitamlanh (DM_CungCapNoiTamLanhName) VALUES ('Có'), ('Không');
+CREATE TABLE IF NOT EXISTS tb_dm_csyttiepnhan (
+    DM_CSYTTiepNhanID serial primary key,
+    DM_CSYTTiepNhanName text
+);
+INSERT INTO tb_dm_csyttiepnhan (DM_CSYTTiepNhanName) VALUES ('Trạm y tế'), ('Bệnh viện huyện'), ('Bệnh viện tỉnh'), ('Khác');
+

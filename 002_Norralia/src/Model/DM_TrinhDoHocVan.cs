@@ -66,5 +66,11 @@ namespace Norralia.Model
             var item = data as DM_TrinhDoHocVan;
             return item != null ? item.DM_TrinhDoHocVanID : GetID_CodeName(data as string);
         }
+
+        /// <summary>The entry of the list (a combo box's data source) with the ID, or null.</summary>
+        public static DM_TrinhDoHocVan GetDefault(object list, int _id)
+        {
+            return (list as IEnumerable<DM_TrinhDoHocVan>)?.FirstOrDefault(p => p.DM_TrinhDoHocVanID == _id);
+        }
     }
 }
