@@ -388,7 +388,7 @@ namespace Norralia
             if (MyVar.Instance.IsApDungBenhAnDienTu == true)
             {
                 mData = MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiPresenter.GetMedicalRecord_BangKiemTiemChung_Duoi1ThangTuoi(null, null, mData.MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID);
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID) == true)
+                if (mData.NorraliaDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.NorraliaDocumentID) == true)
                 {
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();

@@ -274,7 +274,7 @@ namespace Norralia
                 // A NorraliaDocumentID of 0 means no document is linked. The short-circuit &&
                 // means the view check runs only for a positive ID. If the document is not
                 // viewable, the report is printed as when electronic records are off.
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.NorraliaDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
                 {
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();

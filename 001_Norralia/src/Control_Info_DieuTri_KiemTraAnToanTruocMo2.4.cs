@@ -291,7 +291,7 @@ namespace Norralia
 
                 // The signed PDF is shown only when a document ID exists and the document can be
                 // viewed. Otherwise the checklist is printed as a normal report.
-                if (mData.NorraliaDocumentID > 0 && Norralia.Database.NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.NorraliaDocumentID > 0 && Norralia.Database.MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
                 {
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();

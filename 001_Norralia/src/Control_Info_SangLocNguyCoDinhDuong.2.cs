@@ -329,7 +329,7 @@ namespace Norralia
                 mData = MedicalRecord_NguyCoDinhDuongPresenter.GetMedicalRecord_NguyCoDinhDuong(null, null, mData.MedicalRecord_NguyCoDinhDuongID);
                 // The stored PDF is shown only when a document exists and can be viewed. Otherwise
                 // the form is printed from the data.
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.NorraliaDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
                 {
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();

@@ -242,7 +242,7 @@ namespace Norralia
                 mData = MedicalRecord_TangHuyetApPresenter.GetMedicalRecord_TangHuyetAp(null, null, mData.MedicalRecord_TangHuyetApID);
                 // An existing, viewable document is shown as a PDF. Otherwise the form is rendered
                 // through the report.
-                if (mData.NorraliaDocumentID > 0 && NorraliaDocumentDB.mInstance.GetNorraliaDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
+                if (mData.NorraliaDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.NorraliaDocumentID))
                 {
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.NorraliaDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
