@@ -21,14 +21,6 @@ namespace Norralia
     public partial class Control_Info_BenhAnNoi_CapCuu
     {
         private AutocompleteMenu mAuto_Department = new AutocompleteMenu();
-        private List<int> mListVoBenhAnEdit = new List<int>();
-
-        private AutocompleteMenu mAuto_NhomMau = new AutocompleteMenu();
-
-        private AutocompleteMenu mAuto_RH = new AutocompleteMenu();
-
-        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
-
         private System.ComponentModel.IContainer components = null;
 
         public bool IsKeepAlway = false;
@@ -113,16 +105,6 @@ namespace Norralia
             // so it is cleared before the control goes back.
             this.Tag = null;
             parentControl.Controls.Add(this);
-        }
-
-        private void btnThuNho_Click(object sender, EventArgs e)
-        {
-            // This closes only when the control is hosted in a FormBase window kept in Tag.
-            // Otherwise the click does nothing.
-            if (this.Tag != null && this.Tag is FormBase)
-            {
-                (this.Tag as Form).Close();
-            }
         }
 
         private void txtBenhKemTheo_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

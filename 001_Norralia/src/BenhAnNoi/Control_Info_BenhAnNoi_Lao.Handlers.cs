@@ -20,8 +20,6 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_Lao
     {
-        private List<int> mListVoBenhAnEdit = new List<int>();
-
         public bool IsKeepAlway = false;
 
         private void Control_Info_BenhAnNoi_Lao_Resize(object sender, EventArgs e)
@@ -278,16 +276,6 @@ namespace Norralia
             {
                 LanguageExtensions.SetFormValue(this.panelTongKet, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
                 mListVoBenhAnEdit.Add(2);
-            }
-        }
-
-        private void btnThuNho_Click(object sender, EventArgs e)
-        {
-            // This closes only when the control is hosted in a FormBase window kept in Tag.
-            // Otherwise the click does nothing.
-            if (this.Tag != null && this.Tag is FormBase)
-            {
-                (this.Tag as Form).Close();
             }
         }
 

@@ -20,13 +20,7 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_Mat_BanPhanTruoc
     {
-        private int index = 0;
-
         private IList<BenhAnSanKhoa_PhauThuat> mListBenhAnSanKhoa_PhauThuat = new List<BenhAnSanKhoa_PhauThuat>();
-
-        private List<int> mListVoBenhAnEdit = new List<int>();
-
-        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
 
         public bool IsKeepAlway = false;
 
@@ -378,16 +372,6 @@ namespace Norralia
         {
             // Điền ngày tổng kết là bây giờ
             txtNgayTongKetBenhAn.Value = SystemInfo.NOW;
-        }
-
-        private void btnThuNho_Click(object sender, EventArgs e)
-        {
-            // This closes only when the control is hosted in a FormBase window kept in Tag.
-            // Otherwise the click does nothing.
-            if (this.Tag != null && this.Tag is FormBase)
-            {
-                (this.Tag as Form).Close();
-            }
         }
 
         private void btnXoaPTTT_Click(object sender, EventArgs e)

@@ -20,8 +20,6 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_Mat_PTKhucXa
     {
-        private List<int> mListVoBenhAnEdit = new List<int>();
-
         public bool IsKeepAlway = false;
 
         private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -20,17 +20,7 @@ namespace Norralia
     /// <summary>Members the designer and code of the screen use that its own files do not hold, written as its sibling screens have them.</summary>
     public partial class Control_Info_BenhAnNoi_NgoaiKhoa
     {
-        private int index = 0;
-
         private IList<BenhAnSanKhoa_PhauThuat> mListBenhAnSanKhoa_PhauThuat = new List<BenhAnSanKhoa_PhauThuat>();
-
-        private List<int> mListVoBenhAnEdit = new List<int>();
-
-        private AutocompleteMenu mAuto_NhomMau = new AutocompleteMenu();
-
-        private AutocompleteMenu mAuto_RH = new AutocompleteMenu();
-
-        private AutocompleteMenu mAutoMennu_User = new AutocompleteMenu();
 
         public Control_Info_BenhAnNoi_NgoaiKhoa()
         {
