@@ -175,8 +175,13 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_Hen), "Text_VII_Khac")]
         [InlineData(typeof(Control_Info_KhamBenh_YHocCoTruyen), "txtDieuTri_Phap")]
         [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet), "txtQuaTrinhBenhLy")]
-        public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan")
+        [InlineData(typeof(Control_Info_KhamBenh_NgoaiTru), "txtKhamToanThan", "Ngoại trú chung")]
+        public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan", string caseType = null)
         {
+            if (caseType != null)
+            {
+                DM_BA_NgoaiTruType.InitDefaultList(new[] { new DM_BA_NgoaiTruType(1, "NT", caseType) });
+            }
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             string text = "Toàn thân tỉnh " + Guid.NewGuid().ToString("N").Substring(0, 6);
             var original = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, record.PatientRecordID);
@@ -189,6 +194,10 @@ namespace Tests
                     Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
                     var save = Find<Button>(screen, "btnSave");
                     Find<Control>(screen, field).Text = text;
+                    if (caseType != null)
+                    {
+                        Find<Control>(screen, "txtLoaiBenhAn").Text = caseType;
+                    }
                     Assert.True(save.Enabled);
                     save.PerformClick();
                     Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
@@ -263,6 +272,28 @@ namespace Tests
                 Assert.Contains(refused, p => p.Contains("Chưa nhập loại bệnh án"));
                 Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
                 Assert.NotEqual("đau bụng", MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, record.PatientRecordID).LyDoVaoVien);
+            }
+        }
+
+        /// <summary>
+        /// "Update from last" fills the outpatient examination from the patient's latest
+        /// examination sheet (the job is started, run and shown under its three names).
+        /// </summary>
+        [Fact]
+        public void OutpatientExaminationTakesTheLatestExamination()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var type = typeof(Control_Info_KhamBenh_NgoaiTru);
+            var last = MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_ListPatientRecordID(null, null, 0,
+                PatientRecordPresenter.GetPatientRecords_BenhAnSimple(null, null, record.mPatientRecord.PatientID).Select(p => p.PatientRecordID).ToList());
+            Assert.False(string.IsNullOrEmpty(last.LyDoDenKham));
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Find<Button>(screen, "btnCapNhatLast").PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, "txtLyDoVaoVien").Text == last.LyDoDenKham));
             }
         }
 
