@@ -115,28 +115,6 @@ namespace Norralia
             }
         }
 
-        private void btnBALast_Click(object sender, EventArgs e)
-        {
-            #region //Nếu đã ký thì không Lấy bệnh án gần đây
-            if ((Model.MyVar.IsYC_20479 || Model.MyVar.IsYC_21224) && this.mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
-            {
-                var mMedicalRecord_BenhAn = Presenter.MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, this.mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
-                if (mMedicalRecord_BenhAn.MediboxDocumentID_BenhAn > 0)
-                {
-                    DevComponents.DotNetBar.ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Bệnh án đã được ký số !"));
-                    return;
-                }
-                else if (mMedicalRecord_BenhAn.MediboxDocumentID_TongKet > 0)
-                {
-                    DevComponents.DotNetBar.ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Tổng kết bệnh án đã được ký số !"));
-                    return;
-                }
-            }
-            #endregion
-
-            bwAsync_Start(ProcessingType.LayPhieuKhamBenhLanSau);
-        }
-
         private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (MyVar.IsYC_21789)

@@ -144,9 +144,5 @@ namespace Norralia
         private void Text_XNKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_XNTeBao_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_XQuang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void TomTatBenhAn_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMat_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtNhomMau_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRH_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
     }
 }

@@ -35,109 +35,13 @@ namespace Norralia
         }
 
         // Enter in these fields moves on to the next one.
-        private void txtChanTalmefenChinh_EvrofenNhan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtChanTalmefenChinh_LamSang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_10_BenhLy_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_10_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_10_NhanCau_DoLoi_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_10_VanNhan_BenhLy_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_1_Do_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_1_SeoMi_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_1_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_2_RachKM_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_2_ThieuMau_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_2_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_2_XuatHuyet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_3_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_3_Rach_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_3_Rach_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_3_Seo_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_3_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_4_Rach_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_4_Rach_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_4_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_5_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_5_Mu_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_5_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_5_Tyndall_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_5_XuatHuyet_MucDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_5_XuatTiet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_6_DongTu_AnhDongTu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_6_DongTu_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_6_DongTu_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtMP_6_DutChanChongMat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtMP_6_MatMongMat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtMP_6_ThungMongMat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_7_DaDatIOL_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_7_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_8_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_BongVongMac_MucDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_DiVat_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_DiVat_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_DiaThi_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_HeMach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_HinhThai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_Phu_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_RachVongMac_SoTalmerex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_ViTriRach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMP_9_XuatHuyet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_10_BenhLy_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_10_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_10_NhanCau_DoLoi_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_10_VanNhan_BenhLy_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_1_Do_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_1_SeoMi_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_1_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_2_RachKM_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_2_ThieuMau_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_2_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_2_XuatHuyet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_3_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_3_Rach_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_3_Rach_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_3_Seo_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_3_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_4_Rach_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_4_Rach_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_4_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_5_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_5_Mu_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_5_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_5_Tyndall_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_5_XuatHuyet_MucDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_5_XuatTiet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_6_DongTu_AnhDongTu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_6_DongTu_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_6_DongTu_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtMT_6_DutChanChongMat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtMT_6_MatMongMat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtMT_6_ThungMongMat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_7_DaDatIOL_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_7_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_8_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_BongVongMac_MucDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_DiVat_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_DiVat_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_DiaThi_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_HeMach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_HinhThai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_Phu_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_RachVongMac_SoTalmerex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_ViTriRach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMT_9_XuatHuyet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtMat_TienSuBanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_ApNhan_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_ApNhan_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_CoKinh_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_CoKinh_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_KhongKinh_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_KhongKinh_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtVV_ApNhan_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtVV_ApNhan_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtVV_ThiTruong_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtVV_ThiTruong_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         /// <summary>
         /// Designer part not in the first commit, written from how the code uses the controls: the
         /// controls no other part places are placed (as the sibling screens place them) and their

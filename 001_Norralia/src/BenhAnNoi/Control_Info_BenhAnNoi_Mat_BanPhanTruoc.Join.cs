@@ -112,15 +112,6 @@ namespace Norralia
         private void Text_TieuHoa_CoBenh_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_ToanThan_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TuanHoan_CoBenh_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void TomTatBenhAn_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtChanTalmefenChinh_EvrofenNhan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtChanTalmefenChinh_LamSang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_ApNhan_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_ApNhan_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_CoKinh_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_CoKinh_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_KhongKinh_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_KhongKinh_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         /// <summary>The loaded sheet is shown once the load has finished.</summary>
         protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {

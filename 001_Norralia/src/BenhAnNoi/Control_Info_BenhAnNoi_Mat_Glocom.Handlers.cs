@@ -96,34 +96,6 @@ namespace Norralia
             txtBacSiLamBenhAn.Text = MyVar.Instance.mNhanVien.NhanVienCodeName;
         }
 
-        private void btnBenhAn_Last_Click(object sender, EventArgs e)
-        {
-            if (MyVar.IsYC_20479 || MyVar.IsYC_21224)
-            {
-                // A record that has not been saved yet (ID 0) has nothing signed, so it skips the
-                // lookup.
-                if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
-                {
-                    var cMedicalRecord_BenhAn = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
-                    // The signed state is re-read from storage rather than taken from the
-                    // in-memory record, so a signature added elsewhere is still caught.
-                    if (cMedicalRecord_BenhAn.MediboxDocumentID_BenhAn > 0)
-                    {
-                        DevComponents.DotNetBar.ToastNotification.Show(this, "Bệnh án đã được ký số !".Translate_UI());
-                        return;
-                    }
-                    else if (cMedicalRecord_BenhAn.MediboxDocumentID_TongKet > 0)
-                    {
-                        DevComponents.DotNetBar.ToastNotification.Show(this, "Tổng kết bệnh án đã được ký số !".Translate_UI());
-                        return;
-                    }
-                }
-            }
-            // The work runs through the background worker. This handler returns before it
-            // completes.
-            bwAsync_Start(ProcessingType.Last);
-        }
-
         private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (MyVar.IsYC_21789)

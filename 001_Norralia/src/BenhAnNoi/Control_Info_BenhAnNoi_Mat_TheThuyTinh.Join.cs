@@ -36,50 +36,13 @@ namespace Norralia
         }
 
         // Enter in these fields moves on to the next one.
-        private void Text_CDRV_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_CDRV_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_ChanTalmefenKT_Phai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_ChanTalmefenKT_Trai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_ChanTalmefenPB_Phai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_ChanTalmefenPB_Trai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_ChanTalmefen_Phai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_ChanTalmefen_Trai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_CungMac_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_CungMac_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_DayMat_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_DayMat_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_DichKinh_MP_TonThuong_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_DichKinh_MT_TonThuong_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_DongTu_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_DongTu_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_GiacMac_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_GiacMac_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_KetMac_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_KetMac_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_LeDao_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_LeDao_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_Le_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_Le_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_LechTTT_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_LechTTT_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_MiMat_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_MiMat_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_MongMat_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_MongMat_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TTT_MP_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TTT_MT_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_TienPhong_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_TienPhong_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_TinhTrangRV_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void Text_TinhTrangRV_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtNhomMau_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRH_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_ApNhan_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_ApNhan_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_CoKinh_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_CoKinh_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_KhongKinh_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtRV_KhongKinh_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         /// <summary>
         /// Designer part not in the first commit, written from how the code uses the controls: the
         /// controls no other part places are placed (as the sibling screens place them) and their

@@ -9,7 +9,6 @@ namespace Norralia
     {
         // Enter in these fields moves on to the next one.
         private void txtBenhNgoaiKhoa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMat_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtRangHamMat_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         /// <summary>
         /// Designer part not in the first commit, written from how the code uses the controls: the

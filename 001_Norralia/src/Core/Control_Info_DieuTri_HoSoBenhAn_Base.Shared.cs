@@ -139,4 +139,194 @@ namespace Norralia
         protected void txtVaoNgayThu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         protected void txtXetNghiemCLS_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
     }
+
+    /// <summary>Handlers the inpatient case sheets (Control_Info_BenhAnNoi_*) had written alike, word for word.</summary>
+    public abstract partial class Control_Info_DieuTri_HoSoBenhAn_Base
+    {
+        protected void Text_CDRV_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_CDRV_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_ChanTalmefenKT_Phai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_ChanTalmefenKT_Trai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_ChanTalmefenPB_Phai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_ChanTalmefenPB_Trai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_ChanTalmefen_Phai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_ChanTalmefen_Trai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_CungMac_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_CungMac_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_DayMat_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_DayMat_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_DongTu_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_GiacMac_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_GiacMac_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_KetMac_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_KetMac_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_LeDao_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_LeDao_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_Le_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_Le_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_MiMat_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_MiMat_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_MongMat_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_MongMat_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_TienPhong_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_TienPhong_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_TinhTrangRV_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void Text_TinhTrangRV_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void TomTatBenhAn_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+
+        protected void btnBALast_Click(object sender, EventArgs e)
+        {
+            #region //Nếu đã ký thì không Lấy bệnh án gần đây
+            if ((Model.MyVar.IsYC_20479 || Model.MyVar.IsYC_21224) && this.mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
+            {
+                var mMedicalRecord_BenhAn = Presenter.MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, this.mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                if (mMedicalRecord_BenhAn.MediboxDocumentID_BenhAn > 0)
+                {
+                    DevComponents.DotNetBar.ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Bệnh án đã được ký số !"));
+                    return;
+                }
+                else if (mMedicalRecord_BenhAn.MediboxDocumentID_TongKet > 0)
+                {
+                    DevComponents.DotNetBar.ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Tổng kết bệnh án đã được ký số !"));
+                    return;
+                }
+            }
+            #endregion
+
+            bwAsync_Start(ProcessingType.LayPhieuKhamBenhLanSau);
+        }
+
+        protected void btnBenhAn_Last_Click(object sender, EventArgs e)
+        {
+            if (MyVar.IsYC_20479 || MyVar.IsYC_21224)
+            {
+                // A record that has not been saved yet (ID 0) has nothing signed, so it skips the
+                // lookup.
+                if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
+                {
+                    var cMedicalRecord_BenhAn = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                    // The signed state is re-read from storage rather than taken from the
+                    // in-memory record, so a signature added elsewhere is still caught.
+                    if (cMedicalRecord_BenhAn.MediboxDocumentID_BenhAn > 0)
+                    {
+                        DevComponents.DotNetBar.ToastNotification.Show(this, "Bệnh án đã được ký số !".Translate_UI());
+                        return;
+                    }
+                    else if (cMedicalRecord_BenhAn.MediboxDocumentID_TongKet > 0)
+                    {
+                        DevComponents.DotNetBar.ToastNotification.Show(this, "Tổng kết bệnh án đã được ký số !".Translate_UI());
+                        return;
+                    }
+                }
+            }
+            // The work runs through the background worker. This handler returns before it
+            // completes.
+            bwAsync_Start(ProcessingType.Last);
+        }
+
+        protected void txtChanTalmefenChinh_EvrofenNhan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtChanTalmefenChinh_LamSang_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtChuaCoBieuHienBenhLy_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_10_BenhLy_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_10_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_10_NhanCau_DoLoi_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_10_VanNhan_BenhLy_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_1_Do_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_1_SeoMi_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_1_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_2_RachKM_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_2_ThieuMau_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_2_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_2_XuatHuyet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_3_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_3_Rach_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_3_Rach_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_3_Seo_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_3_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_4_Rach_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_4_Rach_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_4_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_5_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_5_Mu_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_5_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_5_Tyndall_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_5_XuatHuyet_MucDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_5_XuatTiet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_6_DongTu_AnhDongTu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_6_DongTu_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_6_DongTu_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_7_DaDatIOL_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_7_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_8_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_BongVongMac_MucDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_DiVat_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_DiVat_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_DiaThi_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_HeMach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_HinhThai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_Phu_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_RachVongMac_SoTalmerex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_ViTriRach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMP_9_XuatHuyet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_10_BenhLy_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_10_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_10_NhanCau_DoLoi_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_10_VanNhan_BenhLy_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_1_Do_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_1_SeoMi_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_1_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_2_RachKM_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_2_ThieuMau_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_2_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_2_XuatHuyet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_3_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_3_Rach_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_3_Rach_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_3_Seo_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_3_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_4_Rach_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_4_Rach_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_4_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_5_DiVat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_5_Mu_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_5_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_5_Tyndall_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_5_XuatHuyet_MucDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_5_XuatTiet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_6_DongTu_AnhDongTu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_6_DongTu_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_6_DongTu_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_7_DaDatIOL_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_7_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_8_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_BongVongMac_MucDo_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_DiVat_KichThuoc_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_DiVat_ViTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_DiaThi_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_HeMach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_HinhThai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_Phu_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_RachVongMac_SoTalmerex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_TonThuongKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_ViTriRach_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMT_9_XuatHuyet_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtMat_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtNhomMau_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtRH_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtRV_ApNhan_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtRV_ApNhan_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtRV_CoKinh_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtRV_CoKinh_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtRV_KhongKinh_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtRV_KhongKinh_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtVV_ApNhan_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtVV_ApNhan_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtVV_CoKinh_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtVV_CoKinh_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtVV_KhongKinh_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtVV_KhongKinh_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtVV_ThiTruong_MP_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+        protected void txtVV_ThiTruong_MT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
+    }
 }
