@@ -99,6 +99,50 @@ namespace Tests
         }
 
         /// <summary>
+        /// An accident sheet is added, its required lists picked (a cause that asks for no more)
+        /// and saved without a message; opened again it shows the place picked.
+        /// </summary>
+        [Fact]
+        public void AccidentSheetIsAddedSavedAndReopened()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_TaiNan);
+            string place;
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                if (!Find<Control>(screen, "panelData").Visible)
+                {
+                    Find<Button>(screen, "btnThemPhieuTaiNan").PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && Find<Control>(s, "panelData").Visible));
+                }
+                Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtNgayTaiNan").Value = DateTime.Today.AddDays(-1);
+                foreach (var name in new[] { "txtTinh", "txtBoPhanBiThuong", "txtXuTriSauTaiNan", "txtQuariMexSauTaiNan" })
+                {
+                    Find<ComboBox>(screen, name).SelectedIndex = 0;
+                }
+                var diaDiem = Find<ComboBox>(screen, "txtDiaDiem");
+                diaDiem.SelectedIndex = diaDiem.Items.Count - 1;
+                place = diaDiem.Text;
+                var cause = Find<ComboBox>(screen, "txtEvrofenNhan");
+                cause.SelectedItem = cause.Items.Cast<DM_TaiNan_EvrofenNhan>().First(p => p.DM_TaiNan_EvrofenNhanID != 1 && p.DM_TaiNan_EvrofenNhanID != 7);
+                var save = Find<Button>(screen, "btnSave");
+                Assert.True(save.Enabled);
+                Assert.Empty(ModalDialogs.Run(() => save.PerformClick()));
+                Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && Find<Control>(s, "panelData").Visible));
+                Assert.Equal(place, Find<ComboBox>(screen, "txtDiaDiem").Text);
+                Assert.False(Find<Button>(screen, "btnSave").Enabled);
+            }
+        }
+
+        /// <summary>
         /// A child's nutrition screening fed by mouth needs its feeding plan: ticked and written.
         /// Without either the save is refused (nothing written, Save stays on); with both it is saved.
         /// </summary>

@@ -109,9 +109,9 @@ namespace Norralia.Model
             {
                 return include_deactive == 0 ? _DefaultList_Active : _DefaultList;
             }
-            _DefaultList = new List<DM_Tinh>();
-            _DefaultList_Active = _DefaultList;
-            return _DefaultList;
+            _DefaultList = Norralia.Presenter.DM_TinhPresenter.GetDM_Tinhs(null, null);
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_TinhDisable == 0).ToList();
+            return include_deactive == 0 ? _DefaultList_Active : _DefaultList;
         }
         #endregion
     }
