@@ -219,6 +219,35 @@ namespace Tests
             }
         }
 
+        /// <summary>The emergency call's sheet: the examination on the scene and a ticked cause are saved, printed and shown again.</summary>
+        [Fact]
+        public void EmergencyCallSheetIsSavedReopenedAndPrinted()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_KhamBenh_CapCuu_NgoaiVien);
+            string text = "Tỉnh, tiếp xúc tốt " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                Find<Control>(screen, "KhamCapCuu").Text = text;
+                Find<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "CT_TNGT").Value = 1;
+                Find<Button>(screen, "btnSave").PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                var shown = ModalDialogs.Run(() => Find<Button>(screen, "btnPrintBenhAn").PerformClick());
+                Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, "KhamCapCuu").Text == text));
+                Assert.Equal(1, Find<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "CT_TNGT").Value);
+            }
+        }
+
         /// <summary>
         /// The eye examination reads its eye row again before saving: once that row has a signed
         /// electronic document, the save is refused and the examination keeps what was stored.

@@ -5,6 +5,8 @@ using DevComponents.Editors.DateTimeAdv;
 using Norralia;
 using Norralia.Model;
 using Bradalia.Utility;
+using Norralia.Utility.UI;
+using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

@@ -7,6 +7,7 @@ using Norralia.Model;
 using Norralia.Report;
 using Norralia.Utility;
 using Norralia.Utility.UI;
+using System;
 using System.Windows.Forms;
 
 #endregion Using

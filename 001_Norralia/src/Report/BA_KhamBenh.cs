@@ -273,3 +273,22 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The emergency-outside-hospital sheet (Control_Info_KhamBenh_CapCuu_NgoaiVien): the examination and the call's sheet.</summary>
+    public class BA_101_A4_BenhAnKhamBenh_CapCuu_NgoaiVien : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_101_A4_BenhAnKhamBenh_CapCuu_NgoaiVien Instance { get; } = new BA_101_A4_BenhAnKhamBenh_CapCuu_NgoaiVien();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN CẤP CỨU NGOẠI VIỆN"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_KhamBenh_CapCuu_NgoaiVienPresenter.GetMedicalRecord_KhamBenh_CapCuu_NgoaiVien_PatientRecordID(null, null, MedicalRecordPresenter.GetMedicalRecord(medicalRecordID).PatientRecordID);
+        }
+    }
+}

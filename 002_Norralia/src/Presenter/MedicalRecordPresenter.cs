@@ -22,9 +22,9 @@ namespace Norralia.Presenter
             return data;
         }
 
-        public static MedicalRecord GetMedicalRecord(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
+        public static MedicalRecord GetMedicalRecord(IDbConnection connection, IDbTransaction tran, int medicalRecordID)
         {
-            return Join(connection, trans, RecordDB<MedicalRecord>.GetList(connection, trans, "MedicalRecordID = @0", medicalRecordID).FirstOrDefault());
+            return Join(connection, tran, RecordDB<MedicalRecord>.GetList(connection, tran, "MedicalRecordID = @0", medicalRecordID).FirstOrDefault());
         }
 
         public static MedicalRecord GetMedicalRecord(int medicalRecordID)

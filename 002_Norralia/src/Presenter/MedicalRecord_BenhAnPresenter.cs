@@ -62,9 +62,9 @@ namespace Norralia.Presenter
     /// </summary>
     public partial class MedicalRecord_KhamBenhPresenter : BasePresenter
     {
-        public static MedicalRecord_KhamBenh GetMedicalRecord_KhamBenh_MedicalRecordID(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
+        public static MedicalRecord_KhamBenh GetMedicalRecord_KhamBenh_MedicalRecordID(IDbConnection connection, IDbTransaction tran, int medicalRecordID)
         {
-            return RecordDB<MedicalRecord_KhamBenh>.GetList(connection, trans, "MedicalRecordID = @0", medicalRecordID).FirstOrDefault() ?? new MedicalRecord_KhamBenh();
+            return RecordDB<MedicalRecord_KhamBenh>.GetList(connection, tran, "MedicalRecordID = @0", medicalRecordID).FirstOrDefault() ?? new MedicalRecord_KhamBenh();
         }
 
         public static IList<MedicalRecord_KhamBenh> GetMedicalRecord_KhamBenhs_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
