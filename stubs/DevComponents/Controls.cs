@@ -24,6 +24,8 @@ namespace DevComponents.DotNetBar
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
             BackgroundStyle.Changed += (s, e) => Invalidate();
         }
+        /// <summary>A view over another control's background style (how a CheckBoxX is seen as a BaseItemControl).</summary>
+        internal BaseItemControl(ElementStyle backgroundStyle) { BackgroundStyle = backgroundStyle; }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public eDotNetBarStyle Style { get; set; }
         public bool AntiAlias { get; set; }

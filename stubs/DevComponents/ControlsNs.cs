@@ -89,6 +89,9 @@ namespace DevComponents.DotNetBar.Controls
         public eDotNetBarStyle Style { get; set; }
         public Size CheckSignSize { get; set; } = new Size(13, 13);
         public Color TextColor { get => ForeColor; set => ForeColor = value; }
+        BaseItemControl itemView;
+        /// <summary>DotNetBar's CheckBoxX is a BaseItemControl: the designers set its background style through that type.</summary>
+        public static explicit operator BaseItemControl(CheckBoxX box) => box.itemView ?? (box.itemView = new BaseItemControl(box.BackgroundStyle));
         /// <summary>"Y" when checked, "N" when not; setting "Y" checks the box.</summary>
         public object CheckValue
         {
