@@ -33,6 +33,7 @@ namespace Norralia
 
         private MedicalRecord mMedicalRecordLast = new MedicalRecord();
         private MedicalRecord mMedicalRecord = new MedicalRecord();
+        private Patient mPatient = new Patient();
         private IList<MedicalRecord_HoiChanDieuTri_Data> mListThanhVien = new List<MedicalRecord_HoiChanDieuTri_Data>();
         private MedicalRecord_HoiChanDieuTri mData = new MedicalRecord_HoiChanDieuTri();
         private MedicalRecord_HoiChanDieuTri mData_Last = new MedicalRecord_HoiChanDieuTri();
@@ -344,7 +345,7 @@ namespace Norralia
                     {
                         mData_Last = new MedicalRecord_HoiChanDieuTri();
                     }
-                    mMedicalRecord.mPatientRecord.mPatient = PatientPresenter.GetPatient(null, null, mMedicalRecord.mPatientRecord.PatientID);
+                    mPatient = PatientPresenter.GetPatient(null, null, mMedicalRecord.mPatientRecord.PatientID);
                     break;
                 #endregion
                 case ProcessingType.LoadData:
@@ -943,7 +944,7 @@ namespace Norralia
 
         private void btnThem_Click(object sender, EventArgs e)
         {
-            if (MyVar.IsYC_15939 && string.IsNullOrEmpty(mMedicalRecord.mPatientRecord.mPatient.MaQuanLy))
+            if (MyVar.IsYC_15939 && string.IsNullOrEmpty(mPatient.MaQuanLy))
             {
                 ToastNotification.Show(this, "Bệnh nhân chưa được cấp số quản lý ung thư !".Translate_UI());
                 return;

@@ -15,6 +15,7 @@ using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 using Norralia.Model;
 using Norralia.Presenter;
+using Norralia.Utility;
 
 
 namespace Norralia

@@ -15,5 +15,7 @@ namespace Norralia.Model
         public string DiEvrofenGayDiUng { get; set; }
         /// <summary>1 when the patient has a known allergy.</summary>
         public int IsDiUng { get; set; }
+        /// <summary>The patient's cancer-management number.</summary>
+        public string MaQuanLy { get; set; }
     }
 }

@@ -164,7 +164,7 @@ namespace System
         }
 
         /// <summary>The number with at most two decimals, without trailing zeros.</summary>
-        public static string GetTextDouble(double value)
+        public static string GetTextDouble(this double value)
         {
             return value.ToString("0.##", CultureInfo.InvariantCulture);
         }

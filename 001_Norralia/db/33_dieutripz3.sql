@@ -1,0 +1,23 @@
+-- DieuTri P-Z (3): the consultation sheets and their catalogues.
+
+-- The patient's cancer-management number (the consultation sheet asks for it when the option IsYC_15939 is on).
+ALTER TABLE tb_patient ADD COLUMN IF NOT EXISTS MaQuanLy text;
+
+-- Consultation groups; their members as JSON ({"data":[{"NhanVienID":..,"IsChuTri":..,"IsKhoa":..}]}).
+CREATE TABLE IF NOT EXISTS tb_dm_nhomhoichan (
+    DM_NhomHoiChanID serial PRIMARY KEY,
+    DM_NhomHoiChanCode text,
+    DM_NhomHoiChanName text,
+    DanhSachThanhVien text
+);
+
+-- Methods of treatment a consultation may decide.
+CREATE TABLE IF NOT EXISTS tb_dm_phuongphap_hoichan (
+    DM_PhuongPhap_HoiChanID serial PRIMARY KEY,
+    DM_PhuongPhap_HoiChanName text
+);
+
+INSERT INTO tb_dm_nhomhoichan (DM_NhomHoiChanCode, DM_NhomHoiChanName, DanhSachThanhVien) VALUES
+('HC01', 'Hội chẩn khoa Nội', '{"data":[{"NhanVienID":1,"IsChuTri":1,"IsKhoa":0},{"NhanVienID":2,"IsChuTri":0,"IsKhoa":0}]}');
+
+INSERT INTO tb_dm_phuongphap_hoichan (DM_PhuongPhap_HoiChanName) VALUES ('Điều trị nội khoa'), ('Phẫu thuật'), ('Hóa trị');
