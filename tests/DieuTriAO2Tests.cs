@@ -399,5 +399,48 @@ namespace Tests
                 Assert.Contains("S_NhipTim", SheetText(ReportFile.LastFile));
             }
         }
+
+        /// <summary>
+        /// The endoscopy anaesthesia sheet, added without a service: a time of vital signs is added
+        /// and its pulse saved, a remark typed and the sheet saved; reopened it shows both, and its
+        /// print holds the remark.
+        /// </summary>
+        [Fact]
+        public void EndoscopyAnaesthesiaSheetIsSavedReopenedAndPrinted()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_GayMeNoiSoi);
+            string text = "Ổn định " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                WithDialog<FormSelectDichVuPTTT>(() => Find<Button>(screen, "btnThemPhieuHoiChan").PerformClick(), f =>
+                {
+                    f.Controls.OfType<ListBox>().First().SelectedIndex = 0;
+                    f.Controls.OfType<Button>().First().PerformClick();
+                });
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                WaitIdle(screen);
+                ModalDialogs.Run(() => Find<Button>(screen, "btnAdd").PerformClick());
+                Find<Control>(screen, "txtMach").Text = "88";
+                Find<Button>(screen, "btnLuu").PerformClick();
+                Find<Control>(screen, "txtNhanXet").Text = text;
+                var save = Find<Button>(screen, "btnSave");
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtNhanXet").Text == text));
+                var times = Find<Bradalia.Utility.UI.ObjectListView>(s, "mListViewThoiGian").Objects.Cast<MedicalRecord_GayMeNoiSoi_Data>();
+                Assert.Contains(times, p => p.NhipTim == "88");
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
     }
 }

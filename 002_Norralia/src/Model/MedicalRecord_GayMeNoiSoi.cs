@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace Norralia.Model
 {
@@ -33,6 +35,14 @@ namespace Norralia.Model
         public string TienSuGMHS { get; set; }
         public string TuThe { get; set; }
         public int UserID_GayMe { get; set; }
-        public string mListSinhHieu { get; set; }
+        [JsonIgnore]
+        public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        private string _ListSinhHieuJson;
+        private IList<MedicalRecord_GayMeNoiSoi_Data> _mListSinhHieu;
+        /// <summary>The vital signs by time, with the drugs and infusions given; kept as JSON in the column ListSinhHieuJson.</summary>
+        [JsonIgnore]
+        public IList<MedicalRecord_GayMeNoiSoi_Data> mListSinhHieu { get { return _mListSinhHieu ?? (_mListSinhHieu = string.IsNullOrEmpty(_ListSinhHieuJson) ? new List<MedicalRecord_GayMeNoiSoi_Data>() : JsonConvert.DeserializeObject<List<MedicalRecord_GayMeNoiSoi_Data>>(_ListSinhHieuJson)); } set { _mListSinhHieu = value; } }
+        public string ListSinhHieuJson { get { return _mListSinhHieu != null ? JsonConvert.SerializeObject(_mListSinhHieu) : _ListSinhHieuJson; } set { _ListSinhHieuJson = value; _mListSinhHieu = null; } }
     }
 }

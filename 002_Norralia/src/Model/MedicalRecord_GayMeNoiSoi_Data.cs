@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Norralia.Model
 {
@@ -17,7 +18,7 @@ namespace Norralia.Model
         public string SpO2 { get; set; }
         public string ThoOxy { get; set; }
         public DateTime ThoiGian { get; set; }
-        public string mListDichTruyen { get; set; }
-        public string mListThuoc { get; set; }
+        public IList<MedicalRecord_GayMeNoiSoi_Thuoc> mListDichTruyen { get; set; } = new List<MedicalRecord_GayMeNoiSoi_Thuoc>();
+        public IList<MedicalRecord_GayMeNoiSoi_Thuoc> mListThuoc { get; set; } = new List<MedicalRecord_GayMeNoiSoi_Thuoc>();
     }
 }
