@@ -290,6 +290,7 @@ namespace Norralia
         private bool IsInsert = false;
         private bool IsReadOnly = false;
         private bool IsThongTinHoaHop = false;
+        private ServiceData mServiceData = new ServiceData();
         private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// Ctrl+S is handled at the command-key stage so it saves no matter which child control has

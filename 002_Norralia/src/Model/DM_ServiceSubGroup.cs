@@ -101,8 +101,7 @@ namespace Norralia.Model
         {
             if (_DefaultList == null)
             {
-                _DefaultList = new List<DM_ServiceSubGroup>();
-                _DefaultList_Active = _DefaultList;
+                InitDefaultList(Norralia.Presenter.DM_ServiceSubGroupPresenter.GetDM_ServiceSubGroups(null, null));
             }
             return include_deactive == 0 ? _DefaultList_Active : _DefaultList;
         }

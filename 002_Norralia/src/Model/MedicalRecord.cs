@@ -34,6 +34,8 @@ namespace Norralia.Model
         public int IsPhauThuat { get; set; }
         /// <summary>The name of the record's department.</summary>
         public string DepartmentName { get { return Norralia.Utility.UtilityMedibox.GetDepartmentName(DepartmentID); } }
+        public string DM_MedicalRecordStatusName { get { return DM_MedicalRecordStatus.GetDefault(DM_MedicalRecordStatusID).DM_MedicalRecordStatusName; } }
+        public string DM_HinhThucRaVienName { get { return Norralia.Utility.UtilityMedibox.GetHinhThucRaVienName(DM_HinhThucRaVienID); } }
         public int RoomID { get; set; }
         public int BedID { get; set; }
         public string BedName { get; set; }

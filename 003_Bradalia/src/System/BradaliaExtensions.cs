@@ -26,6 +26,12 @@ namespace System
             return string.IsNullOrEmpty(value);
         }
 
+        /// <summary>The text with every run of white space made one space ("ml /  giờ" gives "ml / giờ"); null gives "".</summary>
+        public static string TrimSpace(this string value)
+        {
+            return string.Join(" ", (value ?? string.Empty).Split((char[])null, StringSplitOptions.RemoveEmptyEntries));
+        }
+
         public static string RemoveVietNamSign(this string value)
         {
             return BradaliaSystem.RemoveVietNamSign(value);

@@ -1,0 +1,146 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Report;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The transfusion, infusion, dialysis and HIV-counselling sheets of the DieuTri P-Z group, opened as the record page opens them.</summary>
+    public class DieuTriPZ4Tests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        private static string SheetText(string file)
+        {
+            using (var zip = ZipFile.OpenRead(file))
+            {
+                return string.Concat(zip.Entries.Where(p => p.FullName.EndsWith(".xml")).Select(p => new StreamReader(p.Open()).ReadToEnd()));
+            }
+        }
+
+        private static FormViewControl Open(Type type, MedicalRecord record, out UserControl screen)
+        {
+            screen = MainWindow.CreateRecordScreen(type, record);
+            var frm = new FormViewControl(type.Name, screen);
+            frm.Show();
+            var s = screen;
+            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible, 30000));
+            return frm;
+        }
+
+        /// <summary>Clicks the add button (the centred one while the record has no sheet) and waits until the new sheet is loaded.</summary>
+        private static void AddSheet(UserControl screen)
+        {
+            var add = Find<Control>(screen, "panelCenter").Visible ? Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First() : Find<Button>(screen, "btnThem");
+            var shown = ModalDialogs.Run(() => add.PerformClick());
+            var workers = screen.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Select(p => p.GetValue(screen)).OfType<System.ComponentModel.BackgroundWorker>().ToList();
+            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible && workers.All(p => !p.IsBusy), 30000), string.Join(" | ", shown));
+        }
+
+        /// <summary>The blood products' type 601 of the sample blood unit, added through the catalogue's presenter once.</summary>
+        private static void AddBloodProductType()
+        {
+            if (!DM_ServiceSubGroup.GetList(1).Any(p => p.DM_ServiceSubGroupID == 601))
+            {
+                DM_ServiceSubGroupPresenter.InsertDM_ServiceSubGroup(new DM_ServiceSubGroup { DM_ServiceSubGroupID = 601, DM_ServiceGroupID = DM_ServiceGroup.MAU, DM_ServiceSubGroupCode = "KHC", DM_ServiceSubGroupName = "Khối hồng cầu" });
+                DM_ServiceSubGroup.InitDefaultList(DM_ServiceSubGroupPresenter.GetDM_ServiceSubGroups(null, null));
+            }
+        }
+
+        /// <summary>Fills what a transfusion sheet needs to be saved: the blood product, the doctors, the nurse and the times.</summary>
+        private static void FillTransfusion(UserControl screen, string remark)
+        {
+            var type = Find<ComboBox>(screen, "txtLoaiChePhamMau_Loai");
+            type.SelectedItem = ((System.Collections.IEnumerable)type.DataSource).Cast<DM_ServiceSubGroup>().First(p => p.DM_ServiceSubGroupID == 601);
+            Find<Control>(screen, "txtLoaiChePhamMau_Ten").Text = "Khối hồng cầu 250ml";
+            Find<Control>(screen, "txtMaSo").Text = "M250";
+            Find<Control>(screen, "txtBacSyChiDinh").Text = "BS001 - Lê Văn Cường";
+            Find<Control>(screen, "txtBacSyThucHien").Text = "BS001 - Lê Văn Cường";
+            Find<Control>(screen, "txtYTaThucHien").Text = "BS002 - Phạm Thị Dung";
+            Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtBatDauTruyen").Value = DateTime.Now.AddHours(-2);
+            Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtKetThucTruyen").Value = DateTime.Now.AddHours(-1);
+            Find<Control>(screen, "txtNhanXetQuaTrinh").Text = remark;
+        }
+
+        private static void Save(UserControl screen)
+        {
+            var save = Find<Button>(screen, "btnSave");
+            Assert.True(save.Enabled, "save disabled");
+            var shown = ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+            Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000), string.Join(" | ", shown));
+        }
+
+        /// <summary>
+        /// The blood-transfusion sheets: one is added, its blood product, staff, times and remark typed and saved; opened
+        /// again it shows them, and its print (the sheet's button, or the combined print of the second form) writes the remark
+        /// to a saved workbook. The second form takes the product from the unit given to the patient, picked when the sheet is added.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTruyenMau), "btnPrintPhieuTruyenMau")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTruyenMau_MivoLio), "btnInGop")]
+        public void TransfusionSheetIsAddedSavedReopenedAndPrinted(Type type, string print)
+        {
+            AddBloodProductType();
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string remark = "Nhận xét " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                FillTransfusion(screen, remark);
+                Save(screen);
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtNhanXetQuaTrinh").Text == remark, 30000), Find<Control>(s, "txtNhanXetQuaTrinh").Text);
+                Assert.Equal("Khối hồng cầu 250ml", Find<Control>(s, "txtLoaiChePhamMau_Ten").Text);
+                Assert.Equal("BS002 - Phạm Thị Dung", Find<Control>(s, "txtYTaThucHien").Text);
+                ReportFile.LastFile = null;
+                var button = s.Controls.Find(print, true).OfType<Button>().FirstOrDefault();
+                ModalDialogs.Run(() =>
+                {
+                    if (button != null) button.PerformClick();
+                    else type.GetMethod(print + "_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(s, new object[] { null, EventArgs.Empty });
+                });
+                Assert.NotNull(ReportFile.LastFile);
+                Assert.Contains(remark, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>
+        /// A saved transfusion sheet is saved again only with a blood product whose code and name are one product
+        /// of the chosen type, and with a prescribing doctor: each lack is refused with its message and nothing is saved.
+        /// </summary>
+        [Fact]
+        public void TransfusionSheetNeedsOneBloodProductAndPrescribingDoctor()
+        {
+            AddBloodProductType();
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            using (Open(typeof(Control_Info_DieuTri_PhieuTruyenMau), record, out screen))
+            {
+                AddSheet(screen);
+                FillTransfusion(screen, "Nhận xét");
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, "txtMaSo").Text = "M999";
+                Assert.Contains(ModalDialogs.Run(() => save.PerformClick()), p => p.Contains("Mã số (tên) không đúng"));
+                Find<Control>(screen, "txtMaSo").Text = "M250";
+                Find<Control>(screen, "txtBacSyChiDinh").Text = "";
+                Assert.Contains(ModalDialogs.Run(() => save.PerformClick()), p => p.Contains("Chưa nhập bác sỹ chỉ định"));
+                Assert.True(save.Enabled);
+            }
+        }
+    }
+}
