@@ -92,7 +92,7 @@ namespace Norralia
             bool StopSave = false;
             // StopSave separates a hard block from a warning. When it is set, the message only
             // informs, and saving is refused.
-            string StrICD10 = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, lstIDC10.Select(p => p.DM_ICD10Code).ToList(), out StopSave);
+            string StrICD10 = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, lstIDC10.Select(p => p.DM_ICD10Code).ToList(), ref StopSave);
             if (!String.IsNullOrEmpty(StrICD10))
             {
                 if (StopSave)
