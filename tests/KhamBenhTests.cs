@@ -175,6 +175,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_Hen), "Text_VII_Khac")]
         [InlineData(typeof(Control_Info_KhamBenh_YHocCoTruyen), "txtDieuTri_Phap")]
         [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet), "txtQuaTrinhBenhLy")]
+        [InlineData(typeof(Control_Info_KhamBenh_BanChan), "txt_vi_3_Str")]
         [InlineData(typeof(Control_Info_KhamBenh_NgoaiTru), "txtKhamToanThan", "Ngoại trú chung")]
         public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan", string caseType = null)
         {

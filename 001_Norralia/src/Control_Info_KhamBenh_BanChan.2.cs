@@ -1,5 +1,6 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 

@@ -292,3 +292,22 @@ namespace Norralia.Report
         }
     }
 }
+
+namespace Norralia.Report
+{
+    /// <summary>The diabetic foot examination (Control_Info_KhamBenh_BanChan): the examination and the foot sheet.</summary>
+    public class BA_110_A4_BenhAnKhamBenh_BanChan : BA_101_A4_BenhAnKhamBenh
+    {
+        public static new BA_110_A4_BenhAnKhamBenh_BanChan Instance { get; } = new BA_110_A4_BenhAnKhamBenh_BanChan();
+
+        protected override string Title
+        {
+            get { return "BỆNH ÁN BÀN CHÂN ĐÁI THÁO ĐƯỜNG"; }
+        }
+
+        protected override object Part(int medicalRecordID)
+        {
+            return MedicalRecord_KhamBenh_BanChanPresenter.GetMedicalRecord_KhamBenh_BanChan_MedicalRecord(null, null, medicalRecordID);
+        }
+    }
+}
