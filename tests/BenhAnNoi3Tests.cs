@@ -85,6 +85,65 @@ namespace Tests
             }
         }
 
+        /// <summary>The last three case sheets: a field of the case sheet and one of the screen's own sheet are saved, shown again and printed.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_Glocom), "Text_I_TrieuChungKhac")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruXaPhuong), "txtLyDoVaoVien")]
+        public void LastCaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string sheetField)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                string quaTrinh = "Đau nhức " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                Open(type, record, screen =>
+                {
+                    Field<Control>(screen, "txtQuaTrinhBenhLyVaQuariMexCLS").Text = quaTrinh;
+                    Field<Control>(screen, sheetField).Text = "Đau nhiều về đêm";
+                    var save = Field<Button>(screen, "btnSave");
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                });
+                Assert.Equal(quaTrinh, Stored(record).QuaTrinhBenhLyVaQuariMexLamSang);
+
+                Open(type, record, screen =>
+                {
+                    Assert.Equal(quaTrinh, Field<Control>(screen, "txtQuaTrinhBenhLyVaQuariMexCLS").Text);
+                    Assert.Equal("Đau nhiều về đêm", Field<Control>(screen, sheetField).Text);
+                    var shown = ModalDialogs.Run(() => Field<Button>(screen, "btnPrintBenhAn").PerformClick());
+                    Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
+                    Assert.Contains("Đau nhiều về đêm", SheetText(ReportFile.LastFile));
+                });
+            }
+            finally
+            {
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
+        /// <summary>A drug added to the glaucoma sheet's list is saved with the sheet and listed again on reopening.</summary>
+        [Fact]
+        public void GlaucomaDrugAddedIsSavedAndListedAgain()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            int before = 0;
+            Open(typeof(Control_Info_BenhAnNoi_Mat_Glocom), record, screen =>
+            {
+                var list = Field<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewData_Thuoc");
+                before = list.Objects.Cast<object>().Count();
+                var save = Field<Button>(screen, "btnSave");
+                // The add button sits on a tab not shown, so its handler is called as its click calls it.
+                var add = screen.GetType().GetMethod("btnThem_Thuoc_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                ModalDialogs.Run(() => add.Invoke(screen, new object[] { null, EventArgs.Empty }));
+                Assert.Equal(before + 1, list.Objects.Cast<object>().Count());
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+            });
+            Open(typeof(Control_Info_BenhAnNoi_Mat_Glocom), record, screen =>
+                Assert.Equal(before + 1, Field<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewData_Thuoc").Objects.Cast<object>().Count()));
+        }
+
         /// <summary>A course of illness over 2000 characters as the XML export counts them is refused, and nothing is saved.</summary>
         [Fact]
         public void TooLongCourseOfIllnessIsNotSaved()

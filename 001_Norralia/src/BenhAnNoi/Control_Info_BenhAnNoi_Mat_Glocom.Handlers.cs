@@ -434,46 +434,9 @@ namespace Norralia
                 mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Truoc = txtCDTruocPT_Name.Value;
                 mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Sau_ICD10 = txtCDSauPT_Code.Value;
                 mMedicalRecord_BenhAn.ChanTalmefenPhauThuat_Sau = txtCDSauPT_Name.Value;
+                GetSheetData();
                 btnSave.Enabled = false;
                 bwAsync_Start(ProcessingType.SaveInfo);
-            }
-        }
-
-        private void btnThem_Thuoc_Click(object sender, EventArgs e)
-        {
-            IList<ServiceData> listThuoc = mListServiceData.Where(p => p.mService.DM_ServiceGroupID == 7).ToList();
-            if (listThuoc.Count > 0)
-            {
-                using (FormSelectServiceData_Multi form = new FormSelectServiceData_Multi(mListThuoc.Select(p => p.ServiceDataID).ToList(), listThuoc))
-                {
-                    if (form.ShowDialog() == DialogResult.OK)
-                    {
-                        mListThuoc = new List<PhieuCamKetSuDungDichVu_Data>();
-
-                        foreach (ServiceData m in form.mListServiceData.Where(p => p.IsSelected == true).ToList())
-                        {
-                            PhieuCamKetSuDungDichVu_Data m1 = new PhieuCamKetSuDungDichVu_Data();
-
-                            m1.ServiceDataID = m.ServiceDataID;
-                            m1.ServiceID = m.ServiceID;
-                            m1.SoTalmerex = m.SoTalmerex;
-                            m1.DonGia = m.DonGia;
-                            if (MyVar.IsYC_15638 == true && m.mService.GiaDichVu != 0)
-                            {
-                                m1.DonGia = m.mService.GiaDichVu;
-                            }
-
-                            mListThuoc.Add(m1);
-                        }
-
-                        btnSave.Enabled = true;
-                        View_Thuoc();
-                    }
-                }
-            }
-            else
-            {
-                ToastNotification.Show(this, "Bệnh nhân chưa được chỉ định thuốc !".Translate_UI());
             }
         }
 
@@ -481,18 +444,6 @@ namespace Norralia
         {
             // Điền ngày tổng kết là bây giờ
             txtNgayTongKetBenhAn.Value = SystemInfo.NOW;
-        }
-
-        private void btnXoa_Thuoc_Click(object sender, EventArgs e)
-        {
-            PhieuCamKetSuDungDichVu_Data m = mListView_Thuoc.SelectedObject as PhieuCamKetSuDungDichVu_Data;
-            if (m != null && m.ServiceDataID > 0)
-            {
-                mListThuoc = mListThuoc.Where(p => p.STT != m.STT).ToList();
-
-                btnSave.Enabled = true;
-                View_Thuoc();
-            }
         }
 
         private void txtBacSiDieuTri_ButtonCustomClick(object sender, EventArgs e)

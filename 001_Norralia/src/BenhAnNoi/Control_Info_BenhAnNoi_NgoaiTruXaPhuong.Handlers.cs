@@ -103,17 +103,28 @@ namespace Norralia
             if (MainTab.SelectedTab == tabA_BenhAn)
             {
                 this.btnMauBenhAn.Width = 140;
-                this.btnMauTongKet.Width = 0;
+                this.btnMauTongKet_2.Width = 0;
             }
-            else if (MainTab.SelectedTab == tabB_TongKet)
+            else if (MainTab.SelectedTab == tabB_TongKet_2)
             {
                 this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 140;
+                this.btnMauTongKet_2.Width = 140;
             }
             else
             {
                 this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 0;
+                this.btnMauTongKet_2.Width = 0;
+            }
+        }
+
+        /// <summary>A template of the case sheet's panel chosen from the menu GetMau fills is applied to it.</summary>
+        private void btn_MauBenhAn_Click(object sender, EventArgs e)
+        {
+            var mData = (sender as ButtonItem)?.Tag as FormTempData;
+            if (mData != null)
+            {
+                panelMain.SetFormValue(JsonConvert.DeserializeObject<FormTempData_Value>(mData.ControlValueJson));
+                mListVoBenhAnEdit.Add(1);
             }
         }
 
@@ -285,7 +296,7 @@ namespace Norralia
             if (mMedicalRecord.IsChoPhepSuaHoSo)
             {
                 this.txtBenhChinh_Name_ButtonCustomClick(null, null);
-                this.txtBenhChinh_Code.mFocus = true;
+                this.txtCDBanDau_Code.mFocus = true;
             }
         }
 

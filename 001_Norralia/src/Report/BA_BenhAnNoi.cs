@@ -207,6 +207,11 @@ namespace Norralia.Report
     public class BA_BenhAnNoi_Mat_Glocom : BA_BenhAnNoi<BA_BenhAnNoi_Mat_Glocom>
     {
         protected override string Title { get { return "BỆNH ÁN Mat Glocom"; } }
+
+        protected override object Part(MedicalRecord_BenhAn benhAn)
+        {
+            return MedicalRecord_BenhAn_Mat_GlocomPresenter.GetMedicalRecord_BenhAn_Mat_Glocom_BenhAnID(null, null, benhAn.MedicalRecord_BenhAnID);
+        }
     }
 
     public class BA_BenhAnNoi_NgoaiTru : BA_BenhAnNoi<BA_BenhAnNoi_NgoaiTru>

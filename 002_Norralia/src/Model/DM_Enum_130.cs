@@ -45,6 +45,14 @@ namespace Norralia.Model
         eMienPhi = DM_PatientObject.MIEN_PHI,
     }
 
+    /// <summary>The patient objects, as the commune outpatient sheet names them: on request, paying, free.</summary>
+    public enum EnumPatientType_DM
+    {
+        Obj_DV = DM_PatientObject.DICH_VU,
+        Obj_TP = DM_PatientObject.VIEN_PHI,
+        Obj_DP = DM_PatientObject.MIEN_PHI,
+    }
+
     /// <summary>The results of treatment (KET_QUA_DTRI of the insurance tables of decision 130).</summary>
     public enum KetQuaDieuTri_130_Const
     {

@@ -202,6 +202,10 @@ namespace Norralia.Model
         public DateTime NgayNhap { get; set; } = new DateTime(1900, 1, 1);
         public int NguoiNhap { get; set; }
         public int PatientRecordID { get; set; }
+        /// <summary>The sheet's drug list (Detail_Mat_Glocom_Thuoc as JSON).</summary>
+        public string Detail_Mat_Glocom_Thuoc { get; set; } = "";
+        /// <summary>The sheet's test list (Detail_Mat_Glocom_XetNghiem as JSON).</summary>
+        public string Detail_Mat_Glocom_XetNghiem { get; set; } = "";
         public string Text_B_ChanTalmefen_RV_Phai { get; set; } = "";
         public string Text_B_ChanTalmefen_RV_Phai_ICD10 { get; set; } = "";
         public string Text_B_ChanTalmefen_RV_Trai { get; set; } = "";
