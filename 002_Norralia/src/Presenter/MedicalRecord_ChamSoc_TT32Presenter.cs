@@ -14,9 +14,9 @@ namespace Norralia.Presenter
             return RecordDB<MedicalRecord_ChamSoc_TT32>.Delete(null, null, "MedicalRecord_ChamSoc_TT32ID = @0", data.MedicalRecord_ChamSoc_TT32ID);
         }
 
-        public static MedicalRecord_ChamSoc_TT32 GetMedicalRecord_ChamSoc_TT32(IDbConnection connection, IDbTransaction trans, int id)
+        public static MedicalRecord_ChamSoc_TT32 GetMedicalRecord_ChamSoc_TT32(IDbConnection excu, IDbTransaction tran, int MedicalRecord_ChamSoc_TT32ID)
         {
-            return RecordDB<MedicalRecord_ChamSoc_TT32>.GetList(connection, trans, "MedicalRecord_ChamSoc_TT32ID = @0", id).FirstOrDefault() ?? new MedicalRecord_ChamSoc_TT32();
+            return RecordDB<MedicalRecord_ChamSoc_TT32>.GetList(excu, tran, "MedicalRecord_ChamSoc_TT32ID = @0", MedicalRecord_ChamSoc_TT32ID).FirstOrDefault() ?? new MedicalRecord_ChamSoc_TT32();
         }
 
         public static IList<MedicalRecord_ChamSoc_TT32> GetMedicalRecord_ChamSoc_TT32s_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)

@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Model;
+using Norralia.Presenter;
+using Norralia.Report;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The level 2/3 care-sheet variants, opened as the record page opens them.</summary>
+    public class DieuTriAO3Tests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        private static string SheetText(string file)
+        {
+            using (var zip = ZipFile.OpenRead(file))
+            {
+                return string.Concat(zip.Entries.Where(p => p.FullName.EndsWith(".xml")).Select(p => new StreamReader(p.Open()).ReadToEnd()));
+            }
+        }
+
+        /// <summary>Opens the screen for the record and waits until it shows its empty state or a sheet.</summary>
+        private static FormViewControl Open(Type type, MedicalRecord record, out UserControl screen)
+        {
+            screen = MainWindow.CreateRecordScreen(type, record);
+            var frm = new FormViewControl(type.Name, screen);
+            frm.Show();
+            var s = screen;
+            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible, 30000));
+            return frm;
+        }
+
+        /// <summary>
+        /// A sheet is added (the centred add button saves it at once), a field typed and saved;
+        /// opened again the sheet shows the text, and its print writes it to a saved workbook.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_ChuyenKhoaMat), "NhanDinhTheoDoi")]
+        public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                if (!Find<Control>(s, "panelData").Visible)
+                {
+                    Find<Control>(s, "panelCenter").Controls.OfType<Button>().First().PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                }
+                var save = Find<Button>(s, "btnSave");
+                Find<Control>(s, field).Text = text;
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text, 30000));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuChamSoc").PerformClick());
+                Assert.NotNull(ReportFile.LastFile);
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
+    }
+}
