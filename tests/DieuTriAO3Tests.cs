@@ -44,6 +44,7 @@ namespace Tests
         /// </summary>
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_ChuyenKhoaMat), "NhanDinhTheoDoi")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_PELROLIX), "TuanHoan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -86,7 +86,7 @@ namespace Norralia
         private DevComponents.DotNetBar.LabelXBorderEdit IsTienSuDiUng_C;
         private DevComponents.DotNetBar.Controls.TextBoxX ChanTalmefen_4_MucTieu_2_CT;
         private DevComponents.DotNetBar.LabelXBorderEdit ChanTalmefen_1_MucTieu_1_C;
-        private DevComponents.DotNetBar.LabelXBorderEdit ChanTalmefen_3_MucTieu_2_CT;
+        private DevComponents.DotNetBar.Controls.TextBoxX ChanTalmefen_3_MucTieu_2_CT;
         private DevComponents.DotNetBar.Controls.TextBoxX CS_HuyetAp_L;
         private DevComponents.DotNetBar.Controls.TextBoxX ChanTalmefen_4_MucTieu_1_CT;
         private DevComponents.DotNetBar.Controls.TextBoxX UserID_DieuDuong;

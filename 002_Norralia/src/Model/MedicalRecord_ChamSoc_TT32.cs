@@ -515,6 +515,21 @@ namespace Norralia.Model
         public string VeSinhCaNhan { get; set; }
         public string XoayTroNB { get; set; }
         public string mListMoTa { get; set; }
+        public int TinhTrangVetMo_Kho { get; set; }
+        public int TinhTrangVetMo_Ne { get; set; }
+        public int TinhTrangVetMo_SungTay { get; set; }
+        public int TinhTrangVetMo_ChayMu { get; set; }
+        public int TinhTrangVetMo_Toac { get; set; }
+        public int TinhTrangVetMo_ChayMau { get; set; }
+        public int TinhTrangVetMo_DauHieuKhac { get; set; }
+        public string DinhDuong { get; set; }
+        public string TieuHoa { get; set; }
+        public string TietNieu { get; set; }
+        public string ThanKinh { get; set; }
+        public string Co_Xuong_Khop { get; set; }
+        public string TheoDoi_Khac { get; set; }
+        public string HoHap { get; set; }
+        public string TuanHoan { get; set; }
         /// <summary>The sheet's own rows (TuyBien_Json read back); changes are kept by writing TuyBien_Json again.</summary>
         public ChamSoc_TT32_TuyBienList mListTuyBien { get { return string.IsNullOrEmpty(TuyBien_Json) ? new ChamSoc_TT32_TuyBienList() : JsonConvert.DeserializeObject<ChamSoc_TT32_TuyBienList>(TuyBien_Json); } }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
