@@ -142,5 +142,40 @@ namespace Tests
                 Assert.True(save.Enabled);
             }
         }
+
+        /// <summary>
+        /// The infusion sheet: one is added; its performer must be one of the staff (an unknown one is refused with its
+        /// message); with the doctor, performer and course typed it is saved, shows them opened again, and its print writes
+        /// the course of the day's sheets to a saved workbook.
+        /// </summary>
+        [Fact]
+        public void InfusionSheetIsAddedSavedReopenedAndPrinted()
+        {
+            var type = typeof(Control_Info_DieuTri_PhieuTruyenDich);
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string course = "Diễn biến " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                Find<Control>(screen, "txtBacSiChiDinh").Text = "BS001 - Lê Văn Cường";
+                Find<Control>(screen, "txtNguoiThucHien").Text = "BS999 - Không Có";
+                Find<Control>(screen, "txtQuariMex").Text = course;
+                Assert.Contains(ModalDialogs.Run(() => Find<Button>(screen, "btnSave").PerformClick()), p => p.Contains("Người thực hiện không tồn tại"));
+                Find<Control>(screen, "txtNguoiThucHien").Text = "BS002 - Phạm Thị Dung";
+                Save(screen);
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtQuariMex").Text == course, 30000), Find<Control>(s, "txtQuariMex").Text);
+                Assert.Equal("BS002 - Phạm Thị Dung", Find<Control>(s, "txtNguoiThucHien").Text);
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuTruyenDich").PerformClick());
+                Assert.NotNull(ReportFile.LastFile);
+                Assert.Contains(course, SheetText(ReportFile.LastFile));
+            }
+        }
     }
 }

@@ -29,3 +29,9 @@ VALUES (6001, 'M250', 'Khối hồng cầu 250ml', 6, 601, 'Túi', '', 0, 1, 1, 
 INSERT INTO tb_servicedata (ServiceDataID, ServiceDataID_Master, PatientRecordID, MedicalRecordID, ServiceID, ServiceCode, ServiceName, DM_ServiceGroupID, DM_ServiceSubGroupID, ServiceDataUseDate, ServiceUnit)
 VALUES (6001, 0, 1, 1, 6001, 'M250', 'Khối hồng cầu 250ml', 6, 601, '2024-03-02 08:00:00', 'Túi');
 INSERT INTO tb_medicinedata (ServiceDataID, Mau_ISBT) VALUES (6001, 'ISBT001');
+
+-- Infusion sheet: a row's link to its regimen is the number of the drug it follows; quantities may be fractional.
+ALTER TABLE tb_medicalrecord_truyendich_chitiet ALTER COLUMN SoLienKetPhacDo TYPE integer USING NULLIF(SoLienKetPhacDo, '')::integer;
+ALTER TABLE tb_medicalrecord_truyendich_chitiet ALTER COLUMN SoTalmerex TYPE double precision;
+ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS ServiceID_ThuocMaster integer;
+ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS Thuoc_STT_ChiDinh integer;

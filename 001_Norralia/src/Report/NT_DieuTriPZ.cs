@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Norralia.Database;
 using Norralia.Model;
 
@@ -27,7 +28,12 @@ namespace Norralia.Report
     {
         public string DoPrint(int id) { var data = RecordDB<MedicalRecord_TruyenDich>.Get(id); return Print("Phieu Theo Doi Truyen Dich", data?.MedicalRecordID ?? 0, data); }
         public string DoPrint_ALL(MedicalRecord medicalRecord) { return Print("Phieu Theo Doi Truyen Dich", medicalRecord.MedicalRecordID); }
-        public string DoPrint(int medicalRecordID, DateTime date) { return Print("Phieu Theo Doi Truyen Dich", medicalRecordID, date); }
+        /// <summary>The infusion sheets of the record made on that day, and their fluids.</summary>
+        public string DoPrint(int medicalRecordID, DateTime date)
+        {
+            var list = RecordDB<MedicalRecord_TruyenDich>.GetList("MedicalRecordID = @0 AND NgayNhap >= @1 AND NgayNhap < @2", medicalRecordID, date.Date, date.Date.AddDays(1));
+            return Print("Phieu Theo Doi Truyen Dich", medicalRecordID, list, list.SelectMany(p => RecordDB<MedicalRecord_TruyenDich_ChiTiet>.GetList("MedicalRecord_TruyenDichID = @0", p.MedicalRecord_TruyenDichID)).ToList());
+        }
     }
 
     public class NT_014_A5_GiayChapNhanPTTT : ReportBase<NT_014_A5_GiayChapNhanPTTT>
@@ -391,6 +397,6 @@ namespace Norralia.Report
 
     public class NT_171_NhanPhieuTruyenDich : ReportBase<NT_171_NhanPhieuTruyenDich>
     {
-        public string DoPrint(object data, int medicalRecordID) { return Print("Nhan Phieu Truyen Dich", medicalRecordID, data); }
+        public string DoPrint(MedicalRecord medicalRecord, object data) { return Print("Nhan Phieu Truyen Dich", medicalRecord.MedicalRecordID, data); }
     }
 }

@@ -10,7 +10,7 @@ namespace Norralia.Model
         public int ServiceDataID { get; set; }
         public int TruyenDichOrder { get; set; }
         public int STT_ChiDinh { get; set; }
-        public string SoLienKetPhacDo { get; set; } = "";
+        public int SoLienKetPhacDo { get; set; }
         public string NhomPhaTruyen { get; set; } = "";
         public DateTime KetThuc { get; set; }
         public string TocDo { get; set; } = "";
@@ -19,7 +19,7 @@ namespace Norralia.Model
         public string DonViTocDo { get; set; } = "";
         public string LoaiDay { get; set; } = "";
         public string TongTheTich { get; set; } = "";
-        public int SoTalmerex { get; set; }
+        public double SoTalmerex { get; set; }
         public int ServiceID { get; set; }
         public int TheTichThucTe { get; set; }
         public int TruyenDich_ChiTietID_Master { get; set; }

@@ -14,5 +14,16 @@ namespace Norralia.Presenter
         public static int InsertMedicalRecord_TruyenDich_ChiTiet(IDbConnection connection, IDbTransaction trans, MedicalRecord_TruyenDich_ChiTiet data) { return SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.Save(connection, trans, data); }
         public static int UpdateMedicalRecord_TruyenDich_ChiTiet(MedicalRecord_TruyenDich_ChiTiet data) { return SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.Save(null, null, data); }
         public static int UpdateMedicalRecord_TruyenDich_ChiTiet_Order(MedicalRecord_TruyenDich_ChiTiet data) { return SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.Save(null, null, data); }
+
+        /// <summary>Writes the start and end of a started row to it and to the rows mixed with it (the same NhomPhaTruyenOnly), in the list and in the table.</summary>
+        public static void Processing_Action_UpdateTime(IDbConnection connection, IDbTransaction trans, MedicalRecord_TruyenDich_ChiTiet data, IList<MedicalRecord_TruyenDich_ChiTiet> list)
+        {
+            foreach (var item in list.Where(p => p == data || (!string.IsNullOrEmpty(data.NhomPhaTruyenOnly) && p.NhomPhaTruyenOnly == data.NhomPhaTruyenOnly)).ToList())
+            {
+                item.BatDau = data.BatDau;
+                item.KetThuc = data.KetThuc;
+                SheetPresenter<MedicalRecord_TruyenDich_ChiTiet>.Save(connection, trans, item);
+            }
+        }
     }
 }
