@@ -401,15 +401,16 @@ namespace Tests
         }
 
         /// <summary>
-        /// The endoscopy anaesthesia sheet, added without a service: a time of vital signs is added
-        /// and its pulse saved, a remark typed and the sheet saved; reopened it shows both, and its
-        /// print holds the remark.
+        /// The anaesthesia sheets, added without a service: a time of vital signs is added and its
+        /// pulse saved, a remark typed and the sheet saved; reopened they show both, and the print
+        /// holds the remark.
         /// </summary>
-        [Fact]
-        public void EndoscopyAnaesthesiaSheetIsSavedReopenedAndPrinted()
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_GayMeNoiSoi), "NhipTim")]
+        [InlineData(typeof(Control_Info_DieuTri_GMHS), "Mach")]
+        public void AnaesthesiaSheetIsSavedReopenedAndPrinted(Type type, string pulse)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
-            var type = typeof(Control_Info_DieuTri_GayMeNoiSoi);
             string text = "Ổn định " + Guid.NewGuid().ToString("N").Substring(0, 6);
             UserControl screen;
             using (Open(type, record, out screen))
@@ -435,8 +436,8 @@ namespace Tests
             {
                 var s = screen;
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtNhanXet").Text == text));
-                var times = Find<Bradalia.Utility.UI.ObjectListView>(s, "mListViewThoiGian").Objects.Cast<MedicalRecord_GayMeNoiSoi_Data>();
-                Assert.Contains(times, p => p.NhipTim == "88");
+                var times = Find<Bradalia.Utility.UI.ObjectListView>(s, "mListViewThoiGian").Objects.Cast<object>();
+                Assert.Contains(times, p => (string)p.GetType().GetProperty(pulse).GetValue(p) == "88");
                 ReportFile.LastFile = null;
                 ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
                 Assert.Contains(text, SheetText(ReportFile.LastFile));

@@ -50,4 +50,13 @@ namespace Norralia.Report
     {
         protected override string Title { get { return "PHIẾU THEO DÕI CHỨC NĂNG SỐNG - CHĂM SÓC CẤP 3"; } }
     }
+
+    /// <summary>The anaesthesia sheet (GMHS and its central hospital's form) and, under it, its vital signs by time.</summary>
+    public class NT_PhieuGayMeHoiSuc : ReportBase<NT_PhieuGayMeHoiSuc>
+    {
+        public string DoPrint(MedicalRecord_GMHS data)
+        {
+            return Print("PHIẾU GÂY MÊ HỒI SỨC", data.MedicalRecordID, data, data.mListSinhHieu);
+        }
+    }
 }

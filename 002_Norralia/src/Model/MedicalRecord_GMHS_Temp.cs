@@ -10,5 +10,6 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public string MedicalRecord_GMHS_TempName { get; set; }
         public int UserID { get; set; }
+        public string Data { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public string MedicalRecord_GMHS_TempName { get; set; }
         public string MedicalRecord_GMHS_Temp_DataName { get; set; }
+        public int UserID { get; set; }
+        public string Data { get; set; }
     }
 }
