@@ -339,5 +339,62 @@ namespace Tests
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(uc, "txtLoaiGiuong").Text == "Giường A"));
             }
         }
+        /// <summary>
+        /// The nutrition-assessment list adds a sheet of the kind chosen in its chooser and opens it
+        /// in that kind's screen; the diagnosis typed there is saved, shown again when the list is
+        /// reopened, and printed.
+        /// </summary>
+        [Theory]
+        [InlineData(0, typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong))]
+        [InlineData(1, typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_TreEm))]
+        [InlineData(2, typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia))]
+        [InlineData(3, typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm))]
+        [InlineData(4, typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW))]
+        [InlineData(5, typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai))]
+        [InlineData(6, typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_NguoiLon))]
+        [InlineData(7, typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_ICU))]
+        [InlineData(8, typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BacSi))]
+        [InlineData(9, typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BacSi_ICU))]
+        public void NutritionSheetOfChosenKindIsAddedSavedReopenedAndPrinted(int kind, Type sheet)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_ALL);
+            string text = "Chẩn đoán " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Func<UserControl, Control> shown = s => Find<Control>(s, "panelControl").Controls.Cast<Control>().FirstOrDefault(p => p.GetType() == sheet);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (o, e) =>
+                {
+                    var chooser = Application.OpenForms.OfType<FormSelectLoaiPhieuDanhVelveTorDuong>().FirstOrDefault();
+                    if (chooser == null) return;
+                    timer.Stop();
+                    Find<ListBox>(chooser, "mListBox").SelectedIndex = kind;
+                    Find<Button>(chooser, "btnChon").PerformClick();
+                };
+                timer.Start();
+                // The add button of the list (shown centred while the record has no sheet) runs this handler.
+                type.GetMethod("btnThem_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(s, new object[] { null, EventArgs.Empty });
+                Assert.True(ModalDialogs.WaitFor(() => shown(s) != null && Find<Control>(shown(s), "panelData").Visible));
+                var sheetScreen = shown(s);
+                var save = Find<Button>(sheetScreen, "btnSave");
+                Find<Control>(sheetScreen, "txtChanTalmefen").Text = text;
+                Assert.True(save.Enabled);
+                ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => shown(s) != null && Find<Control>(shown(s), "txtChanTalmefen").Text == text));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(shown(s), "btnPrintGiayChungSinh").PerformClick());
+                Assert.NotNull(ReportFile.LastFile);
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using Norralia.Model;
+using Norralia.Utility;
 using Norralia.Presenter;
 using DevComponents.DotNetBar;
 using Bradalia.Utility;
@@ -39,9 +40,9 @@ namespace Norralia
 
         private IList<MedicalRecord_DanhVelveTorDuong> mList_DanhVelveTorDuong = new List<MedicalRecord_DanhVelveTorDuong>();
         private IList<MedicalRecord_DanhVelveTorDuong_TreEm> mList_DanhVelveTorDuong_TreEm = new List<MedicalRecord_DanhVelveTorDuong_TreEm>();
-        private IList<MedicalRecord_DanhVelveTorDuong_Medibox> mList_DanhVelveTorDuong_Medibox = new List<MedicalRecord_DanhVelveTorDuong_Medibox>();
-        private IList<MedicalRecord_DanhVelveTorDuong_Medibox_TreEm> mList_DanhVelveTorDuong_Medibox_TreEm = new List<MedicalRecord_DanhVelveTorDuong_Medibox_TreEm>();
-        private IList<MedicalRecord_DanhVelveTorDuong_Medibox_MangThai> mList_DanhVelveTorDuong_Medibox_MangThai = new List<MedicalRecord_DanhVelveTorDuong_Medibox_MangThai>();
+        private IList<MedicalRecord_DanhVelveTorDuong_Norralia> mList_DanhVelveTorDuong_Norralia = new List<MedicalRecord_DanhVelveTorDuong_Norralia>();
+        private IList<MedicalRecord_DanhVelveTorDuong_Norralia_TreEm> mList_DanhVelveTorDuong_Norralia_TreEm = new List<MedicalRecord_DanhVelveTorDuong_Norralia_TreEm>();
+        private IList<MedicalRecord_DanhVelveTorDuong_Norralia_MangThai> mList_DanhVelveTorDuong_Norralia_MangThai = new List<MedicalRecord_DanhVelveTorDuong_Norralia_MangThai>();
         private IList<MedicalRecord_DanhVelveTorDuong_NguoiLon> mList_DanhVelveTorDuong_NguoiLon = new List<MedicalRecord_DanhVelveTorDuong_NguoiLon>();
         private IList<MedicalRecord_DanhVelveTorDuong_ICU> mList_DanhVelveTorDuong_ICU = new List<MedicalRecord_DanhVelveTorDuong_ICU>();
         private IList<MedicalRecord_DanhVelveTorDuong_BacSi> mList_DanhVelveTorDuong_BacSi = new List<MedicalRecord_DanhVelveTorDuong_BacSi>();
@@ -49,11 +50,11 @@ namespace Norralia
 
         private Control_Info_DieuTri_PhieuDanhVelveTorDuong mControl_Info_DieuTri_PhieuDanhVelveTorDuong = null; //Người Lớn
         private Control_Info_DieuTri_PhieuDanhVelveTorDuong_TreEm mControl_Info_DieuTri_PhieuDanhVelveTorDuong_TreEm = null; //Trẻ em
-        private Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox = null; //Người Lớn
-        private Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm = null; //Trẻ em
-        private Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW = null; //Trẻ em
-        private Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB = null; //Trẻ em
-        private Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai = null; //Phụ nữ mang thai
+        private Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia = null; //Người Lớn
+        private Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm = null; //Trẻ em
+        private Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW = null; //Trẻ em
+        private Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB = null; //Trẻ em
+        private Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai = null; //Phụ nữ mang thai
         private Control_Info_DieuTri_PhieuDanhVelveTorDuong_NguoiLon mControl_Info_DieuTri_PhieuDanhVelveTorDuong_NguoiLon = null; //Người Lớn
         private Control_Info_DieuTri_PhieuDanhVelveTorDuong_ICU mControl_Info_DieuTri_PhieuDanhVelveTorDuong_ICU = null; //Obrelio Tâm Hồi Sức Cấp Cứu
         private Control_Info_DieuTri_PhieuDanhVelveTorDuong_BacSi mControl_Info_DieuTri_PhieuDanhVelveTorDuong_BacSi = null; //Người Lớn
@@ -197,8 +198,8 @@ namespace Norralia
 
                         //MEDIBOX
                         //Người lớn
-                        mList_DanhVelveTorDuong_Medibox = MedicalRecord_DanhVelveTorDuong_MediboxPresenter.GetMedicalRecord_DanhVelveTorDuong_Mediboxs(mMedicalRecord.MedicalRecordID);
-                        foreach (var mMedicalRecord_DanhVelveTorDuong in mList_DanhVelveTorDuong_Medibox)
+                        mList_DanhVelveTorDuong_Norralia = MedicalRecord_DanhVelveTorDuong_NorraliaPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralias(mMedicalRecord.MedicalRecordID);
+                        foreach (var mMedicalRecord_DanhVelveTorDuong in mList_DanhVelveTorDuong_Norralia)
                         {
                             MedicalRecord_DanhVelveTorDuongData data = new MedicalRecord_DanhVelveTorDuongData();
                             data.ID = IDTemp++;
@@ -206,49 +207,49 @@ namespace Norralia
                             data.TenKhoa = UtilityMedibox.GetDepartmentName(mMedicalRecord.DepartmentID);
                             data.TenPhieu = string.Format("{0:HH}:{0:mm} {0:dd}/{0:MM}/{0:yyyy}", mMedicalRecord_DanhVelveTorDuong.NgayNhap);
                             data.ThongTinBenhNhan = string.Format("{0} - {1} - Người lớn", UtilityMedibox.GetUserName(mMedicalRecord_DanhVelveTorDuong.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(mMedicalRecord.DepartmentID)).Translate_UI();
-                            data.mMedicalRecord_DanhVelveTorDuong_Medibox = mMedicalRecord_DanhVelveTorDuong;
+                            data.mMedicalRecord_DanhVelveTorDuong_Norralia = mMedicalRecord_DanhVelveTorDuong;
 
                             mListData.Add(data);
                         }
 
                         //Trẻ em
-                        mList_DanhVelveTorDuong_Medibox_TreEm = MedicalRecord_DanhVelveTorDuong_Medibox_TreEmPresenter.GetMedicalRecord_DanhVelveTorDuong_Medibox_TreEms(mMedicalRecord.MedicalRecordID);
+                        mList_DanhVelveTorDuong_Norralia_TreEm = MedicalRecord_DanhVelveTorDuong_Norralia_TreEmPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia_TreEms(mMedicalRecord.MedicalRecordID);
 
-                        foreach (var mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm in mList_DanhVelveTorDuong_Medibox_TreEm)
+                        foreach (var mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm in mList_DanhVelveTorDuong_Norralia_TreEm)
                         {
                             MedicalRecord_DanhVelveTorDuongData data = new MedicalRecord_DanhVelveTorDuongData();
                             data.ID = IDTemp++;
-                            data.NgayNhap = mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm.NgayNhap;
+                            data.NgayNhap = mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm.NgayNhap;
                             data.TenKhoa = UtilityMedibox.GetDepartmentName(mMedicalRecord.DepartmentID);
-                            data.TenPhieu = string.Format("{0:HH}:{0:mm} {0:dd}/{0:MM}/{0:yyyy}", mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm.NgayNhap);
+                            data.TenPhieu = string.Format("{0:HH}:{0:mm} {0:dd}/{0:MM}/{0:yyyy}", mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm.NgayNhap);
                             // Only this kind splits its label on IsTuyenObrelioUong, and only the
                             // value 1 gets the extra suffix; any other value gets the plain child
                             // label. The same flag picks the detail control on selection.
-                            if (mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm.IsTuyenObrelioUong == 1)
+                            if (mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm.IsTuyenObrelioUong == 1)
                             {
-                                data.ThongTinBenhNhan = string.Format("{0} - {1} - Trẻ em (Obrelio ương)", UtilityMedibox.GetUserName(mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(mMedicalRecord.DepartmentID)).Translate_UI();
+                                data.ThongTinBenhNhan = string.Format("{0} - {1} - Trẻ em (Obrelio ương)", UtilityMedibox.GetUserName(mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(mMedicalRecord.DepartmentID)).Translate_UI();
                             }
                             else
                             {
-                                data.ThongTinBenhNhan = string.Format("{0} - {1} - Trẻ em", UtilityMedibox.GetUserName(mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(mMedicalRecord.DepartmentID)).Translate_UI();
+                                data.ThongTinBenhNhan = string.Format("{0} - {1} - Trẻ em", UtilityMedibox.GetUserName(mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(mMedicalRecord.DepartmentID)).Translate_UI();
                             }
-                            data.mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm = mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm;
+                            data.mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm = mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm;
 
                             mListData.Add(data);
                         }
 
                         //Mang Thai
-                        mList_DanhVelveTorDuong_Medibox_MangThai = MedicalRecord_DanhVelveTorDuong_Medibox_MangThaiPresenter.GetMedicalRecord_DanhVelveTorDuong_Medibox_MangThais(mMedicalRecord.MedicalRecordID);
+                        mList_DanhVelveTorDuong_Norralia_MangThai = MedicalRecord_DanhVelveTorDuong_Norralia_MangThaiPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia_MangThais(mMedicalRecord.MedicalRecordID);
 
-                        foreach (var mMedicalRecord_DanhVelveTorDuong_Medibox_MangThai in mList_DanhVelveTorDuong_Medibox_MangThai)
+                        foreach (var mMedicalRecord_DanhVelveTorDuong_Norralia_MangThai in mList_DanhVelveTorDuong_Norralia_MangThai)
                         {
                             MedicalRecord_DanhVelveTorDuongData data = new MedicalRecord_DanhVelveTorDuongData();
                             data.ID = IDTemp++;
-                            data.NgayNhap = mMedicalRecord_DanhVelveTorDuong_Medibox_MangThai.NgayNhap;
+                            data.NgayNhap = mMedicalRecord_DanhVelveTorDuong_Norralia_MangThai.NgayNhap;
                             data.TenKhoa = UtilityMedibox.GetDepartmentName(mMedicalRecord.DepartmentID);
-                            data.TenPhieu = string.Format("{0:HH}:{0:mm} {0:dd}/{0:MM}/{0:yyyy}", mMedicalRecord_DanhVelveTorDuong_Medibox_MangThai.NgayNhap);
-                            data.ThongTinBenhNhan = string.Format("{0} - {1} - Phụ nữ mang thai", UtilityMedibox.GetUserName(mMedicalRecord_DanhVelveTorDuong_Medibox_MangThai.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(mMedicalRecord.DepartmentID)).Translate_UI();
-                            data.mMedicalRecord_DanhVelveTorDuong_Medibox_MangThai = mMedicalRecord_DanhVelveTorDuong_Medibox_MangThai;
+                            data.TenPhieu = string.Format("{0:HH}:{0:mm} {0:dd}/{0:MM}/{0:yyyy}", mMedicalRecord_DanhVelveTorDuong_Norralia_MangThai.NgayNhap);
+                            data.ThongTinBenhNhan = string.Format("{0} - {1} - Phụ nữ mang thai", UtilityMedibox.GetUserName(mMedicalRecord_DanhVelveTorDuong_Norralia_MangThai.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(mMedicalRecord.DepartmentID)).Translate_UI();
+                            data.mMedicalRecord_DanhVelveTorDuong_Norralia_MangThai = mMedicalRecord_DanhVelveTorDuong_Norralia_MangThai;
 
                             mListData.Add(data);
                         }
@@ -344,11 +345,11 @@ namespace Norralia
 
             mControl_Info_DieuTri_PhieuDanhVelveTorDuong = null;
             mControl_Info_DieuTri_PhieuDanhVelveTorDuong_TreEm = null;
-            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox = null;
-            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm = null;
-            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW = null;
-            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB = null;
-            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai = null;
+            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia = null;
+            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm = null;
+            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW = null;
+            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB = null;
+            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai = null;
             mControl_Info_DieuTri_PhieuDanhVelveTorDuong_NguoiLon = null;
             mControl_Info_DieuTri_PhieuDanhVelveTorDuong_ICU = null;
             mControl_Info_DieuTri_PhieuDanhVelveTorDuong_BacSi = null;
@@ -467,93 +468,93 @@ namespace Norralia
 
                 //MEDIBOX
                 //Người Lớn
-                if (ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Medibox != null)
+                if (ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Norralia != null)
                 {
-                    if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox == null)
+                    if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia == null)
                     {
-                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox();
-                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox.mParentControl = this;
-                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox.AutoScroll = true;
-                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox.Dock = DockStyle.Fill;
+                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia();
+                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia.mParentControl = this;
+                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia.AutoScroll = true;
+                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia.Dock = DockStyle.Fill;
                     }
 
                     panelControl.Controls.Clear();
-                    panelControl.Controls.Add(mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox);
+                    panelControl.Controls.Add(mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia);
 
-                    mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox.SetData(mMedicalRecord, ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Medibox, IsReadOnly);
+                    mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia.SetData(mMedicalRecord, ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Norralia, IsReadOnly);
                 }
 
                 //Trẻ Em
-                if (ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm != null)
+                if (ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm != null)
                 {
                     // Forms with IsTuyenObrelioUong equal to 1 open in a _TW control; the
                     // MyVar.IsYC_16709 switch chooses between the two _TW controls. All other
                     // values open in the plain child control.
-                    if(ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm.IsTuyenObrelioUong == 1)
+                    if(ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm.IsTuyenObrelioUong == 1)
                     {
                         if (MyVar.IsYC_16709)
                         {
-                            if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB == null)
+                            if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB == null)
                             {
-                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB();
-                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB.mParentControl = this;
-                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB.AutoScroll = true;
-                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB.Dock = DockStyle.Fill;
+                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB();
+                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB.mParentControl = this;
+                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB.AutoScroll = true;
+                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB.Dock = DockStyle.Fill;
                             }
 
                             panelControl.Controls.Clear();
-                            panelControl.Controls.Add(mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB);
+                            panelControl.Controls.Add(mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB);
 
-                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB.SetData(mMedicalRecord, ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm, IsReadOnly);
+                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB.SetData(mMedicalRecord, ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm, IsReadOnly);
                         }
                         else
                         {
-                            if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW == null)
+                            if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW == null)
                             {
-                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW();
-                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW.mParentControl = this;
-                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW.AutoScroll = true;
-                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW.Dock = DockStyle.Fill;
+                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW();
+                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW.mParentControl = this;
+                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW.AutoScroll = true;
+                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW.Dock = DockStyle.Fill;
                             }
 
                             panelControl.Controls.Clear();
-                            panelControl.Controls.Add(mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW);
+                            panelControl.Controls.Add(mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW);
 
-                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW.SetData(mMedicalRecord, ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm, IsReadOnly);
+                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW.SetData(mMedicalRecord, ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm, IsReadOnly);
                         }
                     }
                     else
                     {
-                        if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm == null)
+                        if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm == null)
                         {
-                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm();
-                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm.mParentControl = this;
-                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm.AutoScroll = true;
-                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm.Dock = DockStyle.Fill;
+                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm();
+                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm.mParentControl = this;
+                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm.AutoScroll = true;
+                            mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm.Dock = DockStyle.Fill;
                         }
 
                         panelControl.Controls.Clear();
-                        panelControl.Controls.Add(mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm);
+                        panelControl.Controls.Add(mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm);
 
-                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm.SetData(mMedicalRecord, ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Medibox_TreEm, IsReadOnly);
+                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm.SetData(mMedicalRecord, ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Norralia_TreEm, IsReadOnly);
                     }
                 }
 
                 //Mang Thai
-                if (ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Medibox_MangThai != null)
+                if (ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Norralia_MangThai != null)
                 {
-                    if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai == null)
+                    if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai == null)
                     {
-                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai();
-                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai.mParentControl = this;
-                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai.AutoScroll = true;
-                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai.Dock = DockStyle.Fill;
+                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai();
+                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai.mParentControl = this;
+                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai.AutoScroll = true;
+                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai.Dock = DockStyle.Fill;
                     }
 
                     panelControl.Controls.Clear();
-                    panelControl.Controls.Add(mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai);
+                    panelControl.Controls.Add(mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai);
 
-                    mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_MangThai.SetData(mMedicalRecord, ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Medibox_MangThai, IsReadOnly);
+                    mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_MangThai.SetData(mMedicalRecord, ChonPhieu.mMedicalRecord_DanhVelveTorDuong_Norralia_MangThai, IsReadOnly);
                 }
 
                 //Obrelio Ương

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 
 namespace Norralia
@@ -51,7 +52,7 @@ namespace Norralia
 
                     bool canEdit = mMedicalRecord.IsChoPhepSuaHoSo && !readOnly;
 
-                    BaseItemControl[] itemControls = new BaseItemControl[]
+                    CheckBoxX[] itemControls = new CheckBoxX[]
                     {
                         txtTienDiUngThucAn_K,
                         txtTienDiUngThucAn_C,
@@ -88,7 +89,7 @@ namespace Norralia
 
                     txtNgayNhap.Enabled = canEdit;
                     btnNhapBenhKemTheo.Enabled = canEdit;
-                    foreach (BaseItemControl itemControl in itemControls)
+                    foreach (CheckBoxX itemControl in itemControls)
                     {
                         itemControl.Enabled = canEdit;
                     }
@@ -102,7 +103,7 @@ namespace Norralia
                     txtChanTalmefen.Border.Border = borderType;
                     txtChanTalmefen_ICD10.Border.Border = borderType;
                     txtNgayNhap.BackgroundStyle.Border = borderType;
-                    foreach (BaseItemControl itemControl in itemControls)
+                    foreach (CheckBoxX itemControl in itemControls)
                     {
                         itemControl.BackgroundStyle.Border = borderType;
                     }
@@ -110,7 +111,7 @@ namespace Norralia
                     txtChanTalmefen.ForeColor = foreColor;
                     txtChanTalmefen_ICD10.ForeColor = foreColor;
                     txtNgayNhap.ForeColor = foreColor;
-                    foreach (BaseItemControl itemControl in itemControls)
+                    foreach (CheckBoxX itemControl in itemControls)
                     {
                         itemControl.ForeColor = foreColor;
                     }

@@ -3,6 +3,8 @@ using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Norralia.Model;
+using Norralia.Report;
+using Norralia.Utility;
 using Norralia.Presenter;
 using Norralia.Database;
 using System.Drawing.Drawing2D;
@@ -11,7 +13,7 @@ using Norralia.Properties;
 
 namespace Norralia
 {
-    public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox : UserControl
+    public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia : UserControl
     {
         #region event async
 
@@ -24,7 +26,7 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.LoadData:
-                    mData = MedicalRecord_DanhVelveTorDuong_MediboxPresenter.GetMedicalRecord_DanhVelveTorDuong_Medibox(null, null, mDataLast.MedicalRecord_DanhVelveTorDuong_MediboxID);
+                    mData = MedicalRecord_DanhVelveTorDuong_NorraliaPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia(null, null, mDataLast.MedicalRecord_DanhVelveTorDuong_NorraliaID);
 
                     // A new sheet starts with the height and weight from the exam record.
                     // Discharge weight starts equal to the admission weight until the user changes
@@ -49,8 +51,8 @@ namespace Norralia
                 case ProcessingType.SaveData:
                     // Decided before the update call, from whether the sheet has an ID yet. The
                     // insert branch below depends on that state as it was before the save.
-                    IsInsert = mData.MedicalRecord_DanhVelveTorDuong_MediboxID == 0;
-                    MedicalRecord_DanhVelveTorDuong_MediboxPresenter.UpdateMedicalRecord_DanhVelveTorDuong_Medibox(mData, mMedicalRecord);
+                    IsInsert = mData.MedicalRecord_DanhVelveTorDuong_NorraliaID == 0;
+                    MedicalRecord_DanhVelveTorDuong_NorraliaPresenter.UpdateMedicalRecord_DanhVelveTorDuong_Norralia(mData, mMedicalRecord);
 
                     // After an insert, the exam records are re-read, so the next new sheet is
                     // seeded from current height and weight.
@@ -70,7 +72,7 @@ namespace Norralia
         /// </summary>
         public void SetData(
             MedicalRecord _medicalrecord,
-            MedicalRecord_DanhVelveTorDuong_Medibox _data,
+            MedicalRecord_DanhVelveTorDuong_Norralia _data,
             bool _IsReadOnly)
         {
             mMedicalRecord = _medicalrecord;
@@ -317,7 +319,7 @@ namespace Norralia
 
             // Autosave applies only to sheets that already have an ID. Each edit moves txtLastEdit
             // forward, so the save waits for a pause in typing.
-            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_MediboxID > 0)
+            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_NorraliaID > 0)
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -376,7 +378,7 @@ namespace Norralia
                 return;
             }
 
-            mData = new MedicalRecord_DanhVelveTorDuong_Medibox();
+            mData = new MedicalRecord_DanhVelveTorDuong_Norralia();
             // The initial diagnosis comes from the master record only when the option is on and
             // this record has no initial ICD10 code. This relies on mMedicalRecord_Master having
             // been set by LoadData.
@@ -405,7 +407,7 @@ namespace Norralia
             // printed.
             if (MyVar.Instance.IsApDungBenhAnDienTu)
             {
-                mData = MedicalRecord_DanhVelveTorDuong_MediboxPresenter.GetMedicalRecord_DanhVelveTorDuong_Medibox(null, null, mData.MedicalRecord_DanhVelveTorDuong_MediboxID);
+                mData = MedicalRecord_DanhVelveTorDuong_NorraliaPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia(null, null, mData.MedicalRecord_DanhVelveTorDuong_NorraliaID);
 
                 if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
@@ -414,12 +416,12 @@ namespace Norralia
                 }
                 else
                 {
-                    NT_051_A4_PhieuDanhVelveTorDuong_Medibox.Instance.DoPrint(mData.MedicalRecord_DanhVelveTorDuong_MediboxID);
+                    NT_051_A4_PhieuDanhVelveTorDuong_Medibox.Instance.DoPrint(mData.MedicalRecord_DanhVelveTorDuong_NorraliaID);
                 }
             }
             else
             {
-                NT_051_A4_PhieuDanhVelveTorDuong_Medibox.Instance.DoPrint(mData.MedicalRecord_DanhVelveTorDuong_MediboxID);
+                NT_051_A4_PhieuDanhVelveTorDuong_Medibox.Instance.DoPrint(mData.MedicalRecord_DanhVelveTorDuong_NorraliaID);
             }
         }
 
@@ -427,7 +429,7 @@ namespace Norralia
         {
             // The else branch covers no sheet, an unsaved sheet and read-only mode, all with the
             // same no-permission message.
-            if (mData != null && mData.MedicalRecord_DanhVelveTorDuong_MediboxID > 0 && !IsReadOnly)
+            if (mData != null && mData.MedicalRecord_DanhVelveTorDuong_NorraliaID > 0 && !IsReadOnly)
             {
                 string _msg = UtilityMedibox.CheckPhanQuyenXoaPhieu(mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(_msg))
@@ -447,7 +449,7 @@ namespace Norralia
 
                 // Re-read from the database, so an electronic document created elsewhere after
                 // loading still blocks the delete.
-                mData = MedicalRecord_DanhVelveTorDuong_MediboxPresenter.GetMedicalRecord_DanhVelveTorDuong_Medibox(null, null, mData.MedicalRecord_DanhVelveTorDuong_MediboxID);
+                mData = MedicalRecord_DanhVelveTorDuong_NorraliaPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia(null, null, mData.MedicalRecord_DanhVelveTorDuong_NorraliaID);
                 if (mData.MediboxDocumentID > 0)
                 {
                     ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
@@ -458,7 +460,7 @@ namespace Norralia
                 if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu đánh giá dinh dưỡng này không ?".Translate_UI(),
                         "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    MedicalRecord_DanhVelveTorDuong_MediboxPresenter.DeleteMedicalRecord_DanhVelveTorDuong_Medibox(mData);
+                    MedicalRecord_DanhVelveTorDuong_NorraliaPresenter.DeleteMedicalRecord_DanhVelveTorDuong_Norralia(mData);
 
                     if (mParentControl != null)
                     {

@@ -2,7 +2,7 @@ using System.Drawing;
 
 namespace Norralia
 {
-    partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW
+    partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW
     {
         private void InitializeComponentPart3()
         {

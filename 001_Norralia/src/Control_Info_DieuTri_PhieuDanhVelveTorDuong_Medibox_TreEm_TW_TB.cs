@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Norralia
 {
-    public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB : UserControl
+    public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB : UserControl
     {
         /// <summary>
         /// Must run last, so EndInit and ResumeLayout follow every property setting.

@@ -66,9 +66,9 @@ namespace Norralia
                                 // Editable style is a solid border. This list must name the same
                                 // controls as the read-only list, or a control keeps the style of
                                 // the previous state after a switch.
-                                txtChanTalmefen.Border.Class = txtChanTalmefen_ICD10.Border.Class = txtProtein.Border.Class = txtAlbumin.Border.Class = txtPreAlbumin.Border.Class
-                                    = txtLympho_gl.Border.Class = txtLympho_pt.Border.Class = txtCholesterol.Border.Class = txtKhac.Border.Class
-                                    = txtCheTalmeFen.Border.Class = txtSoBua_Ngay.Border.Class = txtGhiChu.Border.Class = txtTaiLieuTuVan.Border.Class
+                                txtChanTalmefen.Border.Border = txtChanTalmefen_ICD10.Border.Border = txtProtein.Border.Border = txtAlbumin.Border.Border = txtPreAlbumin.Border.Border
+                                    = txtLympho_gl.Border.Border = txtLympho_pt.Border.Border = txtCholesterol.Border.Border = txtKhac.Border.Border
+                                    = txtCheTalmeFen.Border.Border = txtSoBua_Ngay.Border.Border = txtGhiChu.Border.Border = txtTaiLieuTuVan.Border.Border
                                     = txtNgayNhap.BackgroundStyle.Border = txtCanNang6ThangTruoc.BackgroundStyle.Border = txtChieuCao.BackgroundStyle.Border
                                     = txtBMI.BackgroundStyle.Border = txtCanNang.BackgroundStyle.Border = txtSangLoc_GiamCan_6t_c1.BackgroundStyle.Border = txtSangLoc_GiamCan_6t_c2.BackgroundStyle.Border
                                     = txtSangLoc_GiamCan_6t_c3.BackgroundStyle.Border = txtSangLoc_GiamCan_6t_c4.BackgroundStyle.Border = txtSangLoc_GiamCan_6t_c5.BackgroundStyle.Border = txtSangLoc_GiamCan_6t_c6.BackgroundStyle.Border
@@ -96,9 +96,9 @@ namespace Norralia
                             {
                                 // Read-only style is a DashDotDot border, the visual cue that
                                 // fields are locked. Keep this list in step with the editable one.
-                                txtChanTalmefen.Border.Class = txtChanTalmefen_ICD10.Border.Class = txtProtein.Border.Class = txtAlbumin.Border.Class = txtPreAlbumin.Border.Class
-                                    = txtLympho_gl.Border.Class = txtLympho_pt.Border.Class = txtCholesterol.Border.Class = txtKhac.Border.Class
-                                    = txtCheTalmeFen.Border.Class = txtSoBua_Ngay.Border.Class = txtGhiChu.Border.Class = txtTaiLieuTuVan.Border.Class
+                                txtChanTalmefen.Border.Border = txtChanTalmefen_ICD10.Border.Border = txtProtein.Border.Border = txtAlbumin.Border.Border = txtPreAlbumin.Border.Border
+                                    = txtLympho_gl.Border.Border = txtLympho_pt.Border.Border = txtCholesterol.Border.Border = txtKhac.Border.Border
+                                    = txtCheTalmeFen.Border.Border = txtSoBua_Ngay.Border.Border = txtGhiChu.Border.Border = txtTaiLieuTuVan.Border.Border
                                     = txtNgayNhap.BackgroundStyle.Border = txtCanNang6ThangTruoc.BackgroundStyle.Border = txtChieuCao.BackgroundStyle.Border
                                     = txtBMI.BackgroundStyle.Border = txtCanNang.BackgroundStyle.Border = txtSangLoc_GiamCan_6t_c1.BackgroundStyle.Border = txtSangLoc_GiamCan_6t_c2.BackgroundStyle.Border
                                     = txtSangLoc_GiamCan_6t_c3.BackgroundStyle.Border = txtSangLoc_GiamCan_6t_c4.BackgroundStyle.Border = txtSangLoc_GiamCan_6t_c5.BackgroundStyle.Border = txtSangLoc_GiamCan_6t_c6.BackgroundStyle.Border

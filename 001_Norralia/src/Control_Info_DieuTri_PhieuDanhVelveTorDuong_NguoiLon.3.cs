@@ -7,6 +7,8 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Norralia.Database;
 using Norralia.Model;
+using Norralia.Report;
+using Norralia.Utility;
 using System.Xml.Linq;
 using System.Xml.XPath;
 using System.Xml.Serialization;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Model;
+using Norralia.Utility;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Drawing.Imaging;

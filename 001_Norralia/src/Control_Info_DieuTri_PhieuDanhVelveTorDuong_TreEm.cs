@@ -2,6 +2,8 @@ using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using Norralia.Database;
 using Norralia.Model;
+using Norralia.Report;
+using Norralia.Utility;
 using Norralia.Presenter;
 using System;
 using System.ComponentModel;

@@ -87,7 +87,7 @@ namespace Norralia.Report
 
     public class NT_051_A4_PhieuDanhVelveTorDuong_Medibox : ReportBase<NT_051_A4_PhieuDanhVelveTorDuong_Medibox>
     {
-        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_DanhVelveTorDuong_Medibox>.Get(id); return Print("Phieu Danh Velve Tor Duong Medibox", data?.MedicalRecordID ?? 0, data); }
+        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_DanhVelveTorDuong_Norralia>.Get(id); return Print("Phieu Danh Velve Tor Duong Medibox", data?.MedicalRecordID ?? 0, data); }
     }
 
     public class NT_052_A4_PhieuDanhVelveTorDuong_Norralia_TreEm : ReportBase<NT_052_A4_PhieuDanhVelveTorDuong_Norralia_TreEm>
