@@ -66,6 +66,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_KiemThaoTuVong), "txtDiaDiem", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_BanGiaoChuyenKhoa), "txtLyDoChuyen", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_BanGiaoDieuDuong_ChuyenKhoaMat), "LyDoChuyen", "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_BanGiaoDieuDuong), "LyDoChuyen", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan_TalleZa), "txtKetLuan", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_CamTalmefenMoGayMe), "txtNoiDungCamTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_DanhGiaBanDauNhapVien), "txtVanDeKhac", "btnPrintPhieuTruyenDich")]

@@ -515,7 +515,7 @@ namespace Norralia
 						}
 						// The list summary is rebuilt as "creator name - short department name" so
 						// the row shows current values after a save.
-						mData.ThongTinBenhNhan = string.Format("{0} - {1}", mData.NguoiNhap.GetUserName(), mData.mMedicalRecord.DepartmentID.GetDepartmentNameShort());
+						mData.ThongTinBenhNhan = string.Format("{0} - {1}", Utility.UtilityMedibox.GetUserName(mData.NguoiNhap), Utility.UtilityMedibox.GetDepartmentNameShort(mData.mMedicalRecord.DepartmentID));
 						mListViewData.RefreshObject(mData);
 						// Called with null sender and args to rerun the change-tracking handler
 						// after saving.
