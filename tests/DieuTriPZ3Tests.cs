@@ -58,6 +58,37 @@ namespace Tests
         }
 
         /// <summary>
+        /// A sheet is added, a field typed and saved; opened again the sheet shows the text, and its
+        /// print writes it to a saved workbook.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_PhauThuat), "txtKetLuan", "btnPrintPhieuHoiChan")]
+        public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, field).Text = text;
+                Assert.True(save.Enabled, "save disabled");
+                ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000), Toasts(frm));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == text, 30000), "reopened: " + Find<Control>(s, field).Text);
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>
         /// The consultation of a treatment: a sheet is added, its group, doctor and reason typed and
         /// saved; opened again it shows them, and its print writes the reason to a saved workbook.
         /// </summary>

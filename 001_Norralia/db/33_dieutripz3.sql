@@ -21,3 +21,9 @@ INSERT INTO tb_dm_nhomhoichan (DM_NhomHoiChanCode, DM_NhomHoiChanName, DanhSachT
 ('HC01', 'Hội chẩn khoa Nội', '{"data":[{"NhanVienID":1,"IsChuTri":1,"IsKhoa":0},{"NhanVienID":2,"IsChuTri":0,"IsKhoa":0}]}');
 
 INSERT INTO tb_dm_phuongphap_hoichan (DM_PhuongPhap_HoiChanName) VALUES ('Điều trị nội khoa'), ('Phẫu thuật'), ('Hóa trị');
+
+-- The surgical consultation keeps the head of the duty team as a list of staff IDs, as its other members.
+ALTER TABLE tb_medicalrecord_hoichan_phauthuat ALTER COLUMN TruongKipTruc_ID TYPE text;
+
+-- The kind of surgery or procedure of a service.
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DM_PTTT_LoaiID integer;

@@ -272,7 +272,7 @@ namespace Norralia
         }
         private void btnChenCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            using (var frm = new FormSelectServiceData_Multi_KetQua(MedicalRecordID: this.mMedicalRecord.MedicalRecordID))
+            using (var frm = new FormSelectServiceData_Multi_KetQua(null, this.mMedicalRecord.MedicalRecordID))
             {
                 // With this flag set, the picker is opened with IsTatCaDotDieuTri on.
                 if (MyVar.IsYC_23531)
@@ -300,7 +300,7 @@ namespace Norralia
 
         private void txtPPPTTT_ButtonCustomClick(object sender, EventArgs e)
         {
-            this.mAutoMennu_PhuongPhap.Show(this.txtPPPTTT, true, isMinSize: true);
+            this.mAutoMennu_PhuongPhap.Show(this.txtPPPTTT, true);
         }
 
         private void btnLayTuPhieuDieuTri_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -354,7 +354,7 @@ namespace Norralia
                             // DM_PTTT_Loai.GetList(), not the selection order. IDs not in that
                             // list add no name.
                             var ListLoaiPTTT = frm.mListServiceData.Where(p => p.IsSelected).Select(p => p.mService.DM_PTTT_LoaiID).Distinct().ToList();
-                            this.txtPTTT_Loai.Text = string.Join("; ", DM_PTTT_Loai.GetList().Where(p => ListLoaiPTTT.Contains(p.DM_PTTT_LoaiID)).Select(p => p.DM_PTTT_LoaiName).ToList());
+                            this.txtPTTT_Loai.Text = string.Join("; ", DM_PTTT_Loai.GetList(0).Where(p => ListLoaiPTTT.Contains(p.DM_PTTT_LoaiID)).Select(p => p.DM_PTTT_LoaiName).ToList());
                         }
                     }
                 }
@@ -370,7 +370,7 @@ namespace Norralia
                         this.txtDuKienThuThuat.Text = frm.mListServiceSelect.Select(p => p.ServiceName).ToList().SetListString();
 
                         var ListLoaiPTTT = frm.mListServiceSelect.Select(p => p.DM_PTTT_LoaiID).Distinct().ToList();
-                        this.txtPTTT_Loai.Text = string.Join("; ", DM_PTTT_Loai.GetList().Where(p => ListLoaiPTTT.Contains(p.DM_PTTT_LoaiID)).Select(p => p.DM_PTTT_LoaiName).ToList());
+                        this.txtPTTT_Loai.Text = string.Join("; ", DM_PTTT_Loai.GetList(0).Where(p => ListLoaiPTTT.Contains(p.DM_PTTT_LoaiID)).Select(p => p.DM_PTTT_LoaiName).ToList());
                     }
                 }
             }

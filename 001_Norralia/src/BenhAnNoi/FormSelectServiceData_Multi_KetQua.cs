@@ -51,7 +51,7 @@ namespace Norralia
             this.Size = new Size(640, 480);
             this.StartPosition = FormStartPosition.CenterParent;
             lblText.Text = text ?? "";
-            var record = MedicalRecordPresenter.GetMedicalRecord(medicalRecordID);
+            var record = mRecord = MedicalRecordPresenter.GetMedicalRecord(medicalRecordID);
             IEnumerable<ServiceData> list = listServiceDataID != null
                 ? ServiceDataPresenter.GetServiceDatas_ListID(null, null, listServiceDataID)
                 : ServiceDataPresenter.GetServiceDatas_PatientRecordID(null, null, record.PatientRecordID).Where(p => !string.IsNullOrWhiteSpace(p.Data_Value));
@@ -59,16 +59,7 @@ namespace Norralia
             {
                 list = list.Where(p => listServiceGroupID.Contains(p.DM_ServiceGroupID));
             }
-            foreach (var item in list.OrderBy(p => p.Data_Date))
-            {
-                var data = new ServiceData_KetQua();
-                foreach (var property in typeof(ServiceData).GetProperties().Where(p => p.CanWrite))
-                {
-                    property.SetValue(data, property.GetValue(item));
-                }
-                mListServiceData.Add(data);
-                lstData.Items.Add(string.Format("{0:dd/MM/yyyy} {1}: {2} {3}", data.Data_Date, data.ServiceName, data.Data_Value, data.ServiceResultUnit));
-            }
+            Add(list);
             this.Controls.Add(lstData);
             this.Controls.Add(lblText);
             this.Controls.Add(btnOK);
@@ -80,6 +71,40 @@ namespace Norralia
                 }
                 this.DialogResult = DialogResult.OK;
             };
+        }
+
+        private void Add(IEnumerable<ServiceData> list)
+        {
+            foreach (var item in list.OrderBy(p => p.Data_Date))
+            {
+                var data = new ServiceData_KetQua();
+                foreach (var property in typeof(ServiceData).GetProperties().Where(p => p.CanWrite))
+                {
+                    property.SetValue(data, property.GetValue(item));
+                }
+                mListServiceData.Add(data);
+                lstData.Items.Add(string.Format("{0:dd/MM/yyyy} {1}: {2} {3}", data.Data_Date, data.ServiceName, data.Data_Value, data.ServiceResultUnit));
+            }
+        }
+
+        private MedicalRecord mRecord;
+        private bool _IsTatCaDotDieuTri;
+
+        /// <summary>Set on, the results of the patient's other stays are listed too, not only those of the record's stay.</summary>
+        public bool IsTatCaDotDieuTri
+        {
+            get { return _IsTatCaDotDieuTri; }
+            set
+            {
+                if (value && !_IsTatCaDotDieuTri)
+                {
+                    foreach (var stay in PatientRecordPresenter.GetPatientRecords(null, null, mRecord.mPatientRecord.PatientID).Where(p => p.PatientRecordID != mRecord.PatientRecordID))
+                    {
+                        Add(ServiceDataPresenter.GetServiceDatas_PatientRecordID(null, null, stay.PatientRecordID).Where(p => !string.IsNullOrWhiteSpace(p.Data_Value)));
+                    }
+                }
+                _IsTatCaDotDieuTri = value;
+            }
         }
     }
 }

@@ -93,7 +93,7 @@ namespace Norralia.Model
         public MedicalRecord mMedicalRecord { get; set; }
         public string ChuToa_ID { get; set; } = "";
         public string ThuKi_ID { get; set; } = "";
-        public int TruongKipTruc_ID { get; set; }
+        public string TruongKipTruc_ID { get; set; } = "";
         public string ThanhVien_ID { get; set; } = "";
     }
 }
