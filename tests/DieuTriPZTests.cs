@@ -396,5 +396,40 @@ namespace Tests
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
             }
         }
+
+        /// <summary>
+        /// The central-line child sheet's second layout (the one the list opens under the setting
+        /// IsYC_16709) saves the diagnosis typed, shows it when the sheet is opened again and prints it.
+        /// </summary>
+        [Fact]
+        public void CentralChildSheetSecondLayoutSavesReopensAndPrints()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var data = new MedicalRecord_DanhVelveTorDuong_Norralia_TreEm { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, IsTuyenObrelioUong = 1 };
+            data.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID = MedicalRecord_DanhVelveTorDuong_Norralia_TreEmPresenter.UpdateMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(data, record);
+            string text = "Chẩn đoán " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            for (int pass = 0; pass < 2; pass++)
+            {
+                using (var uc = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB())
+                using (var frm = new FormViewControl("TW_TB", uc))
+                {
+                    frm.Show();
+                    uc.SetData(record, MedicalRecord_DanhVelveTorDuong_Norralia_TreEmPresenter.GetMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(null, null, data.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID), false);
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(uc, "panelData").Visible));
+                    if (pass == 0)
+                    {
+                        var save = Find<Button>(uc, "btnSave");
+                        Find<Control>(uc, "txtChanTalmefen").Text = text;
+                        ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                        Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+                        continue;
+                    }
+                    Assert.Equal(text, Find<Control>(uc, "txtChanTalmefen").Text);
+                    ReportFile.LastFile = null;
+                    ModalDialogs.Run(() => Find<Button>(uc, "btnPrintGiayChungSinh").PerformClick());
+                    Assert.Contains(text, SheetText(ReportFile.LastFile));
+                }
+            }
+        }
     }
 }
