@@ -89,6 +89,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_Glocom), "Text_I_TrieuChungKhac")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruXaPhuong), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru_ViemGanB), "txtLyDoVaoVien")]
         public void LastCaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string sheetField)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -267,7 +267,7 @@ namespace Norralia
             if (mMedicalRecord.IsChoPhepSuaHoSo)
             {
                 this.txtBenhChinh_Name_ButtonCustomClick(null, null);
-                this.txtBenhChinh_Code.mFocus = true;
+                this.txtCDBanDau_Code.mFocus = true;
             }
         }
 
