@@ -45,6 +45,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_ChuyenKhoaMat), "NhanDinhTheoDoi")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_PELROLIX), "TuanHoan")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo), "TT_TheTrang")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

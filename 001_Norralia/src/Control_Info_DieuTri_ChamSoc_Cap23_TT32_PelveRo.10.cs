@@ -3,6 +3,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Norralia.Model;
 using Norralia.Presenter;
+using Norralia.Report;
 using Newtonsoft.Json;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;

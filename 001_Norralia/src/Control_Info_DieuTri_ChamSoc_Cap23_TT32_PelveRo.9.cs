@@ -1,6 +1,7 @@
 using DevComponents.DotNetBar;
 using Norralia.Model;
 using Norralia.Presenter;
+using Norralia.Report;
 using Newtonsoft.Json;
 using SpreadsheetGear;
 using System;

@@ -144,7 +144,7 @@ namespace Norralia.Model
         public string NhanAp_MT { get; set; }
         public string NhanDinhKhac { get; set; }
         public string NhanDinhTheoDoi { get; set; }
-        public int NhanDinhTheoDoi_DanhMucIDs { get; set; }
+        public string NhanDinhTheoDoi_DanhMucIDs { get; set; }
         public string NoiDung { get; set; }
         public int NorraliaDocumentID { get; set; }
         public string NuocNhap { get; set; }
