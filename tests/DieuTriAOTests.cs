@@ -84,6 +84,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_Old), "NhanDinhTheoDoi", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32_ZENREVIA), "TuanHoan", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32), "TuanHoan", "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia), "TienSuDiUng_GhiRo", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_ZennoRel), "TienSuBenhAn", "btnPrintPhieuChamSoc")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {

@@ -10,10 +10,12 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
+using Norralia.Report;
+using Norralia.Utility;
 
 namespace Norralia
 {
-    public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32_Medibox : Control_Info_BenhAn
+    public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia : Control_Info_BenhAn
     {
         #region Action
 
@@ -255,7 +257,7 @@ namespace Norralia
         {
             // The current text is parsed into IDs so those items start out selected. Only items
             // not marked disabled are offered.
-            using (var form = new FormSelectDM_ChamSocBanGiao(null, BanGiao.Text.TRIM().GetListID(true), MyVar.Instance.mListDM_ChamSocBanGiao.Where(p => p.DM_ChamSocBanGiaoDisable == 0).ToList()))
+            using (var form = new FormSelectDM_ChamSocBanGiao(null, BanGiao.Text.TRIM().GetListID(), MyVar.Instance.mListDM_ChamSocBanGiao.Where(p => p.DM_ChamSocBanGiaoDisable == 0).ToList()))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
@@ -269,7 +271,7 @@ namespace Norralia
 
         private void btnKetQua_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            using (var form = new FormSelectDM_ChamSocKetQua(null, KetQua.Text.TRIM().GetListID(true), MyVar.Instance.mListDM_ChamSocKetQua.Where(p => p.DM_ChamSocKetQuaDisable == 0).ToList()))
+            using (var form = new FormSelectDM_ChamSocKetQua(null, KetQua.Text.TRIM().GetListID(), MyVar.Instance.mListDM_ChamSocKetQua.Where(p => p.DM_ChamSocKetQuaDisable == 0).ToList()))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {

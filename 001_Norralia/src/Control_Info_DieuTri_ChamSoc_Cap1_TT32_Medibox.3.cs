@@ -13,7 +13,7 @@ using Bradalia.Utility.UI;
 
 namespace Norralia
 {
-    public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32_Medibox : Control_Info_BenhAn
+    public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia : Control_Info_BenhAn
     {
         private void btnQuanLyMau_Data2_Click(Object sender, EventArgs e)
         {

@@ -15,70 +15,8 @@ using DevComponents.Editors.DateTimeAdv;
 
 namespace Norralia
 {
-    public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32_Medibox : Control_Info_BenhAn
+    public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia : Control_Info_BenhAn
     {
-        private PanelEx panelSave;
-        private ButtonX btnThem;
-        private ButtonX btnXoa;
-        private ButtonX btnSave;
-        private ButtonX btnPrintPhieuChamSoc;
-        private PanelEx panelCenter;
-        private ButtonX btnThemPhieuChamSoc;
-        private ObjectListView mListViewData;
-        private ButtonX btnNhapBenhKemTheo;
-        private ButtonX btnCopy;
-        private bool IsFirstTime;
-        private ButtonX btnMauPhieu;
-        private LabelItem lbMauRieng;
-        private ButtonX btnPhieuCu;
-        private LinkLabel btnCapNhatTuPDT;
-        private LinkLabel btnBanGiao;
-        private LinkLabel btnKetQua;
-        private LinkLabel btnChonChamSoc;
-        private ButtonX btnMauTuyBien;
-        private LabelItem lbMauTuyBienRieng;
-        private PanelEx panelData;
-        private BradaliaTextBox_Label txtChanTalmefen_ICD10;
-        private BradaliaTextBox_Label txtChanTalmefen;
-        private BradaliaDateTimeInput_Label txtNgayNhap;
-        private BradaliaTextBox_Label UserID_DieuDuong;
-        private BradaliaTextBox_Label ChanTalmefen_1_Code;
-        private BradaliaTextBox_Label ChanTalmefen_1;
-        private BradaliaTextBox_Label ChanTalmefen_2_Code;
-        private BradaliaTextBox_Label ChanTalmefen_2;
-        private BradaliaTextBox_Label ChanTalmefen_4_Code;
-        private BradaliaTextBox_Label ChanTalmefen_3_Code;
-        private BradaliaTextBox_Label ChanTalmefen_4;
-        private BradaliaTextBox_Label ChanTalmefen_3;
-        private BradaliaPanelEx_Label panel_ThongTin;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_TuVan;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_ChamSoc;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_CLS;
-        private DevComponents.DotNetBar.Controls.TextBoxX CTDD_Thuoc;
-        private ButtonX btnMauKhamBenh_Data;
-        private LabelItem labelItem2;
-
-        private Control_Info_DieuTri_ChamSoc_Cap1_TT32_Medibox.ProcessingType mProcessingType;
-        private bool IsInsert;
-        private bool IsReadOnly;
-        private MedicalRecord mMedicalRecordLast;
-        private MedicalRecord mMedicalRecord;
-        private MedicalRecord_ChamSoc_Cap1_TT32 mData;
-        private string TenMau;
-        private MedicalRecord_ChamSoc_Cap1_TT32 mData_Last;
-        private IList<ButtonItem> mListSubBtn;
-        private IList<MedicalRecord_ChamSoc_Cap1_TT32> mListData;
-        private IList<MedicalRecord_ChamSoc_Cap1_TT32_Temp> mListTemp;
-
-        private IList<ChamSoc_Cap1_TT32_TuyBien_Temp> mListTuyBienTemp;
-        private IList<ButtonItem> mListSubBtnTuyBien;
-
-        private IList<ButtonItem> mListSubBtn_Data;
-        private IList<MedicalRecord_ChamSoc_Cap1_TT32_Temp_Data> mListTemp_Data;
-
-        private AutocompleteMenu mAutoMennu_User;
-        private AutocompleteMenu mAutoMennu_ChanTalmefenMucTieu;
-
         /// <summary>
         /// Runs on the UI thread when a background job ends; the branch taken depends on
         /// mProcessingType, which was set by the bwAsync_Start call that began that job.

@@ -450,7 +450,7 @@ namespace Norralia
                 .ToList();
 
             bool IsBlockICD10 = false;
-            var StrResult = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, chanTalmefen_10.Select(p => p.DM_ICD10Code).ToList(), out IsBlockICD10);
+            var StrResult = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, chanTalmefen_10.Select(p => p.DM_ICD10Code).ToList(), ref IsBlockICD10);
 
             if (!string.IsNullOrEmpty(StrResult))
             {

@@ -98,6 +98,20 @@ namespace Norralia
         public Norralia.Model.MedicalRecord_ChamSoc_Cap23_TT32_Temp mMedicalRecord_ChamSoc_Cap23_TT32_Temp { get { return Selected; } }
     }
 
+    public class FormViewMedicalRecord_ChamSoc_Cap1_TT32_Temp_Data : FormViewMedicalRecord_Temp<Norralia.Model.MedicalRecord_ChamSoc_Cap1_TT32_Temp_Data>
+    {
+        public FormViewMedicalRecord_ChamSoc_Cap1_TT32_Temp_Data(int userID) : base(userID) { }
+
+        public Norralia.Model.MedicalRecord_ChamSoc_Cap1_TT32_Temp_Data mMedicalRecord_ChamSoc_Cap1_TT32_Temp_Data { get { return Selected; } }
+    }
+
+    public class FormViewChamSoc_Cap1_TT32_TuyBien_Temp : FormViewMedicalRecord_Temp<Norralia.Model.ChamSoc_Cap1_TT32_TuyBien_Temp>
+    {
+        public FormViewChamSoc_Cap1_TT32_TuyBien_Temp(int userID) : base(userID) { }
+
+        public Norralia.Model.ChamSoc_Cap1_TT32_TuyBien_Temp mChamSoc_Cap1_TT32_TuyBien_Temp { get { return Selected; } }
+    }
+
     public class FormViewChamSoc_TT32_TuyBien_Temp : FormViewMedicalRecord_Temp<Norralia.Model.ChamSoc_TT32_TuyBien_Temp>
     {
         public FormViewChamSoc_TT32_TuyBien_Temp(int userID) : base(userID) { }

@@ -245,4 +245,11 @@ namespace Norralia.Report
         }
     }
 
+    /// <summary>The level 1 care sheet kept as timed entries (Norralia): the sheet with all its entries, or with the one entry chosen.</summary>
+    public class NT_110_PhieuChamSoc_Cap1_TT32_Norralia : ReportBase<NT_110_PhieuChamSoc_Cap1_TT32_Norralia>
+    {
+        public string DoPrint(MedicalRecord_ChamSoc_Cap1_TT32 data, int medicalRecordID) { return Print("PHIẾU CHĂM SÓC CẤP 1", medicalRecordID, data, data.mListDataJson); }
+
+        public string DoPrint_Single(MedicalRecord_ChamSoc_Cap1_TT32 data, int medicalRecordID, MedicalRecord_ChamSoc_Cap1_TT32_Data entry) { return Print("PHIẾU CHĂM SÓC CẤP 1", medicalRecordID, data, entry); }
+    }
 }

@@ -48,6 +48,6 @@ namespace Norralia.Model
         public string VanDongPHCN { get; set; }
         public string VeSinhCaNhan { get; set; }
         public string XoayTroNB { get; set; }
-        public string mListTuyBien { get; set; }
+        public System.Collections.Generic.List<MedicalRecord_ChamSoc_Cap1_TT32_Data_TuyBien> mListTuyBien { get; set; } = new System.Collections.Generic.List<MedicalRecord_ChamSoc_Cap1_TT32_Data_TuyBien>();
     }
 }
