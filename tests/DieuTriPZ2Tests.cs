@@ -77,6 +77,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiBN), "txtMangLoc", null, "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_TuVanHuongDanGDSK), "IsNhapVien_BHYT_KQ1", "1", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_YeuCauSuDungZenvelorSinh), "txtIsNKKhac", "1", "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiChamSoc_TT32), "HoHap_TinhTrang", null, "btnPrintPhieuChamSoc")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -100,6 +101,55 @@ namespace Tests
                 ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
                 Assert.NotNull(ReportFile.LastFile);
                 Assert.Contains(value == null ? text : record.mPatientRecord.PatientName, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>Runs the action; a modal form that opens meanwhile is filled by fill and answered OK.</summary>
+        private static void Fill(Action action, Action<Form> fill)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    fill(form);
+                    Find<Button>(form, "btnOK").PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        /// <summary>
+        /// The allergy follow-up opens on the record's sheet: a sheet is added, an allergen entered
+        /// in its dialog and saved; opened again the allergen is listed, and the print writes it.
+        /// </summary>
+        [Fact]
+        public void AllergySheetKeepsItsAllergens()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_TheoDoiDiUng_ALL);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var save = Find<Button>(screen, "btnSave");
+                Fill(() => Find<Button>(screen, "btnThemData").PerformClick(), f =>
+                {
+                    Find<Control>(f, "txtDiEvrofen_Thuoc").Text = "Penicillin";
+                    Find<CheckBox>(f, "chkChacChan").Checked = true;
+                });
+                Assert.True(save.Enabled);
+                ModalDialogs.Run(() => save.PerformClick());
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000));
+            }
+            using (Open(type, record, out screen))
+            {
+                var list = Find<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewData");
+                Assert.True(ModalDialogs.WaitFor(() => list.Objects.Cast<TheoDoiDiUng_Data>().Any(p => p.DiEvrofen_Thuoc == "Penicillin" && p.ChacChan == 1), 30000));
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(screen, "btnPrintGiayChungSinh").PerformClick());
+                Assert.Contains("Penicillin", SheetText(ReportFile.LastFile));
             }
         }
 

@@ -9,6 +9,7 @@ using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Database;
+using Norralia.Utility;
 
 namespace Norralia
 {

@@ -377,7 +377,7 @@ namespace Norralia.Report
 
     public class NT_164_PhieuTheoDoiChamSoc_TT32 : ReportBase<NT_164_PhieuTheoDoiChamSoc_TT32>
     {
-        public string DoPrint(object report, object data, int medicalRecordID) { return Print("Phieu Theo Doi Cham Soc TT32", medicalRecordID, data); }
+        public string DoPrint(object report, int medicalRecordID, int id) { return Print("Phieu Theo Doi Cham Soc TT32", medicalRecordID, RecordDB<MedicalRecord_TheoDoiChamSoc_TT32>.Get(id)); }
     }
 
     public class NT_168_A4_SangLocDanhVelveTorDuong_SoSinh : ReportBase<NT_168_A4_SangLocDanhVelveTorDuong_SoSinh>

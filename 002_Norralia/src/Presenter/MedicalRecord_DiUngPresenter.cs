@@ -11,6 +11,19 @@ namespace Norralia.Presenter
         public static int DeleteMedicalRecord_DiUng(MedicalRecord_DiUng data) { return SheetPresenter<MedicalRecord_DiUng>.Delete(null, null, data); }
         public static MedicalRecord_DiUng GetMedicalRecord_DiUng(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_DiUng>.Get(connection, trans, id); }
         public static List<MedicalRecord_DiUng> GetMedicalRecord_DiUngs_ListPatientRecordID(IDbConnection connection, IDbTransaction trans, IEnumerable<int> id) { return SheetPresenter<MedicalRecord_DiUng>.ListIn(connection, trans, "PatientRecordID", id); }
-        public static int UpdateMedicalRecord_DiUng(MedicalRecord_DiUng data, MedicalRecord medicalRecord) { return SheetPresenter<MedicalRecord_DiUng>.Save(null, null, data); }
+        /// <summary>Saves the sheet; a new sheet is made the record's, entered by the user logged in.</summary>
+        public static int UpdateMedicalRecord_DiUng(MedicalRecord_DiUng data, MedicalRecord medicalRecord)
+        {
+            if (data.MedicalRecord_DiUngID == 0)
+            {
+                data.MedicalRecordID = medicalRecord.MedicalRecordID;
+                data.PatientRecordID = medicalRecord.PatientRecordID;
+                data.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
+            }
+            return SheetPresenter<MedicalRecord_DiUng>.Save(null, null, data);
+        }
+
+        /// <summary>The sheets of a medical record, newest first.</summary>
+        public static List<MedicalRecord_DiUng> GetMedicalRecord_DiUngs_MedicalRecord(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_DiUng>.List(connection, trans, "MedicalRecordID", id); }
     }
 }

@@ -52,6 +52,14 @@ namespace Bradalia.Utility.UI
         public Size MaximumSize { get; set; } = new Size(400, 300);
 
         public event EventHandler<SelectingEventArgs> Selecting;
+        /// <summary>Raised after a choice has been put in the box.</summary>
+        public event EventHandler Selected;
+
+        /// <summary>Whether the list of choices is open.</summary>
+        public bool Visible
+        {
+            get { return drop.Visible; }
+        }
 
         public AutocompleteMenu()
         {
@@ -174,6 +182,7 @@ namespace Bradalia.Utility.UI
             {
                 textBox.SelectionStart = textBox.TextLength;
             }
+            Selected?.Invoke(this, EventArgs.Empty);
         }
     }
 }
