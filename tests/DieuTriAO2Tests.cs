@@ -408,6 +408,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_GayMeNoiSoi), "NhipTim")]
         [InlineData(typeof(Control_Info_DieuTri_GMHS), "Mach")]
+        [InlineData(typeof(Control_Info_DieuTri_GMHS_NTTW), "Mach")]
         public void AnaesthesiaSheetIsSavedReopenedAndPrinted(Type type, string pulse)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

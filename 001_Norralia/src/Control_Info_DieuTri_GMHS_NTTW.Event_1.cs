@@ -6,6 +6,7 @@ using DevComponents.DotNetBar;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Norralia.Model;
+using Norralia.Utility;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using System.ComponentModel;

@@ -8,7 +8,7 @@ namespace Norralia
         protected override void Show(Control_Info_DieuTri_GMHS_NTTW control, MedicalRecord medicalrecord, MedicalRecord_GMHS data, bool isReadOnly)
         {
             control.mControl_Info_DieuTri_GMHS_NTTW_DanhSach = this;
-            control.SetData(medicalrecord, isReadOnly);
+            control.SetDataPhieu(medicalrecord, data, isReadOnly);
         }
     }
 }
