@@ -63,6 +63,7 @@ namespace Tests
         /// </summary>
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_PhauThuat), "txtKetLuan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan), "txtKetLuan", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
