@@ -32,29 +32,7 @@ namespace Norralia
             UtilityMacro.AutoMacto_Control(this, false);
         }
 
-        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (var vFrm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, this.txtXetNghiemCLS.Value))
-            {
-                if (vFrm.ShowDialog() == DialogResult.OK)
-                {
-                    // With this flag on, the text is built by GetKetQuaCanLamSang2. Otherwise it
-                    // is the distinct names of the selected services joined by "; ", for example
-                    // "A; B".
-                    if (MyVar.IsYC_18239)
-                    {
-                        this.txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
-                    }
-                    else
-                    {
-                        this.txtXetNghiemCLS.Value = string.Join("; ", vFrm.mListServiceData.Where(p => p.IsSelected).Select(p => p.ServiceName).Distinct().ToList());
-                    }
-                    // The detail is refreshed from the selected services whichever way the text
-                    // was built.
-                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
-                }
-            }
-        }
+        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonDichVuCLS(txtXetNghiemCLS); }
 
         private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {

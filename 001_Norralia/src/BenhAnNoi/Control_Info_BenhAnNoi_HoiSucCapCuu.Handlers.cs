@@ -46,45 +46,9 @@ namespace Norralia
             }
         }
 
-        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (var vFrm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, this.txtXetNghiemCLS.Value))
-            {
-                if (vFrm.ShowDialog() == DialogResult.OK)
-                {
-                    // With this flag on, the text is built by GetKetQuaCanLamSang2. Otherwise it
-                    // is the distinct names of the selected services joined by "; ", for example
-                    // "A; B".
-                    if (MyVar.IsYC_18239)
-                    {
-                        this.txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
-                    }
-                    else
-                    {
-                        this.txtXetNghiemCLS.Value = string.Join("; ", vFrm.mListServiceData.Where(p => p.IsSelected).Select(p => p.ServiceName).Distinct().ToList());
-                    }
-                    // The detail is refreshed from the selected services whichever way the text
-                    // was built.
-                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
-                }
-            }
-        }
+        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonDichVuCLS(txtXetNghiemCLS); }
 
-        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
-            {
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
-                    // from the same selected rows, which keeps them consistent.
-                    txtTomTatCLSCoGiaTri.Value =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                }
-            }
-        }
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtTomTatCLSCoGiaTri); }
 
         private void btnPhongTo_Click(object sender, EventArgs e)
         {

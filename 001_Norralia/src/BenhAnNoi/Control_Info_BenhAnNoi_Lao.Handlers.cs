@@ -115,29 +115,7 @@ namespace Norralia
             }
         }
 
-        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            if (MyVar.IsYC_21789)
-            {
-                using (var frm = new FormEditChiSoSinhTon(mMedicalRecord))
-                {
-                    if (frm.ShowDialog() == DialogResult.OK)
-                    {
-                        this.txtMach.Value = frm.mChiSoSinhTon.NhipTim;
-                        this.txtNhietDo.Value = frm.mChiSoSinhTon.NhietDo;
-                        this.txtHuyetAp_H.Value = frm.mChiSoSinhTon.HuyetAp_High;
-                        this.txtHuyetAp_L.Value = frm.mChiSoSinhTon.HuyetAp_Low;
-                        this.txtNhipTho.Value = frm.mChiSoSinhTon.NhipTho;
-                        this.txtCanNang.Value = frm.mChiSoSinhTon.CanNang;
-                        this.txtChieuCao.Value = frm.mChiSoSinhTon.ChieuCao;
-                    }
-                }
-            }
-            else
-            {
-                this.bwAsync_Start(ProcessingType.CapNhatInfoSinhHieu);
-            }
-        }
+        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { CapNhatSinhHieu(txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao); }
 
         private void btnGoiYNhapLieuBenhAn_Click(object sender, EventArgs e)
         {
@@ -247,15 +225,7 @@ namespace Norralia
         {
         }
 
-        private void btnQuanLyMau_TongKet_Click(object sender, EventArgs e)
-        {
-            var list = XemDanhSachMau(this.Name + "#" + this.panelTongKet.Name);
-            if (list != null)
-            {
-                LanguageExtensions.SetFormValue(this.panelTongKet, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
-                mListVoBenhAnEdit.Add(2);
-            }
-        }
+        private void btnQuanLyMau_TongKet_Click(object sender, EventArgs e) { QuanLyMau(panelTongKet, 2); }
 
         private void btnngayvaobamsinh_Click(object sender, EventArgs e)
         {

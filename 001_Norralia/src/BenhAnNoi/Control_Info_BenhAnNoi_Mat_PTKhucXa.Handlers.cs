@@ -22,45 +22,9 @@ namespace Norralia
     {
         public bool IsKeepAlway = false;
 
-        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            if (MyVar.IsYC_21789)
-            {
-                using (var frm = new FormEditChiSoSinhTon(mMedicalRecord))
-                {
-                    if (frm.ShowDialog() == DialogResult.OK)
-                    {
-                        this.txtMach.Value = frm.mChiSoSinhTon.NhipTim;
-                        this.txtNhietDo.Value = frm.mChiSoSinhTon.NhietDo;
-                        this.txtHuyetAp_H.Value = frm.mChiSoSinhTon.HuyetAp_High;
-                        this.txtHuyetAp_L.Value = frm.mChiSoSinhTon.HuyetAp_Low;
-                        this.txtNhipTho.Value = frm.mChiSoSinhTon.NhipTho;
-                        this.txtCanNang.Value = frm.mChiSoSinhTon.CanNang;
-                        this.txtChieuCao.Value = frm.mChiSoSinhTon.ChieuCao;
-                    }
-                }
-            }
-            else
-            {
-                this.bwAsync_Start(ProcessingType.CapNhatInfoSinhHieu);
-            }
-        }
+        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { CapNhatSinhHieu(txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao); }
 
-        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
-            {
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
-                    // from the same selected rows, which keeps them consistent.
-                    txtTomTatCLSCoGiaTri.Value =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                }
-            }
-        }
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtTomTatCLSCoGiaTri); }
 
         private void btnChonTuDanhSach_Click(object sender, EventArgs e)
         {

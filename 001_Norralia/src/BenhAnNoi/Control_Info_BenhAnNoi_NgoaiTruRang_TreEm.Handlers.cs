@@ -97,21 +97,7 @@ namespace Norralia
             }
         }
 
-        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
-            {
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
-                    // from the same selected rows, which keeps them consistent.
-                    txtTomTatCLSCoGiaTri.Value =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                }
-            }
-        }
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtTomTatCLSCoGiaTri); }
 
         private void btnPhongTo_Click(object sender, EventArgs e)
         {

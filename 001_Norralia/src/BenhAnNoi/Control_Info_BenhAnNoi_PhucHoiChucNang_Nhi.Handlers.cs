@@ -93,45 +93,9 @@ namespace Norralia
             bwAsync_Start(ProcessingType.Last);
         }
 
-        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (var vFrm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, this.txtXetNghiemCLS.Value))
-            {
-                if (vFrm.ShowDialog() == DialogResult.OK)
-                {
-                    // With this flag on, the text is built by GetKetQuaCanLamSang2. Otherwise it
-                    // is the distinct names of the selected services joined by "; ", for example
-                    // "A; B".
-                    if (MyVar.IsYC_18239)
-                    {
-                        this.txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
-                    }
-                    else
-                    {
-                        this.txtXetNghiemCLS.Value = string.Join("; ", vFrm.mListServiceData.Where(p => p.IsSelected).Select(p => p.ServiceName).Distinct().ToList());
-                    }
-                    // The detail is refreshed from the selected services whichever way the text
-                    // was built.
-                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
-                }
-            }
-        }
+        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonDichVuCLS(txtXetNghiemCLS); }
 
-        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
-            {
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
-                    // from the same selected rows, which keeps them consistent.
-                    txtTomTatCLSCoGiaTri.Value =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                }
-            }
-        }
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtTomTatCLSCoGiaTri); }
 
         private void btnLuuThanhMau_BenhAn_Click(object sender, EventArgs e)
         {
@@ -202,25 +166,9 @@ namespace Norralia
                 .DoPrint(false, 5, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
         }
 
-        private void btnQuanLyMau_BenhAn_Click(object sender, EventArgs e)
-        {
-            var list = XemDanhSachMau(this.Name + "#" + this.panelBenhAn.Name);
-            if (list != null)
-            {
-                LanguageExtensions.SetFormValue(this.panelBenhAn, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
-                mListVoBenhAnEdit.Add(1);
-            }
-        }
+        private void btnQuanLyMau_BenhAn_Click(object sender, EventArgs e) { QuanLyMau(panelBenhAn, 1); }
 
-        private void btnQuanLyMau_TongKet_Click(object sender, EventArgs e)
-        {
-            var list = XemDanhSachMau(this.Name + "#" + this.panelTongKet.Name);
-            if (list != null)
-            {
-                LanguageExtensions.SetFormValue(this.panelTongKet, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
-                mListVoBenhAnEdit.Add(2);
-            }
-        }
+        private void btnQuanLyMau_TongKet_Click(object sender, EventArgs e) { QuanLyMau(panelTongKet, 2); }
 
         private void txtBenhChinh_Code_ButtonCustomClick(object sender, EventArgs e)
         {

@@ -138,45 +138,9 @@ namespace Norralia
             bwAsync_Start(ProcessingType.Last);
         }
 
-        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            if (MyVar.IsYC_21789)
-            {
-                using (var frm = new FormEditChiSoSinhTon(mMedicalRecord))
-                {
-                    if (frm.ShowDialog() == DialogResult.OK)
-                    {
-                        this.txtMach.Value = frm.mChiSoSinhTon.NhipTim;
-                        this.txtNhietDo.Value = frm.mChiSoSinhTon.NhietDo;
-                        this.txtHuyetAp_H.Value = frm.mChiSoSinhTon.HuyetAp_High;
-                        this.txtHuyetAp_L.Value = frm.mChiSoSinhTon.HuyetAp_Low;
-                        this.txtNhipTho.Value = frm.mChiSoSinhTon.NhipTho;
-                        this.txtCanNang.Value = frm.mChiSoSinhTon.CanNang;
-                        this.txtChieuCao.Value = frm.mChiSoSinhTon.ChieuCao;
-                    }
-                }
-            }
-            else
-            {
-                this.bwAsync_Start(ProcessingType.CapNhatInfoSinhHieu);
-            }
-        }
+        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { CapNhatSinhHieu(txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao); }
 
-        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
-            {
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
-                    // from the same selected rows, which keeps them consistent.
-                    txtTomTatCLSCoGiaTri.Value =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                }
-            }
-        }
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtTomTatCLSCoGiaTri); }
 
         private void btnGoiYNhapLieuBenhAn_Click(object sender, EventArgs e)
         {
@@ -280,25 +244,9 @@ namespace Norralia
                 .DoPrint(false, 5, this.mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
         }
 
-        private void btnQuanLyMau_BenhAn_Click(object sender, EventArgs e)
-        {
-            var list = XemDanhSachMau(this.Name + "#" + this.panelBenhAn.Name);
-            if (list != null)
-            {
-                LanguageExtensions.SetFormValue(this.panelBenhAn, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
-                mListVoBenhAnEdit.Add(1);
-            }
-        }
+        private void btnQuanLyMau_BenhAn_Click(object sender, EventArgs e) { QuanLyMau(panelBenhAn, 1); }
 
-        private void btnQuanLyMau_TongKet_Click(object sender, EventArgs e)
-        {
-            var list = XemDanhSachMau(this.Name + "#" + this.panelTongKet.Name);
-            if (list != null)
-            {
-                LanguageExtensions.SetFormValue(this.panelTongKet, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
-                mListVoBenhAnEdit.Add(2);
-            }
-        }
+        private void btnQuanLyMau_TongKet_Click(object sender, EventArgs e) { QuanLyMau(panelTongKet, 2); }
 
         private void btnXoaQTDT_Click(object sender, EventArgs e)
         {

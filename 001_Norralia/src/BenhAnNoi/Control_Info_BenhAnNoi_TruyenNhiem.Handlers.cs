@@ -30,69 +30,11 @@ namespace Norralia
             UtilityMacro.AutoMacto_Control(this, false);
         }
 
-        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            if (MyVar.IsYC_21789)
-            {
-                using (var frm = new FormEditChiSoSinhTon(mMedicalRecord))
-                {
-                    if (frm.ShowDialog() == DialogResult.OK)
-                    {
-                        this.txtMach.Value = frm.mChiSoSinhTon.NhipTim;
-                        this.txtNhietDo.Value = frm.mChiSoSinhTon.NhietDo;
-                        this.txtHuyetAp_H.Value = frm.mChiSoSinhTon.HuyetAp_High;
-                        this.txtHuyetAp_L.Value = frm.mChiSoSinhTon.HuyetAp_Low;
-                        this.txtNhipTho.Value = frm.mChiSoSinhTon.NhipTho;
-                        this.txtCanNang.Value = frm.mChiSoSinhTon.CanNang;
-                        this.txtChieuCao.Value = frm.mChiSoSinhTon.ChieuCao;
-                    }
-                }
-            }
-            else
-            {
-                this.bwAsync_Start(ProcessingType.CapNhatInfoSinhHieu);
-            }
-        }
+        private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { CapNhatSinhHieu(txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao); }
 
-        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (var vFrm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, this.txtXetNghiemCLS.Value))
-            {
-                if (vFrm.ShowDialog() == DialogResult.OK)
-                {
-                    // With this flag on, the text is built by GetKetQuaCanLamSang2. Otherwise it
-                    // is the distinct names of the selected services joined by "; ", for example
-                    // "A; B".
-                    if (MyVar.IsYC_18239)
-                    {
-                        this.txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
-                    }
-                    else
-                    {
-                        this.txtXetNghiemCLS.Value = string.Join("; ", vFrm.mListServiceData.Where(p => p.IsSelected).Select(p => p.ServiceName).Distinct().ToList());
-                    }
-                    // The detail is refreshed from the selected services whichever way the text
-                    // was built.
-                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
-                }
-            }
-        }
+        private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonDichVuCLS(txtXetNghiemCLS); }
 
-        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
-            {
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
-                    // from the same selected rows, which keeps them consistent.
-                    txtTomTatCLSCoGiaTri.Value =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
-                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
-                }
-            }
-        }
+        private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtTomTatCLSCoGiaTri); }
 
         private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -189,16 +131,7 @@ namespace Norralia
             }
         }
 
-        private void txtBenhKemTheo_TextChanged(object sender, EventArgs e)
-        {
-            if (string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10)
-                && string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo)
-                && !string.IsNullOrEmpty(txtBenhKemTheo.Value))
-            {
-                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = UtilityMedibox.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
-                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = UtilityMedibox.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
-            }
-        }
+        private void txtBenhKemTheo_TextChanged(object sender, EventArgs e) { BenhKemTheo_TextChanged(txtBenhKemTheo); }
 
         private void txtCheck_DiUng_TextChanged(object sender, EventArgs e)
         {

@@ -6,6 +6,8 @@ using DevComponents.DotNetBar;
 using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
+using Norralia.Utility;
+using DevComponents.DotNetBar.Controls;
 
 namespace Norralia
 {
@@ -76,6 +78,122 @@ namespace Norralia
         protected Bradalia.Utility.UI.AutocompleteMenu mAutoMennu_User = new Bradalia.Utility.UI.AutocompleteMenu();
         /// <summary>The running number the screens give the rows of their lists.</summary>
         protected int index = 0;
+
+        /// <summary>The results of the record's tests with a value, picked from its services, become the summary of test results and its detail.</summary>
+        protected void ChonKetQuaCLS(TextBoxX_NoBorder txtTomTatCLSCoGiaTri)
+        {
+            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtTomTatCLSCoGiaTri.Value))
+            {
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    // The summary text and the detail stored on mMedicalRecord_BenhAn are built
+                    // from the same selected rows, which keeps them consistent.
+                    txtTomTatCLSCoGiaTri.Value =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                    mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail =
+                        UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(f.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        /// <summary>The record's services picked become the tests box (and the summary's detail).</summary>
+        protected void ChonDichVuCLS(TextBoxX_NoBorder txtXetNghiemCLS)
+        {
+            using (var vFrm = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, null, txtXetNghiemCLS.Value))
+            {
+                if (vFrm.ShowDialog() == DialogResult.OK)
+                {
+                    // With this flag on, the text is built by GetKetQuaCanLamSang2. Otherwise it
+                    // is the distinct names of the selected services joined by "; ", for example
+                    // "A; B".
+                    if (MyVar.IsYC_18239)
+                    {
+                        txtXetNghiemCLS.Value = UtilityMedibox.GetKetQuaCanLamSang2(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                    }
+                    else
+                    {
+                        txtXetNghiemCLS.Value = string.Join("; ", vFrm.mListServiceData.Where(p => p.IsSelected).Select(p => p.ServiceName).Distinct().ToList());
+                    }
+                    // The detail is refreshed from the selected services whichever way the text
+                    // was built.
+                    this.mMedicalRecord_BenhAn.TomTatKetQuaCLS_Detail = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua_Detail(vFrm.mListServiceData.Where(p => p.IsSelected).ToList());
+                }
+            }
+        }
+
+        /// <summary>The vital signs boxes filled from the vital-signs dialog, or (without YC_21789) from the record's latest sheet by the CapNhatInfoSinhHieu job.</summary>
+        protected void CapNhatSinhHieu(TextBoxX_NoBorder_Double txtMach, TextBoxX_NoBorder_Double txtNhietDo, TextBoxX_NoBorder_Double txtHuyetAp_H, TextBoxX_NoBorder_Double txtHuyetAp_L, TextBoxX_NoBorder_Double txtNhipTho, TextBoxX_NoBorder_Double txtCanNang, TextBoxX_NoBorder_Double txtChieuCao)
+        {
+            if (MyVar.IsYC_21789)
+            {
+                using (var frm = new FormEditChiSoSinhTon(mMedicalRecord))
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        txtMach.Value = frm.mChiSoSinhTon.NhipTim;
+                        txtNhietDo.Value = frm.mChiSoSinhTon.NhietDo;
+                        txtHuyetAp_H.Value = frm.mChiSoSinhTon.HuyetAp_High;
+                        txtHuyetAp_L.Value = frm.mChiSoSinhTon.HuyetAp_Low;
+                        txtNhipTho.Value = frm.mChiSoSinhTon.NhipTho;
+                        txtCanNang.Value = frm.mChiSoSinhTon.CanNang;
+                        txtChieuCao.Value = frm.mChiSoSinhTon.ChieuCao;
+                    }
+                }
+            }
+            else
+            {
+                this.bwAsync_Start(ProcessingType.CapNhatInfoSinhHieu);
+            }
+        }
+
+        /// <summary>The treating doctor of the record (after its discharge doctor) goes into the box.</summary>
+        protected void ChonBacSiDangDieuTri(TextBoxX_NoBorder_AutoMenu txtBacSiDieuTri)
+        {
+            // A value above zero means a discharge doctor is recorded; zero or a negative value
+            // leaves the field as it was.
+            if (mMedicalRecord.UserID_XuTri_Out > 0)
+            {
+                // Nếu bệnh nhân đã được xuất viện, hiển thị bác sĩ điều trị cuỗi cùng
+                txtBacSiDieuTri.Text = NhanVien.GetDefault(mMedicalRecord.UserID_XuTri_Out).NhanVienCodeName;
+            }
+
+            // This check runs after the discharge check and, when UserID_DieuTri is above zero,
+            // overwrites the discharge doctor. With both IDs set, the treating doctor wins; the
+            // discharge doctor stays only when UserID_DieuTri is zero or less, and the toast then
+            // still appears.
+            if (mMedicalRecord.UserID_DieuTri > 0)
+            {
+                txtBacSiDieuTri.Text = NhanVien.GetDefault(mMedicalRecord.UserID_DieuTri).NhanVienCodeName;
+            }
+            else
+            {
+                // Thông báo bệnh nhân chưa có bác sĩ điều trị
+                ToastNotification.Show(this, "Bệnh nhân chưa có bác sĩ điều trị !".Translate_UI());
+            }
+        }
+
+        /// <summary>Secondary diagnoses typed by hand, while the record has none picked, are read into its code and name lists.</summary>
+        protected void BenhKemTheo_TextChanged(TextBoxX_NoBorder txtBenhKemTheo)
+        {
+            if (string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10)
+                && string.IsNullOrEmpty(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo)
+                && !string.IsNullOrEmpty(txtBenhKemTheo.Value))
+            {
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = UtilityMedibox.GetChanTalmefenKemTheo_ListCode(txtBenhKemTheo.Value);
+                mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = UtilityMedibox.GetChanTalmefenKemTheo_ListName(txtBenhKemTheo.Value);
+            }
+        }
+
+        /// <summary>A template of the panel (saved under "screen#panel") picked from the list fills it; section 1 is the case sheet, 2 the summary.</summary>
+        protected void QuanLyMau(Control panel, int section)
+        {
+            var list = XemDanhSachMau(this.Name + "#" + panel.Name);
+            if (list != null)
+            {
+                LanguageExtensions.SetFormValue(panel, Newtonsoft.Json.JsonConvert.DeserializeObject<FormTempData_Value>(list.ControlValueJson));
+                mListVoBenhAnEdit.Add(section);
+            }
+        }
 
         protected void btnThuNho_Click(object sender, EventArgs e)
         {
