@@ -177,5 +177,37 @@ namespace Tests
                 Assert.Contains(course, SheetText(ReportFile.LastFile));
             }
         }
+
+        /// <summary>
+        /// The HIV counselling sheet: one is added (with the patient's name), a code typed and a risk group ticked and saved;
+        /// opened again it shows them, and its print writes the code to a saved workbook.
+        /// </summary>
+        [Fact]
+        public void HivCounsellingSheetIsAddedSavedReopenedAndPrinted()
+        {
+            var type = typeof(Control_Info_DieuTri_PhieuTuVanXetNghiemHIV);
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string code = "MS" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                Assert.Equal(record.mPatientRecord.PatientName, Find<Control>(screen, "ThongTinNhanKhau_HoTen").Text);
+                Find<Control>(screen, "MaSoDoiTuong").Text = code;
+                Find<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "IsNhomNguyCo_1").Checked = true;
+                Save(screen);
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "MaSoDoiTuong").Text == code, 30000), Find<Control>(s, "MaSoDoiTuong").Text);
+                Assert.True(Find<DevComponents.DotNetBar.LabelXBorderEdit>(s, "IsNhomNguyCo_1").Checked);
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
+                Assert.NotNull(ReportFile.LastFile);
+                Assert.Contains(code, SheetText(ReportFile.LastFile));
+            }
+        }
     }
 }
