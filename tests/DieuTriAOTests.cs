@@ -135,6 +135,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_CachLy), "txtBenhSu")]
         [InlineData(typeof(Control_Info_DieuTri_DongY_GMHS), "txtDa")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32), "TienSuBenhAn")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32), "TuanHoan")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia), "TienSuDiUng_GhiRo")]
         public void SheetDatedBeforeAdmissionIsRefused(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
