@@ -81,6 +81,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuBenhNangXinVe_QD1996), "txtNoiGhiNhanCaBenh", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PHCN_Kham_ChiDinh_ALL), "txtKhamChuyenKhoa", "btnPrintGiayChungSinh")]
         [InlineData(typeof(Control_Info_DieuTri_PHCN_TalmerexGiaHoatDong_ALL), "txtYeuToCaNhan", "btnPrintGiayChungSinh")]
+        [InlineData(typeof(Control_Info_DieuTri_PHCN_ThucHienKyThuat_ALL), "txtChanTalmefen", "btnPrintGiayChungSinh")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhi), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhiSoSinh), "DanhGiaTangTruong", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDieuTriSoSinh), "Me_HoTen", "btnInGop")]

@@ -289,3 +289,17 @@ ALTER TABLE tb_medicalrecord_danhvelvetorduong_bacsi_icu ADD COLUMN IF NOT EXIST
 ALTER TABLE tb_medicalrecord_danhvelvetorduong_bacsi_icu ADD COLUMN IF NOT EXISTS PhanLoai_NguyCo_Thap integer;
 ALTER TABLE tb_medicalrecord_danhvelvetorduong_bacsi_icu ADD COLUMN IF NOT EXISTS SoBuaAn text;
 ALTER TABLE tb_medicalrecord_danhvelvetorduong_bacsi_icu ADD COLUMN IF NOT EXISTS TaiLieu text;
+-- The rehabilitation technique sheets (PHCN_ThucHienKyThuat) and what their list reads of the services performed.
+ALTER TABLE tb_medicalrecord_phcn_thuchienkythuat ADD COLUMN IF NOT EXISTS NgayNhap timestamp;
+ALTER TABLE tb_medicalrecord_phcn_thuchienkythuat ADD COLUMN IF NOT EXISTS NguoiNhap integer;
+ALTER TABLE tb_medicalrecord_phcn_thuchienkythuat ADD COLUMN IF NOT EXISTS ThongTinBenhNhan text;
+ALTER TABLE tb_medicalrecord_phcn_thuchienkythuat ADD COLUMN IF NOT EXISTS ChanTalmefen text;
+ALTER TABLE tb_medicalrecord_phcn_thuchienkythuat ADD COLUMN IF NOT EXISTS ChanTalmefen_ICD10 text;
+ALTER TABLE tb_medicalrecord_phcn_thuchienkythuat ADD COLUMN IF NOT EXISTS ChanTalmefen_KemTheo text;
+ALTER TABLE tb_medicalrecord_phcn_thuchienkythuat ADD COLUMN IF NOT EXISTS ChanTalmefen_KemTheo_ICD10 text;
+ALTER TABLE tb_medicalrecord_phcn_thuchienkythuat ADD COLUMN IF NOT EXISTS ListDichVu text;
+ALTER TABLE tb_medicalrecord_phcn_thuchienkythuat ADD COLUMN IF NOT EXISTS MediboxDocumentID integer;
+ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS IsDichVuPHCN integer;
+ALTER TABLE tb_servicedata_pttt ADD COLUMN IF NOT EXISTS NgayPTTT timestamp;
+ALTER TABLE tb_servicedata_pttt ADD COLUMN IF NOT EXISTS ServiceData_PTTT_Remark text;
+ALTER TABLE tb_treatment ADD COLUMN IF NOT EXISTS UserID integer;

@@ -2,6 +2,7 @@
 
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
+using Norralia.Utility;
 using Bradalia.Utility;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.Logger;

@@ -8,5 +8,15 @@ namespace Norralia.Model
         public int MedicalRecord_PHCN_ThucHienKyThuatID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
+        public int NguoiNhap { get; set; }
+        public string ThongTinBenhNhan { get; set; } = "";
+        public string ChanTalmefen { get; set; } = "";
+        public string ChanTalmefen_ICD10 { get; set; } = "";
+        public string ChanTalmefen_KemTheo { get; set; } = "";
+        public string ChanTalmefen_KemTheo_ICD10 { get; set; } = "";
+        /// <summary>The techniques performed (PHCN_ThucHienKyThuat_Data) as JSON.</summary>
+        public string ListDichVu { get; set; } = "";
+        public int MediboxDocumentID { get; set; }
     }
 }

@@ -19,7 +19,9 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int MedicalRecord_BenhAnID { get; set; }
         public int TreatmentID { get; set; }
+        public DateTime NgayPTTT { get; set; } = DateTime.MinValue;
         public DateTime NgayPTTT_End { get; set; } = DateTime.MinValue;
+        public string ServiceData_PTTT_Remark { get; set; } = "";
         public string CachThucPTTT { get; set; } = "";
         public string ChanTalmefen_Truoc_PhauThuat { get; set; } = "";
         public string ChanTalmefen_Truoc_PhauThuat_ICD10 { get; set; } = "";

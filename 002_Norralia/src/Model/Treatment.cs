@@ -7,5 +7,7 @@ namespace Norralia.Model
     {
         public int TreatmentID { get; set; }
         public string TreatmentCode_Use { get; set; } = "";
+        /// <summary>The doctor who gave the treatment order.</summary>
+        public int UserID { get; set; }
     }
 }
