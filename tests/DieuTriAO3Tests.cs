@@ -46,6 +46,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_ChuyenKhoaMat), "NhanDinhTheoDoi")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_PELROLIX), "TuanHoan")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo), "TT_TheTrang")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_NORDEVAN), "TienSuDiUng_GhiRo")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -387,7 +387,7 @@ namespace Norralia
             dm_icds = dm_icds.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
 
             bool canhbaoDonThuoc = false;
-            msg = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, dm_icds.Select(p => p.DM_ICD10Code).ToList(), out canhbaoDonThuoc);
+            msg = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, dm_icds.Select(p => p.DM_ICD10Code).ToList(), ref canhbaoDonThuoc);
             if (!string.IsNullOrEmpty(msg))
             {
                 // When the warning involves a prescription, saving is blocked outright and the

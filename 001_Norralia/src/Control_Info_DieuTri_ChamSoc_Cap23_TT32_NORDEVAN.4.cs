@@ -9,6 +9,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia.Presenter;
+using Norralia.Report;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Collections;
