@@ -81,7 +81,7 @@ namespace Norralia
             // 
             // btn_CapNhatQuyUoc_GiacNgu
             // 
-            this.btn_CapNhatQuyUoc_GiacNgu.Location = new System.Drawing.Point(114, 72);
+            this.btn_CapNhatQuyUoc_GiacNgu.Location = new System.Drawing.Point(114, 95);
             this.btn_CapNhatQuyUoc_GiacNgu.Name = "btn_CapNhatQuyUoc_GiacNgu";
             this.btn_CapNhatQuyUoc_GiacNgu.Size = new System.Drawing.Size(37, 23);
             this.btn_CapNhatQuyUoc_GiacNgu.TabIndex = 908;
@@ -141,7 +141,7 @@ namespace Norralia
             // 
             // linkLabel2
             // 
-            this.linkLabel2.Location = new System.Drawing.Point(114, 95);
+            this.linkLabel2.Location = new System.Drawing.Point(114, 72);
             this.linkLabel2.Name = "linkLabel2";
             this.linkLabel2.Size = new System.Drawing.Size(37, 23);
             this.linkLabel2.TabIndex = 914;
