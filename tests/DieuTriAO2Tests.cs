@@ -71,12 +71,17 @@ namespace Tests
             }
         }
 
-        /// <summary>Adds a sheet with the centred add button (it saves it at once) unless the record has one, and waits for it.</summary>
+        /// <summary>Adds a sheet with the centred add button (it saves it at once; a surgery's sheet for no service) unless the record has one, and waits for it.</summary>
         private static void AddSheet(UserControl screen)
         {
             if (!Find<Control>(screen, "panelData").Visible)
             {
-                Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First().PerformClick();
+                // The sheets of a surgery ask for it first: the first choice is "no service".
+                WithDialog<FormSelectDichVuPTTT>(() => Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First().PerformClick(), f =>
+                {
+                    f.Controls.OfType<ListBox>().First().SelectedIndex = 0;
+                    f.Controls.OfType<Button>().First().PerformClick();
+                });
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible));
             }
             WaitIdle(screen);
@@ -337,6 +342,8 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_NguoiBenhRaVien))]
         [InlineData(typeof(Control_Info_DieuTri_ChuanBiVaBanGiao))]
+        [InlineData(typeof(Control_Info_DieuTri_GMHS))]
+        [InlineData(typeof(Control_Info_DieuTri_GayMeNoiSoi))]
         public void SheetDatedBeforeAdmissionIsRefused(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(2);
@@ -360,6 +367,9 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_HIV_Lao))]
         [InlineData(typeof(Control_Info_DieuTri_ChuyenTuyen_KetHop))]
         [InlineData(typeof(Control_Info_DieuTri_KiemTraAnToanTruocMo3))]
+        [InlineData(typeof(Control_Info_DieuTri_GMHS))]
+        [InlineData(typeof(Control_Info_DieuTri_GMHS_NTTW))]
+        [InlineData(typeof(Control_Info_DieuTri_GayMeNoiSoi))]
         public void ListOfSheetsOpens(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -416,14 +426,7 @@ namespace Tests
             UserControl screen;
             using (Open(type, record, out screen))
             {
-                WithDialog<FormSelectDichVuPTTT>(() => Find<Button>(screen, "btnThemPhieuHoiChan").PerformClick(), f =>
-                {
-                    f.Controls.OfType<ListBox>().First().SelectedIndex = 0;
-                    f.Controls.OfType<Button>().First().PerformClick();
-                });
-                var s = screen;
-                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
-                WaitIdle(screen);
+                AddSheet(screen);
                 ModalDialogs.Run(() => Find<Button>(screen, "btnAdd").PerformClick());
                 Find<Control>(screen, "txtMach").Text = "88";
                 Find<Button>(screen, "btnLuu").PerformClick();
