@@ -64,6 +64,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_PhauThuat), "txtKetLuan", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan), "txtKetLuan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_SoHoiChan), "txtKetLuan", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

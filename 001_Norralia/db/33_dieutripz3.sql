@@ -27,3 +27,49 @@ ALTER TABLE tb_medicalrecord_hoichan_phauthuat ALTER COLUMN TruongKipTruc_ID TYP
 
 -- The kind of surgery or procedure of a service.
 ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS DM_PTTT_LoaiID integer;
+
+-- The users' templates of the consultation book.
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_sohoichan_temp (
+    MedicalRecord_SoHoiChan_TempID serial PRIMARY KEY,
+    MedicalRecord_SoHoiChan_TempName text,
+    UserID integer,
+    TruongKhoaID integer,
+    ChuToaID integer,
+    ThuKiID integer,
+    ThanhVienID1 integer,
+    ThanhVienID2 integer,
+    ThanhVienID3 integer,
+    ThanhVienID4 integer,
+    ThanhVienID5 integer,
+    ThanhVienID6 integer,
+    ThanhVienID7 integer,
+    ThanhVienID8 integer,
+    ThanhVienID9 integer,
+    ThanhVienID10 integer,
+    ThanhVien text,
+    ChanTalmefen text,
+    ChanTalmefenICD10 text,
+    HopTai text,
+    YeuCauHoiChan text,
+    HinhThucHoiChan text,
+    LyDoHoiChan text,
+    TieuSu text,
+    TinhTrangVaoVien text,
+    TomTatQuariMexBenh text,
+    EvrofenNhan text,
+    PhuongPhapDieuTri text,
+    ChamSoc text,
+    KetLuan text
+);
+
+-- The consultation book's fields its screen writes besides those of the list.
+ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS TruongKhoaID integer;
+ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS ChanTalmefen text;
+ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS ChanTalmefenICD10 text;
+ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS HopTai text;
+ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS YeuCauHoiChan text;
+ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS HinhThucHoiChan text;
+ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS LyDoHoiChan text;
+ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS TieuSu text;
+ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS TinhTrangVaoVien text;
+ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS KetLuan text;

@@ -271,7 +271,7 @@ namespace Norralia
             ButtonItem tmp = sender as ButtonItem;
             if (tmp != null)
             {
-                NorraliaReport tmpReport = tmp.Tag as NorraliaReport;
+                MediboxReport tmpReport = tmp.Tag as MediboxReport;
                 if (tmpReport != null)
                 {
                     // With electronic records on, a record with a viewable document shows that PDF

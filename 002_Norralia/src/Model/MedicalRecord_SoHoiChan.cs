@@ -30,5 +30,15 @@ namespace Norralia.Model
         public string ThongTinBenhNhan { get; set; } = "";
         public int PatientRecordID { get; set; }
         public int MedicalRecordID { get; set; }
+        public int TruongKhoaID { get; set; }
+        public string ChanTalmefen { get; set; } = "";
+        public string ChanTalmefenICD10 { get; set; } = "";
+        public string HopTai { get; set; } = "";
+        public string YeuCauHoiChan { get; set; } = "";
+        public string HinhThucHoiChan { get; set; } = "";
+        public string LyDoHoiChan { get; set; } = "";
+        public string TieuSu { get; set; } = "";
+        public string TinhTrangVaoVien { get; set; } = "";
+        public string KetLuan { get; set; } = "";
     }
 }
