@@ -411,9 +411,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// The anaesthesia sheets, added without a service: a time of vital signs is added and its
-        /// pulse saved, a remark typed and the sheet saved; reopened they show both, and the print
-        /// holds the remark.
+        /// The anaesthesia sheets, added without a service: a time of vital signs is added, a drug
+        /// given then and its pulse saved, a remark typed and the sheet saved; reopened they show
+        /// them, and the print holds the remark.
         /// </summary>
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_GayMeNoiSoi), "NhipTim")]
@@ -428,6 +428,12 @@ namespace Tests
             {
                 AddSheet(screen);
                 ModalDialogs.Run(() => Find<Button>(screen, "btnAdd").PerformClick());
+                WithDialog<FormSelectGayMeNoiSoi_ThuocDichTruyen>(() => Find<Button>(screen, "btnThemThuoc").PerformClick(), f =>
+                {
+                    Find<NumericUpDown>(f, "txtSoTalmerex").Value = 2;
+                    Find<Button>(f, "btnThem").PerformClick();
+                    Find<Button>(f, "btnOK").PerformClick();
+                });
                 Find<Control>(screen, "txtMach").Text = "88";
                 Find<Button>(screen, "btnLuu").PerformClick();
                 Find<Control>(screen, "txtNhanXet").Text = text;
@@ -441,7 +447,8 @@ namespace Tests
                 var s = screen;
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtNhanXet").Text == text));
                 var times = Find<Bradalia.Utility.UI.ObjectListView>(s, "mListViewThoiGian").Objects.Cast<object>();
-                Assert.Contains(times, p => (string)p.GetType().GetProperty(pulse).GetValue(p) == "88");
+                Assert.Contains(times, p => (string)p.GetType().GetProperty(pulse).GetValue(p) == "88"
+                    && ((System.Collections.IList)p.GetType().GetProperty("mListThuoc").GetValue(p)).Count == 1);
                 ReportFile.LastFile = null;
                 ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
                 Assert.Contains(text, SheetText(ReportFile.LastFile));

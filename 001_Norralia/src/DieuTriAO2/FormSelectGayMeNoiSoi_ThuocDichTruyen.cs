@@ -17,7 +17,7 @@ namespace Norralia
         public IList<MedicalRecord_GayMeNoiSoi_Thuoc> mListThuoc;
         private readonly IList<Service> mListService;
         private readonly ComboBox txtService = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 300 };
-        private readonly NumericUpDown txtSoTalmerex = new NumericUpDown { DecimalPlaces = 2, Maximum = 100000, Width = 70 };
+        private readonly NumericUpDown txtSoTalmerex = new NumericUpDown { Name = "txtSoTalmerex", DecimalPlaces = 2, Maximum = 100000, Width = 70 };
         private readonly TextBox txtCachDung = new TextBox { Width = 150 };
         private readonly ListBox lstData = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
 
@@ -32,7 +32,7 @@ namespace Norralia
             txtService.DisplayMember = "ServiceName";
 
             var top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
-            var btnThem = new Button { Text = "Thêm" };
+            var btnThem = new Button { Name = "btnThem", Text = "Thêm" };
             btnThem.Click += (s, e) =>
             {
                 var service = txtService.SelectedItem as Service;
@@ -45,7 +45,7 @@ namespace Norralia
             top.Controls.AddRange(new Control[] { txtService, txtSoTalmerex, txtCachDung, btnThem });
 
             var bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
-            var btnOK = new Button { Text = "Đồng ý" };
+            var btnOK = new Button { Name = "btnOK", Text = "Đồng ý" };
             btnOK.Click += (s, e) =>
             {
                 int stt = 1;
