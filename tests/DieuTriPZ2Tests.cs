@@ -153,6 +153,26 @@ namespace Tests
             }
         }
 
+        /// <summary>The oncology summary list shows the summaries given and opens the chosen one in its sheet.</summary>
+        [Fact]
+        public void OncologySummaryListOpensTheChosenSheet()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var sheet = new MedicalRecord_SoKet15NgayDieuTri { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, NgayNhap = DateTime.Now, KetQua = "Khối u thu nhỏ" };
+            Assert.True(MedicalRecord_SoKet15NgayDieuTriPresenter.InsertMedicalRecord_SoKet15NgayDieuTri(sheet) > 0);
+            var list = MedicalRecord_SoKet15NgayDieuTriPresenter.GetMedicalRecord_SoKet15NgayDieuTris_PatientRecord(null, null, record.PatientRecordID);
+            using (var uc = new Control_Info_DieuTri_PhieuSoKetUngBuou_DanhSach())
+            using (var frm = new FormViewControl("Danh sách", uc))
+            {
+                frm.Show();
+                uc.SetData(record, list, false);
+                var view = Find<Bradalia.Utility.UI.ObjectListView>(uc, "mListViewData");
+                Assert.Equal(list.Count, view.Items.Count);
+                view.SelectedObject = list.First(p => p.KetQua == "Khối u thu nhỏ");
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(uc, "txtKetQua").Text == "Khối u thu nhỏ", 30000));
+            }
+        }
+
         /// <summary>
         /// The lung-function sheet, once saved, is saved again only with both doctors named as
         /// staff of the list and a diagnosis: each lack is refused with its message and leaves the

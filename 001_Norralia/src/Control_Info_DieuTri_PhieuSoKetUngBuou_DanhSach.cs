@@ -9,6 +9,8 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Norralia.Model;
 using Norralia.Presenter;
+using Norralia.Utility;
+using Norralia.Report;
 using Bradalia.Utility;
 using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
