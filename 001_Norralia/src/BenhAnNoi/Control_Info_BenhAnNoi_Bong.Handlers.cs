@@ -22,7 +22,6 @@ namespace Norralia
     {
         private IList<BenhAnSanKhoa_PhauThuat> mListBenhAnSanKhoa_PhauThuat = new List<BenhAnSanKhoa_PhauThuat>();
 
-        public bool IsKeepAlway = false;
 
         public Control_Info_BenhAnNoi_Bong()
         {
@@ -147,36 +146,7 @@ namespace Norralia
             this.LuuMauMoi(this.Name + "#" + panelTongKet.Name, panelTongKet);
         }
 
-        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            // Both IDs are resolved from the displayed names, so the text must match a catalogue
-            // name exactly for a lookup to succeed. They are set on the record before the
-            // background save starts, so the worker sees the new values.
-            mMedicalRecord_BenhAn.DM_BloodTypeID = DM_BloodType.GetID_Name(txtNhomMau.Value);
-            mMedicalRecord_BenhAn.DM_Blood_RH_TypeID = DM_Blood_RH_Type.GetID_Name(txtRH.Value);
-
-            // Saving runs asynchronously; the record must not be changed again until the KHAC_0
-            // processing finishes.
-            bwAsync_Start(ProcessingType.KHAC_0);
-        }
-
-        private void btnPhongTo_Click(object sender, EventArgs e)
-        {
-            // IsKeepAlway stays true only while the enlarged dialog is open.
-            IsKeepAlway = true;
-            // Parent is captured first so the control can be added back under it once the enlarged
-            // dialog closes.
-            var parentControl = this.Parent;
-            using (var f = new FormViewControl("Bệnh án".Translate_UI(), this))
-            {
-                f.ShowDialog();
-            }
-            IsKeepAlway = false;
-            // A FormBase in Tag is what the Resize handler and btnThuNho read as "shown enlarged",
-            // so it is cleared before the control goes back.
-            this.Tag = null;
-            parentControl.Controls.Add(this);
-        }
+        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { LuuNhomMauRH(txtNhomMau, txtRH); }
 
         private void btnPrintBenhAn_Click(object sender, EventArgs e)
         {

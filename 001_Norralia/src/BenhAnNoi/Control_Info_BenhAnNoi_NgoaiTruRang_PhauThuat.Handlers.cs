@@ -22,7 +22,6 @@ namespace Norralia
     {
         private System.ComponentModel.IContainer components = null;
 
-        public bool IsKeepAlway = false;
 
         public Control_Info_BenhAnNoi_NgoaiTruRang_PhauThuat()
         {
@@ -96,24 +95,6 @@ namespace Norralia
         }
 
         private void btnChonKetQuaCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonKetQuaCLS(txtTomTatCLSCoGiaTri); }
-
-        private void btnPhongTo_Click(object sender, EventArgs e)
-        {
-            // IsKeepAlway stays true only while the enlarged dialog is open.
-            IsKeepAlway = true;
-            // Parent is captured first so the control can be added back under it once the enlarged
-            // dialog closes.
-            var parentControl = this.Parent;
-            using (var f = new FormViewControl("Bệnh án".Translate_UI(), this))
-            {
-                f.ShowDialog();
-            }
-            IsKeepAlway = false;
-            // A FormBase in Tag is what the Resize handler and btnThuNho read as "shown enlarged",
-            // so it is cleared before the control goes back.
-            this.Tag = null;
-            parentControl.Controls.Add(this);
-        }
 
         private void btnPrintBenhAn_Click(object sender, EventArgs e)
         {

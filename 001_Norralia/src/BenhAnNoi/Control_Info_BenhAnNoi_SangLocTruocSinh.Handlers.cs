@@ -74,18 +74,7 @@ namespace Norralia
             }
         }
 
-        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            // Both IDs are resolved from the displayed names, so the text must match a catalogue
-            // name exactly for a lookup to succeed. They are set on the record before the
-            // background save starts, so the worker sees the new values.
-            mMedicalRecord_BenhAn.DM_BloodTypeID = DM_BloodType.GetID_Name(txtNhomMau.Value);
-            mMedicalRecord_BenhAn.DM_Blood_RH_TypeID = DM_Blood_RH_Type.GetID_Name(txtRH.Value);
-
-            // Saving runs asynchronously; the record must not be changed again until the KHAC_0
-            // processing finishes.
-            bwAsync_Start(ProcessingType.KHAC_0);
-        }
+        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { LuuNhomMauRH(txtNhomMau, txtRH); }
 
         private void btnThoiGianHienTai_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {

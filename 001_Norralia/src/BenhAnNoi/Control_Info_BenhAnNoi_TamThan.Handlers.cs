@@ -71,34 +71,6 @@ namespace Norralia
             txtBacSiLamBenhAn.Text = MyVar.Instance.mNhanVien.NhanVienCodeName;
         }
 
-        private void btnBenhAn_Last_Click(object sender, EventArgs e)
-        {
-            if (MyVar.IsYC_20479 || MyVar.IsYC_21224)
-            {
-                // A record that has not been saved yet (ID 0) has nothing signed, so it skips the
-                // lookup.
-                if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0)
-                {
-                    var cMedicalRecord_BenhAn = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
-                    // The signed state is re-read from storage rather than taken from the
-                    // in-memory record, so a signature added elsewhere is still caught.
-                    if (cMedicalRecord_BenhAn.MediboxDocumentID_BenhAn > 0)
-                    {
-                        DevComponents.DotNetBar.ToastNotification.Show(this, "Bệnh án đã được ký số !".Translate_UI());
-                        return;
-                    }
-                    else if (cMedicalRecord_BenhAn.MediboxDocumentID_TongKet > 0)
-                    {
-                        DevComponents.DotNetBar.ToastNotification.Show(this, "Tổng kết bệnh án đã được ký số !".Translate_UI());
-                        return;
-                    }
-                }
-            }
-            // The work runs through the background worker. This handler returns before it
-            // completes.
-            bwAsync_Start(ProcessingType.Last);
-        }
-
         private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { CapNhatSinhHieu(txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao); }
 
         private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonDichVuCLS(txtXetNghiemCLS); }
@@ -135,36 +107,7 @@ namespace Norralia
             this.LuuMauMoi(this.Name + "#" + panelTongKet.Name, panelTongKet);
         }
 
-        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            // Both IDs are resolved from the displayed names, so the text must match a catalogue
-            // name exactly for a lookup to succeed. They are set on the record before the
-            // background save starts, so the worker sees the new values.
-            mMedicalRecord_BenhAn.DM_BloodTypeID = DM_BloodType.GetID_Name(txtNhomMau.Value);
-            mMedicalRecord_BenhAn.DM_Blood_RH_TypeID = DM_Blood_RH_Type.GetID_Name(txtRH.Value);
-
-            // Saving runs asynchronously; the record must not be changed again until the KHAC_0
-            // processing finishes.
-            bwAsync_Start(ProcessingType.KHAC_0);
-        }
-
-        private void btnPhongTo_Click(object sender, EventArgs e)
-        {
-            // IsKeepAlway stays true only while the enlarged dialog is open.
-            IsKeepAlway = true;
-            // Parent is captured first so the control can be added back under it once the enlarged
-            // dialog closes.
-            var parentControl = this.Parent;
-            using (var f = new FormViewControl("Bệnh án".Translate_UI(), this))
-            {
-                f.ShowDialog();
-            }
-            IsKeepAlway = false;
-            // A FormBase in Tag is what the Resize handler and btnThuNho read as "shown enlarged",
-            // so it is cleared before the control goes back.
-            this.Tag = null;
-            parentControl.Controls.Add(this);
-        }
+        private void btnLuuThongTinNhomMauRH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { LuuNhomMauRH(txtNhomMau, txtRH); }
 
         private void btnPrintBenhAn_Click(object sender, EventArgs e)
         {

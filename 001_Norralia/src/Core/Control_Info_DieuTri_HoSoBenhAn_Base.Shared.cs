@@ -195,6 +195,39 @@ namespace Norralia
             }
         }
 
+        /// <summary>Blood group and RH named in the boxes are set on the case sheet and saved at once (the KHAC_0 job).</summary>
+        protected void LuuNhomMauRH(TextBoxX_NoBorder_AutoMenu txtNhomMau, TextBoxX_NoBorder_AutoMenu txtRH)
+        {
+            // Both IDs are resolved from the displayed names, so the text must match a catalogue
+            // name exactly for a lookup to succeed. They are set on the record before the
+            // background save starts, so the worker sees the new values.
+            mMedicalRecord_BenhAn.DM_BloodTypeID = DM_BloodType.GetID_Name(txtNhomMau.Value);
+            mMedicalRecord_BenhAn.DM_Blood_RH_TypeID = DM_Blood_RH_Type.GetID_Name(txtRH.Value);
+
+            // Saving runs asynchronously; the record must not be changed again until the KHAC_0
+            // processing finishes.
+            bwAsync_Start(ProcessingType.KHAC_0);
+        }
+
+        /// <summary>The screen shown enlarged in its own window, and put back where it was when that closes.</summary>
+        protected void btnPhongTo_Click(object sender, EventArgs e)
+        {
+            // IsKeepAlway stays true only while the enlarged dialog is open.
+            IsKeepAlway = true;
+            // Parent is captured first so the control can be added back under it once the enlarged
+            // dialog closes.
+            var parentControl = this.Parent;
+            using (var f = new FormViewControl("Bệnh án".Translate_UI(), this))
+            {
+                f.ShowDialog();
+            }
+            IsKeepAlway = false;
+            // A FormBase in Tag is what the Resize handler and btnThuNho read as "shown enlarged",
+            // so it is cleared before the control goes back.
+            this.Tag = null;
+            parentControl.Controls.Add(this);
+        }
+
         protected void btnThuNho_Click(object sender, EventArgs e)
         {
             // This closes only when the control is hosted in a FormBase window kept in Tag.
