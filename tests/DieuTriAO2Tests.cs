@@ -454,5 +454,45 @@ namespace Tests
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
             }
         }
+
+        /// <summary>Sets the electronic document of the patient's sheets of type T (0: none).</summary>
+        private static void SetDocument<T>(int patientRecordID, int documentID) where T : class, new()
+        {
+            foreach (var sheet in Norralia.Database.RecordDB<T>.GetList("PatientRecordID = @0", patientRecordID))
+            {
+                typeof(T).GetProperty("MediboxDocumentID").SetValue(sheet, documentID);
+                Norralia.Database.RecordDB<T>.Update(sheet);
+            }
+        }
+
+        /// <summary>
+        /// An anaesthesia sheet that got its electronic document meanwhile is not saved again: the
+        /// notice tells so and the typed remark is replaced by the stored one.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_GayMeNoiSoi), typeof(MedicalRecord_GayMeNoiSoi))]
+        [InlineData(typeof(Control_Info_DieuTri_GMHS), typeof(MedicalRecord_GMHS))]
+        public void SignedAnaesthesiaSheetIsNotSavedAgain(Type type, Type sheet)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var sign = typeof(DieuTriAO2Tests).GetMethod("SetDocument", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).MakeGenericMethod(sheet);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                sign.Invoke(null, new object[] { record.PatientRecordID, 1 });
+                try
+                {
+                    Find<Control>(screen, "txtNhanXet").Text = "Sửa sau khi ký";
+                    Find<Button>(screen, "btnSave").PerformClick();
+                    Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("Phiếu này đã được tạo tài liệu điện tử"));
+                    Assert.NotEqual("Sửa sau khi ký", Find<Control>(screen, "txtNhanXet").Text);
+                }
+                finally
+                {
+                    sign.Invoke(null, new object[] { record.PatientRecordID, 0 });
+                }
+            }
+        }
     }
 }
