@@ -209,5 +209,37 @@ namespace Tests
                 Assert.Contains(code, SheetText(ReportFile.LastFile));
             }
         }
+
+        /// <summary>
+        /// The dialysis sheet: one is added (with the admission date), a box typed and a tick set and saved; opened again
+        /// it shows them, and its print writes the typed text to a saved workbook.
+        /// </summary>
+        [Fact]
+        public void DialysisSheetIsAddedSavedReopenedAndPrinted()
+        {
+            var type = typeof(Control_Info_DieuTri_PhieuThanNhanTao);
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string text = "Toàn thân " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                Assert.Equal(record.MedicalRecordDate_IN.ToString("dd/MM/yyyy HH:mm"), Find<Control>(screen, "txtNgayVaoVien").Text);
+                Find<Control>(screen, "txtToanThan").Text = text;
+                Find<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "labelXBorderEdit3").Checked = true;
+                Save(screen);
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtToanThan").Text == text, 30000), Find<Control>(s, "txtToanThan").Text);
+                Assert.True(Find<DevComponents.DotNetBar.LabelXBorderEdit>(s, "labelXBorderEdit3").Checked);
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
+                Assert.NotNull(ReportFile.LastFile);
+                Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
     }
 }

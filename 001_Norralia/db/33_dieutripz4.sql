@@ -35,3 +35,20 @@ ALTER TABLE tb_medicalrecord_truyendich_chitiet ALTER COLUMN SoLienKetPhacDo TYP
 ALTER TABLE tb_medicalrecord_truyendich_chitiet ALTER COLUMN SoTalmerex TYPE double precision;
 ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS ServiceID_ThuocMaster integer;
 ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS Thuoc_STT_ChiDinh integer;
+
+-- Dialysis sheet: the values of its boxes in Data (JSON); the users' templates of it.
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_phieuthannhantao (
+    MedicalRecord_PhieuThanNhanTaoID serial primary key,
+    MedicalRecordID integer,
+    PatientRecordID integer,
+    NguoiNhap integer,
+    NgayNhap timestamp,
+    MediboxDocumentID integer,
+    Data text
+);
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_phieuthannhantao_temp (
+    MedicalRecord_PhieuThanNhanTao_TempID serial primary key,
+    UserID integer,
+    TenMau text,
+    Data text
+);

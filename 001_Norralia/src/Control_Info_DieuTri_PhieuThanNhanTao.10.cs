@@ -1,11 +1,3 @@
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
-using Bradalia.Utility;
-using SpreadsheetGear;
-using System.Net.NetworkInformation;
-using System.Security.Policy;
-using System.Windows.Forms;
-
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_PhieuThanNhanTao : Control_Info_BenhAn

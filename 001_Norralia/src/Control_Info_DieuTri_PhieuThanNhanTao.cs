@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Threading;
 using Bradalia.Utility.ExtendedThread;
 using Bradalia.Utility.UI;
 
@@ -9,10 +8,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
 
-using SpreadsheetGear;
-using System.Drawing.Imaging;
 
-using Newtonsoft.Json;
 
 namespace Norralia
 {
