@@ -78,6 +78,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_TuVanHuongDanGDSK), "IsNhapVien_BHYT_KQ1", "1", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_YeuCauSuDungZenvelorSinh), "txtIsNKKhac", "1", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiChamSoc_TT32), "HoHap_TinhTrang", null, "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiHoiTinh), "txtPPGiamDau", null, "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -229,7 +229,7 @@ namespace Norralia
             this.InitializeComponent();
             // Translation runs after InitializeComponent because it walks the controls that method
             // creates. Moving it earlier would leave the labels untranslated.
-            System.LanguageExtensions_UI.Translate_UI((object)this);
+            System.LanguageExtensions_UI.Translate_UI(this);
             System.LanguageExtensions.UpdateUI((Control)this);
             ((Control)this.panelCenter).Visible = false;
             ((Control)this.panelData).Visible = false;
@@ -325,7 +325,7 @@ namespace Norralia
             // The type is assigned only after the busy check, so a rejected request never
             // overwrites the type of the job that is still in progress.
             this.mProcessingType = type;
-            System.BradaliaSystem.DoRunWorkerAsync(this.mThread, (object)this.mProcessingType, (object)this);
+            System.BradaliaSystem.DoRunWorkerAsync(this.mThread, (object)this.mProcessingType, this);
         }
 
         /// <summary>

@@ -38,7 +38,10 @@ namespace Norralia.Model
         public string Thuoc_Marcain_SE { get; set; } = "";
         public string GhiChu { get; set; } = "";
         public MedicalRecord mMedicalRecord { get; set; }
-        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_Data> mListSinhHieu { get; set; }
-        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_DieuDuong> mListDieuDuong { get; set; }
+        // The vital-sign rows and the nurses are kept as JSON in ListSinhHieuJson and ListDieuDuongJson.
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_Data> mListSinhHieu { get; set; } = new System.Collections.Generic.List<MedicalRecord_TheoDoiHoiTinh_Data>();
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_DieuDuong> mListDieuDuong { get; set; } = new System.Collections.Generic.List<MedicalRecord_TheoDoiHoiTinh_DieuDuong>();
+        public string ListSinhHieuJson { get { return Newtonsoft.Json.JsonConvert.SerializeObject(mListSinhHieu); } set { mListSinhHieu = string.IsNullOrEmpty(value) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiHoiTinh_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiHoiTinh_Data>>(value); } }
+        public string ListDieuDuongJson { get { return Newtonsoft.Json.JsonConvert.SerializeObject(mListDieuDuong); } set { mListDieuDuong = string.IsNullOrEmpty(value) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiHoiTinh_DieuDuong>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiHoiTinh_DieuDuong>>(value); } }
     }
 }

@@ -27,9 +27,9 @@ namespace Norralia.Model
         public string Bilan { get; set; } = "";
         public string ThangAldrete { get; set; } = "";
         public string ThangBromage { get; set; } = "";
-        public System.Collections.Generic.IList<object> mListThuocGiamDau { get; set; }
-        public System.Collections.Generic.IList<object> mListDichTruyen { get; set; }
-        public System.Collections.Generic.IList<object> mListMau { get; set; }
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_Thuoc> mListThuocGiamDau { get; set; }
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_Thuoc> mListDichTruyen { get; set; }
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiHoiTinh_Thuoc> mListMau { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
     }

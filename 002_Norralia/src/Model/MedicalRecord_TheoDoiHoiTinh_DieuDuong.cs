@@ -6,10 +6,10 @@ namespace Norralia.Model
     public class MedicalRecord_TheoDoiHoiTinh_DieuDuong : BaseModel
     {
         public int MedicalRecord_TheoDoiHoiTinh_DieuDuongID { get; set; }
-        public string dtBegin { get; set; } = "";
+        public DateTime dtBegin { get; set; } = DateTime.Now;
         public int STT { get; set; }
         public int UserID { get; set; }
-        public string dtEnd { get; set; } = "";
+        public DateTime dtEnd { get; set; } = DateTime.Now;
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
     }
