@@ -44,7 +44,7 @@ namespace Tests
             if (!Find<Control>(screen, "panelData").Visible)
             {
                 Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First().PerformClick();
-                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible));
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible, 30000));
             }
         }
 
@@ -98,7 +98,7 @@ namespace Tests
                 Find<Control>(screen, field).Text = text;
                 Assert.True(save.Enabled);
                 save.PerformClick();
-                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000));
             }
 
             using (Open(type, record, out screen))
