@@ -73,3 +73,15 @@ ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS LyDoHoiChan text
 ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS TieuSu text;
 ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS TinhTrangVaoVien text;
 ALTER TABLE tb_medicalrecord_sohoichan ADD COLUMN IF NOT EXISTS KetLuan text;
+
+-- The book of consultation invitations: its entries' fields.
+ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS NgayNhap timestamp;
+ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS NguoiNhap integer;
+ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS MediboxDocumentID integer;
+ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS DepartmentID_MoiHoiChan integer;
+ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS ThoiGianHoiChan timestamp;
+ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS ChanTalmefen text;
+ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS ChanTalmefenICD10 text;
+ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS LyDoHoiChan text;
+ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS YeuCauHoiChan text;
+ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS ThongTinBenhNhan text;

@@ -10,6 +10,7 @@ using Bradalia.Utility.UI;
 using Bradalia.Utility.ExtendedThread;
 using Norralia.Model;
 using Norralia.Presenter;
+using Norralia.Utility;
 using System.Data;
 using Norralia.Properties;
 using Bradalia.Utility.Logger;

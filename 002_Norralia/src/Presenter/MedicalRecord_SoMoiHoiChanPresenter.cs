@@ -9,5 +9,9 @@ namespace Norralia.Presenter
     public class MedicalRecord_SoMoiHoiChanPresenter : BasePresenter
     {
         public static List<MedicalRecord_SoMoiHoiChan> GetMedicalRecord_SoMoiHoiChans_PatientRecord(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_SoMoiHoiChan>.List(connection, trans, "PatientRecordID", id); }
+        public static MedicalRecord_SoMoiHoiChan GetMedicalRecord_SoMoiHoiChan(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_SoMoiHoiChan>.Get(connection, trans, id); }
+        public static int InsertMedicalRecord_SoMoiHoiChan(MedicalRecord_SoMoiHoiChan data) { return SheetPresenter<MedicalRecord_SoMoiHoiChan>.Save(null, null, data); }
+        public static int UpdateMedicalRecord_SoMoiHoiChan(MedicalRecord_SoMoiHoiChan data) { return SheetPresenter<MedicalRecord_SoMoiHoiChan>.Save(null, null, data); }
+        public static int DeleteMedicalRecord_SoMoiHoiChan(MedicalRecord_SoMoiHoiChan data) { return SheetPresenter<MedicalRecord_SoMoiHoiChan>.Delete(null, null, data); }
     }
 }
