@@ -105,6 +105,35 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The monitoring sheets refuse an entry date before the admission (the care sheet also one
+        /// after now): the save stops with its message and the stored sheet keeps its date.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiChamSoc_TT32), "HoHap_TinhTrang", false, "nhỏ hơn ngày vào viện")]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiChamSoc_TT32), "HoHap_TinhTrang", true, "lớn hơn thời gian hiện tại")]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiHoiTinh), "txtPPGiamDau", false, "nhỏ hơn ngày vào viện")]
+        public void MonitoringSheetRefusesEntryDateOutsideTheStay(Type type, string field, bool future, string message)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var date = Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtNgayNhap");
+                var stored = date.Value;
+                date.Value = future ? DateTime.Now.AddDays(1) : record.MedicalRecordDate_IN.AddDays(-1);
+                Find<Control>(screen, field).Text = "Ngày sai";
+                ModalDialogs.Run(() => Find<Button>(screen, "btnSave").PerformClick(), DialogResult.Yes);
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains(message));
+                using (Open(type, record, out screen))
+                {
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "txtNgayNhap").Value == stored, 30000));
+                }
+            }
+        }
+
         /// <summary>Runs the action; a modal form that opens meanwhile is filled by fill and answered OK.</summary>
         private static void Fill(Action action, Action<Form> fill)
         {
