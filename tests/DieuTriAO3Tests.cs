@@ -77,5 +77,34 @@ namespace Tests
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
             }
         }
+            /// <summary>A sheet dated before the admission is refused with its notice, and nothing of it is saved.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_ChuyenKhoaMat), "NhanDinhTheoDoi")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_PELROLIX), "TuanHoan")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo), "TT_TheTrang")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_NORDEVAN), "TienSuDiUng_GhiRo")]
+        public void SheetDatedBeforeAdmissionIsRefused(Type type, string field)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                var s = screen;
+                if (!Find<Control>(s, "panelData").Visible)
+                {
+                    Find<Control>(s, "panelCenter").Controls.OfType<Button>().First().PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                }
+                Find<Control>(s, field).Text = "trước ngày vào viện";
+                Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "txtNgayNhap").Value = record.MedicalRecordDate_IN.AddDays(-1);
+                Find<Button>(s, "btnSave").PerformClick();
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("Ngày nhập không được nhỏ hơn ngày vào viện"));
+            }
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.False(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == "trước ngày vào viện", 1500));
+            }
+        }
     }
 }
