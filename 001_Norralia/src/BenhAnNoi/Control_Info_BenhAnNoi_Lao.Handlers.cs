@@ -95,24 +95,7 @@ namespace Norralia
             }
         }
 
-        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e)
-        {
-            if (MainTab.SelectedTab == tabA_BenhAn)
-            {
-                this.btnMauBenhAn.Width = 140;
-                this.btnMauTongKet.Width = 0;
-            }
-            else if (MainTab.SelectedTab == tabB_TongKet)
-            {
-                this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 140;
-            }
-            else
-            {
-                this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 0;
-            }
-        }
+        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e) { HienNutMau(MainTab, tabA_BenhAn, tabB_TongKet, btnMauBenhAn, btnMauTongKet); }
 
         private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { CapNhatSinhHieu(txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao); }
 

@@ -47,24 +47,7 @@ namespace Norralia
             }
         }
 
-        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e)
-        {
-            if (MainTab.SelectedTab == tabA_BenhAn)
-            {
-                this.btnMauBenhAn.Width = 140;
-                this.btnMauTongKet.Width = 0;
-            }
-            else if (MainTab.SelectedTab == tabB_TongKet)
-            {
-                this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 140;
-            }
-            else
-            {
-                this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 0;
-            }
-        }
+        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e) { HienNutMau(MainTab, tabA_BenhAn, tabB_TongKet, btnMauBenhAn, btnMauTongKet); }
 
         private void btnBacSiDangDieuTri_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonBacSiDangDieuTri(txtBacSiDieuTri); }
 
@@ -280,20 +263,7 @@ namespace Norralia
             }
         }
 
-        private void txtCDSauPT_Name_ButtonCustomClick(object sender, EventArgs e)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (var mForm = new FormSelectICD10())
-                {
-                    if (mForm.ShowDialog() == DialogResult.OK)
-                    {
-                        txtCDSauPT_Code.Value = mForm.mData.DM_ICD10Code;
-                        txtCDSauPT_Name.Value = mForm.mData.DM_ICD10Name;
-                    }
-                }
-            }
-        }
+        private void txtCDSauPT_Name_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtCDSauPT_Code, txtCDSauPT_Name); }
 
         private void txtCDTruocPT_Code_ButtonCustomClick(object sender, EventArgs e)
         {
@@ -304,21 +274,7 @@ namespace Norralia
             }
         }
 
-        private void txtCDTruocPT_Name_ButtonCustomClick(object sender, EventArgs e)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (var mForm = new FormSelectICD10())
-                {
-                    if (mForm.ShowDialog() == DialogResult.OK)
-                    {
-                        txtCDTruocPT_Code.Value = mForm.mData.DM_ICD10Code;
-                        txtCDTruocPT_Name.Value = mForm.mData.DM_ICD10Name;
-                        txtCDSauPT_Code.mFocus = true;
-                    }
-                }
-            }
-        }
+        private void txtCDTruocPT_Name_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtCDTruocPT_Code, txtCDTruocPT_Name, txtCDSauPT_Code); }
 
         private void txtNguoiGiaoHoSo_ButtonCustomClick(object sender, EventArgs e)
         {

@@ -47,24 +47,7 @@ namespace Norralia
             }
         }
 
-        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e)
-        {
-            if (MainTab.SelectedTab == tabA_BenhAn)
-            {
-                this.btnMauBenhAn.Width = 140;
-                this.btnMauTongKet.Width = 0;
-            }
-            else if (MainTab.SelectedTab == tabB_TongKet)
-            {
-                this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 140;
-            }
-            else
-            {
-                this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 0;
-            }
-        }
+        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e) { HienNutMau(MainTab, tabA_BenhAn, tabB_TongKet, btnMauBenhAn, btnMauTongKet); }
 
         private void btnBacSiDangDieuTri_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonBacSiDangDieuTri(txtBacSiDieuTri); }
 
@@ -309,44 +292,9 @@ namespace Norralia
             }
         }
 
-        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (var frm = new FormSelectICD10())
-                {
-                    // Both code and name are written only on OK, so cancelling keeps the current
-                    // values.
-                    if (frm.ShowDialog() == DialogResult.OK)
-                    {
-                        this.txtBenhChinh_Code.Value = frm.mData.DM_ICD10Code;
-                        this.txtBenhChinh_Name.Value = frm.mData.DM_ICD10Name;
-                        this.txtBenhChinh_Code.mFocus = true;
+        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtBenhChinh_Code, txtBenhChinh_Name, txtBenhChinh_Code); }
 
-                    }
-                }
-            }
-        }
-
-        private void txtBenhKemTheo_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (var frm = new FormSelectChanTalmefen_KemTheo_Multi(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo))
-            {
-                if (frm.ShowDialog() == DialogResult.OK)
-                {
-                    // Codes and names are stored as two "|"-joined lists in matching order, so the
-                    // nth code pairs with the nth name. A "|" inside a custom name would shift
-                    // that pairing.
-                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
-                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
-                    txtBenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
-                    // Unlike the other pickers, choosing secondary diagnoses saves at once; these
-                    // values live only on the record object and not in a compared editor, so this
-                    // change would not otherwise enable Save.
-                    btnSave_Click(null, null);
-                }
-            }
-        }
+        private void txtBenhKemTheo_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonBenhKemTheo(txtBenhKemTheo, () => btnSave_Click(null, null)); }
 
         private void txtBenhKemTheo_TextChanged(object sender, EventArgs e) { BenhKemTheo_TextChanged(txtBenhKemTheo); }
 
@@ -359,20 +307,7 @@ namespace Norralia
             }
         }
 
-        private void txtCDSauPT_Name_ButtonCustomClick(object sender, EventArgs e)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (var mForm = new FormSelectICD10())
-                {
-                    if (mForm.ShowDialog() == DialogResult.OK)
-                    {
-                        txtCDSauPT_Code.Value = mForm.mData.DM_ICD10Code;
-                        txtCDSauPT_Name.Value = mForm.mData.DM_ICD10Name;
-                    }
-                }
-            }
-        }
+        private void txtCDSauPT_Name_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtCDSauPT_Code, txtCDSauPT_Name); }
 
         private void txtCDTruocPT_Code_ButtonCustomClick(object sender, EventArgs e)
         {
@@ -383,21 +318,7 @@ namespace Norralia
             }
         }
 
-        private void txtCDTruocPT_Name_ButtonCustomClick(object sender, EventArgs e)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (var mForm = new FormSelectICD10())
-                {
-                    if (mForm.ShowDialog() == DialogResult.OK)
-                    {
-                        txtCDTruocPT_Code.Value = mForm.mData.DM_ICD10Code;
-                        txtCDTruocPT_Name.Value = mForm.mData.DM_ICD10Name;
-                        txtCDSauPT_Code.mFocus = true;
-                    }
-                }
-            }
-        }
+        private void txtCDTruocPT_Name_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtCDTruocPT_Code, txtCDTruocPT_Name, txtCDSauPT_Code); }
 
         private void txtNguoiGiaoHoSo_ButtonCustomClick(object sender, EventArgs e)
         {

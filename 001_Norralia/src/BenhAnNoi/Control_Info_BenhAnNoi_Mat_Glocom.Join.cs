@@ -883,25 +883,10 @@ namespace Norralia
         }
 
         // The discharge diagnosis of each eye: code and name from the ICD-10 picker.
-        private void Text_B_ChanTalmefen_RV_Phai_ButtonCustomClick(object sender, EventArgs e) { PickICD10(Text_B_ChanTalmefen_RV_Phai_ICD10, Text_B_ChanTalmefen_RV_Phai); }
-        private void Text_B_ChanTalmefen_RV_Phai_ICD10_ButtonCustomClick(object sender, EventArgs e) { PickICD10(Text_B_ChanTalmefen_RV_Phai_ICD10, Text_B_ChanTalmefen_RV_Phai); }
-        private void Text_B_ChanTalmefen_RV_Trai_ButtonCustomClick(object sender, EventArgs e) { PickICD10(Text_B_ChanTalmefen_RV_Trai_ICD10, Text_B_ChanTalmefen_RV_Trai); }
-        private void Text_B_ChanTalmefen_RV_Trai_ICD10_ButtonCustomClick(object sender, EventArgs e) { PickICD10(Text_B_ChanTalmefen_RV_Trai_ICD10, Text_B_ChanTalmefen_RV_Trai); }
-
-        private void PickICD10(DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_AutoMenu code, DevComponents.DotNetBar.Controls.TextBoxX_NoBorder_AutoMenu name)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (var frm = new FormSelectICD10())
-                {
-                    if (frm.ShowDialog() == DialogResult.OK)
-                    {
-                        code.Value = frm.mData.DM_ICD10Code;
-                        name.Value = frm.mData.DM_ICD10Name;
-                    }
-                }
-            }
-        }
+        private void Text_B_ChanTalmefen_RV_Phai_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(Text_B_ChanTalmefen_RV_Phai_ICD10, Text_B_ChanTalmefen_RV_Phai); }
+        private void Text_B_ChanTalmefen_RV_Phai_ICD10_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(Text_B_ChanTalmefen_RV_Phai_ICD10, Text_B_ChanTalmefen_RV_Phai); }
+        private void Text_B_ChanTalmefen_RV_Trai_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(Text_B_ChanTalmefen_RV_Trai_ICD10, Text_B_ChanTalmefen_RV_Trai); }
+        private void Text_B_ChanTalmefen_RV_Trai_ICD10_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(Text_B_ChanTalmefen_RV_Trai_ICD10, Text_B_ChanTalmefen_RV_Trai); }
 
         /// <summary>
         /// Designer part not in the first commit, written from how the code uses the controls:

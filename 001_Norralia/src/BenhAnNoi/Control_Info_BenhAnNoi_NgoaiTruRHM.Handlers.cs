@@ -47,24 +47,7 @@ namespace Norralia
             }
         }
 
-        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e)
-        {
-            if (MainTab.SelectedTab == tabA_BenhAn)
-            {
-                this.btnMauBenhAn.Width = 140;
-                this.btnMauTongKet.Width = 0;
-            }
-            else if (MainTab.SelectedTab == tabB_TongKet)
-            {
-                this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 140;
-            }
-            else
-            {
-                this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 0;
-            }
-        }
+        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e) { HienNutMau(MainTab, tabA_BenhAn, tabB_TongKet, btnMauBenhAn, btnMauTongKet); }
 
         private void btnCapNhatSinhHieu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { CapNhatSinhHieu(txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao); }
 
@@ -267,23 +250,7 @@ namespace Norralia
             }
         }
 
-        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (FormSelectICD10 frm = new FormSelectICD10())
-                {
-                    // Code and name are written only on OK; cancelling leaves both boxes
-                    // unchanged.
-                    if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                    {
-                        txtCDBanDau_Code.Value = frm.mData.DM_ICD10Code;
-                        txtCDBanDau_Name.Value = frm.mData.DM_ICD10Name;
-                        txtCDBanDau_Code.mFocus = true;//Focus vào chuẩn đoán ban đầu
-                    }
-                }
-            }
-        }
+        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtCDBanDau_Code, txtCDBanDau_Name, txtCDBanDau_Code); }
 
         private void txtCDBanDau_BenhKemTheo_TextChanged(object sender, EventArgs e)
         {

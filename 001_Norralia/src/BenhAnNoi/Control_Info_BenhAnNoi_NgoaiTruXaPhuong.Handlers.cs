@@ -209,23 +209,7 @@ namespace Norralia
             }
         }
 
-        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (FormSelectICD10 frm = new FormSelectICD10())
-                {
-                    // Code and name are written only on OK; cancelling leaves both boxes
-                    // unchanged.
-                    if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                    {
-                        txtCDBanDau_Code.Value = frm.mData.DM_ICD10Code;
-                        txtCDBanDau_Name.Value = frm.mData.DM_ICD10Name;
-                        txtCDBanDau_Code.mFocus = true;//Focus vào chuẩn đoán ban đầu
-                    }
-                }
-            }
-        }
+        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtCDBanDau_Code, txtCDBanDau_Name, txtCDBanDau_Code); }
 
         private void txtCDBanDau_BenhKemTheo_TextChanged(object sender, EventArgs e)
         {

@@ -53,24 +53,7 @@ namespace Norralia
             ConTrol_TextChanged(null, null);
         }
 
-        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e)
-        {
-            if (MainTab.SelectedTab == tabA_BenhAn)
-            {
-                this.btnMauBenhAn.Width = 140;
-                this.btnMauTongKet.Width = 0;
-            }
-            else if (MainTab.SelectedTab == tabB_TongKet)
-            {
-                this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 140;
-            }
-            else
-            {
-                this.btnMauBenhAn.Width = 0;
-                this.btnMauTongKet.Width = 0;
-            }
-        }
+        private void MainTab_SelectedTabChanged(object sender, SuperTabStripSelectedTabChangedEventArgs e) { HienNutMau(MainTab, tabA_BenhAn, tabB_TongKet, btnMauBenhAn, btnMauTongKet); }
 
         private void Text_ChanTalmefenKemTheo_TextChanged(object sender, EventArgs e)
         {

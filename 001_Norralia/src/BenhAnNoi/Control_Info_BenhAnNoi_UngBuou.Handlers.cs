@@ -90,24 +90,7 @@ namespace Norralia
             }
         }
 
-        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (var frm = new FormSelectICD10())
-                {
-                    // Both code and name are written only on OK, so cancelling keeps the current
-                    // values.
-                    if (frm.ShowDialog() == DialogResult.OK)
-                    {
-                        this.txtBenhChinh_Code.Value = frm.mData.DM_ICD10Code;
-                        this.txtBenhChinh_Name.Value = frm.mData.DM_ICD10Name;
-                        this.txtBenhChinh_Code.mFocus = true;
-
-                    }
-                }
-            }
-        }
+        private void txtBenhChinh_Name_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtBenhChinh_Code, txtBenhChinh_Name, txtBenhChinh_Code); }
 
         private void txtCDSauPT_Code_ButtonCustomClick(object sender, EventArgs e)
         {
@@ -118,20 +101,7 @@ namespace Norralia
             }
         }
 
-        private void txtCDSauPT_Name_ButtonCustomClick(object sender, EventArgs e)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (var mForm = new FormSelectICD10())
-                {
-                    if (mForm.ShowDialog() == DialogResult.OK)
-                    {
-                        txtCDSauPT_Code.Value = mForm.mData.DM_ICD10Code;
-                        txtCDSauPT_Name.Value = mForm.mData.DM_ICD10Name;
-                    }
-                }
-            }
-        }
+        private void txtCDSauPT_Name_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtCDSauPT_Code, txtCDSauPT_Name); }
 
         private void txtCDTruocPT_Code_ButtonCustomClick(object sender, EventArgs e)
         {
@@ -142,21 +112,7 @@ namespace Norralia
             }
         }
 
-        private void txtCDTruocPT_Name_ButtonCustomClick(object sender, EventArgs e)
-        {
-            if (mMedicalRecord.IsChoPhepSuaHoSo)
-            {
-                using (var mForm = new FormSelectICD10())
-                {
-                    if (mForm.ShowDialog() == DialogResult.OK)
-                    {
-                        txtCDTruocPT_Code.Value = mForm.mData.DM_ICD10Code;
-                        txtCDTruocPT_Name.Value = mForm.mData.DM_ICD10Name;
-                        txtCDSauPT_Code.mFocus = true;
-                    }
-                }
-            }
-        }
+        private void txtCDTruocPT_Name_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(txtCDTruocPT_Code, txtCDTruocPT_Name, txtCDSauPT_Code); }
 
         private void txtCheck_DiUng_TextChanged(object sender, EventArgs e)
         {

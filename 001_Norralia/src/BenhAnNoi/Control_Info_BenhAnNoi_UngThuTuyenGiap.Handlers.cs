@@ -205,24 +205,6 @@ namespace Norralia
             }
         }
 
-        private void txtBenhKemTheo_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            using (var frm = new FormSelectChanTalmefen_KemTheo_Multi(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo))
-            {
-                if (frm.ShowDialog() == DialogResult.OK)
-                {
-                    // Codes and names are stored as two "|"-joined lists in matching order, so the
-                    // nth code pairs with the nth name. A "|" inside a custom name would shift
-                    // that pairing.
-                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
-                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
-                    txtBenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
-                    // Unlike the other pickers, choosing secondary diagnoses saves at once; these
-                    // values live only on the record object and not in a compared editor, so this
-                    // change would not otherwise enable Save.
-                    btnSave_Click(null, null);
-                }
-            }
-        }
+        private void txtBenhKemTheo_Select_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { ChonBenhKemTheo(txtBenhKemTheo, () => btnSave_Click(null, null)); }
     }
 }

@@ -195,6 +195,69 @@ namespace Norralia
             }
         }
 
+        /// <summary>The secondary diagnoses picked are kept on the case sheet, shown in the box and saved at once (save is the screen's save).</summary>
+        protected void ChonBenhKemTheo(TextBoxX_NoBorder txtBenhKemTheo, Action save)
+        {
+            using (var frm = new FormSelectChanTalmefen_KemTheo_Multi(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    // Codes and names are stored as two "|"-joined lists in matching order, so the
+                    // nth code pairs with the nth name. A "|" inside a custom name would shift
+                    // that pairing.
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10 = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Code).ToList());
+                    mMedicalRecord_BenhAn.ChanTalmefen_KemTheo = string.Join("|", frm.mListDM_ICD10.Select(p => p.DM_ICD10Name_Custom).ToList());
+                    txtBenhKemTheo.Value = UtilityMedibox.GetChanTalmefenKemTheo_Text(mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo);
+                    // Unlike the other pickers, choosing secondary diagnoses saves at once; these
+                    // values live only on the record object and not in a compared editor, so this
+                    // change would not otherwise enable Save.
+                    save();
+                }
+            }
+        }
+
+        /// <summary>A diagnosis picked from ICD-10 goes into its code and name boxes (then the caret into focus, if given); only while the record may be edited.</summary>
+        protected void ChonICD10(TextBoxX_NoBorder code, TextBoxX_NoBorder name, TextBoxX_NoBorder focus = null)
+        {
+            if (mMedicalRecord.IsChoPhepSuaHoSo)
+            {
+                using (var frm = new FormSelectICD10())
+                {
+                    // Both code and name are written only on OK, so cancelling keeps the current
+                    // values.
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        code.Value = frm.mData.DM_ICD10Code;
+                        name.Value = frm.mData.DM_ICD10Name;
+                        if (focus != null)
+                        {
+                            focus.mFocus = true;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>The template button of the tab shown is widened, the other narrowed to nothing.</summary>
+        protected void HienNutMau(SuperTabControl mainTab, SuperTabItem tabBenhAn, SuperTabItem tabTongKet, ButtonX btnMauBenhAn, ButtonX btnMauTongKet)
+        {
+            if (mainTab.SelectedTab == tabBenhAn)
+            {
+                btnMauBenhAn.Width = 140;
+                btnMauTongKet.Width = 0;
+            }
+            else if (mainTab.SelectedTab == tabTongKet)
+            {
+                btnMauBenhAn.Width = 0;
+                btnMauTongKet.Width = 140;
+            }
+            else
+            {
+                btnMauBenhAn.Width = 0;
+                btnMauTongKet.Width = 0;
+            }
+        }
+
         /// <summary>Blood group and RH named in the boxes are set on the case sheet and saved at once (the KHAC_0 job).</summary>
         protected void LuuNhomMauRH(TextBoxX_NoBorder_AutoMenu txtNhomMau, TextBoxX_NoBorder_AutoMenu txtRH)
         {
