@@ -106,5 +106,45 @@ namespace Tests
                 Assert.False(ModalDialogs.WaitFor(() => Find<Control>(s, field).Text == "trước ngày vào viện", 1500));
             }
         }
+            /// <summary>The PelveRo sheet's observations are picked from their catalogue: their names are shown and saved, their IDs kept on the sheet.</summary>
+        [Fact]
+        public void PelveRoObservationsArePickedFromTheirCatalogue()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            using (Open(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo), record, out screen))
+            {
+                var s = screen;
+                if (!Find<Control>(s, "panelData").Visible)
+                {
+                    Find<Control>(s, "panelCenter").Controls.OfType<Button>().First().PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                }
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (o, e) =>
+                {
+                    foreach (var form in Application.OpenForms.OfType<FormSelectDM_NhanDinhTheoDoi_Multi>().ToList())
+                    {
+                        var list = form.Controls.OfType<CheckedListBox>().First();
+                        list.SetItemChecked(0, true);
+                        list.SetItemChecked(2, true);
+                        form.Controls.OfType<Button>().First().PerformClick();
+                    }
+                };
+                timer.Start();
+                Find<Control>(s, "NhanDinhTheoDoi").Controls.OfType<Button>().First().PerformClick();
+                timer.Stop();
+                Assert.Equal("Người bệnh tỉnh, tiếp xúc tốt; Vết mổ khô", Find<Control>(s, "NhanDinhTheoDoi").Text);
+                var save = Find<Button>(s, "btnSave");
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+            using (Open(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo), record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "NhanDinhTheoDoi").Text == "Người bệnh tỉnh, tiếp xúc tốt; Vết mổ khô"));
+            }
+            Assert.Contains(MedicalRecord_ChamSoc_TT32Presenter.GetMedicalRecord_ChamSoc_TT32s_PatientRecord(null, null, record.PatientRecordID), p => p.NhanDinhTheoDoi_DanhMucIDs == "1;3");
+        }
     }
 }
