@@ -66,6 +66,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan), "txtKetLuan", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_SoHoiChan), "txtKetLuan", "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_SoMoiHoiChan), "txtLyDoHoiChan", "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_HoaChat), "txtTinhTrangHienTai", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);

@@ -85,3 +85,12 @@ ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS ChanTalmefenI
 ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS LyDoHoiChan text;
 ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS YeuCauHoiChan text;
 ALTER TABLE tb_medicalrecord_somoihoichan ADD COLUMN IF NOT EXISTS ThongTinBenhNhan text;
+
+-- The drugs of the chemotherapy consultation, kept with it as JSON; the users' templates of it.
+ALTER TABLE tb_medicalrecord_hoichan_hoachat ADD COLUMN IF NOT EXISTS ListHoatChatJson text;
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_hoichan_hoachat_temp (
+    MedicalRecord_HoiChan_HoaChat_TempID serial PRIMARY KEY,
+    MedicalRecord_HoiChan_HoaChat_TempName text,
+    UserID integer,
+    Data_Json text
+);

@@ -274,8 +274,8 @@ namespace Norralia
         {
             // Only staff with NhanVienDisable == 0 are offered in the autocomplete; one menu is
             // shared by every person field.
-            this.mAutoMennu_User.SetAutocompleteItems(this.mAutoMennu_User.GetList(MyVar.Instance.mListNhanVien.Where(p => p.NhanVienDisable == 0)
-                                                                                             .Select(p => new AutoData(p.NhanVienCodeName, p.NhanVienCode)).ToList()));
+            this.mAutoMennu_User.SetAutocompleteItems(MyVar.Instance.mListNhanVien.Where(p => p.NhanVienDisable == 0)
+                                                                                             .Select(p => new AutoData(p.NhanVienCodeName, p.NhanVienCode)).ToList());
 
             this.mAutoMennu_User.ComboboxMode = true;
             // The drop-down is kept 4 pixels narrower than the chair box and at most 300 pixels

@@ -88,52 +88,52 @@ public partial class Control_Info_DieuTri_PhieuHoiChan_HoaChat : Control_Info_Be
 
 	private void txtThanhVien1_ButtonCustomClick(object? sender, EventArgs e)
 	{
-		mAutoMennu_User.Show(txtThanhVien1, setFocus: true, autoShow: true);
+		mAutoMennu_User.Show(txtThanhVien1, true, true);
 	}
 
 	private void txtThanhVien2_ButtonCustomClick(object? sender, EventArgs e)
 	{
-		mAutoMennu_User.Show(txtThanhVien2, setFocus: true, autoShow: true);
+		mAutoMennu_User.Show(txtThanhVien2, true, true);
 	}
 
 	private void txtThanhVien3_ButtonCustomClick(object? sender, EventArgs e)
 	{
-		mAutoMennu_User.Show(txtThanhVien3, setFocus: true, autoShow: true);
+		mAutoMennu_User.Show(txtThanhVien3, true, true);
 	}
 
 	private void txtThanhVien4_ButtonCustomClick(object? sender, EventArgs e)
 	{
-		mAutoMennu_User.Show(txtThanhVien4, setFocus: true, autoShow: true);
+		mAutoMennu_User.Show(txtThanhVien4, true, true);
 	}
 
 	private void txtThanhVien5_ButtonCustomClick(object? sender, EventArgs e)
 	{
-		mAutoMennu_User.Show(txtThanhVien5, setFocus: true, autoShow: true);
+		mAutoMennu_User.Show(txtThanhVien5, true, true);
 	}
 
 	private void txtThanhVien6_ButtonCustomClick(object? sender, EventArgs e)
 	{
-		mAutoMennu_User.Show(txtThanhVien6, setFocus: true, autoShow: true);
+		mAutoMennu_User.Show(txtThanhVien6, true, true);
 	}
 
 	private void txtThanhVien7_ButtonCustomClick(object? sender, EventArgs e)
 	{
-		mAutoMennu_User.Show(txtThanhVien7, setFocus: true, autoShow: true);
+		mAutoMennu_User.Show(txtThanhVien7, true, true);
 	}
 
 	private void txtThanhVien8_ButtonCustomClick(object? sender, EventArgs e)
 	{
-		mAutoMennu_User.Show(txtThanhVien8, setFocus: true, autoShow: true);
+		mAutoMennu_User.Show(txtThanhVien8, true, true);
 	}
 
 	private void txtThanhVien9_ButtonCustomClick(object? sender, EventArgs e)
 	{
-		mAutoMennu_User.Show(txtThanhVien9, setFocus: true, autoShow: true);
+		mAutoMennu_User.Show(txtThanhVien9, true, true);
 	}
 
 	private void txtThanhVien10_ButtonCustomClick(object? sender, EventArgs e)
 	{
-		mAutoMennu_User.Show(txtThanhVien10, setFocus: true, autoShow: true);
+		mAutoMennu_User.Show(txtThanhVien10, true, true);
 	}
 
 	private void btnChonDichVuCLS_LinkClicked(object? sender, LinkLabelLinkClickedEventArgs e)
@@ -165,7 +165,7 @@ public partial class Control_Info_DieuTri_PhieuHoiChan_HoaChat : Control_Info_Be
 	private void txtHoaChat1_ID_ButtonCustomClick(object? sender, EventArgs e)
 	{
 		using FormSelectMedicine formSelectMedicine = new FormSelectMedicine((from p in MyVar.Instance.mListService_ALL
-			where p.IsMedicine
+			where p.IsLoaiThuoc
 			select p).ToList());
 		if (formSelectMedicine.ShowDialog() == DialogResult.OK)
 		{
@@ -177,7 +177,7 @@ public partial class Control_Info_DieuTri_PhieuHoiChan_HoaChat : Control_Info_Be
 	private void txtHoaChat2_ID_ButtonCustomClick(object? sender, EventArgs e)
 	{
 		using FormSelectMedicine formSelectMedicine = new FormSelectMedicine((from p in MyVar.Instance.mListService_ALL
-			where p.IsMedicine
+			where p.IsLoaiThuoc
 			select p).ToList());
 		if (formSelectMedicine.ShowDialog() == DialogResult.OK)
 		{
@@ -189,7 +189,7 @@ public partial class Control_Info_DieuTri_PhieuHoiChan_HoaChat : Control_Info_Be
 	private void txtHoaChat3_ID_ButtonCustomClick(object? sender, EventArgs e)
 	{
 		using FormSelectMedicine formSelectMedicine = new FormSelectMedicine((from p in MyVar.Instance.mListService_ALL
-			where p.IsMedicine
+			where p.IsLoaiThuoc
 			select p).ToList());
 		if (formSelectMedicine.ShowDialog() == DialogResult.OK)
 		{

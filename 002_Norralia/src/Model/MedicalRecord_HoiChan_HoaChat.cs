@@ -37,6 +37,13 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.IList<object> mListHoatChat { get; set; }
+        /// <summary>The drugs of the consultation, kept as JSON in ListHoatChatJson.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public System.Collections.Generic.IList<HoatChat_Data> mListHoatChat
+        {
+            get { return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<HoatChat_Data>>(string.IsNullOrEmpty(ListHoatChatJson) ? "[]" : ListHoatChatJson); }
+            set { ListHoatChatJson = Newtonsoft.Json.JsonConvert.SerializeObject(value ?? new System.Collections.Generic.List<HoatChat_Data>()); }
+        }
+        public string ListHoatChatJson { get; set; } = "";
     }
 }
