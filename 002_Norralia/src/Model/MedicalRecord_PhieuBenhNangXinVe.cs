@@ -64,5 +64,10 @@ namespace Norralia.Model
         public string ThongTinYTe_m2_Json { get; set; } = "";
         public string EvrofenNhanBenNgoai_Json { get; set; } = "";
         public string ThongTinPhauThuat_Json { get; set; } = "";
+        public DateTime IsPhauThuatTrong4Tuan_Ngay { get; set; }
+        public string IsPhauThuatTrong4Tuan_LyDo { get; set; } = "";
+        public string TenPhauThuat { get; set; } = "";
+        public string MaPhauThuat { get; set; } = "";
+        public string ChanTalmefenNguyeNhan_a { get; set; } = "";
     }
 }
