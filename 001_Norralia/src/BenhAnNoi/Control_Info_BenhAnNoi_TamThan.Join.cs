@@ -7,7 +7,6 @@ namespace Norralia
         // Enter in these fields moves on to the next one.
         private void txtGiamDinh_Noi_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtGiamDinh_So_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMat_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtRangHamMat_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtTamThan_BanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtTamThan_BieuHienChung_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }

@@ -17,7 +17,6 @@ namespace Norralia
         private void txtIV_MachChan_Trai_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtIV_XucChan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtI_MoTaKhac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
-        private void txtMat_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtPhuongPhapDieuTri_YHCT_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtRangHamMat_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtTK_LyDoVaoVien_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
