@@ -134,6 +134,31 @@ namespace Tests
             }
         }
 
+        /// <summary>A vital-sign row of the recovery sheet is added at a time, filled and kept with the sheet; opened again the row shows its values.</summary>
+        [Fact]
+        public void RecoverySheetKeepsItsVitalSignRows()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_TheoDoiHoiTinh);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                ModalDialogs.Run(() => Find<Button>(screen, "btnAdd").PerformClick());
+                Find<Control>(screen, "txtNhietDo").Text = "38,5";
+                var luu = Find<Button>(screen, "btnLuu");
+                Assert.True(luu.Enabled);
+                luu.PerformClick();
+            }
+            using (Open(type, record, out screen))
+            {
+                var rows = Find<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewThoiGian");
+                Assert.True(ModalDialogs.WaitFor(() => rows.Objects.Cast<MedicalRecord_TheoDoiHoiTinh_Data>().Any(p => p.NhietDo == "38,5"), 30000));
+                rows.SelectedObject = rows.Objects.Cast<MedicalRecord_TheoDoiHoiTinh_Data>().First(p => p.NhietDo == "38,5");
+                Assert.Equal("38,5", Find<Control>(screen, "txtNhietDo").Text);
+            }
+        }
+
         /// <summary>Runs the action; a modal form that opens meanwhile is filled by fill and answered OK.</summary>
         private static void Fill(Action action, Action<Form> fill)
         {
