@@ -1426,7 +1426,9 @@ namespace Norralia
             this.labelX421.Name = "labelX421";
             this.labelX421.Size = new Size(40, 0x17);
             this.labelX421.Text = "Nhỏ";
+            // No part of the sheet is placed in this panel: it takes no room.
             this.groupPanel20.Name = "groupPanel20";
+            this.groupPanel20.Size = new System.Drawing.Size(0, 0);
             this.labelX122.Name = "labelX122";
             this.labelX123.Name = "labelX123";
             this.labelX231.Name = "labelX231";
