@@ -8,8 +8,7 @@ using Norralia.Presenter;
 using Bradalia.Utility;
 using Bradalia.Utility.Logger;
 using Bradalia.Utility.UI;
-using System.Collections;
-using System.Data;
+using Norralia.Utility;
 
 namespace Norralia
 {
