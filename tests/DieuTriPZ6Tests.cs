@@ -54,11 +54,12 @@ namespace Tests
         }
 
         /// <summary>
-        /// A sheet is added, its cause, surgery and a ticked question typed and saved; opened again it
+        /// A sheet is added, two of its boxes and a ticked question typed and saved; opened again it
         /// shows them, and its print writes the cause to a saved workbook.
         /// </summary>
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_PhieuBenhNangXinVe), "txtChanTalmefenNguyeNhan_a", "txtTenPhauThuat")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuChanTalmefenTuVong_TT20), "txtKetLuan_EvrofenNhan", "txtSoNgayVangMat")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string field2)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -67,7 +68,7 @@ namespace Tests
             using (Open(type, record, out screen))
             {
                 Find<Control>(screen, field).Text = text;
-                Find<Control>(screen, field2).Text = "Mổ ruột thừa";
+                Find<Control>(screen, field2).Text = "Mười ngày";
                 Find<LabelXBorderEdit>(screen, "txtIsMangThai_K").Value = 1;
                 var save = Find<Button>(screen, "btnSave");
                 Assert.True(save.Enabled, "save disabled");
@@ -80,11 +81,34 @@ namespace Tests
             {
                 var s = screen;
                 Assert.Equal(text, Find<Control>(s, field).Text);
-                Assert.Equal("Mổ ruột thừa", Find<Control>(s, field2).Text);
+                Assert.Equal("Mười ngày", Find<Control>(s, field2).Text);
                 Assert.Equal(new[] { 0, 1, 0 }, new[] { "_C", "_K", "_KB" }.Select(p => Find<LabelXBorderEdit>(s, "txtIsMangThai" + p).Value).ToArray());
                 ReportFile.LastFile = null;
                 ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>
+        /// The death diagnosis (TT20) saves its XML for the insurance export with the record's
+        /// patient and the typed diagnosis; its XML button shows it.
+        /// </summary>
+        [Fact]
+        public void DeathDiagnosisSavesItsXmlAndShowsIt()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            UserControl screen;
+            using (Open(typeof(Control_Info_DieuTri_PhieuChanTalmefenTuVong_TT20), record, out screen))
+            {
+                Find<Control>(screen, "txtChanTalmefenICD").Text = "I10";
+                Find<Control>(screen, "txtChanTalmefen").Text = "Tăng huyết áp vô căn";
+                var save = Find<Button>(screen, "btnSave");
+                ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000));
+                WaitIdle(screen);
+                var shown = string.Join(" ", ModalDialogs.Run(() => Find<Button>(screen, "btnXemXML").PerformClick()));
+                Assert.Contains("<MA_BENH_CHINH>I10</MA_BENH_CHINH>", shown);
+                Assert.Contains(record.mPatientRecord.PatientCode, shown);
             }
         }
 
@@ -108,6 +132,9 @@ namespace Tests
                 var after = MedicalRecord_PhieuBenhNangXinVePresenter.GetMedicalRecord_PhieuBenhNangXinVe(null, null, stored.MedicalRecord_PhieuBenhNangXinVeID);
                 Assert.NotEqual("Sửa sau khi ký", after.Me_BenhLy);
                 Assert.Equal("", Find<Control>(screen, "txtMe_BenhLy").Text);
+                // The sheet is unlocked again for other tests of this record.
+                after.MediboxDocumentID = 0;
+                MedicalRecord_PhieuBenhNangXinVePresenter.UpdateMedicalRecord_PhieuBenhNangXinVe(after);
             }
         }
     }

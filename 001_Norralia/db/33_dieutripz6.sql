@@ -6,3 +6,7 @@ ALTER TABLE tb_medicalrecord_phieubenhnangxinve ADD COLUMN IF NOT EXISTS IsPhauT
 ALTER TABLE tb_medicalrecord_phieubenhnangxinve ADD COLUMN IF NOT EXISTS TenPhauThuat text;
 ALTER TABLE tb_medicalrecord_phieubenhnangxinve ADD COLUMN IF NOT EXISTS MaPhauThuat text;
 ALTER TABLE tb_medicalrecord_phieubenhnangxinve ADD COLUMN IF NOT EXISTS ChanTalmefenNguyeNhan_a text;
+
+-- The death-diagnosis sheet's days of absence and days in intensive care (TT20).
+ALTER TABLE tb_medicalrecord_phieuchantalmefentuvong ADD COLUMN IF NOT EXISTS SoNgayVangMat text;
+ALTER TABLE tb_medicalrecord_phieuchantalmefentuvong ADD COLUMN IF NOT EXISTS SoNgayNamICU text;

@@ -86,5 +86,7 @@ namespace Norralia.Model
         public string ThongTinYTe_m1_Json { get; set; } = "";
         public string ThongTinYTe_m2_Json { get; set; } = "";
         public string XML_DATA { get; set; } = "";
+        public string SoNgayVangMat { get; set; } = "";
+        public string SoNgayNamICU { get; set; } = "";
     }
 }
