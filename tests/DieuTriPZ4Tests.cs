@@ -60,6 +60,7 @@ namespace Tests
         /// <summary>Fills what a transfusion sheet needs to be saved: the blood product, the doctors, the nurse and the times.</summary>
         private static void FillTransfusion(UserControl screen, string remark)
         {
+            Unfocus(screen);
             var type = Find<ComboBox>(screen, "txtLoaiChePhamMau_Loai");
             type.SelectedItem = ((System.Collections.IEnumerable)type.DataSource).Cast<DM_ServiceSubGroup>().First(p => p.DM_ServiceSubGroupID == 601);
             Find<Control>(screen, "txtLoaiChePhamMau_Ten").Text = "Khối hồng cầu 250ml";
@@ -70,6 +71,12 @@ namespace Tests
             Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtBatDauTruyen").Value = DateTime.Now.AddHours(-2);
             Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtKetThucTruyen").Value = DateTime.Now.AddHours(-1);
             Find<Control>(screen, "txtNhanXetQuaTrinh").Text = remark;
+        }
+
+        /// <summary>Takes the focus off the sheet's boxes, so that typing in a staff box does not open its list of choices.</summary>
+        private static void Unfocus(UserControl screen)
+        {
+            screen.FindForm().ActiveControl = null;
         }
 
         private static void Save(UserControl screen)
@@ -158,10 +165,12 @@ namespace Tests
             using (Open(type, record, out screen))
             {
                 AddSheet(screen);
+                Unfocus(screen);
                 Find<Control>(screen, "txtBacSiChiDinh").Text = "BS001 - Lê Văn Cường";
                 Find<Control>(screen, "txtNguoiThucHien").Text = "BS999 - Không Có";
                 Find<Control>(screen, "txtQuariMex").Text = course;
                 Assert.Contains(ModalDialogs.Run(() => Find<Button>(screen, "btnSave").PerformClick()), p => p.Contains("Người thực hiện không tồn tại"));
+                Unfocus(screen);
                 Find<Control>(screen, "txtNguoiThucHien").Text = "BS002 - Phạm Thị Dung";
                 Save(screen);
             }
