@@ -58,6 +58,15 @@ namespace Tests
                 var shown = ModalDialogs.Run(() => add.PerformClick(), answer);
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible, 30000), string.Join(" | ", shown));
             }
+            // The sheet's loads run on after it shows; typing meanwhile would be overwritten by them.
+            Assert.True(ModalDialogs.WaitFor(() => !Busy(screen), 30000));
+        }
+
+        /// <summary>Whether the screen's (or its hosted sheet's) background worker is still running.</summary>
+        private static bool Busy(Control screen)
+        {
+            return new[] { screen }.Concat(screen.Controls.OfType<Control>()).Any(c =>
+                (c.GetType().GetField("mThread", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(c) as System.ComponentModel.BackgroundWorker)?.IsBusy == true);
         }
 
         /// <summary>
@@ -79,6 +88,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_YeuCauSuDungZenvelorSinh), "txtIsNKKhac", "1", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiChamSoc_TT32), "HoHap_TinhTrang", null, "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiHoiTinh), "txtPPGiamDau", null, "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiGiamDau), "Text_Catheter", null, "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -102,6 +112,26 @@ namespace Tests
                 ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
                 Assert.NotNull(ReportFile.LastFile);
                 Assert.Contains(value == null ? text : record.mPatientRecord.PatientName, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>The pain follow-up list shows the sheets given and opens the chosen one in its sheet.</summary>
+        [Fact]
+        public void PainSheetListOpensTheChosenSheet()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var sheet = new MedicalRecord_TheoDoiGiamDau { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, NgayNhap = DateTime.Now, Text_Catheter = "Catheter 18G" };
+            Assert.True(MedicalRecord_TheoDoiGiamDauPresenter.UpdateMedicalRecord_TheoDoiGiamDau(sheet) > 0);
+            var list = MedicalRecord_TheoDoiGiamDauPresenter.GetMedicalRecord_TheoDoiGiamDaus_PatientRecord(null, null, record.PatientRecordID);
+            using (var uc = new Control_Info_DieuTri_TheoDoiGiamDau_DanhSach())
+            using (var frm = new FormViewControl("Danh sách", uc))
+            {
+                frm.Show();
+                uc.SetData(record, list, false);
+                var view = Find<Bradalia.Utility.UI.ObjectListView>(uc, "mListViewData");
+                Assert.Equal(list.Count, view.Items.Count);
+                view.SelectedObject = list.First(p => p.Text_Catheter == "Catheter 18G");
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(uc, "Text_Catheter").Text == "Catheter 18G", 30000));
             }
         }
 

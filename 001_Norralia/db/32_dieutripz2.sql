@@ -26,3 +26,6 @@ INSERT INTO tb_dm_pttt_canhthuc (DM_PTTT_CanhThucName) VALUES ('Phẫu thuật t
 -- The recovery sheet's vital-sign rows and nurses, kept with the sheet as JSON.
 ALTER TABLE tb_medicalrecord_theodoihoitinh ADD COLUMN IF NOT EXISTS ListSinhHieuJson text;
 ALTER TABLE tb_medicalrecord_theodoihoitinh ADD COLUMN IF NOT EXISTS ListDieuDuongJson text;
+
+-- The pain follow-up sheet's checks by time, kept with the sheet as JSON.
+ALTER TABLE tb_medicalrecord_theodoigiamdau ADD COLUMN IF NOT EXISTS ListGiamDauJson text;

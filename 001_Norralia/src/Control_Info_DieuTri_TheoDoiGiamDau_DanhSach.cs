@@ -313,7 +313,7 @@ namespace Norralia
                             {
                                 try
                                 {
-                                    return Norralia.Presenter.MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(provider: form, template: new Model.MediboxDocument(data.MediboxDocumentID));
+                                    return Norralia.Presenter.MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(null, form, document: new Model.MediboxDocument(data.MediboxDocumentID));
                                 }
                                 catch (Exception ex)
                                 {
@@ -332,7 +332,7 @@ namespace Norralia
                                 var main_print_action = new Action(() => { Report.NT_097_PhieuTheoDoiGiamDau.Instance.DoPrint(data, mMedicalRecord.MedicalRecordID); });
                                 try
                                 {
-                                    return Norralia.Presenter.MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(provider: form, main_print_action: main_print_action);
+                                    return Norralia.Presenter.MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(null, form, main_print_action);
                                 }
                                 catch (Exception ex)
                                 {

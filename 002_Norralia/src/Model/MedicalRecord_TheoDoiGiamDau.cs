@@ -80,7 +80,9 @@ namespace Norralia.Model
         public int NguoiNhap { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.IList<object> mListGiamDau { get; set; }
+        // The pain checks by time are kept as JSON in ListGiamDauJson.
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiGiamDau_Data> mListGiamDau { get; set; } = new System.Collections.Generic.List<MedicalRecord_TheoDoiGiamDau_Data>();
+        public string ListGiamDauJson { get { return Newtonsoft.Json.JsonConvert.SerializeObject(mListGiamDau); } set { mListGiamDau = string.IsNullOrEmpty(value) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiGiamDau_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiGiamDau_Data>>(value); } }
         public int PatientRecordID { get; set; }
     }
 }
