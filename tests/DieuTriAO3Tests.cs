@@ -1,7 +1,9 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Norralia;
 using Norralia.Model;
@@ -27,6 +29,16 @@ namespace Tests
             }
         }
 
+        /// <summary>True when none of the screen's background workers runs (a save's reload included).</summary>
+        private static bool Idle(Control screen)
+        {
+            for (var t = screen.GetType(); t != typeof(UserControl); t = t.BaseType)
+            {
+                if (t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Any(f => (f.GetValue(screen) as BackgroundWorker)?.IsBusy == true)) return false;
+            }
+            return true;
+        }
+
         /// <summary>Opens the screen for the record and waits until it shows its empty state or a sheet.</summary>
         private static FormViewControl Open(Type type, MedicalRecord record, out UserControl screen)
         {
@@ -34,7 +46,7 @@ namespace Tests
             var frm = new FormViewControl(type.Name, screen);
             frm.Show();
             var s = screen;
-            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible, 30000));
+            Assert.True(ModalDialogs.WaitFor(() => (Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible) && Idle(s), 30000));
             return frm;
         }
 
@@ -58,13 +70,13 @@ namespace Tests
                 if (!Find<Control>(s, "panelData").Visible)
                 {
                     Find<Control>(s, "panelCenter").Controls.OfType<Button>().First().PerformClick();
-                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible && Idle(s)));
                 }
                 var save = Find<Button>(s, "btnSave");
                 Find<Control>(s, field).Text = text;
                 Assert.True(save.Enabled);
                 save.PerformClick();
-                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled && Idle(s)));
             }
 
             using (Open(type, record, out screen))
@@ -93,7 +105,7 @@ namespace Tests
                 if (!Find<Control>(s, "panelData").Visible)
                 {
                     Find<Control>(s, "panelCenter").Controls.OfType<Button>().First().PerformClick();
-                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible && Idle(s)));
                 }
                 Find<Control>(s, field).Text = "trước ngày vào viện";
                 Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "txtNgayNhap").Value = record.MedicalRecordDate_IN.AddDays(-1);
@@ -118,7 +130,7 @@ namespace Tests
                 if (!Find<Control>(s, "panelData").Visible)
                 {
                     Find<Control>(s, "panelCenter").Controls.OfType<Button>().First().PerformClick();
-                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible));
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible && Idle(s)));
                 }
                 var timer = new Timer { Interval = 100 };
                 timer.Tick += (o, e) =>
@@ -137,7 +149,7 @@ namespace Tests
                 Assert.Equal("Người bệnh tỉnh, tiếp xúc tốt; Vết mổ khô", Find<Control>(s, "NhanDinhTheoDoi").Text);
                 var save = Find<Button>(s, "btnSave");
                 save.PerformClick();
-                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled && Idle(s)));
             }
             using (Open(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo), record, out screen))
             {

@@ -1,7 +1,9 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Norralia;
 using Norralia.Model;
@@ -27,6 +29,16 @@ namespace Tests
             }
         }
 
+        /// <summary>True when none of the screen's background workers runs (a save's reload included).</summary>
+        private static bool Idle(Control screen)
+        {
+            for (var t = screen.GetType(); t != typeof(UserControl); t = t.BaseType)
+            {
+                if (t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Any(f => (f.GetValue(screen) as BackgroundWorker)?.IsBusy == true)) return false;
+            }
+            return true;
+        }
+
         /// <summary>Opens the sheet screen for the record and waits until it shows its empty state or a sheet.</summary>
         private static FormViewControl Open(Type type, MedicalRecord record, out UserControl screen)
         {
@@ -34,7 +46,7 @@ namespace Tests
             var frm = new FormViewControl(type.Name, screen);
             frm.Show();
             var s = screen;
-            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible, 30000));
+            Assert.True(ModalDialogs.WaitFor(() => (Find<Control>(s, "panelCenter").Visible || Find<Control>(s, "panelData").Visible) && Idle(s), 30000));
             return frm;
         }
 
@@ -44,7 +56,7 @@ namespace Tests
             if (!Find<Control>(screen, "panelData").Visible)
             {
                 Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First().PerformClick();
-                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible, 30000));
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible && Idle(screen), 30000));
             }
         }
 
@@ -85,6 +97,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32_ZENREVIA), "TuanHoan", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32), "TuanHoan", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia), "TienSuDiUng_GhiRo", "btnPrintPhieuChamSoc")]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32_Medibox), "TienSuDiUng_GhiRo", "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32_ZennoRel), "TienSuBenhAn", "btnPrintPhieuChamSoc")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)
         {
@@ -98,7 +111,7 @@ namespace Tests
                 Find<Control>(screen, field).Text = text;
                 Assert.True(save.Enabled);
                 save.PerformClick();
-                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled, 30000));
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled && Idle(screen), 30000));
             }
 
             using (Open(type, record, out screen))
@@ -109,6 +122,28 @@ namespace Tests
                 ModalDialogs.Run(() => Find<Button>(s, print).PerformClick());
                 Assert.NotNull(ReportFile.LastFile);
                 Assert.Contains(text, SheetText(ReportFile.LastFile));
+            }
+        }
+
+        /// <summary>On the level 1 care sheet a timed entry is added (its data panel is off until then), its pulse typed and kept; opened again, choosing its time shows it.</summary>
+        [Fact]
+        public void Cap1TimedEntryIsAddedSavedAndReopened()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string mach = new Random().Next(60, 120).ToString();
+            UserControl screen;
+            using (Open(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia), record, out screen))
+            {
+                AddSheet(screen);
+                ModalDialogs.Run(() => Find<Button>(screen, "btnAdd").PerformClick());
+                Find<Control>(screen, "CS_Mach").Text = mach;
+                Find<Button>(screen, "btnLuu").PerformClick();
+            }
+            using (Open(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia), record, out screen))
+            {
+                var list = Find<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewThoiGian");
+                list.SelectedObject = list.Objects.Cast<MedicalRecord_ChamSoc_Cap1_TT32_Data>().Last();
+                Assert.Equal(mach, Find<Control>(screen, "CS_Mach").Text);
             }
         }
 

@@ -522,7 +522,7 @@ namespace Norralia
                             {
                                 Action hanhDong = () =>
                                 {
-                                    NT_110_PhieuChamSoc_Cap1_TT32.Instance.DoPrint(data.MedicalRecord_TheoDoiChamSoc_TT32ID);
+                                    NT_164_PhieuTheoDoiChamSoc_TT32.Instance.DoPrint(null, data.MedicalRecordID, data.MedicalRecord_TheoDoiChamSoc_TT32ID);
                                 };
                                 try
                                 {

@@ -244,7 +244,7 @@ namespace Norralia.Report
 
     public class NT_110_PhieuChamSoc_Cap1_TT32 : ReportBase<NT_110_PhieuChamSoc_Cap1_TT32>
     {
-        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_TheoDoiChamSoc_TT32>.Get(id); return Print("Phieu Cham Soc Cap1 TT32", data?.MedicalRecordID ?? 0, data); }
+        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_ChamSoc_Cap1_TT32>.Get(id); return Print("Phieu Cham Soc Cap1 TT32", data?.MedicalRecordID ?? 0, data); }
 
         /// <summary>The level 1 care sheet given (isChiPhieuNay: only this sheet is printed, as here).</summary>
         public string DoPrint(MedicalRecord_ChamSoc_Cap1_TT32 data, int medicalRecordID, bool isChiPhieuNay) { return Print("Phieu Cham Soc Cap1 TT32", medicalRecordID, data); }

@@ -41,8 +41,25 @@ namespace Norralia.Utility.UI
     {
     }
 
-    /// <summary>The panel that holds a screen's fields (a DotNetBar PanelEx).</summary>
+    /// <summary>
+    /// The panel that holds a screen's fields (a DotNetBar PanelEx). Turning it off locks the
+    /// fields in it; its buttons and lists stay usable, the screen sets those itself (e.g. Add).
+    /// </summary>
     public class BradaliaPanelEx_Label : PanelEx
     {
+        private bool enabled = true;
+
+        public new bool Enabled
+        {
+            get { return enabled; }
+            set
+            {
+                enabled = value;
+                foreach (System.Windows.Forms.Control c in Controls)
+                {
+                    if (!(c is ButtonX || c is Bradalia.Utility.UI.ObjectListView)) c.Enabled = value;
+                }
+            }
+        }
     }
 }
