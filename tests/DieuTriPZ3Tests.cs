@@ -167,5 +167,45 @@ namespace Tests
                 Assert.Equal(new[] { 1, 2 }, members.Select(p => p.NguoiNhap).OrderBy(p => p).ToArray());
             }
         }
+
+        /// <summary>
+        /// A sheet list shows the record's sheets and opens the chosen one in the sheet's screen it
+        /// hosts (on the second sample record).
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_SoMoiHoiChan_DanhSach), typeof(MedicalRecord_SoMoiHoiChan), "LyDoHoiChan", "txtLyDoHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_SoHoiChan_DanhSach), typeof(MedicalRecord_SoHoiChan), "KetLuan", "txtKetLuan")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_HoaChat_DanhSach), typeof(MedicalRecord_HoiChan_HoaChat), "TinhTrangHienTai", "txtTinhTrangHienTai")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChanDieuTri_DanhSach), typeof(MedicalRecord_HoiChanDieuTri), "LyDoHoiChan", "txtLyDoHoiChan")]
+        public void SheetListShowsTheSheetsAndOpensTheChosenOne(Type listType, Type sheetType, string property, string field)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var presenter = typeof(SheetPresenter<>).MakeGenericType(sheetType);
+            Func<string, int, object> add = (text, hours) =>
+            {
+                var sheet = Activator.CreateInstance(sheetType);
+                sheetType.GetProperty("MedicalRecordID").SetValue(sheet, record.MedicalRecordID);
+                sheetType.GetProperty("PatientRecordID").SetValue(sheet, record.PatientRecordID);
+                sheetType.GetProperty("NgayNhap").SetValue(sheet, DateTime.Now.AddHours(hours));
+                sheetType.GetProperty(property).SetValue(sheet, text);
+                Assert.True((int)presenter.GetMethod("Save").Invoke(null, new[] { null, null, sheet }) > 0);
+                return sheetType.GetProperty(sheetType.Name + "ID").GetValue(sheet);
+            };
+            string text1 = "Mục " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var id = add(text1, -3);
+            add("Mục khác", -2);
+            var list = (System.Collections.IList)presenter.GetMethod("List").Invoke(null, new object[] { null, null, "PatientRecordID", record.PatientRecordID });
+            using (var uc = (UserControl)Activator.CreateInstance(listType))
+            using (var frm = new FormViewControl("Danh sách", uc))
+            {
+                frm.Show();
+                listType.GetMethods().First(p => p.Name == "SetData" && p.GetParameters().Length == 3).Invoke(uc, new object[] { record, list, false });
+                // The list's own view: the hosted sheet screen may have a view of that name too.
+                var view = (Bradalia.Utility.UI.ObjectListView)listType.GetField("mListViewData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(uc);
+                Assert.Equal(list.Count, view.Items.Count);
+                view.SelectedObject = list.Cast<object>().First(p => Equals(sheetType.GetProperty(sheetType.Name + "ID").GetValue(p), id));
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(uc, field).Text == text1, 30000), Find<Control>(uc, field).Text);
+            }
+        }
     }
 }
