@@ -7,7 +7,8 @@ namespace Norralia.Model
     {
         private MedicalRecord _mMedicalRecord;
 
-        /// <summary>The medical record the sheet was written in (read when first asked for).</summary>
+        /// <summary>The medical record the sheet was written in (read when first asked for; not part of the sheet's JSON).</summary>
+        [Newtonsoft.Json.JsonIgnore]
         public MedicalRecord mMedicalRecord
         {
             get { return _mMedicalRecord ?? (_mMedicalRecord = Norralia.Presenter.MedicalRecordPresenter.GetMedicalRecord(MedicalRecordID)); }
