@@ -432,5 +432,47 @@ namespace Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The record's case-sheet host makes an extended case sheet of the kind chosen (fracture
+        /// and trauma, with its part), shows it in that kind's screen, and deletes it with its part.
+        /// </summary>
+        [Fact]
+        public void ExtendedCaseSheetOfChosenKindIsAddedShownAndDeleted()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var s = MainWindow.CreateRecordScreen(typeof(Control_Info_DieuTri_PhieuBenhAn_ALL), record);
+            using (var frm = new FormViewControl("PhieuBenhAn_ALL", s))
+            {
+                frm.Show();
+                // The add button in the middle is taken off the screen while a list loads.
+                var add = (Button)s.GetType().GetField("btnThemPhieuDieuTri", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(s);
+                var workers = s.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Select(p => p.GetValue(s)).OfType<System.ComponentModel.BackgroundWorker>();
+                Func<bool> idle = () => workers.All(p => !p.IsBusy) && !Find<Control>(s, "DataProgress_List").Visible;
+                Assert.True(ModalDialogs.WaitFor(() => idle() && add.Parent != null));
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (o, e) =>
+                {
+                    var chooser = Application.OpenForms.OfType<FormSelectLoaiBenhAn_ListView>().FirstOrDefault();
+                    if (chooser == null) return;
+                    timer.Stop();
+                    var box = Find<ListBox>(chooser, "mListViewData");
+                    box.SelectedItem = box.Items.Cast<DM_MedicalRecordType>().First(p => p.DM_MedicalRecordTypeID == 90);
+                    Find<Button>(chooser, "btnChon").PerformClick();
+                };
+                timer.Start();
+                add.PerformClick();
+                Func<Control> shown = () => Find<Control>(s, "panelControl").Controls.OfType<Control_Info_BenhAnNoi_GayXuongChanThuong>().FirstOrDefault();
+                Assert.True(ModalDialogs.WaitFor(() => idle() && shown() != null && Find<Button>(s, "btnXoaBA").Enabled));
+                var sheet = Norralia.Database.RecordDB<MedicalRecord_BenhAn>.Get("PatientRecordID = @0 AND IsBenhAnMoRong = 1", record.PatientRecordID);
+                Assert.Equal(90, sheet.DM_MedicalRecordTypeID);
+                Assert.NotNull(Norralia.Database.RecordDB<MedicalRecord_BenhAn_GayXuongChanThuong>.Get("MedicalRecord_BenhAnID = @0", sheet.MedicalRecord_BenhAnID));
+
+                ModalDialogs.Run(() => Find<Button>(s, "btnXoaBA").PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => idle() && add.Parent != null));
+                Assert.Null(Norralia.Database.RecordDB<MedicalRecord_BenhAn>.Get("MedicalRecord_BenhAnID = @0", sheet.MedicalRecord_BenhAnID));
+                Assert.Null(Norralia.Database.RecordDB<MedicalRecord_BenhAn_GayXuongChanThuong>.Get("MedicalRecord_BenhAnID = @0", sheet.MedicalRecord_BenhAnID));
+            }
+        }
     }
 }

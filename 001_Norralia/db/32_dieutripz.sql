@@ -303,3 +303,24 @@ ALTER TABLE tb_service ADD COLUMN IF NOT EXISTS IsDichVuPHCN integer;
 ALTER TABLE tb_servicedata_pttt ADD COLUMN IF NOT EXISTS NgayPTTT timestamp;
 ALTER TABLE tb_servicedata_pttt ADD COLUMN IF NOT EXISTS ServiceData_PTTT_Remark text;
 ALTER TABLE tb_treatment ADD COLUMN IF NOT EXISTS UserID integer;
+
+-- DieuTri P-Z: the extended case sheets of PhieuBenhAn_ALL: the parts it makes and deletes with a sheet, and their links.
+ALTER TABLE tb_medicalrecord_benhan ADD COLUMN IF NOT EXISTS ThongTinBenhNhan text;
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_benhan_taychanmieng (MedicalRecord_BenhAn_TayChanMiengID serial PRIMARY KEY, MedicalRecordID integer, PatientRecordID integer, MedicalRecord_BenhAnID integer, IsBenhAnMoRong integer, NgayNhap timestamp, NguoiNhap integer);
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_benhan_thannhantao (MedicalRecord_BenhAn_ThanNhanTaoID serial PRIMARY KEY, MedicalRecordID integer, PatientRecordID integer, MedicalRecord_BenhAnID integer, IsBenhAnMoRong integer, NgayNhap timestamp, NguoiNhap integer);
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_benhan_rang_phuchinh (MedicalRecord_BenhAn_Rang_PhucHinhID serial PRIMARY KEY, MedicalRecordID integer, PatientRecordID integer, MedicalRecord_BenhAnID integer, IsBenhAnMoRong integer, NgayNhap timestamp, NguoiNhap integer);
+CREATE TABLE IF NOT EXISTS tb_medicalrecord_benhan_gayxuongchanthuong (MedicalRecord_BenhAn_GayXuongChanThuongID serial PRIMARY KEY, MedicalRecordID integer, PatientRecordID integer, MedicalRecord_BenhAnID integer, IsBenhAnMoRong integer, NgayNhap timestamp, NguoiNhap integer);
+ALTER TABLE tb_medicalrecord_khambenh_sangloctruocsinh ADD COLUMN IF NOT EXISTS NgayNhap timestamp;
+ALTER TABLE tb_medicalrecord_khambenh_sangloctruocsinh ADD COLUMN IF NOT EXISTS NguoiNhap integer;
+ALTER TABLE tb_medicalrecord_khambenh_sangloctruocsinh ADD COLUMN IF NOT EXISTS MedicalRecord_BenhAnID integer;
+ALTER TABLE tb_medicalrecord_khambenh_sangloctruocsinh ADD COLUMN IF NOT EXISTS IsBenhAnMoRong integer;
+ALTER TABLE tb_medicalrecord_khambenh_phathai ADD COLUMN IF NOT EXISTS MedicalRecord_BenhAnID integer;
+ALTER TABLE tb_medicalrecord_khambenh_phathai ADD COLUMN IF NOT EXISTS IsBenhAnMoRong integer;
+ALTER TABLE tb_medicalrecord_khambenh_yhoccotruyen ADD COLUMN IF NOT EXISTS MedicalRecord_BenhAnID integer;
+ALTER TABLE tb_medicalrecord_khambenh_yhoccotruyen ADD COLUMN IF NOT EXISTS IsBenhAnMoRong integer;
+ALTER TABLE tb_medicalrecord_benhan_mat_lacsupmi ADD COLUMN IF NOT EXISTS NguoiNhap integer;
+ALTER TABLE tb_medicalrecord_benhan_mat_lacsupmi ADD COLUMN IF NOT EXISTS MedicalRecord_BenhAnID integer;
+ALTER TABLE tb_medicalrecord_benhan_mat_lacsupmi ADD COLUMN IF NOT EXISTS IsBenhAnMoRong integer;
+ALTER TABLE tb_medicalrecord_benhan_mat_treem ADD COLUMN IF NOT EXISTS NguoiNhap integer;
+ALTER TABLE tb_medicalrecord_benhan_mat_treem ADD COLUMN IF NOT EXISTS MedicalRecord_BenhAnID integer;
+ALTER TABLE tb_medicalrecord_benhan_mat_treem ADD COLUMN IF NOT EXISTS IsBenhAnMoRong integer;

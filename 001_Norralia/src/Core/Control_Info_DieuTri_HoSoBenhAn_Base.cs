@@ -276,6 +276,14 @@ namespace Norralia
             bwAsync_Start(ProcessingType.GetData);
         }
 
+        /// <summary>Shows the given extended case sheet of the patient (made in PhieuBenhAn_ALL) in place of the record's main one.</summary>
+        public void SetData(MedicalRecord medicalrecord, bool _IsReadOnly, MedicalRecord_BenhAn medicalRecord_BenhAn)
+        {
+            mMedicalRecord_BenhAn = medicalRecord_BenhAn ?? new MedicalRecord_BenhAn();
+            IsBenhAnMoRong = mMedicalRecord_BenhAn.MedicalRecord_BenhAnID > 0;
+            SetData(medicalrecord, _IsReadOnly);
+        }
+
         /// <summary>Starts the job in the background; while one runs, the call is ignored.</summary>
         protected void bwAsync_Start(ProcessingType type)
         {
@@ -345,7 +353,8 @@ namespace Norralia
         protected void DoLoad()
         {
             mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(mMedicalRecordLast.MedicalRecordID);
-            mMedicalRecord_BenhAn = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, mMedicalRecord.PatientRecordID);
+            mMedicalRecord_BenhAn = IsBenhAnMoRong ? MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID)
+                : MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, mMedicalRecord.PatientRecordID);
             if (mMedicalRecord_BenhAn.MedicalRecord_BenhAnID == 0)
             {
                 mMedicalRecord_BenhAn.NgayNhap = DateTime.Now;

@@ -14,6 +14,11 @@ namespace Norralia.Model
     {
         public int MedicalRecord_BenhAnID { get; set; }
         public int IsBenhAnMoRong { get; set; }
+        /// <summary>The line under the sheet's name in the list of the patient's extended case sheets (PhieuBenhAn_ALL).</summary>
+        public string ThongTinBenhNhan { get; set; } = "";
+        public MedicalRecord mMedicalRecord { get; set; }
+        /// <summary>The name of the sheet's kind, the title of its row in that list.</summary>
+        public string TenPhieu { get { return DM_MedicalRecordType.GetDefault(DM_MedicalRecordTypeID).DM_MedicalRecordTypeName; } }
         public double Bong_DoSau { get; set; }
         public string Bong_NgayVe_Text { get; set; } = "";
         public int Bong_NguoiVe { get; set; }

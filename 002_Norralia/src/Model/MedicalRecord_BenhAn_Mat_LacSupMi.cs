@@ -13,6 +13,9 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.Now;
+        public int NguoiNhap { get; set; }
+        public int MedicalRecord_BenhAnID { get; set; }
+        public int IsBenhAnMoRong { get; set; }
         public string Text_VV_KhongKinh_MP { get; set; } = "";
         public string Text_VV_KhongKinh_MT { get; set; } = "";
         public string Text_KhucXa_TruocAtropine_MP { get; set; } = "";

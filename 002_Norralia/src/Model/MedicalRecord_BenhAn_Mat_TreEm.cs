@@ -13,6 +13,9 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.Now;
+        public int NguoiNhap { get; set; }
+        public int MedicalRecord_BenhAnID { get; set; }
+        public int IsBenhAnMoRong { get; set; }
         public string Text_VV_P_KhongKinh { get; set; } = "";
         public string Text_VV_T_KhongKinh { get; set; } = "";
         public string Text_VV_P_ApNhan { get; set; } = "";

@@ -12,6 +12,8 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.MinValue;
         public int NguoiNhap { get; set; }
+        public int MedicalRecord_BenhAnID { get; set; }
+        public int IsBenhAnMoRong { get; set; }
         public string LyDoPhaThai { get; set; } = "";
         public string PARA { get; set; } = "";
         public int SoConHienCo { get; set; }

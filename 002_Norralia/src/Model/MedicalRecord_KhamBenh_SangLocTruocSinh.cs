@@ -13,6 +13,10 @@ namespace Norralia.Model
         public int MedicalRecord_KhamBenh_SangLocTruocSinhID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
+        public DateTime NgayNhap { get; set; } = DateTime.MinValue;
+        public int NguoiNhap { get; set; }
+        public int MedicalRecord_BenhAnID { get; set; }
+        public int IsBenhAnMoRong { get; set; }
         public string BanThan_BenhPhuKhoaDaMac { get; set; } = "";
         public int BanThan_CaoHuyetAp { get; set; }
         public string BanThan_CaoHuyetAp_CuThe { get; set; } = "";

@@ -12,6 +12,8 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public DateTime NgayNhap { get; set; } = DateTime.MinValue;
         public int NguoiNhap { get; set; }
+        public int MedicalRecord_BenhAnID { get; set; }
+        public int IsBenhAnMoRong { get; set; }
         // The traditional-medicine case sheet: history, the four examinations, diagnosis and treatment.
         public string TS_BanThan { get; set; } = "";
         public string TS_BanThan_ChiTiet { get; set; } = "";

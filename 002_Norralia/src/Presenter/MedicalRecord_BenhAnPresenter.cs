@@ -26,7 +26,7 @@ namespace Norralia.Presenter
         /// <summary>The patient record's main case sheet (the first one, not an extended one).</summary>
         public static MedicalRecord_BenhAn GetMedicalRecord_BenhAn_PatientRecordID(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_BenhAn>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID).FirstOrDefault() ?? new MedicalRecord_BenhAn();
+            return RecordDB<MedicalRecord_BenhAn>.GetList(connection, trans, "PatientRecordID = @0 AND COALESCE(IsBenhAnMoRong, 0) = 0", patientRecordID).FirstOrDefault() ?? new MedicalRecord_BenhAn();
         }
 
         public static MedicalRecord_BenhAn GetMedicalRecord_BenhAn_MedicalRecordID(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
@@ -37,6 +37,17 @@ namespace Norralia.Presenter
         public static IList<MedicalRecord_BenhAn> GetMedicalRecord_BenhAns_PatientRecordID(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
             return RecordDB<MedicalRecord_BenhAn>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+        }
+
+        /// <summary>The extended case sheets of the patient record, each with its medical record.</summary>
+        public static IList<MedicalRecord_BenhAn> GetMedicalRecord_BenhAns_PatientRecordID_MoRong(IDbConnection connection, IDbTransaction trans, int patientRecordID)
+        {
+            var list = RecordDB<MedicalRecord_BenhAn>.GetList(connection, trans, "PatientRecordID = @0 AND IsBenhAnMoRong = 1", patientRecordID);
+            foreach (var item in list)
+            {
+                item.mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(connection, trans, item.MedicalRecordID) ?? new MedicalRecord();
+            }
+            return list;
         }
 
         /// <summary>Saves the sheet of the medical record: inserts it the first time, else updates it.</summary>

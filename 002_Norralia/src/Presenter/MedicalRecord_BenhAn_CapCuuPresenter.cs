@@ -8,6 +8,11 @@ namespace Norralia.Presenter
     /// <summary>The CapCuu part of the inpatient medical record, kept through RecordDB.</summary>
     public class MedicalRecord_BenhAn_CapCuuPresenter : BasePresenter
     {
+        public static int InsertMedicalRecord_BenhAn_CapCuu(IDbConnection connection, IDbTransaction trans, MedicalRecord_BenhAn_CapCuu data)
+        {
+            return RecordDB<MedicalRecord_BenhAn_CapCuu>.Insert(connection, trans, data);
+        }
+
         /// <summary>The part of the given MedicalRecord_BenhAn, or an empty one linked to it.</summary>
         public static MedicalRecord_BenhAn_CapCuu GetMedicalRecord_BenhAn_CapCuu_BenhAnID(IDbConnection connection, IDbTransaction trans, int medicalRecord_BenhAnID)
         {

@@ -8,6 +8,11 @@ namespace Norralia.Presenter
     /// <summary>The RHM NhaChu part of the inpatient medical record, kept through RecordDB.</summary>
     public class MedicalRecord_BenhAn_RHM_NhaChuPresenter : BasePresenter
     {
+        public static int InsertMedicalRecord_BenhAn_RHM_NhaChu(IDbConnection connection, IDbTransaction trans, MedicalRecord_BenhAn_RHM_NhaChu data)
+        {
+            return RecordDB<MedicalRecord_BenhAn_RHM_NhaChu>.Insert(connection, trans, data);
+        }
+
         /// <summary>The part of the given MedicalRecord_BenhAn, or an empty one linked to it.</summary>
         public static MedicalRecord_BenhAn_RHM_NhaChu GetMedicalRecord_BenhAn_RHM_NhaChu_BenhAnID(IDbConnection connection, IDbTransaction trans, int medicalRecord_BenhAnID)
         {

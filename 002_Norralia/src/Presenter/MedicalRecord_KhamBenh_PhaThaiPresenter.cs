@@ -9,6 +9,11 @@ namespace Norralia.Presenter
     /// <summary>MedicalRecord_KhamBenh_PhaThai, kept through RecordDB.</summary>
     public class MedicalRecord_KhamBenh_PhaThaiPresenter : BasePresenter
     {
+        public static int DeleteMedicalRecord_KhamBenh_PhaThai_BenhAnID(int medicalRecord_BenhAnID)
+        {
+            return RecordDB<MedicalRecord_KhamBenh_PhaThai>.Delete(null, null, "MedicalRecord_BenhAnID = @0", medicalRecord_BenhAnID);
+        }
+
         public static MedicalRecord_KhamBenh_PhaThai GetMedicalRecord_KhamBenh_PhaThai_PatientRecordID(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
             return RecordDB<MedicalRecord_KhamBenh_PhaThai>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID).LastOrDefault() ?? new MedicalRecord_KhamBenh_PhaThai { PatientRecordID = patientRecordID };

@@ -8,6 +8,11 @@ namespace Norralia.Presenter
     /// <summary>MedicalRecord_KhamBenh_SangLocTruocSinh, kept through RecordDB.</summary>
     public class MedicalRecord_KhamBenh_SangLocTruocSinhPresenter : BasePresenter
     {
+        public static int DeleteMedicalRecord_KhamBenh_SangLocTruocSinh_BenhAnID(int medicalRecord_BenhAnID)
+        {
+            return RecordDB<MedicalRecord_KhamBenh_SangLocTruocSinh>.Delete(null, null, "MedicalRecord_BenhAnID = @0", medicalRecord_BenhAnID);
+        }
+
         /// <summary>The record's screening sheet, or a new one for it.</summary>
         public static MedicalRecord_KhamBenh_SangLocTruocSinh GetMedicalRecord_KhamBenh_SangLocTruocSinh_MedicalRecordID(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
         {

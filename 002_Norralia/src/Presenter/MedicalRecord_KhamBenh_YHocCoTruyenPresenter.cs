@@ -9,6 +9,16 @@ namespace Norralia.Presenter
     /// <summary>MedicalRecord_KhamBenh_YHocCoTruyen, kept through RecordDB.</summary>
     public class MedicalRecord_KhamBenh_YHocCoTruyenPresenter : BasePresenter
     {
+        public static int InsertMedicalRecord_KhamBenh_YHocCoTruyen(MedicalRecord_KhamBenh_YHocCoTruyen data)
+        {
+            return RecordDB<MedicalRecord_KhamBenh_YHocCoTruyen>.Insert(data);
+        }
+
+        public static int DeleteMedicalRecord_KhamBenh_YHocCoTruyen_BenhAnID(int medicalRecord_BenhAnID)
+        {
+            return RecordDB<MedicalRecord_KhamBenh_YHocCoTruyen>.Delete(null, null, "MedicalRecord_BenhAnID = @0", medicalRecord_BenhAnID);
+        }
+
         /// <summary>The record's traditional-medicine sheet, or a new one for it.</summary>
         public static MedicalRecord_KhamBenh_YHocCoTruyen GetMedicalRecord_KhamBenh_YHocCoTruyen_MedicalRecordID(IDbConnection connection, IDbTransaction trans, int medicalRecordID)
         {

@@ -1,0 +1,17 @@
+using System;
+
+namespace Norralia.Model
+{
+    /// <summary>The hand-foot-mouth disease part of an extended case sheet (tb_medicalrecord_benhan_taychanmieng), one row per MedicalRecord_BenhAn, made and deleted with it in PhieuBenhAn_ALL.</summary>
+    [Serializable]
+    public class MedicalRecord_BenhAn_TayChanMieng : BaseModel
+    {
+        public int MedicalRecord_BenhAn_TayChanMiengID { get; set; }
+        public int MedicalRecordID { get; set; }
+        public int PatientRecordID { get; set; }
+        public int MedicalRecord_BenhAnID { get; set; }
+        public int IsBenhAnMoRong { get; set; }
+        public DateTime NgayNhap { get; set; } = new DateTime(1900, 1, 1);
+        public int NguoiNhap { get; set; }
+    }
+}
