@@ -71,5 +71,89 @@ namespace Tests
                 }
             }
         }
+
+        /// <summary>Calls a handler of the screen by name (menu entries and list double-clicks are no controls to click).</summary>
+        private static void Call(Control screen, string handler)
+        {
+            screen.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(screen, new object[] { null, null });
+        }
+
+        private static bool Idle(Control screen)
+        {
+            return screen.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Select(p => p.GetValue(screen)).OfType<System.ComponentModel.BackgroundWorker>().All(p => !p.IsBusy);
+        }
+
+        private static FormViewControl Open(Type type, MedicalRecord record, out UserControl screen)
+        {
+            screen = MainWindow.CreateRecordScreen(type, record);
+            var frm = new FormViewControl(type.Name, screen);
+            frm.Show();
+            var s = screen;
+            Assert.True(ModalDialogs.WaitFor(() => Idle(s), 30000));
+            return frm;
+        }
+
+        /// <summary>Runs the action; a modal form that opens meanwhile is filled by fill and answered OK.</summary>
+        private static void Fill(Action action, Action<Form> fill)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    fill(form);
+                    Find<Button>(form, "btnOK").PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        /// <summary>
+        /// The professional-procedure screen attaches the procedure of the patient's X-ray to it,
+        /// a step's performer is entered and saved: reopened the step shows him, and the service
+        /// is marked in progress while a step is still open, finished once all have a performer.
+        /// </summary>
+        [Fact]
+        public void ProcedureStepsAreAttachedPerformedAndSaved()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var xray = ServiceDataPresenter.GetServiceDatas_PatientRecordID_DichVu(null, null, record.PatientRecordID).First(p => p.ServiceID == 2);
+            if (!DM_QuyTrinhKyThuatPresenter.GetDM_QuyTrinhKyThuats(null, null).Any(p => p.mListServiceID.Contains(2)))
+            {
+                DM_QuyTrinhKyThuatPresenter.InsertDM_QuyTrinhKyThuat(new DM_QuyTrinhKyThuat { DM_QuyTrinhKyThuatName = "Quy trình chụp X-quang", ListServiceID = "[2]", ThongTinQuyTrinh = "[{\"STT\":1,\"TenBuoc\":\"Chuẩn bị\"},{\"STT\":2,\"TenBuoc\":\"Chụp\"}]" });
+                MyVar.Instance.mListDM_QuyTrinhKyThuat = null;
+            }
+            var type = typeof(Control_Info_DieuTri_QuyTrinhChuyenMon);
+            UserControl screen;
+            for (int step = 0; step < 2; step++)
+            {
+                using (Open(type, record, out screen))
+                {
+                    var s = screen;
+                    var steps = Find<Bradalia.Utility.UI.ObjectListView>(s, "mListViewBuoc");
+                    if (step == 0)
+                    {
+                        var services = Find<Bradalia.Utility.UI.ObjectListView>(s, "mListViewData");
+                        services.SelectedObject = services.Objects.Cast<ServiceData>().First(p => p.ServiceDataID == xray.ServiceDataID);
+                        Assert.True(ModalDialogs.WaitFor(() => Idle(s), 30000));
+                        Call(s, "btnChonQuyTrinh_Click");
+                        Assert.True(ModalDialogs.WaitFor(() => Idle(s) && steps.Objects.Cast<object>().Count() == 2, 30000));
+                    }
+                    steps.SelectedObject = steps.Objects.Cast<ServiceData_QuyTrinhKyThuat_Buoc>().First(p => p.STT == step + 1);
+                    Fill(() => Call(s, "mListViewBuoc_MouseDoubleClick"), f => Find<Control>(f, "txtNguoiThucHien").Text = "BS001 - Lê Văn Cường");
+                    Find<Button>(s, "btnSave").PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => Idle(s), 30000));
+                }
+                Assert.Equal(step + 1, ServiceDataPresenter.GetServiceData(null, null, xray.ServiceDataID).DM_QuyTrinhKyThuat_StatusID);
+            }
+            using (Open(type, record, out screen))
+            {
+                var steps = Find<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewBuoc").Objects.Cast<ServiceData_QuyTrinhKyThuat_Buoc>().ToList();
+                Assert.Equal(2, steps.Count);
+                Assert.All(steps, p => Assert.Equal("BS001 - Lê Văn Cường", Norralia.Utility.UtilityMedibox.GetUserCodeName(p.NguoiThucHien)));
+            }
+        }
     }
 }

@@ -5,3 +5,11 @@ ALTER TABLE tb_medicalrecord_tuvansuckhoe ADD COLUMN IF NOT EXISTS MediboxDocume
 ALTER TABLE tb_medicalrecord_tuvansuckhoe ADD COLUMN IF NOT EXISTS ThongTinBenhNhan text;
 ALTER TABLE tb_medicalrecord_tuvansuckhoe ADD COLUMN IF NOT EXISTS NoiDungTuVan text;
 ALTER TABLE tb_medicalrecord_tuvansuckhoe ADD COLUMN IF NOT EXISTS DanhGia text;
+CREATE TABLE IF NOT EXISTS tb_servicedata_quytrinhkythuat (
+    ServiceData_QuyTrinhKyThuatID serial PRIMARY KEY,
+    QuyTrinhKyThuat text,
+    DM_QuyTrinhKyThuat_StatusID integer,
+    ServiceDataID integer,
+    DM_QuyTrinhKyThuatID integer
+);
+ALTER TABLE tb_servicedata ADD COLUMN IF NOT EXISTS DM_QuyTrinhKyThuat_StatusID integer;

@@ -276,7 +276,7 @@ namespace Norralia
                         // QuyTrinhKyThuat.
                         mData = mData_Last.Clone();
                         mMedicalRecord = mMedicalRecordLast;
-                        mData = ServiceDataPresenter.GetServiceData(mData.ServiceDataID);
+                        mData = ServiceDataPresenter.GetServiceData(null, null, mData.ServiceDataID);
                         mServiceData_QuyTrinhKyThuat = ServiceData_QuyTrinhKyThuatPresenter.GetServiceData_QuyTrinhKyThuat_ServiceDataID(null, null, mData.ServiceDataID);
                         mListServiceData_QuyTrinhKyThuat_Buoc = new System.Collections.Generic.List<Model.ServiceData_QuyTrinhKyThuat_Buoc>();
                         Model.ServiceData_QuyTrinhKyThuat_BuocData BuocData = BradaliaUtility.DeserializerObject_JSON<Model.ServiceData_QuyTrinhKyThuat_BuocData>(mServiceData_QuyTrinhKyThuat.QuyTrinhKyThuat);

@@ -8,7 +8,7 @@ namespace Norralia.Model
         public int ServiceData_QuyTrinhKyThuat_BuocID { get; set; }
         public int NguoiThucHien { get; set; }
         public DateTime NgayThucHien { get; set; }
-        public string KhoaThucHien { get; set; } = "";
+        public int KhoaThucHien { get; set; }
         public int STT { get; set; }
         public string TenBuoc { get; set; } = "";
         public string GhiChu { get; set; } = "";
