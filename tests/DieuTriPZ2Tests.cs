@@ -89,6 +89,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiChamSoc_TT32), "HoHap_TinhTrang", null, "btnPrintPhieuChamSoc")]
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiHoiTinh), "txtPPGiamDau", null, "btnPrintPhieuHoiChan")]
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiGiamDau), "Text_Catheter", null, "btnPrintPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiTaiPhongHoiTinh_TT32), "IsDich_Co", "1", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string value, string print, DialogResult answer = DialogResult.Yes)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -132,6 +133,26 @@ namespace Tests
                 Assert.Equal(list.Count, view.Items.Count);
                 view.SelectedObject = list.First(p => p.Text_Catheter == "Catheter 18G");
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(uc, "Text_Catheter").Text == "Catheter 18G", 30000));
+            }
+        }
+
+        /// <summary>The recovery-room list shows the sheets given and opens the chosen one in its sheet.</summary>
+        [Fact]
+        public void RecoveryRoomListOpensTheChosenSheet()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var sheet = new MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32 { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, NgayNhap = DateTime.Now, IsTieuChuan_TuTho = 1 };
+            Assert.True(MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32Presenter.UpdateMedicalRecord_TheoDoiTaiPhongHoiTinh_TT32(sheet) > 0);
+            var list = MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32Presenter.GetMedicalRecord_TheoDoiTaiPhongHoiTinh_TT32s_PatientRecord(record.PatientRecordID);
+            using (var uc = new Control_Info_DieuTri_TheoDoiTaiPhongHoiTinh_TT32_DanhSach())
+            using (var frm = new FormViewControl("Danh sách", uc))
+            {
+                frm.Show();
+                uc.SetData(record, list, false);
+                var view = Find<Bradalia.Utility.UI.ObjectListView>(uc, "mListViewData");
+                Assert.Equal(list.Count, view.Items.Count);
+                view.SelectedObject = list.First(p => p.IsTieuChuan_TuTho == 1);
+                Assert.True(ModalDialogs.WaitFor(() => Get(Find<Control>(uc, "IsTieuChuan_TuTho")) == "1", 30000));
             }
         }
 

@@ -29,3 +29,24 @@ ALTER TABLE tb_medicalrecord_theodoihoitinh ADD COLUMN IF NOT EXISTS ListDieuDuo
 
 -- The pain follow-up sheet's checks by time, kept with the sheet as JSON.
 ALTER TABLE tb_medicalrecord_theodoigiamdau ADD COLUMN IF NOT EXISTS ListGiamDauJson text;
+
+-- The recovery-room sheet (TT32): its fields, its rows by time as JSON, its templates of a user.
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsBangVetThuong_Co integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsBangVetThuong_Khong integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsDich_Co integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsDich_Khong integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsDich_RiDich integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsOngThongTieu_Co integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsTieuChuan_DapUng integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsTieuChuan_DauHieuSinhTon integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsTieuChuan_NangCaoDau integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsTieuChuan_NhietDo integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsTieuChuan_PhanXaNuot integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsTieuChuan_TuTho integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsToanTrang_Dau integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS IsToanTrang_ThoaiMai integer DEFAULT 0;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS ThoiDiem_RutOngKhi timestamp;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS ThoiGian_DenPhongHoiTinh timestamp;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS ListTheoDoiJson text;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32_temp ADD COLUMN IF NOT EXISTS UserID integer;
+ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32_temp ADD COLUMN IF NOT EXISTS Data text;

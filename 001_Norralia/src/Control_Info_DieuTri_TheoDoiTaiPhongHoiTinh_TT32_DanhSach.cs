@@ -357,12 +357,12 @@ namespace Norralia
                                 try
                                 {
                                     return MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(null, form,
-                                     doInsertDocumentEventHandler: null,
-                                     norraliadocument: new MediboxDocument(data.MediboxDocumentID),
-                                     norraliareport: null,
-                                     aspose_document: null,
-                                     aspose_cell: null,
-                                     bytes_document: null);
+                                     printAction: null,
+                                     document: new MediboxDocument(data.MediboxDocumentID),
+                                     option1: null,
+                                     option2: null,
+                                     option3: null,
+                                     option4: null);
                                 }
                                 catch (Exception ex)
                                 {
@@ -385,12 +385,12 @@ namespace Norralia
                                 try
                                 {
                                     return MediboxDocumentPresenter.InsertMediboxDocument_Processing_AutoDocument(null, form,
-                                     doInsertDocumentEventHandler: doPrint,
-                                     norraliadocument: null,
-                                     norraliareport: null,
-                                     aspose_document: null,
-                                     aspose_cell: null,
-                                     bytes_document: null);
+                                     printAction: doPrint,
+                                     document: null,
+                                     option1: null,
+                                     option2: null,
+                                     option3: null,
+                                     option4: null);
                                 }
                                 catch (Exception ex)
                                 {

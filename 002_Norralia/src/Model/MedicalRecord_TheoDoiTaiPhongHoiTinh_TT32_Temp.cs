@@ -9,5 +9,7 @@ namespace Norralia.Model
         public string MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32_TempName { get; set; } = "";
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
+        public int UserID { get; set; }
+        public string Data { get; set; } = "";
     }
 }
