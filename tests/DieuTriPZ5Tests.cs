@@ -155,5 +155,72 @@ namespace Tests
                 Assert.All(steps, p => Assert.Equal("BS001 - Lê Văn Cường", Norralia.Utility.UtilityMedibox.GetUserCodeName(p.NguoiThucHien)));
             }
         }
+
+        /// <summary>Adds a sheet (the centred button while the record has none) and waits until it is loaded.</summary>
+        private static void AddSheet(UserControl screen)
+        {
+            var add = Find<Control>(screen, "panelCenter").Visible ? Find<Button>(screen, "btnThemPhieuDieuTri") : Find<Button>(screen, "btnThem");
+            var shown = ModalDialogs.Run(() => add.PerformClick());
+            Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible && Idle(screen), 30000), string.Join(" | ", shown));
+        }
+
+        /// <summary>
+        /// A monitoring sheet is added, its consciousness typed and an assessment line entered in its
+        /// dialog, and saved; opened again it shows both, and its print writes them to a workbook.
+        /// </summary>
+        [Fact]
+        public void MonitoringSheetIsAddedSavedReopenedAndPrinted()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_TheoDoiNguoiBenh);
+            string text = "Tỉnh " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                AddSheet(s);
+                Find<Control>(s, "YThuc").Text = text;
+                Fill(() => Find<Button>(s, "btnAdd_NhanDinh").PerformClick(), f => { Find<Control>(f, "txtTieuDe").Text = "Đau"; Find<Control>(f, "txtNoiDung").Text = "Đau vết mổ"; });
+                var save = Find<Button>(s, "btnSave");
+                Assert.True(save.Enabled);
+                save.PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled && Idle(s), 30000));
+            }
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "YThuc").Text == text && Idle(s), 30000), "reopened: " + Find<Control>(s, "YThuc").Text);
+                var lines = Find<Bradalia.Utility.UI.ObjectListView>(s, "mListView_NhanDinh").Objects.Cast<TheoDoiNguoiBenh_Data>().ToList();
+                Assert.Equal("Đau vết mổ", Assert.Single(lines).NoiDung);
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuDieuTri").PerformClick());
+                var sheet = SheetText(ReportFile.LastFile);
+                Assert.Contains(text, sheet);
+                Assert.Contains("Đau vết mổ", sheet);
+            }
+        }
+
+        /// <summary>The monitoring sheet refuses an entry date before the admission: the save stops with its message and the stored sheet keeps its date.</summary>
+        [Fact]
+        public void MonitoringSheetRefusesEntryDateBeforeAdmission()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_TheoDoiNguoiBenh);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var date = Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtNgayNhap");
+                var stored = date.Value;
+                date.Value = record.MedicalRecordDate_IN.AddDays(-1);
+                ModalDialogs.Run(() => Find<Button>(screen, "btnSave").PerformClick());
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("nhỏ hơn ngày vào viện"));
+                using (Open(type, record, out screen))
+                {
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "txtNgayNhap").Value == stored && Idle(s), 30000));
+                }
+            }
+        }
     }
 }

@@ -1,5 +1,3 @@
-using DevComponents.DotNetBar;
-using Newtonsoft.Json;
 namespace Norralia
 {
     public partial class Control_Info_DieuTri_TheoDoiNguoiBenh : Control_Info_BenhAn

@@ -9,5 +9,8 @@ namespace Norralia.Model
         public string MedicalRecord_TheoDoiNguoiBenh_TempName { get; set; } = "";
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
+        public int UserID { get; set; }
+        /// <summary>The sheet saved as the template, as JSON.</summary>
+        public string Data { get; set; } = "";
     }
 }
