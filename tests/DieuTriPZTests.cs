@@ -84,6 +84,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_PHCN_ThucHienKyThuat_ALL), "txtChanTalmefen", "btnPrintGiayChungSinh")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhi), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhiSoSinh), "DanhGiaTangTruong", "btnPrintPhieuTruyenDich")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BNNoiTru), "txtChanTalmefen", "btnPrintPhieuTruyenDich")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDieuTriSoSinh), "Me_HoTen", "btnInGop")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDuyetMoPTTT_Mat), "txtPTPhoiHop", "btnPrintPhieuHoiChan")]
         public void SheetIsAddedSavedReopenedAndPrinted(Type type, string field, string print)

@@ -11,6 +11,8 @@ using Norralia.Model;
 using Norralia.Database;
 using Norralia.Presenter;
 using Bradalia.Utility;
+using Norralia.Utility;
+using Norralia.Report;
 
 
 namespace Norralia
