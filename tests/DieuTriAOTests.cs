@@ -147,6 +147,18 @@ namespace Tests
             }
         }
 
+        /// <summary>The level 1 care sheet printed by its key (as its sign-all loops call it) prints that sheet.</summary>
+        [Fact]
+        public void Cap1SheetIsPrintedByItsKey()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var data = new MedicalRecord_ChamSoc_Cap1_TT32 { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, TienSuDiUng_GhiRo = "Dị ứng " + Guid.NewGuid().ToString("N").Substring(0, 6) };
+            Norralia.Database.RecordDB<MedicalRecord_ChamSoc_Cap1_TT32>.Insert(data);
+            ReportFile.LastFile = null;
+            ModalDialogs.Run(() => NT_110_PhieuChamSoc_Cap1_TT32.Instance.DoPrint(data.MedicalRecord_ChamSoc_Cap1_TT32ID));
+            Assert.Contains(data.TienSuDiUng_GhiRo, SheetText(ReportFile.LastFile));
+        }
+
         /// <summary>The list button opens the list of the record's sheets in its own window.</summary>
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan))]
