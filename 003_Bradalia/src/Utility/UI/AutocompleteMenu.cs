@@ -110,6 +110,14 @@ namespace Bradalia.Utility.UI
                     e.Handled = true;
                 }
             };
+            // The list goes with the box it was opened on when that box's screen is closed.
+            box.HandleDestroyed += (s, e) =>
+            {
+                if (mTarget == box)
+                {
+                    drop.Close();
+                }
+            };
         }
 
         /// <summary>Makes the menu offer its choices in this box when enabled is set.</summary>
