@@ -246,5 +246,86 @@ namespace Tests
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => ((DM_QuocGia)r.DataBoundItem).DM_QuocGiaName == "Xứ Đã Sửa");
             }
         }
+
+        /// <summary>
+        /// Add twice beside the built-in row 0: two new rows with the next free IDs, the built-in
+        /// row kept as it was; Edit shows the row's own ID.
+        /// </summary>
+        [Theory]
+        [InlineData("FormEditDM_NhomDonMau", "txtTenNgheNghiep")]
+        [InlineData("FormEditDM_Invoice_QuyChiTraMienGiam", "txtTen")]
+        public void AddBesideBuiltInRowZeroTakesTheNextFreeIDs(string formName, string nameBox)
+        {
+            using (var window = OpenCatalogue(formName))
+            {
+                var grid = Find<DataGridView>(window, "gridCatalogue");
+                var model = MainWindow.CatalogueModel(MainWindow.TypesNamed(formName, typeof(Form)).First());
+                var id = model.GetProperty(model.Name + "ID");
+                var name = model.GetProperty(model.Name + "Name");
+                Func<List<DataGridViewRow>> rows = () => grid.Rows.Cast<DataGridViewRow>().ToList();
+                var before = rows().Select(r => (int)id.GetValue(r.DataBoundItem)).ToList();
+                var builtIn = name.GetValue(rows().Single(r => (int)id.GetValue(r.DataBoundItem) == 0).DataBoundItem);
+                foreach (var added in new[] { "Thêm 1", "Thêm 2" })
+                {
+                    Assert.Empty(WithDialog(Find<Button>(window, "btnCatalogueAdd").PerformClick, form =>
+                    {
+                        Find<TextBox>(form, nameBox).Text = added;
+                        Save(form);
+                    }));
+                }
+                Assert.Equal(before.Concat(new[] { before.Max() + 1, before.Max() + 2 }).OrderBy(i => i), rows().Select(r => (int)id.GetValue(r.DataBoundItem)).OrderBy(i => i));
+                Assert.Equal(builtIn, name.GetValue(rows().Single(r => (int)id.GetValue(r.DataBoundItem) == 0).DataBoundItem));
+
+                grid.CurrentCell = rows().Single(r => (int)id.GetValue(r.DataBoundItem) == before.Max() + 1).Cells[0];
+                int shownID = -1;
+                WithDialog(Find<Button>(window, "btnCatalogueEdit").PerformClick, form =>
+                {
+                    shownID = Find<DevComponents.Editors.IntegerInput>(form, "txtID").Value;
+                    form.Close();
+                });
+                Assert.Equal(before.Max() + 1, shownID);
+            }
+        }
+
+        /// <summary>
+        /// A stored care-sheet type is edited beside the built-in types (no code): the change is
+        /// saved and listed; a code or a name already used is still refused.
+        /// </summary>
+        [Fact]
+        public void CareSheetTypeIsEditedAndRepeatsRefused()
+        {
+            using (var window = OpenCatalogue("FormEditDM_LoaiPhieuChamSoc"))
+            {
+                var grid = Find<DataGridView>(window, "gridCatalogue");
+                foreach (var code in new[] { "LT1", "LT2" })
+                {
+                    WithDialog(Find<Button>(window, "btnCatalogueAdd").PerformClick, form =>
+                    {
+                        Find<TextBox>(form, "txtMa").Text = code;
+                        Find<TextBox>(form, "txtTen").Text = "Loại " + code;
+                        Save(form);
+                    });
+                }
+                Func<string, string, bool, List<string>> edit = (code, name, refused) =>
+                {
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DM_LoaiPhieuChamSoc)r.DataBoundItem).DM_LoaiPhieuChamSocCode == "LT1").Cells[0];
+                    return WithDialog(Find<Button>(window, "btnCatalogueEdit").PerformClick, form =>
+                    {
+                        Find<TextBox>(form, "txtMa").Text = code;
+                        Find<TextBox>(form, "txtTen").Text = name;
+                        Save(form);
+                        if (refused)
+                        {
+                            form.Close();
+                        }
+                    });
+                };
+                Assert.Empty(edit("LT1", "Loại đã sửa", false));
+                Assert.Equal("Loại đã sửa", DM_LoaiPhieuChamSocPresenter.GetDM_LoaiPhieuChamSocs(null, null).Single(p => p.DM_LoaiPhieuChamSocCode == "LT1").DM_LoaiPhieuChamSocName);
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => ((DM_LoaiPhieuChamSoc)r.DataBoundItem).DM_LoaiPhieuChamSocName == "Loại đã sửa");
+                Assert.Contains(edit("LT2", "Loại khác", true), s => s.Contains("Tên mã phiếu chăm sóc đã được sử dụng !"));
+                Assert.Contains(edit("LT9", "Cấp 1", true), s => s.Contains("Tên loại phiếu chăm sóc đã được sử dụng !"));
+            }
+        }
     }
 }

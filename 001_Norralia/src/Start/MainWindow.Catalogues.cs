@@ -186,7 +186,7 @@ namespace Norralia
             return list;
         }
 
-        /// <summary>The highest ID of the rows ({Model}ID, else the first int ...ID that is not the DBID), or -1 when there are none.</summary>
+        /// <summary>The highest ID of the rows ({Model}ID, else the first int ...ID that is not the DBID), or -1 when there are none or it is 0 (the forms read 0 as an edit).</summary>
         private static int MaxID(Type model, IList rows)
         {
             var id = model.GetProperty(model.Name + "ID") ?? model.GetProperties()
@@ -195,7 +195,7 @@ namespace Norralia
             {
                 return -1;
             }
-            return rows.Cast<object>().Max(r => (int)id.GetValue(r));
+            return rows.Cast<object>().Max(r => (int)id.GetValue(r)) is int max && max > 0 ? max : -1;
         }
     }
 }

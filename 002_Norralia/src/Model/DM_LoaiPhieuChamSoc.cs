@@ -43,6 +43,7 @@ namespace Norralia.Model
         public DM_LoaiPhieuChamSoc(int _id, string _name)
         {
             this.DM_LoaiPhieuChamSocID = _id;
+            this.DM_LoaiPhieuChamSocCode = "";
             this.DM_LoaiPhieuChamSocName = _name;
             this.DM_LoaiPhieuChamSocHardcode = 1;
         }
@@ -115,7 +116,7 @@ namespace Norralia.Model
             _DefaultList_Active = _DefaultList.Where(p => p.DM_LoaiPhieuChamSocDisable == 0).ToList();
         }
         /// <summary>
-        /// Nonzero include_deactive returns all entries. Built-in entries start with a null code.
+        /// Nonzero include_deactive returns all entries. Built-in entries start with an empty code.
         /// </summary>
         public static IList<DM_LoaiPhieuChamSoc> GetList(int include_deactive)
         {
