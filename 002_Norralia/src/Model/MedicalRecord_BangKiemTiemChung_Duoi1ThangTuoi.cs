@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int MedicalRecord_BangKiemTiemChung_Duoi1ThangTuoiID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public DateTime NgayNhap { get; set; } = DateTime.MinValue;
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string CanNang { get; set; }
         public string ChongChiDinh { get; set; }

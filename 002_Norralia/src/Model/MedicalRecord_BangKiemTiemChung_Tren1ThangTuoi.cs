@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int MedicalRecord_BangKiemTiemChung_Tren1ThangTuoiID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public DateTime NgayNhap { get; set; } = DateTime.MinValue;
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public string CanNang { get; set; }
         public string ChongChiDinh { get; set; }
@@ -41,5 +41,11 @@ namespace Norralia.Model
         public int IsPhanVe { get; set; }
         public int IsTriGiacBatThuong { get; set; }
         public string ThongTinBenhNhan { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Bảng kiểm tiêm chủng trẻ >= 1 tháng tuổi {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -29,5 +29,11 @@ namespace Norralia.Model
         public string KetQuaCLS { get; set; } = "";
         public string ThongTinBenhNhan { get; set; } = "";
         public MedicalRecord mMedicalRecord { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu hội chẩn điều trị {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -45,5 +45,11 @@ namespace Norralia.Model
             set { ListHoatChatJson = Newtonsoft.Json.JsonConvert.SerializeObject(value ?? new System.Collections.Generic.List<HoatChat_Data>()); }
         }
         public string ListHoatChatJson { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu hội chẩn {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

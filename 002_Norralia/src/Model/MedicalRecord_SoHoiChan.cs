@@ -40,5 +40,11 @@ namespace Norralia.Model
         public string TieuSu { get; set; } = "";
         public string TinhTrangVaoVien { get; set; } = "";
         public string KetLuan { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Sổ hội chẩn {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

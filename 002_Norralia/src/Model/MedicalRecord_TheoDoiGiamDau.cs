@@ -84,5 +84,11 @@ namespace Norralia.Model
         public System.Collections.Generic.IList<MedicalRecord_TheoDoiGiamDau_Data> mListGiamDau { get; set; } = new System.Collections.Generic.List<MedicalRecord_TheoDoiGiamDau_Data>();
         public string ListGiamDauJson { get { return Newtonsoft.Json.JsonConvert.SerializeObject(mListGiamDau); } set { mListGiamDau = string.IsNullOrEmpty(value) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiGiamDau_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiGiamDau_Data>>(value); } }
         public int PatientRecordID { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu theo dõi giảm đau {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

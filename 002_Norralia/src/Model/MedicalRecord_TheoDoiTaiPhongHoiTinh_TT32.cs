@@ -32,5 +32,11 @@ namespace Norralia.Model
         // The vital-sign and drain rows by time are kept as JSON in ListTheoDoiJson.
         public System.Collections.Generic.IList<MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32_Data> mListTheoDoi { get; set; } = new System.Collections.Generic.List<MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32_Data>();
         public string ListTheoDoiJson { get { return Newtonsoft.Json.JsonConvert.SerializeObject(mListTheoDoi); } set { mListTheoDoi = string.IsNullOrEmpty(value) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32_Data>>(value); } }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu theo dõi tại phòng hồi tỉnh {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int MedicalRecord_ThuocCayTranhThaiID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public DateTime NgayNhap { get; set; } = DateTime.MinValue;
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string BPTTDaDung { get; set; }
@@ -61,6 +61,12 @@ namespace Norralia.Model
         public System.Collections.Generic.IList<ThuocCayTranhThai_Data> mListQuariMexCuocCay
         {
             get { return (string.IsNullOrEmpty(QuariMexCuocCayJson) ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ThuocCayTranhThai_Data>>(QuariMexCuocCayJson)) ?? new System.Collections.Generic.List<ThuocCayTranhThai_Data>(); }
+        }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu cấy thuốc tránh thai {0:dd/MM/yyyy HH:mm}", NgayNhap); }
         }
     }
 }

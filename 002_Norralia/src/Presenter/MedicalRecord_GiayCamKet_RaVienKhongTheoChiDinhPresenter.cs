@@ -21,7 +21,7 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_GiayCamKet_RaVienKhongTheoChiDinh> GetMedicalRecord_GiayCamKet_RaVienKhongTheoChiDinhs_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_GiayCamKet_RaVienKhongTheoChiDinh>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            return SheetPresenter<MedicalRecord_GiayCamKet_RaVienKhongTheoChiDinh>.List(connection, trans, "PatientRecordID", patientRecordID);
         }
 
         /// <summary>Inserts a new sheet (ID 0) or writes an existing one; returns its ID (-1 on failure).</summary>
