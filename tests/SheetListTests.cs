@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Norralia;
+using Norralia.Model;
+using Norralia.Presenter;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The sheet lists opened from their sheet's "Danh sách" button.</summary>
+    public class SheetListTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        /// <summary>Whether a background worker of the screen is still running.</summary>
+        private static bool Busy(Control screen)
+        {
+            for (var t = screen.GetType(); t != typeof(UserControl); t = t.BaseType)
+            {
+                if (t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Any(f => (f.GetValue(screen) as System.ComponentModel.BackgroundWorker)?.IsBusy == true)) return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// A sheet is saved on its sheet screen (the centred add button saves it, unless the record
+        /// has one); its "Danh sách" button opens the list, which shows the record's sheets.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_BangKiemNhanDien))]
+        [InlineData(typeof(Control_Info_DieuTri_GiayMoiHoiChan))]
+        [InlineData(typeof(Control_Info_DieuTri_KhamGayMeTruocMo_CV65))]
+        [InlineData(typeof(Control_Info_DieuTri_KhamGayMeTruocMo))]
+        [InlineData(typeof(Control_Info_DieuTri_KiemTraAnToanTruocMo))]
+        [InlineData(typeof(Control_Info_DieuTri_NhanDinhBanDauVaoNoiTru))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT_GMHS))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuChamSocLocMau))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuNhanDinhPhanLoai_TT32))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuSoKet15NgayDieuTri))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTDCN_HoHap))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTomTatHSBA))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTruyenDich))]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiBN))]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiNguoiBenhHoiTinh))]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiNguoiBenhSauMo))]
+        [InlineData(typeof(Control_Info_DieuTri_TuVanHuongDanGDSK))]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTri))]
+        [InlineData(typeof(Control_Info_SoKhamThai))]
+        [InlineData(typeof(Control_Info_SoPhaThai))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhi))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhiSoSinh))]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTriVoSinhLaoDongNu))]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanKhongDuSucKhoeChamCon))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDuyetMoPTTT_Mat))]
+        public void ListOpensFromItsSheetWithTheSavedSheet(Type type)
+        {
+            var screen = MainWindow.CreateRecordScreen(type, MedicalRecordPresenter.GetMedicalRecord(1));
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => (Find<Control>(screen, "panelCenter").Visible || Find<Control>(screen, "panelData").Visible) && !Busy(screen), 30000));
+                if (!Find<Control>(screen, "panelData").Visible)
+                {
+                    ModalDialogs.Run(() => Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First().PerformClick());
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible && !Busy(screen), 30000));
+                }
+                var listed = new List<object>();
+                var seen = ModalDialogs.Run(() =>
+                {
+                    var timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        // The list window's own view (a sheet screen it hosts may have one of that name too).
+                        foreach (var list in Application.OpenForms.OfType<FormViewControl>().Where(f => f.Modal).Select(f => f.mControl))
+                        {
+                            listed.AddRange(((Bradalia.Utility.UI.ObjectListView)list.GetType().GetField("mListViewData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).Objects.Cast<object>());
+                        }
+                    };
+                    timer.Start();
+                    try { Find<Button>(screen, "btnDanhSach").PerformClick(); } finally { timer.Stop(); }
+                });
+                Assert.Contains(seen, p => p.StartsWith("Danh Sách"));
+                Assert.NotEmpty(listed);
+            }
+        }
+    }
+}
