@@ -47,16 +47,6 @@ namespace Tests
             Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible && workers.All(p => !p.IsBusy), 30000), string.Join(" | ", shown));
         }
 
-        /// <summary>The blood products' type 601 of the sample blood unit, added through the catalogue's presenter once.</summary>
-        private static void AddBloodProductType()
-        {
-            if (!DM_ServiceSubGroup.GetList(1).Any(p => p.DM_ServiceSubGroupID == 601))
-            {
-                DM_ServiceSubGroupPresenter.InsertDM_ServiceSubGroup(new DM_ServiceSubGroup { DM_ServiceSubGroupID = 601, DM_ServiceGroupID = DM_ServiceGroup.MAU, DM_ServiceSubGroupCode = "KHC", DM_ServiceSubGroupName = "Khối hồng cầu" });
-                DM_ServiceSubGroup.InitDefaultList(DM_ServiceSubGroupPresenter.GetDM_ServiceSubGroups(null, null));
-            }
-        }
-
         /// <summary>Fills what a transfusion sheet needs to be saved: the blood product, the doctors, the nurse and the times.</summary>
         private static void FillTransfusion(UserControl screen, string remark)
         {
@@ -91,13 +81,13 @@ namespace Tests
         /// The blood-transfusion sheets: one is added, its blood product, staff, times and remark typed and saved; opened
         /// again it shows them, and its print (the sheet's button, or the combined print of the second form) writes the remark
         /// to a saved workbook. The second form takes the product from the unit given to the patient, picked when the sheet is added.
+        /// The product's type is one of the sample data's blood-product types, and the reopened sheet keeps it.
         /// </summary>
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_PhieuTruyenMau), "btnPrintPhieuTruyenMau")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuTruyenMau_MivoLio), "btnInGop")]
         public void TransfusionSheetIsAddedSavedReopenedAndPrinted(Type type, string print)
         {
-            AddBloodProductType();
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             string remark = "Nhận xét " + Guid.NewGuid().ToString("N").Substring(0, 6);
             UserControl screen;
@@ -113,6 +103,7 @@ namespace Tests
                 var s = screen;
                 Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtNhanXetQuaTrinh").Text == remark, 30000), Find<Control>(s, "txtNhanXetQuaTrinh").Text);
                 Assert.Equal("Khối hồng cầu 250ml", Find<Control>(s, "txtLoaiChePhamMau_Ten").Text);
+                Assert.Equal(601, DM_ServiceSubGroup.GetID(Find<ComboBox>(s, "txtLoaiChePhamMau_Loai").SelectedItem));
                 Assert.Equal("BS002 - Phạm Thị Dung", Find<Control>(s, "txtYTaThucHien").Text);
                 ReportFile.LastFile = null;
                 var button = s.Controls.Find(print, true).OfType<Button>().FirstOrDefault();
@@ -133,7 +124,6 @@ namespace Tests
         [Fact]
         public void TransfusionSheetNeedsOneBloodProductAndPrescribingDoctor()
         {
-            AddBloodProductType();
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             UserControl screen;
             using (Open(typeof(Control_Info_DieuTri_PhieuTruyenMau), record, out screen))

@@ -28,15 +28,14 @@ namespace Tests
         }
 
         /// <summary>
-        /// The counselling list shows the patient's sheets and opens the chosen one in its sheet;
-        /// what is typed there is saved, shown again when the list is reopened, and printed.
+        /// The counselling list shows the patient's sheets (the sample data's one, as no screen adds one) and opens the
+        /// chosen one in its sheet; what is typed there is saved, shown again when the list is reopened, and printed.
         /// </summary>
         [Fact]
         public void CounsellingListOpensTheChosenSheetWhichIsSavedReopenedAndPrinted()
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
-            var sheet = new MedicalRecord_TuVanSucKhoe { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, NgayNhap = DateTime.Now, NoiDungTuVan = "Chế độ ăn" };
-            Assert.True(MedicalRecord_TuVanSucKhoePresenter.UpdateMedicalRecord_TuVanSucKhoe(null, null, sheet) > 0);
+            var sheet = MedicalRecord_TuVanSucKhoePresenter.GetMedicalRecord_TuVanSucKhoes_PatientRecord(null, null, record.PatientRecordID).OrderBy(p => p.MedicalRecord_TuVanSucKhoeID).First();
             string text = "Tư vấn " + Guid.NewGuid().ToString("N").Substring(0, 6);
             for (int round = 0; round < 2; round++)
             {
@@ -52,7 +51,7 @@ namespace Tests
                     var box = Find<Control>(uc, "txtNoiDungTuVan");
                     if (round == 0)
                     {
-                        Assert.True(ModalDialogs.WaitFor(() => box.Text == "Chế độ ăn"));
+                        Assert.True(ModalDialogs.WaitFor(() => box.Text == sheet.NoiDungTuVan));
                         box.Text = text;
                         var save = Find<Button>(uc, "btnSave");
                         Assert.True(save.Enabled);

@@ -176,32 +176,43 @@ namespace Tests
         }
 
         /// <summary>
-        /// A sick-leave certificate of a child under 7 (the sample record has no date, so its
-        /// patient counts as one) needs the father's or the mother's name: without it the save is
-        /// refused with its message and nothing is written (not even by the add button, which saves
-        /// at once); with the father's name it is saved.
+        /// A sick-leave certificate of a child under 7 (the second sample patient, taken as born five
+        /// years before her record's date) needs the father's or the mother's name: without it the
+        /// save is refused with its message and nothing is written (not even by the add button, which
+        /// saves at once); with the father's name it is saved. An adult's (the same patient as she is,
+        /// born in 1992) is saved without one.
         /// </summary>
-        [Fact]
-        public void ChildsSickLeaveNeedsAParentsName()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void SickLeaveNeedsAParentsNameOnlyForAChild(bool child)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            if (child)
+            {
+                record.mPatientRecord.Birthday = record.mPatientRecord.PatientRecordDate.AddYears(-5);
+            }
+            string note = "Nghỉ theo dõi " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Func<bool> stored = () => MedicalRecord_NghiOmPresenter.GetMedicalRecord_NghiOms_PatientRecordID(null, null, record.PatientRecordID).Any(p => p.GhiChu == note);
             UserControl screen;
             using (var frm = Open(typeof(Control_Info_GiayNghiOm), record, out screen))
             {
                 var s = screen;
-                Find<Button>(screen, "btnThemPhieuHoiChan").PerformClick();
+                Find<Button>(screen, Find<Control>(screen, "panelCenter").Visible ? "btnThemPhieuHoiChan" : "btnThem").PerformClick();
                 Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && Find<Control>(s, "panelData").Visible));
                 var save = Find<Button>(screen, "btnSave");
-                Func<MedicalRecord_NghiOm> stored = () => MedicalRecord_NghiOmPresenter.GetMedicalRecord_NghiOms_PatientRecordID(null, null, record.PatientRecordID).SingleOrDefault();
-                Find<Control>(screen, "txtGhiChu").Text = "Nghỉ theo dõi";
+                Find<Control>(screen, "txtGhiChu").Text = note;
                 save.PerformClick();
-                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text == "Trẻ dưới 7 tuổi bắt buộc nhập thông tin cha hoặc mẹ !");
-                Assert.False(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled, 500));
-                Assert.Null(stored());
-                Find<Control>(screen, "txtHoTenCha").Text = "Trần Văn Bố";
-                save.PerformClick();
+                if (child)
+                {
+                    Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text == "Trẻ dưới 7 tuổi bắt buộc nhập thông tin cha hoặc mẹ !");
+                    Assert.False(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled, 500));
+                    Assert.False(stored());
+                    Find<Control>(screen, "txtHoTenCha").Text = "Trần Văn Bố";
+                    save.PerformClick();
+                }
                 Assert.True(ModalDialogs.WaitFor(() => !Busy(s) && !save.Enabled));
-                Assert.Equal("Nghỉ theo dõi", stored().GhiChu);
+                Assert.True(stored());
             }
         }
 

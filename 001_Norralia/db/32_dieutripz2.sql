@@ -48,5 +48,6 @@ ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXIST
 ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS ThoiDiem_RutOngKhi timestamp;
 ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS ThoiGian_DenPhongHoiTinh timestamp;
 ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32 ADD COLUMN IF NOT EXISTS ListTheoDoiJson text;
+ALTER TABLE tb_medicalrecord_theodoinguoibenhhoitinh ADD COLUMN IF NOT EXISTS ListTheoDoiJson text;
 ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32_temp ADD COLUMN IF NOT EXISTS UserID integer;
 ALTER TABLE tb_medicalrecord_theodoitaiphonghoitinh_tt32_temp ADD COLUMN IF NOT EXISTS Data text;

@@ -20,16 +20,16 @@ INSERT INTO tb_nhanvien (NhanVienCode, NhanVienName, NhanVienPhone, NhanVienEmai
 
 INSERT INTO tb_patientrecord (PatientID, PatientCode, PatientName, PatientPhone, Birthday, BirthdayYear, DM_GioiTinhID, DM_PatientRecordTypeID, DM_PatientRecordStatusID,
     DM_PatientObjectID, DM_DanTocID, DM_NgheNghiepID, DM_QuocGiaID, DM_BloodTypeID, DM_Blood_RH_TypeID, ChieuCao, CanNang, Address, SoNha, ThonXom,
-    DM_XaCode, DM_XaName, DM_MelneriaCode, DM_MelneriaName, DM_TinhCode, DM_TinhName, NoiLamViec, CMND_CCCD, InsuranceCode, ReceptionDate,
+    DM_XaCode, DM_XaName, DM_MelneriaCode, DM_MelneriaName, DM_TinhCode, DM_TinhName, NoiLamViec, CMND_CCCD, InsuranceCode, PatientRecordDate, ReceptionDate,
     MedicalRecordDate_IN, MedicalRecordDate_OUT, MedicalRecordID_IN, MedicalRecordID_KB, MedicalRecordID_OUT, DepartmentID, DepartmentID_OUT, SoBenhAn, SoBenhAn_ManTinh, SoLuuTru,
     ChanTalmefen_KB_MAIN, ChanTalmefen_KB_MAIN_ICD10, ChanTalmefen_IN, ChanTalmefen_IN_ICD10)
 VALUES
 (1, 'BN0001', 'Nguyễn Văn An', '0912000001', '1980-05-12', 1980, 1, 2, 1, 1, 1, 1, 234, 0, 0, 170, 65, '12 Lê Lợi, Phường 1, Quận 1, TP Hồ Chí Minh', '12 Lê Lợi', '',
-    '26734', 'Phường 1', '760', 'Quận 1', '79', 'TP Hồ Chí Minh', 'Công ty Bình An', '079080000001', 'DN4797900000001', '2024-03-01 08:00:00',
+    '26734', 'Phường 1', '760', 'Quận 1', '79', 'TP Hồ Chí Minh', 'Công ty Bình An', '079080000001', 'DN4797900000001', '2024-03-01 08:00:00', '2024-03-01 08:00:00',
     '2024-03-01 09:00:00', '0001-01-01', 1, 0, 0, 2, 0, 'BA-2024-0001', '', '',
     'Viêm phổi', 'J18', 'Viêm phổi', 'J18'),
 (2, 'BN0002', 'Trần Thị Bình', '0912000002', '1992-11-03', 1992, 2, 1, 1, 2, 1, 2, 234, 0, 0, 158, 52, '5 Trần Phú, Xã Tân Hòa, Huyện Hòa Vang, Đà Nẵng', '5 Trần Phú', 'Thôn 2',
-    '20320', 'Xã Tân Hòa', '497', 'Huyện Hòa Vang', '48', 'Đà Nẵng', '', '048192000002', '', '2024-03-05 07:30:00',
+    '20320', 'Xã Tân Hòa', '497', 'Huyện Hòa Vang', '48', 'Đà Nẵng', '', '048192000002', '', '2024-03-05 07:30:00', '2024-03-05 07:30:00',
     '0001-01-01', '0001-01-01', 0, 2, 0, 3, 0, '', '', '',
     'Viêm họng cấp', 'J02', '', '');
 

@@ -277,7 +277,7 @@ namespace Norralia.Report
 
     public class NT_124_PhieuTuVanHuongDanGDSK : ReportBase<NT_124_PhieuTuVanHuongDanGDSK>
     {
-        public string DoPrint(int mode, int id) { return Print("Phieu Tu Van Huong Dan GDSK", 0, id); }
+        public string DoPrint(int mode, int id) { var data = RecordDB<MedicalRecord_TuVanHuongDanGDSK>.Get(id); return Print("Phieu Tu Van Huong Dan GDSK", data?.MedicalRecordID ?? 0, data); }
         public string DoPrint(object data, int medicalRecordID) { return Print("Phieu Tu Van Huong Dan GDSK", medicalRecordID, data); }
     }
 

@@ -28,6 +28,8 @@ namespace Norralia.Model
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data> mListTheoDoi { get; set; }
+        // The timed entries are kept as JSON in ListTheoDoiJson.
+        public System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data> mListTheoDoi { get; set; } = new System.Collections.Generic.List<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data>();
+        public string ListTheoDoiJson { get { return Newtonsoft.Json.JsonConvert.SerializeObject(mListTheoDoi); } set { mListTheoDoi = string.IsNullOrEmpty(value) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data>>(value); } }
     }
 }

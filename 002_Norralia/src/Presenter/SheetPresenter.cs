@@ -14,7 +14,7 @@ namespace Norralia.Presenter
     {
         public static T Get(IDbConnection connection, IDbTransaction trans, int id)
         {
-            return WithRecord(connection, trans, RecordDB<T>.GetList(connection, trans, Key + " = @0", id).ToList()).FirstOrDefault() ?? new T();
+            return WithRecord(connection, trans, RecordDB<T>.GetList(connection, trans, Key + " = @0", id).DefaultIfEmpty(new T()).ToList()).First();
         }
 
         /// <summary>The rows whose column equals value, newest first.</summary>
@@ -29,7 +29,7 @@ namespace Norralia.Presenter
             return WithRecord(connection, trans, RecordDB<T>.GetList(connection, trans, column + " = ANY(@0)", (values ?? new int[0]).ToArray()).Reverse().ToList());
         }
 
-        /// <summary>Sheets that carry their medical record (mMedicalRecord) get it, as the lists filter and show by it and the screens read it from a loaded sheet.</summary>
+        /// <summary>Sheets that carry their medical record (mMedicalRecord) get it (a blank sheet a blank record), as the lists filter and show by it and the screens read it from a loaded sheet.</summary>
         private static List<T> WithRecord(IDbConnection connection, IDbTransaction trans, List<T> list)
         {
             var record = typeof(T).GetProperty("mMedicalRecord");
