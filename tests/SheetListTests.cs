@@ -30,7 +30,7 @@ namespace Tests
 
         /// <summary>
         /// A sheet is saved on its sheet screen (the centred add button saves it, unless the record
-        /// has one); its "Danh sách" button opens the list, which shows the record's sheets.
+        /// has one); its "Danh sách" button opens its own list, which shows the record's sheets.
         /// </summary>
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_BangKiemNhanDien))]
@@ -59,6 +59,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTriVoSinhLaoDongNu))]
         [InlineData(typeof(Control_Info_DieuTri_XacNhanKhongDuSucKhoeChamCon))]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDuyetMoPTTT_Mat))]
+        [InlineData(typeof(Control_Info_PhieuKhamThai))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuSoKetUngBuou))]
         public void ListOpensFromItsSheetWithTheSavedSheet(Type type)
         {
             var screen = MainWindow.CreateRecordScreen(type, MedicalRecordPresenter.GetMedicalRecord(1));
@@ -72,6 +74,7 @@ namespace Tests
                     Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible && !Busy(screen), 30000));
                 }
                 var listed = new List<object>();
+                Type listType = null;
                 var seen = ModalDialogs.Run(() =>
                 {
                     var timer = new Timer { Interval = 50 };
@@ -80,6 +83,7 @@ namespace Tests
                         // The list window's own view (a sheet screen it hosts may have one of that name too).
                         foreach (var list in Application.OpenForms.OfType<FormViewControl>().Where(f => f.Modal).Select(f => f.mControl))
                         {
+                            listType = list.GetType();
                             listed.AddRange(((Bradalia.Utility.UI.ObjectListView)list.GetType().GetField("mListViewData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).Objects.Cast<object>());
                         }
                     };
@@ -87,7 +91,26 @@ namespace Tests
                     try { Find<Button>(screen, "btnDanhSach").PerformClick(); } finally { timer.Stop(); }
                 });
                 Assert.Contains(seen, p => p.StartsWith("Danh Sách"));
+                Assert.StartsWith(type.Name, listType.Name);
                 Assert.NotEmpty(listed);
+            }
+        }
+
+        /// <summary>The antenatal sheet screen adds another sheet beside the one it shows ("Thêm"; on the second sample record).</summary>
+        [Fact]
+        public void AntenatalSheetScreenAddsAnotherSheet()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            Func<int> count = () => MedicalRecord_PhieuKhamThai_TT32Presenter.GetMedicalRecord_PhieuKhamThai_TT32s_PatientRecord(null, null, record.PatientRecordID).Count;
+            using (var screen = MainWindow.CreateRecordScreen(typeof(Control_Info_PhieuKhamThai), record))
+            using (var frm = new FormViewControl("PhieuKhamThai", screen))
+            {
+                frm.Show();
+                if (Find<Control>(screen, "panelCenter").Visible) Find<Button>(screen, "btnThemPhieu").PerformClick();
+                int before = count();
+                Find<Button>(screen, "btnThem").PerformClick();
+                Assert.Equal(before + 1, count());
+                Assert.True(Find<Control>(screen, "panelData").Visible);
             }
         }
     }

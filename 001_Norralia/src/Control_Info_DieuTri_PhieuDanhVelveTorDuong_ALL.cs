@@ -472,7 +472,7 @@ namespace Norralia
                 {
                     if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia == null)
                     {
-                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia();
+                        mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox();
                         mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia.mParentControl = this;
                         mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia.AutoScroll = true;
                         mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia.Dock = DockStyle.Fill;
@@ -496,7 +496,7 @@ namespace Norralia
                         {
                             if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB == null)
                             {
-                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB();
+                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW_TB();
                                 mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB.mParentControl = this;
                                 mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB.AutoScroll = true;
                                 mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB.Dock = DockStyle.Fill;
@@ -511,7 +511,7 @@ namespace Norralia
                         {
                             if (mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW == null)
                             {
-                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW();
+                                mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW = new Control_Info_DieuTri_PhieuDanhVelveTorDuong_Medibox_TreEm_TW();
                                 mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW.mParentControl = this;
                                 mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW.AutoScroll = true;
                                 mControl_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW.Dock = DockStyle.Fill;

@@ -29,7 +29,7 @@ namespace Norralia
         private MedicalRecord mMedicalRecord_Master = new MedicalRecord();
         private MedicalRecord_SoKet15NgayDieuTri mData = new MedicalRecord_SoKet15NgayDieuTri();
         private MedicalRecord_SoKet15NgayDieuTri mData_Last = new MedicalRecord_SoKet15NgayDieuTri();
-        private IList<MedicalRecord_SoKet15NgayDieuTri> mListData = new List<MedicalRecord_SoKet15NgayDieuTri>();
+        protected IList<MedicalRecord_SoKet15NgayDieuTri> mListData = new List<MedicalRecord_SoKet15NgayDieuTri>();
         private IList<StepItem> mListStepItem = new List<StepItem>();
         private IList<ButtonItem> mListSubBtn = new List<ButtonItem>();
         private MediboxOption_HienThi_TatCaPhieu_CacKhoa mMediboxOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
@@ -900,7 +900,7 @@ namespace Norralia
             }
         }
 
-        private void btnDanhSach_Click(object sender, EventArgs e)
+        protected virtual void btnDanhSach_Click(object sender, EventArgs e)
         {
             using (Control_Info_DieuTri_PhieuSoKet15NgayDieuTri_DanhSach fr = new Control_Info_DieuTri_PhieuSoKet15NgayDieuTri_DanhSach())
             {

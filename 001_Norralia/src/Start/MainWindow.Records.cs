@@ -9,8 +9,9 @@ namespace Norralia
 {
     /// <summary>
     /// The medical-record page: choose a patient's medical record and a screen (every
-    /// Control_Info_* the program holds); Open shows the screen for that record in FormViewControl,
-    /// opened with SetData(record, false) as the screens expect.
+    /// Control_Info_* the program holds that opens for a record; the parts of a host screen are
+    /// reached through their host); Open shows the screen for that record in FormViewControl,
+    /// opened with SetData(record, false) as the screens expect, a list with the record's sheets.
     /// </summary>
     public partial class MainWindow
     {
@@ -28,7 +29,7 @@ namespace Norralia
 
             var txtFilter = new TextBox { Name = "txtScreenFilter", Dock = DockStyle.Top };
             var lstScreen = new ListBox { Name = "lstScreen", Dock = DockStyle.Fill, IntegralHeight = false, DisplayMember = "Name" };
-            var screens = TypesNamed("Control_Info_", typeof(UserControl));
+            var screens = TypesNamed("Control_Info_", typeof(UserControl)).Where(t => RecordSetter(t) != null).ToList();
             Action filter = () =>
             {
                 lstScreen.BeginUpdate();
@@ -74,8 +75,6 @@ namespace Norralia
             }
             catch (Exception ex)
             {
-                // A list screen that is made by its sheet screen (it takes the sheets in its
-                // constructor) cannot be opened on its own.
                 BradaliaMessageBox.Show((ex.InnerException ?? ex).Message, type.Name);
                 return;
             }
@@ -86,13 +85,26 @@ namespace Norralia
             }
         }
 
-        /// <summary>A new screen of this type opened with SetData(record, false).</summary>
+        /// <summary>
+        /// A new screen of this type opened with SetData(record, false); a list with
+        /// SetData(record, sheets, false), given the sheets of the record's patient record as its
+        /// sheet screen hands them on.
+        /// </summary>
         public static UserControl CreateRecordScreen(Type type, MedicalRecord record)
         {
             var control = (UserControl)Activator.CreateInstance(type);
-            var setData = type.GetMethod("SetData", new[] { typeof(MedicalRecord), typeof(bool) });
-            setData?.Invoke(control, new object[] { record, false });
+            var setData = RecordSetter(type);
+            var sheets = setData.GetParameters().Length == 3 ? typeof(SheetPresenter<>).MakeGenericType(setData.GetParameters()[1].ParameterType.GetGenericArguments())
+                .GetMethod("List").Invoke(null, new object[] { null, null, "PatientRecordID", record.PatientRecordID }) : null;
+            setData.Invoke(control, sheets == null ? new object[] { record, false } : new[] { record, sheets, false });
             return control;
+        }
+
+        /// <summary>The screen's SetData(record, readOnly), or a list's SetData(record, sheets, readOnly); none for a part that only its host opens.</summary>
+        private static System.Reflection.MethodInfo RecordSetter(Type type)
+        {
+            return type.GetMethod("SetData", new[] { typeof(MedicalRecord), typeof(bool) }) ?? type.GetMethods().FirstOrDefault(m => m.Name == "SetData" && m.GetParameters().Length == 3
+                && m.GetParameters()[0].ParameterType == typeof(MedicalRecord) && m.GetParameters()[1].ParameterType.IsGenericType && m.GetParameters()[2].ParameterType == typeof(bool));
         }
 
         private class RecordItem
