@@ -154,7 +154,8 @@ CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoclocmau (
     ChamSoc text,
     MedicalRecordID integer,
     PatientRecordID integer,
-    ThongTinBenhNhan text
+    ThongTinBenhNhan text,
+    ListSinhHieuJson text
 );
 CREATE TABLE IF NOT EXISTS tb_medicalrecord_chamsoclocmau_data (
     MedicalRecord_ChamSocLocMau_DataID serial PRIMARY KEY,

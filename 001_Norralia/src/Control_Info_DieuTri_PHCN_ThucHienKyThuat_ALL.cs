@@ -345,7 +345,7 @@ namespace Norralia
         {
         }
 
-        private void btnThem_Click(object sender, EventArgs e)
+        internal void btnThem_Click(object sender, EventArgs e)
         {
             // No sheet is created until a record has finished loading into mMedicalRecord.
             if (mMedicalRecord.MedicalRecordID == 0)

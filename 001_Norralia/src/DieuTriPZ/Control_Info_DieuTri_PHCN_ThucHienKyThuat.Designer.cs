@@ -3,6 +3,7 @@ namespace Norralia
     partial class Control_Info_DieuTri_PHCN_ThucHienKyThuat
     {
         private DevComponents.DotNetBar.PanelEx panelSave;
+        private DevComponents.DotNetBar.ButtonX btnThem;
         private DevComponents.DotNetBar.ButtonX btnSave;
         private DevComponents.DotNetBar.ButtonX btnXoa;
         private DevComponents.DotNetBar.ButtonX btnPrintGiayChungSinh;
@@ -18,6 +19,7 @@ namespace Norralia
         private void InitializeComponent()
         {
             this.panelSave = new DevComponents.DotNetBar.PanelEx();
+            this.btnThem = new DevComponents.DotNetBar.ButtonX();
             this.btnSave = new DevComponents.DotNetBar.ButtonX();
             this.btnXoa = new DevComponents.DotNetBar.ButtonX();
             this.btnPrintGiayChungSinh = new DevComponents.DotNetBar.ButtonX();
@@ -34,21 +36,27 @@ namespace Norralia
             this.panelSave.Name = "panelSave";
             this.panelSave.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelSave.Size = new System.Drawing.Size(900, 36);
+            this.btnThem.Name = "btnThem";
+            this.btnThem.Text = "Thêm";
+            this.btnThem.Location = new System.Drawing.Point(4, 4);
+            this.btnThem.Size = new System.Drawing.Size(100, 28);
+            this.btnThem.Click += new System.EventHandler(this.btnThem_Click);
             this.btnSave.Name = "btnSave";
             this.btnSave.Text = "Lưu";
-            this.btnSave.Location = new System.Drawing.Point(4, 4);
+            this.btnSave.Location = new System.Drawing.Point(108, 4);
             this.btnSave.Size = new System.Drawing.Size(100, 28);
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             this.btnXoa.Name = "btnXoa";
             this.btnXoa.Text = "Xóa";
-            this.btnXoa.Location = new System.Drawing.Point(108, 4);
+            this.btnXoa.Location = new System.Drawing.Point(212, 4);
             this.btnXoa.Size = new System.Drawing.Size(100, 28);
             this.btnXoa.Click += new System.EventHandler(this.btnXoa_Click);
             this.btnPrintGiayChungSinh.Name = "btnPrintGiayChungSinh";
             this.btnPrintGiayChungSinh.Text = "In phiếu";
-            this.btnPrintGiayChungSinh.Location = new System.Drawing.Point(212, 4);
+            this.btnPrintGiayChungSinh.Location = new System.Drawing.Point(316, 4);
             this.btnPrintGiayChungSinh.Size = new System.Drawing.Size(100, 28);
             this.btnPrintGiayChungSinh.Click += new System.EventHandler(this.btnPrintGiayChungSinh_Click);
+            this.panelSave.Controls.Add(this.btnThem);
             this.panelSave.Controls.Add(this.btnSave);
             this.panelSave.Controls.Add(this.btnXoa);
             this.panelSave.Controls.Add(this.btnPrintGiayChungSinh);

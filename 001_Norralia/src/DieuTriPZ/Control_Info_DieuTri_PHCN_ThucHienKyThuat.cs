@@ -14,8 +14,9 @@ namespace Norralia
     /// <summary>
     /// One rehabilitation technique sheet (PHCN_ThucHienKyThuat), shown by PHCN_ThucHienKyThuat_ALL
     /// for the sheet chosen in its list: the date, the diagnoses and the techniques performed
-    /// (filled in when the list made the sheet); save, delete and print. No first-commit file holds
-    /// it: written from how the list uses it and as its sibling sheets (PHCN_TalmerexGiaHoatDong) work.
+    /// (filled in when the list made the sheet); add another (through the list), save, delete and
+    /// print. No first-commit file holds it: written from how the list uses it and as its sibling
+    /// sheets (PHCN_TalmerexGiaHoatDong) work.
     /// </summary>
     public partial class Control_Info_DieuTri_PHCN_ThucHienKyThuat : UserControl
     {
@@ -57,7 +58,7 @@ namespace Norralia
             }
             bool canEdit = mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly;
             txtNgayNhap.Enabled = txtChanTalmefen.Enabled = txtChanTalmefen_ICD10.Enabled = txtChanTalmefen_KemTheo.Enabled = txtChanTalmefen_KemTheo_ICD10.Enabled = canEdit;
-            btnSave.Visible = btnXoa.Visible = canEdit;
+            btnThem.Visible = btnSave.Visible = btnXoa.Visible = canEdit;
             IsStartEdit = true;
             ConTrol_TextChanged(null, null);
         }
@@ -101,6 +102,15 @@ namespace Norralia
             if (MedicalRecord_PHCN_ThucHienKyThuatPresenter.UpdateMedicalRecord_PHCN_ThucHienKyThuat(mData, mMedicalRecord) > 0)
             {
                 btnSave.Enabled = false;
+            }
+        }
+
+        /// <summary>A new sheet is made by the list, as its own add button makes one, and the list shows it.</summary>
+        private void btnThem_Click(object sender, EventArgs e)
+        {
+            if (mParentControl != null)
+            {
+                mParentControl.btnThem_Click(sender, e);
             }
         }
 

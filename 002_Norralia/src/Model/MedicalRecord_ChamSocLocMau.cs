@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace Norralia.Model
 {
@@ -28,6 +30,11 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
-        public System.Collections.Generic.IList<MedicalRecord_ChamSocLocMau_Data> mListSinhHieu { get; set; }
+        private string _ListSinhHieuJson;
+        private IList<MedicalRecord_ChamSocLocMau_Data> _mListSinhHieu;
+        /// <summary>The vital-sign rounds (Giờ T1..T4); kept as JSON in the column ListSinhHieuJson.</summary>
+        [JsonIgnore]
+        public IList<MedicalRecord_ChamSocLocMau_Data> mListSinhHieu { get { return _mListSinhHieu ?? (_mListSinhHieu = string.IsNullOrEmpty(_ListSinhHieuJson) ? new List<MedicalRecord_ChamSocLocMau_Data>() : JsonConvert.DeserializeObject<List<MedicalRecord_ChamSocLocMau_Data>>(_ListSinhHieuJson)); } set { _mListSinhHieu = value; } }
+        public string ListSinhHieuJson { get { return _mListSinhHieu != null ? JsonConvert.SerializeObject(_mListSinhHieu) : _ListSinhHieuJson; } set { _ListSinhHieuJson = value; _mListSinhHieu = null; } }
     }
 }

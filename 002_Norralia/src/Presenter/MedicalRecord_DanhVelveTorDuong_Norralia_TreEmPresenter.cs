@@ -11,6 +11,6 @@ namespace Norralia.Presenter
         public static int DeleteMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(MedicalRecord_DanhVelveTorDuong_Norralia_TreEm data) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_Norralia_TreEm>.Delete(null, null, data); }
         public static MedicalRecord_DanhVelveTorDuong_Norralia_TreEm GetMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_Norralia_TreEm>.Get(connection, trans, id); }
         public static List<MedicalRecord_DanhVelveTorDuong_Norralia_TreEm> GetMedicalRecord_DanhVelveTorDuong_Norralia_TreEms(int medicalRecordID) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_Norralia_TreEm>.List(null, null, "MedicalRecordID", medicalRecordID); }
-        public static int UpdateMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(MedicalRecord_DanhVelveTorDuong_Norralia_TreEm data, MedicalRecord medicalRecord) { return SheetPresenter<MedicalRecord_DanhVelveTorDuong_Norralia_TreEm>.Save(null, null, data); }
+        public static int UpdateMedicalRecord_DanhVelveTorDuong_Norralia_TreEm(MedicalRecord_DanhVelveTorDuong_Norralia_TreEm data, MedicalRecord medicalRecord) { return MedicalRecord_DanhVelveTorDuongPresenter.Save(data, medicalRecord); }
     }
 }

@@ -11,7 +11,8 @@ namespace Norralia.Presenter
         public static int DeleteMedicalRecord_PhieuDieuTriSoSinh(MedicalRecord_PhieuDieuTriSoSinh data) { return SheetPresenter<MedicalRecord_PhieuDieuTriSoSinh>.Delete(null, null, data); }
         public static MedicalRecord_PhieuDieuTriSoSinh GetMedicalRecord_PhieuDieuTriSoSinh(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_PhieuDieuTriSoSinh>.Get(connection, trans, id); }
         public static List<MedicalRecord_PhieuDieuTriSoSinh> GetMedicalRecord_PhieuDieuTriSoSinhs_PatientRecord(IDbConnection connection, IDbTransaction trans, int id) { return SheetPresenter<MedicalRecord_PhieuDieuTriSoSinh>.List(connection, trans, "PatientRecordID", id); }
-        public static int InsertMedicalRecord_PhieuDieuTriSoSinh(IDbConnection connection, IDbTransaction trans, MedicalRecord_PhieuDieuTriSoSinh data) { return SheetPresenter<MedicalRecord_PhieuDieuTriSoSinh>.Save(connection, trans, data); }
+        /// <summary>Inserts the sheet, entered by the user logged in.</summary>
+        public static int InsertMedicalRecord_PhieuDieuTriSoSinh(IDbConnection connection, IDbTransaction trans, MedicalRecord_PhieuDieuTriSoSinh data) { data.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID; return SheetPresenter<MedicalRecord_PhieuDieuTriSoSinh>.Save(connection, trans, data); }
         public static int UpdateMedicalRecord_PhieuDieuTriSoSinh(IDbConnection connection, IDbTransaction trans, MedicalRecord_PhieuDieuTriSoSinh data) { return SheetPresenter<MedicalRecord_PhieuDieuTriSoSinh>.Save(connection, trans, data); }
     }
 }
