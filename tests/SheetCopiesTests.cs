@@ -78,7 +78,7 @@ namespace Tests
         /// <summary>
         /// Two sheets added one after the other ("Thêm", a value typed, "Lưu") are both stored with
         /// their own values: the list shows each with today's entry date, and choosing each shows
-        /// its value.
+        /// its value (a paper without a list opens its newest sheet, with today's entry date).
         /// </summary>
         [Theory]
         [InlineData(typeof(Control_Info_BangKiemTiemChung_Duoi1ThangTuoi), "LoaiVacxin")]
@@ -87,6 +87,11 @@ namespace Tests
         [InlineData(typeof(Control_Info_PhieuDanhVelveTorDuong_BNNgoaiTru), "BenhSu")]
         [InlineData(typeof(Control_Info_GiayCamKet_RaVienKhongTheoChiDinh), "Text_DiaChi")]
         [InlineData(typeof(Control_Info_ThuocCayTranhThai), "txtMach")]
+        [InlineData(typeof(Control_Info_GiayCamKet_ChuyenCoSoKCB), "Text_DiaChi")]
+        [InlineData(typeof(Control_Info_GiayCamKet_DieuTriHoaTri), "Text_DiaChi")]
+        [InlineData(typeof(Control_Info_GiayCamKet_TuChoiDichVu), "Text_Ten1")]
+        [InlineData(typeof(Control_Info_GiayDeNghi_TomTatBA), "Text_DiaChi")]
+        [InlineData(typeof(Control_Info_GiayGiaoNhan_TreSoSinh), "Text_DiaChi")]
         public void SecondSheetIsStoredBesideTheFirst(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -110,6 +115,12 @@ namespace Tests
 
             using (Open(type, record, out screen))
             {
+                if (screen.Controls.Find("btnDanhSach", true).Length == 0)
+                {
+                    Assert.Equal(texts[1], Find(screen, field).Text);
+                    Assert.Contains(DateTime.Today.ToString("dd/MM/yyyy"), Find(screen, "txtNgayNhap").Text);
+                    return;
+                }
                 InList(screen, field, (list, lines, choose) =>
                 {
                     var shown = new Dictionary<string, string>();

@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int MedicalRecord_GiayDeNghi_TomTatBAID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public DateTime NgayNhap { get; set; } = DateTime.MinValue;
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int MediboxDocumentID { get; set; }
         public DateTime NhapVien { get; set; } = DateTime.MinValue;

@@ -9,7 +9,7 @@ namespace Norralia.Model
         public int MedicalRecord_GiayGiaoNhan_TreSoSinhID { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
-        public DateTime NgayNhap { get; set; } = DateTime.MinValue;
+        public DateTime NgayNhap { get; set; } = DateTime.Now;
         public int NguoiNhap { get; set; }
         public int MediboxDocumentID { get; set; }
         public string Text_NguoiNhan { get; set; }

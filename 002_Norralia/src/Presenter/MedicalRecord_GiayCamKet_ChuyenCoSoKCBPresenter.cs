@@ -21,7 +21,7 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_GiayCamKet_ChuyenCoSoKCB> GetMedicalRecord_GiayCamKet_ChuyenCoSoKCBs_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_GiayCamKet_ChuyenCoSoKCB>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            return SheetPresenter<MedicalRecord_GiayCamKet_ChuyenCoSoKCB>.List(connection, trans, "PatientRecordID", patientRecordID);
         }
 
         /// <summary>Inserts a new sheet (ID 0) or writes an existing one; returns its ID (-1 on failure).</summary>

@@ -21,7 +21,7 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_GiayCamKet_DieuTriHoaTri> GetMedicalRecord_GiayCamKet_DieuTriHoaTris_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_GiayCamKet_DieuTriHoaTri>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            return SheetPresenter<MedicalRecord_GiayCamKet_DieuTriHoaTri>.List(connection, trans, "PatientRecordID", patientRecordID);
         }
 
         /// <summary>Inserts a new sheet (ID 0) or writes an existing one; returns its ID (-1 on failure).</summary>

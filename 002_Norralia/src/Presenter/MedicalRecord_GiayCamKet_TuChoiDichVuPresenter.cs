@@ -21,7 +21,7 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_GiayCamKet_TuChoiDichVu> GetMedicalRecord_GiayCamKet_TuChoiDichVus_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_GiayCamKet_TuChoiDichVu>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            return SheetPresenter<MedicalRecord_GiayCamKet_TuChoiDichVu>.List(connection, trans, "PatientRecordID", patientRecordID);
         }
 
         /// <summary>Inserts a new sheet (ID 0) or writes an existing one; returns its ID (-1 on failure).</summary>

@@ -21,7 +21,7 @@ namespace Norralia.Presenter
 
         public static IList<MedicalRecord_GiayDeNghi_TomTatBA> GetMedicalRecord_GiayDeNghi_TomTatBAs_PatientRecord(IDbConnection connection, IDbTransaction trans, int patientRecordID)
         {
-            return RecordDB<MedicalRecord_GiayDeNghi_TomTatBA>.GetList(connection, trans, "PatientRecordID = @0", patientRecordID);
+            return SheetPresenter<MedicalRecord_GiayDeNghi_TomTatBA>.List(connection, trans, "PatientRecordID", patientRecordID);
         }
 
         /// <summary>Inserts a new sheet (ID 0) or writes an existing one; returns its ID (-1 on failure).</summary>
