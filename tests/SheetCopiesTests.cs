@@ -147,6 +147,8 @@ namespace Tests
         [InlineData(typeof(Control_Info_DieuTri_TheoDoiTaiPhongHoiTinh_TT32), typeof(MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32))]
         [InlineData(typeof(Control_Info_ThuocCayTranhThai), typeof(MedicalRecord_ThuocCayTranhThai))]
         [InlineData(typeof(Control_Info_BangKiemTiemChung_Tren1ThangTuoi), typeof(MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi))]
+        [InlineData(typeof(Control_Info_SoKhamThai), typeof(MedicalRecord_SoKhamThai))]
+        [InlineData(typeof(Control_Info_SoPhaThai), typeof(MedicalRecord_SoPhaThai))]
         public void SheetListTitlesEachLine(Type type, Type sheetType)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(2);

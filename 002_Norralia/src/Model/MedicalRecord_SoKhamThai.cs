@@ -47,5 +47,11 @@ namespace Norralia.Model
         public string GhiChu { get; set; }
         public int IsHuyGiay { get; set; }
         public int MediboxDocumentID { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Sổ khám thai {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -40,5 +40,11 @@ namespace Norralia.Model
         public string TuanThai { get; set; }
         public string TaiBien { get; set; }
         public int IsHuyGiay { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Sổ phá thai {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }
