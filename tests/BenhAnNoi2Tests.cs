@@ -65,10 +65,10 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_TMH))]
         [InlineData(typeof(Control_Info_BenhAnNoi_SangLocTruocSinh))]
         [InlineData(typeof(Control_Info_BenhAnNoi_YHCT_NgoaiTru), "txtTK_LyDoVaoVien", "txtBenhSu")]
-        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_TreEm))]
-        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_Implant))]
-        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_NhaChu))]
-        public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string lyDoVaoVien = "txtLyDoVaoVien", string quaTrinhBenhLy = "txtQuaTrinhBenhLy")
+        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_TreEm), "txtLyDoVaoVien", "txtQuaTrinhBenhLy", "Text_XQuang")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_Implant), "txtLyDoVaoVien", "txtQuaTrinhBenhLy", "Text_Panorama")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_NhaChu), "txtLyDoVaoVien", "txtQuaTrinhBenhLy", "Text_CLS_Panorama")]
+        public void CaseSheetSavesShowsAndPrintsWhatWasTyped(Type type, string lyDoVaoVien = "txtLyDoVaoVien", string quaTrinhBenhLy = "txtQuaTrinhBenhLy", string partField = null)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             var original = Stored(record);
@@ -79,6 +79,11 @@ namespace Tests
                 {
                     Field<Control>(screen, lyDoVaoVien).Text = lyDo;
                     Field<Control>(screen, quaTrinhBenhLy).Text = "Khó thở 2 ngày";
+                    if (partField != null)
+                    {
+                        // A field of the screen's own dental part.
+                        Field<Control>(screen, partField).Text = "Phim " + lyDo;
+                    }
                     var save = Field<Button>(screen, "btnSave");
                     save.PerformClick();
                     Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
@@ -92,6 +97,7 @@ namespace Tests
                     var shown = ModalDialogs.Run(() => Field<Button>(screen, "btnPrintBenhAn").PerformClick());
                     Assert.Contains(shown, p => p.Contains(ReportFile.LastFile));
                     Assert.Contains(lyDo, SheetText(ReportFile.LastFile));
+                    Assert.True(partField == null || SheetText(ReportFile.LastFile).Contains("Phim " + lyDo));
                 });
             }
             finally

@@ -107,6 +107,97 @@ namespace Tests
             }
         }
 
+        /// <summary>The treating doctor, the allergy box and its text and the pathology result typed are saved and shown again on reopening.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_BenhAnNoi_HHTM), true, true)]
+        [InlineData(typeof(Control_Info_BenhAnNoi_HoiSucCapCuu), true, true)]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiKhoa), true, true)]
+        [InlineData(typeof(Control_Info_BenhAnNoi_PhuKhoa), false, true)]
+        [InlineData(typeof(Control_Info_BenhAnNoi_TamThan), true, true)]
+        [InlineData(typeof(Control_Info_BenhAnNoi_ThanKinh), true, true)]
+        [InlineData(typeof(Control_Info_BenhAnNoi_TruyenNhiem), true, true)]
+        [InlineData(typeof(Control_Info_BenhAnNoi_UngThuTuyenGiap), true, true)]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRHM), false, false)]
+        public void DoctorAllergyAndPathologyAreShownAgain(Type type, bool allergy, bool pathology)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                FormViewControl frm;
+                using (var screen = Open(type, record, out frm))
+                using (frm)
+                {
+                    // No box focused, so typing in the staff box does not open its list of choices.
+                    frm.ActiveControl = null;
+                    Field<Control>(screen, "txtBacSiDieuTri").Text = "BS002 - Phạm Thị Dung";
+                    if (allergy)
+                    {
+                        Field<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "txtCheck_DiUng").Checked = true;
+                        Field<Control>(screen, "txtDate_DiUng").Text = "Penicillin";
+                    }
+                    if (pathology)
+                    {
+                        Field<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "txtGiaiPhau_NghiNgo").Checked = true;
+                    }
+                    var save = Field<Button>(screen, "btnSave");
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                }
+
+                using (var screen = Open(type, record, out frm))
+                using (frm)
+                {
+                    Assert.StartsWith("BS002 - Phạm Thị Dung", Field<Control>(screen, "txtBacSiDieuTri").Text);
+                    if (allergy)
+                    {
+                        Assert.True(Field<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "txtCheck_DiUng").Checked);
+                        Assert.Equal("Penicillin", Field<Control>(screen, "txtDate_DiUng").Text);
+                    }
+                    Assert.True(!pathology || Field<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "txtGiaiPhau_NghiNgo").Checked);
+                }
+            }
+            finally
+            {
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
+        /// <summary>Typing after a save turns Save on again, and the second change is saved too.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_BenhAnNoi_HHTM))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_HoiSucCapCuu))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRHM))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru_PHCN))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_ThanKinh))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_UngThuTuyenGiap))]
+        public void ChangeTypedAfterASaveIsSavedToo(Type type)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                FormViewControl frm;
+                using (var screen = Open(type, record, out frm))
+                using (frm)
+                {
+                    var save = Field<Button>(screen, "btnSave");
+                    foreach (string lyDo in new[] { "Sốt cao", "Sốt cao, ho khan" })
+                    {
+                        Field<Control>(screen, "txtLyDoVaoVien").Text = lyDo;
+                        Assert.True(save.Enabled);
+                        save.PerformClick();
+                        Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                        Assert.Equal(lyDo, Stored(record).LyDoVaoVien);
+                    }
+                }
+            }
+            finally
+            {
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
         [Fact]
         public void TooLongCourseOfIllnessIsNotSaved()
         {

@@ -50,6 +50,7 @@ namespace Norralia
             txtSoTo_Khac.Value = mMedicalRecord_BenhAn.Khac_SoTo;
             txtSoTo_ToanBo.Value = mMedicalRecord_BenhAn.ToanBo_SoTo;
             txtNgayTongKetBenhAn.Value = mMedicalRecord_BenhAn.NgayTongketBenhAn;
+            ShowBacSiDieuTri_GiaiPhau_DiUng(txtBacSiDieuTri, txtGiaiPhau_LanhTinh, txtGiaiPhau_NghiNgo, txtGiaiPhau_AcTinh, txtCheck_DiUng, txtDate_DiUng);
             txtTuanHoan.Value = mMedicalRecord_BenhAn.KhamBoPhan_TuanHoan;
             txtHoHap.Value = mMedicalRecord_BenhAn.KhamBoPhan_HoHap;
             txtTieuHoa.Value = mMedicalRecord_BenhAn.KhamBoPhan_TieuHoa;

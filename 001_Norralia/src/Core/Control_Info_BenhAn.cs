@@ -61,10 +61,15 @@ namespace Norralia
         {
         }
 
-        /// <summary>Marks that the user has started editing; the screens hook it to their fields' change events.</summary>
+        /// <summary>Marks that the user has started editing and turns the screen's Save on again (after a save turned it off); the screens without a change check of their own hook it to their fields' change events.</summary>
         protected virtual void ConTrol_TextChanged(object sender, EventArgs e)
         {
             IsStartEdit = true;
+            Control[] btnSave = Controls.Find("btnSave", true);
+            if (btnSave.Length > 0)
+            {
+                btnSave[0].Enabled = true;
+            }
         }
 
         /// <summary>Enter in a field moves on to the next one, as the screens' fields expect.</summary>

@@ -172,6 +172,20 @@ namespace Norralia
             }
         }
 
+        /// <summary>Shows the treating doctor, the pathology boxes and (where the sheet has them) the allergy box and its text as the case sheet's save writes them.</summary>
+        protected void ShowBacSiDieuTri_GiaiPhau_DiUng(TextBoxX_NoBorder_AutoMenu txtBacSiDieuTri, LabelXBorderEdit txtGiaiPhau_LanhTinh, LabelXBorderEdit txtGiaiPhau_NghiNgo, LabelXBorderEdit txtGiaiPhau_AcTinh, LabelXBorderEdit txtCheck_DiUng = null, TextBoxX_NoBorder txtDate_DiUng = null)
+        {
+            txtBacSiDieuTri.Value = NhanVien.GetDefault(mMedicalRecord_BenhAn.UserID_BacSiDieuTri).NhanVienCodeName;
+            txtGiaiPhau_LanhTinh.Checked = mMedicalRecord_BenhAn.DM_GiaiPhauBenhID == 1;
+            txtGiaiPhau_NghiNgo.Checked = mMedicalRecord_BenhAn.DM_GiaiPhauBenhID == 2;
+            txtGiaiPhau_AcTinh.Checked = mMedicalRecord_BenhAn.DM_GiaiPhauBenhID == 3;
+            if (txtCheck_DiUng != null)
+            {
+                txtCheck_DiUng.Checked = UtilityMedibox.GetIsDacDiemBenh(mMedicalRecord_BenhAn.DacDiemBenh_DiUng);
+                txtDate_DiUng.Value = UtilityMedibox.GetDacDiemBenh(mMedicalRecord_BenhAn.DacDiemBenh_DiUng);
+            }
+        }
+
         /// <summary>Secondary diagnoses typed by hand, while the record has none picked, are read into its code and name lists.</summary>
         protected void BenhKemTheo_TextChanged(TextBoxX_NoBorder txtBenhKemTheo)
         {

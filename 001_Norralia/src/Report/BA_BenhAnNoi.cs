@@ -292,16 +292,31 @@ namespace Norralia.Report
     public class BA_BenhAnNoi_RHM_Implant : BA_BenhAnNoi<BA_BenhAnNoi_RHM_Implant>
     {
         protected override string Title { get { return "BỆNH ÁN RHM Implant"; } }
+
+        protected override object Part(MedicalRecord_BenhAn benhAn)
+        {
+            return MedicalRecord_BenhAn_Rang_ImplantPresenter.GetMedicalRecord_BenhAn_Rang_Implant_BenhAnID(null, null, benhAn.MedicalRecord_BenhAnID);
+        }
     }
 
     public class BA_BenhAnNoi_RHM_NhaChu : BA_BenhAnNoi<BA_BenhAnNoi_RHM_NhaChu>
     {
         protected override string Title { get { return "BỆNH ÁN RHM NhaChu"; } }
+
+        protected override object Part(MedicalRecord_BenhAn benhAn)
+        {
+            return MedicalRecord_BenhAn_RHM_NhaChuPresenter.GetMedicalRecord_BenhAn_RHM_NhaChu_BenhAnID(null, null, benhAn.MedicalRecord_BenhAnID);
+        }
     }
 
     public class BA_BenhAnNoi_RHM_TreEm : BA_BenhAnNoi<BA_BenhAnNoi_RHM_TreEm>
     {
         protected override string Title { get { return "BỆNH ÁN RHM TreEm"; } }
+
+        protected override object Part(MedicalRecord_BenhAn benhAn)
+        {
+            return MedicalRecord_BenhAn_Rang_TreEmPresenter.GetMedicalRecord_BenhAn_Rang_TreEm_BenhAnID(null, null, benhAn.MedicalRecord_BenhAnID);
+        }
     }
 
     public class BA_BenhAnNoi_SoSinh : BA_BenhAnNoi<BA_BenhAnNoi_SoSinh>
