@@ -96,6 +96,45 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The oncology summary's "Danh sách" opens its list for the sheet's record; a summary added
+        /// there on the list's sheet ("Thêm") is stored with that record and listed at once.
+        /// </summary>
+        [Fact]
+        public void OncologySummaryAddedInsideItsListIsListed()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            Func<int> count = () => MedicalRecord_SoKet15NgayDieuTriPresenter.GetMedicalRecord_SoKet15NgayDieuTris_PatientRecord(null, null, record.PatientRecordID).Count;
+            var screen = MainWindow.CreateRecordScreen(typeof(Control_Info_DieuTri_PhieuSoKetUngBuou), record);
+            using (var frm = new FormViewControl("PhieuSoKetUngBuou", screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => (Find<Control>(screen, "panelCenter").Visible || Find<Control>(screen, "panelData").Visible) && !Busy(screen), 30000));
+                if (!Find<Control>(screen, "panelData").Visible) Find<Button>(screen, "btnThemPhieuSoKet15Ngay").PerformClick();
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible && !Busy(screen), 30000));
+                int before = count(), listed = -1;
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    var list = Application.OpenForms.OfType<FormViewControl>().FirstOrDefault(f => f.Modal);
+                    if (list == null) return;
+                    timer.Stop();
+                    var view = Find<Bradalia.Utility.UI.ObjectListView>(list, "mListViewData");
+                    var sheet = Find<Control>(list, "mControl_Info_DieuTri_PhieuSoKetUngBuou");
+                    view.SelectedIndex = 0;
+                    ModalDialogs.WaitFor(() => Find<Control>(sheet, "panelSave").Visible && !Busy(sheet), 30000);
+                    Find<Button>(sheet, "btnThem").PerformClick();
+                    ModalDialogs.WaitFor(() => view.Items.Count == before + 1, 30000);
+                    listed = view.Items.Count;
+                    list.Close();
+                };
+                timer.Start();
+                Find<Button>(screen, "btnDanhSach").PerformClick();
+                Assert.Equal(before + 1, listed);
+                Assert.Equal(before + 1, count());
+            }
+        }
+
         /// <summary>The antenatal sheet screen adds another sheet beside the one it shows ("Thêm"; on the second sample record).</summary>
         [Fact]
         public void AntenatalSheetScreenAddsAnotherSheet()

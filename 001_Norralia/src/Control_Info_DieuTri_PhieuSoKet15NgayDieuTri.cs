@@ -25,7 +25,7 @@ namespace Norralia
         public Control_Info_DieuTri_PhieuSoKet15NgayDieuTri_DanhSach mControl_Info_DieuTri_PhieuSoKet15NgayDieuTri_DanhSach = null;
 
         private MedicalRecord mMedicalRecordLast = new MedicalRecord();
-        private MedicalRecord mMedicalRecord = new MedicalRecord();
+        protected MedicalRecord mMedicalRecord = new MedicalRecord();
         private MedicalRecord mMedicalRecord_Master = new MedicalRecord();
         private MedicalRecord_SoKet15NgayDieuTri mData = new MedicalRecord_SoKet15NgayDieuTri();
         private MedicalRecord_SoKet15NgayDieuTri mData_Last = new MedicalRecord_SoKet15NgayDieuTri();
@@ -39,7 +39,7 @@ namespace Norralia
         private Boolean IsStartEdit = false;
         private Boolean IsInsert = false;
         public Boolean IsKeepAlway = false;
-        private Boolean IsReadOnly = false;
+        protected Boolean IsReadOnly = false;
         private String TenMauPhieuSoKet15NgayDieuTri = "";
 
         private enum ProcessingType
@@ -201,10 +201,7 @@ namespace Norralia
                         // empty.
                         bwAsync_Start(ProcessingType.LoadData);
 
-                        if (mControl_Info_DieuTri_PhieuSoKet15NgayDieuTri_DanhSach != null)
-                        {
-                            this.mControl_Info_DieuTri_PhieuSoKet15NgayDieuTri_DanhSach.SetData(mListData, mData_Last);
-                        }
+                        SetData_DanhSach(mData_Last);
                     }
 
                     btnDanhSach.Text = "Danh Sách\r\n(".Translate_UI() + mListData.Count + ")".Translate_UI();
@@ -897,6 +894,15 @@ namespace Norralia
                 {
                     txtXetNghiem.Text = UtilityMedibox.GetKetQuaCanLamSang_CoKetQua(fr.mListServiceData.Where(p => p.IsSelected).ToList());
                 }
+            }
+        }
+
+        /// <summary>The list this sheet is shown in (if any) shows the reloaded summaries, the given one chosen.</summary>
+        protected virtual void SetData_DanhSach(MedicalRecord_SoKet15NgayDieuTri data)
+        {
+            if (mControl_Info_DieuTri_PhieuSoKet15NgayDieuTri_DanhSach != null)
+            {
+                this.mControl_Info_DieuTri_PhieuSoKet15NgayDieuTri_DanhSach.SetData(mListData, data);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using Norralia.Model;
 
 namespace Norralia
 {
@@ -10,6 +11,14 @@ namespace Norralia
     public class Control_Info_DieuTri_PhieuSoKetUngBuou : Control_Info_DieuTri_PhieuSoKet15NgayDieuTri
     {
         public Control_Info_DieuTri_PhieuSoKetUngBuou_DanhSach mControl_Info_DieuTri_PhieuSoKetUngBuou_DanhSach = null;
+
+        protected override void SetData_DanhSach(MedicalRecord_SoKet15NgayDieuTri data)
+        {
+            if (mControl_Info_DieuTri_PhieuSoKetUngBuou_DanhSach != null)
+            {
+                this.mControl_Info_DieuTri_PhieuSoKetUngBuou_DanhSach.SetData(mListData, data);
+            }
+        }
 
         protected override void btnDanhSach_Click(object sender, EventArgs e)
         {
