@@ -68,7 +68,7 @@ namespace Norralia
             Control[] btnSave = Controls.Find("btnSave", true);
             if (btnSave.Length > 0)
             {
-                btnSave[0].Enabled = true;
+                btnSave[0].Enabled = !IsReadOnly;
             }
         }
 
