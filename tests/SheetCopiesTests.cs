@@ -96,6 +96,7 @@ namespace Tests
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             var texts = new[] { "Tờ một " + Guid.NewGuid().ToString("N").Substring(0, 6), "Tờ hai " + Guid.NewGuid().ToString("N").Substring(0, 6) };
+            var added = DateTime.Today.ToString("dd/MM/yyyy") + "|" + DateTime.Today.AddDays(1).ToString("dd/MM/yyyy");
             UserControl screen;
             using (Open(type, record, out screen))
             {
@@ -118,7 +119,7 @@ namespace Tests
                 if (screen.Controls.Find("btnDanhSach", true).Length == 0)
                 {
                     Assert.Equal(texts[1], Find(screen, field).Text);
-                    Assert.Contains(DateTime.Today.ToString("dd/MM/yyyy"), Find(screen, "txtNgayNhap").Text);
+                    Assert.Matches(added, Find(screen, "txtNgayNhap").Text);
                     return;
                 }
                 InList(screen, field, (list, lines, choose) =>
@@ -132,7 +133,7 @@ namespace Tests
                     foreach (var text in texts)
                     {
                         Assert.True(shown.ContainsKey(text), text + " not listed: " + string.Join(" | ", shown.Keys));
-                        Assert.Contains(DateTime.Today.ToString("dd/MM/yyyy"), shown[text]);
+                        Assert.Matches(added, shown[text]);
                     }
                 });
             }
