@@ -1,6 +1,11 @@
 #!/usr/bin/env bash
 # Installs what is missing, sets up the database, builds the solution and runs the tests under
 # Mono and Xvfb; ends with the line "N passed, N failed".
+# The test classes run in four groups, each in its own process on a freshly made database. Mono's
+# libgdiplus now and then aborts a long run with a corrupted native heap while freeing a font
+# ("double free or corruption", "Native Crash Reporting"); a group whose process dies so, leaving
+# no results (or hangs past five minutes), is run again (at most three times). A failing test is
+# reported, never run again.
 set -euo pipefail
 cd "$(dirname "$0")"
 need=""
@@ -12,15 +17,29 @@ bash setup-db.sh
 dotnet build Norralia.sln -nologo -v q -clp:ErrorsOnly
 dotnet build tests/Tests.csproj -nologo -v q -clp:ErrorsOnly
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-rm -f build/results.xml; mkdir -p build
-MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow -parallel none -xml build/results.xml || true
+rm -rf build/results*.xml; mkdir -p build
+classes=$(cd tests && ls *Tests.cs | sed 's/\.cs$//')
+for group in 0 1 2 3; do
+  args=""; i=0
+  for c in $classes; do [ $((i % 4)) -eq $group ] && args="$args -class Tests.$c"; i=$((i + 1)); done
+  for attempt in 1 2 3; do
+    [ $attempt -eq 1 ] || { echo "group $group: the test process died without results; running the group again"; bash setup-db.sh >/dev/null; }
+    MONO_IOMAP=all MONO_DEBUG=no-gdb-backtrace xvfb-run -a timeout -k 10 300 mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow -parallel none $args \
+      -xml build/results-$group.xml > build/group-$group.log 2>&1 || true
+    grep -v '^\s*0x' build/group-$group.log | head -200
+    [ -s build/results-$group.xml ] && break
+  done
+  [ $group -eq 3 ] || bash setup-db.sh >/dev/null
+done
 python3 - <<'PY'
-import sys, xml.etree.ElementTree as ET
-try:
-    a = ET.parse('build/results.xml').getroot().find('assembly')
-    passed, failed = int(a.get('passed')), int(a.get('failed')) + int(a.get('errors', 0))
-except Exception as e:
-    print('no test results:', e); print('0 passed, 1 failed'); sys.exit(1)
+import sys, glob, xml.etree.ElementTree as ET
+passed = failed = 0
+for group in range(4):
+    try:
+        a = ET.parse(f'build/results-{group}.xml').getroot().find('assembly')
+        passed += int(a.get('passed')); failed += int(a.get('failed')) + int(a.get('errors', 0))
+    except Exception as e:
+        print(f'group {group}: no test results:', e); failed += 1
 print(f'{passed} passed, {failed} failed')
 sys.exit(1 if failed or not passed else 0)
 PY
