@@ -75,22 +75,24 @@ namespace Tests
                 }
                 var listed = new List<object>();
                 Type listType = null;
-                var seen = ModalDialogs.Run(() =>
+                string title = null;
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
                 {
-                    var timer = new Timer { Interval = 50 };
-                    timer.Tick += (s, e) =>
-                    {
-                        // The list window's own view (a sheet screen it hosts may have one of that name too).
-                        foreach (var list in Application.OpenForms.OfType<FormViewControl>().Where(f => f.Modal).Select(f => f.mControl))
-                        {
-                            listType = list.GetType();
-                            listed.AddRange(((Bradalia.Utility.UI.ObjectListView)list.GetType().GetField("mListViewData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).Objects.Cast<object>());
-                        }
-                    };
-                    timer.Start();
-                    try { Find<Button>(screen, "btnDanhSach").PerformClick(); } finally { timer.Stop(); }
-                });
-                Assert.Contains(seen, p => p.StartsWith("Danh Sách"));
+                    // The list window's own view (a sheet screen it hosts may have one of that name too).
+                    var list = Application.OpenForms.OfType<FormViewControl>().FirstOrDefault(f => f.Modal);
+                    if (list == null) return;
+                    timer.Stop();
+                    title = list.Text;
+                    listType = list.mControl.GetType();
+                    var view = (Bradalia.Utility.UI.ObjectListView)listType.GetField("mListViewData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list.mControl);
+                    ModalDialogs.WaitFor(() => view.Objects.Cast<object>().Any(), 10000);
+                    listed.AddRange(view.Objects.Cast<object>());
+                    list.Close();
+                };
+                timer.Start();
+                try { Find<Button>(screen, "btnDanhSach").PerformClick(); } finally { timer.Stop(); }
+                Assert.StartsWith("Danh Sách", title);
                 Assert.StartsWith(type.Name, listType.Name);
                 Assert.NotEmpty(listed);
             }
