@@ -36,7 +36,7 @@ for group in 0 1 2 3; do
   [ $group -eq 3 ] || bash setup-db.sh >/dev/null
 done
 python3 - <<'PY'
-import sys, glob, xml.etree.ElementTree as ET
+import sys, xml.etree.ElementTree as ET
 passed = failed = 0
 for group in range(4):
     try:
