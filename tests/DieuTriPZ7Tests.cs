@@ -87,6 +87,47 @@ namespace Tests
         }
 
         /// <summary>
+        /// A timed entry of the recovery monitoring sheet, its time chosen with "Đồng ý" in the time dialog: a second one at
+        /// the time the dialog shows, unchanged, is refused; one a minute later is added and kept.
+        /// </summary>
+        [Fact]
+        public void RecoveryMonitoringSheetRefusesASecondEntryAtTheSameMinute()
+        {
+            var type = typeof(Control_Info_DieuTri_TheoDoiNguoiBenhHoiTinh);
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            Func<UserControl, int, List<string>> add = (sc, minutes) => ModalDialogs.Run(() => Find<Button>(sc, "btnAdd").PerformClick(), DialogResult.OK, f =>
+            {
+                if (f is FormSelectDateTime_Simple)
+                {
+                    var picker = f.Controls.OfType<DateTimePicker>().First();
+                    picker.Value = picker.Value.AddMinutes(minutes);
+                    f.Controls.OfType<Button>().First(b => b.Text == "Đồng ý").PerformClick();
+                }
+            });
+            while (DateTime.Now.Second > 50)
+            {
+                System.Threading.Thread.Sleep(1000);
+            }
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen, "btnThem");
+                var rows = Find<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewThoiGian");
+                int count = rows.Objects.Cast<object>().Count();
+                add(screen, 0);
+                Assert.Contains(add(screen, 0), p => p.Contains("Thời gian bạn chọn đã tồn tại !"));
+                Assert.Equal(count + 1, rows.Objects.Cast<object>().Count());
+                add(screen, 1);
+            }
+            using (Open(type, record, out screen))
+            {
+                var times = Find<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewThoiGian").Objects.Cast<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data>().Select(p => p.ThoiGian).ToList();
+                Assert.Equal(times.Count, times.Distinct().Count());
+                Assert.Contains(times, t => times.Contains(t.AddMinutes(-1)));
+            }
+        }
+
+        /// <summary>
         /// The infusion sheet on a record with no infusion sheet (the second one, its sheets removed first) opens
         /// without an error in its loads, and a first sheet is added there.
         /// </summary>

@@ -12,7 +12,8 @@ namespace Tests
     /// </summary>
     public static class ModalDialogs
     {
-        public static List<string> Run(Action action, DialogResult answer = DialogResult.OK)
+        /// <summary>Runs action, answering each modal dialog with answer, after fill (if given) has worked in it.</summary>
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.OK, Action<Form> fill = null)
         {
             var seen = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -21,6 +22,7 @@ namespace Tests
                 foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     seen.Add(form.Text + ": " + string.Join(" | ", AllTexts(form)));
+                    fill?.Invoke(form);
                     form.DialogResult = answer;
                     form.Close();
                 }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Norralia
 {
-    /// <summary>Asks for a date and time, starting at the given one; the choice is dtBegin.</summary>
+    /// <summary>Asks for a date and time, starting at the given one; the choice, to the minute shown, is dtBegin.</summary>
     public class FormSelectDateTime_Simple : FormBase
     {
         public DateTime dtBegin;
@@ -18,7 +18,7 @@ namespace Norralia
             dtBegin = value;
             txtDate.Value = value < txtDate.MinDate ? DateTime.Now : value;
             var btnOK = new Button { Text = "Đồng ý", Dock = DockStyle.Bottom };
-            btnOK.Click += (s, e) => { dtBegin = txtDate.Value; this.DialogResult = DialogResult.OK; };
+            btnOK.Click += (s, e) => { dtBegin = txtDate.Value.RemoveSecond(); this.DialogResult = DialogResult.OK; };
             this.Controls.Add(txtDate);
             this.Controls.Add(btnOK);
             this.AcceptButton = btnOK;

@@ -23,7 +23,7 @@ namespace Norralia
             txtThoiGian.Value = mThoiGian;
             var lbMessage = new Label { Text = message ?? "", Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
             var btnOK = new Button { Text = "Đồng ý", Dock = DockStyle.Bottom };
-            btnOK.Click += (s, e) => { mThoiGian = txtThoiGian.Value; this.DialogResult = DialogResult.OK; };
+            btnOK.Click += (s, e) => { mThoiGian = txtThoiGian.Value.RemoveSecond(); this.DialogResult = DialogResult.OK; };
             this.Controls.Add(lbMessage);
             this.Controls.Add(txtThoiGian);
             this.Controls.Add(btnOK);
