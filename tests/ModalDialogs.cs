@@ -19,6 +19,7 @@ namespace Tests
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
+                timer.Stop();
                 foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     seen.Add(form.Text + ": " + string.Join(" | ", AllTexts(form)));
@@ -26,6 +27,7 @@ namespace Tests
                     form.DialogResult = answer;
                     form.Close();
                 }
+                timer.Start();
             };
             timer.Start();
             try

@@ -41,15 +41,14 @@ namespace Tests
         private static void InList(UserControl screen, string field, Action<Control, IList<string>, Action<int>> check)
         {
             Exception error = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            bool opened = false;
+            ModalDialogs.Run(() => ((Button)Find(screen, "btnDanhSach")).PerformClick(), DialogResult.OK, dialog =>
             {
-                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(p => p.Modal);
-                if (dialog == null) return;
-                timer.Stop();
+                var list = dialog.Controls.Cast<Control>().FirstOrDefault(p => p.GetType().Name.Contains("DanhSach"));
+                if (list == null || opened) return;
+                opened = true;
                 try
                 {
-                    var list = dialog.Controls.Cast<Control>().First(p => p.GetType().Name.EndsWith("_DanhSach"));
                     var box = list.Controls.OfType<ListBox>().FirstOrDefault();
                     var view = list.GetType().GetField("mListViewData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(list) as Bradalia.Utility.UI.ObjectListView;
                     var lines = box != null
@@ -67,11 +66,8 @@ namespace Tests
                 {
                     error = ex;
                 }
-                dialog.Close();
-            };
-            timer.Start();
-            ModalDialogs.Run(() => ((Button)Find(screen, "btnDanhSach")).PerformClick());
-            timer.Stop();
+            });
+            Assert.True(opened, "no list opened");
             Assert.True(error == null, error?.ToString());
         }
 
@@ -150,6 +146,45 @@ namespace Tests
         [InlineData(typeof(Control_Info_BangKiemTiemChung_Tren1ThangTuoi), typeof(MedicalRecord_BangKiemTiemChung_Tren1ThangTuoi))]
         [InlineData(typeof(Control_Info_SoKhamThai), typeof(MedicalRecord_SoKhamThai))]
         [InlineData(typeof(Control_Info_SoPhaThai), typeof(MedicalRecord_SoPhaThai))]
+        [InlineData(typeof(Control_Info_DieuTri_GiayMoiHoiChan), typeof(MedicalRecord_GiayMoiHoiChan))]
+        [InlineData(typeof(Control_Info_DieuTri_BangKiemNhanDien), typeof(MedicalRecord_BangKiemNhanDien))]
+        [InlineData(typeof(Control_Info_DieuTri_KhamGayMeTruocMo), typeof(MedicalRecord_KhamGayMeTruocMo))]
+        [InlineData(typeof(Control_Info_DieuTri_KiemTraAnToanTruocMo), typeof(MedicalRecord_KiemTraAnToanTruocMo))]
+        [InlineData(typeof(Control_Info_DieuTri_NhanDinhBanDauVaoNoiTru), typeof(MedicalRecord_NhanDinhBanDauVaoNoiTru))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuCamTalmefenPTTT), typeof(MedicalRecord_CamTalmefenPTTT))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuChamSocLocMau), typeof(MedicalRecord_ChamSocLocMau))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhi), typeof(MedicalRecord_DanhVelveTorDuong_BenhNhi))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_BenhNhiSoSinh), typeof(MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinh))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDuyetMoPTTT_Mat), typeof(MedicalRecord_PhieuDuyetMoPTTT))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuNhanDinhPhanLoai_TT32), typeof(MedicalRecord_PhieuNhanDinhPhanLoai_TT32))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuSoKet15NgayDieuTri), typeof(MedicalRecord_SoKet15NgayDieuTri))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTDCN_HoHap), typeof(MedicalRecord_ThamDoChucNangHoHap))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTomTatHSBA), typeof(MedicalRecord_TomTatHSBA))]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTruyenDich), typeof(MedicalRecord_TruyenDich))]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiBN), typeof(MedicalRecord_TheoDoiBN))]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiNguoiBenhHoiTinh), typeof(MedicalRecord_TheoDoiNguoiBenhHoiTinh))]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiNguoiBenhSauMo), typeof(MedicalRecord_TheoDoiNguoiBenhSauMo))]
+        [InlineData(typeof(Control_Info_DieuTri_TuVanHuongDanGDSK), typeof(MedicalRecord_TuVanHuongDanGDSK))]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTri), typeof(MedicalRecord_XacNhanDieuTri))]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanDieuTriVoSinhLaoDongNu), typeof(MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu))]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanKhongDuSucKhoeChamCon), typeof(MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon))]
+        [InlineData(typeof(Control_Info_PhieuKhamThai), typeof(MedicalRecord_PhieuKhamThai_TT32))]
+        [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChan), typeof(MedicalRecord_HoiChan))]
+        [InlineData(typeof(Control_Info_DieuTri_BienBanHoiChanThongQuaMo), typeof(MedicalRecord_BienBanHoiChanThongQuaMo))]
+        [InlineData(typeof(Control_Info_DieuTri_HIV_XetNghiem), typeof(MedicalRecord_HIV_XetNghiem))]
+        [InlineData(typeof(Control_Info_DieuTri_ChuanBiVaBanGiao), typeof(MedicalRecord_ChuanBiVaBanGiao))]
+        [InlineData(typeof(Control_Info_DieuTri_BangKiemGac_TT32), typeof(MedicalRecord_BangKiemGac))]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap1_TT32), typeof(MedicalRecord_ChamSoc_Cap1_TT32))]
+        [InlineData(typeof(Control_Info_DieuTri_ChamSoc_Cap23_TT32), typeof(MedicalRecord_ChamSoc_TT32))]
+        [InlineData(typeof(Control_Info_DieuTri_TheoDoiChamSoc_TT32), typeof(MedicalRecord_TheoDoiChamSoc_TT32))]
+        [InlineData(typeof(Control_Info_DieuTri_BanGiaoDieuDuong), typeof(MedicalRecord_BanGiaoDieuDuong))]
+        [InlineData(typeof(Control_Info_DieuTri_BanGiaoChuyenKhoa), typeof(MedicalRecord_BanGiaoChuyenKhoa))]
+        [InlineData(typeof(Control_Info_DieuTri_CongKhaiDichVuThuoc), typeof(MedicalRecord_CongKhaiDichVuThuoc))]
+        [InlineData(typeof(Control_Info_DieuTri_NguoiBenhRaVien), typeof(MedicalRecord_NguoiBenhRaVien))]
+        [InlineData(typeof(Control_Info_DieuTri_YeuCauSuDungZenvelorSinh), typeof(MedicalRecord_YCSDKS))]
+        [InlineData(typeof(Control_Info_DieuTri_ChuyenDichVuCLS_ALL), typeof(MedicalRecord_ChuyenDichVuCLS))]
+        [InlineData(typeof(Control_Info_DieuTri_PhanTichSuDungThuoc_ALL), typeof(MedicalRecord_PhanTichSuDungThuoc))]
+        [InlineData(typeof(Control_Info_DieuTri_PHCN_ThucHienKyThuat_ALL), typeof(MedicalRecord_PHCN_ThucHienKyThuat))]
         public void SheetListTitlesEachLine(Type type, Type sheetType)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(2);
@@ -157,17 +192,21 @@ namespace Tests
             sheetType.GetProperty("MedicalRecordID").SetValue(sheet, record.MedicalRecordID);
             sheetType.GetProperty("PatientRecordID").SetValue(sheet, record.PatientRecordID);
             sheetType.GetProperty("NgayNhap").SetValue(sheet, DateTime.Now);
+            sheetType.GetProperty("RoomID")?.SetValue(sheet, record.RoomID);
             Assert.True((int)typeof(SheetPresenter<>).MakeGenericType(sheetType).GetMethod("Save").Invoke(null, new[] { null, null, sheet }) > 0);
             UserControl screen;
+            Func<Control, Bradalia.Utility.UI.ObjectListView> listOf = c => c.GetType().GetField("mListViewData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(c) as Bradalia.Utility.UI.ObjectListView;
+            Action<Bradalia.Utility.UI.ObjectListView> titled = view =>
+            {
+                int title = view.Columns.Cast<ColumnHeader>().ToList().FindIndex(p => ((Bradalia.Utility.UI.OLVColumn)p).AspectName == "TenPhieu");
+                Assert.NotEmpty(view.Items);
+                Assert.All(view.Items.Cast<ListViewItem>(), p => Assert.Matches(@"\S.* \d\d/\d\d/\d{4}", p.SubItems[title].Text));
+            };
             using (Open(type, record, out screen))
             {
-                InList(screen, null, (list, lines, choose) =>
-                {
-                    var view = (Bradalia.Utility.UI.ObjectListView)list.GetType().GetField("mListViewData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(list);
-                    int title = view.Columns.Cast<ColumnHeader>().ToList().FindIndex(p => ((Bradalia.Utility.UI.OLVColumn)p).AspectName == "TenPhieu");
-                    Assert.NotEmpty(view.Items);
-                    Assert.All(view.Items.Cast<ListViewItem>(), p => Assert.Matches(@"\S.* \d\d/\d\d/\d{4}", p.SubItems[title].Text));
-                });
+                // A screen that lists its own sheets beside the sheet, or one whose "Danh sách" opens the list.
+                if (listOf(screen)?.Columns.OfType<Bradalia.Utility.UI.OLVColumn>().Any(p => p.AspectName == "TenPhieu") == true) titled(listOf(screen));
+                else InList(screen, null, (list, lines, choose) => titled(listOf(list)));
             }
         }
     }

@@ -29,5 +29,11 @@ namespace Norralia.Model
         public int UserID_BanGiao { get; set; }
         public int UserID_Nhan { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu bàn giao người bệnh chuyển khoa {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -97,5 +97,11 @@ namespace Norralia.Model
         /// <summary>The sheet's own rows (TuyBien_Json read back); changes are kept by writing TuyBien_Json again.</summary>
         public MedicalRecord_BangKiemGac_TuyBienList mListTuyBien { get { return string.IsNullOrEmpty(TuyBien_Json) ? new MedicalRecord_BangKiemGac_TuyBienList() : JsonConvert.DeserializeObject<MedicalRecord_BangKiemGac_TuyBienList>(TuyBien_Json); } }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Bảng kiểm VT trước, sau PT {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -20,5 +20,11 @@ namespace Norralia.Model
         public string ListNhanDienJson { get { return _mListNhanDienJson != null ? JsonConvert.SerializeObject(_mListNhanDienJson) : _ListNhanDienJson; } set { _ListNhanDienJson = value; _mListNhanDienJson = null; } }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
         public string ThongTinBenhNhan { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Bảng kiểm nhận diện đúng người bệnh {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

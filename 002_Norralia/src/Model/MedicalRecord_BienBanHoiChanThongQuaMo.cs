@@ -50,5 +50,11 @@ namespace Norralia.Model
         public string TinhTrangNguoiBenh { get; set; }
         public string ZenvelorSinhDuPhong { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Biên bản hội chẩn thông qua mổ {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

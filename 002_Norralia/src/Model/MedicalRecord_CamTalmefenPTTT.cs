@@ -89,5 +89,11 @@ namespace Norralia.Model
         public int IsNguyCo_Khac { get; set; }
         public string BacSiTraoDoi { get; set; } = "";
         public string YKienBenhNhan { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu cam đoan PTTT {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

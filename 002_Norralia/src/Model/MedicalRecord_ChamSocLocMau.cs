@@ -36,5 +36,11 @@ namespace Norralia.Model
         [JsonIgnore]
         public IList<MedicalRecord_ChamSocLocMau_Data> mListSinhHieu { get { return _mListSinhHieu ?? (_mListSinhHieu = string.IsNullOrEmpty(_ListSinhHieuJson) ? new List<MedicalRecord_ChamSocLocMau_Data>() : JsonConvert.DeserializeObject<List<MedicalRecord_ChamSocLocMau_Data>>(_ListSinhHieuJson)); } set { _mListSinhHieu = value; } }
         public string ListSinhHieuJson { get { return _mListSinhHieu != null ? JsonConvert.SerializeObject(_mListSinhHieu) : _ListSinhHieuJson; } set { _ListSinhHieuJson = value; _mListSinhHieu = null; } }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu chăm sóc lọc máu {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

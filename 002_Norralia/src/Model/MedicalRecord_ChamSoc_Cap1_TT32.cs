@@ -274,5 +274,11 @@ namespace Norralia.Model
         public string ListDataJsonJson { get { return _mListDataJsonJson != null ? JsonConvert.SerializeObject(_mListDataJsonJson) : _ListDataJsonJson; } set { _ListDataJsonJson = value; _mListDataJsonJson = null; } }
         public string mListMoTa { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu chăm sóc cấp 1 {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -533,5 +533,11 @@ namespace Norralia.Model
         /// <summary>The sheet's own rows (TuyBien_Json read back); changes are kept by writing TuyBien_Json again.</summary>
         public ChamSoc_TT32_TuyBienList mListTuyBien { get { return string.IsNullOrEmpty(TuyBien_Json) ? new ChamSoc_TT32_TuyBienList() : JsonConvert.DeserializeObject<ChamSoc_TT32_TuyBienList>(TuyBien_Json); } }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu chăm sóc cấp 2-3 {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

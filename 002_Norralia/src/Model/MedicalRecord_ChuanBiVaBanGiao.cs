@@ -38,5 +38,11 @@ namespace Norralia.Model
         public int TestZenvelorSinh { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
         public string ThongTinBenhNhan { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Chuẩn bị và bàn giao bệnh nhân {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -24,5 +24,11 @@ namespace Norralia.Model
         public int NguoiNhap { get; set; }
         public string TenCoSo { get; set; }
         public string ThongTinBenhNhan { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu chuyển dịch vụ cận lâm sàng {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

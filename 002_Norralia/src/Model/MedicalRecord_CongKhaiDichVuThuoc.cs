@@ -32,5 +32,11 @@ namespace Norralia.Model
         public string ListCongKhaiDichVuThuocJson { get { return _mListCongKhaiDichVuThuocJson != null ? JsonConvert.SerializeObject(_mListCongKhaiDichVuThuocJson) : _ListCongKhaiDichVuThuocJson; } set { _ListCongKhaiDichVuThuocJson = value; _mListCongKhaiDichVuThuocJson = null; } }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
         public string mService { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu công khai dịch vụ, thuốc, vật tư {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -32,5 +32,11 @@ namespace Norralia.Model
         public int UserID_BacSi { get; set; }
         public int UserID_DieuDuong { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu sàng lọc, đánh giá dinh dưỡng bệnh nhân nhi {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

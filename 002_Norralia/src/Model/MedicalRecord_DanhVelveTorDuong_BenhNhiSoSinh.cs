@@ -37,5 +37,11 @@ namespace Norralia.Model
         public double VongDau { get; set; }
         public double VongDauSoVoiTuoi { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu sàng lọc, đánh giá dinh dưỡng bệnh nhân nhi, sơ sinh {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

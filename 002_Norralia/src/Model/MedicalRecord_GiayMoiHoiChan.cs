@@ -39,5 +39,11 @@ namespace Norralia.Model
         public string YeuCauHoiChan { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
         public string ThongTinBenhNhan { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Giấy mời hội chẩn {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -25,5 +25,11 @@ namespace Norralia.Model
         public string LoaiDieuTri { get; set; } = "";
         public string SoBHXH { get; set; } = "";
         public string ThongTinBenhNhan { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu xác nhận điều trị vô sinh lao động nữ {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -23,5 +23,11 @@ namespace Norralia.Model
         public string KetLuan { get; set; } = "";
         public string SoBHXH { get; set; } = "";
         public string ThongTinBenhNhan { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu xác nhận mẹ không đủ sức khỏe chăm con {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

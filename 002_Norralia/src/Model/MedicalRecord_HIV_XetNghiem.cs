@@ -21,5 +21,11 @@ namespace Norralia.Model
         public int NguoiNhap { get; set; }
         public string ThongTinBenhNhan { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu xét nghiệm HIV {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

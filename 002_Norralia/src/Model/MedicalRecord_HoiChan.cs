@@ -44,5 +44,11 @@ namespace Norralia.Model
         public DateTime KetThuc { get; set; } = DateTime.Now;
         public string ThongTinBenhNhan { get; set; } = "";
         public MedicalRecord mMedicalRecord { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Biên bản hội chẩn {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -115,5 +115,11 @@ namespace Norralia.Model
         public string YLenhTruocMo { get; set; }
         public string YeuCauBoSung { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Khám gây mê trước mổ {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

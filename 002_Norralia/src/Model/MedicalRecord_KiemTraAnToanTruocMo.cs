@@ -198,5 +198,11 @@ namespace Norralia.Model
         /// <summary>Kept as JSON in the column ServiceData_PTTTJson.</summary>
         public ServiceData_PTTT mServiceData_PTTT { get { return _mServiceData_PTTTJson ?? (_mServiceData_PTTTJson = string.IsNullOrEmpty(_ServiceData_PTTTJson) ? new ServiceData_PTTT() : JsonConvert.DeserializeObject<ServiceData_PTTT>(_ServiceData_PTTTJson)); } set { _mServiceData_PTTTJson = value; } }
         public string ServiceData_PTTTJson { get { return _mServiceData_PTTTJson != null ? JsonConvert.SerializeObject(_mServiceData_PTTTJson) : _ServiceData_PTTTJson; } set { _ServiceData_PTTTJson = value; _mServiceData_PTTTJson = null; } }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Bảng kiểm tra an toàn trước mổ {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -48,5 +48,11 @@ namespace Norralia.Model
         public string ThuocTheoDon { get; set; }
         public string XeKhac { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu đánh giá bệnh nhân ra viện {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -145,5 +145,11 @@ namespace Norralia.Model
         public string TrangThaiDa_GhiRo { get; set; }
         public int User_DieuDuongID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; } = new MedicalRecord();
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu nhận định ban đầu vào viện tại khoa nội trú {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -18,5 +18,11 @@ namespace Norralia.Model
         /// <summary>The techniques performed (PHCN_ThucHienKyThuat_Data) as JSON.</summary>
         public string ListDichVu { get; set; } = "";
         public int MediboxDocumentID { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu thực hiện kỹ thuật phục hồi chức năng {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -20,5 +20,11 @@ namespace Norralia.Model
         public string ListServiceID { get; set; } = "";
         public string ThongTinBenhNhan { get; set; } = "";
         public int PatientRecordID { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu phân tích sử dụng thuốc {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

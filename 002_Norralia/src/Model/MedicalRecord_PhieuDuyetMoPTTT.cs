@@ -46,5 +46,11 @@ namespace Norralia.Model
         public string PTPhoiHop { get; set; } = "";
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu duyệt mổ PTTT {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

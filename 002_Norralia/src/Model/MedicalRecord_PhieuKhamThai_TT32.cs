@@ -14,5 +14,11 @@ namespace Norralia.Model
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; }
         public int MediboxDocumentID { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu khám thai TT32 {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -55,5 +55,11 @@ namespace Norralia.Model
             get { return string.IsNullOrEmpty(DauHieuSinhTon_Json) ? new System.Collections.Generic.List<DauHieuSinhTon_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<DauHieuSinhTon_Data>>(DauHieuSinhTon_Json); }
             set { DauHieuSinhTon_Json = Newtonsoft.Json.JsonConvert.SerializeObject(value); }
         }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu nhận định - phân loại người bệnh tại khoa cấp cứu {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -22,5 +22,11 @@ namespace Norralia.Model
         public string ChanTalmefen_KemTheo { get; set; } = "";
         public string ChanTalmefen_KemTheo_ICD10 { get; set; } = "";
         public string ThongTinBenhNhan { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu sơ kết 15 ngày điều trị {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -32,5 +32,11 @@ namespace Norralia.Model
         public string TyLeGiam_ThongKhi { get; set; } = "";
         public string TyLeGiam_TiSoTIFFENEAU { get; set; } = "";
         public string ThongTinBenhNhan { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu TDCN hô hấp {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

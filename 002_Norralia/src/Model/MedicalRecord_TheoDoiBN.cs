@@ -20,5 +20,11 @@ namespace Norralia.Model
         private string _ListTheoDoiBenhNhanJson;
         public System.Collections.Generic.IList<MedicalRecord_TheoDoiBN_Data> mListTheoDoiBenhNhan { get { return _mListTheoDoiBenhNhan ?? (_mListTheoDoiBenhNhan = string.IsNullOrEmpty(_ListTheoDoiBenhNhanJson) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiBN_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiBN_Data>>(_ListTheoDoiBenhNhanJson)); } set { _mListTheoDoiBenhNhan = value; } }
         public string ListTheoDoiBenhNhanJson { get { return _mListTheoDoiBenhNhan != null ? Newtonsoft.Json.JsonConvert.SerializeObject(_mListTheoDoiBenhNhan) : _ListTheoDoiBenhNhanJson; } set { _ListTheoDoiBenhNhanJson = value; _mListTheoDoiBenhNhan = null; } }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu theo dõi bệnh nhân {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

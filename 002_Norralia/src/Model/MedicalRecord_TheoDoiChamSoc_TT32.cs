@@ -111,5 +111,11 @@ namespace Norralia.Model
         public int IsMucTieu3_KyHieu { get; set; }
         public int IsMucTieu4_KyHieu { get; set; }
         public int IsMucTieu5_KyHieu { get; set; }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu theo dõi và chăm sóc {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -31,5 +31,11 @@ namespace Norralia.Model
         // The timed entries are kept as JSON in ListTheoDoiJson.
         public System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data> mListTheoDoi { get; set; } = new System.Collections.Generic.List<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data>();
         public string ListTheoDoiJson { get { return Newtonsoft.Json.JsonConvert.SerializeObject(mListTheoDoi); } set { mListTheoDoi = string.IsNullOrEmpty(value) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data>>(value); } }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu theo dõi người bệnh hồi tỉnh {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -30,5 +30,11 @@ namespace Norralia.Model
         private string _ListTheoDoiJson;
         public System.Collections.Generic.IList<MedicalRecord_TheoDoiNguoiBenhSauMo_Data> mListTheoDoi { get { return _mListTheoDoi ?? (_mListTheoDoi = string.IsNullOrEmpty(_ListTheoDoiJson) ? new System.Collections.Generic.List<MedicalRecord_TheoDoiNguoiBenhSauMo_Data>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<MedicalRecord_TheoDoiNguoiBenhSauMo_Data>>(_ListTheoDoiJson)); } set { _mListTheoDoi = value; } }
         public string ListTheoDoiJson { get { return _mListTheoDoi != null ? Newtonsoft.Json.JsonConvert.SerializeObject(_mListTheoDoi) : _ListTheoDoiJson; } set { _ListTheoDoiJson = value; _mListTheoDoi = null; } }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu theo dõi người bệnh sau mổ 24h {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -46,5 +46,11 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public MedicalRecord mMedicalRecord { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu tóm tắt HSBA {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

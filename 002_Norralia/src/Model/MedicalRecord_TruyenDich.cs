@@ -24,5 +24,11 @@ namespace Norralia.Model
         public string QuariMex { get; set; } = "";
         public string ChanTalmefenBanDau_Last { get; set; } = "";
         public string ChanTalmefenBanDau_Last_ICD10 { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu truyền dịch {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

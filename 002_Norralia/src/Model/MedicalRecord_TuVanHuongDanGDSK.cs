@@ -114,5 +114,11 @@ namespace Norralia.Model
         public int PatientRecordID { get; set; }
         public int MediboxDocumentID { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Phiếu tư vấn - hướng dẫn - giáo dục SK {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -28,5 +28,11 @@ namespace Norralia.Model
         public int IsNghiDuongThai { get; set; }
         public int SoNgayNghi { get; set; }
         public string ThongTinBenhNhan { get; set; } = "";
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Giấy xác nhận điều trị {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }

@@ -64,5 +64,11 @@ namespace Norralia.Model
         private string _ListPhacDoKS_YeuCauJson;
         public System.Collections.Generic.IList<YCSDKS_PhacDoKS_YeuCau> mListPhacDoKS_YeuCau { get { return _mListPhacDoKS_YeuCau ?? (_mListPhacDoKS_YeuCau = string.IsNullOrEmpty(_ListPhacDoKS_YeuCauJson) ? new System.Collections.Generic.List<YCSDKS_PhacDoKS_YeuCau>() : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<YCSDKS_PhacDoKS_YeuCau>>(_ListPhacDoKS_YeuCauJson)); } set { _mListPhacDoKS_YeuCau = value; } }
         public string ListPhacDoKS_YeuCauJson { get { return _mListPhacDoKS_YeuCau != null ? Newtonsoft.Json.JsonConvert.SerializeObject(_mListPhacDoKS_YeuCau) : _ListPhacDoKS_YeuCauJson; } set { _ListPhacDoKS_YeuCauJson = value; _mListPhacDoKS_YeuCau = null; } }
+
+        /// <summary>The sheet as the list names it: its date and time.</summary>
+        public string TenPhieu
+        {
+            get { return string.Format("Yêu cầu sử dụng kháng sinh {0:dd/MM/yyyy HH:mm}", NgayNhap); }
+        }
     }
 }
