@@ -34,6 +34,12 @@ namespace Tests
             return frm;
         }
 
+        /// <summary>The control's own sheet list (mListViewData), if it has one.</summary>
+        private static Bradalia.Utility.UI.ObjectListView ListView(Control control)
+        {
+            return control.GetType().GetField("mListViewData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(control) as Bradalia.Utility.UI.ObjectListView;
+        }
+
         /// <summary>
         /// Clicks the screen's "Danh sách" button and checks its list while it is open, given the
         /// list, the texts of its lines and a way to choose a line (waiting for its sheet to show).
@@ -50,7 +56,7 @@ namespace Tests
                 try
                 {
                     var box = list.Controls.OfType<ListBox>().FirstOrDefault();
-                    var view = list.GetType().GetField("mListViewData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(list) as Bradalia.Utility.UI.ObjectListView;
+                    var view = ListView(list);
                     var lines = box != null
                         ? box.Items.Cast<object>().Select(p => p.ToString()).ToList()
                         : view.Items.Cast<ListViewItem>().Select(p => string.Join(" ", p.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))).ToList();
@@ -195,7 +201,6 @@ namespace Tests
             sheetType.GetProperty("RoomID")?.SetValue(sheet, record.RoomID);
             Assert.True((int)typeof(SheetPresenter<>).MakeGenericType(sheetType).GetMethod("Save").Invoke(null, new[] { null, null, sheet }) > 0);
             UserControl screen;
-            Func<Control, Bradalia.Utility.UI.ObjectListView> listOf = c => c.GetType().GetField("mListViewData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(c) as Bradalia.Utility.UI.ObjectListView;
             Action<Bradalia.Utility.UI.ObjectListView> titled = view =>
             {
                 int title = view.Columns.Cast<ColumnHeader>().ToList().FindIndex(p => ((Bradalia.Utility.UI.OLVColumn)p).AspectName == "TenPhieu");
@@ -205,8 +210,8 @@ namespace Tests
             using (Open(type, record, out screen))
             {
                 // A screen that lists its own sheets beside the sheet, or one whose "Danh sách" opens the list.
-                if (listOf(screen)?.Columns.OfType<Bradalia.Utility.UI.OLVColumn>().Any(p => p.AspectName == "TenPhieu") == true) titled(listOf(screen));
-                else InList(screen, null, (list, lines, choose) => titled(listOf(list)));
+                if (ListView(screen)?.Columns.OfType<Bradalia.Utility.UI.OLVColumn>().Any(p => p.AspectName == "TenPhieu") == true) titled(ListView(screen));
+                else InList(screen, null, (list, lines, choose) => titled(ListView(list)));
             }
         }
     }

@@ -76,22 +76,17 @@ namespace Tests
                 var listed = new List<object>();
                 Type listType = null;
                 string title = null;
-                var timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
+                ModalDialogs.Run(() => Find<Button>(screen, "btnDanhSach").PerformClick(), DialogResult.OK, f =>
                 {
                     // The list window's own view (a sheet screen it hosts may have one of that name too).
-                    var list = Application.OpenForms.OfType<FormViewControl>().FirstOrDefault(f => f.Modal);
-                    if (list == null) return;
-                    timer.Stop();
+                    var list = f as FormViewControl;
+                    if (list == null || title != null) return;
                     title = list.Text;
                     listType = list.mControl.GetType();
                     var view = (Bradalia.Utility.UI.ObjectListView)listType.GetField("mListViewData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list.mControl);
                     ModalDialogs.WaitFor(() => view.Objects.Cast<object>().Any(), 10000);
                     listed.AddRange(view.Objects.Cast<object>());
-                    list.Close();
-                };
-                timer.Start();
-                try { Find<Button>(screen, "btnDanhSach").PerformClick(); } finally { timer.Stop(); }
+                });
                 Assert.StartsWith("Danh Sách", title);
                 Assert.StartsWith(type.Name, listType.Name);
                 Assert.NotEmpty(listed);
