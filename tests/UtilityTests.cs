@@ -104,10 +104,12 @@ namespace Tests
         public void MessageBoxReturnsTheAnswerAndShowsTheText()
         {
             DialogResult result = DialogResult.None;
+            bool fits = false;
             var seen = ModalDialogs.Run(() =>
                 result = BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa không ?", "Thông Báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question),
-                DialogResult.Yes);
+                DialogResult.Yes, f => fits = f.ClientSize.Width >= TextRenderer.MeasureText("Bạn có chắc chắn muốn xóa không ?", f.Font).Width);
             Assert.Equal(DialogResult.Yes, result);
+            Assert.True(fits, "the message does not fit its box");
             Assert.Contains(seen, p => p.StartsWith("Thông Báo") && p.Contains("Bạn có chắc chắn muốn xóa không ?"));
         }
 

@@ -22,8 +22,6 @@ namespace System
             this.MaximizeBox = false;
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
-            this.AutoSize = true;
-            this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.Padding = new Padding(12);
 
             lblMessage = new Label
@@ -62,6 +60,9 @@ namespace System
 
             this.Controls.Add(panelButtons);
             this.Controls.Add(lblMessage);
+            // Sized from its message and buttons (Mono sizes an AutoSize form with docked parts to almost nothing).
+            Size message = lblMessage.GetPreferredSize(Size.Empty), bar = panelButtons.GetPreferredSize(Size.Empty);
+            this.ClientSize = new Size(Math.Max(message.Width, bar.Width) + Padding.Horizontal, message.Height + bar.Height + Padding.Vertical);
             this.ActiveControl = (Control)this.AcceptButton;
         }
 
