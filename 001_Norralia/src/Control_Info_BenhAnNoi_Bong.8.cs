@@ -131,6 +131,7 @@ namespace Norralia
 			   ((System.Windows.Forms.Control)this.txtVaoVienDoBenhLan).TabIndex = 121;
 			   ((System.Windows.Forms.TextBox)this.txtVaoVienDoBenhLan).TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			   this.txtVaoVienDoBenhLan.Value = 0;
+			   this.txtVaoVienDoBenhLan.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
 			   ((DevComponents.DotNetBar.BaseItemControl)this.labelX60).BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
 			   ((System.Windows.Forms.Control)this.labelX60).Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			   ((System.Windows.Forms.Control)this.labelX60).Location = new System.Drawing.Point(6, 39);

@@ -447,6 +447,7 @@ namespace Norralia
             ((System.Windows.Forms.Control)this.txtVaoVienDoBenhLan).TabIndex = 122;
             ((System.Windows.Forms.TextBox)this.txtVaoVienDoBenhLan).TextAlign = HorizontalAlignment.Center;
             this.txtVaoVienDoBenhLan.Value = 0;
+            this.txtVaoVienDoBenhLan.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             this.labelX60.BackgroundStyle.CornerType = eCornerType.Square;
             ((System.Windows.Forms.Control)this.labelX60).Font = new Font("Times New Roman", 12.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             ((System.Windows.Forms.Control)this.labelX60).Location = new Point(6, 39);

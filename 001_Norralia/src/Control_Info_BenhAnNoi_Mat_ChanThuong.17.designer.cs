@@ -527,6 +527,7 @@ namespace Norralia
             txtVaoVienDoBenhLan.TabIndex = 122;
             txtVaoVienDoBenhLan.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             txtVaoVienDoBenhLan.Value = 0;
+            txtVaoVienDoBenhLan.TextChanged += new System.EventHandler(ConTrol_TextChanged);
             // labelX60
             this.labelX60.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             labelX60.Font = new System.Drawing.Font("Times New Roman", 12.75F , System.Drawing.FontStyle.Regular , System.Drawing.GraphicsUnit.Point , ((byte)(0)));

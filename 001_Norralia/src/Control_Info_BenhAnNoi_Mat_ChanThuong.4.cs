@@ -27,6 +27,7 @@ namespace Norralia {
             // numeric types (for example int against decimal) Equals returns false even for the
             // same number, so the record and control types must match for this line to behave.
             IsChange = IsChange || !(mMedicalRecord_BenhAn.VaoNgayThuCuaBenh.Equals(txtVaoNgayThu.Value));
+            IsChange = IsChange || !(mMedicalRecord_BenhAn.VaoVienDoBenhLanThu.Equals(txtVaoVienDoBenhLan.Value));
 
             IsChange = IsChange || !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.QuaTrinhBenhLy, txtQuaTrinhBenhLy.Value);
             IsChange = IsChange || !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TienSuBenhBanThan, txtTienSuBenh_BanThan.Value);

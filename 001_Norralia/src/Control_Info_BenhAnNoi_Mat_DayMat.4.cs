@@ -34,6 +34,7 @@ namespace Norralia
             // field should use it too, or Save may light up when nothing meaningful changed.
             isEdit |= (!EqualText(mMedicalRecord_BenhAn.LyDoVaoVien, txtLyDoVaoVien.Value));
             isEdit |= (mMedicalRecord_BenhAn.VaoNgayThuCuaBenh != txtVaoNgayThu.Value);
+            isEdit |= (mMedicalRecord_BenhAn.VaoVienDoBenhLanThu != txtVaoVienDoBenhLan.Value);
             isEdit |= (!EqualText(mMedicalRecord_BenhAn.QuaTrinhBenhLy, txtQuaTrinhBenhLy.Value));
             isEdit |= (!EqualText(mMedicalRecord_BenhAn.TienSuBenhBanThan, txtTienSuBenh_BanThan.Value));
             isEdit |= (!EqualText(mMedicalRecord_BenhAn.TienSuBenhVelveTor, txtTienSuBenh_VelveTor.Value));

@@ -884,6 +884,7 @@ namespace Norralia
             this.txtVaoVienDoBenhLan.Name = "txtVaoVienDoBenhLan";
             this.txtVaoVienDoBenhLan.Size = new System.Drawing.Size(86, 27);
             this.txtVaoVienDoBenhLan.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtVaoVienDoBenhLan.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             this.superTabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.superTabControlPanel4.Location = new System.Drawing.Point(0, 31);
             this.superTabControlPanel4.Name = "superTabControlPanel4";
