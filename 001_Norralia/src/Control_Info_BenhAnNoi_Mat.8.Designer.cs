@@ -108,6 +108,16 @@ namespace Norralia
             // 
             // 
             this.groupPanel15.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.groupPanel15.Controls.Add(this.labelX65);
+            this.groupPanel15.Controls.Add(this.labelX26);
+            this.groupPanel15.Controls.Add(this.txtVV_CoKinh_MT);
+            this.groupPanel15.Controls.Add(this.txtVV_KhongKinh_MP);
+            this.groupPanel15.Controls.Add(this.txtVV_KhongKinh_MT);
+            this.groupPanel15.Controls.Add(this.labelX82);
+            this.groupPanel15.Controls.Add(this.labelX68);
+            this.groupPanel15.Controls.Add(this.labelX43);
+            this.groupPanel15.Controls.Add(this.txtVV_CoKinh_MP);
+            this.groupPanel15.Controls.Add(this.labelX75);
             this.groupPanel15.Location = new System.Drawing.Point(0, 11);
             this.groupPanel15.Margin = new System.Windows.Forms.Padding(10);
             this.groupPanel15.Name = "groupPanel15";
@@ -1101,6 +1111,13 @@ namespace Norralia
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.Controls.Add(this.txtRH);
+            this.Controls.Add(this.txtNhomMau);
+            this.Controls.Add(this.txtPhanBiet);
+            this.Controls.Add(this.labelX148);
+            this.Controls.Add(this.labelX149);
+            this.Controls.Add(this.txtVaoNgayThu);
+            this.Controls.Add(this.labelX30);
             this.Controls.Add(this.txtBenhKemTheo_Select);
             this.Controls.Add(this.btnChonDichVuCLS);
             this.Controls.Add(this.txtBenhChinh_Name);
