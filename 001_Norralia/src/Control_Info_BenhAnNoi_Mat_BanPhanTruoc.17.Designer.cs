@@ -478,6 +478,7 @@ namespace Norralia
             this.Text_CoXuongKhop_CoBenh.Size = new System.Drawing.Size(660, 27);
             this.Text_CoXuongKhop_CoBenh.TabIndex = 22;
             this.Text_CoXuongKhop_CoBenh.Value = "";
+            this.Text_CoXuongKhop_CoBenh.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             this.Text_CoXuongKhop_CoBenh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Text_CoXuongKhop_CoBenh_KeyDown);
             // 
             // Text_HoHap_CoBenh
