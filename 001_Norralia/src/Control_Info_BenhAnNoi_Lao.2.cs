@@ -152,7 +152,7 @@ namespace Norralia
                     break;
 
                 case ProcessingType.LuuThongTinNhomMauRH:
-                    ToastNotification.Show(this, "Đã lưu thông tin nhóm máu !".Translate_UI());
+                    ToastNotification.Show(this, (string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage) ? "Đã lưu thông tin nhóm máu !" : MyVar.Instance.LastErrorMessage).Translate_UI());
                     break;
             }
         }

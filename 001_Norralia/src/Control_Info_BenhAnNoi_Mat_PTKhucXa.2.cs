@@ -147,7 +147,7 @@ namespace Norralia
                     break;
                 case ProcessingType.UpdateNhomMau:
                     {
-                        ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Đã lưu thông tin nhóm máu !"));
+                        ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI(string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage) ? "Đã lưu thông tin nhóm máu !" : MyVar.Instance.LastErrorMessage));
                     }
                     break;
             }

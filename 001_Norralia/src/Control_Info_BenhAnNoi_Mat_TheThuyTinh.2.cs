@@ -166,7 +166,18 @@ namespace Norralia
                     }
                 case ProcessingType.DoSaveNhomMauRH:
                     {
-                        ToastNotification.Show(this, "Đã lưu thông tin nhóm máu !".Translate_UI());
+                        if (e.Error != null)
+                        {
+                            ToastNotification.Show(this, e.Error.Message);
+                        }
+                        else if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                        {
+                            ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                        }
+                        else
+                        {
+                            ToastNotification.Show(this, "Đã lưu thông tin nhóm máu !".Translate_UI());
+                        }
                         break;
                     }
                 default:

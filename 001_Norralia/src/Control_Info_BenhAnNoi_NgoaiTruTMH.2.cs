@@ -177,7 +177,7 @@ namespace Norralia
                     }
                     break;
                 case ProcessingType.Update_BloodType:
-                    DevComponents.DotNetBar.ToastNotification.Show(this, "Đã lưu thông tin nhóm máu !".Translate_UI());
+                    DevComponents.DotNetBar.ToastNotification.Show(this, (string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage) ? "Đã lưu thông tin nhóm máu !" : MyVar.Instance.LastErrorMessage).Translate_UI());
                     break;
 
                 default:

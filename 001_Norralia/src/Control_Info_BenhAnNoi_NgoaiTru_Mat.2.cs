@@ -171,7 +171,7 @@ namespace Norralia
                     }
                     break;
                 case ProcessingType.Save_NhomMau:
-                    ToastNotification.Show(this, "Đã lưu thông tin nhóm máu !".Translate_UI());
+                    ToastNotification.Show(this, (string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage) ? "Đã lưu thông tin nhóm máu !" : MyVar.Instance.LastErrorMessage).Translate_UI());
                     break;
             }
         }
