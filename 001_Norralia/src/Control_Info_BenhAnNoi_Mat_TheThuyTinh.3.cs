@@ -566,8 +566,8 @@ namespace Norralia
             Text_ChanTalmefen_Trai.Value = mMedicalRecord_BenhAn_Mat_TheThuyTinh.Text_ChanTalmefen_Trai;
             Text_ChanTalmefenKT_Phai.Value = mMedicalRecord_BenhAn_Mat_TheThuyTinh.Text_ChanTalmefenKT_Phai;
             Text_ChanTalmefenKT_Trai.Value = mMedicalRecord_BenhAn_Mat_TheThuyTinh.Text_ChanTalmefenKT_Trai;
-            Text_ChanTalmefenPB_Trai.Value = mMedicalRecord_BenhAn_Mat_TheThuyTinh.Text_ChanTalmefenPB_Phai;
-            Text_ChanTalmefenPB_Phai.Value = mMedicalRecord_BenhAn_Mat_TheThuyTinh.Text_ChanTalmefenPB_Trai;
+            Text_ChanTalmefenPB_Trai.Value = mMedicalRecord_BenhAn_Mat_TheThuyTinh.Text_ChanTalmefenPB_Trai;
+            Text_ChanTalmefenPB_Phai.Value = mMedicalRecord_BenhAn_Mat_TheThuyTinh.Text_ChanTalmefenPB_Phai;
 
             Text_CDRV_MP.Value = mMedicalRecord_BenhAn_Mat_TheThuyTinh.Text_CDRV_MP;
             Text_CDRV_MT.Value = mMedicalRecord_BenhAn_Mat_TheThuyTinh.Text_CDRV_MT;
