@@ -31,6 +31,7 @@ namespace Norralia
       ((TextBoxX) txtVaoVienDoBenhLan).PreventEnterBeep = true;
       ((System.Windows.Forms.TextBox) txtVaoVienDoBenhLan).ScrollBars = ScrollBars.Both;
       txtVaoVienDoBenhLan.Value = 0;
+      txtVaoVienDoBenhLan.TextChanged += new System.EventHandler(ConTrol_TextChanged);
       labelX60.BackgroundStyle.CornerType = eCornerType.Square;
       ((System.Windows.Forms.Control) labelX60).Font = new System.Drawing.Font("Times New Roman", 12.75f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);
       ((System.Windows.Forms.Control) labelX60).Location = new System.Drawing.Point(6, 38);
