@@ -367,7 +367,7 @@ namespace Norralia
             this.labelX60.Name = "labelX60";
             this.labelX60.Size = new System.Drawing.Size(27, 23);
             this.labelX60.TabIndex = 402;
-            this.labelX60.Text = "7";
+            this.labelX60.Text = "T";
             this.labelX125.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.labelX125.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelX125.Location = new System.Drawing.Point(861, 988);
