@@ -150,30 +150,30 @@ namespace Norralia
             // Each symptom is stored as 1 for yes and 2 for no, with one checkbox for each answer.
             // Any other value, such as 0, leaves both boxes clear. For example, VGB_Sot = 2 sets
             // Sot_C to 0 and Sot_K to 1.
-            txtVGB_MetMoi_C.Value = mMedicalRecord_BenhAn.VGB_MetMoi == 1 ? 1 : 0;
-            txtVGB_MetMoi_K.Value = mMedicalRecord_BenhAn.VGB_MetMoi == 2 ? 1 : 0;
-            txtVGB_DauTucHaSuonPhai_C.Value = mMedicalRecord_BenhAn.VGB_DauTucHaSuonPhai == 1 ? 1 : 0;
-            txtVGB_DauTucHaSuonPhai_K.Value = mMedicalRecord_BenhAn.VGB_DauTucHaSuonPhai == 2 ? 1 : 0;
-            txtVGB_DaVang_C.Value = mMedicalRecord_BenhAn.VGB_DaVang == 1 ? 1 : 0;
-            txtVGB_DaVang_K.Value = mMedicalRecord_BenhAn.VGB_DaVang == 2 ? 1 : 0;
-            txtVGB_MatVang_C.Value = mMedicalRecord_BenhAn.VGB_MatVang == 1 ? 1 : 0;
-            txtVGB_MatVang_K.Value = mMedicalRecord_BenhAn.VGB_MatVang == 2 ? 1 : 0;
-            txtVGB_TieuDo_C.Value = mMedicalRecord_BenhAn.VGB_TieuDo == 1 ? 1 : 0;
-            txtVGB_TieuDo_K.Value = mMedicalRecord_BenhAn.VGB_TieuDo == 2 ? 1 : 0;
-            txtVGB_NuocTieuVang_C.Value = mMedicalRecord_BenhAn.VGB_NuocTieuVang == 1 ? 1 : 0;
-            txtVGB_NuocTieuVang_K.Value = mMedicalRecord_BenhAn.VGB_NuocTieuVang == 2 ? 1 : 0;
-            txtVGB_Sot_C.Value = mMedicalRecord_BenhAn.VGB_Sot == 1 ? 1 : 0;
-            txtVGB_Sot_K.Value = mMedicalRecord_BenhAn.VGB_Sot == 2 ? 1 : 0;
-            txtVGB_AnKhongNgon_C.Value = mMedicalRecord_BenhAn.VGB_AnKhongNgon == 1 ? 1 : 0;
-            txtVGB_AnKhongNgon_K.Value = mMedicalRecord_BenhAn.VGB_AnKhongNgon == 2 ? 1 : 0;
-            txtVGB_BuonNon_C.Value = mMedicalRecord_BenhAn.VGB_BuonNon == 1 ? 1 : 0;
-            txtVGB_BuonNon_K.Value = mMedicalRecord_BenhAn.VGB_BuonNon == 2 ? 1 : 0;
-            txtVGB_DauBung_C.Value = mMedicalRecord_BenhAn.VGB_DauBung == 1 ? 1 : 0;
-            txtVGB_DauBung_K.Value = mMedicalRecord_BenhAn.VGB_DauBung == 2 ? 1 : 0;
-            txtVGB_XuatHuyetDuoiDa_C.Value = mMedicalRecord_BenhAn.VGB_XuatHuyetDuoiDa == 1 ? 1 : 0;
-            txtVGB_XuatHuyetDuoiDa_K.Value = mMedicalRecord_BenhAn.VGB_XuatHuyetDuoiDa == 2 ? 1 : 0;
-            txtVGB_BungChuong_C.Value = mMedicalRecord_BenhAn.VGB_BungChuong == 1 ? 1 : 0;
-            txtVGB_BungChuong_K.Value = mMedicalRecord_BenhAn.VGB_BungChuong == 2 ? 1 : 0;
+            txtVGB_MetMoi_C.Value = mData.VGB_MetMoi == 1 ? 1 : 0;
+            txtVGB_MetMoi_K.Value = mData.VGB_MetMoi == 2 ? 1 : 0;
+            txtVGB_DauTucHaSuonPhai_C.Value = mData.VGB_DauTucHaSuonPhai == 1 ? 1 : 0;
+            txtVGB_DauTucHaSuonPhai_K.Value = mData.VGB_DauTucHaSuonPhai == 2 ? 1 : 0;
+            txtVGB_DaVang_C.Value = mData.VGB_DaVang == 1 ? 1 : 0;
+            txtVGB_DaVang_K.Value = mData.VGB_DaVang == 2 ? 1 : 0;
+            txtVGB_MatVang_C.Value = mData.VGB_MatVang == 1 ? 1 : 0;
+            txtVGB_MatVang_K.Value = mData.VGB_MatVang == 2 ? 1 : 0;
+            txtVGB_TieuDo_C.Value = mData.VGB_TieuDo == 1 ? 1 : 0;
+            txtVGB_TieuDo_K.Value = mData.VGB_TieuDo == 2 ? 1 : 0;
+            txtVGB_NuocTieuVang_C.Value = mData.VGB_NuocTieuVang == 1 ? 1 : 0;
+            txtVGB_NuocTieuVang_K.Value = mData.VGB_NuocTieuVang == 2 ? 1 : 0;
+            txtVGB_Sot_C.Value = mData.VGB_Sot == 1 ? 1 : 0;
+            txtVGB_Sot_K.Value = mData.VGB_Sot == 2 ? 1 : 0;
+            txtVGB_AnKhongNgon_C.Value = mData.VGB_AnKhongNgon == 1 ? 1 : 0;
+            txtVGB_AnKhongNgon_K.Value = mData.VGB_AnKhongNgon == 2 ? 1 : 0;
+            txtVGB_BuonNon_C.Value = mData.VGB_BuonNon == 1 ? 1 : 0;
+            txtVGB_BuonNon_K.Value = mData.VGB_BuonNon == 2 ? 1 : 0;
+            txtVGB_DauBung_C.Value = mData.VGB_DauBung == 1 ? 1 : 0;
+            txtVGB_DauBung_K.Value = mData.VGB_DauBung == 2 ? 1 : 0;
+            txtVGB_XuatHuyetDuoiDa_C.Value = mData.VGB_XuatHuyetDuoiDa == 1 ? 1 : 0;
+            txtVGB_XuatHuyetDuoiDa_K.Value = mData.VGB_XuatHuyetDuoiDa == 2 ? 1 : 0;
+            txtVGB_BungChuong_C.Value = mData.VGB_BungChuong == 1 ? 1 : 0;
+            txtVGB_BungChuong_K.Value = mData.VGB_BungChuong == 2 ? 1 : 0;
             #endregion
 
             #region Toàn thân
