@@ -193,6 +193,7 @@ namespace Norralia
             flag = flag | (mMedicalRecord_BenhAn.DM_BloodTypeID != DM_BloodType.GetID_Name(txtNhomMau.Value));
             flag = flag | (mMedicalRecord_BenhAn.DM_Blood_RH_TypeID != DM_Blood_RH_Type.GetID_Name(txtRH.Value));
             flag = flag | (!mMedicalRecord_BenhAn.QuaTrinhBenhLy.EqualText(txtQuaTrinhBenhLy.Value));
+            flag = flag | (mMedicalRecord_BenhAn.VaoVienDoBenhLanThu != txtVaoVienDoBenhLan.Value);
             flag = flag | (!mMedicalRecord_BenhAn.TienSuBenhBanThan.EqualText(txtTienSuBenh_BanThan.Value));
             flag = flag | (!mMedicalRecord_BenhAn.TienSuBenhVelveTor.EqualText(txtTienSuBenh_VelveTor.Value));
             flag = flag | (mMedicalRecord_BenhAn.Nhi_ConThuMay != txtConThuMay.Value);
