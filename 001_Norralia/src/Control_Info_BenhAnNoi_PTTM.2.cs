@@ -173,6 +173,11 @@ namespace Norralia
                     }
                     break;
                 case ProcessingType.LuuNhomMauRH:
+                    if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                        break;
+                    }
                     ToastNotification.Show(this, "Đã lưu thông tin nhóm máu !".Translate_UI());
                     break;
                 default:
