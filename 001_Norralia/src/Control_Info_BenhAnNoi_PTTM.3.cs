@@ -284,10 +284,9 @@ namespace Norralia
             mListBenhAnSanKhoa_PhauThuat = new List<BenhAnSanKhoa_PhauThuat>();
             if (!string.IsNullOrEmpty(mData.PTTT))
             {
-                // The stored string is parsed from mMedicalRecord_BenhAn.PTTT, while the emptiness
-                // check above reads mData.PTTT. The two must refer to the same record for the
-                // guard to be meaningful.
-                mListBenhAnSanKhoa_PhauThuat = UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT);
+                // The stored string is parsed from mData.PTTT, the same value the emptiness
+                // check above reads.
+                mListBenhAnSanKhoa_PhauThuat = UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mData.PTTT);
                 // Surgeries are listed newest first, and STT is renumbered 1..n in that order.
                 // index is a field, so it is reset to 0 here.
                 mListBenhAnSanKhoa_PhauThuat = mListBenhAnSanKhoa_PhauThuat.OrderByDescending(p => p.NgayGio).ToList();
