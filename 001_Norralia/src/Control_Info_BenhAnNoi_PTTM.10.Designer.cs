@@ -17,6 +17,7 @@ namespace Norralia
 			txtVaoVienDoBenhLan.TabIndex = 121;
 			txtVaoVienDoBenhLan.TextAlign = HorizontalAlignment.Center;
 			txtVaoVienDoBenhLan.Value = 0;
+			txtVaoVienDoBenhLan.TextChanged += new System.EventHandler(ConTrol_TextChanged);
 			labelX60.BackgroundStyle.CornerType = eCornerType.Square;
 			labelX60.Font = new Font("Times New Roman", 12.75f);
 			labelX60.Location = new Point(6, 39);

@@ -203,7 +203,7 @@ namespace Norralia
         /// <summary>
         /// Enables Save only when some control differs from the loaded record. Every field copied
         /// in btnSave_Click should have a matching comparison here, or editing only that field
-        /// leaves Save disabled. VaoVienDoBenhLanThu is copied on save but not compared here.
+        /// leaves Save disabled.
         /// </summary>
         void ConTrol_TextChanged(object sender, EventArgs e)
         {
@@ -215,6 +215,7 @@ namespace Norralia
             IsModify |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.LyDoVaoVien, txtLyDoVaoVien.Value);
             IsModify |= !mMedicalRecord_BenhAn.VaoNgayThuCuaBenh.Equals(txtVaoNgayThu.Value);
             IsModify |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.QuaTrinhBenhLy, txtQuaTrinhBenhLy.Value);
+            IsModify |= !mMedicalRecord_BenhAn.VaoVienDoBenhLanThu.Equals(txtVaoVienDoBenhLan.Value);
             IsModify |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TienSuBenhBanThan, txtTienSuBenh_BanThan.Value);
             IsModify |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TienSuBenhVelveTor, txtTienSuBenh_VelveTor.Value);
             IsModify |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.NgoaiKhoa_Benh, txtBenhNgoaiKhoa.Value);
