@@ -182,6 +182,7 @@ namespace Norralia
 			mIsChanged = (mIsChanged || mMedicalRecord_BenhAn.DM_BloodTypeID != DM_BloodType.GetID_Name(txtNhomMau.Value));
 			mIsChanged = (mIsChanged || mMedicalRecord_BenhAn.DM_Blood_RH_TypeID != DM_Blood_RH_Type.GetID_Name(txtRH.Value));
 			mIsChanged = (mIsChanged || !mMedicalRecord_BenhAn.QuaTrinhBenhLy.EqualText(txtQuaTrinhBenhLy.Value));
+			mIsChanged = (mIsChanged || mMedicalRecord_BenhAn.VaoVienDoBenhLanThu != txtVaoVienDoBenhLan.Value);
 			// With neither option set to 1 the stored DM_LoaiKCBID is not compared, matching
 			// btnSave_Click, which leaves it untouched in that case.
 			if (txtLoaiKCB_NoiTru.Value == 1)
