@@ -233,6 +233,7 @@ namespace Norralia
             flag |= !mMedicalRecord_BenhAn.DM_BloodTypeID.Equals(DM_BloodType.GetID_Name(txtNhomMau.Value));
             flag |= !mMedicalRecord_BenhAn.DM_Blood_RH_TypeID.Equals(DM_Blood_RH_Type.GetID_Name(txtRH.Value));
             flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.QuaTrinhBenhLy, txtQuaTrinhBenhLy.Value);
+            flag |= !mMedicalRecord_BenhAn.VaoVienDoBenhLanThu.Equals(txtVaoVienDoBenhLan.Value);
             flag |= !mMedicalRecord_BenhAn.Nhi_ConThuMay.Equals(txtConThuMay.Value);
             flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_TienThai_S1_Text, txtNhi_TienThai_S1_Text.Value);
             flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_TienThai_S2_Text, txtNhi_TienThai_S2_Text.Value);
