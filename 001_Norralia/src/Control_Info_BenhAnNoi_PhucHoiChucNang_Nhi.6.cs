@@ -194,7 +194,7 @@ namespace Norralia
             this.groupPanel6.DisabledBackColor = System.Drawing.Color.Empty;
             this.groupPanel6.Location = new System.Drawing.Point(391, 1121);
             this.groupPanel6.Name = "groupPanel6";
-            this.groupPanel6.Size = new System.Drawing.Size(590, 210);
+            this.groupPanel6.Size = new System.Drawing.Size(590, 234);
             this.groupPanel6.Style.BackColor = System.Drawing.Color.White;
             this.groupPanel6.Style.BackColor2 = System.Drawing.Color.White;
             this.groupPanel6.Style.BackColorGradientAngle = 90;
