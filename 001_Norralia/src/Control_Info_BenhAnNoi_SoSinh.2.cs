@@ -379,6 +379,9 @@ namespace Norralia
             bVal = bVal || mMedicalRecord_BenhAn.QuaTrinhBenhLy.EqualText(txtQuaTrinhBenhLy.Value)
                     == false;
 
+            bVal = bVal || mMedicalRecord_BenhAn.VaoVienDoBenhLanThu.Equals(txtVaoVienDoBenhLan.Value)
+                    == false;
+
             bVal = bVal || mMedicalRecord_BenhAn.Phu_TienThai_S1.Equals(txtTienThai_S1.Value)
                     == false;
 
