@@ -749,6 +749,7 @@ namespace Norralia
             this.txtVaoVienDoBenhLan.TabIndex = 122;
             this.txtVaoVienDoBenhLan.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtVaoVienDoBenhLan.Value = 0;
+            this.txtVaoVienDoBenhLan.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // labelX60
             // 

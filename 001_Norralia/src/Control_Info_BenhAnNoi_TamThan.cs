@@ -187,6 +187,7 @@ namespace Norralia
                                     || (!mMedicalRecord_BenhAn.LyDoVaoVien.EqualText(txtLyDoVaoVien.Value))
                                     || (mMedicalRecord_BenhAn.VaoNgayThuCuaBenh != txtVaoNgayThu.Value)
                                     || (!mMedicalRecord_BenhAn.QuaTrinhBenhLy.EqualText(txtQuaTrinhBenhLy.Value))
+                                    || (mMedicalRecord_BenhAn.VaoVienDoBenhLanThu != txtVaoVienDoBenhLan.Value)
                                     || (!mMedicalRecord_BenhAn.TienSuBenhBanThan.EqualText(txtTienSuBenh_BanThan.Value))
                                     || (!mMedicalRecord_BenhAn.TienSuBenhVelveTor.EqualText(txtTienSuBenh_VelveTor.Value))
                                     || (!mMedicalRecord_BenhAn.GiamDinh_Noi.EqualText(txtGiamDinh_Noi.Value))
