@@ -213,6 +213,7 @@ namespace Norralia
             this.txtVaoVienDoBenhLan.TabIndex = 122;
             this.txtVaoVienDoBenhLan.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtVaoVienDoBenhLan.Value = 0;
+            this.txtVaoVienDoBenhLan.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // labelX60
             this.labelX60.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.labelX60.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
