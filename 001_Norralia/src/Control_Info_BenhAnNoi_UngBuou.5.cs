@@ -257,9 +257,9 @@ namespace Norralia
             {
                 if (_frmTool.ShowDialog() == DialogResult.OK)
                 {
-                    // Unlike the load and clear buttons, an edited sketch does not enable btnSave
-                    // here.
+                    // Like the load and clear buttons, an edited sketch enables btnSave here.
                     pic_ungbuou.Image = _frmTool.mImage;
+                    btnSave.Enabled = true;
                 }
             }
         }
