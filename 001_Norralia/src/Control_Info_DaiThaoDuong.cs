@@ -393,9 +393,12 @@ namespace Norralia
             else
             {
                 btnDanhSach.Visible = true;
-                // Both fields are set. The worker copies mMedicalRecordLast into mMedicalRecord
-                // anyway, but the completion check needs them equal if no later request arrives.
-                mMedicalRecord = medicalrecord;
+                // mMedicalRecord is set only while no job runs, so a running job keeps its
+                // snapshot. The worker copies mMedicalRecordLast into mMedicalRecord anyway.
+                if (!mThread.IsBusy)
+                {
+                    mMedicalRecord = medicalrecord;
+                }
                 mMedicalRecordLast = medicalrecord;
                 IsReadOnly = _IsReadOnly;
                 bwAsync_Start(ProcessingType.LoadDanhSach);

@@ -435,7 +435,10 @@ namespace Norralia
             }
 
             btnDanhSach.Visible = true;
-            mMedicalRecord = medicalrecord;
+            if (!mThread.IsBusy)
+            {
+                mMedicalRecord = medicalrecord;
+            }
             mMedicalRecordLast = medicalrecord;
             IsReadOnly = _IsReadOnly;
             bwAsync_Start(ProcessingType.LoadDanhSach);

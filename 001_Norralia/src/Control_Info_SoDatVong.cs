@@ -266,7 +266,10 @@ namespace Norralia
             else
             {
                 btnDanhSach.Visible = true;
-                mMedicalRecord = medicalrecord;
+                if (!mThread.IsBusy)
+                {
+                    mMedicalRecord = medicalrecord;
+                }
                 mMedicalRecordLast = medicalrecord;
                 IsReadOnly = _IsReadOnly;
                 // If the worker is busy this start is dropped. mMedicalRecordLast, set just above,

@@ -438,9 +438,12 @@ namespace Norralia
             {
                 btnDanhSach.Visible = true;
 
-                // Both fields get the same record. A load already running then sees
+                // mMedicalRecord is set only while no job runs. A load already running then sees
                 // mMedicalRecordLast differ from its own record and reloads on completion.
-                mMedicalRecord = medicalrecord;
+                if (!mThread.IsBusy)
+                {
+                    mMedicalRecord = medicalrecord;
+                }
                 mMedicalRecordLast = medicalrecord;
                 IsReadOnly = _IsReadOnly;
                 bwAsync_Start(ProcessingType.LoadDanhSach);

@@ -247,7 +247,10 @@ namespace Norralia
             {
 
                 btnDanhSach.Visible = true;
-                mMedicalRecord = medicalrecord;
+                if (mThread.IsBusy == false)
+                {
+                    mMedicalRecord = medicalrecord;
+                }
                 mMedicalRecordLast = medicalrecord;
                 IsReadOnly = _IsReadOnly;
                 bwAsync_Start(ProcessingType.LoadDanhSach);

@@ -328,7 +328,9 @@ namespace Norralia {
                 mMedicalRecordLast = new MedicalRecord();
             } else {
                 btnDanhSach.Visible = true;
-                mMedicalRecord = medicalrecord;
+                if (!mThread.IsBusy) {
+                    mMedicalRecord = medicalrecord;
+                }
                 mMedicalRecordLast = medicalrecord;
                 IsReadOnly = _IsReadOnly;
                 bwAsync_Start(ProcessingType.LoadDanhSach);

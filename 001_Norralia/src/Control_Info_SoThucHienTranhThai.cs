@@ -261,7 +261,10 @@ namespace Norralia
             {
                 btnDanhSach.Visible = true;
 
-                mMedicalRecord = medicalrecord;
+                if (!mThread.IsBusy)
+                {
+                    mMedicalRecord = medicalrecord;
+                }
                 mMedicalRecordLast = medicalrecord;
                 IsReadOnly = _IsReadOnly;
 

@@ -429,7 +429,10 @@ namespace Norralia
             else
             {
                 btnDanhSach.Visible = true;
-                mMedicalRecord = medicalrecord;
+                if (!mThread.IsBusy)
+                {
+                    mMedicalRecord = medicalrecord;
+                }
                 mMedicalRecordLast = medicalrecord;
                 IsReadOnly = _IsReadOnly;
                 // Loads the patient's list first, then the newest record through the completion
