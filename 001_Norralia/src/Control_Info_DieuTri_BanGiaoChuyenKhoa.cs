@@ -131,9 +131,10 @@ using Norralia.Report;
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Ctrl+S saves even when focus is in a child box. It calls the same handler as the
-            // Save button, including all its checks.
-            if (keyData == (Keys.S | Keys.Control))
+            // Ctrl+S saves even when focus is in a child box, but only while the Save button is
+            // shown and enabled. It calls the same handler as the Save button, including all its
+            // checks.
+            if ((keyData == (Keys.S | Keys.Control)) && this.btnSave.Visible && this.btnSave.Enabled)
             {
                 this.btnSave_Click(this, null);
                 return true;
@@ -173,7 +174,8 @@ using Norralia.Report;
                     {
                         // Template menu items, autocomplete lists and key handlers are built only
                         // while IsFirstTime is true. IsFirstTime is cleared at the end of this
-                        // block, so the KeyDown handlers are attached once per control. Saving a
+                        // block; each KeyDown handler is removed before it is added, so it is
+                        // attached once per control. Saving a
                         // template or editing templates sets the flag again, which rebuilds the
                         // menu on the next list load.
                         if (this.IsFirstTime)
@@ -215,22 +217,28 @@ using Norralia.Report;
                             }
                             this.btnMauPhieu.RecalcLayout();
                             MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(this.txtChanTalmefen_ICD10);
+                            this.txtChanTalmefen_ICD10.KeyDown -= new KeyEventHandler(this.txtChanTalmefen_ICD10_KeyDown);
                             this.txtChanTalmefen_ICD10.KeyDown += new KeyEventHandler(this.txtChanTalmefen_ICD10_KeyDown);
                             MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(this.txtChanTalmefen);
+                            this.txtChanTalmefen.KeyDown -= new KeyEventHandler(this.txtChanTalmefen_KeyDown);
                             this.txtChanTalmefen.KeyDown += new KeyEventHandler(this.txtChanTalmefen_KeyDown);
                             this.mAutoMennu_Department.SetAutocompleteItems((from p in MyVar.Instance.mListDepartment select new AutoData(p.DepartmentName, p.DepartmentCode)).ToList());
                             this.mAutoMennu_Department.ComboboxMode = true;
                             this.mAutoMennu_Department.MaximumSize = new Size(this.txtDepartmentID_BanGiao.Width - 4, 300);
                             this.mAutoMennu_Department.SetAutocompleteMenu(this.txtDepartmentID_BanGiao);
+                            this.txtDepartmentID_BanGiao.KeyDown -= new KeyEventHandler(this.txtDepartmentID_BanGiao_KeyDown);
                             this.txtDepartmentID_BanGiao.KeyDown += new KeyEventHandler(this.txtDepartmentID_BanGiao_KeyDown);
                             this.mAutoMennu_Department.SetAutocompleteMenu(this.txtDepartmentID_Nhan);
+                            this.txtDepartmentID_Nhan.KeyDown -= new KeyEventHandler(this.txtDepartmentID_Nhan_KeyDown);
                             this.txtDepartmentID_Nhan.KeyDown += new KeyEventHandler(this.txtDepartmentID_Nhan_KeyDown);
                             this.mAutoMennu_User.SetAutocompleteItems((from p in MyVar.Instance.mListNhanVien where p.NhanVienDisable == 0 select new AutoData(p.NhanVienCodeName, p.NhanVienCode)).ToList());
                             this.mAutoMennu_User.ComboboxMode = true;
                             this.mAutoMennu_User.MaximumSize = new Size(this.txtUserID_BanGiao.Width - 4, 300);
                             this.mAutoMennu_User.SetAutocompleteMenu(this.txtUserID_BanGiao);
+                            this.txtUserID_BanGiao.KeyDown -= new KeyEventHandler(this.txtUserID_BanGiao_KeyDown);
                             this.txtUserID_BanGiao.KeyDown += new KeyEventHandler(this.txtUserID_BanGiao_KeyDown);
                             this.mAutoMennu_User.SetAutocompleteMenu(this.txtUserID_Nhan);
+                            this.txtUserID_Nhan.KeyDown -= new KeyEventHandler(this.txtUserID_Nhan_KeyDown);
                             this.txtUserID_Nhan.KeyDown += new KeyEventHandler(this.txtUserID_Nhan_KeyDown);
                             this.IsFirstTime = false;
                         }
