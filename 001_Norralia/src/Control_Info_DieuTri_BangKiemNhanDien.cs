@@ -75,7 +75,10 @@ namespace Norralia
 
             if (key == (Keys.S | Keys.Control))
             {
-                btnSave_Click(this, null);
+                if (btnSave.Visible && btnSave.Enabled)
+                {
+                    btnSave_Click(this, null);
+                }
                 return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -758,6 +761,11 @@ namespace Norralia
         {
             if (mMedicalRecord_BangKiemNhanDien_Data != null)
             {
+                if (txtThoiGian.Value != mMedicalRecord_BangKiemNhanDien_Data.ThoiGian && mListMedicalRecord_BangKiemNhanDien_Data.Any(p => p.ThoiGian == txtThoiGian.Value))
+                {
+                    BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Thời gian bạn chọn đã tồn tại !"), LanguageExtensions_UI.Translate_UI("Thông Báo"));
+                    return;
+                }
                 mMedicalRecord_BangKiemNhanDien_Data.ThoiGian = txtThoiGian.Value;
                 mMedicalRecord_BangKiemNhanDien_Data.DepartmentID = Norralia.Model.Department.GetID_TenKhoa(BradaliaSystem.TRIM(txtKhoa.Text));
                 mMedicalRecord_BangKiemNhanDien_Data.NoiDung = BradaliaSystem.TRIM(txtNoiDung.Text);
