@@ -73,7 +73,8 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                        btnSave_Click(this, null);
                     return true;
             }
 
@@ -169,6 +170,11 @@ namespace Norralia
                         if (mData.MedicalRecord_BenhNhanTruyenNhiemID != mData_Last.MedicalRecord_BenhNhanTruyenNhiemID)
                         {
                             bwAsync_Start(ProcessingType.LoadData);
+                        }
+                        else if (mMedicalRecordLast.MedicalRecordID != mMedicalRecord.MedicalRecordID && mMedicalRecordLast.MedicalRecordID > 0)
+                        {
+                            // SetData may have passed another medical record while the sheet loaded.
+                            bwAsync_Start(ProcessingType.LoadDanhSach);
                         }
                         else
                         {
@@ -327,11 +333,11 @@ namespace Norralia
 
                 case ProcessingType.LoadData:
                     mData = mData_Last;
+                    mMedicalRecord = mMedicalRecordLast;
 
                     // The sheet is fetched again by ID, so the form shows stored values and not
                     // the list copy.
                     mData = Norralia.Presenter.MedicalRecord_BenhNhanTruyenNhiemPresenter.GetMedicalRecord_BenhNhanTruyenNhiem(null, null, mData.MedicalRecord_BenhNhanTruyenNhiemID);
-                    mMedicalRecord = mMedicalRecordLast;
 
                     // mData_Old keeps a clone of the values as loaded.
                     mData_Old = mData.Clone();
@@ -441,7 +447,7 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Ctrl+S reaches this method through ProcessCmdKey even when the save button is disabled.
+        /// Ctrl+S reaches this method through ProcessCmdKey only while the save button is shown and enabled.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -1003,7 +1009,6 @@ namespace Norralia
             this.btnNhapBenhKemTheo.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.btnNhapBenhKemTheo.Location = new System.Drawing.Point(638, 214);
             this.btnNhapBenhKemTheo.Name = "btnNhapBenhKemTheo";
-            this.btnNhapBenhKemTheo.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnNhapBenhKemTheo.Size = new System.Drawing.Size(72, 96);
             this.btnNhapBenhKemTheo.TabIndex = 1080;
             this.btnNhapBenhKemTheo.Text = "Chẩn đoán \r\nKèm Theo";
