@@ -83,7 +83,10 @@ namespace Norralia
             {
                 // Ctrl + S
                 case Keys.S | Keys.Control:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
 
@@ -152,6 +155,10 @@ namespace Norralia
                     if (mData.MedicalRecord_CachLyID != mData_Last.MedicalRecord_CachLyID)
                     {
                         this.bwAsync_Start(ProcessingType.LoadData);
+                    }
+                    else if (mMedicalRecordLast.MedicalRecordID != mMedicalRecord.MedicalRecordID && mMedicalRecordLast.MedicalRecordID > 0)
+                    {
+                        this.bwAsync_Start(ProcessingType.LoadDanhSach);
                     }
                     else
                     {
