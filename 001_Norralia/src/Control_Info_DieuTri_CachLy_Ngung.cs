@@ -163,10 +163,16 @@ namespace Norralia
                     case ProcessingType.LoadData:
                         // A different form may have been requested while this one was loading, for
                         // example from the list control. Reload until mData matches mData_Last,
-                        // and only then fill the UI.
+                        // and only then fill the UI. If another record was requested meanwhile,
+                        // its list is loaded instead.
                         if (mData.MedicalRecord_CachLy_NgungID != mData_Last.MedicalRecord_CachLy_NgungID)
                         {
                             bwAsync_Start(ProcessingType.LoadData);
+                            return;
+                        }
+                        if (mMedicalRecordLast.MedicalRecordID != mMedicalRecord.MedicalRecordID && mMedicalRecordLast.MedicalRecordID > 0)
+                        {
+                            bwAsync_Start(ProcessingType.LoadDanhSach);
                             return;
                         }
                         else
