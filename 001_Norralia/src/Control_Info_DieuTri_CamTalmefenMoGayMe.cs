@@ -81,7 +81,10 @@ namespace Norralia
             {
                 case Keys.S | Keys.Control:
                     {
-                        btnSave_Click(this, null);
+                        if (panelSave.Visible && btnSave.Visible && btnSave.Enabled)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         return true;
                     }
             }
