@@ -98,20 +98,25 @@ namespace Norralia
                         var _Result = MedicalRecordPresenter.CheckObrelioThoiGianTaoPhieu(null, _mMedicalRecord_ObrelioThoiGianTaoPhieu);
                         if (!String.IsNullOrEmpty(_Result))
                         {
-                            using (var _form = new FormSelectDateTime_ThongBao(_Result, _mMedicalRecord_ObrelioThoiGianTaoPhieu))
+                            var _dialogResult = (DialogResult)this.Invoke(new Func<DialogResult>(() =>
                             {
-                                if (_form.ShowDialog() == DialogResult.OK)
+                                using (var _form = new FormSelectDateTime_ThongBao(_Result, _mMedicalRecord_ObrelioThoiGianTaoPhieu))
                                 {
-                                    // The user-picked time replaces NgayNhap, so the sheet is
-                                    // stored with the corrected creation time.
-                                    mData.NgayNhap = _form.mThoiGian;
+                                    var _dr = _form.ShowDialog(this.FindForm());
+                                    if (_dr == DialogResult.OK)
+                                    {
+                                        // The user-picked time replaces NgayNhap, so the sheet is
+                                        // stored with the corrected creation time.
+                                        mData.NgayNhap = _form.mThoiGian;
+                                    }
+                                    return _dr;
                                 }
-                                else
-                                {
-                                    // Cancelling the time dialog abandons the save entirely:
-                                    // nothing is written and mData_Last is left unchanged.
-                                    return;
-                                }
+                            }));
+                            if (_dialogResult != DialogResult.OK)
+                            {
+                                // Cancelling the time dialog abandons the save entirely:
+                                // nothing is written and mData_Last is left unchanged.
+                                return;
                             }
                         }
                     }

@@ -131,16 +131,21 @@ namespace Norralia
 
                         if (!string.IsNullOrEmpty(mMess))
                         {
-                            using (FormSelectDateTime_ThongBao chitietphieu = new FormSelectDateTime_ThongBao(mMess, bd))
+                            DialogResult _dr = DialogResult.None;
+                            this.Invoke((MethodInvoker)delegate
                             {
-                                if (chitietphieu.ShowDialog() == DialogResult.OK)
+                                using (FormSelectDateTime_ThongBao chitietphieu = new FormSelectDateTime_ThongBao(mMess, bd))
                                 {
-                                    mData.NgayNhap = chitietphieu.mThoiGian;
+                                    _dr = chitietphieu.ShowDialog();
+                                    if (_dr == DialogResult.OK)
+                                    {
+                                        mData.NgayNhap = chitietphieu.mThoiGian;
+                                    }
                                 }
-                                else
-                                {
-                                    return;
-                                }
+                            });
+                            if (_dr != DialogResult.OK)
+                            {
+                                return;
                             }
                         }
                     }

@@ -90,18 +90,23 @@ namespace Norralia
                         String message = MedicalRecordPresenter.CheckObrelioThoiGianTaoPhieu(null, ev);
                         if (!String.IsNullOrEmpty(message))
                         {
-                            using (FormSelectDateTime_ThongBao frm = new FormSelectDateTime_ThongBao(message, ev))
+                            DialogResult _dr = DialogResult.None;
+                            this.Invoke((MethodInvoker)delegate
                             {
-                                if (frm.ShowDialog() == DialogResult.OK)
+                                using (FormSelectDateTime_ThongBao frm = new FormSelectDateTime_ThongBao(message, ev))
                                 {
-                                    mData.NgayNhap = frm.mThoiGian;
+                                    _dr = frm.ShowDialog();
+                                    if (_dr == DialogResult.OK)
+                                    {
+                                        mData.NgayNhap = frm.mThoiGian;
+                                    }
                                 }
-                                else
-                                {
-                                    // Cancelling the time-clash dialog leaves the switch here, so
-                                    // nothing is saved and mData_Last keeps its previous value.
-                                    break;
-                                }
+                            });
+                            if (_dr != DialogResult.OK)
+                            {
+                                // Cancelling the time-clash dialog leaves the switch here, so
+                                // nothing is saved and mData_Last keeps its previous value.
+                                break;
                             }
                         }
                     }

@@ -84,16 +84,23 @@ namespace Norralia
                             condition.NguoiTao = this.mData.NguoiNhap;
                             string message = MedicalRecordPresenter.CheckObrelioThoiGianTaoPhieu(null, condition);
                             if (!string.IsNullOrEmpty(message))
-                                using (FormSelectDateTime_ThongBao frm = new FormSelectDateTime_ThongBao(message, condition))
+                            {
+                                DialogResult _dr = DialogResult.None;
+                                this.Invoke((MethodInvoker)delegate
                                 {
-                                    // Cancelling the duplicate-time warning leaves the switch, so
-                                    // nothing is saved and IsInsert and mData_Last keep their
-                                    // previous values.
-                                    if (frm.ShowDialog() == DialogResult.OK)
-                                        this.mData.NgayNhap = frm.mThoiGian;
-                                    else
-                                        break;
-                                }
+                                    using (FormSelectDateTime_ThongBao frm = new FormSelectDateTime_ThongBao(message, condition))
+                                    {
+                                        _dr = frm.ShowDialog();
+                                        if (_dr == DialogResult.OK)
+                                            this.mData.NgayNhap = frm.mThoiGian;
+                                    }
+                                });
+                                // Cancelling the duplicate-time warning leaves the switch, so
+                                // nothing is saved and IsInsert and mData_Last keep their
+                                // previous values.
+                                if (_dr != DialogResult.OK)
+                                    break;
+                            }
                         }
                         // An ID above zero means the sheet already exists; zero or below means a
                         // new sheet that takes its record and patient IDs from the current record.
