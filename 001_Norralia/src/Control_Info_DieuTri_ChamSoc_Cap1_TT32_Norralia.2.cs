@@ -109,19 +109,24 @@ namespace Norralia
 
                         if (!string.IsNullOrEmpty(obrelio))
                         {
-                            using (FormSelectDateTime_ThongBao form = new FormSelectDateTime_ThongBao(obrelio, tt))
+                            DialogResult _dr = DialogResult.None;
+                            this.Invoke((MethodInvoker)delegate
                             {
-                                // Accepting the dialog replaces the sheet's time with the one
-                                // picked there; cancelling leaves the case through return, so
-                                // nothing is inserted or updated.
-                                if (form.ShowDialog() == DialogResult.OK)
+                                using (FormSelectDateTime_ThongBao form = new FormSelectDateTime_ThongBao(obrelio, tt))
                                 {
-                                    mData.NgayNhap = form.mThoiGian;
+                                    // Accepting the dialog replaces the sheet's time with the one
+                                    // picked there; cancelling leaves the case through return, so
+                                    // nothing is inserted or updated.
+                                    _dr = form.ShowDialog();
+                                    if (_dr == DialogResult.OK)
+                                    {
+                                        mData.NgayNhap = form.mThoiGian;
+                                    }
                                 }
-                                else
-                                {
-                                    return;
-                                }
+                            });
+                            if (_dr != DialogResult.OK)
+                            {
+                                return;
                             }
                         }
                     }
@@ -166,6 +171,8 @@ namespace Norralia
                     // are replaced below, and every other field is kept.
                     MedicalRecord_ChamSoc_Cap1_TT32_Data new_data = mMedicalRecord_ChamSoc_Cap1_TT32_Data.Clone();
 
+                    this.Invoke((MethodInvoker)delegate
+                    {
                     using (FormSelectDateTime_Simple form = new FormSelectDateTime_Simple(SystemInfo.NOW))
                     {
                         if (form.ShowDialog() == DialogResult.OK)
@@ -205,6 +212,7 @@ namespace Norralia
                             SetDataJson(new_data);
                         }
                     }
+                    });
 
                     break;
 
