@@ -200,6 +200,10 @@ namespace Norralia
         /// </summary>
         private void btnAddTuyBien_Click(object sender, EventArgs e)
         {
+            if (mMedicalRecord_ChamSoc_Cap1_TT32_Data == null)
+            {
+                return;
+            }
             // Makes sure there is a row list to append to before the editor receives it.
             if (mMedicalRecord_ChamSoc_Cap1_TT32_Data?.mListTuyBien == null)
             {
@@ -345,7 +349,7 @@ namespace Norralia
             if (btn != null)
             {
                 var mTemp = btn.Tag as MedicalRecord_ChamSoc_Cap1_TT32_Temp_Data;
-                if (mTemp != null)
+                if (mTemp != null && mMedicalRecord_ChamSoc_Cap1_TT32_Data != null)
                 {
                     mTemp = MedicalRecord_ChamSoc_Cap1_TT32_Temp_DataPresenter.GetMedicalRecord_ChamSoc_Cap1_TT32_Temp_Data(null, null, mTemp.MedicalRecord_ChamSoc_Cap1_TT32_Temp_DataID);
                     var mData2 = BradaliaUtility.DeserializerObject_JSON<MedicalRecord_ChamSoc_Cap1_TT32_Data>(mTemp.Data);
