@@ -109,18 +109,23 @@ namespace Norralia
                             {
                                 // A non-empty message means a clash. The user either picks another
                                 // time or cancels.
-                                using (FormSelectDateTime_ThongBao frm = new FormSelectDateTime_ThongBao(invalidMessage, aEntity))
+                                bool isChonThoiGian = false;
+                                this.Invoke((MethodInvoker)delegate
                                 {
-                                    if (frm.ShowDialog() == DialogResult.OK)
+                                    using (FormSelectDateTime_ThongBao frm = new FormSelectDateTime_ThongBao(invalidMessage, aEntity))
                                     {
-                                        mData.NgayNhap = frm.mThoiGian;
+                                        if (frm.ShowDialog() == DialogResult.OK)
+                                        {
+                                            mData.NgayNhap = frm.mThoiGian;
+                                            isChonThoiGian = true;
+                                        }
                                     }
-                                    else
-                                    {
-                                        // On cancel nothing is saved and mData_Last keeps its
-                                        // previous value.
-                                        return;
-                                    }
+                                });
+                                if (!isChonThoiGian)
+                                {
+                                    // On cancel nothing is saved and mData_Last keeps its
+                                    // previous value.
+                                    return;
                                 }
                             }
                         }
