@@ -116,18 +116,26 @@ namespace Norralia
 						string mNoiDungThongBao = MedicalRecordPresenter.CheckObrelioThoiGianTaoPhieu(null, ev);
 						if (!string.IsNullOrEmpty(mNoiDungThongBao))
 						{
-							using (var f = new FormSelectDateTime_ThongBao(mNoiDungThongBao, ev))
+							bool mHuy = false;
+							this.Invoke(new Action(() =>
 							{
-								if (f.ShowDialog() == DialogResult.OK)
+								using (var f = new FormSelectDateTime_ThongBao(mNoiDungThongBao, ev))
 								{
-									// The save goes ahead with the time the user picked, which
-									// replaces the entry time that was typed in.
-									mData.NgayNhap = f.mThoiGian;
+									if (f.ShowDialog(this.FindForm()) == DialogResult.OK)
+									{
+										// The save goes ahead with the time the user picked, which
+										// replaces the entry time that was typed in.
+										mData.NgayNhap = f.mThoiGian;
+									}
+									else
+									{
+										mHuy = true;
+									}
 								}
-								else
-								{
-									break;
-								}
+							}));
+							if (mHuy)
+							{
+								break;
 							}
 						}
 					}
