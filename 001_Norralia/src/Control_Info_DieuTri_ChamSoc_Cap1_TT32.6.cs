@@ -37,6 +37,8 @@ namespace Norralia
 
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = strChanTalmefenKemTheo;
+                mData.ChanTalmefen_KemTheo_ICD10 = strChanTalmefenKemTheo_ICD10;
             }
 
             // Seconds are stripped on both sides, so only minutes count. For example, an entry at

@@ -217,6 +217,8 @@ namespace Norralia
                     ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Phiếu này đã được tạo tài liệu điện tử !"));
                     SetData(mData); return;
                 }
+                mData.ChanTalmefen_KemTheo = ChanTalmefen_KemTheo;
+                mData.ChanTalmefen_KemTheo_ICD10 = ChanTalmefen_KemTheo_ICD10;
             }
 
             // Seconds are dropped on both sides, so an entry in the same minute as admission

@@ -283,6 +283,8 @@ namespace Norralia
                     SetData(mData);
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = tmpChanTalmefen_KemTheo;
+                mData.ChanTalmefen_KemTheo_ICD10 = tmpChanTalmefen_KemTheo_ICD10;
             }
 
             // With this option on, only the user who first entered the record may save it.

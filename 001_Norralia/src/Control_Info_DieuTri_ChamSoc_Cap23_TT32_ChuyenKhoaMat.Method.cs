@@ -287,6 +287,8 @@ namespace Norralia
                     SetData(mData);
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = ChanTalmefen_KemTheo;
+                mData.ChanTalmefen_KemTheo_ICD10 = ChanTalmefen_KemTheo_ICD10;
             }
             if (MyVar.IsYC_17118 == true)
             {

@@ -330,6 +330,8 @@ namespace Norralia
                     SetData(mData);
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = dTam;
+                mData.ChanTalmefen_KemTheo_ICD10 = gTam;
             }
 
             // With this option on, only the nurse who first entered the sheet may change it. For a

@@ -29,6 +29,8 @@ namespace Norralia
                     SetData(mData);
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = chanTalmefenKemTheo;
+                mData.ChanTalmefen_KemTheo_ICD10 = chanTalmefenKemTheoICD10;
             }
 
             // Applies only while IsYC_17118 is on. The else-if chain stops the save without a

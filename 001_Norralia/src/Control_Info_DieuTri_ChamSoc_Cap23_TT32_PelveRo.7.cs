@@ -40,6 +40,9 @@ namespace Norralia
                     SetData(mData);
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = intICD10;
+                mData.ChanTalmefen_KemTheo_ICD10 = intTenChanTalmefen;
+                mData.NhanDinhTheoDoi_DanhMucIDs = intNhanDinhTheoDoi_DanhMucIDs;
             }
             if (MyVar.IsYC_17118)
             {

@@ -447,6 +447,8 @@ namespace Norralia
 					SetData(mData);
 					return;
 				}
+				mData.ChanTalmefen_KemTheo = sChanTalmefen_KemTheo;
+				mData.ChanTalmefen_KemTheo_ICD10 = sChanTalmefen_KemTheo_ICD10;
 			}
 
 			if (MyVar.IsYC_17118)
