@@ -113,19 +113,24 @@ namespace Norralia
                         string mMessage = MedicalRecordPresenter.CheckObrelioThoiGianTaoPhieu(null, mParam);
                         if (string.IsNullOrEmpty(mMessage) == false)
                         {
-                            using (FormSelectDateTime_ThongBao fm = new FormSelectDateTime_ThongBao(mMessage, mParam))
+                            DialogResult mResult = DialogResult.None;
+                            this.Invoke((MethodInvoker)delegate
                             {
-                                // OK takes the time picked in the dialog. Any other result breaks
-                                // out of the whole case, so nothing is saved and mData_Last stays
-                                // as it was.
-                                if (fm.ShowDialog() == DialogResult.OK)
+                                using (FormSelectDateTime_ThongBao fm = new FormSelectDateTime_ThongBao(mMessage, mParam))
                                 {
-                                    mData.NgayNhap = fm.mThoiGian;
+                                    // OK takes the time picked in the dialog. Any other result breaks
+                                    // out of the whole case, so nothing is saved and mData_Last stays
+                                    // as it was.
+                                    mResult = fm.ShowDialog(this);
+                                    if (mResult == DialogResult.OK)
+                                    {
+                                        mData.NgayNhap = fm.mThoiGian;
+                                    }
                                 }
-                                else
-                                {
-                                    break;
-                                }
+                            });
+                            if (mResult != DialogResult.OK)
+                            {
+                                break;
                             }
                         }
                     }
