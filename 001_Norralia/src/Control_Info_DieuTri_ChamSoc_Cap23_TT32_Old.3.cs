@@ -95,19 +95,24 @@ namespace Norralia
                         var err = MedicalRecordPresenter.CheckObrelioThoiGianTaoPhieu(null, ev);
                         if (String.IsNullOrEmpty(err) == false)
                         {
-                            using (var frm = new FormSelectDateTime_ThongBao(err, ev))
+                            bool daChon = false;
+                            this.Invoke((MethodInvoker)delegate
                             {
-                                if (frm.ShowDialog() == DialogResult.OK)
+                                using (var frm = new FormSelectDateTime_ThongBao(err, ev))
                                 {
-                                    mData.NgayNhap = frm.mThoiGian;
+                                    if (frm.ShowDialog(this) == DialogResult.OK)
+                                    {
+                                        mData.NgayNhap = frm.mThoiGian;
+                                        daChon = true;
+                                    }
                                 }
-                                else
-                                {
-                                    // Cancelling the time dialog leaves the switch here, so
-                                    // nothing is saved and IsInsert and mData_Last keep their
-                                    // previous values.
-                                    break;
-                                }
+                            });
+                            if (!daChon)
+                            {
+                                // Cancelling the time dialog leaves the switch here, so
+                                // nothing is saved and IsInsert and mData_Last keep their
+                                // previous values.
+                                break;
                             }
                         }
                     }
