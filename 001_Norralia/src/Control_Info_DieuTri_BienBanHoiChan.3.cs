@@ -340,6 +340,8 @@ namespace Norralia
                     SetData();
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = ChanTalmefen_KemTheo;
+                mData.ChanTalmefen_KemTheo_ICD10 = ChanTalmefen_KemTheo_ICD10;
             }
             // Minutes dated before hospital admission are rejected before any field is copied into
             // mData, so a rejected save leaves mData untouched.

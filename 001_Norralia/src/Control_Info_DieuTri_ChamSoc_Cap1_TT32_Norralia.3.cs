@@ -399,6 +399,8 @@ namespace Norralia
                     SetData(mData);
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = ChanTalmefen_KemTheo;
+                mData.ChanTalmefen_KemTheo_ICD10 = ChanTalmefen_KemTheo_ICD10;
             }
 
 
