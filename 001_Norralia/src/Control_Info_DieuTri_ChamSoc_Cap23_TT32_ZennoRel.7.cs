@@ -237,9 +237,10 @@ namespace Norralia
                 }
                 else
                 {
-                    // On a name match, the name's own box (passed as txtCode) is rewritten with
-                    // the catalogue spelling; the code box is left untouched.
-                    txtCode.Text = foundItem.TenChanTalmefen;
+                    // On a name match, the code box gets the catalogue code and the name box is
+                    // rewritten with the catalogue spelling.
+                    txtCode.Text = foundItem.MaChanTalmefen;
+                    txtName.Text = foundItem.TenChanTalmefen;
                 }
             }
             else
