@@ -127,6 +127,8 @@ namespace Norralia
                     // the current user. mData and mData_Last are not changed by the copy.
                     Norralia.Model.MedicalRecord_ChucNangSong mData_NewSC = this.mData.Clone<Norralia.Model.MedicalRecord_ChucNangSong>();
                     mData_NewSC.MedicalRecord_ChucNangSongID = 0;
+                    mData_NewSC.MedicalRecordID = mMedicalRecord.MedicalRecordID;
+                    mData_NewSC.PatientRecordID = mMedicalRecord.PatientRecordID;
                     mData_NewSC.NgayNhap = SystemInfo.NOW;
                     mData_NewSC.NguoiNhap = Model.MyVar.Instance.mNhanVien.NhanVienID;
                     // The electronic-document link and status are cleared. Without this, the copy
