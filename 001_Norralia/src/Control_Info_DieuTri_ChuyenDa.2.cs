@@ -381,6 +381,14 @@ namespace Norralia
         {
             if (mMedicalRecord_ChuyenDa_Data != null)
             {
+                // Time is the key for entries, so moving an entry onto another entry's time is
+                // refused, as on add.
+                if (mListMedicalRecord_ChuyenDa_Data.Any(p => p != mMedicalRecord_ChuyenDa_Data && p.ThoiGian == txtThoiGian.Value))
+                {
+                    BradaliaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                    return;
+                }
+
                 mMedicalRecord_ChuyenDa_Data.ThoiGian = txtThoiGian.Value;
 
                 mMedicalRecord_ChuyenDa_Data.ThaiNhi_NhipTim = txtThai_NhipTim.Value;
@@ -407,9 +415,9 @@ namespace Norralia
                 mMedicalRecord_ChuyenDa_Data.GiotPhut = txtGiot_Phut.Text.Trim();
                 mMedicalRecord_ChuyenDa_Data.ThuocDichTruyen = txtThuocDichTruyen.Text.Trim();
 
-                // Because the edited time is copied in first, this filter drops both this entry
-                // and any other entry already at the new time. The edited entry is then re-added
-                // once, so moving an entry onto another entry's time replaces that entry.
+                // Because the edited time is copied in first, this filter drops this entry, and
+                // no other entry can share the new time after the check above. The edited entry
+                // is then re-added once.
                 mListMedicalRecord_ChuyenDa_Data = mListMedicalRecord_ChuyenDa_Data.Where(p => p.ThoiGian != mMedicalRecord_ChuyenDa_Data.ThoiGian).ToList();
                 mListMedicalRecord_ChuyenDa_Data.Add(mMedicalRecord_ChuyenDa_Data);
             }
