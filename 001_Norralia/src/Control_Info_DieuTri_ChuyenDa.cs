@@ -265,8 +265,8 @@ namespace Norralia
                     else
                     {
                         SetData();
-                        // This snapshot is taken before the check below can set IsReadOnly. The
-                        // control states in this pass use the snapshot.
+                        // This snapshot is taken before the check below and is updated when that
+                        // check sets IsReadOnly. The control states in this pass use the snapshot.
                         bool txtStatus = IsReadOnly;
 
                         {
@@ -278,6 +278,7 @@ namespace Norralia
                                     if (mData.MediboxDocumentID > 0)
                                     {
                                         IsReadOnly = true;
+                                        txtStatus = true;
                                     }
                                 }
                             }
