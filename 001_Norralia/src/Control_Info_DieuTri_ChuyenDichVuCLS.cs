@@ -34,14 +34,19 @@ namespace Norralia {
 		private void bwAsync_WorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
 			if (e.Cancelled) {
 			}
+			else if (e.Error != null && mProcessingType == ProcessingType.SaveData) {
+				Bradalia.Utility.Logger.BradaliaLog.e(TAG, e.Error);
+				DevComponents.DotNetBar.ToastNotification.Show(this, e.Error.Message);
+				this.btnSave.Enabled = true;
+			}
 			else {
 				switch (mProcessingType) {
 				case ProcessingType.LoadData:
-					// mData was loaded using the ID that mDataLast had when the load started. If
+					// mData was loaded for the mDataLast that was current when the load started. If
 					// SetData swapped mDataLast while the worker was busy, that request was
-					// dropped by bwAsync_Start, so the load is repeated here until the loaded ID
-					// matches the requested one.
-					if (mData.MedicalRecord_ChuyenDichVuCLSID != mDataLast.MedicalRecord_ChuyenDichVuCLSID) {
+					// dropped by bwAsync_Start, so the load is repeated here until it has run
+					// for the current mDataLast.
+					if (!object.ReferenceEquals(mDataRequested, mDataLast)) {
 						bwAsync_Start(ProcessingType.LoadData);
 					}
 					else {
@@ -80,13 +85,14 @@ namespace Norralia {
 		private void bwAsync_Worker(object sender, System.ComponentModel.DoWorkEventArgs e) {
 			switch (mProcessingType) {
 			case ProcessingType.LoadData:
+				mDataRequested = mDataLast;
 				try
 				{
 					using (System.Data.IDbConnection mConnectionForData = Norralia.Presenter.SoftUpdatePresenter.GetConnection())
 					{
 						System.BradaliaSystem.DoOpen(mConnectionForData, TAG);
 
-						mData = Norralia.Presenter.MedicalRecord_ChuyenDichVuCLSPresenter.GetMedicalRecord_ChuyenDichVuCLS(mConnectionForData, null, mDataLast.MedicalRecord_ChuyenDichVuCLSID);
+						mData = Norralia.Presenter.MedicalRecord_ChuyenDichVuCLSPresenter.GetMedicalRecord_ChuyenDichVuCLS(mConnectionForData, null, mDataRequested.MedicalRecord_ChuyenDichVuCLSID);
 						mListChuyenDichVuCLS_Data = System.BradaliaUtility.DeserializerObject_JSON<System.Collections.Generic.IList<Model.ChuyenDichVuCLS_Data>>(mData.ListDichVu);
 						// An empty or unparsable service list becomes an empty list, so later
 						// sorting, adding and serialising never see null.
@@ -216,6 +222,7 @@ namespace Norralia {
 			bwAsync_Start(ProcessingType.LoadData);
 		}
 		Norralia.Model.MedicalRecord_ChuyenDichVuCLS mDataLast = new Norralia.Model.MedicalRecord_ChuyenDichVuCLS();
+		Norralia.Model.MedicalRecord_ChuyenDichVuCLS mDataRequested = null;
 		Norralia.Model.MedicalRecord_ChuyenDichVuCLS mData = new Norralia.Model.MedicalRecord_ChuyenDichVuCLS();
 		System.Collections.Generic.IList<Norralia.Model.ChuyenDichVuCLS_Data> mListChuyenDichVuCLS_Data = new System.Collections.Generic.List<Norralia.Model.ChuyenDichVuCLS_Data>();
 		void SetData()
