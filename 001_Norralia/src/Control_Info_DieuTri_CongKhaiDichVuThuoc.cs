@@ -119,7 +119,10 @@ namespace Norralia
                 // Ctrl+S runs the same checks as the Save button.
                 case Keys.Control | Keys.S:
                     {
-                        this.btnSave_Click(this, null);
+                        if (btnSave.Enabled && panelSave.Visible)
+                        {
+                            this.btnSave_Click(this, null);
+                        }
                         return true;
                     }
             }
@@ -146,6 +149,12 @@ namespace Norralia
 
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                BradaliaLog.e(TAG, e.Error);
+                ToastNotification.Show(this, e.Error.Message);
+                return;
+            }
             switch (mProcessingType)
             {
                 case ProcessingType.LoadDanhSach:
@@ -380,6 +389,8 @@ namespace Norralia
                 panelData.Visible = false;
                 mData = new MedicalRecord_CongKhaiDichVuThuoc();
                 mMedicalRecordLast = new MedicalRecord();
+                ClearData();
+                panelCenter.Visible = panelSave.Visible = false;
             }
             else
             {
@@ -493,6 +504,8 @@ namespace Norralia
             // The sheet is re-read before saving, because an electronic document may have been
             // created for it elsewhere. Once it has one (MediboxDocumentID > 0), it may not be
             // edited.
+            String strKemTheo_ICD10 = mData.ChanTalmefenKemTheo_ICD10;
+            String strKemTheo = mData.ChanTalmefenKemTheo;
             if (mData.MedicalRecord_CongKhaiDichVuThuocID > 0)
             {
                 mData = MedicalRecord_CongKhaiDichVuThuocPresenter.GetMedicalRecord_CongKhaiDichVuThuoc(null, null, mData.MedicalRecord_CongKhaiDichVuThuocID);
@@ -511,6 +524,8 @@ namespace Norralia
             else
             {
                 GetData();
+                mData.ChanTalmefenKemTheo_ICD10 = strKemTheo_ICD10;
+                mData.ChanTalmefenKemTheo = strKemTheo;
                 // The permission check by date runs only for a real date. Unset or default dates
                 // (year 2000 or earlier) skip it.
                 if (mData.NgayNhap.Year > 2000)
