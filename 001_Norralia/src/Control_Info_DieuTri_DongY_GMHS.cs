@@ -100,7 +100,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (panelSave.Visible && btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
                 default:
                     break;
