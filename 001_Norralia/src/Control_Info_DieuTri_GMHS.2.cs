@@ -283,6 +283,7 @@ namespace Norralia
                     }
 
                     mAutoMennu_Thuoc.SetAutocompleteMenu(txtTienMe_ThongTin);
+                    txtTienMe_ThongTin.KeyDown -= txtTienMe_ThongTin_KeyDown;
                     txtTienMe_ThongTin.KeyDown += txtTienMe_ThongTin_KeyDown;
 
 
