@@ -153,6 +153,7 @@ namespace Norralia
                                 mAutoMennu_Thuoc.SetAutocompleteItems(MyVar.Instance.mListService_ALL.Where(p => p.IsLoaiThuoc).Select(p => p.ServiceName).Distinct().ToList());
                             }
                             mAutoMennu_Thuoc.SetAutocompleteMenu(txtTienMe_ThongTin);
+                            txtTienMe_ThongTin.KeyDown -= new KeyEventHandler(txtTienMe_ThongTin_KeyDown);
                             txtTienMe_ThongTin.KeyDown += new KeyEventHandler(txtTienMe_ThongTin_KeyDown);
                             #endregion
                             // Fields are filled before the lock rules below, so the rules apply to
