@@ -315,7 +315,7 @@ namespace Norralia
                 var ServiceData = new ServiceData();
                 // The first choice lets the user create a sheet with no assigned service. Only
                 // services with a procedure type follow it. If the dialog is cancelled,
-                // mServiceData keeps its previous value.
+                // no sheet is created.
                 ServiceData.ServiceName = "Dịch vụ chưa được chỉ định".Translate_UI();
                 mListServiceData_Select.Add(ServiceData);
                 mListServiceData_Select = mListServiceData_Select.Concat(mListServiceData.Where((ServiceData p) => p.DM_PTTT_LoaiID > 0)).ToList();
@@ -325,6 +325,10 @@ namespace Norralia
                     if (mForm.ShowDialog() == DialogResult.OK)
                     {
                         mServiceData = mForm.mData;
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
             }
