@@ -18,9 +18,9 @@ namespace Norralia
         /// </summary>
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // A cancelled run leaves the screen as it is. No control is touched and no further
-            // load is started.
-            if (e.Cancelled)
+            // A cancelled or failed run leaves the screen as it is. No control is touched and no
+            // further load is started.
+            if (e.Cancelled || e.Error != null)
             {
                 return;
             }
@@ -120,6 +120,7 @@ namespace Norralia
                         // record permits edits and IsReadOnly2 is false. Text fields are set to
                         // ReadOnly, while pickers, dates and buttons are disabled instead.
                         txtChanTalmefen.ReadOnly = txtChanTalmefenICD10.ReadOnly = txtUser_GayMe.ReadOnly = txtTuThe.ReadOnly = txtASA_1.ReadOnly = txtASA_2.ReadOnly = txtASA_3.ReadOnly = txtASA_4.ReadOnly = txtASA_5.ReadOnly = txtMallampati_1.ReadOnly = txtMallampati_2.ReadOnly = txtMallampati_3.ReadOnly = txtMallampati_4.ReadOnly = txtIsCapCuu.ReadOnly = txtIsDaDayDay.ReadOnly = txtDiUng.ReadOnly = txtTienSuGMHS.ReadOnly = txtBatThuongLamSang.ReadOnly = txtDienTimThuong.ReadOnly = txtNhanXet.ReadOnly = txtQuanSat.ReadOnly = !this.mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnly2;
+                        txtHuyetAp_Low.ReadOnly = txtHuyetAp_High.ReadOnly = txtNhietDo.ReadOnly = txtMach.ReadOnly = txtNhipTho.ReadOnly = txtSpO2.ReadOnly = txtThoOxy.ReadOnly = !this.mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnly2;
                         this.btnCapNhatTuPTTT.Enabled = btnCopy.Enabled = txtThoiGian_GayMe_Begin.Enabled = txtThoiGian_GayMe_End.Enabled = txtCanNang.Enabled = txtChieuCao.Enabled = txtDM_Blood_RH_TypeID.Enabled = txtDM_BloodTypeID.Enabled = txtDM_PTTT_PhuongPhapVoCamID.Enabled = txtNgayNhap.Enabled = this.mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly2;
                         txtChanTalmefenICD10.ButtonCustom.Visible = txtChanTalmefen.ButtonCustom.Visible = txtTuThe.ButtonCustom.Visible = txtUser_GayMe.ButtonCustom.Visible = this.mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly2;
                         // Editable fields get the window colours and a solid border. Locked fields
