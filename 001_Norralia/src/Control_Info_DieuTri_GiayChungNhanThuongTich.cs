@@ -74,7 +74,7 @@ namespace Norralia
         {
             switch (keyData & Keys.KeyCode)
             {
-                case Keys.S: if (keyData == (Keys.Control | Keys.S)) { btnSave_Click(this, null); return true; }; break;
+                case Keys.S: if (keyData == (Keys.Control | Keys.S)) { if (btnSave.Visible && btnSave.Enabled && mData.MedicalRecord_GiayChungNhanThuongTichID > 0) btnSave_Click(this, null); return true; }; break;
             }
             return base.ProcessCmdKey(ref msg, keyData);
 
