@@ -80,7 +80,8 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:  // Handle key...
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                        btnSave_Click(this, null);
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
