@@ -71,7 +71,10 @@ namespace Norralia
             {
                 case Keys.Control | Keys.S: // Phím tắt lưu toàn hồ sơ
                 {
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
                 }
             }
