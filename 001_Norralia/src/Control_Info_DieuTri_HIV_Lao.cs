@@ -187,7 +187,10 @@ namespace Norralia
 		{
 			if (keyData == (Keys.S | Keys.Control))
 			{
-				this.btnSave_Click(this, null);
+				if (this.btnSave.Visible && this.btnSave.Enabled)
+				{
+					this.btnSave_Click(this, null);
+				}
 				return true;
 			}
 			return base.ProcessCmdKey(ref msg, keyData);
@@ -382,15 +385,15 @@ namespace Norralia
 				this.mData_GanNhat = new Norralia.Model.MedicalRecord_HIV_Lao();
 				Norralia.Model.PatientRecord patientRecord = Norralia.Presenter.PatientRecordPresenter.GetPatientRecord(null, null, this.mMedicalRecord.PatientRecordID);
 				IList<Norralia.Model.PatientRecord> patientRecords_BenhAnSimple = Norralia.Presenter.PatientRecordPresenter.GetPatientRecords_BenhAnSimple(null, null, patientRecord.PatientID);
-				this.mListData = Norralia.Presenter.MedicalRecord_HIV_LaoPresenter.GetMedicalRecord_HIV_Laos_ListPatientRecordID(null, null, (from p in patientRecords_BenhAnSimple
+				IList<Norralia.Model.MedicalRecord_HIV_Lao> listPhieu = Norralia.Presenter.MedicalRecord_HIV_LaoPresenter.GetMedicalRecord_HIV_Laos_ListPatientRecordID(null, null, (from p in patientRecords_BenhAnSimple
 				select p.PatientRecordID).ToList());
-				this.mListData = (from p in this.mListData
+				listPhieu = (from p in listPhieu
 				where p.MedicalRecord_HIV_LaoID != this.mData.MedicalRecord_HIV_LaoID
 				orderby p.NgayNhap descending
 				select p).ToList();
-				if (this.mListData.Count > 0)
+				if (listPhieu.Count > 0)
 				{
-					this.mData_GanNhat = this.mListData[0];
+					this.mData_GanNhat = listPhieu[0];
 					// The copied form keeps this form's entry time, author and document ID, so
 					// only the clinical fields are taken from the older form.
 					this.mData_GanNhat.NgayNhap = this.mData.NgayNhap;
@@ -446,6 +449,8 @@ namespace Norralia
 			if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
 			{
 				this.panelData.Visible = false;
+				this.panelSave.Visible = false;
+				this.panelCenter.Visible = false;
 				this.mData = new Norralia.Model.MedicalRecord_HIV_Lao();
 				this.mMedicalRecordLast = new Norralia.Model.MedicalRecord();
 			}
