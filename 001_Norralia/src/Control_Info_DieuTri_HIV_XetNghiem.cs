@@ -71,9 +71,9 @@ namespace Norralia
         {  
             switch (keyData)
             {         
-                // Ctrl+S calls the save handler directly, whether or not btnSave is enabled.
+                // Ctrl+S calls the save handler only while btnSave is shown and enabled.
                 case (Keys)(Keys.Control | Keys.S):
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled) btnSave_Click(this, null);
                     return true; 
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -110,7 +110,12 @@ namespace Norralia
             if (e.Cancelled)
             {
                 return;
-            }           
+            }
+            if (e.Error != null)
+            {
+                ToastNotification.Show(this, e.Error.Message);
+                return;
+            }
             switch (mProcessingType)
             {
                 case ProcessingType.LoadDanhSach:
@@ -262,14 +267,14 @@ namespace Norralia
                     mData_GanNhat = new MedicalRecord_HIV_XetNghiem();
                     PatientRecord mPatientRecord = PatientRecordPresenter.GetPatientRecord(null, null, mMedicalRecord.PatientRecordID);
                     IList<PatientRecord> mColl_PatientRecord = PatientRecordPresenter.GetPatientRecords_BenhAnSimple(null, null, mPatientRecord.PatientID);
-                    mListData = MedicalRecord_HIV_XetNghiemPresenter.GetMedicalRecord_HIV_XetNghiems_ListPatientRecordID(null, null, mColl_PatientRecord.Select(p => p.PatientRecordID).ToList());
+                    IList<MedicalRecord_HIV_XetNghiem> mListPhieu = MedicalRecord_HIV_XetNghiemPresenter.GetMedicalRecord_HIV_XetNghiems_ListPatientRecordID(null, null, mColl_PatientRecord.Select(p => p.PatientRecordID).ToList());
                     // The current sheet is excluded, and the rest are sorted newest first, so
                     // index 0 is the most recent other sheet. The list spans every patient record
-                    // of the same patient, and it replaces mListData.
-                    mListData = mListData.Where(p => p.MedicalRecord_HIV_XetNghiemID != mData.MedicalRecord_HIV_XetNghiemID).OrderByDescending(p => p.NgayNhap).ToList();                   
-                    if(mListData.Count > 0)
+                    // of the same patient, and it is kept apart from mListData.
+                    mListPhieu = mListPhieu.Where(p => p.MedicalRecord_HIV_XetNghiemID != mData.MedicalRecord_HIV_XetNghiemID).OrderByDescending(p => p.NgayNhap).ToList();                   
+                    if(mListPhieu.Count > 0)
                     {
-                        mData_GanNhat = mListData[0];
+                        mData_GanNhat = mListPhieu[0];
                         // Only the clinical fields are copied. The entry date, the entering user
                         // and the document link stay those of the sheet being edited. This matters
                         // because SetData then compares against mData, so the copy shows as

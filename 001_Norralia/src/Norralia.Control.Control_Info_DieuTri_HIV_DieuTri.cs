@@ -287,19 +287,19 @@ namespace Norralia
                     PatientRecord mPatientRecord = PatientRecordPresenter.GetPatientRecord(null, null, mMedicalRecord.PatientRecordID);
                     IList<PatientRecord> mListPatientRecord = PatientRecordPresenter.GetPatientRecords_BenhAnSimple(null, null, mPatientRecord.PatientID);
 
-                    mListData = MedicalRecord_HIV_DieuTriPresenter.GetMedicalRecord_HIV_DieuTris_ListPatientRecordID(
+                    IList<MedicalRecord_HIV_DieuTri> mListPhieu = MedicalRecord_HIV_DieuTriPresenter.GetMedicalRecord_HIV_DieuTris_ListPatientRecordID(
                         null,
                         null,
                         mListPatientRecord.Select(p => p.PatientRecordID).ToList());
 
                     // The sheet being edited is left out so it is not copied onto itself. For a
                     // new sheet (ID 0) nothing is removed, because stored sheets have IDs above 0.
-                    // This overwrites mListData, which the list view uses.
-                    mListData = mListData.Where(p => p.MedicalRecord_HIV_DieuTriID != mData.MedicalRecord_HIV_DieuTriID).OrderByDescending(p => p.NgayNhap).ToList();
+                    // It is kept apart from mListData, which the list view uses.
+                    mListPhieu = mListPhieu.Where(p => p.MedicalRecord_HIV_DieuTriID != mData.MedicalRecord_HIV_DieuTriID).OrderByDescending(p => p.NgayNhap).ToList();
 
-                    if (mListData.Count > 0)
+                    if (mListPhieu.Count > 0)
                     {
-                        mData_GanNhat = mListData[0];
+                        mData_GanNhat = mListPhieu[0];
                         // The copy keeps the current sheet's entry date and author, so only
                         // clinical values are taken from the older sheet.
                         mData_GanNhat.NgayNhap = mData.NgayNhap;
