@@ -127,8 +127,10 @@ namespace Norralia
                         this.txtKhac_SoTo.Value = mMedicalRecord_BenhAn.Khac_SoTo;
                         this.txtToanBo_SoTo.Value = mMedicalRecord_BenhAn.ToanBo_SoTo;
 
-                        // An empty PTTT leaves the current surgery list untouched, so entries from
-                        // an earlier record stay in the list.
+                        // The surgery list is cleared first, so an empty PTTT leaves no entries
+                        // from an earlier record in the list.
+                        this.mListBenhAnSanKhoa_PhauThuat = new List<BenhAnSanKhoa_PhauThuat>();
+                        Bradalia.Utility.UtilityListView.ListViewRefresh(this.mListViewData_PT, this.mListBenhAnSanKhoa_PhauThuat);
                         if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
                         {
                             this.mListBenhAnSanKhoa_PhauThuat = this.mListBenhAnSanKhoa_PhauThuat = UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).OrderByDescending(p => p.NgayGio).ToList();
