@@ -221,9 +221,10 @@ namespace Norralia
         {
             // The pane is refreshed only when a form is selected. A cleared selection leaves the
             // previous form displayed.
-            mMedicalRecord_KhamGayMeTruocMoLast = mListViewData.SelectedObject as Norralia.Model.MedicalRecord_KhamGayMeTruocMo;
+            var selected = mListViewData.SelectedObject as Norralia.Model.MedicalRecord_KhamGayMeTruocMo;
 
-            if (mMedicalRecord_KhamGayMeTruocMoLast != null) {
+            if (selected != null) {
+                mMedicalRecord_KhamGayMeTruocMoLast = selected;
                 mControl_Info_DieuTri_KhamGayMeTruocMo.SetDataPhieu(mMedicalRecord, mMedicalRecord_KhamGayMeTruocMoLast, IsReadOnly);
             }
         }
