@@ -99,7 +99,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
 
@@ -172,6 +175,10 @@ namespace Norralia
                         if (mData.MedicalRecord_KiemThaoTuVongID != mData_Last.MedicalRecord_KiemThaoTuVongID)        //Xảy ra trường hợp chọn phiếu khác trong khi load dữ liệu
                         {
                             bwAsync_Start(ProcessingType.LoadData);
+                        }
+                        else if (mMedicalRecordLast.MedicalRecordID != mMedicalRecord.MedicalRecordID && mMedicalRecordLast.MedicalRecordID > 0)        //Xảy ra trường hợp thay đổi bệnh nhân trong khi load dữ liệu
+                        {
+                            bwAsync_Start(ProcessingType.LoadDanhSach);
                         }
                         else
                         {
@@ -275,10 +282,10 @@ namespace Norralia
                     break;
                 case ProcessingType.LoadData:
                     mData = mData_Last;
+                    mMedicalRecord = mMedicalRecordLast;
                     // Always re-reads the form from the store by id. An id of 0 goes to the
                     // presenter as is.
                     mData = MedicalRecord_KiemThaoTuVongPresenter.GetMedicalRecord_KiemThaoTuVong(null, null, mData.MedicalRecord_KiemThaoTuVongID);
-                    mMedicalRecord = mMedicalRecordLast;
                     // The treatment-course rows are the list object held by the loaded form, so
                     // later Add calls on this list change that object too.
                     mListMedicalRecord_KiemThaoTuVong_Data = mData.mListQuariMex;
