@@ -247,12 +247,13 @@ namespace Norralia
                             }
                         }
                         this.btnMauKhamBenh.RecalcLayout();
-                        // Each pass through this block adds another KeyDown subscription to both
-                        // text boxes. It must stay guarded by IsFirstTime, or each key press runs
-                        // the handlers more than once.
+                        // Each KeyDown handler is removed before it is added, so a rebuild of this
+                        // block leaves a single subscription on each text box.
                         MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(this.txtChanTalmefenICD10);
+                        this.txtChanTalmefenICD10.KeyDown -= new KeyEventHandler(this.txtChanTalmefen_ICD10_KeyDown);
                         this.txtChanTalmefenICD10.KeyDown += new KeyEventHandler(this.txtChanTalmefen_ICD10_KeyDown);
                         MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(this.txtChanTalmefen);
+                        this.txtChanTalmefen.KeyDown -= new KeyEventHandler(this.txtChanTalmefen_KeyDown);
                         this.txtChanTalmefen.KeyDown += new KeyEventHandler(this.txtChanTalmefen_KeyDown);
                         this.IsFirstTime = false;
                     }
