@@ -410,8 +410,9 @@ namespace Norralia
                 {
                     if (!mListNhanDinh.Any(p => p.TieuDe == nhandinh.TieuDe))
                     {
-                        nhandinh.NoiDung = "";
-                        mListNhanDinh.Add(nhandinh);
+                        var banSao = CopyThucHien(nhandinh);
+                        banSao.NoiDung = "";
+                        mListNhanDinh.Add(banSao);
                     }
                 }
             }
@@ -431,8 +432,9 @@ namespace Norralia
                 {
                     if (!mListKeHoach.Any(p => p.TieuDe == chamsoc.TieuDe))
                     {
-                        chamsoc.NoiDung = "";
-                        mListKeHoach.Add(chamsoc);
+                        var banSao = CopyThucHien(chamsoc);
+                        banSao.NoiDung = "";
+                        mListKeHoach.Add(banSao);
                     }
                 }
             }

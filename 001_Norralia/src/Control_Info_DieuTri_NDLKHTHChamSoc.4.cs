@@ -2,6 +2,7 @@ using Norralia.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Norralia
@@ -44,8 +45,9 @@ namespace Norralia
                     // kept and later ones are skipped.
                     if (!mListThucHien.Any(p => p.TieuDe == ydthi.TieuDe))
                     {
-                        ydthi.NoiDung = "";
-                        mListThucHien.Add(ydthi);
+                        var banSao = CopyThucHien(ydthi);
+                        banSao.NoiDung = "";
+                        mListThucHien.Add(banSao);
                     }
                 }
             }
@@ -93,6 +95,16 @@ namespace Norralia
                     }
                 }
             }
+        }
+
+        private static NDLKHTH_ChamSoc_Data CopyThucHien(NDLKHTH_ChamSoc_Data src)
+        {
+            var copy = new NDLKHTH_ChamSoc_Data();
+            foreach (var f in typeof(NDLKHTH_ChamSoc_Data).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                f.SetValue(copy, f.GetValue(src));
+            }
+            return copy;
         }
 
         protected override void Dispose(bool disposing)
