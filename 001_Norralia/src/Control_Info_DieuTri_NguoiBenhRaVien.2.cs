@@ -88,6 +88,8 @@ namespace Norralia
                     return;
                 }
             }
+            mData.ChanTalmefen_KemTheo = chanTalmefen_KemTheo;
+            mData.ChanTalmefen_KemTheo_ICD10 = chanTalmefen_KemTheo_ICD;
             // Seconds are stripped from both sides, so an entry date in the same minute as
             // admission passes this check.
             if (txtNgayNhap.Value.RemoveSecond() < mMedicalRecord.MedicalRecordDate_IN.RemoveSecond())
