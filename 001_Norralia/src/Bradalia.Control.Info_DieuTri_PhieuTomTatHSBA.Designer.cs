@@ -426,7 +426,6 @@ namespace Norralia
             this.btnNhapBenhKemTheoRaVien.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.btnNhapBenhKemTheoRaVien.Location = new System.Drawing.Point(916, 260);
             this.btnNhapBenhKemTheoRaVien.Name = "btnNhapBenhKemTheoRaVien";
-            this.btnNhapBenhKemTheoRaVien.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnNhapBenhKemTheoRaVien.Size = new System.Drawing.Size(72, 69);
             this.btnNhapBenhKemTheoRaVien.TabIndex = 1178;
             this.btnNhapBenhKemTheoRaVien.Text = "Bệnh \r\nKèm Theo";
@@ -440,7 +439,6 @@ namespace Norralia
             this.btnNhapBenhKemTheoVaoVien.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.btnNhapBenhKemTheoVaoVien.Location = new System.Drawing.Point(916, 112);
             this.btnNhapBenhKemTheoVaoVien.Name = "btnNhapBenhKemTheoVaoVien";
-            this.btnNhapBenhKemTheoVaoVien.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnNhapBenhKemTheoVaoVien.Size = new System.Drawing.Size(72, 69);
             this.btnNhapBenhKemTheoVaoVien.TabIndex = 1178;
             this.btnNhapBenhKemTheoVaoVien.Text = "Bệnh \r\nKèm Theo";

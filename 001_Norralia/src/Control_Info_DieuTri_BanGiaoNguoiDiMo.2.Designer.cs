@@ -291,7 +291,6 @@ namespace Norralia
             this.btnNhapBenhKemTheo.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.btnNhapBenhKemTheo.Location = new System.Drawing.Point(698, 81);
             this.btnNhapBenhKemTheo.Name = "btnNhapBenhKemTheo";
-            this.btnNhapBenhKemTheo.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnNhapBenhKemTheo.Size = new System.Drawing.Size(72, 69);
             this.btnNhapBenhKemTheo.TabIndex = 1087;
             this.btnNhapBenhKemTheo.Text = "Bệnh \r\nKèm Theo";

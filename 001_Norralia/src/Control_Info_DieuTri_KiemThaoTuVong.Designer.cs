@@ -341,7 +341,6 @@ namespace Norralia
             this.btnThemQuariMex.Image = global::Norralia.Properties.Resources.Add_20x20;
             this.btnThemQuariMex.Location = new System.Drawing.Point(787, 579);
             this.btnThemQuariMex.Name = "btnThemQuariMex";
-            this.btnThemQuariMex.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnThemQuariMex.Size = new System.Drawing.Size(100, 26);
             this.btnThemQuariMex.TabIndex = 1126;
             this.btnThemQuariMex.Text = "Thêm";

@@ -2181,7 +2181,6 @@ namespace Norralia
             this.btnAdd_ThucHien.Image = global::Norralia.Properties.Resources.Add_20x20;
             this.btnAdd_ThucHien.Location = new System.Drawing.Point(918, 814);
             this.btnAdd_ThucHien.Name = "btnAdd_ThucHien";
-            this.btnAdd_ThucHien.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnAdd_ThucHien.Size = new System.Drawing.Size(90, 26);
             this.btnAdd_ThucHien.TabIndex = 1124;
             this.btnAdd_ThucHien.Text = "Thêm";
@@ -2195,7 +2194,6 @@ namespace Norralia
             this.btnSaoChep_ThucHien.Image = global::Norralia.Properties.Resources.Add_20x20;
             this.btnSaoChep_ThucHien.Location = new System.Drawing.Point(783, 814);
             this.btnSaoChep_ThucHien.Name = "btnSaoChep_ThucHien";
-            this.btnSaoChep_ThucHien.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnSaoChep_ThucHien.Size = new System.Drawing.Size(130, 26);
             this.btnSaoChep_ThucHien.TabIndex = 1124;
             this.btnSaoChep_ThucHien.Text = "Sao Chép Tiêu Đề";
@@ -2209,7 +2207,6 @@ namespace Norralia
             this.btnAdd_KeHoach.Image = global::Norralia.Properties.Resources.Add_20x20;
             this.btnAdd_KeHoach.Location = new System.Drawing.Point(918, 302);
             this.btnAdd_KeHoach.Name = "btnAdd_KeHoach";
-            this.btnAdd_KeHoach.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnAdd_KeHoach.Size = new System.Drawing.Size(90, 26);
             this.btnAdd_KeHoach.TabIndex = 1124;
             this.btnAdd_KeHoach.Text = "Thêm";
@@ -2223,7 +2220,6 @@ namespace Norralia
             this.btnSaoChep_KeHoach.Image = global::Norralia.Properties.Resources.Add_20x20;
             this.btnSaoChep_KeHoach.Location = new System.Drawing.Point(783, 302);
             this.btnSaoChep_KeHoach.Name = "btnSaoChep_KeHoach";
-            this.btnSaoChep_KeHoach.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnSaoChep_KeHoach.Size = new System.Drawing.Size(130, 26);
             this.btnSaoChep_KeHoach.TabIndex = 1124;
             this.btnSaoChep_KeHoach.Text = "Sao Chép Tiêu Đề";
@@ -2237,7 +2233,6 @@ namespace Norralia
             this.btnSaoChep_NhanDinh.Image = global::Norralia.Properties.Resources.Add_20x20;
             this.btnSaoChep_NhanDinh.Location = new System.Drawing.Point(351, 587);
             this.btnSaoChep_NhanDinh.Name = "btnSaoChep_NhanDinh";
-            this.btnSaoChep_NhanDinh.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnSaoChep_NhanDinh.Size = new System.Drawing.Size(130, 26);
             this.btnSaoChep_NhanDinh.TabIndex = 1124;
             this.btnSaoChep_NhanDinh.Text = "Sao Chép Tiêu Đề";
@@ -2251,7 +2246,6 @@ namespace Norralia
             this.btnAdd_NhanDinh.Image = global::Norralia.Properties.Resources.Add_20x20;
             this.btnAdd_NhanDinh.Location = new System.Drawing.Point(485, 587);
             this.btnAdd_NhanDinh.Name = "btnAdd_NhanDinh";
-            this.btnAdd_NhanDinh.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnAdd_NhanDinh.Size = new System.Drawing.Size(90, 26);
             this.btnAdd_NhanDinh.TabIndex = 1124;
             this.btnAdd_NhanDinh.Text = "Thêm";

@@ -1087,7 +1087,6 @@ namespace Norralia
 			this.btnNhapBenhKemTheo.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
 			this.btnNhapBenhKemTheo.Location = new System.Drawing.Point(1005, 81);
 			this.btnNhapBenhKemTheo.Name = "btnNhapBenhKemTheo";
-			this.btnNhapBenhKemTheo.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
 			this.btnNhapBenhKemTheo.Size = new System.Drawing.Size(72, 69);
 			this.btnNhapBenhKemTheo.TabIndex = 1080;
 			this.btnNhapBenhKemTheo.Text = "Bệnh \r\nKèm Theo";

@@ -591,7 +591,6 @@ namespace Norralia {
             this.buttonX1.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.buttonX1.Location = new System.Drawing.Point(794, 602);
             this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.buttonX1.Size = new System.Drawing.Size(100, 26);
             this.buttonX1.TabIndex = 1146;
             this.buttonX1.Text = "Thêm";

@@ -252,7 +252,6 @@ namespace Norralia
             btnNhapBenhKemTheo.ImagePosition = eImagePosition.Top;
             btnNhapBenhKemTheo.Location = new System.Drawing.Point(890, 162);
             btnNhapBenhKemTheo.Name = "btnNhapBenhKemTheo";
-            btnNhapBenhKemTheo.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             btnNhapBenhKemTheo.Size = new System.Drawing.Size(72, 69);
             btnNhapBenhKemTheo.TabIndex = 1175;
             btnNhapBenhKemTheo.Text = "Bệnh \r\nKèm Theo";

@@ -1151,7 +1151,6 @@ namespace Norralia
             this.btnNhapBenhKemTheo.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.btnNhapBenhKemTheo.Location = new System.Drawing.Point(890, 107);
             this.btnNhapBenhKemTheo.Name = "btnNhapBenhKemTheo";
-            this.btnNhapBenhKemTheo.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnNhapBenhKemTheo.Size = new System.Drawing.Size(72, 69);
             this.btnNhapBenhKemTheo.TabIndex = 1175;
             this.btnNhapBenhKemTheo.Text = "Bệnh \r\nKèm Theo";

@@ -123,7 +123,6 @@ namespace Norralia
             this.btnNhapBenhKemTheo.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.btnNhapBenhKemTheo.Location = new System.Drawing.Point(544, 79);
             this.btnNhapBenhKemTheo.Name = "btnNhapBenhKemTheo";
-            this.btnNhapBenhKemTheo.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnNhapBenhKemTheo.Size = new System.Drawing.Size(78, 65);
             this.btnNhapBenhKemTheo.TabIndex = 1093;
             this.btnNhapBenhKemTheo.Text = "Bệnh \r\nKèm Theo";
