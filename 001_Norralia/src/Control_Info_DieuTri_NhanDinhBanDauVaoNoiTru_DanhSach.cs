@@ -225,9 +225,10 @@ namespace Norralia
         {
             // A cleared selection yields null. The detail pane is then left as it was rather than
             // blanked.
-            mMedicalRecord_NhanDinhBanDauVaoNoiTruLast = mListViewData.SelectedObject as MedicalRecord_NhanDinhBanDauVaoNoiTru;
-            if (mMedicalRecord_NhanDinhBanDauVaoNoiTruLast != null)
+            var selected = mListViewData.SelectedObject as MedicalRecord_NhanDinhBanDauVaoNoiTru;
+            if (selected != null)
             {
+                mMedicalRecord_NhanDinhBanDauVaoNoiTruLast = selected;
                 mControl_Info_DieuTri_NhanDinhBanDauVaoNoiTru.SetDataPhieu(mMedicalRecord, mMedicalRecord_NhanDinhBanDauVaoNoiTruLast, IsReadOnly);
             }
         }

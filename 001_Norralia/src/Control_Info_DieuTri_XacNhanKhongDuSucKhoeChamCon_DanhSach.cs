@@ -247,9 +247,10 @@ namespace Norralia
         {
             // Becomes null when the selection is cleared. The detail panel then keeps showing the
             // previous certificate.
-            mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConLast = mListViewData.SelectedObject as MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon;
-            if (mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConLast != null)
+            var selected = mListViewData.SelectedObject as MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon;
+            if (selected != null)
             {
+                mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConLast = selected;
                 mControl_Info_DieuTri_XacNhanKhongDuSucKhoeChamCon.SetDataPhieu(mMedicalRecord, mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConLast, IsReadOnly);
             }
         }

@@ -260,10 +260,11 @@ namespace Norralia
         {
             // The as-cast gives null when nothing or a non-record is selected. In that case the
             // detail panel keeps its previous content.
-            mMedicalRecord_SoKhamThaiLast = mListViewData.SelectedObject as MedicalRecord_SoKhamThai;
+            var selected = mListViewData.SelectedObject as MedicalRecord_SoKhamThai;
 
-            if (mMedicalRecord_SoKhamThaiLast != null)
+            if (selected != null)
             {
+                mMedicalRecord_SoKhamThaiLast = selected;
                 mControl_Info_DieuTri_PhieuDieuTri.SetDataPhieu(mMedicalRecord, mMedicalRecord_SoKhamThaiLast, IsReadOnly);
             }
         }
