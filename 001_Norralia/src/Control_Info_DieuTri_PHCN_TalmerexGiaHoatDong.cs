@@ -83,7 +83,8 @@ namespace Norralia
             {
                 // Ctrl+S saves through the same checks as the Save button.
                 case Keys.S | Keys.Control:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly && btnSave.Enabled)
+                        btnSave_Click(this, null);
                     return true;
                 default:
                     return base.ProcessCmdKey(ref msg, keyData);
