@@ -322,6 +322,13 @@ namespace Norralia
                     mControl_Info_DieuTri_PHCN_ThucHienKyThuat.AutoScroll = true;
                     mControl_Info_DieuTri_PHCN_ThucHienKyThuat.Dock = DockStyle.Fill;
                 }
+                foreach (var mOldControl in panelControl.Controls.Cast<Control>().ToList())
+                {
+                    if (mOldControl != mControl_Info_DieuTri_PHCN_ThucHienKyThuat)
+                    {
+                        mOldControl.Dispose();
+                    }
+                }
                 panelControl.Controls.Clear();
                 panelControl.Controls.Add(mControl_Info_DieuTri_PHCN_ThucHienKyThuat);
                 //
