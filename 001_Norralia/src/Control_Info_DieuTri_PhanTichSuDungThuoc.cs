@@ -87,7 +87,8 @@ namespace Norralia
                 // Ctrl+S is handled before the focused child control sees it and runs the same
                 // path as the Save button.
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                        btnSave_Click(this, null);
                     return true;
                 default:
                     return base.ProcessCmdKey(ref msg, keyData);
@@ -120,6 +121,11 @@ namespace Norralia
         {
             if (e.Cancelled)
                 return;
+            if (e.Error != null)
+            {
+                ToastNotification.Show(this, e.Error.Message);
+                return;
+            }
 
             switch (mProcessingType)
             {
@@ -145,7 +151,7 @@ namespace Norralia
 
                             // All editors are locked when the record forbids editing or the sheet
                             // is read-only. SetData, called at the end of this branch, sets
-                            // ReadOnly/Enabled again by staff type, and those later values win.
+                            // ReadOnly/Enabled again by staff type and then reapplies this lock.
                             txtIsKhongDongY.ReadOnly = txtLyDo.ReadOnly = txtYKienDLS.ReadOnly = txtIsDongY.ReadOnly = txtVanDe.ReadOnly = txtCanThiepLan.ReadOnly = !mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnlyTemp;
                             txtNgayNhap.Enabled = btnDanhSachThuoc.Enabled = mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnlyTemp;
                             if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnlyTemp)
@@ -276,7 +282,7 @@ namespace Norralia
                                 BradaliaSystem.DoClose(mConnection, TAG);
                             }
                         }
-                        catch (Exception mException) { }
+                        catch (Exception mException) { throw; }
 
                         #endregion
                     }
@@ -361,6 +367,11 @@ namespace Norralia
                     txtVanDe.ReadOnly = txtYKienDLS.ReadOnly = true;
 
                 txtLyDo.ReadOnly = txtIsDongY.ReadOnly = txtIsKhongDongY.ReadOnly = false;
+            }
+            if (!mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnly || (MyVar.IsYC_21790 && mData.MediboxDocumentID > 0))
+            {
+                txtNgayNhap.Enabled = false;
+                txtIsKhongDongY.ReadOnly = txtLyDo.ReadOnly = txtYKienDLS.ReadOnly = txtIsDongY.ReadOnly = txtVanDe.ReadOnly = txtCanThiepLan.ReadOnly = true;
             }
             IsStartEdit = true;
             // Runs once with tracking on so the Save button reflects the freshly loaded values
