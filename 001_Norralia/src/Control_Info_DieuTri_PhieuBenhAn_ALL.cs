@@ -215,6 +215,7 @@ namespace Norralia
                             bwAsync_Start(ProcessingType.LoadData);
                             return;
                         }
+                        IsReadOnly = !Norralia.Model.MyVar.IsYC_13923 && mData.MedicalRecordID != mMedicalRecord.MedicalRecordID;
                         // Nếu allow delete bệnh án
                         if (mData.MedicalRecordID == mMedicalRecord.MedicalRecordID && !IsReadOnly && !IsReadOnly_BA)
                         {
@@ -227,8 +228,8 @@ namespace Norralia
 
                         // Each form type ID maps to one specialty editor. Editors are cached per
                         // type and recreated only when missing or disposed; some editors serve two
-                        // IDs, for example 65 and 87. A type with no case here leaves
-                        // mBenhAn_Chung as the previously shown editor.
+                        // IDs, for example 65 and 87. A type with no case here shows no
+                        // editor.
                         switch (mData.DM_MedicalRecordTypeID)
                         {
                             case 1:
@@ -649,16 +650,17 @@ namespace Norralia
                                 }
                                 mBenhAn_Chung = mControl_Info_BenhAnNoi_NgoaiTru_Mat;
                                 break;
+                            default:
+                                mBenhAn_Chung = null;
+                                break;
                         }
 
-                        // mBenhAn_Chung is null only until some form type with a case has been
-                        // loaded once.
+                        // mBenhAn_Chung is null when the form type has no case above.
                         if (mBenhAn_Chung != null)
                         {
                             // When the IsYC_13923 flag is off, forms from another medical record
-                            // of the same patient open read-only. IsReadOnly is never reset to
-                            // false, so once set it stays for the life of this control and also
-                            // keeps the add and delete buttons disabled.
+                            // of the same patient open read-only. IsReadOnly is recomputed for
+                            // each loaded form before the add and delete buttons are set.
                             if (Norralia.Model.MyVar.IsYC_13923)
                             {
                             }
