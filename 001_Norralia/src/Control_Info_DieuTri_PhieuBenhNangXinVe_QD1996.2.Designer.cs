@@ -279,7 +279,6 @@ namespace Norralia
             this.btnThem_Muc2.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.btnThem_Muc2.Location = new System.Drawing.Point(795, 349);
             this.btnThem_Muc2.Name = "btnThem_Muc2";
-            this.btnThem_Muc2.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnThem_Muc2.Size = new System.Drawing.Size(100, 26);
             this.btnThem_Muc2.TabIndex = 1125;
             this.btnThem_Muc2.Text = "Thêm";
@@ -294,7 +293,6 @@ namespace Norralia
             this.btnThem_Muc1.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.btnThem_Muc1.Location = new System.Drawing.Point(793, 136);
             this.btnThem_Muc1.Name = "btnThem_Muc1";
-            this.btnThem_Muc1.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnThem_Muc1.Size = new System.Drawing.Size(100, 26);
             this.btnThem_Muc1.TabIndex = 1124;
             this.btnThem_Muc1.Text = "Thêm";
@@ -315,6 +313,7 @@ namespace Norralia
             this.olvColumnICD_Muc2,
             this.olvColumn8,
             this.olvColumn9});
+            this.Menu_Muc2.SetContextMenuEx(this.mListView_Muc2, this.btnMuc2);
             this.mListView_Muc2.Cursor = System.Windows.Forms.Cursors.Default;
             this.mListView_Muc2.FullRowSelect = true;
             this.mListView_Muc2.GridLines = true;
@@ -764,7 +763,6 @@ namespace Norralia
             this.btnThem_EvrofenNhan.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.btnThem_EvrofenNhan.Location = new System.Drawing.Point(793, 904);
             this.btnThem_EvrofenNhan.Name = "btnThem_EvrofenNhan";
-            this.btnThem_EvrofenNhan.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnThem_EvrofenNhan.Size = new System.Drawing.Size(100, 26);
             this.btnThem_EvrofenNhan.TabIndex = 390;
             this.btnThem_EvrofenNhan.Text = "Thêm";
