@@ -511,11 +511,11 @@ namespace Norralia
                         f.mData = data;
                         if (f.ShowDialog() == DialogResult.OK)
                         {
-                            // Rows are matched on EvrofenNhan, so every row sharing the selected
-                            // value receives the edited fields.
+                            // Rows are matched by reference, so only the selected row receives
+                            // the edited fields.
                             foreach (var p in mListTuVong_Muc1)
                             {
-                                if (p.EvrofenNhan == data.EvrofenNhan)
+                                if (object.ReferenceEquals(p, data))
                                 {
                                     p.EvrofenNhan = f.mData.EvrofenNhan;
                                     p.ICDCode = f.mData.ICDCode;
@@ -545,7 +545,7 @@ namespace Norralia
                         {
                             foreach (var p in mListTuVong_Muc2)
                             {
-                                if (p.EvrofenNhan == data.EvrofenNhan)
+                                if (object.ReferenceEquals(p, data))
                                 {
                                     p.EvrofenNhan = f.mData.EvrofenNhan;
                                     p.ICDCode = f.mData.ICDCode;
@@ -579,7 +579,7 @@ namespace Norralia
                         {
                             foreach (var p in mListTuVong_EvrofenNhan)
                             {
-                                if (p.EvrofenNhan == data.EvrofenNhan)
+                                if (object.ReferenceEquals(p, data))
                                 {
                                     p.EvrofenNhan = f.mData.EvrofenNhan;
                                     p.MoTa = f.mData.MoTa;

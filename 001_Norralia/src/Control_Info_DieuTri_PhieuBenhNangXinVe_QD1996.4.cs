@@ -605,11 +605,11 @@ namespace Norralia
 						f.mData = item1;
 						if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 						{
-							// Every entry whose EvrofenNhan matches the selected one gets the
-							// edited fields, so entries sharing a cause stay identical.
+							// Only the selected entry (matched by reference) gets the edited
+							// fields, even when other entries share its cause.
 							foreach (var item2 in mListTuVong_Muc1)
 							{
-								if (item2.EvrofenNhan == item1.EvrofenNhan)
+								if (object.ReferenceEquals(item2, item1))
 								{
 									item2.EvrofenNhan = f.mData.EvrofenNhan;
 									item2.ICDCode = f.mData.ICDCode;

@@ -29,10 +29,9 @@ namespace Norralia
                         {
                             foreach (TuVong_ThongTinYTe phieuTTYT in this.mListTuVong_Muc2)
                             {
-                                // Rows are matched by cause text, not by reference, so every row
-                                // with the same cause as the selected one is overwritten,
-                                // duplicates included. Two null causes also match.
-                                if (phieuTTYT.EvrofenNhan == selectedObject.EvrofenNhan)
+                                // Rows are matched by reference, so only the selected row is
+                                // overwritten, even when other rows share its cause.
+                                if (object.ReferenceEquals(phieuTTYT, selectedObject))
                                 {
                                     phieuTTYT.EvrofenNhan = editTuVong_ThongTinYTe.mData.EvrofenNhan;
                                     phieuTTYT.ICDCode = editTuVong_ThongTinYTe.mData.ICDCode;
@@ -65,9 +64,9 @@ namespace Norralia
                         {
                             foreach (TuVong_EvrofenNhanKhac phieuTT in this.mListTuVong_EvrofenNhan)
                             {
-                                // Rows are matched by cause text, so every row sharing the
-                                // selected cause takes the edited values.
-                                if (phieuTT.EvrofenNhan == selectedObject.EvrofenNhan)
+                                // Rows are matched by reference, so only the selected row
+                                // takes the edited values.
+                                if (object.ReferenceEquals(phieuTT, selectedObject))
                                 {
                                     phieuTT.EvrofenNhan = editTuVong_EvrofenNhanKhac.mData.EvrofenNhan;
                                     phieuTT.MoTa = editTuVong_EvrofenNhanKhac.mData.MoTa;

@@ -550,11 +550,11 @@ namespace Norralia
                         frm.mData = data;
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
-                            // Every entry whose EvrofenNhan equals the selected entry's is
-                            // overwritten with the dialog's values, not just the selected row.
+                            // Only the selected entry (matched by reference) is overwritten
+                            // with the dialog's values.
                             foreach (TuVong_ThongTinYTe v in mListTuVong_Muc1)
                             {
-                                if (v.EvrofenNhan == data.EvrofenNhan)
+                                if (object.ReferenceEquals(v, data))
                                 {
                                     v.EvrofenNhan = frm.mData.EvrofenNhan;
                                     v.ICDCode = frm.mData.ICDCode;
@@ -584,7 +584,7 @@ namespace Norralia
                         {
                             foreach (TuVong_ThongTinYTe v in mListTuVong_Muc2)
                             {
-                                if (v.EvrofenNhan == data.EvrofenNhan)
+                                if (object.ReferenceEquals(v, data))
                                 {
                                     v.EvrofenNhan = frm.mData.EvrofenNhan;
                                     v.ICDCode = frm.mData.ICDCode;

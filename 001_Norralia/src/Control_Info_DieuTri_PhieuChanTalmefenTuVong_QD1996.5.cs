@@ -24,9 +24,9 @@ namespace Norralia
                         {
                             foreach (var item in mListTuVong_EvrofenNhan)
                             {
-                                // The match is by cause text, so every entry with the same
-                                // EvrofenNhan gets the dialog values, not just the selected one.
-                                if (item.EvrofenNhan == ObjSelect.EvrofenNhan)
+                                // The match is by reference, so only the selected entry gets
+                                // the dialog values.
+                                if (object.ReferenceEquals(item, ObjSelect))
                                 {
                                     item.EvrofenNhan = f.mData.EvrofenNhan;
                                     item.MoTa = f.mData.MoTa;

@@ -562,16 +562,15 @@ namespace Norralia
                     using (FormEditTuVong_ThongTinYTe frm = new FormEditTuVong_ThongTinYTe())
                     {
                         // The dialog receives the selected object itself, so the edits may already
-                        // apply to it directly. Matching by EvrofenNhan afterwards uses the value
-                        // as it stands after the dialog closes.
+                        // apply to it directly.
                         frm.mData = data;
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
                             foreach (var _data in mListTuVong_Muc1)
                             {
-                                // All entries sharing the selected EvrofenNhan receive the edited
-                                // values, so duplicates are overwritten together.
-                                if (_data.EvrofenNhan == data.EvrofenNhan)
+                                // Only the selected entry (matched by reference) receives the
+                                // edited values.
+                                if (object.ReferenceEquals(_data, data))
                                 {
                                     _data.EvrofenNhan = frm.mData.EvrofenNhan;
                                     _data.ICDCode = frm.mData.ICDCode;
@@ -601,7 +600,7 @@ namespace Norralia
                         {
                             foreach (var _data in mListTuVong_Muc2)
                             {
-                                if (_data.EvrofenNhan == data.EvrofenNhan)
+                                if (object.ReferenceEquals(_data, data))
                                 {
                                     _data.EvrofenNhan = frm.mData.EvrofenNhan;
                                     _data.ICDCode = frm.mData.ICDCode;
@@ -631,9 +630,8 @@ namespace Norralia
                         {
                             foreach (var _data in mListTuVong_EvrofenNhan)
                             {
-                                // Matching is by EvrofenNhan, as in the lists above, so duplicate
-                                // causes are updated as one.
-                                if (_data.EvrofenNhan == data.EvrofenNhan)
+                                // Matching is by reference, as in the lists above.
+                                if (object.ReferenceEquals(_data, data))
                                 {
                                     _data.EvrofenNhan = frm.mData.EvrofenNhan;
                                     _data.MoTa = frm.mData.MoTa;
