@@ -207,7 +207,10 @@ namespace Norralia
             {
                 case Keys.Control | Keys.S:
                     {
-                        btnSave_Click(this, null);
+                        if (btnSave.Visible && btnSave.Enabled)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         return true;
                     }
             }
@@ -1320,7 +1323,6 @@ namespace Norralia
             this.btnThem_Thuoc.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.btnThem_Thuoc.Location = new System.Drawing.Point(786, 421);
             this.btnThem_Thuoc.Name = "btnThem_Thuoc";
-            this.btnThem_Thuoc.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnThem_Thuoc.Size = new System.Drawing.Size(100, 26);
             this.btnThem_Thuoc.TabIndex = 1122;
             this.btnThem_Thuoc.Text = "Thêm";
@@ -1335,7 +1337,6 @@ namespace Norralia
             this.btnThem_VatTu.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.btnThem_VatTu.Location = new System.Drawing.Point(786, 247);
             this.btnThem_VatTu.Name = "btnThem_VatTu";
-            this.btnThem_VatTu.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnThem_VatTu.Size = new System.Drawing.Size(100, 26);
             this.btnThem_VatTu.TabIndex = 1122;
             this.btnThem_VatTu.Text = "Thêm";
@@ -1350,7 +1351,6 @@ namespace Norralia
             this.btnThem_DichVu.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.btnThem_DichVu.Location = new System.Drawing.Point(786, 74);
             this.btnThem_DichVu.Name = "btnThem_DichVu";
-            this.btnThem_DichVu.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnThem_DichVu.Size = new System.Drawing.Size(100, 26);
             this.btnThem_DichVu.TabIndex = 1122;
             this.btnThem_DichVu.Text = "Thêm";
