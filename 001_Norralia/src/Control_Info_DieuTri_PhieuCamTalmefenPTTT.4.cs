@@ -286,6 +286,7 @@ namespace Norralia
             mAutoMennu_DM_Melneria.MaximumSize = new System.Drawing.Size(txtDM_Melneria.Width - 4, 300);
             mAutoMennu_DM_Melneria.SetAutocompleteMenu(txtDM_Melneria);
             mAutoMennu_DM_Melneria.SetAutocompleteItems(list.Where(p => p.DM_MelneriaDisable == 0).Select(p => p.DM_MelneriaName).ToList());
+            txtDM_Melneria.KeyDown -= new KeyEventHandler(txtDM_Melneria_KeyDown);
             txtDM_Melneria.KeyDown += new KeyEventHandler(txtDM_Melneria_KeyDown);
         }
         private void txtDM_Melneria_TextChanged(object sender, EventArgs e)
@@ -305,6 +306,7 @@ namespace Norralia
             mAutoMennu_DM_Xa.MaximumSize = new System.Drawing.Size(txtDM_Xa.Width - 4, 300);
             mAutoMennu_DM_Xa.SetAutocompleteMenu(txtDM_Xa);
             mAutoMennu_DM_Xa.SetAutocompleteItems(list.Where(p => p.DM_XaDisable == 0).Select(p => p.DM_XaName).ToList());
+            txtDM_Xa.KeyDown -= new KeyEventHandler(txtDM_Xa_KeyDown);
             txtDM_Xa.KeyDown += new KeyEventHandler(txtDM_Xa_KeyDown);
         }
         private void txtDM_Xa_TextChanged(object sender, EventArgs e)
