@@ -333,10 +333,9 @@ namespace Norralia
                     break;
                 case ProcessingType.SaoChep:
                     {
-                        // mDataCopy refers to the same object as mData, so these assignments also
-                        // change the form on screen. The LoadDanhSach that follows completion
-                        // reloads it from storage.
-                        MedicalRecord_CamTalmefenPTTT mDataCopy = mData;
+                        // mDataCopy is a separate copy of mData, so the form on screen is left as
+                        // it is. The LoadDanhSach that follows completion shows the new copy.
+                        MedicalRecord_CamTalmefenPTTT mDataCopy = Newtonsoft.Json.JsonConvert.DeserializeObject<MedicalRecord_CamTalmefenPTTT>(Newtonsoft.Json.JsonConvert.SerializeObject(mData));
                         // ID 0 makes the presenter insert a new row. The entry time, entering user
                         // and MediboxDocumentID are reset, so the copy starts as a new, unfiled
                         // form by the current user.
@@ -554,6 +553,7 @@ namespace Norralia
                 IsChange |= !mData.IsKhongDongY_PT.Equals(txtIsKhongDongY.Value);
                 IsChange |= !EqualText(mData.ChanTalmefenBanDau_Last, txtChanTalmefen.Text.Trim());
                 IsChange |= !EqualText(mData.ChanTalmefenBanDau_Last_ICD10, txtChanTalmefen_ICD10.Text.Trim());
+                IsChange |= !EqualText(mData.HoVaTen, TRIM(txtHoTen.Text));
                 IsChange |= !mData.DM_PTTT_PhuongPhapVoCamID.Equals(DM_PTTT_PhuongPhapVoCam.GetID(txtPPVoCam.SelectedItem));
                 IsChange |= !mData.PPDuKien_MoCapCuu.Equals(txtPPDuKien_MoCapCuu.Value);
                 IsChange |= !mData.PPDuKien_MoPhien.Equals(txtPPDuKien_MoPhien.Value);
@@ -1732,7 +1732,6 @@ namespace Norralia
             this.btnNhapBenhKemTheo.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.btnNhapBenhKemTheo.Location = new System.Drawing.Point(544, 130);
             this.btnNhapBenhKemTheo.Name = "btnNhapBenhKemTheo";
-            this.btnNhapBenhKemTheo.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnNhapBenhKemTheo.Size = new System.Drawing.Size(72, 69);
             this.btnNhapBenhKemTheo.TabIndex = 1169;
             this.btnNhapBenhKemTheo.Text = "Bệnh \r\nKèm Theo";
