@@ -92,7 +92,7 @@ namespace Norralia
                     break;
                 case ProcessingType.SaoChep:
                     {
-                        MedicalRecord_CamTalmefenPTTT mDataCopy = mData;
+                        MedicalRecord_CamTalmefenPTTT mDataCopy = JsonConvert.DeserializeObject<MedicalRecord_CamTalmefenPTTT>(JsonConvert.SerializeObject(mData));
                         mDataCopy.MedicalRecord_CamTalmefenPTTTID = 0;
                         // The copy is inserted with ID 0 so a new row is created, stamped with the
                         // current time and user, and with no electronic document attached.
