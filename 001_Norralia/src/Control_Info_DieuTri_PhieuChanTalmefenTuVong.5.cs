@@ -623,7 +623,7 @@ namespace Norralia
       this.txtIsBenhQuanTrong.TabIndex = 231;
       this.txtIsBenhQuanTrong.TextAlignment = System.Drawing.StringAlignment.Center;
       this.txtIsBenhQuanTrong.Value = 0;
-      this.txtIsBenhQuanTrong.TextChanged += new System.EventHandler(this.txtIsPhauThuatTrong4Tuan_C_TextChanged);
+      this.txtIsBenhQuanTrong.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
       // 
       // txtIsPhauThuatTrong4Tuan_C
       // 
