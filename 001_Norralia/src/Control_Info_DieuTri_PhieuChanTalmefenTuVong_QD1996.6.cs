@@ -423,7 +423,6 @@ namespace Norralia
             this.buttonX1.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.buttonX1.Location = new System.Drawing.Point(791, 638);
             this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.buttonX1.Size = new System.Drawing.Size(100, 26);
             this.buttonX1.TabIndex = 390;
             this.buttonX1.Text = "Thêm";
@@ -438,7 +437,6 @@ namespace Norralia
             this.btnThem_EvrofenNhan.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.btnThem_EvrofenNhan.Location = new System.Drawing.Point(793, 947);
             this.btnThem_EvrofenNhan.Name = "btnThem_EvrofenNhan";
-            this.btnThem_EvrofenNhan.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnThem_EvrofenNhan.Size = new System.Drawing.Size(100, 26);
             this.btnThem_EvrofenNhan.TabIndex = 390;
             this.btnThem_EvrofenNhan.Text = "Thêm";
@@ -453,7 +451,6 @@ namespace Norralia
             this.btnThem_Muc2.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.btnThem_Muc2.Location = new System.Drawing.Point(793, 397);
             this.btnThem_Muc2.Name = "btnThem_Muc2";
-            this.btnThem_Muc2.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnThem_Muc2.Size = new System.Drawing.Size(100, 26);
             this.btnThem_Muc2.TabIndex = 390;
             this.btnThem_Muc2.Text = "Thêm";
@@ -468,7 +465,6 @@ namespace Norralia
             this.btnThem_Muc1.Image = global::Norralia.Properties.Resources.Add_16x16;
             this.btnThem_Muc1.Location = new System.Drawing.Point(791, 184);
             this.btnThem_Muc1.Name = "btnThem_Muc1";
-            this.btnThem_Muc1.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnThem_Muc1.Size = new System.Drawing.Size(100, 26);
             this.btnThem_Muc1.TabIndex = 390;
             this.btnThem_Muc1.Text = "Thêm";
@@ -489,6 +485,7 @@ namespace Norralia
             this.olvColumnICD_Muc2,
             this.olvColumn8,
             this.olvColumn9});
+            this.Menu_Muc2.SetContextMenuEx(this.mListView_Muc2, this.btnMuc2);
             this.mListView_Muc2.Cursor = System.Windows.Forms.Cursors.Default;
             this.mListView_Muc2.FullRowSelect = true;
             this.mListView_Muc2.GridLines = true;
