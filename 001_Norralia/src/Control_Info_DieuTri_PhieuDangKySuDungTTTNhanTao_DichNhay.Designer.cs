@@ -762,7 +762,8 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.S | Keys.Control:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && IsReadOnly == false)
+                        btnSave_Click(this, null);
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
