@@ -202,6 +202,11 @@ namespace Norralia
              mData.CheDoDDTinhMach_TP =   CheDoDDTinhMach_TP.Checked ? (byte)1 : (byte)0;
              mData.CheDoDDTinhMach_BS = CheDoDDTinhMach_BS.Checked ? (byte)1 : (byte)0;
              mData.HoiChanDD = HoiChanDD.Checked ? (byte)1 : (byte)0;
+             int diemDanhGia;
+             if (int.TryParse(txtDiem_DanhGia.Text.Trim(), out diemDanhGia))
+             {
+                 mData.Diem_DanhGia = diemDanhGia;
+             }
              mData.UserID_DieuDuong = NhanVien.GetID_CodeName(UserID_DieuDuong.Text.TRIM());
              mData.UserID_BacSi = NhanVien.GetID_CodeName(UserID_BacSi.Text.TRIM());
              // The date-window check runs only for a real entry date. A default date with year 1

@@ -130,6 +130,11 @@ namespace Norralia
             this.mData.IsYeuToDD_BenhLy = this.IsYeuToDD_BenhLy_0d.Checked ? 1 : (this.IsYeuToDD_BenhLy_2d.Checked ? 2 : 0);
             // Level codes: 1 no risk, 2 medium, 3 high, 4 very high. 0 means none.
             this.mData.IsMucDo = this.IsMucDo_KhongNguyCo.Checked ? 1 : (this.IsMucDo_NguyCoTB.Checked ? 2 : (this.IsMucDo_NguyCoCao.Checked ? 3 : (this.IsMucDo_NguyCoRatCao.Checked ? 4 : 0)));
+            int diemDanhGia;
+            if (int.TryParse(this.txtDiem_DanhGia.Text.Trim(), out diemDanhGia))
+            {
+                this.mData.Diem_DanhGia = diemDanhGia;
+            }
             this.mData.UserID_DieuDuong = NhanVien.GetID_CodeName(this.UserID_DieuDuong.Text.TRIM());
             this.mData.UserID_BacSi = NhanVien.GetID_CodeName(this.UserID_BacSi.Text.TRIM());
 
