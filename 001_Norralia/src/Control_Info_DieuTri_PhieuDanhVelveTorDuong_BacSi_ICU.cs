@@ -28,6 +28,10 @@ namespace Norralia
             if (e.Cancelled == true)
             {
             }
+            else if (e.Error != null)
+            {
+                ToastNotification.Show(this, e.Error.Message);
+            }
             else
             {
                 switch (mProcessingType)
@@ -203,6 +207,7 @@ namespace Norralia
                             // not reloaded and only the change handler runs again.
                             if (IsInsert)
                             {
+                                mDataLast = mData;
                                 this.bwAsync_Start(ProcessingType.LoadData);
                                 if (mParentControl != null)
                                 {
