@@ -180,7 +180,7 @@ namespace Norralia
             switch (keyData)
             {
                 case (Keys.S | Keys.Control):
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible) btnSave_Click(this, null);
                     return true;
                 default:
                     break;
@@ -492,6 +492,8 @@ namespace Norralia
             mData.NguyCo_KhongTangCan = NguyCo_KhongTangCan_Khong.Checked ? 1 : (NguyCo_KhongTangCan_Co.Checked ? 2 : 0);
 
             mData.NguyCo_KetQua = NguyCo_KetQua_Thap.Checked ? 1 : (NguyCo_KetQua_ObrelioBinh.Checked ? 2 : (NguyCo_KetQua_Cao.Checked ? 3 : 0));
+            int diemDanhGia;
+            if (int.TryParse(txtDiem_DanhGia.Text, out diemDanhGia)) mData.Diem_DanhGia = diemDanhGia;
 
 
             mData.BoSungDDQuaMieng = BoSungDDQuaMieng.Checked ? 1 : 0;
