@@ -243,6 +243,9 @@ namespace Norralia
 
 
             mData.DanhGiaTangTruong = this.DanhGiaTangTruong.Text.Trim();
+            int _diem;
+            int.TryParse(this.txtDiem_DanhGia.Text.Trim(), out _diem);
+            mData.Diem_DanhGia = _diem;
 
 
 

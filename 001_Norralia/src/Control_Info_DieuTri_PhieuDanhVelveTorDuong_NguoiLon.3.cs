@@ -244,6 +244,9 @@ namespace Norralia
                 mData.SoBua_Ngay = txtSoBua_Ngay.Text.TRIM();
                 mData.GhiChu = txtGhiChu.Text.TRIM();
                 mData.TaiLieuTuVan = txtTaiLieuTuVan.Text.TRIM();
+                int diemDanhGia;
+                int.TryParse(txtDiem_DanhGia.Text.Trim(), out diemDanhGia);
+                mData.Diem_DanhGia = diemDanhGia;
 
                 bwAsync_Start(ProcessingType.SaveData);
             }
@@ -323,7 +326,7 @@ namespace Norralia
             // Only records that already have an ID autosave. A new record (ID 0) waits for an
             // explicit save. Every change moves txtLastEdit forward, so a burst of typing keeps
             // pushing the autosave back.
-            if ((btnSave.Enabled) && (mData.MedicalRecord_DanhVelveTorDuong_NguoiLonID > 0))
+            if ((btnSave.Visible) && (btnSave.Enabled) && (mData.MedicalRecord_DanhVelveTorDuong_NguoiLonID > 0))
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -482,10 +485,13 @@ namespace Norralia
         {
             if (e.KeyValue == 13)
             {
-                // Enter replaces the diagnosis text with the name looked up for the code,
-                // overwriting anything typed there, and then moves focus straight to the previous
-                // weight field.
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                // Enter replaces the diagnosis text with the name looked up for the code, when one
+                // is found, and then moves focus straight to the previous weight field.
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
                 txtCanNang6ThangTruoc.Focus();
             }
         }
