@@ -195,7 +195,7 @@ namespace Norralia
             {
                 // Ctrl+S takes the same path as the save button, but with null event args.
                 // Returning true stops the key from reaching child controls.
-                case Keys.Control | Keys.S: btnSave_Click(this, null); return true;
+                case Keys.Control | Keys.S: if (btnSave.Visible && btnSave.Enabled) btnSave_Click(this, null); return true;
             }
 
             return base.ProcessCmdKey(ref msg, keyData);
@@ -324,7 +324,7 @@ namespace Norralia
                      = this.UserID_DieuDuong.ButtonCustom.Visible                                       = this.UserID_BacSi.ButtonCustom.Visible
                                                                                                          =  mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnlyNew;
 
-                    this.DanhGiaTangTruong.ReadOnly                                                     = this.UserID_DieuDuong.ReadOnly = this.UserID_BacSi.ReadOnly
+                    this.DanhGiaTangTruong.ReadOnly                                                     = this.UserID_DieuDuong.ReadOnly = this.UserID_BacSi.ReadOnly = this.txtChanTalmefen_ICD10.ReadOnly = this.txtChanTalmefen.ReadOnly
                                                                                                         = !mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnlyNew;
 
 
