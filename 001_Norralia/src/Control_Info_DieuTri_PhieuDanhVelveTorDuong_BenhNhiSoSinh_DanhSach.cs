@@ -224,7 +224,7 @@ namespace Norralia
 
             // Passing the last selected form's ID lets the refresh keep that form selected after
             // the list is reloaded.
-            UtilityListView.ListViewRefresh(this.mListViewData, this.mListData, this.mMedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhLast.MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhID.ToString(), 1);
+            UtilityListView.ListViewRefresh(this.mListViewData, this.mListData, this.mMedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhLast?.MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhID.ToString() ?? string.Empty, 1);
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)
@@ -292,7 +292,7 @@ namespace Norralia
                 // and the empty Room substituted for a null selection show every form.
                 listResult = listResult.Where(p => p.mMedicalRecord.DepartmentID == this.mRoom.DepartmentID).ToList();
             }
-            UtilityListView.ListViewRefresh(this.mListViewData, listResult, this.mMedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhLast.MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhID.ToString(), 1);
+            UtilityListView.ListViewRefresh(this.mListViewData, listResult, this.mMedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhLast?.MedicalRecord_DanhVelveTorDuong_BenhNhiSoSinhID.ToString() ?? string.Empty, 1);
         }
 
         private void btnKyTheo769_Click(object sender, EventArgs e)
