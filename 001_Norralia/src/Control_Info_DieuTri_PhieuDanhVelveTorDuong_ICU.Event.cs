@@ -112,7 +112,10 @@ namespace Norralia
                 // Runs the delete on a worker thread and pumps UI messages every 20 ms until it
                 // ends, so the window keeps repainting while this handler still waits for the
                 // delete.
-                Thread cthread = new Thread(delegate () { Core.InDieuTriHelper.Xoa_DinhDuong_NhiKhoa(_PatientRecordNEID, _InDieuTriNEID); }); cthread.Start(); while (cthread.IsAlive) { Application.DoEvents(); Thread.Sleep(20); }
+                Exception workerExc = null;
+                Thread cthread = new Thread(delegate () { try { Core.InDieuTriHelper.Xoa_DinhDuong_NhiKhoa(_PatientRecordNEID, _InDieuTriNEID); } catch (Exception ex) { workerExc = ex; } }); cthread.Start(); while (cthread.IsAlive) { Application.DoEvents(); Thread.Sleep(20); }
+                if (workerExc != null)
+                    throw workerExc;
 
                 ClearValueControlItems(panelData, typeof(DevComponents.DotNetBar.Bar));
                 ClearBindingData(panelData, typeof(Label));
@@ -136,7 +139,10 @@ namespace Norralia
                 // entry-date control.
                 _PhieuDanhGiaDDNEID = Valuechange(txtNgayNhap.GetAttributeDic("PhieuDanhGiaDDHDNEID").ToString());
 
-                Thread cthread = new Thread(delegate () { Core.InDieuTriHelper.Xoa_DinhDuong_NhiKhoa(_PatientRecordNEID, _InDieuTriNEID, _PhieuDanhGiaDDNEID); }); cthread.Start(); while (cthread.IsAlive) { Application.DoEvents(); Thread.Sleep(20); }
+                Exception workerExc = null;
+                Thread cthread = new Thread(delegate () { try { Core.InDieuTriHelper.Xoa_DinhDuong_NhiKhoa(_PatientRecordNEID, _InDieuTriNEID, _PhieuDanhGiaDDNEID); } catch (Exception ex) { workerExc = ex; } }); cthread.Start(); while (cthread.IsAlive) { Application.DoEvents(); Thread.Sleep(20); }
+                if (workerExc != null)
+                    throw workerExc;
 
                 ClearValueControlItems(panelData, typeof(DevComponents.DotNetBar.Bar));
                 ClearBindingData(panelData, typeof(Label));
