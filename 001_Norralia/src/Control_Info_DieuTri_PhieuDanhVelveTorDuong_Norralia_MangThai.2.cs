@@ -152,6 +152,9 @@ namespace Norralia
             mData.DanhGiaTTDD_TangCan = (txtDanhGiaTTDD_TangCan_0d.Checked ? 1 : (txtDanhGiaTTDD_TangCan_1d.Checked ? 2 : 0));
             mData.DanhGiaTTDD_BenhKemTheo = (txtDanhGiaTTDD_BenhKemTheo_0d.Checked ? 1 : (txtDanhGiaTTDD_BenhKemTheo_1d.Checked ? 2 : 0));
             mData.DanhGiaTTDD_KetLuan = (txtDanhGiaTTDD_KetLuan_BT.Checked ? 1 : (txtDanhGiaTTDD_KetLuan_NguyCo.Checked ? 2 : 0));
+            int diemDanhGia;
+            int.TryParse(txtDiem_DanhGia.Text, out diemDanhGia);
+            mData.Diem_DanhGia = diemDanhGia;
             mData.ChiDinhCheTalmeFen = txtChiDinhCheTalmeFen.Text.Trim();
             mData.DuongNuoiDuong = (txtDuongNuoiDuong_Mieng.Checked ? 1 : (txtDuongNuoiDuong_OngThong.Checked ? 2 : (txtDuongNuoiDuong_TinhMach.Checked ? 3 : 0)));
             mData.MoiHoiChanDinhDuong = (txtMoiHoiChanDinhDuong_K.Checked ? 1 : (txtMoiHoiChanDinhDuong_C.Checked ? 2 : 0));
@@ -199,7 +202,7 @@ namespace Norralia
             // Autosave is armed only for records that already have an ID, so a new record is
             // stored only by an explicit save. Each edit moves txtLastEdit forward, which pushes
             // the autosave back.
-            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_Norralia_MangThaiID > 0)
+            if (btnSave.Visible && btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_Norralia_MangThaiID > 0)
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -392,9 +395,13 @@ namespace Norralia
         {
             if (e.KeyValue == 13)
             {
-                // Enter in the code field always replaces the diagnosis name with the catalogue
-                // name, then moves to gestational age.
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                // Enter in the code field replaces the diagnosis name with the catalogue name when
+                // one is found, then moves to gestational age.
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
                 txtTuoiThai.Focus();
             }
         }
