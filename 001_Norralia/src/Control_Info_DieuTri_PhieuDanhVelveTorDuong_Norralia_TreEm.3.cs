@@ -228,6 +228,12 @@ namespace Norralia
                 txtIsSuyDinhDuong_2.Checked ? 2 :
                 txtIsSuyDinhDuong_3.Checked ? 3 : 0;
 
+            int diemDanhGia;
+            if (int.TryParse(txtDiem_DanhGia.Text, out diemDanhGia))
+            {
+                mData.Diem_DanhGia = diemDanhGia;
+            }
+
             bwAsync_Start(ProcessingType.SaveData);
         }
 
@@ -320,7 +326,7 @@ namespace Norralia
             // Auto-save runs only for forms already stored (ID > 0); new forms wait for an
             // explicit save. Every change moves txtLastEdit forward, so the timer keeps waiting
             // until edits pause.
-            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID > 0)
+            if (btnSave.Visible && btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID > 0)
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -501,7 +507,11 @@ namespace Norralia
             if (e.KeyValue == (int)System.Windows.Forms.Keys.Enter)
             {
                 // Fills the name from the code lookup, then jumps to the weight field.
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
                 txtCanNang.Focus();
             }
         }
