@@ -164,6 +164,7 @@ namespace Norralia
                     // refreshed. The load happens in the form itself; the parent only refreshes.
                     if (IsInsert)
                     {
+                        mDataLast = mData;
                         bwAsync_Start(ProcessingType.LoadData);
 
                         if (mParentControl != null)

@@ -95,6 +95,7 @@ namespace Norralia
 				// that handler must accept nulls.
 				if (IsInsert)
 				{
+					mDataLast = mData;
 					bwAsync_Start(ProcessingType.LoadData);
 					if (mParentControl != null)
 					{

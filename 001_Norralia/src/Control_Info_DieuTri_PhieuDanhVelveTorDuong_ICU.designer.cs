@@ -131,6 +131,7 @@ namespace Norralia
                 case ProcessingType.SaveData:
                     if (IsInsert)
                     {
+                        mDataLast = mData;
                         bwAsync_Start(ProcessingType.LoadData);
                         if (mParentControl != null)
                         {

@@ -72,6 +72,7 @@ namespace Norralia
                     // After an insert, the form is reloaded to pick up the new ID, and the parent
                     // view is refreshed to show the new entry.
                     if (IsInsert) {
+                        mDataLast = mData;
                         bwAsync_Start(ProcessingType.LoadData);
                         // The parent refresh starts right away and does not wait for the reload to
                         // finish.

@@ -22,6 +22,11 @@ using Norralia.Utility.UI;
         /// </summary>
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ToastNotification.Show(this, e.Error.Message);
+                return;
+            }
             if (!e.Cancelled)
             {
                 switch (this.mProcessingType)
@@ -103,6 +108,7 @@ using Norralia.Utility.UI;
                         // update keeps the current fields and only re-runs the change handler.
                         if (this.IsInsert)
                         {
+                            this.mDataLast = this.mData;
                             this.bwAsync_Start(ProcessingType.LoadData);
                             if (this.mParentControl != null)
                             {
