@@ -238,7 +238,7 @@ namespace Norralia
             // Autosave only applies to a sheet that already has an ID. A new sheet gets saved
             // through the add button instead. Every change moves txtLastEdit forward, which pushes
             // the autosave back.
-            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuongID > 0)
+            if (btnSave.Visible && btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuongID > 0)
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -376,7 +376,11 @@ namespace Norralia
             // then moves to the next field.
             if (e.KeyValue == 13)
             {
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
                 txtGiamCan_1.Focus();
             }
         }

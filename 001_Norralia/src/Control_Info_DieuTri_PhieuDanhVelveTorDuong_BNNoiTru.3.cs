@@ -83,9 +83,13 @@ namespace Norralia
         {
             if (e.KeyValue == 13)
             {
-                // The name is overwritten with whatever the lookup returns, and focus then moves
+                // The name is overwritten when the lookup finds the code, and focus then moves
                 // on to the current weight.
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
                 CanNangHienTai.Focus();
             }
         }

@@ -299,7 +299,7 @@ namespace Norralia
             // Autosave is armed only for a record that already has an ID. A new record (ID 0)
             // waits for an explicit save. Each edit moves txtLastEdit forward, so steady typing
             // keeps pushing the save back.
-            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_BacSiID > 0)
+            if (btnSave.Visible && btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_BacSiID > 0)
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -448,11 +448,15 @@ namespace Norralia
 
         private void txtChanTalmefen_ICD10_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key code 13 is Enter. The ICD-10 code is looked up and its name overwrites the
-            // diagnosis text.
+            // Key code 13 is Enter. The ICD-10 code is looked up and, when found, its name
+            // overwrites the diagnosis text.
             if (e.KeyValue == 13)
             {
-                txtChanTalmefen.Text = Model.DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                string name = Model.DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
             }
         }
 

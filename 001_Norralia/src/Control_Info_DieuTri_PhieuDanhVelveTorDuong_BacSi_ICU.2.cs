@@ -127,7 +127,7 @@ namespace Norralia
 
             // Autosave runs only for a record that already has an ID, so a new record still needs
             // an explicit save. Every change resets txtLastEdit, which pushes the save back.
-            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_BacSi_ICUID > 0)
+            if (btnSave.Visible && btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_BacSi_ICUID > 0)
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -255,8 +255,12 @@ namespace Norralia
         {
             if (e.KeyValue == (int)Keys.Enter)
             {
-                // Enter in the code box always overwrites the name with the catalog name.
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                // Enter in the code box overwrites the name with the catalog name, when found.
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
             }
         }
         private void txtChanTalmefen_KeyDown(object sender, KeyEventArgs e)

@@ -260,7 +260,7 @@ namespace Norralia
             }
             // Auto-save applies only to sheets that already have an ID. Each edit moves
             // txtLastEdit forward, so the timer waits for a pause in typing.
-            if (btnSave.Enabled && (mData.MedicalRecord_DanhVelveTorDuong_ICUID > 0))
+            if (btnSave.Visible && btnSave.Enabled && (mData.MedicalRecord_DanhVelveTorDuong_ICUID > 0))
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -405,7 +405,11 @@ namespace Norralia
             if (e.KeyValue == 13)
             {
                 // Enter in the code box fills the name from the code, then moves focus on.
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
                 txtTienDiUngThucAn_GhiRo.Focus();
             }
         }

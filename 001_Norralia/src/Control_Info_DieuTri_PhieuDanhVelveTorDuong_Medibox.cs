@@ -319,7 +319,7 @@ namespace Norralia
 
             // Autosave applies only to sheets that already have an ID. Each edit moves txtLastEdit
             // forward, so the save waits for a pause in typing.
-            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_NorraliaID > 0)
+            if (btnSave.Visible && btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_NorraliaID > 0)
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -497,7 +497,11 @@ namespace Norralia
             {
                 // Enter fills the name from the catalog entry for the typed code, then moves focus
                 // to the weight box.
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
                 txtCanNang.Focus();
             }
         }

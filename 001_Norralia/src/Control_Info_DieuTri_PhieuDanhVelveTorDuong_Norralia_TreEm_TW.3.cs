@@ -59,7 +59,7 @@ namespace Norralia
             btnSave.Enabled = mIsEdit;
             // BMI is recalculated on every change, even when edit mode is off.
             txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
-            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID > 0)
+            if (btnSave.Visible && btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID > 0)
             {
                 // Each change pushes txtLastEdit forward, so the timer saves only after edits
                 // pause. Auto-save runs only for sheets already stored (ID > 0); a new sheet waits
@@ -269,9 +269,13 @@ namespace Norralia
         {
             if (e.KeyValue == 13)
             {
-                // Enter replaces the diagnosis text with the catalog name for the typed code, then
-                // moves to the weight box.
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                // Enter replaces the diagnosis text with the catalog name for the typed code when
+                // one is found, then moves to the weight box.
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
                 txtCanNang.Focus();
             }
         }
