@@ -503,7 +503,7 @@ namespace Norralia
             ((System.Windows.Forms.Control)this.labelX11).Name = "labelX11";
             ((System.Windows.Forms.Control)this.labelX11).Size = new System.Drawing.Size(162, 23);
             ((System.Windows.Forms.Control)this.labelX11).TabIndex = 219;
-            ((System.Windows.Forms.Control)this.labelX11).Text = "CN/T < -2 Z score";
+            ((System.Windows.Forms.Control)this.labelX11).Text = "CN/T < -3 Z score";
             ((DevComponents.DotNetBar.BaseItemControl)this.labelX16).BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             ((System.Windows.Forms.Control)this.labelX16).Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             ((System.Windows.Forms.Control)this.labelX16).Location = new System.Drawing.Point(1, 2);
