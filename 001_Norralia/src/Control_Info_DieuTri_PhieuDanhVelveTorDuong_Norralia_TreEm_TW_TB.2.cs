@@ -140,8 +140,8 @@ namespace Norralia
                     }
                     if (mCN_CC != 0)
                     {
-                        if (mCN_CC >= -3 && mCN_CC < -2) lst.Add("CN/CC: SDD thể thấp còi");
-                        if (mCN_CC < -3) lst.Add("CN/CC: SDD thể thấp còi mức độ nặng");
+                        if (mCN_CC >= -3 && mCN_CC < -2) lst.Add("CN/CC: SDD thể gầy còm");
+                        if (mCN_CC < -3) lst.Add("CN/CC: SDD thể gầy còm mức độ nặng");
                         if (mCN_CC >= -2) lst.Add("CN/CC: Bình thường");
                     }
                 }
@@ -281,7 +281,7 @@ namespace Norralia
 
             }
             btnSave.Enabled = IsChanged;
-            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID > 0)
+            if (btnSave.Visible && btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_Norralia_TreEmID > 0)
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -406,9 +406,13 @@ namespace Norralia
         {
             if (e.KeyValue == (int)Keys.Enter)
             {
-                // Enter on the code replaces the name with the catalogue name for that code. Enter
-                // on the name fills the code only when a match is found.
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                // Enter on the code replaces the name with the catalogue name for that code, and
+                // Enter on the name fills the code, each only when a match is found.
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
                 txtCanNang.Focus();
             }
         }
