@@ -16,6 +16,10 @@ namespace Norralia {
 		/// </summary>
 		private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
             if (e.Cancelled) return;
+            if (e.Error != null) {
+                ToastNotification.Show(this, e.Error.Message);
+                return;
+            }
 
             switch (mProcessingType) {
                 case ProcessingType.LoadData:
@@ -200,6 +204,7 @@ namespace Norralia {
                     // After a first insert, the form is reloaded so it gets the saved record and
                     // its ID. The parent is refreshed so it can pick up the new form.
                     if (IsInsert) {
+                        mDataLast = mData;
                         bwAsync_Start(ProcessingType.LoadData);
                         #region Event xử lý bên ngoài để nó load lại                        
                         if (mParentControl != null) {
