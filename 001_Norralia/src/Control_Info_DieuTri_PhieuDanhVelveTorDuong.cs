@@ -216,7 +216,10 @@ namespace Norralia
                     {
                         // This calls the click handler with null event args, so btnSave_Click must
                         // not read its EventArgs.
-                        btnSave_Click(this, null);
+                        if (btnSave.Visible && btnSave.Enabled)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         // Returning true marks the key as handled, so neither the parent form nor
                         // the focused editor also gets Ctrl+S.
                         return true;

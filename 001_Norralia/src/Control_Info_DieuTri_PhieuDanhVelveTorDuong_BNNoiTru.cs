@@ -216,6 +216,7 @@ namespace Norralia
             {
                 // Ctrl+S calls the click handler directly, with null EventArgs.
                 case Keys.Control | Keys.S:
+                    if (btnSave.Visible && btnSave.Enabled)
                     {
                         btnSave_Click(this, null);
                     }

@@ -203,12 +203,14 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Ctrl+S calls the save handler directly, even though the save panel starts
-                // hidden. Any Visible, Enabled or read-only check therefore has to live inside
-                // btnSave_Click, not on the button.
+                // Ctrl+S calls the save handler directly, only while the Save button is shown
+                // and enabled.
                 case Keys.Control | Keys.S:
                     // The handler gets null EventArgs here, so it must not read its e parameter.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so the focused child control never
                     // receives Ctrl+S.
                     return true;

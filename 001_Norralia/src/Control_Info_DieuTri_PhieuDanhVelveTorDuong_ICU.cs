@@ -269,6 +269,7 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
+                    if (btnSave.Visible && btnSave.Enabled)
                     {
                         // The event args are passed as null, so btnSave_Click must not read its e
                         // parameter, or Ctrl+S will throw where a button click would not.

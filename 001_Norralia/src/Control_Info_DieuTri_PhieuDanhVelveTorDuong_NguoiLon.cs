@@ -304,7 +304,10 @@ namespace Norralia
                 case (Keys.Control | Keys.S):
                     // The EventArgs argument is null here, so anything the save handler reads from
                     // its e parameter gets null on this path.
-                    this.btnSave_Click(this, null);
+                    if (this.btnSave.Visible && this.btnSave.Enabled)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     // Returning true marks the keystroke as handled, so it does not also reach the
                     // focused control or the base handling. Every other key falls through to the
                     // base class.

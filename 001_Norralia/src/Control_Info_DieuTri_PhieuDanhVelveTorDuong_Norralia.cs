@@ -118,7 +118,7 @@ namespace Norralia
                 // Ctrl+S goes through the same path as clicking Save. The click handler gets a
                 // null EventArgs here, so it must not read its event argument. Returning true
                 // marks the key as handled, so the focused child control never sees Ctrl+S.
-                case Keys.Control | Keys.S: btnSave_Click(this, null); return true;
+                case Keys.Control | Keys.S: if (btnSave.Visible && btnSave.Enabled) btnSave_Click(this, null); return true;
             }
             // Every other key goes to the base implementation so that parent forms and menus still
             // get their shortcuts.

@@ -217,7 +217,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The event arguments are null on this path, so the click handler must not
                     // read them.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
                 default:
                     break;

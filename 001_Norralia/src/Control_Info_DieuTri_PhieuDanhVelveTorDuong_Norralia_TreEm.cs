@@ -210,6 +210,7 @@ namespace Norralia
                 // Ctrl+S runs the same path as the Save button. The handler is passed null event
                 // args, so btnSave_Click must not read its second argument.
                 case Keys.S | Keys.Control:
+                    if (this.btnSave.Visible && this.btnSave.Enabled)
                     {
                         this.btnSave_Click(this, null);
                     }

@@ -263,7 +263,10 @@ using Norralia.Utility.UI;
                 // works from any field on the screen. The save handler gets null event args, so it
                 // must not read them.
                 case (Keys.Control | Keys.S):
-                    this.btnSave_Click(this, null);
+                    if (this.btnSave.Visible && this.btnSave.Enabled)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so neither the base class nor the
                     // focused control receives Ctrl+S.
                     return true;

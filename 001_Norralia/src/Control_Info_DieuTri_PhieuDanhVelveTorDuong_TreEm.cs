@@ -66,7 +66,10 @@ namespace Norralia
                 // Ctrl+S takes the same path as the Save button, including the document and
                 // permission checks.
                 case (Keys.Control | Keys.S):
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
 
                     return true;
             }
@@ -340,7 +343,7 @@ namespace Norralia
             txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
             // Autosave is armed only for a sheet that has a database ID. Each edit pushes
             // txtLastEdit forward, so the timer waits for a pause.
-            if (btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_TreEmID > 0)
+            if (btnSave.Visible && btnSave.Enabled && mData.MedicalRecord_DanhVelveTorDuong_TreEmID > 0)
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
@@ -480,7 +483,11 @@ namespace Norralia
             // ICD-10 entry.
             if (e.KeyValue == 13)
             {
-                txtChanTalmefen.Text = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                string name = DM_ICD10.GetDefault(txtChanTalmefen_ICD10.Text).DM_ICD10Name;
+                if (!string.IsNullOrEmpty(name))
+                {
+                    txtChanTalmefen.Text = name;
+                }
             }
         }
 
@@ -1343,7 +1350,6 @@ namespace Norralia
             this.btnNhapBenhKemTheo.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.btnNhapBenhKemTheo.Location = new System.Drawing.Point(548, 114);
             this.btnNhapBenhKemTheo.Name = "btnNhapBenhKemTheo";
-            this.btnNhapBenhKemTheo.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnNhapBenhKemTheo.Size = new System.Drawing.Size(75, 65);
             this.btnNhapBenhKemTheo.TabIndex = 1096;
             this.btnNhapBenhKemTheo.Text = "Bệnh \r\nKèm Theo";
