@@ -133,7 +133,11 @@ namespace Norralia
                             // The same re-run check applies to the declaration selected in the
                             // meantime. SetData and the enabling rules below run only for the
                             // declaration that is current.
-                            if (mData.MedicalRecord_CapGiayChungSinhID != mData_Last.MedicalRecord_CapGiayChungSinhID)
+                            if (mMedicalRecordLast.MedicalRecordID != mMedicalRecord.MedicalRecordID && mMedicalRecordLast.MedicalRecordID > 0)
+                            {
+                                bwAsync_Start(ProcessingType.LoadDanhSach);
+                            }
+                            else if (mData.MedicalRecord_CapGiayChungSinhID != mData_Last.MedicalRecord_CapGiayChungSinhID)
                             {
                                 bwAsync_Start(ProcessingType.LoadData);
                             }
