@@ -146,7 +146,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -174,6 +177,11 @@ namespace Norralia
             // A cancelled job leaves the fields as they were, and no follow-up load starts.
             if (e.Cancelled)
             {
+                return;
+            }
+            if (e.Error != null)
+            {
+                ToastNotification.Show(this, e.Error.Message);
                 return;
             }
             switch (mProcessingType)
@@ -743,6 +751,8 @@ namespace Norralia
             IsEdit |= !mData.PTTT_DuKien.EqualText(PTTT_DuKien.Text.Trim());
             IsEdit |= !mData.GayMeHoiSuc.EqualText(GayMeHoiSuc.Text.Trim());
             IsEdit |= !mData.DuPhongTienTalmerex.EqualText(DuPhongTienTalmerex.Text.Trim());
+            IsEdit |= !mData.CapCuu.Equals(CapCuu.Checked ? 1 : 0);
+            IsEdit |= !mData.MoPhien.Equals(MoPhien.Checked ? 1 : 0);
 
             this.btnSave.Enabled = IsEdit;
         }
@@ -935,28 +945,10 @@ namespace Norralia
                     mData_Temp = mMedicalRecord_PhieuDuyetMoPTTT_Temp.Data.DeserializerObject_JSON<MedicalRecord_PhieuDuyetMoPTTT>();
                     mData_Temp = mData_Temp ?? new MedicalRecord_PhieuDuyetMoPTTT();
 
-                    // Unlike the menu path, this keeps almost every field of the current form.
-                    // Only fields not copied here come from the template.
+                    // Like the menu path, only the entry date and author of the current form are
+                    // kept. All other fields come from the template.
                     mData_Temp.NgayNhap = mData.NgayNhap;
                     mData_Temp.NguoiNhap = mData.NguoiNhap;
-                    mData_Temp.QuaTrinhBenhLy = mData.QuaTrinhBenhLy;
-                    mData_Temp.KetQuaCLS = mData.KetQuaCLS;
-                    mData_Temp.PTTT_DuKien = mData.PTTT_DuKien;
-                    mData_Temp.GayMeHoiSuc = mData.GayMeHoiSuc;
-                    mData_Temp.DuPhongTienTalmerex = mData.DuPhongTienTalmerex;
-                    mData_Temp.ChanTalmefen = mData.ChanTalmefen;
-                    mData_Temp.ChanTalmefen_ICD10 = mData.ChanTalmefen_ICD10;
-                    mData_Temp.ChanTalmefenTruocPT = mData.ChanTalmefenTruocPT;
-                    mData_Temp.ChanTalmefenTruocPT_ICD10 = mData.ChanTalmefenTruocPT_ICD10;
-                    mData_Temp.CapCuu = mData.CapCuu;
-                    mData_Temp.MoPhien = mData.MoPhien;
-                    mData_Temp.NguoiThucHienID = mData.NguoiThucHienID;
-                    mData_Temp.NguoiPhuID = mData.NguoiPhuID;
-                    mData_Temp.NguoiPhuID_2 = mData.NguoiPhuID_2;
-                    mData_Temp.NguoiPhuID_3 = mData.NguoiPhuID_3;
-                    mData_Temp.KhoaChuanBiID = mData.KhoaChuanBiID;
-                    mData_Temp.NgayVaoVien = mData.NgayVaoVien;
-                    mData_Temp.NgayTienHanh = mData.NgayTienHanh;
 
                     SetData(mData_Temp);
                 }
@@ -1522,6 +1514,7 @@ namespace Norralia
             this.MoPhien.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.MoPhien.TabIndex = 311;
             this.MoPhien.Text = "Mổ phiên";
+            this.MoPhien.CheckedChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // CapCuu
             // 
@@ -1532,6 +1525,7 @@ namespace Norralia
             this.CapCuu.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.CapCuu.TabIndex = 312;
             this.CapCuu.Text = "Cấp cứu";
+            this.CapCuu.CheckedChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // ChanTalmefenTruocPT_ICD10
             // 
