@@ -136,7 +136,10 @@ namespace Norralia
             {
                 case (Keys.Control | Keys.S):
                     {
-                        this.btnSave_Click(this, null);
+                        if (this.btnSave.Visible && this.btnSave.Enabled)
+                        {
+                            this.btnSave_Click(this, null);
+                        }
                         return true;
                     }
             }
@@ -673,6 +676,9 @@ namespace Norralia
                 IsBatSuKien = IsBatSuKien || (!this.mData.HuyetAp_High.Equals(this.txtHuyetAp_High.Value));
                 IsBatSuKien = IsBatSuKien || (!this.mData.IsGayTe.Equals(this.IsGayTe.Value));
                 IsBatSuKien = IsBatSuKien || (!this.mData.IsGayMe.Equals(this.IsGayMe.Value));
+                IsBatSuKien = IsBatSuKien || ((this.mData.CapCuu == 1) != this.IsCapCuu.Checked);
+                IsBatSuKien = IsBatSuKien || ((this.mData.MoPhien == 1) != this.IsMoPhien.Checked);
+                IsBatSuKien = IsBatSuKien || ((this.mData.IsBanCap == 1) != this.IsBanCap.Checked);
             }
             this.btnSave.Enabled = IsBatSuKien;
         }
@@ -1590,6 +1596,7 @@ namespace Norralia
             this.IsBanCap.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.IsBanCap.TabIndex = 311;
             this.IsBanCap.Text = "Bán cấp";
+            this.IsBanCap.CheckedChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // IsMoPhien
             // 
@@ -1600,6 +1607,7 @@ namespace Norralia
             this.IsMoPhien.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.IsMoPhien.TabIndex = 311;
             this.IsMoPhien.Text = "Phiên";
+            this.IsMoPhien.CheckedChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // IsCapCuu
             // 
@@ -1610,6 +1618,7 @@ namespace Norralia
             this.IsCapCuu.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.IsCapCuu.TabIndex = 312;
             this.IsCapCuu.Text = "Cấp cứu";
+            this.IsCapCuu.CheckedChanged += new System.EventHandler(this.ConTrol_TextChanged);
             // 
             // ChanTalmefen_ICD10
             // 
