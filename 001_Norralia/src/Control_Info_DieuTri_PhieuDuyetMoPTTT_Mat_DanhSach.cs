@@ -88,6 +88,15 @@ namespace Norralia
             switch (this.mProcessingType)
             {
                 case ProcessingType.LoadDanhSach:
+                    if (e.Error == null && !e.Cancelled && e.Result is KeyValuePair<MedicalRecord, IList<MedicalRecord_PhieuDuyetMoPTTT>>)
+                    {
+                        var result = (KeyValuePair<MedicalRecord, IList<MedicalRecord_PhieuDuyetMoPTTT>>)e.Result;
+                        if (result.Key != this.mMedicalRecord)
+                        {
+                            break;
+                        }
+                        this.mListData = result.Value;
+                    }
                     this.DoCompletedData();
                     break;
             }
@@ -101,22 +110,23 @@ namespace Norralia
             switch (this.mProcessingType)
             {
                 case ProcessingType.LoadDanhSach:
-                    // This runs on the worker thread and replaces mListData wholesale. The UI list
-                    // is rebuilt from it only in bwAsync_WorkerCompleted, on the UI thread.
-                    mListData = MedicalRecord_PhieuDuyetMoPTTTPresenter.GetMedicalRecord_PhieuDuyetMoPTTTs_PatientRecord(null, null, mMedicalRecord.PatientRecordID);
+                    // This runs on the worker thread and builds a new list. mListData is replaced
+                    // from it, and the UI list rebuilt, only in bwAsync_WorkerCompleted, on the UI thread.
+                    MedicalRecord medicalRecord = mMedicalRecord;
+                    IList<MedicalRecord_PhieuDuyetMoPTTT> listData = MedicalRecord_PhieuDuyetMoPTTTPresenter.GetMedicalRecord_PhieuDuyetMoPTTTs_PatientRecord(null, null, medicalRecord.PatientRecordID);
                     if (MyVar.IsYC_13236)
                     {
-                        mListData = mListData.Where(p => p.mMedicalRecord.PatientRecordID_VP == mMedicalRecord.PatientRecordID_VP).ToList();
+                        listData = listData.Where(p => p.mMedicalRecord.PatientRecordID_VP == medicalRecord.PatientRecordID_VP).ToList();
                     }
                     // When the option is off, only forms whose medical record shares this record's
                     // RoomID are kept.
                     if (!mMediboxOption_HienThiPhieu.BienBanHoiChan)
                     {
-                        mListData = mListData.Where(p => p.mMedicalRecord.RoomID == mMedicalRecord.RoomID).ToList();
+                        listData = listData.Where(p => p.mMedicalRecord.RoomID == medicalRecord.RoomID).ToList();
                     }
                     // Sorting comes last, so the list is newest first by NgayNhap whichever
                     // filters above were applied.
-                    mListData = mListData.OrderByDescending(p => p.NgayNhap).ToList();
+                    e.Result = new KeyValuePair<MedicalRecord, IList<MedicalRecord_PhieuDuyetMoPTTT>>(medicalRecord, listData.OrderByDescending(p => p.NgayNhap).ToList());
 
                     break;
                 default:
