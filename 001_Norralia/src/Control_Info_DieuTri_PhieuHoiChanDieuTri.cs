@@ -112,7 +112,10 @@ namespace Norralia
                 // Ctrl+S saves from anywhere in the control, with the same checks as the Save
                 // button.
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -735,6 +738,7 @@ namespace Norralia
             #endregion
             btnDanhSach.Visible = false;
             mMedicalRecordLast = medicalrecord;
+            mMedicalRecord = medicalrecord;
             mData_Last = _mMedicalRecord_HoiChanDieuTri;
             IsReadOnly = _IsReadOnly;
             bwAsync_Start(ProcessingType.LoadData);
