@@ -186,7 +186,7 @@ namespace Norralia
             mRoom = txtPhongKham.SelectedItem as Room;
             // Reselects the last opened sheet by its ID, which is read from column 1, the
             // zero-width ID column.
-            UtilityListView.ListViewRefresh(mListViewData, mListData, mMedicalRecord_PhieuNhanDinhPhanLoai_TT32Last.MedicalRecord_PhieuNhanDinhPhanLoai_TT32ID.ToString(), 1);
+            UtilityListView.ListViewRefresh(mListViewData, mListData, mMedicalRecord_PhieuNhanDinhPhanLoai_TT32Last != null ? mMedicalRecord_PhieuNhanDinhPhanLoai_TT32Last.MedicalRecord_PhieuNhanDinhPhanLoai_TT32ID.ToString() : string.Empty, 1);
         }
         
         #region [Events]
@@ -256,7 +256,7 @@ namespace Norralia
             {
                 data = data.Where(p => p.mMedicalRecord.DepartmentID == mRoom.DepartmentID).ToList();
             }
-            UtilityListView.ListViewRefresh(mListViewData, data, mMedicalRecord_PhieuNhanDinhPhanLoai_TT32Last.MedicalRecord_PhieuNhanDinhPhanLoai_TT32ID.ToString(), 1);
+            UtilityListView.ListViewRefresh(mListViewData, data, mMedicalRecord_PhieuNhanDinhPhanLoai_TT32Last != null ? mMedicalRecord_PhieuNhanDinhPhanLoai_TT32Last.MedicalRecord_PhieuNhanDinhPhanLoai_TT32ID.ToString() : string.Empty, 1);
         }
 
         private void btnKyTheo769_Click(object sender, EventArgs e)
