@@ -19,6 +19,10 @@ namespace Norralia
             {
 
             }
+            else if (e.Error != null)
+            {
+                ToastNotification.Show(this, e.Error.Message);
+            }
             else
             {
                 switch (mProcessingType)
