@@ -213,9 +213,9 @@ namespace Norralia
             txtPhongKham.SelectedIndex = 0;
             mRoom = txtPhongKham.SelectedItem as Room;
 
-            // mMedicalRecord_ThamDoChucNangHoHapLast must be non-null here, because its ID is used
-            // to reselect the same form after the refresh.
-            UtilityListView.ListViewRefresh(mListViewData, mListData, mMedicalRecord_ThamDoChucNangHoHapLast.MedicalRecord_ThamDoChucNangHoHapID.ToString(), 1);
+            // When no form is selected, a blank form stands in; the ID is used to reselect the
+            // same form after the refresh.
+            UtilityListView.ListViewRefresh(mListViewData, mListData, (mMedicalRecord_ThamDoChucNangHoHapLast ?? new MedicalRecord_ThamDoChucNangHoHap()).MedicalRecord_ThamDoChucNangHoHapID.ToString(), 1);
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)
@@ -286,7 +286,7 @@ namespace Norralia
                     .ToList();
             }
 
-            UtilityListView.ListViewRefresh(mListViewData, mListData_Refresh, mMedicalRecord_ThamDoChucNangHoHapLast.MedicalRecord_ThamDoChucNangHoHapID.ToString(), 1);
+            UtilityListView.ListViewRefresh(mListViewData, mListData_Refresh, (mMedicalRecord_ThamDoChucNangHoHapLast ?? new MedicalRecord_ThamDoChucNangHoHap()).MedicalRecord_ThamDoChucNangHoHapID.ToString(), 1);
         }
 
         private void btnKyTheo769_Click(object sender, EventArgs e)
