@@ -183,15 +183,16 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Ctrl+S goes through the same save path as the Save button, including its checks, even
-        /// when the button is disabled.
+        /// When editing is allowed, Ctrl+S goes through the same save path as the Save button,
+        /// including its checks, even when the button is disabled.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                        btnSave_Click(this, null);
                     return true; 
             }
             return base.ProcessCmdKey(ref msg, keyData);
