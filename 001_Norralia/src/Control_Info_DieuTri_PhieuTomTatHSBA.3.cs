@@ -123,6 +123,10 @@ namespace Norralia
         {
             // Only the first treatment sheet in the list is used, and only the discharge diagnoses
             // are overwritten; admission diagnoses keep their current values.
+            if (mListPhieuDieuTri == null || !mListPhieuDieuTri.Any())
+            {
+                return;
+            }
             ChanTalmefenRaVien.Text = mListPhieuDieuTri[0].ChanTalmefenBanDau;
             ChanTalmefenRaVien_ICD10.Text = mListPhieuDieuTri[0].ChanTalmefenBanDau_ICD10;
 
