@@ -152,7 +152,14 @@ namespace Norralia
                     bwAsync_Start(ProcessingType.LoadDanhSach);
                     break;
                 case ProcessingType.SaoChepPhieuCu:
-                    ToastNotification.Show(this, "Đã sử dụng phiếu cũ thành công !".Translate_UI());
+                    if (!string.IsNullOrEmpty(MyVar.Instance.LastErrorMessage))
+                    {
+                        ToastNotification.Show(this, MyVar.Instance.LastErrorMessage.Translate_UI());
+                    }
+                    else
+                    {
+                        ToastNotification.Show(this, "Đã sử dụng phiếu cũ thành công !".Translate_UI());
+                    }
                     bwAsync_Start(ProcessingType.LoadData);
                     break;
                 // A non-empty LastErrorMessage means the start action failed; the message is shown

@@ -375,14 +375,15 @@ namespace Norralia
                         using (IDbConnection mConnection = SoftUpdatePresenter.GetConnection())
                         {
                             BradaliaSystem.DoOpen(mConnection, TAG);
+                            IDbTransaction mTransaction = mConnection.BeginTransaction();
 
                             // Copying replaces this sheet's lines: its existing lines are deleted,
                             // then the old sheet's lines are inserted as new rows (ID 0) under
-                            // this sheet, all on one connection. An error part way is only logged,
-                            // so lines deleted before it stay deleted.
-                            MedicalRecord_TruyenDich_ChiTietPresenter.DeleteMedicalRecord_TruyenDich_ChiTiet(mConnection, null, mData.MedicalRecord_TruyenDichID);
+                            // this sheet, all in one transaction. An error part way leaves the
+                            // lines as they were and is reported to the completed handler.
+                            MedicalRecord_TruyenDich_ChiTietPresenter.DeleteMedicalRecord_TruyenDich_ChiTiet(mConnection, mTransaction, mData.MedicalRecord_TruyenDichID);
 
-                            IList<MedicalRecord_TruyenDich_ChiTiet> mListData = MedicalRecord_TruyenDich_ChiTietPresenter.GetMedicalRecord_TruyenDich_ChiTiets(mConnection, null, mMedicalRecord_TruyenDich_OLD.MedicalRecord_TruyenDichID);
+                            IList<MedicalRecord_TruyenDich_ChiTiet> mListData = MedicalRecord_TruyenDich_ChiTietPresenter.GetMedicalRecord_TruyenDich_ChiTiets(mConnection, mTransaction, mMedicalRecord_TruyenDich_OLD.MedicalRecord_TruyenDichID);
 
                             // Staff and progress notes come from the old sheet onto mData_Last,
                             // which is the sheet that gets updated here.
@@ -391,7 +392,7 @@ namespace Norralia
                             mData_Last.NguoiThucHien = mMedicalRecord_TruyenDich_OLD.NguoiThucHien;
                             mData_Last.QuariMex = mMedicalRecord_TruyenDich_OLD.QuariMex;
 
-                            MedicalRecord_TruyenDichPresenter.UpdateMedicalRecord_TruyenDich(mConnection, null, mData_Last);
+                            MedicalRecord_TruyenDichPresenter.UpdateMedicalRecord_TruyenDich(mConnection, mTransaction, mData_Last);
 
                             foreach (MedicalRecord_TruyenDich_ChiTiet mChiTiet in mListData)
                             {
@@ -404,15 +405,17 @@ namespace Norralia
                                 mNew.BatDau = mChiTiet.BatDau;
                                 mNew.KetThuc = mChiTiet.KetThuc;
 
-                                MedicalRecord_TruyenDich_ChiTietPresenter.InsertMedicalRecord_TruyenDich_ChiTiet(mConnection, null, mNew);
+                                MedicalRecord_TruyenDich_ChiTietPresenter.InsertMedicalRecord_TruyenDich_ChiTiet(mConnection, mTransaction, mNew);
                             }
 
+                            mTransaction.Commit();
                             BradaliaSystem.DoClose(mConnection, TAG);
                         }
                     }
                     catch (Exception ex)
                     {
                         BradaliaLog.e(TAG, ex);
+                        MyVar.Instance.LastErrorMessage = ex.Message;
                     }
                     break;
                 #endregion
