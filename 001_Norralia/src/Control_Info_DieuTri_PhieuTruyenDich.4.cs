@@ -373,8 +373,9 @@ namespace Norralia
                           "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     MedicalRecord_TruyenDich_ChiTietPresenter.DeleteMedicalRecord_TruyenDich_ChiTiet(oData);
-                    // Refreshes from mListTruyenDich_ChiTiet without reloading; the deleted row
-                    // disappears only if the presenter call also removed it from that list.
+                    // The deleted row is removed from mListTruyenDich_ChiTiet, then the view is
+                    // refreshed from that list without reloading.
+                    mListTruyenDich_ChiTiet.Remove(oData);
                     DoRefresh_List();
                 }
             }
