@@ -69,8 +69,10 @@ namespace Norralia
                     else
                     {
                         MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(txtChanTalmefen_ICD10);
+                        txtChanTalmefen_ICD10.KeyDown -= new KeyEventHandler(this.txtChanTalmefen_ICD10_KeyDown);
                         txtChanTalmefen_ICD10.KeyDown += new KeyEventHandler(this.txtChanTalmefen_ICD10_KeyDown);
                         MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(txtChanTalmefen);
+                        txtChanTalmefen.KeyDown -= new KeyEventHandler(this.txtChanTalmefen_KeyDown);
                         txtChanTalmefen.KeyDown += new KeyEventHandler(this.txtChanTalmefen_KeyDown);
                         // Staff autocomplete is set up only when the shared menu exists. The
                         // ICD-10 menus are attached above whether or not it exists.
@@ -86,18 +88,25 @@ namespace Norralia
                             // One menu instance serves all five staff fields, so they share the
                             // same item list.
                             mAutoMennu_User.SetAutocompleteMenu(txtKTV1);
+                            this.txtKTV1.KeyDown -= new KeyEventHandler(this.txtKTV1_KeyDown);
                             this.txtKTV1.KeyDown += new KeyEventHandler(this.txtKTV1_KeyDown);
                             mAutoMennu_User.SetAutocompleteMenu(txtKTV2);
+                            this.txtKTV2.KeyDown -= new KeyEventHandler(this.txtKTV2_KeyDown);
                             this.txtKTV2.KeyDown += new KeyEventHandler(this.txtKTV2_KeyDown);
                             mAutoMennu_User.SetAutocompleteMenu(txtBacSyChiDinh);
+                            this.txtBacSyChiDinh.KeyDown -= new KeyEventHandler(this.txtBacSyChiDinh_KeyDown);
                             this.txtBacSyChiDinh.KeyDown += new KeyEventHandler(this.txtBacSyChiDinh_KeyDown);
                             mAutoMennu_User.SetAutocompleteMenu(txtBacSyThucHien);
+                            this.txtBacSyThucHien.KeyDown -= new KeyEventHandler(this.txtBacSyThucHien_KeyDown);
                             this.txtBacSyThucHien.KeyDown += new KeyEventHandler(this.txtBacSyThucHien_KeyDown);
                             mAutoMennu_User.SetAutocompleteMenu(txtYTaThucHien);
+                            this.txtYTaThucHien.KeyDown -= new KeyEventHandler(this.txtYTaThucHien_KeyDown);
                             this.txtYTaThucHien.KeyDown += new KeyEventHandler(this.txtYTaThucHien_KeyDown);
                             MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(txtChanTalmefen_ICD10);
+                            txtChanTalmefen_ICD10.KeyDown -= new KeyEventHandler(this.txtChanTalmefen_ICD10_KeyDown);
                             txtChanTalmefen_ICD10.KeyDown += new KeyEventHandler(this.txtChanTalmefen_ICD10_KeyDown);
                             MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(txtChanTalmefen);
+                            txtChanTalmefen.KeyDown -= new KeyEventHandler(this.txtChanTalmefen_KeyDown);
                             txtChanTalmefen.KeyDown += new KeyEventHandler(this.txtChanTalmefen_KeyDown);
                         }
                         // Values are filled in before the edit rights and colours are applied. The
