@@ -40,6 +40,7 @@ namespace Norralia
             {
                 if (!IsThongTinHoaHop)
                 {
+                    mServiceData = null;
                     using (FormSelectMauDaDuyetSimple f = new FormSelectMauDaDuyetSimple(mMedicalRecord))
                     {
                         if (f.ShowDialog() == DialogResult.OK)
@@ -51,10 +52,10 @@ namespace Norralia
                         }
                     }
                 }
-                // Only the ServiceDataID is checked here; when IsThongTinHoaHop is set, or the
-                // dialog is cancelled, the value comes from whatever mServiceData already held, so
-                // the form can be built from an earlier selection.
-                if (mServiceData.ServiceDataID == 0)
+                // With IsThongTinHoaHop set, the unit is the one the caller passed to SetData.
+                // Otherwise mServiceData is cleared before the picker, so when the dialog is
+                // cancelled no unit is chosen and the form is not built.
+                if (mServiceData == null || mServiceData.ServiceDataID == 0)
                 {
                     BradaliaMessageBox.Show("Bạn chưa chọn chế phẩm máu !".Translate_UI(), "Thông Báo".Translate_UI());
                     return;

@@ -135,10 +135,11 @@ namespace Norralia
             mListViewData.ListViewRefresh(null);
             SetData();
 
-            // In this mode the product comes from the approved-blood dialog. Cancelling the dialog
-            // leaves mServiceData as it was, so the check below tests whatever it already held.
+            // In this mode the product comes from the approved-blood dialog. mServiceData is
+            // cleared first, so cancelling the dialog leaves no product and nothing is inserted.
             if (IsThongTinHoaHop == false)
             {
+                mServiceData = new ServiceData();
                 using (FormSelectMauDaDuyetSimple f = new FormSelectMauDaDuyetSimple(mMedicalRecord))
                 {
                     if (f.ShowDialog() == DialogResult.OK)
