@@ -303,7 +303,7 @@ namespace Norralia
                 {
                     txtLoaiDayTruyen.Value = 30;
                 }
-                else
+                else if (_DonViID != 2)
                 {
                     txtLoaiDayTruyen.Value = 0;
                 }
