@@ -27,6 +27,13 @@ namespace Norralia
 			{
 				return;
 			}
+			// A save or load that threw is shown to the user, and nothing proceeds as if it
+			// succeeded.
+			if (e.Error != null)
+			{
+				ToastNotification.Show(this, e.Error.Message);
+				return;
+			}
 			switch (mProcessingType)
 			{
 				case ProcessingType.LoadDanhSach:
@@ -65,8 +72,10 @@ namespace Norralia
 					else
 					{
 						MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(this.txtChanTalmefen_ICD10);
+						this.txtChanTalmefen_ICD10.KeyDown -= txtChanTalmefen_ICD10_KeyDown;
 						this.txtChanTalmefen_ICD10.KeyDown += txtChanTalmefen_ICD10_KeyDown;
 						MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(this.txtChanTalmefen);
+						this.txtChanTalmefen.KeyDown -= txtChanTalmefen_KeyDown;
 						this.txtChanTalmefen.KeyDown += txtChanTalmefen_KeyDown;
 						if (this.mAutoMennu_User != null)
 						{
@@ -78,22 +87,31 @@ namespace Norralia
 							// alone. For a 200-pixel-wide field the menu is at most 196 by 300.
 							this.mAutoMennu_User.MaximumSize = new Size(this.txtKTV1.Width - 4, 300);
 							this.mAutoMennu_User.SetAutocompleteMenu(this.txtKTV1);
+							this.txtKTV1.KeyDown -= txtKTV1_KeyDown;
 							this.txtKTV1.KeyDown += txtKTV1_KeyDown;
 							this.mAutoMennu_User.SetAutocompleteMenu(this.txtKTV2);
+							this.txtKTV2.KeyDown -= txtKTV2_KeyDown;
 							this.txtKTV2.KeyDown += txtKTV2_KeyDown;
 							this.mAutoMennu_User.SetAutocompleteMenu(this.txtBacSyChiDinh);
+							this.txtBacSyChiDinh.KeyDown -= txtBacSyChiDinh_KeyDown;
 							this.txtBacSyChiDinh.KeyDown += txtBacSyChiDinh_KeyDown;
 							this.mAutoMennu_User.SetAutocompleteMenu(this.txtBacSyThucHien);
+							this.txtBacSyThucHien.KeyDown -= txtBacSyThucHien_KeyDown;
 							this.txtBacSyThucHien.KeyDown += txtBacSyThucHien_KeyDown;
 							this.mAutoMennu_User.SetAutocompleteMenu(this.txtNguoiLamXN_1);
+							this.txtNguoiLamXN_1.KeyDown -= txtNguoiLamXN_1_KeyDown;
 							this.txtNguoiLamXN_1.KeyDown += txtNguoiLamXN_1_KeyDown;
 							this.mAutoMennu_User.SetAutocompleteMenu(this.txtNguoiLamXN_2);
+							this.txtNguoiLamXN_2.KeyDown -= txtNguoiLamXN_2_KeyDown;
 							this.txtNguoiLamXN_2.KeyDown += txtNguoiLamXN_2_KeyDown;
 							this.mAutoMennu_User.SetAutocompleteMenu(this.txtYTaThucHien);
+							this.txtYTaThucHien.KeyDown -= txtYTaThucHien_KeyDown;
 							this.txtYTaThucHien.KeyDown += txtYTaThucHien_KeyDown;
 							MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(this.txtChanTalmefen_ICD10);
+							this.txtChanTalmefen_ICD10.KeyDown -= txtChanTalmefen_ICD10_KeyDown;
 							this.txtChanTalmefen_ICD10.KeyDown += txtChanTalmefen_ICD10_KeyDown;
 							MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(this.txtChanTalmefen);
+							this.txtChanTalmefen.KeyDown -= txtChanTalmefen_KeyDown;
 							this.txtChanTalmefen.KeyDown += txtChanTalmefen_KeyDown;
 						}
 						this.SetData();
