@@ -131,6 +131,7 @@ namespace Norralia
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                     break;
             }
