@@ -71,7 +71,7 @@ namespace Norralia
                 case ProcessingType.SaoChep:
                     // The copy gets ID 0 below, so the insert always creates a new row instead of
                     // overwriting the source form.
-                    MedicalRecord_TuVanXetNghiemHIV mData_Copy = mData;
+                    MedicalRecord_TuVanXetNghiemHIV mData_Copy = MedicalRecord_TuVanXetNghiemHIVPresenter.GetMedicalRecord_TuVanXetNghiemHIV(mData.MedicalRecord_TuVanXetNghiemHIVID);
 
                     // An ID of 0 sends this record down the insert path, the same rule the
                     // SaveData branch uses.

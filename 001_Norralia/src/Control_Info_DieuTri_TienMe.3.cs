@@ -114,7 +114,7 @@ namespace Norralia
                     }
                     break;
                 case ProcessingType.SaoChep:
-                    var mDataCopy = this.mData;
+                    var mDataCopy = MedicalRecord_TienMePresenter.GetMedicalRecord_TienMe(null, null, this.mData.MedicalRecord_TienMeID);
                     // ID 0 makes the insert create a new row. Clearing the document ID leaves the
                     // copy editable, since btnSave refuses forms that carry a document. Date and
                     // author become now and the current user.
