@@ -173,6 +173,11 @@ namespace Norralia
             {
 
             }
+            else if (e.Error != null)
+            {
+                BradaliaLog.e(TAG, e.Error);
+                BradaliaMessageBox.Show(e.Error.Message);
+            }
             else
             {
                 switch (mProcessingType)
