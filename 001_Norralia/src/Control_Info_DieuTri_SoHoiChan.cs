@@ -18,6 +18,11 @@ namespace Norralia
             {
                 return;
             }
+            if (e.Error != null)
+            {
+                ToastNotification.Show(this, e.Error.Message);
+                return;
+            }
 
             switch (mProcessingType)
             {
