@@ -500,6 +500,7 @@ namespace Norralia
             this.mSuperTooltip.SetSuperTooltip(this.btnPrint, new DevComponents.DotNetBar.SuperTooltipInfo("In Phiếu", "", "In phiếu xét nghiệm.", null, null, DevComponents.DotNetBar.eTooltipColor.System));
             this.btnPrint.TabIndex = 33;
             this.btnPrint.Text = "In";
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnMenu
             // 
