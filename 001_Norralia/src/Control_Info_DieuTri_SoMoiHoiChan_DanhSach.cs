@@ -241,12 +241,13 @@ namespace Norralia {
         }
 
         /// <summary>
-        /// A deselect leaves the last selection null. UpdateData and DoCompletedData then read its
+        /// A deselect keeps the last selection. UpdateData and DoCompletedData then read its
         /// ID, so they assume this stays non-null.
         /// </summary>
         private void mListViewData_SelectedIndexChanged(object sender, EventArgs e) {
-            mMedicalRecord_SoMoiHoiChanLast = mListViewData.SelectedObject as MedicalRecord_SoMoiHoiChan;
-            if (mMedicalRecord_SoMoiHoiChanLast == null) return;
+            var selected = mListViewData.SelectedObject as MedicalRecord_SoMoiHoiChan;
+            if (selected == null) return;
+            mMedicalRecord_SoMoiHoiChanLast = selected;
             mControl_Info_DieuTri_SoMoiHoiChan.SetDataPhieu(mMedicalRecord, mMedicalRecord_SoMoiHoiChanLast, IsReadOnly);
         }
 
