@@ -20,6 +20,11 @@ namespace Norralia
             // A cancelled job leaves every control as it was.
             if (e.Cancelled) return;
             #region Check error
+            if (e.Error != null)
+            {
+                ToastNotification.Show(this, e.Error.Message);
+                return;
+            }
             switch (mProcessingType)
             {
                 case ProcessingType.LoadDanhSach:
