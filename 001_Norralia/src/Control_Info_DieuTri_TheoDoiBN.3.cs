@@ -399,6 +399,8 @@ namespace Norralia
                     mData_Temp.NguoiNhap = mData.NguoiNhap;
                     mData_Temp.MangLoc = mData.MangLoc;
                     mData_Temp.DichLoc = mData.DichLoc;
+                    mListMedicalRecord_TheoDoiBN_Data = mData_Temp.mListTheoDoiBenhNhan ?? new List<MedicalRecord_TheoDoiBN_Data>();
+                    mMedicalRecord_TheoDoiBN_Data = null;
                     SetData(mData_Temp);
                 }
             }
