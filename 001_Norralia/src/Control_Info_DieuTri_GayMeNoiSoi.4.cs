@@ -236,6 +236,11 @@ namespace Norralia
         {
             if(mMedicalRecord_GayMeNoiSoi_Data != null)
             {
+                if(mListMedicalRecord_GayMeNoiSoi_Data.Any(p => p != mMedicalRecord_GayMeNoiSoi_Data && p.ThoiGian == txtThoiGian.Value))
+                {
+                    BradaliaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                    return;
+                }
                 mMedicalRecord_GayMeNoiSoi_Data.ThoiGian = txtThoiGian.Value;
                 mMedicalRecord_GayMeNoiSoi_Data.HuyetAp_Low = txtHuyetAp_Low.Text.Trim();
                 mMedicalRecord_GayMeNoiSoi_Data.HuyetAp_High = txtHuyetAp_High.Text.Trim();
@@ -245,8 +250,8 @@ namespace Norralia
                 mMedicalRecord_GayMeNoiSoi_Data.SpO2 = txtSpO2.Text.Trim();
                 mMedicalRecord_GayMeNoiSoi_Data.ThoOxy = txtThoOxy.Text.Trim();
                 // Entries are keyed by ThoiGian. Any entry at the edited time, including this one,
-                // is removed and this one is re-added, so one entry remains per time. If the time
-                // was changed to one that already exists, the other entry is replaced.
+                // is removed and this one is re-added, so one entry remains per time. A time that
+                // another entry already has is refused above.
                 mListMedicalRecord_GayMeNoiSoi_Data = mListMedicalRecord_GayMeNoiSoi_Data.Where(p => p.ThoiGian != mMedicalRecord_GayMeNoiSoi_Data.ThoiGian).ToList();
                 mListMedicalRecord_GayMeNoiSoi_Data.Add(mMedicalRecord_GayMeNoiSoi_Data);
             }

@@ -93,6 +93,11 @@ namespace Norralia
         {
             if (mMedicalRecord_TheoDoiBN_Data != null)
             {
+                if (mListMedicalRecord_TheoDoiBN_Data.Any(p => p != mMedicalRecord_TheoDoiBN_Data && p.ThoiGian == txtThoiGian.Value))
+                {
+                    BradaliaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                    return;
+                }
                 // This must come before the filter below, which matches on the new time rather
                 // than the old one.
                 mMedicalRecord_TheoDoiBN_Data.ThoiGian = txtThoiGian.Value;
@@ -117,9 +122,9 @@ namespace Norralia
                 mMedicalRecord_TheoDoiBN_Data.DieuDuongID = NhanVien.GetID_CodeName(txtDieuDuong.Text.TRIM());
                 mMedicalRecord_TheoDoiBN_Data.BacSiID = NhanVien.GetID_CodeName(txtBacSi.Text.TRIM());
 
-                // The time was overwritten above, so this drops the edited entry and any other
-                // entry at the new time before re-adding it. One entry per time is kept, and the
-                // edited entry moves to the end of the list.
+                // The time was overwritten above, so this drops the edited entry before re-adding
+                // it; the check above refuses a time another entry already has. The edited entry
+                // moves to the end of the list.
                 mListMedicalRecord_TheoDoiBN_Data = mListMedicalRecord_TheoDoiBN_Data.Where(p => p.ThoiGian != mMedicalRecord_TheoDoiBN_Data.ThoiGian).ToList();
                 mListMedicalRecord_TheoDoiBN_Data.Add(mMedicalRecord_TheoDoiBN_Data);
             }

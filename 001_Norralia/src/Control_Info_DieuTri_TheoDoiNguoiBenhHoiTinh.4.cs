@@ -293,6 +293,11 @@ namespace Norralia
         {
             if (mMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data != null)
             {
+                if (mListMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data.Any(p => p != mMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data && p.ThoiGian == this.txtThoiGian.Value))
+                {
+                    BradaliaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                    return;
+                }
                 mMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data.ThoiGian = this.txtThoiGian.Value;
                 mMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data.HuyetAp_Low = this.HuyetAp_Low.Text.Trim();
                 mMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data.HuyetAp_High = this.HuyetAp_High.Text.Trim();
@@ -324,9 +329,8 @@ namespace Norralia
 
                 // Save is keyed by time. Every entry whose time equals the edited entry's
                 // (possibly changed) time is removed, and the edited entry is then appended. The
-                // list keeps one entry per time, and if the time was edited onto another entry's
-                // time, that other entry is dropped. The edited entry moves to the end of the list
-                // whatever its STT.
+                // list keeps one entry per time; a time that another entry already has is refused
+                // above. The edited entry moves to the end of the list whatever its STT.
                 mListMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data = mListMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data.Where(p => p.ThoiGian != mMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data.ThoiGian).ToList();
                 mListMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data.Add(mMedicalRecord_TheoDoiNguoiBenhHoiTinh_Data);
             }
