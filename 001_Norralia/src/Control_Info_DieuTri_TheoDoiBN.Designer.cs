@@ -289,7 +289,7 @@ namespace Norralia
             this.btnSaoChep.Image = global::Norralia.Properties.Resources.AddFile_32x32;
             this.btnSaoChep.Location = new System.Drawing.Point(413, 365);
             this.btnSaoChep.Name = "btnSaoChep";
-            this.btnSaoChep.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
+            this.btnSaoChep.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.None);
             this.btnSaoChep.Size = new System.Drawing.Size(117, 34);
             this.btnSaoChep.TabIndex = 62;
             this.btnSaoChep.Text = "Sao Chép";
