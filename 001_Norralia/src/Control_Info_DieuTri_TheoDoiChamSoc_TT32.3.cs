@@ -69,8 +69,10 @@ namespace Norralia
 					}
 					btnMauPhieu.RecalcLayout();
 					MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(txtChanTalmefen_ICD10);
+					txtChanTalmefen_ICD10.KeyDown -= txtChanTalmefen_ICD10_KeyDown;
 					txtChanTalmefen_ICD10.KeyDown += txtChanTalmefen_ICD10_KeyDown;
 					MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(txtChanTalmefen);
+					txtChanTalmefen.KeyDown -= txtChanTalmefen_KeyDown;
 					txtChanTalmefen.KeyDown += txtChanTalmefen_KeyDown;
 					// Only staff whose NhanVienDisable is 0 are offered.
 					mAutoMennu_User.SetAutocompleteItems((from p in MyVar.Instance.mListNhanVien.Where((NhanVien p) => p.NhanVienDisable == 0)
@@ -80,13 +82,16 @@ namespace Norralia
 					// tall.
 					mAutoMennu_User.MaximumSize = new Size(UserID_DieuDuong.Width - 4, 300);
 					mAutoMennu_User.SetAutocompleteMenu(UserID_DieuDuong);
+					UserID_DieuDuong.KeyDown -= UserID_DieuDuong_KeyDown;
 					UserID_DieuDuong.KeyDown += UserID_DieuDuong_KeyDown;
 					mAutoMennu_CheTalmeFen.SetAutocompleteItems((from p in MyVar.Instance.mListDM_SuatAn_CheTalmeFen.Where((DM_SuatAn_CheTalmeFen p) => p.DM_SuatAn_CheTalmeFenDisable == 0)
 					select new AutoData(p.DM_SuatAn_CheTalmeFenCodeName, p.DM_SuatAn_CheTalmeFenCode)).ToList());
 					mAutoMennu_CheTalmeFen.ComboboxMode = true;
 					mAutoMennu_CheTalmeFen.MaximumSize = new Size(CTDD_CheTalmeFen.Width - 4, 300);
 					mAutoMennu_CheTalmeFen.SetAutocompleteMenu(CTDD_CheTalmeFen);
+					CTDD_CheTalmeFen.KeyDown -= CTDD_CheTalmeFen_KeyDown;
 					CTDD_CheTalmeFen.KeyDown += CTDD_CheTalmeFen_KeyDown;
+					mAutoMennu_CheTalmeFen.Selecting -= mAutoMennu_CheTalmeFen_Selecting;
 					mAutoMennu_CheTalmeFen.Selecting += mAutoMennu_CheTalmeFen_Selecting;
 					SetupAutoMenu(mAutoMennu_ToanThan_TheTrang, TT_TheTrang, 1, TT_TheTrang_KeyDown);
 					SetupAutoMenu(mAutoMennu_ToanThan_TriGiac, TT_TriGiac, 2, TT_TriGiac_KeyDown);

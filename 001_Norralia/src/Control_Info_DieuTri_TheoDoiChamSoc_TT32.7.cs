@@ -613,9 +613,10 @@ namespace Norralia
             }
         }
 
+        private HashSet<Control> mListAutoMenuControl = new HashSet<Control>();
         /// <summary>
-        /// Sets up autocomplete for one box from active catalog entries of the given type. Each
-        /// call adds another KeyDown and Selected handler, so it should run once per control.
+        /// Sets up autocomplete for one box from active catalog entries of the given type. The
+        /// KeyDown and Selected handlers are added only on the first call for a control.
         /// </summary>
         private void SetupAutoMenu(
             Bradalia.Utility.UI.AutocompleteMenu menu,
@@ -634,6 +635,10 @@ namespace Norralia
                     .Select(p => new AutoData(p.DM_TheoDoiChamSocCodeName, p.DM_TheoDoiChamSocCode))
                     .ToList()
             );
+            if (!mListAutoMenuControl.Add(control))
+            {
+                return;
+            }
 
             menu.Selected += (sender, e) =>
             {
