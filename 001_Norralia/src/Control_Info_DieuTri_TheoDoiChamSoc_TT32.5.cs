@@ -140,6 +140,8 @@ namespace Norralia {
             }
         }
 
+        mData.ChanTalmefen_KemTheo = sChanTalmefen_KemTheo;
+        mData.ChanTalmefen_KemTheo_ICD10 = sChanTalmefen_KemTheo_ICD10;
         // Both sides go through RemoveSecond so they are compared at the same precision.
         if (txtNgayNhap.Value.RemoveSecond() < mMedicalRecord.MedicalRecordDate_IN.RemoveSecond()) {
             ToastNotification.Show(this, "Ngày nhập không được nhỏ hơn ngày vào viện !".Translate_UI());
