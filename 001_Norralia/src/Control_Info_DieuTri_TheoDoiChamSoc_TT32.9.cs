@@ -557,7 +557,7 @@ namespace Norralia
             ((DevComponents.Editors.DoubleInput)this.CanBangNhapXuat).Increment = 1.0;
             ((Control)this.CanBangNhapXuat).Location = new System.Drawing.Point(783, 454);
             ((DevComponents.Editors.DoubleInput)this.CanBangNhapXuat).MaxValue = 100000.0;
-            ((DevComponents.Editors.DoubleInput)this.CanBangNhapXuat).MinValue = 0.0;
+            ((DevComponents.Editors.DoubleInput)this.CanBangNhapXuat).MinValue = -100000.0;
             ((Control)this.CanBangNhapXuat).Name = "CanBangNhapXuat";
             ((Control)this.CanBangNhapXuat).Size = new System.Drawing.Size(88, 23);
             ((Control)this.CanBangNhapXuat).TabIndex = 57;
