@@ -89,6 +89,7 @@ namespace Norralia
                         // entry.
                         if (IsInsert)
                         {
+                            mDataLast = mData;
                             bwAsync_Start(ProcessingType.LoadData);
                             if (mParentControl != null)
                             {
@@ -99,8 +100,16 @@ namespace Norralia
                         {
                             // After an update, mData.NgayNhap already equals the picker value.
                             // Re-running the change check therefore disables Save and stops the
-                            // auto-save timer from re-arming.
-                            ConTrol_TextChanged(null, null);
+                            // auto-save timer from re-arming. A sheet handed in by SetData during
+                            // the save is loaded now, since its own load was dropped.
+                            if (mData.MedicalRecord_DiUngID != mDataLast.MedicalRecord_DiUngID)
+                            {
+                                bwAsync_Start(ProcessingType.LoadData);
+                            }
+                            else
+                            {
+                                ConTrol_TextChanged(null, null);
+                            }
                         }
                         break;
                     case ProcessingType.CapNhatHoSoBenhAn:
@@ -144,7 +153,7 @@ namespace Norralia
                     // was.
                     if (raMedicalRecord_DiUngs.Count > 0)
                     {
-                        TheoDoiDiUng Data = new TheoDoiDiUng();
+                        TheoDoiDiUng Data = BradaliaUtility.DeserializerObject_JSON<TheoDoiDiUng>(mData.DiUngData) ?? new TheoDoiDiUng();
                         foreach (Norralia.Model.MedicalRecord_DiUng raMedicalRecord_DiUng in raMedicalRecord_DiUngs)
                         {
                             TheoDoiDiUng DataPre = BradaliaUtility.DeserializerObject_JSON<TheoDoiDiUng>(raMedicalRecord_DiUng.DiUngData);
@@ -232,7 +241,10 @@ namespace Norralia
                 // control.
                 case Keys.Control | Keys.S:
                     // We have the key combination we were looking for - do something here
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && (!(IsReadOnly)))
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true; // Signal that we've consumed the keystroke.
             }
 
