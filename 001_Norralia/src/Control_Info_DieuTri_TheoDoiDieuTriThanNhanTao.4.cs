@@ -24,6 +24,11 @@ namespace Norralia
         {
             if (mChiSoTheoDoi_Data != null)
             {
+                if (mListChiSoTheoDoi_Data.Any(p => p != mChiSoTheoDoi_Data && p.ThoiGian == txtThoiGian.Value))
+                {
+                    BradaliaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                    return;
+                }
                 mChiSoTheoDoi_Data.ThoiGian = txtThoiGian.Value;
                 mChiSoTheoDoi_Data.Mach = txtMach.Text;
                 mChiSoTheoDoi_Data.HuyetAp_TT = txtHuyetAp_TT.Text;
@@ -102,7 +107,7 @@ namespace Norralia
                 {
                     IsFirstTime = true;
                 }
-                if (alr == DialogResult.OK)
+                if (alr == DialogResult.OK && mChiSoTheoDoi_Data != null)
                 {
                     var mTempData = MedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_DataPresenter.GetMedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_Data(null, null, frm.mMedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_Data.MedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_DataID);
                     var mGiatriTam = BradaliaUtility.DeserializerObject_JSON<ChiSoTheoDoi_Data>(mTempData.Data);
@@ -139,7 +144,7 @@ namespace Norralia
                 // current Data.
                 var mTempData = (cmdsender.Tag as MedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_Data);
 
-                if (mTempData != null)
+                if (mTempData != null && mChiSoTheoDoi_Data != null)
                 {
                     mTempData = MedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_DataPresenter.GetMedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_Data(null, null, mTempData.MedicalRecord_TheoDoiDieuTriThanNhanTao_Temp_DataID);
                     var mGiatriTam = BradaliaUtility.DeserializerObject_JSON<ChiSoTheoDoi_Data>(mTempData.Data);
