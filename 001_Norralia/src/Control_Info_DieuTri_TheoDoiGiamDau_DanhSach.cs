@@ -214,7 +214,7 @@ namespace Norralia
             mRoom = txtPhongKham.SelectedItem as Norralia.Model.Room;
 
             //----------------- set data to list view
-            Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewData, mListData, mMedicalRecord_TheoDoiGiamDauLast.MedicalRecord_TheoDoiGiamDauID.ToString(), 1);
+            Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewData, mListData, mMedicalRecord_TheoDoiGiamDauLast?.MedicalRecord_TheoDoiGiamDauID.ToString() ?? string.Empty, 1);
         }
         #endregion
 
@@ -283,7 +283,7 @@ namespace Norralia
                 list_data = list_data.Where(p => p.mMedicalRecord.DepartmentID == mRoom.DepartmentID).ToList();
             }
 
-            Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewData, list_data, mMedicalRecord_TheoDoiGiamDauLast.MedicalRecord_TheoDoiGiamDauID.ToString(), 1);
+            Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewData, list_data, mMedicalRecord_TheoDoiGiamDauLast?.MedicalRecord_TheoDoiGiamDauID.ToString() ?? string.Empty, 1);
         }
 
         private void btnKyTheo769_Click(object sender, EventArgs e)
