@@ -340,6 +340,11 @@ namespace Norralia
         {
             if (mMedicalRecord_TheoDoiHoiTinh_Data != null)
             {
+                if (mListMedicalRecord_TheoDoiHoiTinh_Data.Any(p => p != mMedicalRecord_TheoDoiHoiTinh_Data && p.ThoiGian == txtThoiGian.Value))
+                {
+                    BradaliaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                    return;
+                }
                 mMedicalRecord_TheoDoiHoiTinh_Data.ThoiGian = txtThoiGian.Value;
                 mMedicalRecord_TheoDoiHoiTinh_Data.HuyetAp_Low = txtHuyetAp_Low.Text.TRIM();
                 mMedicalRecord_TheoDoiHoiTinh_Data.HuyetAp_High = txtHuyetAp_High.Text.TRIM();
@@ -360,9 +365,9 @@ namespace Norralia
                 mMedicalRecord_TheoDoiHoiTinh_Data.Bilan = txtBilan.Text.TRIM();
                 mMedicalRecord_TheoDoiHoiTinh_Data.ThangAldrete = txtThangAldrete.Text.TRIM();
                 mMedicalRecord_TheoDoiHoiTinh_Data.ThangBromage = txtThangBromage.Text.TRIM();
-                // ThoiGian was updated just above, so this filter drops this entry itself along
-                // with any other entry already at the new time. Re-adding it keeps one entry per
-                // time, overwrites a clash and moves the edited entry to the end of the list.
+                // ThoiGian was updated just above, so this filter drops this entry itself; a time
+                // that another entry already has is refused above. Re-adding it moves the edited
+                // entry to the end of the list.
                 mListMedicalRecord_TheoDoiHoiTinh_Data = mListMedicalRecord_TheoDoiHoiTinh_Data.Where(p => p.ThoiGian != mMedicalRecord_TheoDoiHoiTinh_Data.ThoiGian).ToList();
                 mListMedicalRecord_TheoDoiHoiTinh_Data.Add(mMedicalRecord_TheoDoiHoiTinh_Data);
             }
@@ -383,6 +388,7 @@ namespace Norralia
                 IsEdit |= !mMedicalRecord_TheoDoiHoiTinh_Data.HuyetAp_Low.EqualText(txtHuyetAp_Low.Text);
                 IsEdit |= !mMedicalRecord_TheoDoiHoiTinh_Data.HuyetAp_High.EqualText(txtHuyetAp_High.Text);
                 IsEdit |= !mMedicalRecord_TheoDoiHoiTinh_Data.NhietDo.EqualText(txtNhietDo.Text);
+                IsEdit |= !mMedicalRecord_TheoDoiHoiTinh_Data.Mach.EqualText(txtMach.Text);
                 IsEdit |= !mMedicalRecord_TheoDoiHoiTinh_Data.NuocTieu.EqualText(txtNuocTieu.Text);
                 IsEdit |= !mMedicalRecord_TheoDoiHoiTinh_Data.NhipTho.EqualText(txtNhipTho.Text);
                 IsEdit |= !mMedicalRecord_TheoDoiHoiTinh_Data.Hut.EqualText(txtHut.Text);
