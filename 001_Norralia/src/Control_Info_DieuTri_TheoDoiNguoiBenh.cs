@@ -124,12 +124,13 @@ namespace Norralia
         }
 
         /// <summary>
-        /// The base implementation is not called here, so the HandleDestroyed event is not raised
+        /// The base implementation is called here, so the HandleDestroyed event is raised
         /// for this control.
         /// </summary>
         protected override void OnHandleDestroyed(EventArgs e)
         {
             MyVar.Instance.mListFormTag.Remove(TAG);
+            base.OnHandleDestroyed(e);
         }
 
         private void bwAsync_Start(ProcessingType type)
