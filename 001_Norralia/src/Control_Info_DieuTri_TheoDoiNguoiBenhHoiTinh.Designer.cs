@@ -1840,7 +1840,6 @@ namespace Norralia
             this.btnSaoChepTheoDoi.Image = global::Norralia.Properties.Resources.AddFile_32x32;
             this.btnSaoChepTheoDoi.Location = new System.Drawing.Point(343, 563);
             this.btnSaoChepTheoDoi.Name = "btnSaoChepTheoDoi";
-            this.btnSaoChepTheoDoi.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
             this.btnSaoChepTheoDoi.Size = new System.Drawing.Size(117, 32);
             this.btnSaoChepTheoDoi.TabIndex = 100;
             this.btnSaoChepTheoDoi.Text = "Sao Chép";

@@ -1605,7 +1605,6 @@ public partial class Control_Info_DieuTri_TheoDoiNguoiBenhSauMo
 		this.btnSaoChepTheoDoi.Image = Norralia.Properties.Resources.AddFile_32x32;
 		this.btnSaoChepTheoDoi.Location = new System.Drawing.Point(354, 730);
 		this.btnSaoChepTheoDoi.Name = "btnSaoChepTheoDoi";
-		this.btnSaoChepTheoDoi.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlS);
 		this.btnSaoChepTheoDoi.Size = new System.Drawing.Size(117, 32);
 		this.btnSaoChepTheoDoi.TabIndex = 100;
 		this.btnSaoChepTheoDoi.Text = "Sao Chép";
