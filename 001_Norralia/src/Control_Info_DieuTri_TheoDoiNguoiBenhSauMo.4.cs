@@ -29,6 +29,7 @@ namespace Norralia
                 {
                     mServiceData = f.mData;
                 }
+                else return;
             }
 
             // A new sheet starts with no time entries and none selected, and is saved at once.
@@ -339,8 +340,12 @@ namespace Norralia
         {
             if (mMedicalRecord_TheoDoiNguoiBenhSauMo_Data != null)
             {
-                // The time can be changed here. If another entry already has the chosen time, that
-                // entry is replaced by this one.
+                if (mListMedicalRecord_TheoDoiNguoiBenhSauMo_Data.Any(p => p != mMedicalRecord_TheoDoiNguoiBenhSauMo_Data && p.ThoiGian == ThoiGian.Value))
+                {
+                    BradaliaMessageBox.Show("Thời gian bạn chọn đã tồn tại !".Translate_UI(), "Thông Báo".Translate_UI());
+                    return;
+                }
+                // The time can be changed here; a time that another entry already has is refused above.
                 mMedicalRecord_TheoDoiNguoiBenhSauMo_Data.ThoiGian = ThoiGian.Value;
                 mMedicalRecord_TheoDoiNguoiBenhSauMo_Data.NhipTho = NhipTho.Text.Trim();
                 mMedicalRecord_TheoDoiNguoiBenhSauMo_Data.DaTaiNhot = DaTaiNhot.Text.Trim();
