@@ -238,9 +238,10 @@ namespace Norralia
         {
             // This is null when the selection is cleared. In that case the editor keeps the slip
             // it is showing.
-            mMedicalRecord_TheoDoiNguoiBenhSauMoLast = mListViewData.SelectedObject as MedicalRecord_TheoDoiNguoiBenhSauMo;
-            if (mMedicalRecord_TheoDoiNguoiBenhSauMoLast != null)
+            MedicalRecord_TheoDoiNguoiBenhSauMo selected = mListViewData.SelectedObject as MedicalRecord_TheoDoiNguoiBenhSauMo;
+            if (selected != null)
             {
+                mMedicalRecord_TheoDoiNguoiBenhSauMoLast = selected;
                 mControl_Info_DieuTri_TheoDoiNguoiBenhSauMo.SetDataPhieu(mMedicalRecord, mMedicalRecord_TheoDoiNguoiBenhSauMoLast, IsReadOnly);
             }
         }
