@@ -244,7 +244,7 @@ namespace Norralia
             mRoom = txtPhongKham.SelectedItem as Room;
 
             //SET LIST VIEW
-            UtilityListView.ListViewRefresh(mListViewData, mListData, mMedicalRecord_TheoDoiTaiPhongHoiTinh_TT32Last.MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32ID.ToString(), 1);
+            UtilityListView.ListViewRefresh(mListViewData, mListData, mMedicalRecord_TheoDoiTaiPhongHoiTinh_TT32Last != null ? mMedicalRecord_TheoDoiTaiPhongHoiTinh_TT32Last.MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32ID.ToString() : "", 1);
         }
 
         #endregion
@@ -327,7 +327,7 @@ namespace Norralia
                 mList = mList.Where(p => p.mMedicalRecord.DepartmentID == mRoom.DepartmentID).ToList();
             }
 
-            UtilityListView.ListViewRefresh(mListViewData, mList, mMedicalRecord_TheoDoiTaiPhongHoiTinh_TT32Last.MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32ID.ToString(), 1);
+            UtilityListView.ListViewRefresh(mListViewData, mList, mMedicalRecord_TheoDoiTaiPhongHoiTinh_TT32Last != null ? mMedicalRecord_TheoDoiTaiPhongHoiTinh_TT32Last.MedicalRecord_TheoDoiTaiPhongHoiTinh_TT32ID.ToString() : "", 1);
         }
 
         private void btnKyTheo769_Click(object sender, EventArgs e)

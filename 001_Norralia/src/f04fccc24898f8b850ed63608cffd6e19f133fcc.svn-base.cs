@@ -228,7 +228,7 @@ namespace Norralia
 			// Reselects the last opened checklist by its id after the refresh;
 			// mMedicalRecord_BangKiemTiemChung_Tren1ThangTuoiLast must not be null here, as its id
 			// is read directly.
-			UtilityListView.ListViewRefresh(mListViewData, mListData, mMedicalRecord_BangKiemTiemChung_Tren1ThangTuoiLast.MedicalRecord_BangKiemTiemChung_Tren1ThangTuoiID.ToString(), 1);
+			UtilityListView.ListViewRefresh(mListViewData, mListData, mMedicalRecord_BangKiemTiemChung_Tren1ThangTuoiLast != null ? mMedicalRecord_BangKiemTiemChung_Tren1ThangTuoiLast.MedicalRecord_BangKiemTiemChung_Tren1ThangTuoiID.ToString() : "", 1);
 		}
 
 		private void btnRefresh_Click(object sender, EventArgs e)
@@ -292,7 +292,7 @@ namespace Norralia
 				// show every checklist.
 				mListDataTmp = mListDataTmp.Where(p => p.mMedicalRecord.DepartmentID == mRoom.DepartmentID).ToList();
 			}
-			UtilityListView.ListViewRefresh(mListViewData, mListDataTmp, mMedicalRecord_BangKiemTiemChung_Tren1ThangTuoiLast.MedicalRecord_BangKiemTiemChung_Tren1ThangTuoiID.ToString(), 1);
+			UtilityListView.ListViewRefresh(mListViewData, mListDataTmp, mMedicalRecord_BangKiemTiemChung_Tren1ThangTuoiLast != null ? mMedicalRecord_BangKiemTiemChung_Tren1ThangTuoiLast.MedicalRecord_BangKiemTiemChung_Tren1ThangTuoiID.ToString() : "", 1);
 		}
 
 		private void btnKyTheo769_Click(object sender, EventArgs e)
