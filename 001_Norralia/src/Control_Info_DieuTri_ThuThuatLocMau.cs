@@ -220,6 +220,7 @@ namespace Norralia
         protected override void OnHandleDestroyed(EventArgs e)
         {
             MyVar.Instance.mListFormTag.Remove(TAG);
+            base.OnHandleDestroyed(e);
         }
 
         /// <summary>
