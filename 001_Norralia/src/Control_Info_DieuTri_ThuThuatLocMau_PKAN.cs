@@ -148,6 +148,7 @@ namespace Norralia
         {
             // Removes the tag added in Load when the window handle goes away.
             MyVar.Instance.mListFormTag.Remove(TAG);
+            base.OnHandleDestroyed(e);
         }
 
         #region controls
