@@ -117,6 +117,10 @@ namespace Norralia
                     {
                         // After an insert, the sheet is reloaded and the parent list is refreshed
                         // so both show the newly stored sheet.
+                        if (mDataLast.MedicalRecord_ToDieuTri_PhaThai_Thuoc_13TuanID == 0)
+                        {
+                            mDataLast = mData;
+                        }
                         bwAsync_Start(ProcessingType.LoadData);
 
                         if (mParentControl != null)
@@ -127,8 +131,16 @@ namespace Norralia
                     else
                     {
                         // After updating an existing sheet, the dirty state is re-checked because
-                        // edits may have arrived while the save ran.
-                        ConTrol_TextChanged(null, null);
+                        // edits may have arrived while the save ran. A sheet handed in by SetData
+                        // during the save is loaded now, since its own load was dropped.
+                        if (mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_13TuanID != mDataLast.MedicalRecord_ToDieuTri_PhaThai_Thuoc_13TuanID)
+                        {
+                            bwAsync_Start(ProcessingType.LoadData);
+                        }
+                        else
+                        {
+                            ConTrol_TextChanged(null, null);
+                        }
                     }
                     // The baseline moves to what was just sent. From then on, only edits made
                     // after this save count as changes.
@@ -241,8 +253,9 @@ namespace Norralia
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
-            // Any difference triggers a save right away, so changes persist without pressing Lưu.
-            if (txtEnabledSave)
+            // Any difference on a sheet without an electronic document triggers a save right away,
+            // so changes persist without pressing Lưu.
+            if (txtEnabledSave && mData.MediboxDocumentID <= 0)
             {
                 btnSave_Click(null, null);
             }
