@@ -89,9 +89,8 @@ namespace Norralia
             txtBPTT_KhongDung.Checked = mData.BPTT_KhongDung == 1;
 
             // isReadOnly starts as a copy of IsReadOnly and may only become stricter below. It
-            // drives the Doctor buttons, the enabled state, the borders and the colours. The Add,
-            // Delete and Save buttons further down read IsReadOnly itself, so this copy never
-            // reaches them.
+            // drives the Doctor buttons, the enabled state, the borders, the colours and the Add,
+            // Delete and Save buttons further down.
             var isReadOnly = IsReadOnly;//Mình dùng biến mới ko dùng tiếp biến cũ là để ko phải sửa code ở nơi khác
             if (MyVar.IsYC_21790 == true)
             {
@@ -386,12 +385,12 @@ namespace Norralia
                 txtBPTT_KhongDung.ForeColor = Color.Blue;
             }
 
-            // Add, Delete and Save show only when the record may be edited and IsReadOnly is
-            // false.
+            // Add, Delete and Save show only when the record may be edited and the effective
+            // isReadOnly is false.
             btnThem.Visible
                 = btnXoa.Visible
                 = btnSave.Visible
-                = mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly;
+                = mMedicalRecord.IsChoPhepSuaHoSo && !isReadOnly;
 
             // An ID of zero means no record of this kind has been stored yet. In that case only
             // panelCenter shows. Any positive ID shows panelData and panelSave and enables Print
