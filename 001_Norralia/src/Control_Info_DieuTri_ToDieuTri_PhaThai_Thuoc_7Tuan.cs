@@ -204,6 +204,10 @@ namespace Norralia
                         // it; without that the next save would insert again.
                         if (IsInsert)
                         {
+                            if (mDataLast.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID == 0)
+                            {
+                                mDataLast = mData;
+                            }
                             bwAsync_Start(ProcessingType.LoadData);
                             // The parent is told only after an insert, which adds a row to what it
                             // lists; an update changes no count.
@@ -216,7 +220,14 @@ namespace Norralia
                         {
                             // After an update the text-changed handler is run with null arguments,
                             // so it must accept a null sender and null event args.
-                            ConTrol_TextChanged(null, null);
+                            if (mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID != mDataLast.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID)
+                            {
+                                bwAsync_Start(ProcessingType.LoadData);
+                            }
+                            else
+                            {
+                                ConTrol_TextChanged(null, null);
+                            }
                         }
                         break;
                 }
