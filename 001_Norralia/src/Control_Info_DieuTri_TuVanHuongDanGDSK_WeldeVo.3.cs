@@ -126,6 +126,7 @@ namespace Norralia
                 // if a save runs later.
                 mData = new MedicalRecord_TuVanHuongDanGDSK();
                 mMedicalRecordLast = new MedicalRecord();
+                SetData(mData);
             }
             //T/H2 (đóng ho so benh an): chi load lên form
             else
