@@ -33,6 +33,7 @@ namespace Norralia
 
         MedicalRecord_XacNhanDieuTri mData = new MedicalRecord_XacNhanDieuTri();
         MedicalRecord_XacNhanDieuTri mData_Last = new MedicalRecord_XacNhanDieuTri();
+        MedicalRecord_XacNhanDieuTri mData_Loading = null;
         IList<MedicalRecord_XacNhanDieuTri> mListData = new List<MedicalRecord_XacNhanDieuTri>();
         IList<StepItem> mListStepItem = new List<StepItem>();
         MediboxOption_HienThi_TatCaPhieu_CacKhoa mNorraliaOption_HienThiPhieu = UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
@@ -73,7 +74,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.S | Keys.Control:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible == true)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -149,7 +153,7 @@ namespace Norralia
                         // Same catch-up rule for single certificates: if another certificate was
                         // requested while this one was loading, load again instead of showing
                         // stale data.
-                        if (mData.MedicalRecord_XacNhanDieuTriID != mData_Last.MedicalRecord_XacNhanDieuTriID)
+                        if (!ReferenceEquals(mData_Loading, mData_Last))
                         {
                             bwAsync_Start(ProcessingType.LoadData);
                         }
@@ -294,6 +298,7 @@ namespace Norralia
                     // The ID comes from the requested certificate, and the full row is then
                     // re-read from the database.
                     mData = mData_Last;
+                    mData_Loading = mData;
                     mData = MedicalRecord_XacNhanDieuTriPresenter.GetMedicalRecord_XacNhanDieuTri(null, null, mData.MedicalRecord_XacNhanDieuTriID);
                     break;
 

@@ -40,6 +40,7 @@ namespace Norralia
         MedicalRecord mMedicalRecord = new MedicalRecord();
         MedicalRecord_XacNhanDieuTri_DoThienTai mData = new MedicalRecord_XacNhanDieuTri_DoThienTai();
         MedicalRecord_XacNhanDieuTri_DoThienTai mData_Last = new MedicalRecord_XacNhanDieuTri_DoThienTai();
+        MedicalRecord_XacNhanDieuTri_DoThienTai mData_Loading = null;
 
         IList<MedicalRecord_XacNhanDieuTri_DoThienTai> mListData = new List<MedicalRecord_XacNhanDieuTri_DoThienTai>();
         bool IsFirstTime = true;
@@ -95,7 +96,7 @@ namespace Norralia
                     // Same catch-up rule for the selected sheet: if mData_Last was replaced by
                     // SetDataPhieu or the list dialog while loading, load again and skip updating
                     // the UI with the stale sheet.
-                    if (mData.MedicalRecord_XacNhanDieuTri_DoThienTaiID != mData_Last.MedicalRecord_XacNhanDieuTri_DoThienTaiID)
+                    if (!ReferenceEquals(mData_Loading, mData_Last))
                     {
                         bwAsync_Start(ProcessingType.LoadData);
                         return;
@@ -203,6 +204,7 @@ namespace Norralia
                 case ProcessingType.LoadData:
                     mMedicalRecord = mMedicalRecordLast;
                     mData = mData_Last;
+                    mData_Loading = mData;
                     // Reloads the sheet by ID so the form shows stored values, including
                     // MediboxDocumentID, rather than the list copy.
                     mData = MedicalRecord_XacNhanDieuTri_DoThienTaiPresenter.GetMedicalRecord_XacNhanDieuTri_DoThienTai(null, null,mData.MedicalRecord_XacNhanDieuTri_DoThienTaiID);
@@ -310,7 +312,10 @@ namespace Norralia
                 // or disabled.
                 case Keys.Control | Keys.S:
                     //Save
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible == true)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
