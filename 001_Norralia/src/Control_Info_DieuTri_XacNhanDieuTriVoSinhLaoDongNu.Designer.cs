@@ -40,7 +40,10 @@ namespace Norralia
         {
             if (keyData == (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S))
             {
-                btnSave_Click(this, null);
+                if (btnSave.Visible)
+                {
+                    btnSave_Click(this, null);
+                }
                 return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -1113,6 +1116,7 @@ namespace Norralia
         private Norralia.Model.MedicalRecord mMedicalRecord_Master = new Norralia.Model.MedicalRecord();
         private Norralia.Model.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu mData = new Norralia.Model.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu();
         private Norralia.Model.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu mData_Last = new Norralia.Model.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu();
+        private Norralia.Model.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu mData_Loading = null;
         private IList<Norralia.Model.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu> mListData = new List<Norralia.Model.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu>();
         private IList<StepItem> mListStepItem = new List<StepItem>();
         private Norralia.Model.MediboxOption_HienThi_TatCaPhieu_CacKhoa mMediboxOption_HienThiPhieu = Norralia.Utility.UtilityMedibox.Get_MediboxOption_HienThi_TatCaPhieu_CacKhoa(Norralia.Model.MediboxOption.DIEU_TRI_HIENTHI_TATCA_PHIEU);
@@ -1178,7 +1182,7 @@ namespace Norralia
                     }
                 case ProcessingType.LoadData:
                     {
-                        if (mData.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNuID != mData_Last.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNuID)
+                        if (!ReferenceEquals(mData_Loading, mData_Last))
                         {
                             bwAsync_Start(ProcessingType.LoadData);
                         }
@@ -1270,6 +1274,7 @@ namespace Norralia
                     {
                         mMedicalRecord = mMedicalRecordLast;
                         mData = mData_Last;
+                        mData_Loading = mData;
                         mData = Norralia.Presenter.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNuPresenter.GetMedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu(null, null, mData.MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNuID);
                         break;
                     }
