@@ -248,11 +248,12 @@ namespace Norralia
 
         private void mListViewData_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Each selection change replaces the remembered form. A null result, such as an empty
-            // selection, leaves the editor showing its previous form.
-            mMedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNuLast = mListViewData.SelectedObject as MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu;
-            if (mMedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNuLast != null)
+            // Each non-empty selection replaces the remembered form. A null result, such as an empty
+            // selection, keeps the remembered form and leaves the editor showing its previous form.
+            MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu selected = mListViewData.SelectedObject as MedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNu;
+            if (selected != null)
             {
+                mMedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNuLast = selected;
                 mControl_Info_DieuTri_XacNhanDieuTriVoSinhLaoDongNu.SetDataPhieu(mMedicalRecord, mMedicalRecord_GiayXacNhan_DieuTriVoSinhLaoDongNuLast, IsReadOnly);
             }
         }
