@@ -58,6 +58,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiKhoa), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru_Mat), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_TheThuyTinh), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_TheThuyTinh), "Text_ChanTalmefenPB_Trai")]
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_PTKhucXa), "txtLyDoVaoVien")]
         public void CaseSheetSavesWhatWasTypedAndPrintsIt(Type type, string field)
         {
@@ -70,6 +71,34 @@ namespace Tests
             finally
             {
                 // The sample record's case sheet is read by other tests.
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
+        /// <summary>The admission count ("vào viện do bệnh này lần thứ"), changed alone, turns Save on and is saved.</summary>
+        [Fact]
+        public void AdmissionCountChangedAloneIsSaved()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                FormViewControl frm;
+                int count = original.VaoVienDoBenhLanThu + 1;
+                using (var screen = Open(typeof(Control_Info_BenhAnNoi_NgoaiKhoa), record, out frm))
+                using (frm)
+                {
+                    var save = Field<Button>(screen, "btnSave");
+                    Assert.False(save.Enabled);
+                    Field<Control>(screen, "txtVaoVienDoBenhLan").Text = count.ToString();
+                    Assert.True(save.Enabled, "save disabled");
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                }
+                Assert.Equal(count, Stored(record).VaoVienDoBenhLanThu);
+            }
+            finally
+            {
                 MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
             }
         }

@@ -118,6 +118,12 @@ namespace Tests
                 Assert.Contains(add(screen, 0), p => p.Contains("Thời gian bạn chọn đã tồn tại !"));
                 Assert.Equal(count + 1, rows.Objects.Cast<object>().Count());
                 add(screen, 1);
+                // An entry moved onto another entry's time is refused as well, and both stay.
+                var entries = rows.Objects.Cast<MedicalRecord_TheoDoiNguoiBenhHoiTinh_Data>().OrderBy(p => p.ThoiGian).ToList();
+                rows.SelectedObject = entries.Last();
+                Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtThoiGian").Value = entries[entries.Count - 2].ThoiGian;
+                Assert.Contains(ModalDialogs.Run(() => Find<Button>(screen, "btnLuu").PerformClick()), p => p.Contains("Thời gian bạn chọn đã tồn tại !"));
+                Assert.Equal(entries.Count, rows.Objects.Cast<object>().Count());
             }
             using (Open(type, record, out screen))
             {
