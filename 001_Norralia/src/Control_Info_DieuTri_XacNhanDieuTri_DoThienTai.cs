@@ -236,7 +236,7 @@ namespace Norralia
             // record.
             if (medicalrecord == null||medicalrecord.MedicalRecordID==0)
             {
-                panelData.Visible = false;
+                panelData.Visible = panelCenter.Visible = panelSave.Visible = false;
                 mData = new MedicalRecord_XacNhanDieuTri_DoThienTai();
                 mMedicalRecordLast = new MedicalRecord();
             }
@@ -308,11 +308,11 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Ctrl+S runs the same checks as the Save button, even when the button is hidden
-                // or disabled.
+                // Ctrl+S runs the same checks as the Save button, only while the button is shown
+                // on an editable screen.
                 case Keys.Control | Keys.S:
                     //Save
-                    if (btnSave.Visible == true)
+                    if (btnSave.Visible == true && mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
                     {
                         btnSave_Click(this, null);
                     }
