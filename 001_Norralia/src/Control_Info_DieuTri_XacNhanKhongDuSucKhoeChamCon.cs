@@ -75,8 +75,9 @@ namespace Norralia
             switch (keyData)
             {
                 case (Keys.Control | Keys.S):
-                    // Ctrl+S runs the same save path as the Save button.
-                    btnSave_Click(this, null);
+                    // Ctrl+S runs the same save path as the Save button, only when that button is available.
+                    if (btnSave.Visible && btnSave.Enabled)
+                        btnSave_Click(this, null);
                     return true;
                 default:
                     return base.ProcessCmdKey(ref msg, keyData);
@@ -306,7 +307,7 @@ namespace Norralia
         {
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
-                panelData.Visible = false;
+                panelData.Visible = panelCenter.Visible = panelSave.Visible = false;
                 mData = new Norralia.Model.MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon();
                 mMedicalRecordLast = new Norralia.Model.MedicalRecord();
             }
