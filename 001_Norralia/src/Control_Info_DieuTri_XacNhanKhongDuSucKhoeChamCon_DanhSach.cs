@@ -206,7 +206,7 @@ namespace Norralia
 
             mRoom = txtPhongKham.SelectedItem as Room;
             // Reselects the last opened certificate by its ID, if it is still in the list.
-            mListViewData.ListViewRefresh(mListData, mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConLast.MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConID.ToString());
+            mListViewData.ListViewRefresh(mListData, mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConLast != null ? mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConLast.MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConID.ToString() : string.Empty);
         }
         
         #endregion
@@ -278,7 +278,7 @@ namespace Norralia
             {
                 mList = mList.Where(p => p.mMedicalRecord.DepartmentID == mRoom.DepartmentID).ToList();
             }
-            mListViewData.ListViewRefresh(mList, mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConLast.MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConID.ToString());
+            mListViewData.ListViewRefresh(mList, mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConLast != null ? mMedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConLast.MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamConID.ToString() : string.Empty);
         }
 
         private void btnKyTheo769_Click(object sender, EventArgs e)
