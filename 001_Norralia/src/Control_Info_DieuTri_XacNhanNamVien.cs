@@ -110,7 +110,8 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                        btnSave_Click(this, null);
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -326,7 +327,7 @@ namespace Norralia
             // With no record, or a record with ID 0, the screen is cleared and nothing is loaded.
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
-                this.panelData.Visible = false;
+                this.panelData.Visible = this.panelCenter.Visible = this.panelSave.Visible = false;
                 mData = new MedicalRecord_XacNhanNamVien();
                 mMedicalRecordLast = new MedicalRecord();
                 return;
