@@ -74,9 +74,10 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Ctrl+S runs the save path directly, whatever the Save button's Enabled state.
+                // Ctrl+S runs the save path only while the Save button is shown and enabled.
                 case (Keys.S | Keys.Control):
-                    btnSave_Click(this, null);
+                    if (this.btnSave.Visible && this.btnSave.Enabled)
+                        btnSave_Click(this, null);
                     return true;
                 default:
                     return base.ProcessCmdKey(ref msg, keyData);
@@ -280,7 +281,7 @@ namespace Norralia
             // A null record or id 0 clears the screen and the request fields, and loads nothing.
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
-                panelData.Visible = false;
+                panelData.Visible = panelCenter.Visible = panelSave.Visible = false;
                 mData = new MedicalRecord_XinNamGiuongYeuCau();
                 mMedicalRecordLast = new MedicalRecord();
             }
