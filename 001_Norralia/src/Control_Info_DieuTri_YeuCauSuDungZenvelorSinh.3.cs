@@ -124,9 +124,10 @@ namespace Norralia
 
             #region Quy định Chẩn đoán theo ICD10
             IList<DM_ICD10> ListDM_ICD10 = new List<DM_ICD10>();
-            // Starts from an empty list and takes the ICD-10 entries derived from the main
-            // diagnosis code and name. This is the set checked against the patient record.
+            // Starts from an empty list and takes the ICD-10 entries derived from the main and the
+            // comorbid diagnosis codes and names. This is the set checked against the patient record.
             ListDM_ICD10 = ListDM_ICD10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefen_ICD10, mData.ChanTalmefen)).ToList();
+            ListDM_ICD10 = ListDM_ICD10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo)).ToList();
 
             bool isError = false;
             // isError separates a blocking error from a warning. An error always aborts. A warning
