@@ -117,10 +117,9 @@ namespace Norralia
                     {
                         if (f.ShowDialog() == DialogResult.OK)
                         {
-                            // Rows are matched by MedicineID_Master, not STT, so every row sharing
-                            // the edited row's value is removed before the dialog's result is
+                            // Only the edited row itself is removed before the dialog's result is
                             // appended at the end.
-                            mListYCSDKS_PhacDoKS_YeuCau = mListYCSDKS_PhacDoKS_YeuCau.Where(p => p.MedicineID_Master != data.MedicineID_Master).ToList();
+                            mListYCSDKS_PhacDoKS_YeuCau = mListYCSDKS_PhacDoKS_YeuCau.Where(p => !object.ReferenceEquals(p, data)).ToList();
 
                             this.mListYCSDKS_PhacDoKS_YeuCau.Add(f.mYCSDKS_PhacDoKS_YeuCau);
 
@@ -141,9 +140,8 @@ namespace Norralia
                 {
                     if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa không ?", "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        // Matching is by MedicineID_Master, so every row with the selected row's
-                        // value is removed, not just the selected one.
-                        mListYCSDKS_PhacDoKS_YeuCau = mListYCSDKS_PhacDoKS_YeuCau.Where(p => p.MedicineID_Master != data.MedicineID_Master).ToList();
+                        // Only the selected row itself is removed.
+                        mListYCSDKS_PhacDoKS_YeuCau = mListYCSDKS_PhacDoKS_YeuCau.Where(p => !object.ReferenceEquals(p, data)).ToList();
 
                         ViewList_ZenvelorSinh();
 
