@@ -66,7 +66,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -314,7 +317,7 @@ namespace Norralia
 
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
-                panelData.Visible = false;
+                panelData.Visible = panelCenter.Visible = panelSave.Visible = false;
                 mData = new MedicalRecord_GiayCamKet_ChuyenCoSoKCB();
                 mMedicalRecordLast = new MedicalRecord();
             }
