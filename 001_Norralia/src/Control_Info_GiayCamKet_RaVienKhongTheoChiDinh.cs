@@ -80,7 +80,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled && panelSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -317,8 +320,11 @@ namespace Norralia
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
                 panelData.Visible = false;
+                panelSave.Visible = false;
+                panelCenter.Visible = false;
                 mData = new MedicalRecord_GiayCamKet_RaVienKhongTheoChiDinh();
                 mMedicalRecordLast = new MedicalRecord();
+                mMedicalRecord = mMedicalRecordLast;
             }
             else
             {
