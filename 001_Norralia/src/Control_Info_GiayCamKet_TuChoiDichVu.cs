@@ -107,7 +107,10 @@ namespace Norralia
             switch (keyData)
             {
                 case (Keys.S | Keys.Control):
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -330,8 +333,11 @@ namespace Norralia
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
                 panelData.Visible = false;
+                panelSave.Visible = false;
+                panelCenter.Visible = false;
                 mData = new MedicalRecord_GiayCamKet_TuChoiDichVu();
                 mMedicalRecordLast = new MedicalRecord();
+                mMedicalRecord = new MedicalRecord();
             }
             else
             {
