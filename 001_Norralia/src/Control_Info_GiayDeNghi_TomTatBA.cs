@@ -67,7 +67,7 @@ namespace Norralia
 
         #region BackgroundWorker
         /// <summary>
-        /// Ctrl+S calls the save handler directly, whether or not the Save button is enabled.
+        /// Ctrl+S calls the save handler directly when the Save button is shown, whether or not it is enabled.
         /// </summary>
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
         {
@@ -75,7 +75,10 @@ namespace Norralia
             {
                 case (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S):
                     //Save Here
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -261,7 +264,7 @@ namespace Norralia
 
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
-                panelData.Visible = false;
+                panelData.Visible = panelCenter.Visible = panelSave.Visible = false;
                 mData = new MedicalRecord_GiayDeNghi_TomTatBA();
                 mMedicalRecordLast = new MedicalRecord();
             }
