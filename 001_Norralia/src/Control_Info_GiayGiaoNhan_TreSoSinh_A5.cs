@@ -90,6 +90,7 @@ namespace Norralia
         private bool IsFirstTime = true;
         private bool IsStartEdit = false;
         private bool IsInsert = false;
+        private bool mIsReloadDanhSach = false;
         private bool IsReadOnly = false;
         private string TenMau = "";
         public Control_Info_GiayGiaoNhan_TreSoSinh()
@@ -124,7 +125,10 @@ namespace Norralia
                 // electronic-document check.
                 case Keys.Control | Keys.S:
                     {
-                        btnSave_Click(this, null);
+                        if (this.btnSave.Visible && this.btnSave.Enabled)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         return true;
                     }
             }
@@ -191,7 +195,12 @@ namespace Norralia
                     // The loaded form is shown only if it is still the one requested in
                     // mData_Last. If SetDataPhieu changed the request during the load, LoadData
                     // runs again and the stale result is discarded.
-                    if(mData.MedicalRecord_GiayGiaoNhan_TreSoSinhID == mData_Last.MedicalRecord_GiayGiaoNhan_TreSoSinhID)
+                    // A record set through SetData during the load starts a new list pass.
+                    if (mIsReloadDanhSach)
+                    {
+                        bwAsync_Start(ProcessingType.LoadDanhSach);
+                    }
+                    else if(mData.MedicalRecord_GiayGiaoNhan_TreSoSinhID == mData_Last.MedicalRecord_GiayGiaoNhan_TreSoSinhID)
                     {
                         SetData(mData);
                         bool IsReadOnly_New = this.IsReadOnly;
@@ -236,6 +245,14 @@ namespace Norralia
                     {
                         bwAsync_Start(ProcessingType.LoadDanhSach);
                     }
+                    else if (mIsReloadDanhSach)
+                    {
+                        bwAsync_Start(ProcessingType.LoadDanhSach);
+                    }
+                    else if (mData_Last.MedicalRecord_GiayGiaoNhan_TreSoSinhID != mData.MedicalRecord_GiayGiaoNhan_TreSoSinhID)
+                    {
+                        bwAsync_Start(ProcessingType.LoadData);
+                    }
                     else
                     {
                         ConTrol_TextChanged(null, null);
@@ -258,6 +275,7 @@ namespace Norralia
                     // The worker takes the most recent record requested through SetData. Any
                     // request made after this point is caught by the check in the completion
                     // handler.
+                    mIsReloadDanhSach = false;
                     mMedicalRecord = mMedicalRecordLast;
                     mListData = MedicalRecord_GiayGiaoNhan_TreSoSinhPresenter.GetMedicalRecord_GiayGiaoNhan_TreSoSinhs_PatientRecord(null, null, mMedicalRecord.PatientRecordID);
                     // mData is reset so that its ID differs from mData_Last whenever the list
@@ -323,18 +341,22 @@ namespace Norralia
             this.panelData.AutoScroll = true;
             this.ResumeLayout();
             BradaliaUtility.ResumeDrawing(this);
-            // A null record or a record with ID 0 clears the form and hides the data panel without
+            // A null record or a record with ID 0 clears the form and hides the panels without
             // starting any background load.
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
                 this.panelData.Visible = false;
+                this.panelCenter.Visible = false;
+                this.panelSave.Visible = false;
                 this.mData = new MedicalRecord_GiayGiaoNhan_TreSoSinh();
                 this.mMedicalRecordLast = new MedicalRecord();
+                this.mMedicalRecord = new MedicalRecord();
             }
             else
             {
                 this.mMedicalRecordLast = medicalrecord;
                 this.IsReadOnly = _IsReadOnly;
+                this.mIsReloadDanhSach = true;
                 bwAsync_Start(ProcessingType.LoadDanhSach);
             }
         }
@@ -354,6 +376,7 @@ namespace Norralia
             BradaliaUtility.ResumeDrawing(this);
             this.mMedicalRecordLast = medicalrecord;
             this.mData_Last = _mMedicalRecord_GiayGiaoNhan_TreSoSinh;
+            this.mIsReloadDanhSach = false;
             this.IsReadOnly = _IsReadOnly;
             bwAsync_Start(ProcessingType.LoadData);
         }
