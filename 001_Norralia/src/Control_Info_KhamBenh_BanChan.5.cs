@@ -94,9 +94,9 @@ namespace Norralia
             else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_1_8_Khac, BradaliaSystem.TRIM(txt_iii_1_8_Khac.Text))) { }
             else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_3_5_KetQua, BradaliaSystem.TRIM(txt_iii_3_5_KetQua.Text))) { }
             else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_4_2_Mu_P, BradaliaSystem.TRIM(txt_iii_4_2_Mu_P.Text))) { }
-            else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_4_2_Mu_T, BradaliaSystem.TRIM(txt_iii_4_2_Mu_P.Text))) { }
+            else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_4_2_Mu_T, BradaliaSystem.TRIM(txt_iii_4_2_Mu_T.Text))) { }
             else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_4_2_Chay_P, BradaliaSystem.TRIM(txt_iii_4_2_Chay_P.Text))) { }
-            else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_4_2_Chay_T, BradaliaSystem.TRIM(txt_iii_4_2_Chay_P.Text))) { }
+            else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_4_2_Chay_T, BradaliaSystem.TRIM(txt_iii_4_2_Chay_T.Text))) { }
             else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_4_3_P, BradaliaSystem.TRIM(txt_iii_4_3_P.Text))) { }
             else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_4_3_T, BradaliaSystem.TRIM(txt_iii_4_3_T.Text))) { }
             else if   (!BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_BanChan.iii_4_4, BradaliaSystem.TRIM(txt_iii_4_4.Text))) { }
@@ -290,13 +290,14 @@ namespace Norralia
                 // alone when the form matches the record again, so it keeps the time of the last
                 // real difference.
                 txtLastEdit = DateTime.Now;
-                // Starts automatic saving only when there is something to save. This block never
-                // turns the timer off. When a later edit brings the form back to the stored
-                // values, the timer keeps whatever state it already had. Setting Enabled to true
-                // on a timer that is already running has no further effect. Any restart or delay
-                // logic therefore has to rely on txtLastEdit, not on this assignment.
+                // Starts automatic saving only when there is something to save. When a later
+                // edit brings the form back to the stored values, the else below turns it off.
+                // Setting Enabled to true on a timer that is already running has no further
+                // effect. Any restart or delay logic therefore has to rely on txtLastEdit.
                 TimerAutoSave.Enabled = true;
             }
+            else
+                TimerAutoSave.Enabled = false;
         }
     }
 }
