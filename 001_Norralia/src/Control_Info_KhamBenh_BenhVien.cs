@@ -36,7 +36,9 @@ namespace Norralia
         {
             switch (keyData)
             {
-                case (Keys.S | Keys.Control): btnSave_Click(this, null); return true;
+                case (Keys.S | Keys.Control):
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && mMedicalRecord.MedicalRecordID == mMedicalRecord.mPatientRecord.MedicalRecordID_IN && !IsReadOnly) btnSave_Click(this, null);
+                    return true;
             }
 
             return base.ProcessCmdKey(ref msg, keyData);
@@ -349,8 +351,9 @@ namespace Norralia
             string tmp_KT = txtChanTalmefen_KemTheo.Text.TRIM() + "|" + txtChanTalmefen_KemTheo1.Text.TRIM() + "|" + txtChanTalmefen_KemTheo2.Text.TRIM() + "|" + txtChanTalmefen_KemTheo3.Text.TRIM() + "|" + txtChanTalmefen_KemTheo4.Text.TRIM();
             bIsClone |= !mData.ChanTalmefenBanDau_KemTheo_ICD10.EqualText(tmp_KT_ICD10);
             bIsClone |= !mData.ChanTalmefenBanDau_KemTheo.EqualText(tmp_KT);
-            // Print follows the same flag as Save on every edit.
-            btnSave.Enabled = btnPrintBenhAn.Enabled = bIsClone;
+            // Print needs a stored exam row, as after a save.
+            btnSave.Enabled = bIsClone;
+            btnPrintBenhAn.Enabled = mData.MedicalRecord_KhamBenhID > 0;
             // BMI and skin area are derived from weight in kg and height in cm. They are only
             // displayed here and are not stored in mData.
             txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
@@ -362,6 +365,8 @@ namespace Norralia
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+                TimerAutoSave.Enabled = false;
         }
 
         private void Control_KeyDown(object sender, KeyEventArgs e)
