@@ -49,7 +49,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (this.mMedicalRecord.IsChoPhepSuaHoSo && this.mData.MedicalRecord_KhamBenhID > 0 && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
 
                 default:
@@ -270,6 +273,11 @@ namespace Norralia
                 case ProcessingType.Page2_SaveData:
 
                     MedicalRecord_TongKetBenhAn_TempPresenter.InsertMedicalRecord_TongKetBenhAn_Temp(mMedicalRecord_TongKetBenhAn_TempNew);
+
+                    this.mListMedicalRecord_TongKetBenhAn_Temp = MedicalRecord_TongKetBenhAn_TempPresenter.GetMedicalRecord_TongKetBenhAn_Temps_Simp
+                        (null, null, MyVar.Instance.mNhanVien.NhanVienID)
+                        .OrderBy(p => p.MedicalRecord_TongKetBenhAn_TempName)
+                        .ToList();
 
                     break;
 
