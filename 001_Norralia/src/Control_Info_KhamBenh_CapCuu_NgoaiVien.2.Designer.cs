@@ -513,7 +513,7 @@ namespace Norralia
             this.CT_Bong.Cursor = System.Windows.Forms.Cursors.Hand;
             this.CT_Bong.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CT_Bong.ForeColor = System.Drawing.Color.Blue;
-            this.CT_Bong.Location = new System.Drawing.Point(178, 362);
+            this.CT_Bong.Location = new System.Drawing.Point(178, 418);
             this.CT_Bong.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CT_Bong.Name = "CT_Bong";
             this.CT_Bong.ReadOnly = false;
@@ -544,7 +544,7 @@ namespace Norralia
             this.CT_TaiNanLaoDong.Cursor = System.Windows.Forms.Cursors.Hand;
             this.CT_TaiNanLaoDong.Font = new System.Drawing.Font("Times New Roman", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CT_TaiNanLaoDong.ForeColor = System.Drawing.Color.Blue;
-            this.CT_TaiNanLaoDong.Location = new System.Drawing.Point(178, 418);
+            this.CT_TaiNanLaoDong.Location = new System.Drawing.Point(178, 362);
             this.CT_TaiNanLaoDong.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CT_TaiNanLaoDong.Name = "CT_TaiNanLaoDong";
             this.CT_TaiNanLaoDong.ReadOnly = false;
