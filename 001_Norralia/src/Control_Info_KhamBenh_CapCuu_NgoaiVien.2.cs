@@ -169,7 +169,7 @@ namespace Norralia
 				bool readOnly52 = (diaChi_Melneria.ReadOnly = readOnly51);
 				bool readOnly53 = (diaChi_Xa.ReadOnly = readOnly52);
 				bool readOnly54 = (diaChiCapCuu.ReadOnly = readOnly53);
-				bool readOnly55 = (khac.ReadOnly = readOnly54);
+				bool readOnly55 = (khac.ReadOnly = (noiLamViec.ReadOnly = readOnly54));
 				bool readOnly56 = (songHo.ReadOnly = readOnly55);
 				bool readOnly57 = (coSoYTe.ReadOnly = readOnly56);
 				bool readOnly58 = (noiCongCong.ReadOnly = readOnly57);
