@@ -30,9 +30,9 @@ namespace Norralia
             switch (type)
             {
                 case ProcessingType.LoadData:
-                    // Any failure while loading is logged and swallowed, so the completion handler
-                    // still sees LoadData. Fields assigned before the failing call keep their new
-                    // values, and the later ones keep whatever they held before.
+                    // Any failure while loading is logged and rethrown, so the completion handler
+                    // sees it through its Error property. Fields assigned before the failing call
+                    // keep their new values, and the later ones keep whatever they held before.
                     try
                     {
                         using (IDbConnection conn = SoftUpdatePresenter.GetConnection())
@@ -76,6 +76,7 @@ namespace Norralia
                     catch (Exception ex)
                     {
                         BradaliaLog.e(TAG, ex);
+                        throw;
                     }
                     break;
                 // Unlike LoadData this case has no try/catch. An exception from either presenter

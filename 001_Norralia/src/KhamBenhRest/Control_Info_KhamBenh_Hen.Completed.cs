@@ -17,6 +17,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.GetData:
+                    // A failed load leaves the boxes as they were instead of filling them from
+                    // partly loaded sheets.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     if (mMedicalRecordLast.MedicalRecordID != mMedicalRecord.MedicalRecordID && mMedicalRecordLast.MedicalRecordID > 0)
                     {
                         bwAsync_Start(ProcessingType.GetData);
