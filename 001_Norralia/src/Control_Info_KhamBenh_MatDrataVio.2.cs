@@ -16,6 +16,13 @@ namespace Norralia
 			switch (mProcessingType)
 			{
 				case ProcessingType.eGetThongTin:
+					// A failed load leaves the fields as they were instead of filling them from
+					// stale or partly loaded records.
+					if (e.Error != null)
+					{
+						ToastNotification.Show(this, e.Error.Message);
+						break;
+					}
 					// The record may have changed while the worker was running. If the loaded ID
 					// no longer matches the current record, the result is stale, so the load is
 					// started again and nothing is filled in. This check applies only when the

@@ -61,6 +61,7 @@ namespace Norralia
 				catch (Exception ex)
 				{
 					BradaliaLog.e("Control_Info_KhamBenh_MatDrataVio", ex);
+					throw;
 				}
 				break;
 			// Save and InsertFormTemp have no catch here. BackgroundWorker passes their exceptions
@@ -154,7 +155,7 @@ namespace Norralia
 			mMedicalRecord_KhamBenh_MatDrataVio.K2_T = BradaliaSystem.TRIM(txtK2_T.Text);
 			mMedicalRecord_KhamBenh_MatDrataVio.ThiTruongVaoVien_P = BradaliaSystem.TRIM(txtThiTruongVaoVien_P.Text);
 			mMedicalRecord_KhamBenh_MatDrataVio.ThiTruongVaoVien_T = BradaliaSystem.TRIM(txtThiTruongVaoVien_T.Text);
-			mMedicalRecord_KhamBenh_MatDrataVio.LeDao_P = BradaliaSystem.TRIM(txtLeDao_T.Text);
+			mMedicalRecord_KhamBenh_MatDrataVio.LeDao_P = BradaliaSystem.TRIM(txtLeDao_P.Text);
 			mMedicalRecord_KhamBenh_MatDrataVio.LeDao_T = BradaliaSystem.TRIM(txtLeDao_T.Text);
 			mMedicalRecord_KhamBenh_MatDrataVio.MiMat_P = BradaliaSystem.TRIM(txtMiMat_P.Text);
 			mMedicalRecord_KhamBenh_MatDrataVio.MiMat_T = BradaliaSystem.TRIM(txtMiMat_T.Text);
