@@ -112,15 +112,18 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Ctrl+S calls the save handler directly, so it runs whether or not btnSave is currently
-        /// enabled.
+        /// Ctrl+S calls the save handler directly when the record can be edited, whether or not
+        /// btnSave is currently enabled.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             switch (keyData)
             {
                 case Keys.S | Keys.Control:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -131,6 +134,9 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.GETDATA:
+                    // A null result means the load failed and the previous rows were restored, so
+                    // the fields are left as they were.
+                    if (e.Result == null) break;
                     // The worker loads whatever mMedicalRecordLast pointed to when it started. If
                     // that selection changed during the load, the fetched record is stale, so
                     // loading restarts and the stale data never reaches the fields. A loaded ID of
@@ -140,8 +146,8 @@ namespace Norralia
                         bwAsync_Start(ProcessingType.GETDATA);
                         return;
                     }
-                    // If the worker's catch block swallowed an exception, everything below still
-                    // runs with whatever mData and the eye row held before.
+                    // The worker's catch block restores the previous record and rows, so
+                    // everything below runs with a consistent set.
                     if (IsFirstTime) IsFirstTime = false;
 
                     GetMau();
@@ -150,7 +156,7 @@ namespace Norralia
                     // editing and the panel is not opened read-only. The numeric inputs below
                     // follow the same rule.
                     txtChanTalmefenBanDau_ICD10.ButtonCustom.Visible = txtChanTalmefenBanDau.ButtonCustom.Visible = mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly;
-                    txtKhamToanThan.ReadOnly = txtKhamCoQuanKhac.ReadOnly = txtChanTalmefenBanDau_ICD10.ReadOnly = txtChanTalmefenBanDau.ReadOnly = txtHuongDieuTri.ReadOnly = !mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnly;
+                    txtKhamToanThan.ReadOnly = txtKhamCoQuanKhac.ReadOnly = txtChanTalmefenBanDau_ICD10.ReadOnly = txtChanTalmefenBanDau.ReadOnly = txtHuongDieuTri.ReadOnly = txtBenhChuyenKhoa.ReadOnly = txtThiLucKhongKinhMT.ReadOnly = txtThiLucKhongKinhMP.ReadOnly = txtThiLucCoKinhMT.ReadOnly = txtThiLucCoKinhMP.ReadOnly = txtNhanApMT.ReadOnly = txtNhanApMP.ReadOnly = !mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnly;
 
                     txtNhipTim.Enabled = txtLanVaoVien.Enabled = txtNhietDo.Enabled = txtHuyetAp_low.Enabled = txtHuyetAp_high.Enabled = txtNhipTho.Enabled = txtChieuCao.Enabled = txtVongDau.Enabled = txtVongNguc.Enabled = txtVongNguc.Enabled = txtCanNang.Enabled = mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly;
 
@@ -217,6 +223,13 @@ namespace Norralia
                     ConTrol_TextChanged(null, null);
                     break;
                 case ProcessingType.SAVE:
+                    if (e.Error != null)
+                    {
+                        BradaliaLog.e(TAG, e.Error);
+                        btnSave.Enabled = true;
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // After a save, the data objects hold the field values, so this recomputation
                     // turns Save off again until the next edit.
                     ConTrol_TextChanged(null, null);
@@ -267,6 +280,9 @@ namespace Norralia
             switch (type)
             {
                 case ProcessingType.GETDATA:
+                    var previousRecord = mMedicalRecord;
+                    var previousData = mData;
+                    var previousMat = mMedicalRecord_KhamBenh_Mat;
                     try
                     {
                         // One connection serves all GETDATA reads. The exam row and eye row are
@@ -312,6 +328,10 @@ namespace Norralia
                     catch (Exception ex)
                     {
                         BradaliaLog.e(TAG, ex);
+                        mMedicalRecord = previousRecord;
+                        mData = previousData;
+                        mMedicalRecord_KhamBenh_Mat = previousMat;
+                        e.Result = null;
                     }
                     break;
                 case ProcessingType.SAVE:
@@ -449,6 +469,8 @@ namespace Norralia
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+                TimerAutoSave.Enabled = false;
         }
 
         private void Control_KeyDown(object sender, KeyEventArgs e)
