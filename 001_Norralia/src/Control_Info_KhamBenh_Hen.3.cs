@@ -210,12 +210,12 @@ namespace Norralia
                 // record, so it holds the time of the latest such edit, not the first.
                 // DateTime.Now gives local time.
                 txtLastEdit = DateTime.Now;
-                // This handler only ever switches the timer on. If the edits are later reverted
-                // and the line above disables btnSave again, a timer already started keeps
-                // running. Its next tick is then reached with a form that matches the saved
-                // record.
+                // If the edits are later reverted, btnSave is disabled again and the else below
+                // stops the timer.
                 TimerAutoSave.Enabled = true;
             }
+            else
+                TimerAutoSave.Enabled = false;
         }
     }
 }

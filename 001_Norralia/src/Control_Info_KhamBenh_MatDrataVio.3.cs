@@ -109,13 +109,14 @@ namespace Norralia
             txtBMI.Text = UtilityMedibox.GetBMI(txtCanNang.Value, txtChieuCao.Value);
 
             // The auto-save clock restarts only when something differs from the stored data. If
-            // every field is reverted, Save is disabled but a timer that is already running is
-            // left as it is.
+            // every field is reverted, Save and the timer are turned off.
             if (btnSave.Enabled)
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+                TimerAutoSave.Enabled = false;
         }
         private void Control_KeyDown(object sender, KeyEventArgs e)
         {

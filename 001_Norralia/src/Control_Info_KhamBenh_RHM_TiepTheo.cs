@@ -36,9 +36,13 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Ctrl+S saves immediately, the same as clicking the save button.
+                // Ctrl+S saves immediately, the same as clicking the save button, when the record
+                // can be edited.
                 case Keys.S | Keys.Control:
-                    this.btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -394,6 +398,8 @@ namespace Norralia
                 this.txtLastEdit = DateTime.Now;
                 this.TimerAutoSave.Enabled = true;// Auto Save
             }
+            else
+                this.TimerAutoSave.Enabled = false;
         }
         private void Control_KeyDown(object sender, KeyEventArgs e)
         {

@@ -403,7 +403,7 @@ namespace Norralia
             ((Control)btnSave).Enabled = hasChanged;
             // The save button's Enabled state has just been set from hasChanged, so this branch
             // runs only when at least one control differs from the stored record. When nothing
-            // differs, this method leaves txtLastEdit and TimerAutoSave unchanged.
+            // differs, this method leaves txtLastEdit unchanged and stops TimerAutoSave.
             if (((Control)btnSave).Enabled)
             {
                 // Set from local time on every event that still finds a difference. While the form
@@ -413,6 +413,8 @@ namespace Norralia
                 // matching the record never start the timer.
                 TimerAutoSave.Enabled = true;
             }
+            else
+                TimerAutoSave.Enabled = false;
         }
     }
 }
