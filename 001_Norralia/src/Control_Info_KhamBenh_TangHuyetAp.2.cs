@@ -370,7 +370,7 @@ namespace Norralia
                         // This block runs after the blanket Enabled assignment so that it can
                         // narrow it. If it were moved above, the blanket assignment would switch
                         // every dependent input back on whatever the parent answer is.
-                        if (mMedicalRecord.IsChoPhepSuaHoSo)
+                        if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
                         {
                             // The duration and blood-sugar inputs follow their parent answer. They
                             // are enabled only when THA_DaDuongPhatHien is 1, so 0 or an
