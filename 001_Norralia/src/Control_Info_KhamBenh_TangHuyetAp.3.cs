@@ -30,29 +30,33 @@ namespace Norralia
 						using (IDbConnection cnn = SoftUpdatePresenter.GetConnection())
 						{
 							BradaliaSystem.DoOpen(cnn, TAG);
-							mMedicalRecord = MedicalRecordPresenter.GetMedicalRecord(cnn, null, mMedicalRecordLast.MedicalRecordID);
-							mData = MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(cnn, null, mMedicalRecord.MedicalRecordID);
-							mMedicalRecord_KhamBenh_TangHuyetAp = MedicalRecord_KhamBenh_TangHuyetApPresenter.GetMedicalRecord_KhamBenh_TangHuyetAp_MedicalRecordID(cnn, null, mMedicalRecord.MedicalRecordID);
+							var medicalRecord = MedicalRecordPresenter.GetMedicalRecord(cnn, null, mMedicalRecordLast.MedicalRecordID);
+							var data = MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(cnn, null, medicalRecord.MedicalRecordID);
+							var tangHuyetAp = MedicalRecord_KhamBenh_TangHuyetApPresenter.GetMedicalRecord_KhamBenh_TangHuyetAp_MedicalRecordID(cnn, null, medicalRecord.MedicalRecordID);
 							// An ID of 0 means no exam row exists yet. The blank record is stamped
 							// with creator, time and the parent record IDs so the first save can
 							// insert it.
-							if (mData.MedicalRecord_KhamBenhID == 0)
+							if (data.MedicalRecord_KhamBenhID == 0)
 							{
-								mData.NgayNhap = SystemInfo.NOW;
-								mData.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
-								mData.MedicalRecordID = mMedicalRecord.MedicalRecordID;
-								mData.PatientRecordID = mMedicalRecord.PatientRecordID;
+								data.NgayNhap = SystemInfo.NOW;
+								data.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
+								data.MedicalRecordID = medicalRecord.MedicalRecordID;
+								data.PatientRecordID = medicalRecord.PatientRecordID;
 							}
 							// The same first-time stamping applies to the hypertension detail row.
-							if (mMedicalRecord_KhamBenh_TangHuyetAp.MedicalRecord_KhamBenh_TangHuyetApID == 0)
+							if (tangHuyetAp.MedicalRecord_KhamBenh_TangHuyetApID == 0)
 							{
-								mMedicalRecord_KhamBenh_TangHuyetAp.NgayNhap = SystemInfo.NOW;
-								mMedicalRecord_KhamBenh_TangHuyetAp.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
-								mMedicalRecord_KhamBenh_TangHuyetAp.MedicalRecordID = mMedicalRecord.MedicalRecordID;
-								mMedicalRecord_KhamBenh_TangHuyetAp.PatientRecordID = mMedicalRecord.PatientRecordID;
+								tangHuyetAp.NgayNhap = SystemInfo.NOW;
+								tangHuyetAp.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
+								tangHuyetAp.MedicalRecordID = medicalRecord.MedicalRecordID;
+								tangHuyetAp.PatientRecordID = medicalRecord.PatientRecordID;
 							}
-							mListFormTempData = FormTempDataPresenter.GetFormTempDatas(cnn, null, MyVar.Instance.mNhanVien.NhanVienID);
+							var listFormTempData = FormTempDataPresenter.GetFormTempDatas(cnn, null, MyVar.Instance.mNhanVien.NhanVienID);
 							BradaliaSystem.DoClose(cnn, TAG);
+							mMedicalRecord = medicalRecord;
+							mData = data;
+							mMedicalRecord_KhamBenh_TangHuyetAp = tangHuyetAp;
+							mListFormTempData = listFormTempData;
 						}
 					}
 					catch (Exception ex)
@@ -259,6 +263,8 @@ namespace Norralia
 				txtLastEdit = DateTime.Now;
 				TimerAutoSave.Enabled = true;
 			}
+			else
+				TimerAutoSave.Enabled = false;
 		}
 		private void Control_KeyDown(object sender, KeyEventArgs e)
 		{
