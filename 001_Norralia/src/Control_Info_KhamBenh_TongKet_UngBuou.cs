@@ -135,7 +135,8 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Ctrl+S calls the save handler directly, whether or not the Save button is enabled.
+        /// Ctrl+S calls the save handler directly when the record can be edited, whether or not the
+        /// Save button is enabled.
         /// Returning true stops the key from reaching child controls.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -143,7 +144,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
