@@ -268,8 +268,11 @@ namespace Norralia
                 // Ctrl+Shift+S and Ctrl+Alt+S fall through to the base handling.
                 case (Keys.Control | Keys.S):
                     {
-                        // SaveInput
-                        this.btnSave_Click(this, null);
+                        // SaveInput, only when the record can be edited
+                        if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                        {
+                            this.btnSave_Click(this, null);
+                        }
                         // Returning true marks the key as handled, so the focused editor never
                         // receives the keystroke.
                         return true;

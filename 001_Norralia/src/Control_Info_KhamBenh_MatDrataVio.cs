@@ -207,8 +207,11 @@ namespace Norralia
                 case (Keys.S | Keys.Control):  // Ctrl+S for Save All Data
                     // The save handler is called directly, with this control as sender and null
                     // event args. btnSave_Click must therefore not read its EventArgs, or Ctrl+S
-                    // will throw where a button click would not.
-                    btnSave_Click(this, null);
+                    // will throw where a button click would not. A locked record is not saved.
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled. The focused text box never receives
                     // it, and the base class does not process it again.
                     return true;

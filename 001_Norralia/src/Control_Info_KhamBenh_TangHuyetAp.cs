@@ -285,8 +285,11 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The handler is called directly with a null EventArgs. Anything added to
                     // btnSave_Click must not read its second argument, or the shortcut will throw
-                    // while the Save button still works.
-                    btnSave_Click(this, null);
+                    // while the Save button still works. A locked record is not saved.
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so the focused control gets no
                     // stray keystroke and no beep. Without it, the save would run and the key
                     // would still pass on.

@@ -72,9 +72,12 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    // Ctrl+S saves even when btnSave is disabled, since the handler does not check
-                    // it.
-                    btnSave_Click(this, null);                    
+                    // Ctrl+S saves only when the record may be edited and this tab is not
+                    // read-only, the same rule that shows panelSave.
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -56,8 +56,12 @@ namespace Norralia
                 // shortcut works while typing in any text box on the screen.
                 case Keys.S | Keys.Control:
                     // Ctrl+S goes through the same handler as the Save button but passes null for
-                    // the event args, so that handler must not read them.
-                    btnSave_Click(this, null);
+                    // the event args, so that handler must not read them. A locked record is not
+                    // saved.
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true consumes the keystroke, so the focused editor never receives
                     // Ctrl+S.
                     return true;
