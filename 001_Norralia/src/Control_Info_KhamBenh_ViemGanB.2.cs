@@ -22,6 +22,13 @@ namespace Norralia
 			switch (mProcessingType)
 			{
 				case Norralia.Control_Info_KhamBenh_ChuyenKhoa_Base.ProcessingType.GetMedical_Record_BenhAn:
+					// A failed load leaves the fields as they were instead of filling them from
+					// missing or stale record data.
+					if (e.Error != null)
+					{
+						ToastNotification.Show(this, e.Error.Message);
+						break;
+					}
 					// If the current record has a positive ID that differs from
 					// mMedicalRecordLast, the load is started again and nothing below is applied
 					// for this completion. A current ID of zero or less never restarts, so the

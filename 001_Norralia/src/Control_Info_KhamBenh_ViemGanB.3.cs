@@ -49,9 +49,10 @@ namespace Norralia
                         }
                         catch (Exception exc)
                         {
-                            // A failure is only logged, so the fields above may be left partly
-                            // filled when the worker completes.
+                            // A failure is logged and passed on, so the worker completes with an
+                            // error rather than with partly filled fields.
                             BradaliaLog.e(TAG, exc);
+                            throw;
                         }
                         break;
                     }
