@@ -180,7 +180,7 @@ namespace Norralia
                 lstString.Add("Thần: ".Translate_UI() + s_Than.ToLower());
             }
 
-            string s_Sac = GetMoTa_Detail("btn_VongChan_Sac", panelMain);
+            string s_Sac = GetMoTa_Detail("btn_VongChan_Sac_", panelMain);
             if (!System.String.IsNullOrEmpty(s_Sac))
             {
                 lstString.Add("Sắc: ".Translate_UI() + s_Sac.ToLower());
