@@ -209,7 +209,7 @@ namespace Norralia
                 // nếu không có thì không auto
             }
 
-            if (IsStartEdit && TyLeMatCan.Focused)
+            if (IsStartEdit && (TyLeMatCan.Focused || object.ReferenceEquals(sender, IsSutCan3Thang_Khong)))
             {
                 var TyLeNgay = Convert.ToDouble(TyLeMatCan.Value);
                 // Weight loss percent bands: under 5 scores 0, 5 to 10 inclusive scores 1, over 10
@@ -219,9 +219,9 @@ namespace Norralia
                 IsYeuToDD_TyLe_2d.Checked = TyLeNgay > 10;
             }
 
-            // The score and level are recalculated only while a value field has focus. Otherwise a
-            // loaded form keeps its saved score and level.
-            if (IsStartEdit && (CanNangHienTai.Focused || ChieuDai.Focused || TyLeMatCan.Focused))
+            // The score and level are recalculated only while a value field has focus or when no
+            // weight loss is chosen. Otherwise a loaded form keeps its saved score and level.
+            if (IsStartEdit && (CanNangHienTai.Focused || ChieuDai.Focused || TyLeMatCan.Focused || object.ReferenceEquals(sender, IsSutCan3Thang_Khong)))
             {
                 int Diem = 0;
 
@@ -299,7 +299,7 @@ namespace Norralia
                 this.SutCan3Thang_KG.Value = 0;
                 this.TyLeMatCan.Value = 0;
             }
-            ConTrol_TextChanged(null, null);
+            ConTrol_TextChanged(IsSutCan3Thang_Khong.Checked ? IsSutCan3Thang_Khong : null, null);
         }
 
         private void TimerAutoSave_Tick(object sender, EventArgs e)
