@@ -224,7 +224,7 @@ namespace Norralia
               // reloaded for that record. This restart is only accepted if the worker no longer
               // reports busy inside this handler. A record ID of 0 or less never triggers a
               // reload.
-              if (mMedicalRecordLast.MedicalRecordID != mMedicalRecord.MedicalRecordID && mMedicalRecord.MedicalRecordID > 0)
+              if (mMedicalRecordLast.MedicalRecordID != mMedicalRecord.MedicalRecordID && mMedicalRecordLast.MedicalRecordID > 0)
               {
                 bwAsync_Start(ProcessingType.LoadDanhSach);
               }
