@@ -154,8 +154,7 @@ namespace Norralia
 
 		/// <summary>
 		/// Save is enabled only if some field differs from mData. The feeding-plan fields are
-		/// compared in CheDoNuoiDuong_TextChanged instead, and each handler overwrites
-		/// btnSave.Enabled with its own result.
+		/// compared here as well, and CheDoNuoiDuong_TextChanged reruns this comparison.
 		/// </summary>
 		private void ConTrol_TextChanged(object sender, EventArgs e)
 		{
@@ -184,19 +183,15 @@ namespace Norralia
 				flag |= !this.mData.SDD_ThapCoi_NguyCo.Equals(this.SDD_ThapCoi_NguyCo.Checked ? 1 : 0);
 				flag |= !this.mData.SDD_ThapCoi_Khong.Equals(this.SDD_ThapCoi_Khong.Checked ? 1 : 0);
 				flag |= !this.mData.IsThuaCan.Equals(this.IsThuaCan_Co.Checked ? 1 : (this.IsThuaCan_Khong.Checked ? 2 : 0));
+				flag |= !this.mData.CheDoNuoiDuong.Equals(this.CheDoNuoiDuong.Checked ? 1 : 0);
+				flag |= !BradaliaSystem.EqualText(this.mData.CheDoNuoiDuong_Text, this.CheDoNuoiDuong_Text.Text);
 			}
 			this.btnSave.Enabled = flag;
 		}
 
 		private void CheDoNuoiDuong_TextChanged(object sender, EventArgs e)
 		{
-			bool flag = false;
-			if (this.IsStartEdit)
-			{
-				flag |= !this.mData.CheDoNuoiDuong.Equals(this.CheDoNuoiDuong.Checked ? 1 : 0);
-				flag |= !BradaliaSystem.EqualText(this.mData.CheDoNuoiDuong_Text, this.CheDoNuoiDuong_Text.Text);
-			}
-			this.btnSave.Enabled = flag;
+			this.ConTrol_TextChanged(null, null);
 			// The free-text feeding plan is shown only while its checkbox is ticked.
 			this.CheDoNuoiDuong_Text.Visible = this.CheDoNuoiDuong.Checked;
 		}
@@ -248,10 +243,10 @@ namespace Norralia
 			}
 			if (chieuCao != 0.0 && canNang != 0.0)
 			{
-				// Unlike the other three lookups, this row is keyed by Length rather than age, and
-				// Length must equal the entered height exactly. A height with no matching row
-				// leaves zCanNangChieuCao at 0.
-				DM_TinhTrangDinhDuong chuanCanNangChieuCao = DM_TinhTrangDinhDuong.GetDefaultList(0).FirstOrDefault((DM_TinhTrangDinhDuong p) => p.LoaiZcore == 2 && p.Length == chieuCao && p.DM_GioiTinhID == base.mMedicalRecord.mPatientRecord.DM_GioiTinhID) ?? new DM_TinhTrangDinhDuong();
+				// Unlike the other three lookups, this row is keyed by Length rather than age: the
+				// row whose Length is nearest to the entered height. With no weight-for-height row
+				// for the patient's sex, zCanNangChieuCao stays at 0.
+				DM_TinhTrangDinhDuong chuanCanNangChieuCao = DM_TinhTrangDinhDuong.GetDefaultList(0).Where((DM_TinhTrangDinhDuong p) => p.LoaiZcore == 2 && p.DM_GioiTinhID == base.mMedicalRecord.mPatientRecord.DM_GioiTinhID).OrderBy((DM_TinhTrangDinhDuong p) => Math.Abs(p.Length - chieuCao)).FirstOrDefault() ?? new DM_TinhTrangDinhDuong();
 				if (chuanCanNangChieuCao.IsOK)
 				{
 					zCanNangChieuCao = BradaliaSystem.LamTron2SoThapPhan((Math.Pow(canNang / chuanCanNangChieuCao.GiaTri_M, chuanCanNangChieuCao.GiaTri_L) - 1.0) / (chuanCanNangChieuCao.GiaTri_L * chuanCanNangChieuCao.GiaTri_S));
