@@ -487,8 +487,8 @@ namespace Norralia
                     }
 
                     // The initial diagnosis comes from the examination record only when both
-                    // diagnosis boxes are empty.
-                    if (string.IsNullOrEmpty(txtChanTalmefenBanDau.Text) && string.IsNullOrEmpty(txtChanTalmefenBanDau_ICD10.Text))
+                    // diagnosis fields of the loaded form are empty.
+                    if (string.IsNullOrEmpty(mData.ChanTalmefenBanDau) && string.IsNullOrEmpty(mData.ChanTalmefenBanDau_ICD10))
                     {
                         mData.ChanTalmefenBanDau = mMedicalRecord_KhamBenh.ChanTalmefenBanDau;
                         mData.ChanTalmefenBanDau_ICD10 = mMedicalRecord_KhamBenh.ChanTalmefenBanDau_ICD10;
