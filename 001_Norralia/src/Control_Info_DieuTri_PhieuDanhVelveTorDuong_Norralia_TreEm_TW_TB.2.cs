@@ -103,10 +103,10 @@ namespace Norralia
 
             if (mChieuCao != 0 && mCanNang != 0)
             {
-                // The weight-for-height row is matched on Length equal to the entered height
-                // exactly, not on age, so a height with no identical Length in the table leaves
-                // this score at 0.
-                var item = DM_TinhTrangDinhDuong.GetDefaultList(0).FirstOrDefault(p => p.LoaiZcore == 2 && p.Length == mChieuCao && p.DM_GioiTinhID == mMedicalRecord.mPatientRecord.DM_GioiTinhID) ?? new DM_TinhTrangDinhDuong();
+                // The weight-for-height row is matched on the Length nearest to the entered
+                // height, not on age. With no weight-for-height row for the patient's sex, this
+                // score stays at 0.
+                var item = DM_TinhTrangDinhDuong.GetDefaultList(0).Where(p => p.LoaiZcore == 2 && p.DM_GioiTinhID == mMedicalRecord.mPatientRecord.DM_GioiTinhID).OrderBy(p => Math.Abs(p.Length - mChieuCao)).FirstOrDefault() ?? new DM_TinhTrangDinhDuong();
                 if (item.IsOK)
                     mCN_CC = BradaliaSystem.LamTron2SoThapPhan((Math.Pow(mCanNang / item.GiaTri_M, item.GiaTri_L) - 1) / (item.GiaTri_L * item.GiaTri_S));
             }

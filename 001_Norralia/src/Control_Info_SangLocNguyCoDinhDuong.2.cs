@@ -168,10 +168,10 @@ namespace Norralia
 
             if (mChieuCao != 0 && mCanNang != 0)
             {
-                // Weight-for-height rows are matched on exact equality of Length with the entered
-                // height, not on age. A height that matches no row's Length leaves this z-score at
-                // 0.
-                var mTinhTrangDinhDuong_CanNangChieuCao = (DM_TinhTrangDinhDuong.GetDefaultList(0).FirstOrDefault(p => p.LoaiZcore == 2 && p.Length == mChieuCao && p.DM_GioiTinhID == mMedicalRecord.mPatientRecord.DM_GioiTinhID)) ?? new DM_TinhTrangDinhDuong();
+                // Weight-for-height rows are matched on the Length nearest to the entered height,
+                // not on age. With no weight-for-height row for the patient's sex, this z-score
+                // stays at 0.
+                var mTinhTrangDinhDuong_CanNangChieuCao = (DM_TinhTrangDinhDuong.GetDefaultList(0).Where(p => p.LoaiZcore == 2 && p.DM_GioiTinhID == mMedicalRecord.mPatientRecord.DM_GioiTinhID).OrderBy(p => Math.Abs(p.Length - mChieuCao)).FirstOrDefault()) ?? new DM_TinhTrangDinhDuong();
                 if (mTinhTrangDinhDuong_CanNangChieuCao.IsOK)
                 {
                     mZscorenNCNCC = BradaliaSystem.LamTron2SoThapPhan((Math.Pow((mCanNang / mTinhTrangDinhDuong_CanNangChieuCao.GiaTri_M), mTinhTrangDinhDuong_CanNangChieuCao.GiaTri_L) - 1) / (mTinhTrangDinhDuong_CanNangChieuCao.GiaTri_L * mTinhTrangDinhDuong_CanNangChieuCao.GiaTri_S));
