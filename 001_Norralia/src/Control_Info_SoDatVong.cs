@@ -63,7 +63,8 @@ namespace Norralia
             {
                 // Ctrl+S uses the same save path as the save button.
                 case Keys.S | Keys.Control:
-                    btnSave_Click(this, null);
+                    if (mData.MedicalRecord_SoDatVongID > 0 && mData.IsHuyGiay == 0 && IsReadOnly == false)
+                        btnSave_Click(this, null);
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -482,6 +483,11 @@ namespace Norralia
 
         private void btnThem_Click(object sender, EventArgs e)
         {
+            if (IsReadOnly)
+            {
+                return;
+            }
+
             // Adding creates a blank entry for the current stay and saves it at once. The insert
             // gives it an ID, and the list reload then opens it for editing.
             mData = new MedicalRecord_SoDatVong();
