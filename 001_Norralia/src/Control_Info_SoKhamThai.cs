@@ -73,7 +73,10 @@ namespace Norralia
             switch (keyData)
             {
                 case (Keys.Control | Keys.S):
-                    btnSave_Click(this, null);
+                    if (btnSave.Enabled && !IsReadOnly && mData.MedicalRecord_SoKhamThaiID > 0)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
 
                 default:
@@ -202,7 +205,6 @@ namespace Norralia
                     break;
 
                 case ProcessingType.LoadData:
-                    mListData = MedicalRecord_SoKhamThaiPresenter.GetMedicalRecord_SoKhamThais_PatientRecordID(mMedicalRecord.PatientRecordID);
                     mData = mData_Last.Clone();
                     mMedicalRecord = mMedicalRecordLast;
                     // The clone only supplies the ID. mData is then replaced by the stored row, so
@@ -671,6 +673,11 @@ namespace Norralia
         /// </summary>
         private void btnThem_Click(object sender, EventArgs e)
         {
+            if (IsReadOnly)
+            {
+                return;
+            }
+
             mData = new MedicalRecord_SoKhamThai();
             mData.MedicalRecordID = mMedicalRecord.MedicalRecordID;
             mData.PatientRecordID = mMedicalRecord.PatientRecordID;
