@@ -174,7 +174,7 @@ namespace Norralia
             {
                 // The description line shown under each title in hospital mode is built here on
                 // the UI thread, after the load.
-                ls.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityMedibox.GetUserName(ls.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(mMedicalRecord.DepartmentID));
+                ls.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityMedibox.GetUserName(ls.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(ls.mMedicalRecord.DepartmentID));
             }
             txtHeader.Text = UtilityMedibox.GetInfo(mMedicalRecord.mPatientRecord);
             txtBHYT.Text = UtilityMedibox.GetInfoBHYT(mMedicalRecord.mPatientRecord);
