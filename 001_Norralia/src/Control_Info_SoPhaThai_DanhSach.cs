@@ -153,7 +153,7 @@ namespace Norralia
             IsReadOnly = !mMedicalRecord.IsChoPhepSuaHoSo;
             foreach (MedicalRecord_SoPhaThai p in mListData)
             {
-                p.ThongTinBenhNhan = p.NguoiNhap.GetUserName() + " - " + mMedicalRecord.DepartmentID.GetDepartmentNameShort();
+                p.ThongTinBenhNhan = p.NguoiNhap.GetUserName() + " - " + p.mMedicalRecord.DepartmentID.GetDepartmentNameShort();
             }
             this.txtHeader.Text = this.mMedicalRecord.mPatientRecord.GetInfo();
             this.txtBHYT.Text = this.mMedicalRecord.mPatientRecord.GetInfoBHYT();
