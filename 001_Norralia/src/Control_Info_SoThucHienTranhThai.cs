@@ -78,7 +78,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    this.btnSave_Click(this, null);
+                    if (btnSave.Enabled && !IsReadOnly && mData.MedicalRecord_SoThucHienTranhThaiID > 0)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     return true;
             }
 
@@ -215,8 +218,6 @@ namespace Norralia
 
                 case ProcessingType.LoadData:
                     {
-                        mListData = MedicalRecord_SoThucHienTranhThaiPresenter.GetMedicalRecord_SoThucHienTranhThais_PatientRecordID(mMedicalRecord.PatientRecordID);
-
                         mData = mData_Last.Clone();
                         mMedicalRecord = mMedicalRecordLast;
                         // The entry is read again by ID, so the form shows stored values rather
@@ -378,7 +379,7 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Ctrl+S also reaches here through ProcessCmdKey, regardless of whether Save is enabled.
+        /// Ctrl+S also reaches here through ProcessCmdKey, only while Save is enabled for a stored entry.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -450,6 +451,11 @@ namespace Norralia
         /// </summary>
         private void btnThem_Click(object sender, EventArgs e)
         {
+            if (IsReadOnly)
+            {
+                return;
+            }
+
             mData = new MedicalRecord_SoThucHienTranhThai();
             mData.MedicalRecordID = mMedicalRecord.MedicalRecordID;
             mData.PatientRecordID = mMedicalRecord.PatientRecordID;
