@@ -38,9 +38,10 @@ namespace Norralia
                     else
                     {
                         Model.MyVar.Instance.mAutoMennu_DM_Xa.SetAutocompleteMenu((txtAddress_GoTat));
-                        // This handler is added on every finished load. Loading more than once
-                        // leaves several copies of the handler attached, so each key press is
-                        // handled more than once.
+                        // This handler is removed before it is added on every finished load, so
+                        // loading more than once leaves a single copy attached and each key press
+                        // is handled once.
+                        txtAddress_GoTat.KeyDown -= txtGoTat_KeyDown;
                         txtAddress_GoTat.KeyDown += txtGoTat_KeyDown;
 
                         // The short-code box is a text box, so it is locked with ReadOnly rather
@@ -141,10 +142,10 @@ namespace Norralia
                         // panel is shown. Any positive ID shows the data panel and allows delete.
                         panelCenter.Visible = mMedicalRecord_TaiNan.MedicalRecord_TaiNanID == 0;
                         panelData.Visible = mMedicalRecord_TaiNan.MedicalRecord_TaiNanID > 0;
-                        // This overrides the panelSave value set above from the open and read-only
-                        // state. Because it runs later, save visibility depends only on whether a
-                        // form exists.
-                        panelSave.Visible = mMedicalRecord_TaiNan.MedicalRecord_TaiNanID > 0;
+                        // Save is shown only when a form exists and the open and read-only rule
+                        // used above also allows it.
+                        panelSave.Visible = Utility.UtilityMedibox.IsBenhAnDangMo(mMedicalRecord) && !IsReadOnly
+                            && mMedicalRecord_TaiNan.MedicalRecord_TaiNanID > 0;
                         btnXoa.Enabled = mMedicalRecord_TaiNan.MedicalRecord_TaiNanID > 0;
 
                         // PHÁT SINH YC 26846 - Ẩn một số trường thông tin theo yêu cầu
