@@ -328,7 +328,6 @@ namespace Norralia
                     }
                 case ProcessingType.LoadData:
                     {
-                        mListData = MedicalRecord_DaiThaoDuongPresenter.GetMedicalRecord_DaiThaoDuongs_PatientRecordID(mMedicalRecord.PatientRecordID);
                         // Only the ID of this clone is used; mData is replaced by the fetch below.
                         mData = mData_Last.Clone();
                         mMedicalRecord = mMedicalRecordLast;

@@ -191,7 +191,10 @@ namespace Norralia
                     {
                         // Ctrl+S runs the same path as the Save button, with null event arguments.
                         // Returning true stops the key from reaching the base handling.
-                        btnSave_Click(this, null);
+                        if (btnSave.Visible && btnSave.Enabled)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         return true;
                     }
               
@@ -332,8 +335,6 @@ namespace Norralia
 
                     break;
                 case ProcessingType.LoadData:
-                    mListData = MedicalRecord_TangHuyetApPresenter.GetMedicalRecord_TangHuyetAps_PatientRecordID(mMedicalRecord.PatientRecordID);
-
                     // The clone supplies the ID to fetch. mData is then replaced by the fetched
                     // record, whose ID the completed handler checks against mData_Last.
                     mData = mData_Last.Clone();

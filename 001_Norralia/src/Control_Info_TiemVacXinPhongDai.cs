@@ -254,7 +254,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // EventArgs is null here, so the save handler must not read it. Returning true
                     // stops Ctrl+S from reaching other controls.
-                    this.btnSave_Click(this, null);
+                    if (this.btnSave.Visible && this.btnSave.Enabled)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -380,8 +383,7 @@ namespace Norralia
                     this.IsCanInsert = this.mListData.Where(p => p.IsHuyGiay == 0).Count() == 0;
                     break;
                 case ProcessingType.LoadData:
-                    this.mListData = MedicalRecord_TiemVacXinPhongDaiPresenter.GetMedicalRecord_TiemVacXinPhongDais_PatientRecordID(this.mMedicalRecord.PatientRecordID);
-                    this.IsCanInsert = this.mListData.Where(p => p.IsHuyGiay == 0).Count() == 0;
+                    this.IsCanInsert = MedicalRecord_TiemVacXinPhongDaiPresenter.GetMedicalRecord_TiemVacXinPhongDais_PatientRecordID(this.mMedicalRecord.PatientRecordID).Where(p => p.IsHuyGiay == 0).Count() == 0;
                     // Only the ID of this copy is used by the fetch below. Reading it once at the
                     // start is what lets a later change to mData_Last show up as a mismatch on
                     // completion.
@@ -435,7 +437,10 @@ namespace Norralia
             else
             {
                 this.btnDanhSach.Visible = true;
-                this.mMedicalRecord = medicalrecord;
+                if (!this.mThread.IsBusy)
+                {
+                    this.mMedicalRecord = medicalrecord;
+                }
                 this.mMedicalRecordLast = medicalrecord;
                 this.IsReadOnly = _IsReadOnly;
                 this.bwAsync_Start(ProcessingType.LoadDanhSach);
@@ -444,7 +449,7 @@ namespace Norralia
 
         /// <summary>
         /// Opens one given form directly and skips the list. The list button is hidden because
-        /// mListData is not ordered or linked to records on this path.
+        /// mListData is not loaded on this path.
         /// </summary>
         public void SetDataPhieu(MedicalRecord medicalrecord, MedicalRecord_TiemVacXinPhongDai _mMedicalRecord_TiemVacXinPhongDai, Boolean _IsReadOnly)
         {
