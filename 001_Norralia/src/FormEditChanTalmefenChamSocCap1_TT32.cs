@@ -130,6 +130,11 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show(LanguageExtensions_UI.Translate_UI("Có lỗi xảy ra !"), LanguageExtensions_UI.Translate_UI("Thông Báo"));
+                return;
+            }
             ProcessingType type = (ProcessingType)e.Result;
             switch (type)
             {
