@@ -123,6 +123,11 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !".Translate_UI(), "Thông Báo".Translate_UI());
+                return;
+            }
             ProcessingType _type = (ProcessingType)e.Result;
             switch (_type)
             {
