@@ -119,6 +119,11 @@ namespace Norralia
         {
 
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                System.BradaliaMessageBox.Show("Có lỗi xảy ra !".Translate_UI(), "Thông Báo".Translate_UI());
+                return;
+            }
             // The cast relies on the worker having stored a ProcessingType in e.Result.
             FormEditTuyBien_CoQuanBiBenh.ProcessingType processing = (FormEditTuyBien_CoQuanBiBenh.ProcessingType)e.Result;
 
