@@ -70,7 +70,10 @@ namespace Norralia
           {
             // Ctrl+S goes through the same checks as the Save button. Returning true consumes the
             // key so it is not processed further.
-            btnSave_Click(this, null);
+            if (btnSave.Visible && btnSave.Enabled)
+            {
+              btnSave_Click(this, null);
+            }
             return true;
           }
       }
