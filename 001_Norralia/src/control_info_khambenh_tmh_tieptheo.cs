@@ -121,7 +121,10 @@ namespace Norralia
             switch (keyData)
             {
                 case (Keys.S | Keys.Control):
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
                 default:
                     break;
@@ -143,6 +146,15 @@ namespace Norralia
                         bwAsync_Start(ProcessingType.Processing);
                         break;
                     }
+                    if (e.Result == null)
+                    {
+                        // The load did not finish, so the fields may still hold another record's
+                        // visit. Editing and saving stay off until a load succeeds.
+                        TimerAutoSave.Enabled = false;
+                        panelMain.Enabled = btnSave.Enabled = btnPrintBenhAn.Enabled = btnCapSoBenhAn.Enabled = false;
+                        break;
+                    }
+                    panelMain.Enabled = true;
                     if (IsFirstTime)
                     {
                         IsFirstTime = false;
@@ -153,7 +165,7 @@ namespace Norralia
                     // numeric Enabled flags and the styling below.
                     txtChanTalmefenBanDau.ButtonCustom.Visible = txtChanTalmefenBanDau_ICD10.ButtonCustom.Visible = mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly;
                     txtChanTalmefenBanDau_ICD10.ReadOnly = txtChanTalmefenBanDau.ReadOnly = txtHuongDieuTri.ReadOnly = !mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnly;
-                    txtKhamCoQuanKhac.ReadOnly = txtKhamToanThan.ReadOnly = txtKhamToanThan.ReadOnly = txtKhamCoQuanKhac.ReadOnly = txtChanTalmefenBanDau_ICD10.ReadOnly;
+                    txtKhamCoQuanKhac.ReadOnly = txtKhamToanThan.ReadOnly = txtBenhChuyenKhoa.ReadOnly = txtKhamTai.ReadOnly = txtKhamMui.ReadOnly = txtKhamHong.ReadOnly = txtChanTalmefenBanDau_ICD10.ReadOnly;
 
                     txtNhipTim.Enabled = txtLanVaoVien.Enabled = txtNhietDo.Enabled = txtHuyetAp_low.Enabled
                                             = txtHuyetAp_high.Enabled = txtNhipTho.Enabled = txtChieuCao.Enabled =
@@ -266,6 +278,14 @@ namespace Norralia
                     ConTrol_TextChanged(null, null);
                     break;
                 case ProcessingType.Insert_Or_Update:
+                    if (e.Error != null)
+                    {
+                        // The save did not complete, so the form stays dirty and can be saved again.
+                        Bradalia.Utility.Logger.BradaliaLog.e(TAG, e.Error);
+                        ToastNotification.Show(this, "Lỗi lưu dữ liệu !".Translate_UI());
+                        btnSave.Enabled = true;
+                        break;
+                    }
                     ConTrol_TextChanged(null, null);
                     btnPrintBenhAn.Enabled = mData.MedicalRecord_KhamBenhID > 0;
                     break;
@@ -347,9 +367,10 @@ namespace Norralia
                     }
                     catch (Exception ex)
                     {
-                        // Load errors are only logged. The completion handler still runs and fills
-                        // the form from whatever the fields hold.
+                        // Load errors are logged and the result is cleared, so the completion
+                        // handler does not fill the form from partly loaded fields.
                         Bradalia.Utility.Logger.BradaliaLog.e(TAG, ex);
+                        e.Result = null;
                     }
                     break;
                 case ProcessingType.Insert_Or_Update:
