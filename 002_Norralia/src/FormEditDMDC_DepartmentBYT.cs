@@ -131,6 +131,11 @@ namespace Norralia
 		private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			mProgress.DoClose();
+			if (e.Error != null)
+			{
+				BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+				return;
+			}
 			switch ((ProcessingType)e.Result)
 			{
 			case ProcessingType.SaveData:
@@ -159,6 +164,7 @@ namespace Norralia
 						mediboxLog2.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
 						Norralia.Presenter.MediboxLogPresenter.InsertMediboxLog(mediboxLog2);
 					}
+					else throw new InvalidOperationException();
 				}
 				else if (Norralia.Presenter.DMDC_DepartmentBYTPresenter.InsertDMDC_DepartmentBYT(mData) > 0)
 				{
@@ -168,6 +174,7 @@ namespace Norralia
 					mediboxLog.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
 					Norralia.Presenter.MediboxLogPresenter.InsertMediboxLog(mediboxLog);
 				}
+				else throw new InvalidOperationException();
 				break;
 			}
 			// The completion handler uses this result to tell which operation finished.
@@ -381,6 +388,7 @@ namespace Norralia
 			this.txtMaKhoa.ScrollBars = System.Windows.Forms.ScrollBars.Both;
 			this.txtMaKhoa.Size = new System.Drawing.Size(520, 23);
 			this.txtMaKhoa.TabIndex = 1;
+			this.txtMaKhoa.TextChanged += new System.EventHandler(Control_TextChanged);
 			this.labelX1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
 			this.labelX1.Location = new System.Drawing.Point(7, 56);
 			this.labelX1.Name = "labelX1";
