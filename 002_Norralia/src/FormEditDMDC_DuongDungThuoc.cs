@@ -97,6 +97,12 @@ namespace Norralia
 
             mProgress.DoClose();
 
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
+
             // The worker stores its ProcessingType as the result before doing any work, so this
             // cast can pick the branch to finish.
             ProcessingType type = (ProcessingType)e.Result;
@@ -105,8 +111,7 @@ namespace Norralia
             {
                 case ProcessingType.SaveData:
                     {
-                        // The dialog closes with OK once the worker finishes, whether the
-                        // presenter reported a saved row or not.
+                        // The dialog closes with OK once the presenter reported a saved row.
                         this.DialogResult = DialogResult.OK;
                         this.Close();
                         break;
@@ -138,6 +143,7 @@ namespace Norralia
 
                                 MediboxLogPresenter.InsertMediboxLog(log);
                             }    
+                            else throw new InvalidOperationException();
                         }
                         else
                         {
@@ -151,6 +157,7 @@ namespace Norralia
 
                                 MediboxLogPresenter.InsertMediboxLog(log);
                             }    
+                            else throw new InvalidOperationException();
                         }
                         break;
                     }
