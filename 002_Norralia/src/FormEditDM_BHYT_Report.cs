@@ -147,6 +147,11 @@ namespace Norralia
 			// Closing the progress dialog comes before reading the result, so it is dismissed even
 			// when the result is not a save.
 			mProgress.DoClose();
+			if (e.Error != null)
+			{
+				BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+				return;
+			}
 			ProcessingType processingType = (ProcessingType)e.Result;
 			ProcessingType processingType2 = processingType;
 			if (processingType2 != ProcessingType.SaveData)
@@ -179,6 +184,7 @@ namespace Norralia
 						mediboxLog.NoiDungChiTiet = mData_Old.GetDiffData(mData);
 						MediboxLogPresenter.InsertMediboxLog(mediboxLog);
 					}
+					else throw new InvalidOperationException();
 				}
 				else if (DM_BHYT_ReportPresenter.InsertDM_BHYT_Report(null, null, mData) > 0)
 				{
@@ -188,6 +194,7 @@ namespace Norralia
 					mediboxLog2.NoiDungChiTiet = mData_Old.GetDiffData(mData);
 					MediboxLogPresenter.InsertMediboxLog(mediboxLog2);
 				}
+				else throw new InvalidOperationException();
 				break;
 			}
 		}
