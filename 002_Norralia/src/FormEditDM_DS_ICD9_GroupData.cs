@@ -112,6 +112,11 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.mProgress.DoClose();
+            if (e.Error != null)
+            {
+                System.BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             // The worker stores its argument in e.Result, so this is the same ProcessingType that
             // was started. The form closes with OK only after a save has finished.
             ProcessingType type = (ProcessingType) e.Result;
