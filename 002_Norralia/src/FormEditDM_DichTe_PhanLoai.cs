@@ -124,6 +124,11 @@ namespace Norralia
 		private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			this.mProgress.DoClose();
+			if (e.Error != null)
+			{
+				BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+				return;
+			}
 			// The worker puts its ProcessingType into Result before doing any work, so this cast
 			// holds whenever the worker did not throw.
 			FormEditDM_DichTe_PhanLoai.ProcessingType processingType = (FormEditDM_DichTe_PhanLoai.ProcessingType)e.Result;
