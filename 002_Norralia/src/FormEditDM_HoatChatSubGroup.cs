@@ -123,6 +123,11 @@ namespace Norralia
             // The progress dialog is closed first, so the modal call in bwAsync_WorkerChanged
             // returns before this form closes.
             this.mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !".Translate(), "Thông Báo".Translate());
+                return;
+            }
             switch ((ProcessingType)e.Result)
             {
                 case ProcessingType.SaveData:
