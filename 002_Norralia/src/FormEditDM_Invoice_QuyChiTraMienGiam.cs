@@ -119,8 +119,12 @@ namespace Norralia
             // The progress dialog is closed before the result is read. For a save, the dialog then
             // closes with OK so the caller can reload its list.
             this.mProgress.DoClose();
-            // e.Result is set to the type before any work runs, so it is still available here. If
-            // the worker threw, reading e.Result raises that exception.
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
+            // e.Result is set to the type before any work runs, so it is still available here.
             ProcessingType type = (ProcessingType) e.Result;
             ProcessingType type2 = type;
             if (type2 != ProcessingType.SaveData)
