@@ -113,8 +113,13 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // This closes the progress dialog in every case. The form closes with OK only after a
-            // save. An exception in the worker would make e.Result throw here.
+            // save. An exception in the worker shows an error message and leaves the form open.
             this.mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             ProcessingType type = (ProcessingType) e.Result;
             ProcessingType type2 = type;
             if (type2 == ProcessingType.SaveData)
