@@ -133,6 +133,12 @@ namespace Norralia
             // The progress dialog is closed whatever the outcome, then the form closes with OK
             // only after a save.
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
+
             switch ((ProcessingType)e.Result)
             {
                 case ProcessingType.SaveData:
