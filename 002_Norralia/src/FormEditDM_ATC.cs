@@ -129,6 +129,11 @@ namespace Norralia
         {
             // Close thanh Progress
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !".Translate(), "Thông Báo".Translate());
+                return;
+            }
 
             // Check kết quả
             ProcessingType type = (ProcessingType)e.Result;
@@ -155,10 +160,8 @@ namespace Norralia
                 case ProcessingType.SaveData:
                     // A positive DM_ATCDBID means the row already exists in the database and is
                     // updated; zero or less means a new row is inserted.
-                    if (mData.DM_ATCDBID > 0)
-                        DM_ATCPresenter.UpdateDM_ATC(null, null, mData);
-                    else
-                        DM_ATCPresenter.InsertDM_ATC(null, null, mData);
+                    if (mData.DM_ATCDBID > 0 ? DM_ATCPresenter.UpdateDM_ATC(null, null, mData) <= 0 : DM_ATCPresenter.InsertDM_ATC(null, null, mData) <= 0)
+                        throw new InvalidOperationException();
                     break;
             }
         }

@@ -137,11 +137,16 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
 
             switch ((ProcessingType)e.Result)
             {
                 case ProcessingType.SaveData:
-                    // The caller sees OK after the save ran, even if no row was written.
+                    // The caller sees OK only after a row was written.
                     this.DialogResult = DialogResult.OK;
                     this.Close();
                     break;
@@ -173,6 +178,7 @@ namespace Norralia
                             MediboxLogPresenter.InsertMediboxLog(log);
                             #endregion
                         }
+                        else throw new InvalidOperationException();
                     }
                     else
                     {
@@ -187,6 +193,7 @@ namespace Norralia
                             MediboxLogPresenter.InsertMediboxLog(log);
                             #endregion
                         }
+                        else throw new InvalidOperationException();
                     }
                     break;
             }

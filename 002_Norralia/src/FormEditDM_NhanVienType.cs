@@ -91,6 +91,10 @@ namespace Norralia {
         /// </summary>
         void bwAsync_WorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
             mProgress.DoClose();
+            if (e.Error != null) {
+                System.BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             ProcessingType _type = (ProcessingType)e.Result;
             switch (_type) {
                 case ProcessingType.SaveData :
@@ -117,6 +121,7 @@ namespace Norralia {
                                 log.NoiDungChiTiet = System.BradaliaSystem.GetDiffData(mData_Old, mData);
                                 Norralia.Presenter.MediboxLogPresenter.InsertMediboxLog(log);
                             }
+                            else throw new System.InvalidOperationException();
                         }
                         else {
                             if (Norralia.Presenter.DM_NhanVienTypePresenter.InsertDM_NhanVienType(mData) > 0) {
@@ -126,6 +131,7 @@ namespace Norralia {
                                 log.NoiDungChiTiet = System.BradaliaSystem.GetDiffData(mData_Old, mData);
                                 Norralia.Presenter.MediboxLogPresenter.InsertMediboxLog(log);
                             }
+                            else throw new System.InvalidOperationException();
                         }
                     }
                     break;
