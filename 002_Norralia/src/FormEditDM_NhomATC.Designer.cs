@@ -98,6 +98,11 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             this.mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !".Translate(), "Thông Báo".Translate());
+                return;
+            }
             ProcessingType type = (ProcessingType)e.Result;
             switch (type)
             {
@@ -117,11 +122,13 @@ namespace Norralia
                 case ProcessingType.SaveData:
                     if (this.mData.DM_NhomATCDBID > 0)
                     {
-                        Norralia.Presenter.DM_NhomATCPresenter.UpdateDM_NhomATC(null, null, this.mData);
+                        if (Norralia.Presenter.DM_NhomATCPresenter.UpdateDM_NhomATC(null, null, this.mData) <= 0)
+                            throw new InvalidOperationException();
                     }
                     else
                     {
-                        Norralia.Presenter.DM_NhomATCPresenter.InsertDM_NhomATC(null, null, this.mData);
+                        if (Norralia.Presenter.DM_NhomATCPresenter.InsertDM_NhomATC(null, null, this.mData) <= 0)
+                            throw new InvalidOperationException();
                     }
                     break;
             }
