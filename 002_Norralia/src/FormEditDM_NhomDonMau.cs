@@ -118,6 +118,11 @@ namespace Norralia
             // The progress window is closed before the result is handled so it does not stay open
             // over the closing dialog.
             this.mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             // The worker always stores its argument as the result, so the cast holds on success.
             ProcessingType type = (ProcessingType)e.Result;
             switch (type)
