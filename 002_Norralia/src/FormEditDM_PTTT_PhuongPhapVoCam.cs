@@ -124,6 +124,11 @@ namespace Norralia
         void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             formProgress_Local.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             // The worker stores the processing type in Result before doing any work, so this cast
             // is valid whenever the worker returned normally.
             ProcessingType type = (ProcessingType)e.Result;
@@ -163,6 +168,7 @@ namespace Norralia
                             objLog.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                             MediboxLogPresenter.InsertMediboxLog(objLog);
                         }
+                        else throw new InvalidOperationException();
                     }
                     else
                     {
@@ -174,6 +180,7 @@ namespace Norralia
                             objLog.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                             MediboxLogPresenter.InsertMediboxLog(objLog);
                         }
+                        else throw new InvalidOperationException();
                     }
 
                     break;
