@@ -74,8 +74,14 @@ namespace Norralia
         {
             mProgress.DoClose();
 
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
+
             // The worker stores its ProcessingType in e.Result before doing any work, so the cast
-            // here holds; if the work throws, reading Result throws instead of closing the form.
+            // here holds; if the work throws, the error is shown above and Result is not read.
             switch ((ProcessingType)e.Result)
             {
                 case ProcessingType.SaveData:
