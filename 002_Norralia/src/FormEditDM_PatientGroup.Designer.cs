@@ -108,6 +108,11 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             var _type = (ProcessingType)e.Result;
             switch (_type)
             {
@@ -134,6 +139,8 @@ namespace Norralia
                             L.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                             Presenter.MediboxLogPresenter.InsertMediboxLog(L);
                         }
+                        else
+                            throw new InvalidOperationException();
                     }
                     else
                     {
@@ -145,6 +152,8 @@ namespace Norralia
                             L.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                             Presenter.MediboxLogPresenter.InsertMediboxLog(L);
                         }
+                        else
+                            throw new InvalidOperationException();
                     }
                     break;
             }
