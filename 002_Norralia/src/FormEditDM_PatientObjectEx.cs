@@ -134,6 +134,11 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             // e.Result is set from the argument at the start of the worker, so the processing type
             // is known here.
             ProcessingType type = (ProcessingType)e.Result;
@@ -162,7 +167,7 @@ namespace Norralia
                         if (mData.DM_PatientObjectExDBID > 0)
                         {
                             // A log entry is written only when the presenter reports at least one
-                            // affected row.
+                            // affected row; otherwise the save fails and the form stays open.
                             if (DM_PatientObjectExPresenter.UpdateDM_PatientObjectEx(mData) > 0)
                             {
                                 MediboxLog log = MediboxLogPresenter.InitLog();
@@ -170,6 +175,10 @@ namespace Norralia
                                 log.NoiDung = "Cập nhật đối tượng bệnh nhân đặc biệt : " + mData.DM_PatientObjectExName;
                                 log.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                                 MediboxLogPresenter.InsertMediboxLog(log);
+                            }
+                            else
+                            {
+                                throw new InvalidOperationException();
                             }
                         }
                         else
@@ -181,6 +190,10 @@ namespace Norralia
                                 log.NoiDung = "Thêm đối tượng bệnh nhân đặc biệt : " + mData.DM_PatientObjectExName;
                                 log.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                                 MediboxLogPresenter.InsertMediboxLog(log);
+                            }
+                            else
+                            {
+                                throw new InvalidOperationException();
                             }
                         }
                         break;
@@ -224,7 +237,10 @@ namespace Norralia
             txtKhoa.Checked = mData.DM_PatientObjectExDisable == 1;
             txtIsBenhNhanDiUng.Checked = mData.IsBenhNhanDiUng == 1;
             txtDisplayColor.Text = mData.DisplayColor;
-            txtDisplayColor_Value.BackColor = ColorTranslator.FromHtml(mData.DisplayColor);
+            if (BradaliaUtility.Check_ColorTranslator(mData.DisplayColor))
+            {
+                txtDisplayColor_Value.BackColor = ColorTranslator.FromHtml(mData.DisplayColor);
+            }
         }
 
         private void DoGetData()
