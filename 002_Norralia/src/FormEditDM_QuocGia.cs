@@ -137,6 +137,12 @@ namespace Norralia
 			// Closes the progress window before closing the form, so no dialog outlives it.
 			this.mProgress.DoClose();
 
+			if (e.Error != null || e.Result == null)
+			{
+				BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+				return;
+			}
+
 			var type = (ProcessingType)e.Result;
 			switch (type)
 			{
@@ -176,6 +182,10 @@ namespace Norralia
 							MediboxLogPresenter.InsertMediboxLog(log);
 
 						}
+						else
+						{
+							e.Result = null;
+						}
 					}
 					else
 					{
@@ -186,6 +196,10 @@ namespace Norralia
 							log.NoiDung = "Thêm quốc gia : " + this.mData.DM_QuocGiaName;
 							log.NoiDungChiTiet = BradaliaSystem.GetDiffData(this.mData_Old, this.mData);
 							MediboxLogPresenter.InsertMediboxLog(log);
+						}
+						else
+						{
+							e.Result = null;
 						}
 					}
 					break;
