@@ -112,11 +112,16 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             switch ((ProcessingType)e.Result)
             {
                 case ProcessingType.SaveData:
-                    // The dialog closes with OK even when the insert or update returned 0 rows,
-                    // because the worker returns the same result either way.
+                    // The dialog closes with OK only when the insert or update wrote a row; the
+                    // worker fails otherwise.
                     this.DialogResult = DialogResult.OK;
                     Close();
                     break;
@@ -126,8 +131,7 @@ namespace Norralia
         private void bwAsync_Worker(object sender, DoWorkEventArgs e)
         {
             // The argument is copied into Result so the completed handler can switch on it. If
-            // DoWork throws, reading e.Result in the completed handler throws instead of reaching
-            // the switch.
+            // DoWork throws, the completed handler shows the error instead of reading e.Result.
             switch ((ProcessingType)(e.Result = e.Argument))
             {
                 case ProcessingType.SaveData:
@@ -146,6 +150,10 @@ namespace Norralia
                             authorLog.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                             MediboxLogPresenter.InsertMediboxLog(authorLog);
                         }
+                        else
+                        {
+                            throw new InvalidOperationException();
+                        }
                     }
                     else
                     {
@@ -156,6 +164,10 @@ namespace Norralia
                             authorLog.NoiDung = "Thêm khổ giấy : " + mData.DM_Report_PaperSizeName;
                             authorLog.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                             MediboxLogPresenter.InsertMediboxLog(authorLog);
+                        }
+                        else
+                        {
+                            throw new InvalidOperationException();
                         }
                     }
                     break;
