@@ -103,6 +103,11 @@ namespace Norralia
         {
             // The progress dialog is closed before the result is handled, whichever action ran.
             this.mProgress.DoClose();
+            if (e.Error != null || e.Result == null)
+            {
+                BradaliaMessageBox.Show(e.Error != null ? e.Error.Message : "Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             FormEditDM_ServicePrice_DichVu.ProcessingType type = (FormEditDM_ServicePrice_DichVu.ProcessingType)e.Result;
             switch (type)
             {
@@ -119,12 +124,13 @@ namespace Norralia
         {
             FormEditDM_ServicePrice_DichVu.ProcessingType type = (FormEditDM_ServicePrice_DichVu.ProcessingType)e.Argument;
             // The processing type is passed back as the result so the completion handler knows
-            // which action finished.
+            // which action finished; a save that changes no row passes back null.
             e.Result = type;
             switch (type)
             {
                 case FormEditDM_ServicePrice_DichVu.ProcessingType.SaveData:
                     MediboxLog log = null;
+                    e.Result = null;
                     // A positive DBID means the record already exists and is updated; zero or less
                     // means it is inserted as new.
                     if (mData.DM_ServicePrice_DichVuDBID > 0)
@@ -133,6 +139,7 @@ namespace Norralia
                         // affected row.
                         if (DM_ServicePrice_DichVuPresenter.UpdateDM_ServicePrice_DichVu(mData) > 0)
                         {
+                            e.Result = type;
                             log = MediboxLogPresenter.InitLog();
                             log.DM_MediLogTypeID = (int)MediboxLogType.MEDIBOX_CATEGORY_UPDATE;
                             log.NoiDung = "Cập nhật bảng giá dịch vụ : " + mData.DM_ServicePrice_DichVuName;
@@ -144,6 +151,7 @@ namespace Norralia
                     {
                         if (DM_ServicePrice_DichVuPresenter.InsertDM_ServicePrice_DichVu(mData) > 0)
                         {
+                            e.Result = type;
                             log = MediboxLogPresenter.InitLog();
                             log.DM_MediLogTypeID = (int)MediboxLogType.MEDIBOX_CATEGORY_UPDATE;
                             log.NoiDung = "Thêm bảng giá dịch vụ : " + mData.DM_ServicePrice_DichVuName;
