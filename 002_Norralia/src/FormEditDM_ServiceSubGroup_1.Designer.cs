@@ -170,6 +170,7 @@ namespace Norralia
             this.txtLoaiDichVu.Size = new System.Drawing.Size(520, 23);
             this.txtLoaiDichVu.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.txtLoaiDichVu.TabIndex = 0;
+            this.txtLoaiDichVu.SelectedIndexChanged += new System.EventHandler(this.Control_TextChanged);
             // 
             // FormEditDM_ServiceSubGroup_1
             // 
