@@ -136,6 +136,12 @@ namespace Norralia
             // The progress dialog is closed before the form itself, whatever the outcome.
             mProgress.DoClose();
 
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !".Translate(), "Thông Báo".Translate());
+                return;
+            }
+
             switch ((ProcessingType)e.Result)
             {
                 case ProcessingType.SaveData:
