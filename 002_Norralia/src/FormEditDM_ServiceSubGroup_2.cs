@@ -112,6 +112,11 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !".Translate(), "Thông Báo".Translate());
+                return;
+            }
             // The worker echoes its ProcessingType into e.Result so this handler knows which job
             // ended.
             ProcessingType type = (ProcessingType)e.Result;
