@@ -118,6 +118,11 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             // e.Result is set before the switch in the worker, so the save type is returned even
             // when no branch matches.
             switch ((ProcessingType)e.Result)
