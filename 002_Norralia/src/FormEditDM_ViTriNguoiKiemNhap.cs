@@ -110,6 +110,11 @@ namespace Norralia
         private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.mProgress.DoClose();
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
             FormEditDM_ViTriNguoiKiemNhap.ProcessingType processingType = (FormEditDM_ViTriNguoiKiemNhap.ProcessingType)e.Result;
             if (processingType != FormEditDM_ViTriNguoiKiemNhap.ProcessingType.SaveData)
             {
@@ -142,6 +147,10 @@ namespace Norralia
                     norraliaLog.NoiDungChiTiet = this.mData_Old.GetDiffData(this.mData);
                     MediboxLogPresenter.InsertMediboxLog(norraliaLog);
                 }
+                else
+                {
+                    throw new InvalidOperationException();
+                }
             }
             else
             {
@@ -152,6 +161,10 @@ namespace Norralia
                     norraliaLog2.NoiDung = "Thêm vị trí người kiểm nhập : " + this.mData.DM_ViTriNguoiKiemNhapName;
                     norraliaLog2.NoiDungChiTiet = this.mData_Old.GetDiffData(this.mData);
                     MediboxLogPresenter.InsertMediboxLog(norraliaLog2);
+                }
+                else
+                {
+                    throw new InvalidOperationException();
                 }
             }
         }
