@@ -129,9 +129,14 @@ namespace Norralia
             // the save ends.
             mProgress.DoClose();
 
+            if (e.Error != null)
+            {
+                BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+                return;
+            }
+
 			// Result is always set from the argument at the start of the worker, so this cast
-			// holds even when the save throws; reading e.Result then rethrows the worker's
-			// exception.
+			// holds; a save that throws is reported above and e.Result is not read.
 			ProcessingType type = (ProcessingType)e.Result;
             switch (type)
             {
