@@ -185,6 +185,11 @@ this.mListViewData.MaxDisplayNumber = -1;
 		{
 			this.DataProgress.Visible = (this.DataProgress.IsRunning = false);
 			this.mProgress.DoClose();
+			if (e.Error != null)
+			{
+				BradaliaMessageBox.Show("Có lỗi xảy ra !", "Thông Báo".Translate());
+				return;
+			}
 			ProcessingType result = (ProcessingType)e.Result;
 
 			switch (result)
@@ -433,11 +438,11 @@ this.mListViewData.MaxDisplayNumber = -1;
 
 		private void btnAccept_Click(object sender, EventArgs e)
 		{
-			// Order numbers come from the rows as the list view currently shows them, starting at
-			// 1, not from mListDM_BillAccount_Group.
-			for (int i = 0; i < this.mListViewData.Items.Count; i++)
+			// Order numbers come from every group in mListDM_BillAccount_Group, including rows
+			// hidden by the search filter, starting at 1.
+			for (int i = 0; i < this.mListDM_BillAccount_Group.Count; i++)
 			{
-				DM_BillAccount_Group dM_BillAccount_Group = (DM_BillAccount_Group)this.mListViewData.GetModelObject(i);
+				DM_BillAccount_Group dM_BillAccount_Group = this.mListDM_BillAccount_Group[i];
 				if (dM_BillAccount_Group.DM_BillAccount_GroupDBID > 0)
 				{
 					dM_BillAccount_Group.DM_BillAccount_GroupOrder = i + 1;
