@@ -70,7 +70,7 @@ namespace Norralia.Model
 		public DMPD_Service() {}
 
         /// <summary>
-        /// GetHashCode is not overridden, so hash collections do not match records by ID.
+        /// GetHashCode follows DMPD_ServiceID, so hash collections match records by ID.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -91,6 +91,11 @@ namespace Norralia.Model
             {
                 return false;
             }
+        }
+
+        public override int GetHashCode()
+        {
+            return DMPD_ServiceID.GetHashCode();
         }
 
 
