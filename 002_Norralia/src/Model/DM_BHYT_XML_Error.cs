@@ -177,8 +177,8 @@ namespace Norralia.Model
         public const int XML1_MA_CSKCB_GIA_TRI = 1077;
         public const int XML1_MA_CSKCB_KHAC_CAU_HINH = 1078;
         public const int XML1_MA_KHUVUC_GIA_TRI = 1079;
-        public const int XML1_MA_PTTT_QT_GIA_TRI = 1080;
-        public const int XML1_CAN_NANG_GIA_TRI = 1081;
+        public const int XML1_MA_PTTT_QT_GIA_TRI = 1097;
+        public const int XML1_CAN_NANG_GIA_TRI = 1098;
 
         public const int XML2_MA_LK_DE_TRONG = 2001;
         public const int XML2_MA_LK_LON_HON_100_KY_TU = 2002;
