@@ -64,12 +64,12 @@ namespace Norralia.Model
         }
 
         /// <summary>
-        /// Searches only the active list, so a disabled id returns a new blank entry just as an
-        /// unknown id does.
+        /// Searches the full list, including disabled entries; an unknown id returns a new blank
+        /// entry.
         /// </summary>
         public static DM_HinhThucChuyenVien GetDefault(int _id)
         {
-            DM_HinhThucChuyenVien data = GetList(0).FirstOrDefault(p => (p.DM_HinhThucChuyenVienID == _id));
+            DM_HinhThucChuyenVien data = GetList(1).FirstOrDefault(p => (p.DM_HinhThucChuyenVienID == _id));
             if (data == null)
             {
                 data = new DM_HinhThucChuyenVien();
