@@ -111,6 +111,10 @@ namespace Norralia.Model
                 return false;
             }
         }
+        public override int GetHashCode()
+        {
+            return DM_ICD9Code == null ? 0 : DM_ICD9Code.GetHashCode();
+        }
         /// <summary>
         /// A code without a dot counts as a group header, so "01" is a group and "01.2" is not. A
         /// null code throws.
