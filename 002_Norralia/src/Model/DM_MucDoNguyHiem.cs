@@ -13,8 +13,11 @@ namespace Norralia.Model
     [ProtoContract(SkipConstructor = true)]
     public class DM_MucDoNguyHiem : BaseModel
     {
+        [ProtoMember(1)]
         public int DM_MucDoNguyHiemID { get; set; }
+        [ProtoMember(2)]
         public string DM_MucDoNguyHiemName { get; set; }
+        [ProtoMember(3)]
         public int DM_MucDoNguyHiemDisable { get; set; }
 
         public DM_MucDoNguyHiem() { }
