@@ -304,7 +304,7 @@ namespace Norralia.Model
                 _DefaultList.Add(new DM_Sort_BC_063(NGAY_CHIDINH, "NGAY_CHIDINH", "Ngày chỉ định".Translate()));
                 _DefaultList.Add(new DM_Sort_BC_063(NGAY_YLENH, "NGAY_YLENH", "Ngày y lệnh".Translate()));
 
-                _DefaultList.Add(new DM_Sort_BC_063(NGUOI_THUCHIEN, "NGUOI_THUCHIEN", "Người y lệnh".Translate()));
+                _DefaultList.Add(new DM_Sort_BC_063(NGUOI_THUCHIEN, "NGUOI_THUCHIEN", "Người thực hiện".Translate()));
                 _DefaultList.Add(new DM_Sort_BC_063(NGUOI_THUCHIEN_CCHN, "NGUOI_THUCHIEN_CCHN", "CCHN người thực hiện".Translate()));
                 _DefaultList.Add(new DM_Sort_BC_063(NGAY_THUCHIEN, "NGAY_THUCHIEN", "Ngày thực hiện".Translate()));
                 _DefaultList.Add(new DM_Sort_BC_063(KHOA_THUCHIEN, "KHOA_THUCHIEN", "Khoa thực hiện".Translate()));
