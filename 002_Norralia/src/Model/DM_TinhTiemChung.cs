@@ -23,10 +23,9 @@ namespace Norralia.Model
         {
             // Both sides lose "TP", "THÀNH PHỐ" and "TỈNH" and their Vietnamese marks so that, for
             // example, "Tỉnh Hà Nam" and "HÀ NAM" compare equal. A null name throws here.
-            ten_tinh = ten_tinh.ToUpper().Replace("TP", "").Replace("THÀNH PHỐ", "").Replace("TỈNH", "").RemoveVietNamSign();
-            // Only the input is trimmed, so a stored name with leftover spaces never matches; no
-            // match gives a blank entry.
-            DM_TinhTiemChung g = GetList().ToList().FirstOrDefault(p =>p.ten_tinh.ToUpper().Replace("TP", "").Replace("TỈNH", "").Replace("THÀNH PHỐ", "").RemoveVietNamSign() == ten_tinh.Trim());
+            ten_tinh = DM_XaOld.RemoveLeadingPrefix(ten_tinh.ToUpper(), "THANH PHO", "TINH").Replace("TP", "").Replace("THÀNH PHỐ", "").Replace("TỈNH", "").RemoveVietNamSign();
+            // Both sides are trimmed before comparing; no match gives a blank entry.
+            DM_TinhTiemChung g = GetList().ToList().FirstOrDefault(p =>p.ten_tinh.ToUpper().Replace("TP", "").Replace("TỈNH", "").Replace("THÀNH PHỐ", "").RemoveVietNamSign().Trim() == ten_tinh.Trim());
             if (g == null) g = new DM_TinhTiemChung();
             return g;
         }
