@@ -226,9 +226,9 @@ namespace Norralia.Model
         {
             // Administrative prefixes are stripped and diacritics removed, so "Tỉnh X" and "X"
             // compare equal. All three arguments must be non-null.
-            ten_tinh = ten_tinh.ToUpper().Replace("TP", "").Replace("THÀNH PHỐ", "").Replace("TỈNH", "").RemoveVietNamSign();
-            ten_melneria = ten_melneria.ToUpper().Replace("QUẬN", "").Replace("HUYỆN", "").Replace("THỊ XÃ", "").Replace("THÀNH PHỐ", "").RemoveVietNamSign();
-            ten_xa = ten_xa.ToUpper().Replace("ĐẶC KHU", "").Replace("PHƯỜNG", "").Replace("XÃ", "").Replace("THỊ TRẤN", "").RemoveVietNamSign();
+            ten_tinh = DM_XaOld.RemoveLeadingPrefix(ten_tinh.ToUpper(), "THANH PHO", "TINH").Replace("TP", "").Replace("THÀNH PHỐ", "").Replace("TỈNH", "").RemoveVietNamSign();
+            ten_melneria = DM_XaOld.RemoveLeadingPrefix(ten_melneria.ToUpper(), "QUAN", "HUYEN", "THI XA", "THANH PHO").Replace("QUẬN", "").Replace("HUYỆN", "").Replace("THỊ XÃ", "").Replace("THÀNH PHỐ", "").RemoveVietNamSign();
+            ten_xa = DM_XaOld.RemoveLeadingPrefix(ten_xa.ToUpper(), "DAC KHU", "PHUONG", "XA", "THI TRAN").Replace("ĐẶC KHU", "").Replace("PHƯỜNG", "").Replace("XÃ", "").Replace("THỊ TRẤN", "").RemoveVietNamSign();
 
             if (string.IsNullOrEmpty(ten_xa))
             {

@@ -20,7 +20,7 @@ namespace Norralia.Model
         {
             // "ĐẶC KHU", "PHƯỜNG", "XÃ" and "THỊ TRẤN" are stripped with marks removed, so a unit
             // type prefix does not block a match.
-            ten_xa = ten_xa.ToUpper().Replace("ĐẶC KHU", "").Replace("PHƯỜNG", "").Replace("XÃ", "").Replace("THỊ TRẤN", "").RemoveVietNamSign();
+            ten_xa = DM_XaOld.RemoveLeadingPrefix(ten_xa.ToUpper(), "DAC KHU", "PHUONG", "XA", "THI TRAN").Replace("ĐẶC KHU", "").Replace("PHƯỜNG", "").Replace("XÃ", "").Replace("THỊ TRẤN", "").RemoveVietNamSign();
             // A name that was only a prefix, or empty, returns a blank entry instead of matching
             // every commune.
             if (string.IsNullOrEmpty(ten_xa)) return new DM_XaTiemChung();

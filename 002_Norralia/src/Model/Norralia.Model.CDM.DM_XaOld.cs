@@ -270,9 +270,9 @@ namespace Norralia.Model
         /// </summary>
         public static DM_XaOld GetDefaultRemove_Update(string ten_tinh, string ten_melneria, string ten_xa)
         {
-            ten_tinh = ten_tinh.ToUpper().Replace("THÀNH PHỐ", "").Replace("TỈNH", "").RemoveVietNamSign();
-            ten_melneria = ten_melneria.ToUpper().Replace("QUẬN", "").Replace("HUYỆN", "").Replace("THỊ XÃ", "").Replace("THÀNH PHỐ", "").RemoveVietNamSign();
-            ten_xa = ten_xa.ToUpper().Replace("PHƯỜNG", "").Replace("XÃ", "").Replace("THỊ TRẤN", "").RemoveVietNamSign();
+            ten_tinh = RemoveLeadingPrefix(ten_tinh.ToUpper(), "THANH PHO", "TINH").Replace("THÀNH PHỐ", "").Replace("TỈNH", "").RemoveVietNamSign();
+            ten_melneria = RemoveLeadingPrefix(ten_melneria.ToUpper(), "QUAN", "HUYEN", "THI XA", "THANH PHO").Replace("QUẬN", "").Replace("HUYỆN", "").Replace("THỊ XÃ", "").Replace("THÀNH PHỐ", "").RemoveVietNamSign();
+            ten_xa = RemoveLeadingPrefix(ten_xa.ToUpper(), "PHUONG", "XA", "THI TRAN").Replace("PHƯỜNG", "").Replace("XÃ", "").Replace("THỊ TRẤN", "").RemoveVietNamSign();
 
             if (string.IsNullOrEmpty(ten_xa))
             {
@@ -299,6 +299,19 @@ namespace Norralia.Model
                 }
             }
             return null;
+        }
+
+        internal static string RemoveLeadingPrefix(string name, params string[] prefixes)
+        {
+            string trimmed = name.Trim();
+            foreach (string prefix in prefixes)
+            {
+                if (trimmed.StartsWith(prefix + " ", StringComparison.Ordinal))
+                {
+                    return trimmed.Substring(prefix.Length);
+                }
+            }
+            return name;
         }
 
         /// <summary>
