@@ -30,11 +30,11 @@ namespace Norralia.Presenter
 		}
 		public static int UpdateDM_BHYT_Report(IDbConnection connection, IDbTransaction trans, DM_BHYT_Report data)
 		{
-			return DM_BHYT_ReportDB.mInstance.UpdateDM_BHYT_Report(null, null, data);
+			return DM_BHYT_ReportDB.mInstance.UpdateDM_BHYT_Report(connection, trans, data);
 		}
 		public static int InsertDM_BHYT_Report(IDbConnection connection, IDbTransaction trans, DM_BHYT_Report data)
 		{
-			return DM_BHYT_ReportDB.mInstance.InsertDM_BHYT_Report(null, null, data);
+			return DM_BHYT_ReportDB.mInstance.InsertDM_BHYT_Report(connection, trans, data);
 		}
 		/// <summary>
 		/// The int result comes straight from the database layer.

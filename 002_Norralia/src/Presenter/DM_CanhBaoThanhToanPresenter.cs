@@ -14,7 +14,7 @@ namespace Norralia.Presenter
 		private const string TAG = "DM_CanhBaoThanhToanPresenter";
 
 		/// <summary>
-		/// Only the list read passes the caller's connection and transaction through unchanged.
+		/// The list read, update and insert pass the caller's connection and transaction on.
 		/// </summary>
 		public static IList<DM_CanhBaoThanhToan> GetDM_CanhBaoThanhToans(IDbConnection connection, IDbTransaction trans)
 		{
@@ -30,11 +30,11 @@ namespace Norralia.Presenter
 		}
 		public static void UpdateDM_CanhBaoThanhToan(IDbConnection connection, IDbTransaction trans, DM_CanhBaoThanhToan data)
 		{
-			DM_CanhBaoThanhToanDB.mInstance.UpdateDM_CanhBaoThanhToan(null, null, data);
+			DM_CanhBaoThanhToanDB.mInstance.UpdateDM_CanhBaoThanhToan(connection, trans, data);
 		}
 		public static void InsertDM_CanhBaoThanhToan(IDbConnection connection, IDbTransaction trans, DM_CanhBaoThanhToan data)
 		{
-			DM_CanhBaoThanhToanDB.mInstance.InsertDM_CanhBaoThanhToan(null, null, data);
+			DM_CanhBaoThanhToanDB.mInstance.InsertDM_CanhBaoThanhToan(connection, trans, data);
 		}
 		/// <summary>
 		/// Delete takes no connection or transaction and returns nothing, so callers get no result
