@@ -32,20 +32,20 @@ namespace Norralia.Presenter
             return DM_PTTT_PhuongPhapVoCamDB.mInstance.GetDM_PTTT_PhuongPhapVoCam(DM_PTTT_PhuongPhapVoCamID);
         }
         /// <summary>
-        /// The connection and trans parameters are accepted but null is passed on, so this never
-        /// joins the caller's transaction.
+        /// The connection and trans parameters are passed on, so this joins the caller's
+        /// transaction.
         /// </summary>
         public static int UpdateDM_PTTT_PhuongPhapVoCam(IDbConnection connection, IDbTransaction trans, DM_PTTT_PhuongPhapVoCam data)
         {
-            return DM_PTTT_PhuongPhapVoCamDB.mInstance.UpdateDM_PTTT_PhuongPhapVoCam(null, null, data);
+            return DM_PTTT_PhuongPhapVoCamDB.mInstance.UpdateDM_PTTT_PhuongPhapVoCam(connection, trans, data);
         }
         /// <summary>
-        /// Same here: the given connection and trans are not forwarded, so the insert runs on its
-        /// own.
+        /// Same here: the given connection and trans are forwarded, so the insert joins the
+        /// caller's transaction.
         /// </summary>
         public static int InsertDM_PTTT_PhuongPhapVoCam(IDbConnection connection, IDbTransaction trans, DM_PTTT_PhuongPhapVoCam data)
         {
-            return DM_PTTT_PhuongPhapVoCamDB.mInstance.InsertDM_PTTT_PhuongPhapVoCam(null, null, data);
+            return DM_PTTT_PhuongPhapVoCamDB.mInstance.InsertDM_PTTT_PhuongPhapVoCam(connection, trans, data);
         }
         public static int DeleteDM_PTTT_PhuongPhapVoCam(DM_PTTT_PhuongPhapVoCam data)
         {
