@@ -36,12 +36,11 @@ namespace Norralia.Presenter
             DM_XaOldDB.mInstance.UpdateDM_XaOld_RemoveID(connection, tran);
         }
         /// <summary>
-        /// Passes null to the database layer for both connection and transaction, whatever the
-        /// caller supplies.
+        /// Passes the caller's connection and transaction to the database layer.
         /// </summary>
         public static void UpdateDM_XaOld(IDbConnection connection,IDbTransaction tran,DM_XaOld data)
         {
-            DM_XaOldDB.mInstance.UpdateDM_XaOld(null,null,data);
+            DM_XaOldDB.mInstance.UpdateDM_XaOld(connection,tran,data);
         }
         /// <summary>
         /// Insert joins the caller's transaction.
