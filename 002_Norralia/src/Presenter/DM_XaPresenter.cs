@@ -21,12 +21,11 @@ namespace Norralia.Presenter
             return DM_XaDB.mInstance.GetDM_Xa();
         }
         /// <summary>
-        /// Passes null to the database layer for connection and transaction, whatever the caller
-        /// supplies.
+        /// Passes the caller's connection and transaction to the database layer.
         /// </summary>
         public static void UpdateDM_Xa(IDbConnection connection, IDbTransaction tran, DM_Xa data)
         {
-            DM_XaDB.mInstance.UpdateDM_Xa(null,null,data);
+            DM_XaDB.mInstance.UpdateDM_Xa(connection,tran,data);
         }
         /// <summary>
         /// Insert joins the caller's transaction.
