@@ -259,9 +259,10 @@ namespace Bradalia.Extension
         public static int RunUpdateSQL(string sql, string comment)
         {
             int result = 0;
-            // Runs until a command succeeds. Each pass of the outer loop gets up to six attempts,
-            // one second apart, and after that the connection is closed and reopened. A statement
-            // that keeps failing never returns.
+            // Retries a failing command. Each pass of the outer loop gets up to six attempts,
+            // one second apart, and after that the connection is closed and reopened once. A
+            // statement that still fails after the reconnect rethrows its error.
+            bool reconnected = false;
             while (true)
             {
                 int err = 0;
@@ -286,9 +287,11 @@ namespace Bradalia.Extension
                             System.Threading.Thread.Sleep(1000);
                             continue;
                         }
+                        if (reconnected) throw;
                         conn.Close();
                         System.Threading.Thread.Sleep(1000);
                         conn.Open();
+                        reconnected = true;
                         break; // retry reconnect loop
                     }
                     // The return is inverted from the affected-row count. Zero rows changed gives
@@ -303,8 +306,9 @@ namespace Bradalia.Extension
         public static DataTable RunSelectSQL(string sql, string comment)
         {
             DataSet ds = new DataSet();
-            // Like RunUpdateSQL, this never gives up. Six failed attempts trigger a reconnect, and
-            // then the counter starts again at zero.
+            // Like RunUpdateSQL, six failed attempts trigger one reconnect, and then the counter
+            // starts again at zero. A failure after the reconnect is rethrown.
+            bool reconnected = false;
             while (true)
             {
                 int err = 0;
@@ -335,9 +339,11 @@ namespace Bradalia.Extension
                             System.Threading.Thread.Sleep(1000);
                             continue;
                         }
+                        if (reconnected) throw;
                         conn.Close();
                         System.Threading.Thread.Sleep(1000);
                         conn.Open();
+                        reconnected = true;
                         break;
                     }
                 }
