@@ -38,7 +38,7 @@ namespace Bradalia.Report.Extension
                 {
                     mListReportParam[i].Value = string.Empty;
                 }
-                mSqlText = mSqlText.Replace(mListReportParam[i].Name, mListReportParam[i].Value.ToString());
+                mSqlText = mSqlText.Replace(mListReportParam[i].Name, mListReportParam[i].Value.ToString().Replace("'", "''"));
             }
 
             IList<ReportModel> mList = new List<ReportModel>();
