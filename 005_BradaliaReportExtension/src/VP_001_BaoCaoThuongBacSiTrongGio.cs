@@ -29,8 +29,8 @@ namespace Bradalia.Report.Extension
                 {
                     mListReportParam[i].Value = String.Empty;
                 }
-                var value = mListReportParam[i].Value.ToString();
-                SQL = SQL.Replace(mListReportParam[i].Name, mListReportParam[i].Value.ToString());
+                var value = mListReportParam[i].Value.ToString().Replace("'", "''");
+                SQL = SQL.Replace(mListReportParam[i].Name, value);
             }
             IList<ReportModel> TempDB = new List<ReportModel>();
             DataTable ResultDB = BradaliaUtility.ExecuteSQL(SQL);
