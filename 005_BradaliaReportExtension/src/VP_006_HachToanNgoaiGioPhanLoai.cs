@@ -30,7 +30,7 @@ namespace Bradalia.Report.Extension
                     mListReportParam[i].Value = String.Empty;
                 }
                 var value = mListReportParam[i].Value.ToString();
-                SQL = SQL.Replace(mListReportParam[i].Name, mListReportParam[i].Value.ToString());
+                SQL = SQL.Replace(mListReportParam[i].Name, value.Replace("'", "''"));
             }
             IList<ReportModel> TempDB = new List<ReportModel>();
             DataTable ResultDB = BradaliaUtility.ExecuteSQL(SQL);
