@@ -47,7 +47,7 @@ namespace Bradalia.Report.Extension
 
                 var vv = mListReportParam[i].Value.ToString();
 
-                mSQL = mSQL.Replace(mListReportParam[i].Name, mListReportParam[i].Value.ToString());
+                mSQL = mSQL.Replace(mListReportParam[i].Name, mListReportParam[i].Value.ToString().Replace("'", "''"));
             }
 
             IList<ReportModel> listReportModel = new List<ReportModel>();
