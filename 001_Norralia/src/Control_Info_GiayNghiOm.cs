@@ -165,8 +165,8 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Ctrl+S saves and is consumed so it goes no further.
-                case System.Windows.Forms.Keys.S | System.Windows.Forms.Keys.Control: btnSave_Click(this, null); return true;
+                // Ctrl+S saves while the Save button is shown and enabled, and is consumed so it goes no further.
+                case System.Windows.Forms.Keys.S | System.Windows.Forms.Keys.Control: if (btnSave.Visible && btnSave.Enabled) btnSave_Click(this, null); return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
@@ -289,7 +289,7 @@ namespace Norralia
                     {
                         mListData = mListData.Select(p =>
                         {
-                            var tmp = mListMedicalRecord.Where(x => x.MedicalRecordID == p.PatientRecordID).FirstOrDefault();
+                            var tmp = mListMedicalRecord.Where(x => x.MedicalRecordID == p.MedicalRecordID).FirstOrDefault();
                             if (tmp != null)
                                 p.ThongTinBenhNhan = $"{(tmp.mPatientRecord.DepartmentID > 0 ? tmp.mPatientRecord.mDepartment.DepartmentCode : tmp.mPatientRecord.DepartmentCode)} - {tmp.mPatientRecord.ThongTinBenhNhan}";
                             else
@@ -424,11 +424,11 @@ namespace Norralia
         #endregion
         public override void SetData(MedicalRecord medicalrecord, bool _IsReadOnly)
         {
-            // With no record or ID 0, the panel is hidden and the state is reset. No load is
+            // With no record or ID 0, the panels are hidden and the state is reset. No load is
             // started.
             if (medicalrecord == null || medicalrecord.MedicalRecordID == 0)
             {
-                this.panelData.Visible = false;
+                this.panelData.Visible = this.panelCenter.Visible = this.panelSave.Visible = false;
                 mData = new MedicalRecord_NghiOm();
                 mMedicalRecordLast = new MedicalRecord();
                 return;
