@@ -225,9 +225,8 @@ namespace Norralia
 			txtPhongKham.SelectedIndex = 0;
 			mRoom = txtPhongKham.SelectedItem as Room;
 
-			// Reselects the last opened checklist by its id after the refresh;
-			// mMedicalRecord_BangKiemTiemChung_Tren1ThangTuoiLast must not be null here, as its id
-			// is read directly.
+			// Reselects the last opened checklist by its id after the refresh; with none, nothing
+			// is reselected.
 			UtilityListView.ListViewRefresh(mListViewData, mListData, mMedicalRecord_BangKiemTiemChung_Tren1ThangTuoiLast != null ? mMedicalRecord_BangKiemTiemChung_Tren1ThangTuoiLast.MedicalRecord_BangKiemTiemChung_Tren1ThangTuoiID.ToString() : "", 1);
 		}
 
