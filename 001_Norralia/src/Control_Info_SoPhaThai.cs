@@ -133,7 +133,9 @@ namespace Norralia {
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
             switch (keyData) {
                 case (Keys.Control | Keys.S):
-                    btnSave_Click(this, null);
+                    if (btnSave.Enabled && !IsReadOnly && mData.MedicalRecord_SoPhaThaiID > 0) {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -275,7 +277,6 @@ namespace Norralia {
                     }
                     break;
                 case ProcessingType.LoadData:
-                    mListData = MedicalRecord_SoPhaThaiPresenter.GetMedicalRecord_SoPhaThais_PatientRecordID(mMedicalRecord.PatientRecordID);
                     // mData takes the requested entry only to supply its ID; it is replaced by a
                     // fresh read from the store.
                     mData = mData_Last;
@@ -458,7 +459,7 @@ namespace Norralia {
             mData.TuanThai = txtTuanThai.Text.TRIM();
             mData.TaiBien = txtTaiBien.Text.TRIM();
 
-            // Ctrl+S reaches this even when Save is disabled, and then saves unchanged values.
+            // Ctrl+S reaches this only while Save is enabled and an editable entry is loaded.
             bwAsync_Start(ProcessingType.SaveData);
         }
 
@@ -513,6 +514,9 @@ namespace Norralia {
         /// NgayNhap is now, so the save-time date check uses today.
         /// </summary>
         private void btnThem_Click(object sender, EventArgs e) {
+            if (IsReadOnly) {
+                return;
+            }
             mData = new MedicalRecord_SoPhaThai();
             mData.MedicalRecordID = mMedicalRecord.MedicalRecordID;
             mData.PatientRecordID = mMedicalRecord.PatientRecordID;
