@@ -273,10 +273,13 @@ namespace Norralia
             switch (keyData)
             {
                 // Ctrl+S is caught at command-key level so it saves no matter which child control
-                // has focus. btnSave_Click gets null EventArgs here, so that handler must not use
-                // its e argument.
+                // has focus, but only while the Save button is shown and enabled. btnSave_Click gets
+                // null EventArgs here, so that handler must not use its e argument.
                 case (Keys.S | Keys.Control):
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so child controls never see Ctrl+S.
                     return true;
             }

@@ -72,10 +72,14 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Ctrl+S saves through the click handler with null event args. Returning true
-                // marks the key as handled, so it goes no further.
+                // Ctrl+S saves through the click handler with null event args, only while the Save
+                // button is shown and enabled. Returning true marks the key as handled, so it goes
+                // no further.
                 case (Keys.Control | Keys.S):
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -48,15 +48,19 @@ namespace Norralia
 
         #region Method
         /// <summary>
-        /// Ctrl+S calls the save handler directly with null event args, so that handler must not
-        /// depend on them. Returning true stops the key from being processed further.
+        /// Ctrl+S calls the save handler directly with null event args, only while the Save button
+        /// is shown and enabled, so that handler must not depend on them. Returning true stops the
+        /// key from being processed further.
         /// </summary>
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
         {
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (this.btnSave.Visible && this.btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

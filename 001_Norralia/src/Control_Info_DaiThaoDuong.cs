@@ -189,11 +189,14 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Returning true marks Ctrl+S as handled, so it is not passed on to the focused
-                // control.
+                // Ctrl+S saves only while the Save button is shown and enabled. Returning true marks
+                // Ctrl+S as handled, so it is not passed on to the focused control.
                 case Keys.Control | Keys.S:
                     {
-                        btnSave_Click(this, null);
+                        if (btnSave.Visible && btnSave.Enabled)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         return true;
                     }
                 default: return base.ProcessCmdKey(ref msg, keyData);

@@ -316,11 +316,15 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Ctrl+S saves from anywhere in this control. btnSave_Click gets this control as
-                // sender and null event args, so it must not read the args. Returning true marks
-                // the key as handled, so it never reaches the base handler or the focused editor.
+                // Ctrl+S saves from anywhere in this control, only while the Save button is shown
+                // and enabled. btnSave_Click gets this control as sender and null event args, so it
+                // must not read the args. Returning true marks the key as handled, so it never
+                // reaches the base handler or the focused editor.
                 case Keys.S | Keys.Control:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

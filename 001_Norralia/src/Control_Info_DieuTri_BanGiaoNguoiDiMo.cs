@@ -350,9 +350,12 @@ namespace Norralia
                     {
                         // The save handler is called directly with a null EventArgs, so
                         // btnSave_Click must not read its e argument, and the sender here is the
-                        // control itself, not the save button. Hiding panelSave does not block
-                        // this path.
-                        btnSave_Click(this, null);
+                        // control itself, not the save button. It runs only while the Save button
+                        // is shown and enabled.
+                        if (btnSave.Visible && btnSave.Enabled)
+                        {
+                            btnSave_Click(this, null);
+                        }
 
                         // Returning true marks the key as handled, so it never reaches the focused
                         // control or the parent form. Every other key falls through to the base

@@ -173,8 +173,12 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    // Called with a null EventArgs; btnSave_Click must not read its arguments.
-                    btnSave_Click(this, null);
+                    // Called with a null EventArgs, only while the Save button is shown and
+                    // enabled; btnSave_Click must not read its arguments.
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so it does not reach the base class
                     // or the focused control.
                     return true;

@@ -194,15 +194,18 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Ctrl+S saves from anywhere in the control. Returning true stops the key from reaching
-        /// child controls.
+        /// Ctrl+S saves from anywhere in the control, only while the Save button is shown and
+        /// enabled. Returning true stops the key from reaching child controls.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             switch (keyData)
             {
                 case Keys.S | Keys.Control:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -168,9 +168,13 @@ namespace Norralia
 
                 case Keys.Control | Keys.S:
                     {
-                        // Ctrl+S runs the same path as the Save button; the null EventArgs means
-                        // the handler must not read its event argument.
-                        this.btnSave_Click(this, null);
+                        // Ctrl+S runs the same path as the Save button, only while that button is
+                        // shown and enabled; the null EventArgs means the handler must not read its
+                        // event argument.
+                        if (this.btnSave.Visible && this.btnSave.Enabled)
+                        {
+                            this.btnSave_Click(this, null);
+                        }
                         // Returning true marks the key as handled, so the keystroke is not passed
                         // on to the focused child control or the base form processing.
                         return true;

@@ -444,9 +444,12 @@ namespace Norralia
                 // makes also applies to the shortcut. Returning true marks the key as handled, so
                 // it does not reach the focused child control.
                 case Keys.Control | Keys.S:
-                    // The event args are passed as null, so btnSave_Click must not read its
-                    // EventArgs.
-                    btnSave_Click(this, null);
+                    // Only while the Save button is shown and enabled. The event args are passed as
+                    // null, so btnSave_Click must not read its EventArgs.
+                    if (this.btnSave.Visible && this.btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
                 default:
                     // Every other key takes the normal Windows Forms path, so editing shortcuts in

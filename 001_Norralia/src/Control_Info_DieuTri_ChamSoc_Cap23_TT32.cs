@@ -86,9 +86,13 @@ namespace Norralia
             switch (keyData)
             {
                 case (Keys.Control | Keys.S):
-                    // btnSave_Click is called with this control as sender and a null EventArgs.
-                    // The save handler must not rely on either being the button's own click data.
-                    this.btnSave_Click(this, null);
+                    // btnSave_Click is called with this control as sender and a null EventArgs,
+                    // only while the Save button is shown and enabled. The save handler must not
+                    // rely on either being the button's own click data.
+                    if (this.btnSave.Visible && this.btnSave.Enabled)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

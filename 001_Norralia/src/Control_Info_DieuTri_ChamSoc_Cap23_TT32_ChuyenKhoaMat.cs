@@ -439,10 +439,14 @@ namespace Norralia
             {
                 case Keys.Control | Keys.S:
                     {
-                        // The handler receives null event args, so btnSave_Click must not read its
-                        // e parameter. Returning true marks the key as handled, so it is not
-                        // passed to the base class.
-                        btnSave_Click(this, null);
+                        // Only while the Save button is shown and enabled. The handler receives
+                        // null event args, so btnSave_Click must not read its e parameter.
+                        // Returning true marks the key as handled, so it is not passed to the base
+                        // class.
+                        if (btnSave.Visible && btnSave.Enabled)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         return true;
                     }
             }

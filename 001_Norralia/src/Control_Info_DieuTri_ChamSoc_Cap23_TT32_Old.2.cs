@@ -98,10 +98,14 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Ctrl+S calls the save handler directly with null event args and returns true, so
-                // the key stops here and goes no further.
+                // Ctrl+S calls the save handler directly with null event args, only while the Save
+                // button is shown and enabled, and returns true, so the key stops here and goes no
+                // further.
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -97,7 +97,10 @@ namespace Norralia
       switch (keyData)
       {
         case Keys.Control | Keys.S:
-          btnSave_Click(this, null);
+          if (btnSave.Visible && btnSave.Enabled)
+          {
+            btnSave_Click(this, null);
+          }
           return true;
       }
       return base.ProcessCmdKey(ref msg, keyData);

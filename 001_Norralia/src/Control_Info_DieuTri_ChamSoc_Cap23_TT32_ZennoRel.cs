@@ -286,13 +286,17 @@ namespace Norralia
         /// <summary>
         /// Ctrl+S is caught here so it saves from any focused child control. It calls the save
         /// handler directly with null event args, so that handler must not read its EventArgs.
+        /// It saves only while the Save button is shown and enabled.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    this.btnSave_Click(this, null);
+                    if (this.btnSave.Visible && this.btnSave.Enabled)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so it does not reach the focused
                     // control or the base class.
                     return true;

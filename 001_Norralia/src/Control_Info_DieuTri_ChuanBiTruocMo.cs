@@ -40,10 +40,14 @@ namespace Norralia
 		{
 			switch (keyData)
 			{
-			// Ctrl+S runs the same handler as the Save button, with null args. Returning true
-			// stops the key from reaching other controls.
+			// Ctrl+S runs the same handler as the Save button, with null args, only while that
+			// button is shown and enabled. Returning true stops the key from reaching other
+			// controls.
 			case Keys.S | Keys.Control:
-				this.btnSave_Click(this, null);
+				if (this.btnSave.Visible && this.btnSave.Enabled)
+				{
+					this.btnSave_Click(this, null);
+				}
 				return true;
 			default:
 				return base.ProcessCmdKey(ref msg, keyData);

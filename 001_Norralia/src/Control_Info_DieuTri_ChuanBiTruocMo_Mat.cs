@@ -281,8 +281,12 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    // The event args are null here, so btnSave_Click must not read them.
-                    btnSave_Click(this, null);
+                    // Only while the Save button is shown and enabled. The event args are null
+                    // here, so btnSave_Click must not read them.
+                    if (btnSave.Visible && btnSave.Enabled)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
 

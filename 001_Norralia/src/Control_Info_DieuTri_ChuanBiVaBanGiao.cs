@@ -172,15 +172,18 @@ namespace Norralia
 
         /// <summary>
         /// Ctrl+S is handled here so it saves from whichever child control has focus; returning
-        /// true keeps the keystroke from reaching that control. This path calls the click handler
-        /// directly and does not look at btnSave.Visible.
+        /// true keeps the keystroke from reaching that control. It saves only when the record may
+        /// be edited and the screen is not read-only, the rule that shows btnSave.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
 
                 default:

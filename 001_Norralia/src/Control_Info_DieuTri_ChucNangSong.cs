@@ -297,7 +297,10 @@ namespace Norralia
             {
                 case (Keys.Control | Keys.S):
                     {
-                        this.btnSave_Click(this, null);
+                        if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                        {
+                            this.btnSave_Click(this, null);
+                        }
                         return true;
                     }
                 default:

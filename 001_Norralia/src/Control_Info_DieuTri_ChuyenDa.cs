@@ -203,7 +203,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.S | Keys.Control:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

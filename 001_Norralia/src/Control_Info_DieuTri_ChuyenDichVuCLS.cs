@@ -371,6 +371,8 @@ namespace Norralia {
 				txtLastEdit = DateTime.Now;
 				this.TimerAutoSave.Enabled = true;
 			}
+			else
+				this.TimerAutoSave.Enabled = false;
 		}
 		#region Auto Save Event
 		System.DateTime txtLastEdit;

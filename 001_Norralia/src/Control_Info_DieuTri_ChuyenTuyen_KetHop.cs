@@ -191,7 +191,10 @@ namespace Norralia
             switch (keyData)
             {
                 case (Keys.Control | Keys.S):
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -321,7 +321,10 @@ namespace Norralia
 				// must not use its EventArgs. Returning true stops the key from being passed on to
 				// child controls.
 				case Keys.Control | Keys.S:
-					btnSave_Click(this, null);
+					if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+					{
+						btnSave_Click(this, null);
+					}
 					return true;
 			}
 			// Every other key keeps the normal handling of the base control.

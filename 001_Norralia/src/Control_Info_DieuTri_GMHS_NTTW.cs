@@ -271,7 +271,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // Save is called with null EventArgs, so btnSave_Click must not read its event
                     // argument.
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so the focused text box or list
                     // never receives Ctrl+S.
                     return true;

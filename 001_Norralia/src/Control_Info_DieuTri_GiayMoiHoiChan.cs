@@ -43,6 +43,7 @@ namespace Norralia
                 // Only the exact Ctrl+S chord matches. Ctrl+Shift+S or Ctrl+Alt+S carry extra
                 // modifier bits and go on to the base handler.
                 case Keys.S | Keys.Control:
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
                     {
                         // The click handler gets null EventArgs here, so it must not read its
                         // event argument.

@@ -247,7 +247,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The sender is this control and the event args are null, so btnSave_Click
                     // must not read its EventArgs.
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -83,7 +83,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The save handler receives this control as sender and null event args, so it
                     // must not depend on either coming from a button click.
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
                 default:
                     break;

@@ -352,7 +352,10 @@ namespace Norralia
                         // The handler is called directly with null event args, so btnSave_Click
                         // must not read its EventArgs. Saving this way goes through the same code
                         // as the button.
-                        btnSave_Click(this, null);
+                        if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         // Returning true marks the key as handled, so the focused text box never
                         // receives the S keystroke.
                         return true;

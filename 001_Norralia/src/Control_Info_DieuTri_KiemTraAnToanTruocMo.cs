@@ -254,7 +254,10 @@ namespace Norralia
                 case Keys.Control | Keys.S: // Save
                     // The handler is called with null event arguments, so btnSave_Click must not
                     // read its EventArgs.
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled. Neither the focused text box nor
                     // the parent form gets Ctrl+S as well.
                     return true;

@@ -391,7 +391,10 @@ namespace Norralia
                     // Passes null instead of EventArgs, so btnSave_Click must not read its e
                     // argument. Saving through Ctrl+S and through the button must go through this
                     // same handler so both follow one save path.
-                    this.btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so the focused text box or combo
                     // box never receives the keystroke. This happens at command-key level, before
                     // the child control sees it, which is why Ctrl+S works from any field on the

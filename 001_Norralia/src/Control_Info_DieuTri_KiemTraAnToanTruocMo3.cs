@@ -280,7 +280,10 @@ namespace Norralia
             {
                 case Keys.Control | Keys.S:
                     // btnSave_Click is given null as its EventArgs here, so it must not read e.
-                    this.btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled so no child control also acts on
                     // Ctrl+S.
                     return true;

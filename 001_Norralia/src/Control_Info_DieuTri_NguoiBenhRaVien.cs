@@ -174,7 +174,7 @@ namespace Norralia
                 // Ctrl+S saves from anywhere in the panel. Returning true stops the key from being
                 // handled again.
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null); return true;
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly) btnSave_Click(this, null); return true;
             }
 
             return base.ProcessCmdKey(ref msg, keyData);

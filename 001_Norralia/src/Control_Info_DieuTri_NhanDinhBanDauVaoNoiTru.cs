@@ -398,7 +398,10 @@ namespace Norralia
                 case Keys.S | Keys.Control :
 					// The save handler is called with null event args, so it must never read its
 					// EventArgs parameter.
-					btnSave_Click(this, null);
+					if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+					{
+						btnSave_Click(this, null);
+					}
 					return true;
 			}
 			return base.ProcessCmdKey(ref msg, keyData);

@@ -66,7 +66,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
 
@@ -406,6 +409,8 @@ namespace Norralia
                 txtLastEdit = System.DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+                TimerAutoSave.Enabled = false;
         }
 
         private void TimerAutoSave_Tick(object sender, EventArgs e)

@@ -462,6 +462,8 @@ namespace Norralia
                     TimerAutoSave.Enabled = true;
                 }
             }
+            else
+                TimerAutoSave.Enabled = false;
         }
 
         private void TimerAutoSave_Tick(object sender, EventArgs e)

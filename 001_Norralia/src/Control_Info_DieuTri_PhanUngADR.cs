@@ -333,7 +333,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.S | Keys.Control:
-                    this.btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -378,7 +378,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The handler is called with a null EventArgs, so btnSave_Click must not read
                     // its e argument.
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so a text box with focus does not
                     // also receive the keystroke.
                     return true;

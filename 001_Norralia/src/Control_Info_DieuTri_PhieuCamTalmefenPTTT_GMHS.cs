@@ -97,7 +97,10 @@ namespace Norralia
             {
                 case Keys.Control | Keys.S:
                     {
-                        btnSave_Click(this, null);
+                        if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         return true;
                     }
             }

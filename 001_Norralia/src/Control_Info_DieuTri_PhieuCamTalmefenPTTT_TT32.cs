@@ -198,8 +198,11 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     {
                         // The save handler is called with null event args, so it must not read
-                        // them.
-                        this.btnSave_Click(this, null);
+                        // them. Without edit rights (Save hidden) nothing is saved.
+                        if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                        {
+                            this.btnSave_Click(this, null);
+                        }
                         // Returning true marks the key as handled, so it is not passed on to the
                         // base class or the focused control.
                         return true;

@@ -126,8 +126,12 @@ namespace Norralia
             {
                 case Keys.Control | Keys.S:
                     // The save handler is called with a null EventArgs, so it must not read
-                    // anything from its event argument.
-                    this.btnSave_Click(this, null);
+                    // anything from its event argument. Without edit rights (Save hidden)
+                    // nothing is saved.
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

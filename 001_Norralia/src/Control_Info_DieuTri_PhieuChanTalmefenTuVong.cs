@@ -268,8 +268,12 @@ public partial class Control_Info_DieuTri_PhieuChanTalmefenTuVong : Control_Info
         {
             case Keys.Control | Keys.S:
                 // The click handler is called directly with null event args, so it must not read
-                // its EventArgs; it also runs even when the save button is disabled or hidden.
-                btnSave_Click(this, null);
+                // its EventArgs; it runs even when the save button is disabled, but not without
+                // edit rights, where the save button is hidden.
+                if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                {
+                    btnSave_Click(this, null);
+                }
                 // Returning true marks the keystroke as handled, so neither the focused editor nor
                 // the base class sees Ctrl+S.
                 return true;

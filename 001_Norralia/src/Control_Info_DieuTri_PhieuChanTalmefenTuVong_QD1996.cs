@@ -365,8 +365,12 @@ namespace Norralia
                 // so they fall through to the base handler.
                 case Keys.S | Keys.Control:
                     // The save handler gets this control as sender and null as its event args, so
-                    // it must not read its EventArgs.
-                    btnSave_Click(this, null);
+                    // it must not read its EventArgs. Nothing is saved where Save is hidden
+                    // because editing is not allowed (same rule as the screen's).
+                    if ((mMedicalRecord.IsChoPhepSuaHoSo || MyVar.IsYC_20182) && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so the focused control never gets
                     // the keystroke.
                     return true;

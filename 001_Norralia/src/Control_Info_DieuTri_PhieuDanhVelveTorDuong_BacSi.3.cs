@@ -304,6 +304,10 @@ namespace Norralia
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+            {
+                TimerAutoSave.Enabled = false;
+            }
         }
 
         /// <summary>

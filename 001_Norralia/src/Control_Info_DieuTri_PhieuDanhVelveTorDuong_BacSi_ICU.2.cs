@@ -132,6 +132,10 @@ namespace Norralia
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+            {
+                TimerAutoSave.Enabled = false;
+            }
 
         }
 

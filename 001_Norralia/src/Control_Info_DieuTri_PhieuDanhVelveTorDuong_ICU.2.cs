@@ -265,6 +265,10 @@ namespace Norralia
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+            {
+                TimerAutoSave.Enabled = false;
+            }
         }
 
         private void Control_KeyDown(object sender, KeyEventArgs e)

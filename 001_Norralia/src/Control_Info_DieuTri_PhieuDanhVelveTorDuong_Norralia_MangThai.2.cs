@@ -207,6 +207,10 @@ namespace Norralia
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+            {
+                TimerAutoSave.Enabled = false;
+            }
         }
         private void Diem_DanhGia_Change(object sender, EventArgs e)
         {

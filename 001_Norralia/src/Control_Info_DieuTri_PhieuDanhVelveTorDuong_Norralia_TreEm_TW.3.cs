@@ -66,6 +66,10 @@ namespace Norralia
                 // for a manual save.
                 txtLastEdit = DateTime.Now; TimerAutoSave.Enabled = true;
             }
+            else
+            {
+                TimerAutoSave.Enabled = false;
+            }
         }
         private void TimerAutoSave_Tick(object sender, EventArgs e)
         {

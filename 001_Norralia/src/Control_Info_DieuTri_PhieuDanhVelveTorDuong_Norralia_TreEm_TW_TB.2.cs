@@ -286,6 +286,10 @@ namespace Norralia
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+            {
+                TimerAutoSave.Enabled = false;
+            }
         }
         private void TimerAutoSave_Tick(object sender, EventArgs e)
         {

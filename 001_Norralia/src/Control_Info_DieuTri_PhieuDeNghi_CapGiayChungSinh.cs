@@ -69,10 +69,13 @@ namespace Norralia
             switch (keyData)
             {
                 // Ctrl+S runs the same path as the Save button, including the electronic-document
-                // and date checks.
+                // and date checks, and only where editing is allowed (Save shown).
                 case (Keys.Control | Keys.S):
                     {
-                        btnSave_Click(this, null);
+                        if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         return true;
                     }
             }

@@ -76,7 +76,11 @@ namespace Norralia
                 // reaches the focused child or the parent form.
                 case Keys.S | Keys.Control:
                     // The event args are null here, so the save handler must not read them.
-                    btnSave_Click(this, null);
+                    // Nothing is saved where editing is not allowed (Save hidden).
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -211,15 +211,18 @@ namespace Norralia
         /// <summary>
         /// Ctrl+S saves from anywhere inside this control, including while focus is in a text box.
         /// The handler is called with a null EventArgs, so btnSave_Click must not read its e
-        /// argument. Returning true stops the key from reaching the focused child or the parent
-        /// form.
+        /// argument. Nothing is saved where editing is not allowed (Save hidden). Returning true
+        /// stops the key from reaching the focused child or the parent form.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
                 default:
                     break;

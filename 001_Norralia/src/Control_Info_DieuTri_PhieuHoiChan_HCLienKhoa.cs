@@ -144,10 +144,14 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Ctrl+S saves from anywhere in the control and is consumed here.
+                // Ctrl+S saves from anywhere in the control, where editing is allowed (Save
+                // shown), and is consumed here.
                 case Keys.Control | Keys.S:
 
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -656,6 +660,10 @@ namespace Norralia
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
+            }
+            else
+            {
+                TimerAutoSave.Enabled = false;
             }
         }
         private void Control_KeyDown(object sender, KeyEventArgs e)

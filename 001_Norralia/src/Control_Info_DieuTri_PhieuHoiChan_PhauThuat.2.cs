@@ -22,7 +22,11 @@ namespace Norralia
             {
                 case Keys.Control | Keys.S:
                     // The click handler is called with null event args, so it must not read them.
-                    btnSave_Click(this, null);
+                    // Nothing is saved where editing is not allowed (Save hidden).
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks Ctrl+S as handled, so the base class does not process
                     // it again.
                     return true;

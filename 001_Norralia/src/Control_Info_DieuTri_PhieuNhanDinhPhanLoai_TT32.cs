@@ -246,8 +246,11 @@ namespace Norralia
 				case Keys.Control | Keys.S:
 					// The save handler gets null event args here, so it must not read them.
 					// Returning true marks the key as handled, so the focused control never
-					// receives Ctrl+S.
-					this.btnSave_Click(this, null);
+					// receives Ctrl+S. Nothing is saved where editing is not allowed (Save hidden).
+					if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+					{
+						this.btnSave_Click(this, null);
+					}
 					return true;
 			}
 			return base.ProcessCmdKey(ref msg, keyData);

@@ -289,8 +289,11 @@ namespace Norralia
                 case Keys.S | Keys.Control:
                     // The save handler gets a null EventArgs from this path, so it must not read
                     // e. Returning true stops the keystroke here, so no child control also
-                    // receives the S.
-                    btnSave_Click(this, null);
+                    // receives the S. Nothing is saved where editing is not allowed (Save hidden).
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

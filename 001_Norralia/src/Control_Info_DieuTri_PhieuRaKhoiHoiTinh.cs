@@ -324,9 +324,13 @@ namespace Norralia
             {
                 // Ctrl+S goes through the same handler as the Save button but passes null event
                 // args, so btnSave_Click must not read e. Returning true stops the keystroke from
-                // also reaching the focused child control.
+                // also reaching the focused child control. Nothing is saved where editing is not
+                // allowed (Save hidden).
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
 
             }

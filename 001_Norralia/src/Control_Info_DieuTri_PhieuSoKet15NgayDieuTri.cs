@@ -83,7 +83,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
 

@@ -234,7 +234,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return (true);
             }
 

@@ -361,7 +361,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // Ctrl+S is handled here so it saves from anywhere inside this control;
                     // returning true stops the key from also reaching the focused child control.
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

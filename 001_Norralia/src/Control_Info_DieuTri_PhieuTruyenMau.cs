@@ -304,7 +304,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // Ctrl+S calls the same handler as the Save button, so any checks that handler
                     // makes apply to the shortcut as well.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -135,7 +135,10 @@ namespace Norralia
                 // Ctrl+S is caught here so saving works even when the focus is inside a child
                 // control.
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
                 default:
                     break;

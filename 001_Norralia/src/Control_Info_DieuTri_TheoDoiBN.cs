@@ -194,7 +194,10 @@ namespace Norralia
                 case (Keys.Control | Keys.S):
                     // The save handler is called with null event args, so it must not read its
                     // EventArgs.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so neither the focused control nor
                     // the base class receives Ctrl+S.
                     return true;

@@ -155,7 +155,10 @@ namespace Norralia
             {
                 case Keys.Control | Keys.S:
                     // The event args are passed as null, so btnSave_Click must not read them.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true consumes the keystroke, so the focused control and the base
                     // class never receive Ctrl+S.
                     return true;

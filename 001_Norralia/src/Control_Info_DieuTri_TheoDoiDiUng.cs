@@ -390,6 +390,10 @@ namespace Norralia
                 txtLastEdit = System.DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+            {
+                TimerAutoSave.Enabled = false;
+            }
         }
 
         private void TimerAutoSave_Tick(object sender, EventArgs e)

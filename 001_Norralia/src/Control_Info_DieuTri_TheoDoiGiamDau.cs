@@ -467,7 +467,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // Ctrl+S goes through the same handler as the Save button, with null event
                     // args. btnSave_Click must therefore never read its EventArgs.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled. The focused editor then never sees
                     // Ctrl+S, so nothing is typed into the field.
                     return true;

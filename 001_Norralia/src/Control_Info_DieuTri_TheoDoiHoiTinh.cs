@@ -305,7 +305,10 @@ namespace Norralia
                     // The save handler is called with a null EventArgs here. That handler must not
                     // read its event argument, or saving by keyboard will fail while the button
                     // still works.
-                    this.btnSave_Click((object)this, (EventArgs)null);
+                    if (this.btnSave.Visible)
+                    {
+                        this.btnSave_Click((object)this, (EventArgs)null);
+                    }
                     // Returning true marks the key as handled, so the focused text box never
                     // receives it.
                     return true;

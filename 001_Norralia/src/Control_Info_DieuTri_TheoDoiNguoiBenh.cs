@@ -110,7 +110,10 @@ namespace Norralia
                 case (Keys.Control | Keys.S):
                     // The click handler is called directly with null event args, so it must not
                     // read its EventArgs.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

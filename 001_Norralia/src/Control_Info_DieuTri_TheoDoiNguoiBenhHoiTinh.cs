@@ -265,7 +265,10 @@ namespace Norralia
             {
                 case (Keys.Control | Keys.S):
                     // EventArgs is null, so btnSave_Click must not read its event argument.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so the focused control never
                     // receives Ctrl+S.
                     return true;

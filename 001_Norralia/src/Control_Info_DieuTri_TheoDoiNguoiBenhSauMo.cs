@@ -52,7 +52,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The save handler gets null EventArgs here, so it must not read its event
                     // argument.
-                    this.btnSave_Click(this, null);
+                    if (this.btnSave.Visible)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so the focused text box never
                     // receives it.
                     return true;

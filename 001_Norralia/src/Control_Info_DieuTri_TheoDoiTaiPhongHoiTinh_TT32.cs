@@ -311,7 +311,10 @@ namespace Norralia
                 case (Keys.S | Keys.Control):
                     // The save handler is called with a null EventArgs, so that handler must not
                     // read its event argument.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
                 default:
                     return base.ProcessCmdKey(ref msg, keyData);

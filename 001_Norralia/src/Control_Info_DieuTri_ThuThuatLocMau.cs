@@ -196,7 +196,10 @@ namespace Norralia
                 // or handled again further down.
                 case Keys.Control | Keys.S:
                     // The event args are passed as null, so btnSave_Click must not read e.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -330,7 +330,10 @@ namespace Norralia
                     {
                         // No event arguments are passed, so the save handler must not depend on
                         // them when triggered from the keyboard.
-                        btnSave_Click(this, null);
+                        if (btnSave.Visible)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         return true;
                     }
 

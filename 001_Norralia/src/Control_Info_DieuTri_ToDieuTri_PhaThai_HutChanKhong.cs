@@ -73,7 +73,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The save handler is called with null EventArgs. Returning true marks Ctrl+S
                     // as handled, so it does not also reach the focused child control.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
 

@@ -62,7 +62,10 @@ namespace Norralia
             {
                 // Ctrl+S saves from anywhere inside this control, whichever child has focus.
                 case Keys.Control | Keys.S://Ctrl+S
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
 
@@ -252,6 +255,10 @@ namespace Norralia
             {
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
+            }
+            else
+            {
+                TimerAutoSave.Enabled = false;
             }
             // Any difference on a sheet without an electronic document triggers a save right away,
             // so changes persist without pressing Lưu.

@@ -173,7 +173,10 @@ namespace Norralia
             // Auto-save is armed only for a sheet that already has a database ID; a new, unsaved
             // sheet must be saved explicitly first.
             if (!this.btnSave.Enabled || this.mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID <= 0)
+            {
+                this.TimerAutoSave.Enabled = false;
                 return;
+            }
             this.txtLastEdit = DateTime.Now;
             this.TimerAutoSave.Enabled = true;
         }

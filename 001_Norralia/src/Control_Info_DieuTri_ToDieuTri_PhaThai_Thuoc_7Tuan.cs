@@ -147,7 +147,10 @@ namespace Norralia
             {
                 case Keys.Control | Keys.S:
                     // The Click handler is called with null event args, so it must not read them.
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -357,7 +357,10 @@ namespace Norralia
                         // Passes null for the EventArgs. btnSave_Click must therefore never read
                         // its event argument, or the shortcut will fail where the button click
                         // would not.
-                        btnSave_Click(this, null);
+                        if (btnSave.Visible)
+                        {
+                            btnSave_Click(this, null);
+                        }
 
                         return true;
                     }

@@ -311,7 +311,10 @@ namespace Norralia
             switch (keyData)
             {                
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (btnSave.Visible)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;                    
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -163,7 +163,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The handler is called with null event args. Returning true stops Ctrl+S from
                     // reaching the base handler or child controls.
-                    this.btnSave_Click(this, null);
+                    if (this.btnSave.Visible)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     return true;
                 default:
                     break;

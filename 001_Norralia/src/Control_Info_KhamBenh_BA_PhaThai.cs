@@ -268,7 +268,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The sender is the control itself, not btnSave, and the EventArgs is null.
                     // Anything added to btnSave_Click must not rely on either the sender or e.
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the key as handled, so it does not also reach the
                     // focused field or the parent chain as ordinary input.
                     return true;

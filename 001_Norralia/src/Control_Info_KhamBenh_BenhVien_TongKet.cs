@@ -388,6 +388,8 @@ namespace Norralia
 
                     TimerAutoSave.Enabled = true;
                 }
+                else
+                    TimerAutoSave.Enabled = false;
             }
         }
 

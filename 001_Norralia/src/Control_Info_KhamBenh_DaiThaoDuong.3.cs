@@ -366,6 +366,8 @@ namespace Norralia
                 txtLastEdit = DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+                TimerAutoSave.Enabled = false;
             #endregion
 
         }

@@ -271,7 +271,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The Click handler is called directly with null EventArgs, so it must never
                     // read its event argument; the shortcut and the button run the same save path.
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     // Returning true marks the keystroke as handled, so the focused control never
                     // receives Ctrl+S and no character or beep reaches a text box.
                     return true;

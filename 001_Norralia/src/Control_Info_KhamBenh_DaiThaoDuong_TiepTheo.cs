@@ -184,7 +184,10 @@ namespace Norralia
                     {
                         // The save handler is called with null event args, so it must never read
                         // its EventArgs parameter.
-                        btnSave_Click(this, null);
+                        if (mMedicalRecord.IsChoPhepSuaHoSo && IsReadOnly == false)
+                        {
+                            btnSave_Click(this, null);
+                        }
                         // Returning true marks the key as handled, so the focused control does not
                         // also process Ctrl+S.
                         return true;

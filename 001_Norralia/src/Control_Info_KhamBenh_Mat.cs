@@ -65,7 +65,10 @@ namespace Norralia
             switch (keyData)
             {
                 case Keys.S | Keys.Control:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
             }
 
@@ -503,6 +506,8 @@ namespace Norralia
 
                 TimerAutoSave.Enabled = true;
             }
+            else
+                TimerAutoSave.Enabled = false;
         }
 
         /// <summary>

@@ -48,9 +48,13 @@ namespace Norralia
             switch (keyData)
             {
                 // Ctrl+S takes the same path as the Save button, including the current field
-                // values, even while the button is disabled.
+                // values, even while the button is disabled for lack of changes. A read-only or
+                // locked record is not saved.
                 case Keys.Control | Keys.S:
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
 
             }
@@ -355,6 +359,8 @@ namespace Norralia
                 txtLastEdit = System.DateTime.Now;
                 TimerAutoSave.Enabled = true;
             }
+            else
+                TimerAutoSave.Enabled = false;
         }
 
         private void Control_KeyDown(object sender, KeyEventArgs e)

@@ -181,7 +181,10 @@ namespace Norralia
                 case Keys.Control | Keys.S:
                     // The save handler is called directly with this control as sender and null
                     // event args, so btnSave_Click must not read its EventArgs.
-                    btnSave_Click(this, null);
+                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    {
+                        btnSave_Click(this, null);
+                    }
                     return true;
                 default:
                     return base.ProcessCmdKey(ref msg, keyData);

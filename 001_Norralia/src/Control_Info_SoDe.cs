@@ -184,7 +184,8 @@ namespace Norralia
                 // key so the base class does not process it.
                 case Keys.Control | Keys.S:
 
-                    btnSave_Click(this, null);
+                    if (mData.MedicalRecord_SoDeID > 0 && mData.IsHuyGiay == 0 && IsReadOnly == false)
+                        btnSave_Click(this, null);
                     return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -196,8 +196,9 @@ namespace Norralia
             {
                 case Keys.S | Keys.Control:
                     {
-                        // Go save. 
-                        this.btnSave_Click(this, null);
+                        // Go save, only while the save panel is shown (an open record, not read-only).
+                        if (this.btnSave.Visible)
+                            this.btnSave_Click(this, null);
                         // Returning true marks the key as handled so it is not passed on to the
                         // focused control.
                         return true;

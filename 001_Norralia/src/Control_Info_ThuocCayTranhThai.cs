@@ -334,7 +334,10 @@ namespace Norralia
             switch (keyData)
             {
                 case (Keys.Control | Keys.S):
-                    this.btnSave_Click(this, null);
+                    if (this.btnSave.Visible && this.btnSave.Enabled)
+                    {
+                        this.btnSave_Click(this, null);
+                    }
                     return true;
             }
 
