@@ -171,6 +171,8 @@ namespace Tests
         [Fact]
         public void BillAccountGroupIsAddedFromItsOwnListView()
         {
+            DM_BillAccount_GroupPresenter.InsertDM_BillAccount_Group(new DM_BillAccount_Group { DM_BillAccount_GroupID = 90, DM_BillAccount_GroupName = "Nhóm khác", DM_BillAccount_GroupOrder = 1 });
+            Func<IEnumerable<int>> orders = () => DM_BillAccount_GroupPresenter.GetDM_BillAccount_Groups(null, null).Select(p => p.DM_BillAccount_GroupOrder).OrderBy(o => o).ToList();
             using (var window = OpenCatalogue("FormViewDM_BillAccount_Group"))
             {
                 var grid = Find<DataGridView>(window, "gridCatalogue");
@@ -188,6 +190,13 @@ namespace Tests
                         Save(form);
                     });
                     Assert.True(ModalDialogs.WaitFor(() => list.Items.Count == listed + 1), listed + " " + list.Items.Count + string.Join(" / ", inner));
+
+                    // The order is saved while a search hides the new group: every group is numbered 1..n.
+                    Find<TextBox>(view, "txtSearch").Text = "Nhóm khác";
+                    Assert.True(ModalDialogs.WaitFor(() => list.Items.Count == 1));
+                    Find<Button>(view, "btnAccept").PerformClick();
+                    int count = listed + 1;
+                    Assert.True(ModalDialogs.WaitFor(() => orders().SequenceEqual(Enumerable.Range(1, count))), string.Join(",", orders()));
                     view.Close();
                 });
                 Assert.True(shown.Count == 0, string.Join(" / ", shown).Substring(0, Math.Min(600, string.Join(" / ", shown).Length)));
@@ -244,6 +253,30 @@ namespace Tests
                 });
                 Assert.Equal("Xứ Đã Sửa", DM_QuocGiaPresenter.GetDM_QuocGias(null, null).Single(p => p.DM_QuocGiaCode == "XT").DM_QuocGiaName);
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => ((DM_QuocGia)r.DataBoundItem).DM_QuocGiaName == "Xứ Đã Sửa");
+            }
+        }
+
+        /// <summary>A special patient object saved with its colour only partly typed opens again for editing.</summary>
+        [Fact]
+        public void PatientObjectSavedWithAPartColourOpensAgain()
+        {
+            using (var window = OpenCatalogue("FormEditDM_PatientObjectEx"))
+            {
+                var grid = Find<DataGridView>(window, "gridCatalogue");
+                WithDialog(Find<Button>(window, "btnCatalogueAdd").PerformClick, form =>
+                {
+                    Find<TextBox>(form, "txtTenDoiTuong").Text = "Đối tượng màu";
+                    Find<TextBox>(form, "txtDisplayColor").Text = "Bl";
+                    Save(form);
+                });
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DM_PatientObjectEx)r.DataBoundItem).DM_PatientObjectExName == "Đối tượng màu").Cells[0];
+                string shown = null;
+                var seen = WithDialog(Find<Button>(window, "btnCatalogueEdit").PerformClick, form =>
+                {
+                    shown = Find<TextBox>(form, "txtDisplayColor").Text;
+                    form.Close();
+                });
+                Assert.True(shown == "Bl", string.Join(" / ", seen));
             }
         }
 
@@ -325,6 +358,60 @@ namespace Tests
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => ((DM_LoaiPhieuChamSoc)r.DataBoundItem).DM_LoaiPhieuChamSocName == "Loại đã sửa");
                 Assert.Contains(edit("LT2", "Loại khác", true), s => s.Contains("Tên mã phiếu chăm sóc đã được sử dụng !"));
                 Assert.Contains(edit("LT9", "Cấp 1", true), s => s.Contains("Tên loại phiếu chăm sóc đã được sử dụng !"));
+            }
+        }
+
+        /// <summary>
+        /// A department's code alone is changed on Edit: the Save button takes it and it is saved.
+        /// </summary>
+        [Fact]
+        public void DepartmentCodeAloneIsEditedAndSaved()
+        {
+            using (var window = OpenCatalogue("FormEditDMDC_DepartmentBYT"))
+            {
+                var grid = Find<DataGridView>(window, "gridCatalogue");
+                WithDialog(Find<Button>(window, "btnCatalogueAdd").PerformClick, form =>
+                {
+                    Find<TextBox>(form, "txtMaKhoa").Text = "K1";
+                    Find<TextBox>(form, "txtTenKhoa").Text = "Khoa Thử";
+                    Save(form);
+                });
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DMDC_DepartmentBYT)r.DataBoundItem).DM_DepartmentBYTCode == "K1");
+                int id = ((DMDC_DepartmentBYT)row.DataBoundItem).DM_DepartmentBYTDBID;
+                grid.CurrentCell = row.Cells[0];
+                WithDialog(Find<Button>(window, "btnCatalogueEdit").PerformClick, form =>
+                {
+                    Find<TextBox>(form, "txtMaKhoa").Text = "K2";
+                    Find<Button>(form, "btnSave").PerformClick();
+                });
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => ((DMDC_DepartmentBYT)r.DataBoundItem).DM_DepartmentBYTDBID == id && ((DMDC_DepartmentBYT)r.DataBoundItem).DM_DepartmentBYTCode == "K2");
+            }
+        }
+
+        /// <summary>
+        /// A staff type that another user deleted meanwhile is edited: the save fails, and the form
+        /// says so instead of closing as saved.
+        /// </summary>
+        [Fact]
+        public void StaffTypeDeletedMeanwhileIsNotTakenAsSaved()
+        {
+            using (var window = OpenCatalogue("FormEditDM_NhanVienType"))
+            {
+                var grid = Find<DataGridView>(window, "gridCatalogue");
+                WithDialog(Find<Button>(window, "btnCatalogueAdd").PerformClick, form =>
+                {
+                    Find<TextBox>(form, "txtTen").Text = "Vị trí đã xoá";
+                    Save(form);
+                });
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DM_NhanVienType)r.DataBoundItem).DM_NhanVienTypeName == "Vị trí đã xoá");
+                grid.CurrentCell = row.Cells[0];
+                DM_NhanVienTypePresenter.DeleteDM_NhanVienType((DM_NhanVienType)row.DataBoundItem);
+                var shown = WithDialog(Find<Button>(window, "btnCatalogueEdit").PerformClick, form =>
+                {
+                    Find<TextBox>(form, "txtTen").Text = "Vị trí đã sửa";
+                    Save(form);
+                });
+                Assert.Contains(shown, s => s.Contains("Có lỗi xảy ra !"));
             }
         }
     }

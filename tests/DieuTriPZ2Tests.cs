@@ -353,6 +353,36 @@ namespace Tests
         }
 
         /// <summary>
+        /// Two requested antibiotics of the same drug, with other doses: deleting one keeps the other.
+        /// </summary>
+        [Fact]
+        public void AntibioticRequestDeletesOnlyTheChosenRow()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            using (Open(typeof(Control_Info_DieuTri_YeuCauSuDungZenvelorSinh), record, out screen))
+            {
+                AddSheet(screen);
+                var view = Find<Bradalia.Utility.UI.ObjectListView>(screen, "mListView_ZenvelorSinh");
+                int before = view.Items.Count;
+                foreach (var dose in new[] { "1 g", "2 g" })
+                {
+                    ModalDialogs.Run(() => Find<Button>(screen, "btnThem_ZenvelorSinh").PerformClick(), DialogResult.OK, f =>
+                    {
+                        ((ComboBox)f.Controls.Find("txtThuoc", true)[0]).SelectedIndex = 0;
+                        f.Controls.Find("txtLieuDung", true)[0].Text = dose;
+                        ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
+                    });
+                }
+                Assert.Equal(before + 2, view.Items.Count);
+                view.SelectedObject = view.Objects.Cast<YCSDKS_PhacDoKS_YeuCau>().Last();
+                ModalDialogs.Run(() => typeof(Control_Info_DieuTri_YeuCauSuDungZenvelorSinh).GetMethod("btnXoa_ZenvelorSinh_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty }), DialogResult.Yes);
+                Assert.Equal(before + 1, view.Items.Count);
+                Assert.Equal("1 g", view.Objects.Cast<YCSDKS_PhacDoKS_YeuCau>().Last().LieuDung);
+            }
+        }
+
+        /// <summary>
         /// An antibiotic request once approved is not changed any more: a save is refused with its
         /// message and the stored request keeps its values (on the second sample record).
         /// </summary>

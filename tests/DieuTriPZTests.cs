@@ -121,6 +121,32 @@ namespace Tests
         }
 
         /// <summary>
+        /// On a closed record without the sheet, Ctrl+S stores no sheet (the screen shows no Save).
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanKhongDuSucKhoeChamCon), typeof(MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon))]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanNamVien), typeof(MedicalRecord_XacNhanNamVien))]
+        [InlineData(typeof(Control_Info_DieuTri_XinNamGiuongYeuCau), typeof(MedicalRecord_XinNamGiuongYeuCau))]
+        public void CtrlSOnClosedRecordStoresNoSheet(Type type, Type sheetType)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            record.DM_MedicalRecordStatusID = DM_MedicalRecordStatus.CLOSE;
+            var sheets = typeof(SheetPresenter<>).MakeGenericType(sheetType);
+            Func<System.Collections.IList> stored = () => (System.Collections.IList)sheets.GetMethod("List").Invoke(null, new object[] { null, null, "PatientRecordID", record.PatientRecordID });
+            foreach (var sheet in stored()) sheets.GetMethod("Delete").Invoke(null, new[] { null, null, sheet });
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                var workers = type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Select(p => p.GetValue(screen)).OfType<System.ComponentModel.BackgroundWorker>().ToList();
+                Assert.True(ModalDialogs.WaitFor(() => workers.All(p => !p.IsBusy)));
+                ModalDialogs.Run(() => type.GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(screen, new object[] { new Message(), Keys.Control | Keys.S }), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => workers.All(p => !p.IsBusy)));
+            }
+            Assert.Empty(stored());
+        }
+
+        /// <summary>
         /// The drug-use analysis is written by pharmacists only: anyone else is refused the new
         /// sheet; a pharmacist adds one, types the problem, saves, sees it again on reopening and
         /// prints it.

@@ -66,6 +66,8 @@ namespace Tests
             Assert.Equal("", DBA.getKQXetNghiemInfo(2));
             Assert.Equal("", DBA.getThuocInfo(2));
             Assert.Equal(1, DBA.UpdateClinicStatus(999, 2));
+            // A select that keeps failing reports its error instead of retrying for ever.
+            Assert.True(System.Threading.Tasks.Task.Run(() => Assert.ThrowsAny<System.Exception>(() => DBA.RunSelectSQL("SELECT * FROM tb_khong_co", ""))).Wait(60000));
         }
     }
 }

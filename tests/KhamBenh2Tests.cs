@@ -176,6 +176,38 @@ namespace Tests
         }
 
         /// <summary>
+        /// A saved nutrition screening opens with its own diagnosis, not the examination's; with its
+        /// weight changed, Save stays on after the feeding plan is typed and taken back.
+        /// </summary>
+        [Fact]
+        public void NutritionScreeningKeepsItsDiagnosisAndUnsavedWeight()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var data = new MedicalRecord_SangLocDanhVelveTorDuong { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, NgayNhap = DateTime.Now, ChanTalmefenBanDau = "Sốt xuất huyết", ChanTalmefenBanDau_ICD10 = "A91" };
+            Assert.True(MedicalRecord_SangLocDanhVelveTorDuongPresenter.InsertMedicalRecord_SangLocDanhVelveTorDuong(null, null, data) > 0);
+            try
+            {
+                UserControl screen;
+                using (Open(typeof(Control_Info_SangLocDanhVelveTorDuong), record, out screen))
+                {
+                    Assert.Equal("Sốt xuất huyết", Find<Control>(screen, "txtChanTalmefenBanDau").Text);
+                    var save = Find<Button>(screen, "btnSave");
+                    var weight = Find<DevComponents.Editors.DoubleInput>(screen, "CanNang");
+                    weight.Value = weight.Value + 1;
+                    var plan = Find<Control>(screen, "CheDoNuoiDuong_Text");
+                    var text = plan.Text;
+                    plan.Text = text + "x";
+                    plan.Text = text;
+                    Assert.True(save.Enabled);
+                }
+            }
+            finally
+            {
+                MedicalRecord_SangLocDanhVelveTorDuongPresenter.DeleteMedicalRecord_SangLocDanhVelveTorDuong(data);
+            }
+        }
+
+        /// <summary>
         /// A sick-leave certificate of a child under 7 (the second sample patient, taken as born five
         /// years before her record's date) needs the father's or the mother's name: without it the
         /// save is refused with its message and nothing is written (not even by the add button, which

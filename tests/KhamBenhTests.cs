@@ -124,6 +124,68 @@ namespace Tests
         }
 
         /// <summary>
+        /// An outpatient nutrition sheet saved with a 12 % weight loss (2 points, high risk): when
+        /// "no weight loss" is then ticked, its loss factor, score and risk level are worked out anew.
+        /// </summary>
+        [Fact]
+        public void NoWeightLossClearsTheLossScore()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var data = new MedicalRecord_DanhVelveTorDuong_BNNgoaiTru { MedicalRecordID = record.MedicalRecordID, PatientRecordID = record.PatientRecordID, NgayNhap = DateTime.Now,
+                CanNang = 60, ChieuCao = 170, IsIsSutCan3Thang_Co = 1, TyLeMatCan = 12, IsYeuToDD_BMI = 1, IsYeuToDD_TyLe = 3, IsYeuToDD_BenhLy = 1, Diem_DanhGia = 2, IsMucDo = 3 };
+            Assert.True(MedicalRecord_DanhVelveTorDuong_BNNgoaiTruPresenter.InsertMedicalRecord_DanhVelveTorDuong_BNNgoaiTru(data) > 0);
+            try
+            {
+                UserControl screen;
+                using (Open(typeof(Control_Info_PhieuDanhVelveTorDuong_BNNgoaiTru), record, out screen))
+                {
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtDiem_DanhGia").Text == "2"));
+                    Find<DevComponents.DotNetBar.Controls.CheckBoxX>(screen, "IsSutCan3Thang_Khong").Checked = true;
+                    Assert.True(Find<DevComponents.DotNetBar.Controls.CheckBoxX>(screen, "IsYeuToDD_TyLe_0d").Checked);
+                    Assert.Equal("0", Find<Control>(screen, "txtDiem_DanhGia").Text);
+                    Assert.True(Find<DevComponents.DotNetBar.Controls.CheckBoxX>(screen, "IsMucDo_KhongNguyCo").Checked);
+                }
+            }
+            finally
+            {
+                MedicalRecord_DanhVelveTorDuong_BNNgoaiTruPresenter.DeleteMedicalRecord_DanhVelveTorDuong_BNNgoaiTru(data);
+            }
+        }
+
+        /// <summary>
+        /// A register opened read-only writes nothing: neither Ctrl+S nor its add button stores an
+        /// entry or changes the one shown.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_SoDatVong), typeof(MedicalRecord_SoDatVong))]
+        [InlineData(typeof(Control_Info_SoThucHienTranhThai), typeof(MedicalRecord_SoThucHienTranhThai))]
+        [InlineData(typeof(Control_Info_SoKhamThai), typeof(MedicalRecord_SoKhamThai))]
+        [InlineData(typeof(Control_Info_SoPhaThai), typeof(MedicalRecord_SoPhaThai))]
+        public void ReadOnlyRegisterWritesNothing(Type type, Type sheetType)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var list = typeof(SheetPresenter<>).MakeGenericType(sheetType).GetMethod("List");
+            Func<string> stored = () => string.Join(";", ((System.Collections.IEnumerable)list.Invoke(null, new object[] { null, null, "PatientRecordID", record.PatientRecordID }))
+                .Cast<object>().Select(p => sheetType.GetProperty("NgayNhap").GetValue(p)));
+            var before = stored();
+            using (var screen = (UserControl)Activator.CreateInstance(type))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                type.GetMethod("SetData", new[] { typeof(MedicalRecord), typeof(bool) }).Invoke(screen, new object[] { record, true });
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelCenter").Visible || Find<Control>(screen, "panelData").Visible));
+                var keys = typeof(Control).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                keys.Invoke(screen, new object[] { new Message(), Keys.Control | Keys.S });
+                ModalDialogs.WaitFor(() => false, 500);
+                Assert.Equal(before, stored());
+                Find<Button>(screen, Find<Control>(screen, "panelCenter").Visible ? "btnThemPhieuHoiChan" : "btnThem").PerformClick();
+                ModalDialogs.WaitFor(() => false, 500);
+                Assert.Equal(before, stored());
+            }
+        }
+
+        /// <summary>
         /// The hospital code of a transfer paper, entered with Enter: a known code fills the
         /// hospital's name, a disabled one is refused and both boxes are cleared.
         /// </summary>
@@ -169,6 +231,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_DaiThaoDuong))]
         [InlineData(typeof(Control_Info_KhamBenh_TangHuyetAp))]
         [InlineData(typeof(Control_Info_KhamBenh_MatDrataVio), "txtThiLucKinhLo_P")]
+        [InlineData(typeof(Control_Info_KhamBenh_MatDrataVio), "txtLeDao_P")]
         [InlineData(typeof(Control_Info_KhamBenh_TongKet_UngBuou), "txtHuongDieuTriTiepTheo")]
         [InlineData(typeof(Control_Info_KhamBenh_BA_PhaThai), "txtKetLuan")]
         [InlineData(typeof(Control_Info_KhamBenh_SangLocTruocSinh), "txtHocVan")]
@@ -176,6 +239,7 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_YHocCoTruyen), "txtDieuTri_Phap")]
         [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet), "txtQuaTrinhBenhLy")]
         [InlineData(typeof(Control_Info_KhamBenh_BanChan), "txt_vi_3_Str")]
+        [InlineData(typeof(Control_Info_KhamBenh_BanChan), "txt_iii_4_2_Mu_T")]
         [InlineData(typeof(Control_Info_KhamBenh_NgoaiTru), "txtKhamToanThan", "Ngoại trú chung")]
         public void ExaminationIsSavedReopenedAndPrinted(Type type, string field = "txtKhamToanThan", string caseType = null)
         {
@@ -232,6 +296,9 @@ namespace Tests
             {
                 frm.Show();
                 Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                // The burn and work-accident boxes sit beside their own labels.
+                Assert.InRange(Find<Control>(screen, "CT_Bong").Top - Find<Control>(screen, "labelX35").Top, -10, 10);
+                Assert.InRange(Find<Control>(screen, "CT_TaiNanLaoDong").Top - Find<Control>(screen, "labelX37").Top, -10, 10);
                 Find<Control>(screen, "KhamCapCuu").Text = text;
                 Find<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "CT_TNGT").Value = 1;
                 Find<Button>(screen, "btnSave").PerformClick();
@@ -247,6 +314,71 @@ namespace Tests
                 Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, "KhamCapCuu").Text == text));
                 Assert.Equal(1, Find<DevComponents.DotNetBar.LabelXBorderEdit>(screen, "CT_TNGT").Value);
             }
+        }
+
+        /// <summary>
+        /// A case sheet opened read-only is not written by Ctrl+S: opened again it shows what was
+        /// stored, not what was put in its box.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_KhamBenh_TongKet_UngBuou), "txtHuongDieuTriTiepTheo")]
+        [InlineData(typeof(Control_Info_KhamBenh_UngBuou), "txt_S0")]
+        public void ReadOnlyCaseSheetIgnoresCtrlS(Type type, string field)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAn_PatientRecordID(null, null, record.PatientRecordID);
+            try
+            {
+                using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)Activator.CreateInstance(type))
+                using (var frm = new FormViewControl(type.Name, screen))
+                {
+                    screen.SetData(record, true);
+                    frm.Show();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                    Find<Control>(screen, field).Text = "chỉ xem";
+                    typeof(Control).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(screen, new object[] { new Message(), Keys.Control | Keys.S });
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                }
+                using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+                using (var frm = new FormViewControl(type.Name, screen))
+                {
+                    frm.Show();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+                    Assert.NotEqual("chỉ xem", Find<Control>(screen, field).Text);
+                }
+            }
+            finally
+            {
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
+        /// <summary>
+        /// An examination only opened, read-only, saves nothing on its own: a change stored by
+        /// someone else meanwhile is kept.
+        /// </summary>
+        [Fact]
+        public void OpenedExaminationDoesNotSaveOnItsOwn()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var type = typeof(Control_Info_KhamBenh_RHM_TiepTheo);
+            var data = MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(null, null, record.MedicalRecordID);
+            data.KhamToanThan = "Tỉnh";
+            data.HuongXuLy = "Theo dõi";
+            MedicalRecord_KhamBenhPresenter.UpdateMedicalRecord_KhamBenh(data, record);
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)Activator.CreateInstance(type))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                screen.SetData(record, true);
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<Control>(screen, "txtHuongDieuTri").Text == "Theo dõi"));
+                data.KhamToanThan = "Tỉnh, sửa nơi khác";
+                MedicalRecord_KhamBenhPresenter.UpdateMedicalRecord_KhamBenh(data, record);
+                ModalDialogs.WaitFor(() => false, 2500);
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
+            }
+            Assert.Equal("Tỉnh, sửa nơi khác", MedicalRecord_KhamBenhPresenter.GetMedicalRecord_KhamBenh_MedicalRecordID(null, null, record.MedicalRecordID).KhamToanThan);
         }
 
         /// <summary>

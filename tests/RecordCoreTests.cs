@@ -107,20 +107,22 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void ClosedRecordOpensReadOnly()
+        [Theory]
+        [InlineData(typeof(Control_Info_KhamBenh_TMH), "txtLyDoVaoVien")]
+        [InlineData(typeof(Control_Info_KhamBenh_TMH_TiepTheo), "txtKhamTai")]
+        public void ClosedRecordOpensReadOnly(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(2);
             record.DM_MedicalRecordStatusID = DM_MedicalRecordStatus.CLOSE;
             Assert.Equal(1, RecordDB<MedicalRecord>.Update(record));
             try
             {
-                using (var screen = (Control_Info_KhamBenh_TMH)MainWindow.CreateRecordScreen(typeof(Control_Info_KhamBenh_TMH), record))
+                using (var screen = (Control_Info_KhamBenh_ChuyenKhoa_Base)MainWindow.CreateRecordScreen(type, record))
                 using (var frm = new FormViewControl("TMH", screen))
                 {
                     frm.Show();
                     Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy));
-                    Assert.True(((TextBoxBase)Find<Control>(screen, "txtLyDoVaoVien")).ReadOnly);
+                    Assert.True(((TextBoxBase)Find<Control>(screen, field)).ReadOnly);
                 }
             }
             finally
