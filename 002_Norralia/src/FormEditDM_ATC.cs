@@ -160,7 +160,12 @@ namespace Norralia
                 case ProcessingType.SaveData:
                     // A positive DM_ATCDBID means the row already exists in the database and is
                     // updated; zero or less means a new row is inserted.
-                    if (mData.DM_ATCDBID > 0 ? DM_ATCPresenter.UpdateDM_ATC(null, null, mData) <= 0 : DM_ATCPresenter.InsertDM_ATC(null, null, mData) <= 0)
+                    int saved;
+                    if (mData.DM_ATCDBID > 0)
+                        saved = DM_ATCPresenter.UpdateDM_ATC(null, null, mData);
+                    else
+                        saved = DM_ATCPresenter.InsertDM_ATC(null, null, mData);
+                    if (saved <= 0)
                         throw new InvalidOperationException();
                     break;
             }
