@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 21: nutrition sheets added with their own "Thêm", the patient's weight and height,
+    /// Nutrition sheets added with their own "Thêm", the patient's weight and height,
     /// sheet authors, the blood-filtration care sheet, a second rehabilitation technique sheet and
     /// the written nutrition layouts.
     /// </summary>

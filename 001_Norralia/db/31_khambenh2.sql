@@ -1,4 +1,4 @@
--- Group KhamBenhRest2 (helper kb2): the tables of its screens and the columns its dialogs add to other groups' sheets.
+-- Group KhamBenhRest2: the tables of its screens and the columns its dialogs add to other groups' sheets.
 
 -- The fifth care diagnosis of the level 1 care sheet (FormEditChanTalmefenChamSocCap1_TT32).
 ALTER TABLE tb_medicalrecord_chamsoc_cap1_tt32
