@@ -1,300 +1,162 @@
-using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar;
-using System.Windows.Forms;
 using System;
-using Norralia.Model;
 using System.Collections.Generic;
-using System.Drawing;
 using System.ComponentModel;
+using System.Windows.Forms;
+using Bradalia.Utility.ExtendedThread;
+using Bradalia.Utility.UI;
+using Norralia.Model;
 
 namespace Norralia
 {
-    public partial class Control_Info_DieuTri_SoHoiChan : Control_Info_BenhAn
+    /// <summary>
+    /// The state part of the consultation book, which no first-commit file holds: the controls its
+    /// designer creates, the constructor, the background worker and the fields its code works on (as
+    /// its sibling screen Control_Info_DieuTri_PhieuHoiChan has them).
+    /// </summary>
+    public partial class Control_Info_DieuTri_SoHoiChan
     {
-        private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private const string TAG = "Control_Info_DieuTri_SoHoiChan";
+        private System.ComponentModel.IContainer components = null;
+        private ExBackgroundWorker mThread;
+        private ProcessingType mProcessingType = ProcessingType.LoadDanhSach;
+        private MedicalRecord mMedicalRecordLast = new MedicalRecord();
+        private MedicalRecord mMedicalRecord = new MedicalRecord();
+        private MedicalRecord mMedicalRecord_Master = new MedicalRecord();
+        private MedicalRecord_SoHoiChan mData = new MedicalRecord_SoHoiChan();
+        private MedicalRecord_SoHoiChan mData_Last = new MedicalRecord_SoHoiChan();
+        private IList<MedicalRecord_SoHoiChan> mListData = new List<MedicalRecord_SoHoiChan>();
+        private IList<MedicalRecord_HoiChan> mListMedicalRecord_HoiChan = new List<MedicalRecord_HoiChan>();
+        private IList<MedicalRecord_SoHoiChan_Temp> mListMedicalRecord_SoHoiChan_Temp = new List<MedicalRecord_SoHoiChan_Temp>();
+        private IList<DevComponents.DotNetBar.ButtonItem> mListSubBtn = new List<DevComponents.DotNetBar.ButtonItem>();
+        private AutocompleteMenu mAutoMennu_NhanVien_CodeName = new AutocompleteMenu();
+        private bool IsFirstTime = true;
+        private bool IsInsert = false;
+        private string TenMauPhieuHoiChan = "";
+        public Control_Info_DieuTri_SoHoiChan_DanhSach mControl_Info_DieuTri_SoHoiChan_DanhSach = null;
+
+        public Control_Info_DieuTri_SoHoiChan()
         {
-            // A cancelled job changes nothing on screen.
-            if (e.Cancelled == true)
+            InitializeComponent();
+            this.Translate_UI();
+            this.UpdateUI();
+            panelCenter.Visible = false;
+            panelData.Visible = false;
+            panelSave.Visible = false;
+            mThread = new ExBackgroundWorker(TAG);
+            mThread.WorkerReportsProgress = true;
+            mThread.WorkerSupportsCancellation = true;
+            mThread.ProgressChanged += new ProgressChangedEventHandler(bwAsync_WorkerChanged);
+            mThread.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwAsync_WorkerCompleted);
+            mThread.DoWork += new DoWorkEventHandler(bwAsync_Worker);
+        }
+
+        /// <summary>Ctrl+S saves from anywhere in the control, with the Save button's checks.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == (Keys.Control | Keys.S))
             {
-                return;
+                btnSave_Click(this, null);
+                return true;
             }
-            if (e.Error != null)
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>A request made while the worker is busy is dropped.</summary>
+        private void bwAsync_Start(ProcessingType type)
+        {
+            if (!mThread.IsBusy)
             {
-                ToastNotification.Show(this, e.Error.Message);
-                return;
-            }
-
-            switch (mProcessingType)
-            {
-                case ProcessingType.LoadDanhSach:
-                    // If the user moved to another record while the list was loading, the list is
-                    // loaded again for the current record instead of showing the stale one. An ID
-                    // of 0 or less never triggers a reload.
-                    if (mMedicalRecordLast.MedicalRecordID != mMedicalRecord.MedicalRecordID
-                        && mMedicalRecord.MedicalRecordID > 0)
-                    {
-                        bwAsync_Start(ProcessingType.LoadDanhSach);
-                    }
-                    else
-                    {
-                        // The template menu, autocomplete binding and KeyDown handlers are set up
-                        // only once. Attaching the KeyDown handlers again would fire them several
-                        // times per key.
-                        if (IsFirstTime)
-                        {
-                            // Old template items are removed before rebuilding so that a reload
-                            // does not duplicate them in the menu.
-                            foreach (var lst in mListSubBtn)
-                            {
-                                btnMauKhamBenh.SubItems.Remove(lst);
-                            }
-                            mListSubBtn = new List<ButtonItem>();
-
-                            // The label for saved templates is shown only when at least one
-                            // template exists.
-                            lbMauRieng.Visible = mListMedicalRecord_SoHoiChan_Temp.Count > 0;
-                            if (mListMedicalRecord_SoHoiChan_Temp.Count > 0)
-                            {
-                                int n = 1;
-                                foreach (var item in mListMedicalRecord_SoHoiChan_Temp)
-                                {
-                                    // The menu holds at most 19 templates, then a "more" item that
-                                    // opens template management. For example, 25 templates give 19
-                                    // entries plus the "more" item. 19 or fewer give no "more"
-                                    // item.
-                                    if (n >= 20)
-                                    {
-                                        ButtonItem _dif = new ButtonItem();
-                                        _dif.Text = LanguageExtensions_UI.Translate_UI("Xem các mẫu khác...");
-                                        _dif.Click += new EventHandler(btnQuanLyMau_Click);
-                                        btnMauKhamBenh.SubItems.Add(_dif);
-                                        mListSubBtn.Add(_dif);
-                                        break;
-                                    }
-                                    ButtonItem _dic = new ButtonItem();
-                                    _dic.Tag = item;
-                                    _dic.Text = item.MedicalRecord_SoHoiChan_TempName;
-                                    _dic.Click += new EventHandler(btn_MauKhamBenh_Click);
-                                    btnMauKhamBenh.SubItems.Add(_dic);
-                                    mListSubBtn.Add(_dic);
-                                    n += 1;
-                                }
-                            }
-                            btnMauKhamBenh.RecalcLayout();
-
-                            MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(txtChanTalmefen_ICD10);
-                            txtChanTalmefen_ICD10.KeyDown += new KeyEventHandler(txtChanTalmefen_ICD10_KeyDown);
-
-                            MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(txtChanTalmefen);
-                            txtChanTalmefen.KeyDown += new KeyEventHandler(txtChanTalmefen_KeyDown);
-
-                            IsFirstTime = false;
-                        }
-                        // Entry data is always loaded after the list, so the selected entry
-                        // matches the refreshed list.
-                        bwAsync_Start(ProcessingType.LoadData);
-                        if (mControl_Info_DieuTri_SoHoiChan_DanhSach != null)
-                        {
-                            // The separate list view, when open, gets the same list and current
-                            // entry.
-                            mControl_Info_DieuTri_SoHoiChan_DanhSach.SetData(mListData, mData_Last);
-                        }
-                    }
-                    // The list button shows the entry count on a second line, e.g. "(3)". This
-                    // runs on both branches, so it is also updated before a reload.
-                    btnDanhSach.Text = LanguageExtensions_UI.Translate_UI("Danh Sách\r\n(") + mListData.Count + LanguageExtensions_UI.Translate_UI(")");
-                    break;
-                case ProcessingType.LoadData:
-                    // If another entry was picked while loading, the data is loaded again for the
-                    // current selection before the screen is filled.
-                    if (mData.MedicalRecord_SoHoiChanID != mData_Last.MedicalRecord_SoHoiChanID)
-                    {
-                        bwAsync_Start(ProcessingType.LoadData);
-                    }
-                    else
-                    {
-                        SetData();
-
-                        bool mIsReadOnly = IsReadOnly;
-                        // Under this setting, an entry already linked to a document
-                        // (MediboxDocumentID > 0) is locked even when the user has edit rights.
-                        if (MyVar.IsYC_21790)
-                        {
-                            if (!IsReadOnly && mData.MediboxDocumentID > 0)
-                            {
-                                mIsReadOnly = true;
-                            }
-                        }
-
-                        // Every field is read-only when the record does not allow edits or the
-                        // entry is locked. Editing needs both conditions to pass.
-                        txtPhuongPhapDieuTri.ReadOnly
-                            = txtChamSoc.ReadOnly
-                            = txtEvrofenNhan.ReadOnly
-                            = txtTomTatQuariMexBenh.ReadOnly
-                            = txtTinhTrangVaoVien.ReadOnly
-                            = txtTieuSu.ReadOnly
-                            = txtLyDoHoiChan.ReadOnly
-                            = txtHinhThucHoiChan.ReadOnly
-                            = txtYeuCauHoiChan.ReadOnly
-                            = txtHopTai.ReadOnly
-                            = txtKetLuan.ReadOnly
-                            = txtChanTalmefen.ReadOnly
-                            = txtChanTalmefen_ICD10.ReadOnly
-                            = txtThanhVien.ReadOnly
-                            = txtThanhVien10.ReadOnly
-                            = txtThanhVien9.ReadOnly
-                            = txtThanhVien8.ReadOnly
-                            = txtThanhVien7.ReadOnly
-                            = txtThanhVien6.ReadOnly
-                            = txtThanhVien5.ReadOnly
-                            = txtThanhVien4.ReadOnly
-                            = txtThanhVien3.ReadOnly
-                            = txtThanhVien2.ReadOnly
-                            = txtThanhVien1.ReadOnly
-                            = txtThuKi.ReadOnly
-                            = txtChuToa.ReadOnly
-                            = txtTruongKhoa.ReadOnly
-                            = !mMedicalRecord.IsChoPhepSuaHoSo
-                            || mIsReadOnly;
-
-                        btnCopy.Enabled = txtNgayNhap.Enabled = mMedicalRecord.IsChoPhepSuaHoSo && !mIsReadOnly;
-
-                        txtTruongKhoa.ButtonCustom.Visible = 
-                            txtChuToa.ButtonCustom.Visible = 
-                            txtThuKi.ButtonCustom.Visible = 
-                            txtThanhVien1.ButtonCustom.Visible = 
-                            txtThanhVien2.ButtonCustom.Visible =
-                            txtThanhVien3.ButtonCustom.Visible = 
-                            txtThanhVien4.ButtonCustom.Visible = 
-                            txtThanhVien5.ButtonCustom.Visible = 
-                            txtThanhVien6.ButtonCustom.Visible = 
-                            txtThanhVien7.ButtonCustom.Visible = 
-                            txtThanhVien8.ButtonCustom.Visible = 
-                            txtThanhVien9.ButtonCustom.Visible = 
-                            txtThanhVien10.ButtonCustom.Visible = 
-                            txtChanTalmefen_ICD10.ButtonCustom.Visible = 
-                            txtChanTalmefen.ButtonCustom.Visible = 
-                            mMedicalRecord.IsChoPhepSuaHoSo && !mIsReadOnly;
-
-                        // txtChamSoc is not in this array, so it is styled together with each
-                        // listed box to stay in step with them.
-                        foreach (var txt in new TextBoxX[] 
-                        { 
-                            txtTruongKhoa, 
-                            txtChuToa,
-                            txtThuKi,
-                            txtThanhVien1,
-                            txtThanhVien2,
-                            txtThanhVien3,
-                            txtThanhVien4,
-                            txtThanhVien5,
-                            txtThanhVien6,
-                            txtThanhVien7,
-                            txtThanhVien8,
-                            txtThanhVien9,
-                            txtThanhVien10,
-                            txtThanhVien,
-                            txtChanTalmefen,
-                            txtChanTalmefen_ICD10,
-                            txtKetLuan,
-                            txtHopTai,
-                            txtYeuCauHoiChan,
-                            txtHinhThucHoiChan,
-                            txtLyDoHoiChan,
-                            txtTieuSu,
-                            txtTinhTrangVaoVien,
-                            txtTomTatQuariMexBenh,
-                            txtEvrofenNhan,
-                            txtPhuongPhapDieuTri,
-                        })
-                        {
-                            if (mMedicalRecord.IsChoPhepSuaHoSo && !mIsReadOnly)
-                            {
-                                txt.BackColor = txtChamSoc.BackColor = SystemColors.Window;
-                                txt.Border.Border = txtChamSoc.Border.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
-                                txt.ForeColor = txtChamSoc.ForeColor = SystemColors.WindowText;
-                            }
-                            else
-                            {
-                                // A light grey background, dashed border and blue text mark fields
-                                // that cannot be edited.
-                                txt.BackColor = txtChamSoc.BackColor = Color.FromArgb(246, 246, 246);
-                                txt.Border.Border = txtChamSoc.Border.Border = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
-                                txt.ForeColor = txtChamSoc.ForeColor = Color.Blue;
-                            }
-                        }
-
-                        btnThem.Visible = btnCopy.Visible = btnXoa.Visible = btnSave.Visible = btnMauKhamBenh.Visible = mMedicalRecord.IsChoPhepSuaHoSo && !mIsReadOnly;
-
-                        btnCapNhatBBHC.Visible = mMedicalRecord.IsChoPhepSuaHoSo && !mIsReadOnly && (MyVar.IsYC_11764 || MyVar.IsYC_14737);
-                        btnCapNhatTuBenhAn.Visible = mMedicalRecord.IsChoPhepSuaHoSo && !mIsReadOnly && MyVar.IsYC_12678;
-                        // This button depends only on its setting, not on edit rights or the lock.
-                        btnLayTuPhieuDieuTri.Visible = MyVar.IsYC_14676;
-
-                        btnThemPhieuHoiChan.Enabled = mMedicalRecord.IsChoPhepSuaHoSo && !mIsReadOnly;
-
-                        // An ID of 0 means no entry is selected, so the empty placeholder panel is
-                        // shown instead of the data and save panels.
-                        panelCenter.Visible = mData.MedicalRecord_SoHoiChanID == 0;
-                        panelData.Visible = panelSave.Visible = mData.MedicalRecord_SoHoiChanID > 0;
-                        // Print and delete need an existing entry, so they are disabled while the
-                        // ID is 0.
-                        btnPrintPhieuHoiChan.Enabled = btnXoa.Enabled = mData.MedicalRecord_SoHoiChanID > 0;
-                    }
-                    break;
-                case ProcessingType.SaveData:
-                    // After an insert, the list is reloaded so that it and its count include the
-                    // new entry. After an update, only the change state is refreshed.
-                    if (IsInsert)
-                    {
-                        bwAsync_Start(ProcessingType.LoadDanhSach);
-                    }
-                    else
-                    {
-                        // This is called with null arguments just to rerun the change-tracking
-                        // logic after a save.
-                        ConTrol_TextChanged(null, null);
-                    }
-                    break;
-                case ProcessingType.SaveMauPhieuHoiChan:
-                    ToastNotification.Show(this, "Đã lưu mẫu phiếu hội chẩn [" + TenMauPhieuHoiChan + LanguageExtensions_UI.Translate_UI("]"));
-                    break;
-                case ProcessingType.SaoChep:
-                    // After copying, the list is reloaded so the copied entry appears.
-                    bwAsync_Start(ProcessingType.LoadDanhSach);
-                    break;
-                case ProcessingType.CapNhatTuBienBanHoiChan:
-                    // An empty list means there was no consultation minutes record to copy from,
-                    // so the screen is left unchanged.
-                    if (mListMedicalRecord_HoiChan.Count > 0)
-                    {
-                        ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Đã cập nhật thành công !"));
-                        SetData();
-                        // Imported values are not saved yet, so Save is enabled for the user to
-                        // confirm.
-                        btnSave.Enabled = true;
-                    }
-                    else
-                    {
-                        ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Chưa có bản ghi Biên bản hội chẩn"));
-                    }
-                    break;
-                case ProcessingType.CapNhatTuBenhAn:
-                    ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Đã cập nhật thành công !"));
-                    SetData();
-                    btnSave.Enabled = true;
-                    break;
-                case ProcessingType.CapNhatTuPhieuDieuTri:
-                    ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Đã cập nhật thành công !"));
-
-                    // Only the progress summary is taken from the treatment sheet, so only this
-                    // box is refreshed instead of calling SetData.
-                    txtTomTatQuariMexBenh.Text = mData.TomTatQuariMexBenh;
-
-                    btnSave.Enabled = true;
-                    break;
+                mProcessingType = type;
+                BradaliaSystem.DoRunWorkerAsync(mThread, mProcessingType, this);
             }
         }
+
+        private void bwAsync_WorkerChanged(object sender, ProgressChangedEventArgs e)
+        {
+        }
+
+        private DevComponents.DotNetBar.ContextMenuBar DichVuMenuBar;
+        private DevComponents.DotNetBar.ButtonItem PhieuHoiChanMenu;
+        private DevComponents.DotNetBar.LabelX labelX6;
+        private DevComponents.DotNetBar.LabelX labelX7;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        private DevComponents.DotNetBar.LabelX txtNguoiNhap;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien;
+        private DevComponents.DotNetBar.LabelX labelX5;
+        private DevComponents.DotNetBar.LabelX labelX8;
+        private DevComponents.DotNetBar.Controls.Panel_Bradalia panelData;
+        private System.Windows.Forms.LinkLabel btnLayTuPhieuDieuTri;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien10;
+        private System.Windows.Forms.LinkLabel btnThemThanhVien;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien9;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien8;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien7;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien6;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien5;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien4;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien3;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien2;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThuKi;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtThanhVien1;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTruongKhoa;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtChuToa;
+        private DevComponents.DotNetBar.LabelX labelX20;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput txtNgayNhap;
+        private DevComponents.DotNetBar.LabelX labelX19;
+        private DevComponents.DotNetBar.LabelX labelX18;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtChanTalmefen_ICD10;
+        private DevComponents.DotNetBar.LabelX labelX17;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtChanTalmefen;
+        private DevComponents.DotNetBar.LabelX labelX15;
+        private DevComponents.DotNetBar.LabelX labelX14;
+        private DevComponents.DotNetBar.LabelX labelX13;
+        private DevComponents.DotNetBar.LabelX labelX12;
+        private DevComponents.DotNetBar.LabelX labelX11;
+        private DevComponents.DotNetBar.LabelX labelX10;
+        private DevComponents.DotNetBar.LabelX labelX9;
+        private DevComponents.DotNetBar.LabelX labelX25;
+        private DevComponents.DotNetBar.LabelX labelX23;
+        private DevComponents.DotNetBar.LabelX labelX16;
+        private DevComponents.DotNetBar.LabelX labelX24;
+        private DevComponents.DotNetBar.LabelX labelX3;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private DevComponents.DotNetBar.LabelX labelX22;
+        private DevComponents.DotNetBar.LabelX labelX27;
+        private DevComponents.DotNetBar.LabelX labelX4;
+        private DevComponents.DotNetBar.LabelX labelX29;
+        private DevComponents.DotNetBar.LabelX labelX28;
+        private DevComponents.DotNetBar.LabelX labelX31;
+        private DevComponents.DotNetBar.LabelX labelX30;
+        private DevComponents.DotNetBar.LabelX labelX26;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtKetLuan;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTomTatQuariMexBenh;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTieuSu;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTinhTrangVaoVien;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtLyDoHoiChan;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtChamSoc;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtHinhThucHoiChan;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtPhuongPhapDieuTri;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtYeuCauHoiChan;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtEvrofenNhan;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtHopTai;
+        private DevComponents.DotNetBar.LabelX labelX21;
+        private DevComponents.DotNetBar.PanelEx panelSave;
+        private DevComponents.DotNetBar.ButtonX btnCapNhatTuBenhAn;
+        private DevComponents.DotNetBar.ButtonX btnCapNhatBBHC;
+        private DevComponents.DotNetBar.ButtonX btnMauKhamBenh;
+        private DevComponents.DotNetBar.ButtonItem btnLuuThanhMau;
+        private DevComponents.DotNetBar.ButtonItem btnQuanLyMau;
+        private DevComponents.DotNetBar.LabelItem lbMauRieng;
+        private DevComponents.DotNetBar.ButtonX btnPhieuChamSocCu;
+        private DevComponents.DotNetBar.ButtonX btnThuNho;
+        private DevComponents.DotNetBar.ButtonX btnPhongTo;
+        private DevComponents.DotNetBar.ButtonX btnDanhSach;
+        private DevComponents.DotNetBar.ButtonX btnThem;
+        private DevComponents.DotNetBar.ButtonX btnCopy;
+        private DevComponents.DotNetBar.ButtonX btnXoa;
+        private DevComponents.DotNetBar.ButtonX btnSave;
+        private DevComponents.DotNetBar.ButtonX btnPrintPhieuHoiChan;
+        private DevComponents.DotNetBar.PanelEx panelCenter;
+        private DevComponents.DotNetBar.ButtonX btnThemPhieuHoiChan;
     }
 }

@@ -6,7 +6,7 @@ using Norralia.Presenter;
 
 namespace Norralia
 {
-    // The declarations of the controls that the designer part (Control_Info_DieuTri_HoSoBenhAn_NoiKhoa.5.cs) makes that its .2 part does not declare: not in the first commit.
+    // The declarations of the controls that the designer part (Control_Info_DieuTri_HoSoBenhAn_NoiKhoa.InitializeComponent.Designer.cs) makes that Control_Info_DieuTri_HoSoBenhAn_NoiKhoa.Save.cs does not declare: not in the first commit.
     public partial class Control_Info_DieuTri_HoSoBenhAn_NoiKhoa
     {
         private System.ComponentModel.IContainer components = null;
