@@ -7,7 +7,7 @@ namespace Norralia
     public partial class Control_Info_BenhAnNoi_HoiSucCapCuu
     {
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// Designer part written from how the code uses the controls: the
         /// controls no other part places are placed (as the sibling screens place them) and their
         /// handlers wired.
         /// </summary>

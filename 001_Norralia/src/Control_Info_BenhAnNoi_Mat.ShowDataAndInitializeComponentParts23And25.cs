@@ -43,7 +43,7 @@ namespace Norralia
         private void txtMT_6_ThungMongMat_Ex_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void txtMat_TienSuBanThan_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// Designer part written from how the code uses the controls: the
         /// controls no other part places are placed (as the sibling screens place them) and their
         /// handlers wired. The other missing parts held nothing further.
         /// </summary>

@@ -889,8 +889,8 @@ namespace Norralia
         private void Text_B_ChanTalmefen_RV_Trai_ICD10_ButtonCustomClick(object sender, EventArgs e) { ChonICD10(Text_B_ChanTalmefen_RV_Trai_ICD10, Text_B_ChanTalmefen_RV_Trai); }
 
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls:
-        /// the vital signs, blood group and RH, the general-health history and the diagnosis of each eye (labels no first-commit part gives a text keep their name only).
+        /// Designer part written from how the code uses the controls:
+        /// the vital signs, blood group and RH, the general-health history and the diagnosis of each eye (labels with no known text keep their name only).
         /// </summary>
         private void InitializeComponentPart19()
         {
@@ -1128,8 +1128,8 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls:
-        /// the history fields and the right eye's earlier operations, laid out as the left eye's (labels no first-commit part gives a text keep their name only).
+        /// Designer part written from how the code uses the controls:
+        /// the history fields and the right eye's earlier operations, laid out as the left eye's (labels with no known text keep their name only).
         /// </summary>
         private void InitializeComponentPart26()
         {
@@ -1218,8 +1218,8 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls:
-        /// the left eye's examination, laid out as the right eye's (labels no first-commit part gives a text keep their name only).
+        /// Designer part written from how the code uses the controls:
+        /// the left eye's examination, laid out as the right eye's (labels with no known text keep their name only).
         /// </summary>
         private void InitializeComponentPart28()
         {

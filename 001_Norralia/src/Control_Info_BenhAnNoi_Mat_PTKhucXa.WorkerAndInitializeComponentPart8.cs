@@ -63,7 +63,7 @@ namespace Norralia
         private void Text_VanNhan_MP_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_VanNhan_MT_MoTa_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// Designer part written from how the code uses the controls: the
         /// controls no other part places are placed (as the sibling screens place them) and their
         /// handlers wired.
         /// </summary>

@@ -44,7 +44,7 @@ namespace Norralia
         private void Text_TTT_MP_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         private void Text_TTT_MT_Khac_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// Designer part written from how the code uses the controls: the
         /// controls no other part places are placed (as the sibling screens place them) and their
         /// handlers wired.
         /// </summary>

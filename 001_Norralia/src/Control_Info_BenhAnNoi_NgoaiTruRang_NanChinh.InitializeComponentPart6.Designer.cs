@@ -3,7 +3,7 @@ namespace Norralia
     public partial class Control_Info_BenhAnNoi_NgoaiTruRang_NanChinh
     {
         /// <summary>
-        /// The designer part no first-commit file holds: the cover page's labels no other part sets
+        /// The designer part for the cover page's labels no other part sets
         /// up and the places of its patient fields, as the sibling dental sheets have them.
         /// </summary>
         private void InitializeComponentPart6()

@@ -18,7 +18,7 @@ namespace Norralia
 
         // Enter in these fields moves on to the next one.
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// Designer part written from how the code uses the controls: the
         /// controls no other part places are placed (as the sibling screens place them) and their
         /// handlers wired. The other missing parts held nothing further.
         /// </summary>

@@ -21,8 +21,8 @@ namespace Norralia
         private void txtDaXuLy_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
 
         /// <summary>
-        /// The screen's InitializeComponent, which no first-commit part holds: it creates the controls the
-        /// screen declares, runs the designer parts the first commit has (2 to 10), puts the tabs, the summary
+        /// The screen's InitializeComponent: it creates the controls the
+        /// screen declares, runs the designer parts (2 to 10), puts the tabs, the summary
         /// page's staff and hand-over boxes and the controls no part adds anywhere where the sibling outpatient
         /// sheet (NgoaiTru_PHCN, the same layout) has them, and hosts the tab control and the save bar.
         /// </summary>

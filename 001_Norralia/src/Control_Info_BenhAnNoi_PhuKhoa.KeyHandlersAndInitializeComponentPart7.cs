@@ -33,7 +33,7 @@ namespace Norralia
         private void txtVu_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
 
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// Designer part written from how the code uses the controls: the
         /// controls no other part sets up or places, set up and placed as the sibling screens have
         /// them, and the handlers of the screen no part wires.
         /// </summary>
@@ -381,7 +381,7 @@ namespace Norralia
             this.groupPanel4.Controls.Add(this.btnChonChanTalmefen_PTTT);
         }
 
-        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart7.</summary>
+        /// <summary>Left empty: what this designer part sets up is in InitializeComponentPart7.</summary>
         private void InitializeComponentPart11()
         {
         }

@@ -783,7 +783,7 @@ namespace Norralia
         private void Text_TT_ThuocXaTri_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
 
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// Designer part written from how the code uses the controls: the
         /// controls no other part sets up or places, set up and placed as the sibling screens have
         /// them, and the handlers of the screen no part wires.
         /// </summary>
@@ -930,22 +930,22 @@ namespace Norralia
             this.txtNguoiNhanHoSo.KeyDown += this.txtNguoiNhanHoSo_KeyDown;
         }
 
-        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart32.</summary>
+        /// <summary>Left empty: what this designer part sets up is in InitializeComponentPart32.</summary>
         private void InitializeComponentPart33()
         {
         }
 
-        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart32.</summary>
+        /// <summary>Left empty: what this designer part sets up is in InitializeComponentPart32.</summary>
         private void InitializeComponentPart35()
         {
         }
 
-        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart32.</summary>
+        /// <summary>Left empty: what this designer part sets up is in InitializeComponentPart32.</summary>
         private void InitializeComponentPart39()
         {
         }
 
-        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart32.</summary>
+        /// <summary>Left empty: what this designer part sets up is in InitializeComponentPart32.</summary>
         private void InitializeComponentPart47()
         {
         }

@@ -20,7 +20,7 @@ namespace Norralia
         private void txtb_TinhTrangSauSinh_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
 
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// Designer part written from how the code uses the controls: the
         /// controls no other part sets up or places, set up and placed as the sibling screens have
         /// them, and the handlers of the screen no part wires.
         /// </summary>
@@ -455,12 +455,12 @@ namespace Norralia
             this.txtSoSinh_HoiSinhSauDe_S5_2.TextChanged += this.txtSoSinh_HoiSinhSauDe_S5_2_TextChanged;
         }
 
-        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart2.</summary>
+        /// <summary>Left empty: what this designer part sets up is in InitializeComponentPart2.</summary>
         private void InitializeComponentPart3()
         {
         }
 
-        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart2.</summary>
+        /// <summary>Left empty: what this designer part sets up is in InitializeComponentPart2.</summary>
         private void InitializeComponentPart10()
         {
         }

@@ -231,7 +231,7 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// Designer part written from how the code uses the controls: the
         /// controls no other part sets up or places, set up and placed as the sibling screens have
         /// them, and the handlers of the screen no part wires.
         /// </summary>
@@ -552,7 +552,7 @@ namespace Norralia
             this.txtRH.KeyDown += this.txtRH_KeyDown;
         }
 
-        /// <summary>Designer part not in the first commit; what it set up is in InitializeComponentPart3.</summary>
+        /// <summary>Left empty: what this designer part sets up is in InitializeComponentPart3.</summary>
         private void InitializeComponentPart8()
         {
         }

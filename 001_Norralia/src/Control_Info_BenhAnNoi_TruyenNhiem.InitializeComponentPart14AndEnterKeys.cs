@@ -11,7 +11,7 @@ namespace Norralia
         private void txtThoiGian_KeyDown(object sender, KeyEventArgs e) { Control_KeyDown(sender, e); }
 
         /// <summary>
-        /// Designer part not in the first commit, written from how the code uses the controls: the
+        /// Designer part written from how the code uses the controls: the
         /// controls no other part sets up or places, set up and placed as the sibling screens have
         /// them, and the handlers of the screen no part wires.
         /// </summary>

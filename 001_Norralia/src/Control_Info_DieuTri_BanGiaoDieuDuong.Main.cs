@@ -21,7 +21,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace Norralia
 {
     /// <summary>
-    /// What no first-commit file of the nursing hand-over holds: the fields of the controls its
+    /// The nursing hand-over's main part: the fields of the controls its
     /// designer creates, its state, its constructor, load, save and the handlers its designer wires;
     /// written as its eye-department variant (BanGiaoDieuDuong_ChuyenKhoaMat) has them.
     /// </summary>

@@ -13,7 +13,7 @@ namespace Norralia
 {
     /// <summary>
     /// The event handlers of the hand-over sheet of a patient going to surgery that its designer
-    /// wires and the first commit does not hold: add, delete, print, list, enlarge, the diagnosis
+    /// wires: add, delete, print, list, enlarge, the diagnosis
     /// and receiver boxes, and Enter moving on in the checklist fields.
     /// </summary>
     public partial class Control_Info_DieuTri_BanGiaoNguoiDiMo : Control_Info_BenhAn

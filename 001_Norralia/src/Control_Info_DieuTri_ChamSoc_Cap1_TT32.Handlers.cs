@@ -18,8 +18,8 @@ using static System.BradaliaSystem;
 namespace Norralia
 {
     /// <summary>
-    /// The handlers the level-1 care sheet's designer wires and its worker ends in, which no
-    /// first-commit file of the sheet holds; written as its sibling sheets (ZENREVIA, Medibox) have them.
+    /// The handlers the level-1 care sheet's designer wires and its worker ends in, written
+    /// as its sibling sheets (ZENREVIA, Medibox) have them.
     /// </summary>
     public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32 : Control_Info_BenhAn
     {

@@ -3,7 +3,7 @@ namespace Norralia
     public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32 : Control_Info_BenhAn
     {
         /// <summary>
-        /// The part of the layout no first-commit file holds: the care rows' labels and symbol links, the
+        /// The part of the layout for the care rows' labels and symbol links, the
         /// nurse, and nursing diagnoses 1 and 2 with their goals, placed in panelEx1 as diagnoses 3 and 4 are.
         /// </summary>
         private void InitializeComponentPart3()

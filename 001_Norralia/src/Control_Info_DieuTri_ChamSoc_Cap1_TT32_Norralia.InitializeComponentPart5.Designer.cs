@@ -3,7 +3,7 @@ namespace Norralia
     public partial class Control_Info_DieuTri_ChamSoc_Cap1_TT32_Norralia : Control_Info_BenhAn
     {
         /// <summary>
-        /// The part of the layout no first-commit file holds: the entry date, the accompanying diseases, the
+        /// The part of the layout for the entry date, the accompanying diseases, the
         /// allergy "no" box and the nursing diagnoses with their goals, placed in panel_ThongTin as the
         /// goals' boxes that other parts place.
         /// </summary>

@@ -3,7 +3,7 @@ namespace Norralia
     public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_ChuyenKhoaMat
     {
         /// <summary>
-        /// Second layout part (not in the first commit): the rest of the nursing-diagnosis section
+        /// Second layout part: the rest of the nursing-diagnosis section
         /// (diagnoses 1-3 with their two goals, the nurse), placed as the level 2/3 sheet places them.
         /// </summary>
         private void InitializeComponentPart2()
@@ -710,7 +710,7 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Sixth layout part (not in the first commit): the sheet's head panel (panelEx2) with the
+        /// Sixth layout part: the sheet's head panel (panelEx2) with the
         /// fields the other parts set up, and the coded rows and labels no other part sets up.
         /// Labels whose text no part gives stay blank.
         /// </summary>

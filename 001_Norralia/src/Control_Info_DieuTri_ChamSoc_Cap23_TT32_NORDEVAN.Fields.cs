@@ -11,8 +11,8 @@ namespace Norralia
 {
     /// <summary>
     /// The declarations of the NORDEVAN level 2/3 care sheet's controls and fields, its constructor
-    /// and the start of its background jobs, which the first commit lacks (its layout parts create
-    /// the controls and its code uses the fields; written as the level 2/3 sheet has them).
+    /// and the start of its background jobs (its layout parts create the controls and its code uses
+    /// the fields; written as the level 2/3 sheet has them).
     /// </summary>
     public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_NORDEVAN
     {

@@ -13,8 +13,7 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// The end of the background jobs of the older level 2/3 care sheet, which the first commit
-    /// does not hold (the current sheet's, Control_Info_DieuTri_ChamSoc_Cap23_TT32, for this
+    /// The end of the background jobs of the older level 2/3 care sheet (the current sheet's, Control_Info_DieuTri_ChamSoc_Cap23_TT32, for this
     /// sheet's controls): the list and its template menu, a loaded sheet shown and locked as the
     /// record allows, the list after a save, a copy or a template saved.
     /// </summary>

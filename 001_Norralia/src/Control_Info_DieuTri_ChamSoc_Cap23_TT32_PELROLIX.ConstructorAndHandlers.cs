@@ -18,8 +18,7 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// The fields and jobs of the PELROLIX level 2/3 care sheet, which the first commit lacks:
-    /// written as the level 2/3 sheet (Control_Info_DieuTri_ChamSoc_Cap23_TT32) has them, for the
+    /// The fields and jobs of the PELROLIX level 2/3 care sheet, written as the level 2/3 sheet (Control_Info_DieuTri_ChamSoc_Cap23_TT32) has them, for the
     /// controls this sheet's layout holds (no custom rows or sheet type; the wound state boxes).
     /// </summary>
     public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_PELROLIX

@@ -3,7 +3,7 @@ namespace Norralia
     public partial class Control_Info_DieuTri_ChamSoc_Cap23_TT32_PelveRo
     {
         /// <summary>
-        /// Layout part 21 (not in the first commit): the follow-up panel (panel_TheoDoi) with its
+        /// Layout part 21: the follow-up panel (panel_TheoDoi) with its
         /// fields and labels as the level 2/3 sheet lays them out (the other parts already place
         /// most of them the same), and the custom rows and their labels that no other part places,
         /// on the rows of their sections (five rows of 24 px under each heading).

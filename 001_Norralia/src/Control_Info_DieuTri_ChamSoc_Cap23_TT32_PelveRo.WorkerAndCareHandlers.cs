@@ -14,7 +14,7 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// What the PelveRo level 2/3 care sheet's code uses and the first commit does not hold: the
+    /// What the PelveRo level 2/3 care sheet's code uses: the
     /// end of its background jobs (as the older level 2/3 sheet's, for this sheet's controls: the
     /// list and its template menu, the pickers of its fields, a loaded sheet shown and locked as
     /// the record allows, the list after a save, a copy or a template saved), the Enter handlers of

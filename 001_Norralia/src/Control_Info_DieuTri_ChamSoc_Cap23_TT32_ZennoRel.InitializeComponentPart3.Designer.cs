@@ -1,7 +1,7 @@
 namespace Norralia
 {
     /// <summary>
-    /// The designer part the first commit lacks (InitializeComponentPart3): the boxes of the
+    /// The designer part InitializeComponentPart3: the boxes of the
     /// nursing diagnoses and their goals that no other part sets up, laid out on the grid the
     /// other parts give their neighbours (a row of 110 pixels a diagnosis, 28 a goal).
     /// </summary>

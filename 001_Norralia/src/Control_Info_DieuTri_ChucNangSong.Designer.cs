@@ -16,7 +16,7 @@ using Bradalia.Utility;
 
 namespace Norralia
 {
-    // The designer part of this screen is not in the first commit: this InitializeComponent makes the
+    // The designer part of this screen: this InitializeComponent makes the
     // controls its code declares, each input on a row under its field name, and wires the handlers the code holds.
     public partial class Control_Info_DieuTri_ChucNangSong
     {

@@ -17,8 +17,7 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// The anaesthesia sheet's load, save and the handlers its designer wires; the first commit
-    /// holds its controls, constructor and the completion of its jobs but not these. Written as the
+    /// The anaesthesia sheet's load, save and the handlers its designer wires, written as the
     /// endoscopy anaesthesia sheet (Control_Info_DieuTri_GayMeNoiSoi) has them.
     /// </summary>
     public partial class Control_Info_DieuTri_GMHS

@@ -17,9 +17,8 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// The central hospital's anaesthesia sheet's load, save and the handlers its designer wires; the
-    /// first commit holds its controls, constructor and the completion of its jobs but not these.
-    /// Written as the anaesthesia sheet (Control_Info_DieuTri_GMHS) has them; it keeps the same
+    /// The central hospital's anaesthesia sheet's load, save and the handlers its designer wires,
+    /// written as the anaesthesia sheet (Control_Info_DieuTri_GMHS) has them; it keeps the same
     /// sheet (MedicalRecord_GMHS): its first assistant, second assistant and anaesthesia assistant
     /// are kept as the GMHS sheet's second and third surgeon and first anaesthesia assistant, its
     /// method of surgery as PPPhauThuat.

@@ -12,8 +12,7 @@ using System;
 namespace Norralia
 {
     /// <summary>
-    /// The endoscopy anaesthesia sheet's controls (those its designer part creates) and its state:
-    /// the first commit holds its designer, load, save and handlers but not these.
+    /// The endoscopy anaesthesia sheet's controls (those its designer part creates) and its state.
     /// </summary>
     public partial class Control_Info_DieuTri_GayMeNoiSoi
     {

@@ -6,7 +6,7 @@ using Norralia.Presenter;
 
 namespace Norralia
 {
-    // The declarations of the controls that the designer part (Control_Info_DieuTri_HoSoBenhAn_NoiKhoa.InitializeComponent.Designer.cs) makes that Control_Info_DieuTri_HoSoBenhAn_NoiKhoa.Save.cs does not declare: not in the first commit.
+    // The declarations of the controls that the designer part (Control_Info_DieuTri_HoSoBenhAn_NoiKhoa.InitializeComponent.Designer.cs) makes that Control_Info_DieuTri_HoSoBenhAn_NoiKhoa.Save.cs does not declare.
     public partial class Control_Info_DieuTri_HoSoBenhAn_NoiKhoa
     {
         private System.ComponentModel.IContainer components = null;
@@ -94,7 +94,7 @@ namespace Norralia
         private DevComponents.DotNetBar.ButtonItem btnPrint_Phan3;
         private DevComponents.DotNetBar.ButtonX btnBALast;
 
-        /// <summary>Builds the screen from its designer part (the first commit has no constructor of it), as the sibling screens do.</summary>
+        /// <summary>Builds the screen from its designer part, as the sibling screens do.</summary>
         public Control_Info_DieuTri_HoSoBenhAn_NoiKhoa()
         {
             InitializeComponent();

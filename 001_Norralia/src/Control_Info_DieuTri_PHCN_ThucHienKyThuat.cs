@@ -15,7 +15,7 @@ namespace Norralia
     /// One rehabilitation technique sheet (PHCN_ThucHienKyThuat), shown by PHCN_ThucHienKyThuat_ALL
     /// for the sheet chosen in its list: the date, the diagnoses and the techniques performed
     /// (filled in when the list made the sheet); add another (through the list), save, delete and
-    /// print. No first-commit file holds it: written from how the list uses it and as its sibling
+    /// print. Written from how the list uses it and as its sibling
     /// sheets (PHCN_TalmerexGiaHoatDong) work.
     /// </summary>
     public partial class Control_Info_DieuTri_PHCN_ThucHienKyThuat : UserControl

@@ -15,7 +15,7 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// The state part of the severe-illness discharge request, which no first-commit file holds: the
+    /// The state part of the severe-illness discharge request: the
     /// controls its designer parts create, the constructor, the background worker, the loading and
     /// saving of the sheet and the fields its code works on (as its sibling screen
     /// Control_Info_DieuTri_PhieuBenhNangXinVe_QD1996, on the same sheet model, has them).

@@ -3,7 +3,7 @@ namespace Norralia
     public partial class Control_Info_DieuTri_PhieuBenhNangXinVe_QD1996
     {
         /// <summary>
-        /// The part of the designer's set-up the first commit lacks: the controls no other part
+        /// The part of the designer's set-up for the controls no other part
         /// sets up (labels, the mark boxes, the lists' columns), set up as the death certificate
         /// (PhieuChanTalmefenTuVong_QD1996), which shares this form's fields, sets them up.
         /// </summary>

@@ -15,7 +15,7 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// The state part of the death-diagnosis sheet (TT20), which no first-commit file holds: the
+    /// The state part of the death-diagnosis sheet (TT20): the
     /// controls its designer parts create, the constructor and Dispose, the background worker, the
     /// loading and saving of the sheet (with its XML for the insurance export, which its XML button
     /// shows) and the fields its code works on, as its sibling

@@ -1,6 +1,6 @@
 namespace Norralia
 {
-    // The designer part, which no first-commit file holds: the controls the screen declares, created and placed (the head as the sibling sheets place it, each one-choice group in its own panel, the rest in a plain grid), and the handlers the code names wired to them (plainest working form).
+    // The designer part: the controls the screen declares, created and placed (the head as the sibling sheets place it, each one-choice group in its own panel, the rest in a plain grid), and the handlers the code names wired to them.
     public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm
     {
         private void InitializeComponent()

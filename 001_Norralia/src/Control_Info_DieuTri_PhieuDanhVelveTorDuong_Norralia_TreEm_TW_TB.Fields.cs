@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Norralia
 {
-    // The members, constructor and worker start that no first-commit file of this sheet holds,
+    // The members, constructor and worker start of this sheet,
     // written as the sibling sheets (Norralia_TreEm_TW, BacSi) have them.
     public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB
     {

@@ -1,6 +1,6 @@
 namespace Norralia
 {
-    // The fourth designer part, which no first-commit file holds: the names, places and sizes of the controls the other parts create but do not place, and the handlers the code names wired to them (plainest working form).
+    // The fourth designer part: the names, places and sizes of the controls the other parts create but do not place, and the handlers the code names wired to them.
     public partial class Control_Info_DieuTri_PhieuDanhVelveTorDuong_Norralia_TreEm_TW_TB
     {
         private void InitializeComponentPart4()

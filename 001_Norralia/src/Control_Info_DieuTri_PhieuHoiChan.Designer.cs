@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Norralia
 {
     /// <summary>
-    /// The layout of the consultation minutes, which no first-commit file holds: the controls its code
+    /// The layout of the consultation minutes: the controls its code
     /// declares, one field per row (two where they pair), the events its handlers are named for.
     /// </summary>
     public partial class Control_Info_DieuTri_PhieuHoiChan

@@ -9,7 +9,7 @@ using Norralia.Model;
 namespace Norralia
 {
     /// <summary>
-    /// The state part of the chemotherapy consultation, which no first-commit file holds: the controls
+    /// The state part of the chemotherapy consultation: the controls
     /// its designer creates, the constructor, the background worker and the fields its code works on
     /// (as its sibling screens have them).
     /// </summary>

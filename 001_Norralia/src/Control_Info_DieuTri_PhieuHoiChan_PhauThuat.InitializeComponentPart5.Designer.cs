@@ -6,7 +6,7 @@ using DevComponents.DotNetBar;
 namespace Norralia
 {
     /// <summary>
-    /// The last part of the surgical consultation's designer, which the first commit lacks: the
+    /// The last part of the surgical consultation's designer: the
     /// command buttons of the bottom bar, the centred add button, the chair/secretary labels and
     /// the consultation date, and the control itself (its panels, load and resize).
     /// </summary>

@@ -1,8 +1,8 @@
 namespace Norralia
 {
     /// <summary>
-    /// The dialysis sheet's designer part 7, which the first commit lacks: the template button's handler wired, and the
-    /// names of the controls no other part sets (their places and texts are not in the first commit).
+    /// The dialysis sheet's designer part 7: the template button's handler wired, and the
+    /// names of the controls no other part sets (their places and texts are unknown).
     /// </summary>
     public partial class Control_Info_DieuTri_PhieuThanNhanTao
     {

@@ -15,7 +15,7 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// The dialysis sheet's code (the first commit holds only its layout): the patient's sheets listed and the newest
+    /// The dialysis sheet's code: the patient's sheets listed and the newest
     /// loaded, every box and tick of the sheet shown, saved and printed under its name (MedicalRecord_PhieuThanNhanTao.Data),
     /// a new sheet, a copy, deletion, templates, and the handlers the layout wires, as the sibling sheets have them.
     /// </summary>

@@ -8,7 +8,7 @@ using DevComponents.Editors.DateTimeAdv;
 namespace Norralia
 {
     /// <summary>
-    /// Layout of the infusion sheet (no first-commit part holds it): the sheets of the patient on the left, the chosen
+    /// Layout of the infusion sheet: the sheets of the patient on the left, the chosen
     /// sheet's header (date, diagnosis, doctor, nurses, course) over its list of fluids, the buttons above; every control
     /// the sheet's code declares, the handlers its files name wired by name.
     /// </summary>

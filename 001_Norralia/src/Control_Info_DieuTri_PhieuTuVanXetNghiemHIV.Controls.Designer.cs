@@ -2,7 +2,7 @@ using DevComponents.DotNetBar;
 
 namespace Norralia
 {
-    /// <summary>The controls the sheet's designer parts create (their declarations are not in the first commit).</summary>
+    /// <summary>The controls the sheet's designer parts create.</summary>
     public partial class Control_Info_DieuTri_PhieuTuVanXetNghiemHIV
     {
         private DevComponents.DotNetBar.ContextMenuBar DichVuMenuBar;

@@ -6,10 +6,10 @@ using Norralia.Model;
 namespace Norralia
 {
     /// <summary>
-    /// The parts of the HIV counselling sheet the first commit lacks: its constructor (the layout, then one background
+    /// The HIV counselling sheet's constructor (the layout, then one background
     /// worker for loading and saving, as the sibling sheets have it), the sheet's state, the start of the worker, and
     /// InitializeComponentPart6, which puts the sheet's buttons on their bar and names the controls whose properties no
-    /// designer part sets (their places and texts are not in the first commit).
+    /// designer part sets (their places and texts are unknown).
     /// </summary>
     public partial class Control_Info_DieuTri_PhieuTuVanXetNghiemHIV
     {

@@ -9,7 +9,7 @@ using Norralia.Model;
 namespace Norralia
 {
     /// <summary>
-    /// The state part of the consultation book, which no first-commit file holds: the controls its
+    /// The state part of the consultation book: the controls its
     /// designer creates, the constructor, the background worker and the fields its code works on (as
     /// its sibling screen Control_Info_DieuTri_PhieuHoiChan has them).
     /// </summary>

@@ -14,9 +14,8 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// The book of consultation invitations of a medical record (sổ mời hội chẩn), which no
-    /// first-commit file holds although its list (Control_Info_DieuTri_SoMoiHoiChan_DanhSach) shows
-    /// it: built as its sibling the consultation book (Control_Info_DieuTri_SoHoiChan) is, the newest
+    /// The book of consultation invitations of a medical record (sổ mời hội chẩn), which its list
+    /// (Control_Info_DieuTri_SoMoiHoiChan_DanhSach) shows: built as its sibling the consultation book (Control_Info_DieuTri_SoHoiChan) is, the newest
     /// entry shown, added, saved, deleted and printed (NT_069).
     /// </summary>
     public partial class Control_Info_DieuTri_SoMoiHoiChan : Control_Info_BenhAn

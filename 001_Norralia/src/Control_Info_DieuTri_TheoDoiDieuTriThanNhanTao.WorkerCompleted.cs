@@ -11,8 +11,7 @@ namespace Norralia
     public partial class Control_Info_DieuTri_TheoDoiDieuTriThanNhanTao
     {
         /// <summary>
-        /// The completion of the background stages, which the first commit does not hold (the
-        /// constructor wires it): as the sibling sheets do it, the list load leads to the sheet's
+        /// The completion of the background stages (the constructor wires it): as the sibling sheets do it, the list load leads to the sheet's
         /// load (after the template menus are built on the first load), the sheet load shows the
         /// sheet, locks it where it may not be edited and shows the panels, a new sheet, a copy or
         /// a new template reloads the list, and a copied reading is shown in the readings list.

@@ -19,7 +19,7 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// The logic of the patient-monitoring sheet that the first commit lacks (its layout, fields and
+    /// The logic of the patient-monitoring sheet (its layout, fields and
     /// the completion of its background jobs stand in the other parts): the background jobs, the
     /// loading of a record's sheets and of one sheet, its save, and the handlers its layout wires,
     /// written as the sibling monitoring sheets (NDLKHTHChamSoc, TheoDoiChamSoc_TT32) have them.

@@ -6,8 +6,8 @@ namespace Norralia
     partial class Control_Info_DieuTri_TienMe
     {
         /// <summary>
-        /// The fourth part of the designer code is not in the first commit: it held the places of
-        /// eleven check boxes (styled as the others) and of captions whose texts are lost. The check
+        /// The fourth part of the designer code, for eleven check boxes (styled as the others) and
+        /// captions whose places and texts are lost. The check
         /// boxes are named, styled as Check_TimMach_Khong, put in a row under the sheet and report
         /// their changes like the other inputs; the captions are hidden.
         /// </summary>

@@ -11,7 +11,7 @@ namespace Norralia
     /// <summary>
     /// One health-counselling sheet (TuVanSucKhoe), shown by TuVanSucKhoe_DanhSach for the sheet
     /// chosen in its list: the date, what was counselled and how it was taken in; save and print.
-    /// No first-commit file holds it: written from how the list uses it and as the counselling
+    /// Written from how the list uses it and as the counselling
     /// sheet TuVanHuongDanGDSK works.
     /// </summary>
     public partial class Control_Info_DieuTri_TuVanSucKhoe : UserControl

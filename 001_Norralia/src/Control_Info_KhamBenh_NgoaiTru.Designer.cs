@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Norralia
 {
     /// <summary>
-    /// The outpatient examination's layout, which the first commit doesn't hold: every control its
+    /// The outpatient examination's layout: every control its
     /// files declare, in one scrolling panel with the buttons along the bottom, and the events its
     /// handlers are named for (X_Click, X_LinkClicked, X_ButtonCustomClick; edits to ConTrol_TextChanged).
     /// </summary>

@@ -9,7 +9,7 @@ using System;
 
 namespace Norralia
 {
-    /// <summary>The controls the designer parts of the nutrition-risk screening create (no first-commit part declares them).</summary>
+    /// <summary>The controls the designer parts of the nutrition-risk screening create.</summary>
     public partial class Control_Info_SangLocNguyCoDinhDuong
     {
         private LabelX BMI;

@@ -11,8 +11,8 @@ using Norralia.Utility;
 namespace Norralia
 {
     /// <summary>
-    /// The parts of the nutrition-risk screening of an outpatient child that no first-commit file
-    /// holds, as its sibling screen (Control_Info_SangLocDanhVelveTorDuong) has them: the
+    /// The parts of the nutrition-risk screening of an outpatient child written
+    /// as its sibling screen (Control_Info_SangLocDanhVelveTorDuong) has them: the
     /// constructor, the sheets of the patient record, the background work (list, load, save,
     /// remove) and the opening of a record or of one sheet.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace Norralia
 {
     /// <summary>
-    /// The layout of the accident and injury sheet, which no first-commit part holds: the controls
+    /// The layout of the accident and injury sheet: the controls
     /// its code declares, each input under its label in one column, the save panel at the bottom and
     /// the add button shown while the record has no sheet; the handlers its files hold wired to the
     /// controls they name, and every input to the change check (ConTrol_TextChanged).
