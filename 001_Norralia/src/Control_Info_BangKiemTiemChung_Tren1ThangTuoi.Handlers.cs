@@ -43,7 +43,7 @@ namespace Norralia
 		}
         private void LoaiVacxin_ButtonCustomClick(object sender, EventArgs e)
         {
-            using (var mForm = new FormSelectServiceData_Multi((IList<int>)null, this.mListServiceData))
+            using (var mForm = new FormSelectServiceData_Multi(null, this.mListServiceData))
             {
                 if (mForm.ShowDialog() == DialogResult.OK)
                 {

@@ -23,7 +23,7 @@ namespace Norralia
                     // The signing state is reloaded from the database rather than taken from the
                     // in-memory copy, so a signature applied elsewhere since the form was opened
                     // still blocks this save.
-                    MedicalRecord_BenhAn medicalRecord_BenhAn = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy((IDbConnection)null, (IDbTransaction)null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
+                    MedicalRecord_BenhAn medicalRecord_BenhAn = MedicalRecord_BenhAnPresenter.GetMedicalRecord_BenhAnCheckKy(null, null, mMedicalRecord_BenhAn.MedicalRecord_BenhAnID);
                     if (UtilityMedibox.CheckThayDoiKySoBenhAn(medicalRecord_BenhAn, mMedicalRecord_BenhAn, MainTab.SelectedTab))
                     {
                         ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI("Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !"));

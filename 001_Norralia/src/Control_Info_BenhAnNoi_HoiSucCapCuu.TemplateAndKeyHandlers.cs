@@ -329,7 +329,7 @@ namespace Norralia
             // Printing from here happens only when electronic records are off.
             if (!MyVar.Instance.IsApDungBenhAnDienTu)
             {
-                ((Norralia.Report.BA_001_A4_BenhAnNoiKhoa)Norralia.Report.BA_137_A4_BenhAnHoiSucCapCuu.Instance).DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+                Report.BA_137_A4_BenhAnHoiSucCapCuu.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
             }
         }
         #endregion

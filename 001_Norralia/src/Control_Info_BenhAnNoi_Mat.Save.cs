@@ -446,10 +446,10 @@ public partial class Control_Info_BenhAnNoi_Mat : Control_Info_DieuTri_HoSoBenhA
 			// Staff are looked up from the trimmed text of each box by code or name, not from a
 			// selected item. Surrounding spaces typed by the user therefore do not affect the
 			// match.
-			mMedicalRecord_BenhAn.UserID_GiaoHoSo = NhanVien.GetID_CodeName(((Control)txtNguoiGiaoHoSo).Text.TRIM());
-			mMedicalRecord_BenhAn.UserID_NhanHoSo = NhanVien.GetID_CodeName(((Control)txtNguoiNhanHoSo).Text.TRIM());
-			mMedicalRecord_BenhAn.UserID_BacSiDieuTri = NhanVien.GetID_CodeName(((Control)txtBacSiDieuTri).Text.TRIM());
-			mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn = NhanVien.GetID_CodeName(((Control)txtBacSiLamBenhAn).Text.TRIM());
+			mMedicalRecord_BenhAn.UserID_GiaoHoSo = NhanVien.GetID_CodeName(txtNguoiGiaoHoSo.Text.TRIM());
+			mMedicalRecord_BenhAn.UserID_NhanHoSo = NhanVien.GetID_CodeName(txtNguoiNhanHoSo.Text.TRIM());
+			mMedicalRecord_BenhAn.UserID_BacSiDieuTri = NhanVien.GetID_CodeName(txtBacSiDieuTri.Text.TRIM());
+			mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn = NhanVien.GetID_CodeName(txtBacSiLamBenhAn.Text.TRIM());
 			mMedicalRecord_BenhAn.NgayTongketBenhAn = txtNgayTongKetBenhAn.Value;
 			// The catalogue check runs only after every field has been copied. If it refuses the
 			// save, the record objects already hold the form values even though nothing is sent to

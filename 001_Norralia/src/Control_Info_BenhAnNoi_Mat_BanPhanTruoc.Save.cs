@@ -34,7 +34,7 @@ namespace Norralia
                     // page the user is on.
                     if (UtilityMedibox.CheckThayDoiKySoBenhAn(v_BA, mMedicalRecord_BenhAn, MainTab.SelectedTab))
                     {
-                        ToastNotification.Show(this, (string)"Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
+                        ToastNotification.Show(this, "Không thể sửa tài liệu đã ký số hoặc người ký đã thay đổi !".Translate_UI());
                         return;
                     }
                 }
@@ -44,7 +44,7 @@ namespace Norralia
             // string.Length and applies only when this flag is on.
             if (MyVar.IsYC_2000 && !string.IsNullOrEmpty(txtTomTatCLSCoGiaTri.Value) && txtTomTatCLSCoGiaTri.Value.Length > 2000)
             {
-                ToastNotification.Show(this, (string)"Tóm tắt kết quả xét nghiệm cận lâm sàng có giá trị chẩn đoán không được vượt quá 2000 ký tự !".Translate_UI());
+                ToastNotification.Show(this, "Tóm tắt kết quả xét nghiệm cận lâm sàng có giá trị chẩn đoán không được vượt quá 2000 ký tự !".Translate_UI());
                 // The tab is switched before focusing so the offending field is visible. Focusing
                 // a control on a hidden tab would not bring it into view.
                 MainTab.SelectedTab = tabB_TongKet_2;
@@ -56,7 +56,7 @@ namespace Norralia
             // applies whether or not the flag above is set.
             if (UtilityMedibox.XML130_DataLength(txtQuaTrinhBenhLyVaQuariMexCLS.Value) > 2000)
             {
-                ToastNotification.Show(this, (string)string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
+                ToastNotification.Show(this, string.Format("Quá trình bệnh lý và diễn biến lâm sàng:  > 2000 ký tự !".Translate_UI()));
                 // The same tab-then-focus order as the summary check, because both fields live on
                 // the same summary tab.
                 MainTab.SelectedTab = tabB_TongKet_2;
@@ -683,7 +683,7 @@ namespace Norralia
                 // returned text names the missing codes and the save is abandoned.
                 if (!string.IsNullOrEmpty(vChanTalmefenBenh))
                 {
-                    ToastNotification.Show(this, (string)string.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), vChanTalmefenBenh).Translate_UI());
+                    ToastNotification.Show(this, string.Format("Chẩn đoán bệnh {0} không có trong danh mục !".Translate_UI(), vChanTalmefenBenh).Translate_UI());
                     return;
                 }
             }

@@ -524,12 +524,12 @@ namespace Norralia
 
             // Staff are resolved from the trimmed text of each picker. The cast to Control reads
             // the plain Text property, and the lookup turns that code or name into a user ID.
-            mMedicalRecord_BenhAn.UserID_GiaoHoSo = NhanVien.GetID_CodeName(((Control)txtNguoiGiaoHoSo).Text.TRIM());
-            mMedicalRecord_BenhAn.UserID_NhanHoSo = NhanVien.GetID_CodeName(((Control)txtNguoiNhanHoSo).Text.TRIM());
+            mMedicalRecord_BenhAn.UserID_GiaoHoSo = NhanVien.GetID_CodeName(txtNguoiGiaoHoSo.Text.TRIM());
+            mMedicalRecord_BenhAn.UserID_NhanHoSo = NhanVien.GetID_CodeName(txtNguoiNhanHoSo.Text.TRIM());
             // The treating doctor and the doctor who wrote the record are resolved the same way as
             // the handover staff.
-            mMedicalRecord_BenhAn.UserID_BacSiDieuTri = NhanVien.GetID_CodeName(((Control)txtBacSiDieuTri).Text.TRIM());
-            mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn = NhanVien.GetID_CodeName(((Control)txtBacSiLamBenhAn).Text.TRIM());
+            mMedicalRecord_BenhAn.UserID_BacSiDieuTri = NhanVien.GetID_CodeName(txtBacSiDieuTri.Text.TRIM());
+            mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn = NhanVien.GetID_CodeName(txtBacSiLamBenhAn.Text.TRIM());
 
             // The summary date is copied last among the form values and is not validated here.
             mMedicalRecord_BenhAn.NgayTongketBenhAn = txtNgayTongKetBenhAn.Value;

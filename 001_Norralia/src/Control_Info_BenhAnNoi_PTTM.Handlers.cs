@@ -23,7 +23,7 @@ namespace Norralia
             ButtonItem btn = sender as ButtonItem;
             if (btn is BaseItem)
             {
-                FormTempData itemTag = (btn as BaseItem).Tag as FormTempData;
+                FormTempData itemTag = btn.Tag as FormTempData;
                 if (itemTag is FormTempData)
                 {
                     panelBenhAn.SetFormValue(JsonConvert.DeserializeObject<FormTempData_Value>(itemTag.ControlValueJson));
@@ -39,7 +39,7 @@ namespace Norralia
             ButtonItem btn = sender as ButtonItem;
             if (btn is BaseItem)
             {
-                FormTempData itemTag = (btn as BaseItem).Tag as FormTempData;
+                FormTempData itemTag = btn.Tag as FormTempData;
                 if (itemTag is FormTempData)
                 {
                     panelTongKet.SetFormValue(JsonConvert.DeserializeObject<FormTempData_Value>(itemTag.ControlValueJson));

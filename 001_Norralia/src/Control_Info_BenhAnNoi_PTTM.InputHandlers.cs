@@ -217,7 +217,7 @@ namespace Norralia
         {
             // A null ID list is passed with the procedure catalogue. The cast to IList<int> picks
             // the constructor overload when the argument is null.
-            using (FormSelectServiceData_PTTT_Multi form = new FormSelectServiceData_PTTT_Multi((IList<int>)null, mListServiceData_PTTT))
+            using (FormSelectServiceData_PTTT_Multi form = new FormSelectServiceData_PTTT_Multi(null, mListServiceData_PTTT))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {

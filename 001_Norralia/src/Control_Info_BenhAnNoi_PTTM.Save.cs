@@ -163,10 +163,10 @@ namespace Norralia
 
             // Staff fields are read through Control.Text, trimmed and mapped to a user ID by
             // code/name.
-            mMedicalRecord_BenhAn.UserID_GiaoHoSo = NhanVien.GetID_CodeName(((Control)txtNguoiGiaoHoSo).Text.TRIM());
-            mMedicalRecord_BenhAn.UserID_NhanHoSo = NhanVien.GetID_CodeName(((Control)txtNguoiNhanHoSo).Text.TRIM());
-            mMedicalRecord_BenhAn.UserID_BacSiDieuTri = NhanVien.GetID_CodeName(((Control)txtBacSiDieuTri).Text.TRIM());
-            mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn = NhanVien.GetID_CodeName(((Control)txtBacSiLamBenhAn).Text.TRIM());
+            mMedicalRecord_BenhAn.UserID_GiaoHoSo = NhanVien.GetID_CodeName(txtNguoiGiaoHoSo.Text.TRIM());
+            mMedicalRecord_BenhAn.UserID_NhanHoSo = NhanVien.GetID_CodeName(txtNguoiNhanHoSo.Text.TRIM());
+            mMedicalRecord_BenhAn.UserID_BacSiDieuTri = NhanVien.GetID_CodeName(txtBacSiDieuTri.Text.TRIM());
+            mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn = NhanVien.GetID_CodeName(txtBacSiLamBenhAn.Text.TRIM());
 
             mMedicalRecord_BenhAn.NgayTongketBenhAn = txtNgayTongKetBenhAn.Value;
 
@@ -312,10 +312,10 @@ namespace Norralia
 
             IsModify |= !mMedicalRecord_BenhAn.DM_GiaiPhauBenhID.Equals(txtGiaiPhau_LanhTinh.Checked ? 1 : txtGiaiPhau_NghiNgo.Checked ? 2 : txtGiaiPhau_AcTinh.Checked ? 3 : 0);
 
-            IsModify |= !mMedicalRecord_BenhAn.UserID_GiaoHoSo.Equals(NhanVien.GetID_CodeName(((Control)txtNguoiGiaoHoSo).Text.TRIM()));
-            IsModify |= !mMedicalRecord_BenhAn.UserID_NhanHoSo.Equals(NhanVien.GetID_CodeName(((Control)txtNguoiNhanHoSo).Text.TRIM()));
-            IsModify |= !mMedicalRecord_BenhAn.UserID_BacSiDieuTri.Equals(NhanVien.GetID_CodeName(((Control)txtBacSiDieuTri).Text.TRIM()));
-            IsModify |= !mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn.Equals(NhanVien.GetID_CodeName(((Control)txtBacSiLamBenhAn).Text.TRIM()));
+            IsModify |= !mMedicalRecord_BenhAn.UserID_GiaoHoSo.Equals(NhanVien.GetID_CodeName(txtNguoiGiaoHoSo.Text.TRIM()));
+            IsModify |= !mMedicalRecord_BenhAn.UserID_NhanHoSo.Equals(NhanVien.GetID_CodeName(txtNguoiNhanHoSo.Text.TRIM()));
+            IsModify |= !mMedicalRecord_BenhAn.UserID_BacSiDieuTri.Equals(NhanVien.GetID_CodeName(txtBacSiDieuTri.Text.TRIM()));
+            IsModify |= !mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn.Equals(NhanVien.GetID_CodeName(txtBacSiLamBenhAn.Text.TRIM()));
 
             IsModify |= !mMedicalRecord_BenhAn.NgayTongketBenhAn.Equals(txtNgayTongKetBenhAn.Value);
 

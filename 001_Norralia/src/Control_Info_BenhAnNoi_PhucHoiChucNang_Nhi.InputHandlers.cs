@@ -49,12 +49,12 @@ namespace Norralia
         /// </summary>
         private void txtNhomMau_ButtonCustomClick(object sender, EventArgs e)
         {
-            this.mAuto_NhomMau.Show((Control)txtNhomMau, true, true);
+            this.mAuto_NhomMau.Show(txtNhomMau, true, true);
         }
 
         private void txtRH_ButtonCustomClick(object sender, EventArgs e)
         {
-            this.mAuto_RH.Show((Control)txtRH, true, true);
+            this.mAuto_RH.Show(txtRH, true, true);
         }
 
         /// <summary>
@@ -370,22 +370,22 @@ namespace Norralia
         /// </summary>
         private void txtNguoiGiaoHoSo_ButtonCustomClick(object sender, EventArgs e)
         {
-            mAutoMennu_User.Show((Control)txtNguoiGiaoHoSo, true, true);
+            mAutoMennu_User.Show(txtNguoiGiaoHoSo, true, true);
         }
 
         private void txtNguoiNhanHoSo_ButtonCustomClick(object sender, EventArgs e)
         {
-            mAutoMennu_User.Show((Control)txtNguoiNhanHoSo, true, true);
+            mAutoMennu_User.Show(txtNguoiNhanHoSo, true, true);
         }
 
         private void txtBacSiDieuTri_ButtonCustomClick(object sender, EventArgs e)
         {
-            mAutoMennu_User.Show((Control)txtBacSiDieuTri, true, true);
+            mAutoMennu_User.Show(txtBacSiDieuTri, true, true);
         }
 
         private void txtBacSiLamBenhAn_ButtonCustomClick(object sender, EventArgs e)
         {
-            mAutoMennu_User.Show((Control)txtBacSiLamBenhAn, true, true);
+            mAutoMennu_User.Show(txtBacSiLamBenhAn, true, true);
         }
 
         /// <summary>

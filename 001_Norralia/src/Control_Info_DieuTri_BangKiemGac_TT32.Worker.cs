@@ -349,7 +349,7 @@ namespace Norralia
                                 Them_DC_5.Border.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
                                 DongKhoang_DC.Border.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
                                 DongDa_DC.Border.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
-                                ((DevComponents.DotNetBar.Controls.TextBoxX)DongKhac).Border.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
+                                DongKhac.Border.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
                                 Truoc_Khac.Border.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
                                 Them_Khac_1.Border.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
                                 Them_Khac_2.Border.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
@@ -524,7 +524,7 @@ namespace Norralia
                                 Them_DC_5.Border.Border = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
                                 DongKhoang_DC.Border.Border = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
                                 DongDa_DC.Border.Border = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
-                                ((DevComponents.DotNetBar.Controls.TextBoxX)DongKhac).Border.Border = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
+                                DongKhac.Border.Border = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
                                 Truoc_Khac.Border.Border = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
                                 Them_Khac_1.Border.Border = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;
                                 Them_Khac_2.Border.Border = DevComponents.DotNetBar.eStyleBorderType.DashDotDot;

@@ -302,7 +302,7 @@ namespace Norralia
         {
             // Only a change made by the user refilters. Programmatic changes made while rebinding
             // the combo are ignored.
-            if (((Control)txtPhongKham).Focused)
+            if (txtPhongKham.Focused)
             {
                 UpdateData();
             }

@@ -237,7 +237,7 @@ namespace Norralia
         {
             // The IDs already in BanGiao.Text are passed as the current selection. Only items with
             // DM_ChamSocBanGiaoDisable equal to 0 are offered.
-            using (var frm = new FormSelectDM_ChamSocBanGiao((IList<string>)null,
+            using (var frm = new FormSelectDM_ChamSocBanGiao(null,
                BradaliaUtility.GetListID(BradaliaSystem.TRIM(BanGiao.Text)),
                MyVar.Instance.mListDM_ChamSocBanGiao.Where(p => p.DM_ChamSocBanGiaoDisable == 0).ToList()))
             {

@@ -1255,7 +1255,7 @@ namespace Norralia
         {
             // The current text is passed in, and on OK it is replaced entirely by the results of
             // the selected services only.
-            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua((IList<int>)null, mMedicalRecord.MedicalRecordID, (IList<int>)null, TT_Khac.Text))
+            using (FormSelectServiceData_Multi_KetQua f = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, (IList<int>)null, TT_Khac.Text))
             {
                 if (f.ShowDialog() == DialogResult.OK)
                 {

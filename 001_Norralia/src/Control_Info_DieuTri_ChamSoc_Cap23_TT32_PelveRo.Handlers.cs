@@ -322,7 +322,7 @@ namespace Norralia
                     // Catalog lookup by code. The entry's ChanTalmefenCodeName is upper-cased, but the
                     // typed text is only trimmed, so lower-case input will not match. On a match,
                     // both code and name are replaced with the catalog values.
-                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.ChanTalmefenCodeName.ToUpper() == ((string)ChanTalmefen_1_Code.Text).TRIM());
+                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.ChanTalmefenCodeName.ToUpper() == ChanTalmefen_1_Code.Text.TRIM());
                     if (_data != null)
                     {
                         ChanTalmefen_1_Code.Text = _data.MaChanTalmefen;
@@ -363,7 +363,7 @@ namespace Norralia
                 {
                     // Lookup by name needs an exact match after trimming, and is case-sensitive.
                     // On a miss, only the code is cleared, and the typed name is kept.
-                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.TenChanTalmefen == ((string)ChanTalmefen_1.Text).TRIM());
+                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.TenChanTalmefen == ChanTalmefen_1.Text.TRIM());
                     if (_data != null)
                     {
                         ChanTalmefen_1_Code.Text = _data.MaChanTalmefen;
@@ -399,7 +399,7 @@ namespace Norralia
             {
                 if (MyVar.IsYC_23680)
                 {
-                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.ChanTalmefenCodeName.ToUpper() == ((string)ChanTalmefen_2_Code.Text).TRIM());
+                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.ChanTalmefenCodeName.ToUpper() == ChanTalmefen_2_Code.Text.TRIM());
                     if (_data != null)
                     {
                         ChanTalmefen_2_Code.Text = _data.MaChanTalmefen;
@@ -431,7 +431,7 @@ namespace Norralia
             {
                 if (MyVar.IsYC_23680)
                 {
-                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.TenChanTalmefen == ((string)ChanTalmefen_2.Text).TRIM());
+                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.TenChanTalmefen == ChanTalmefen_2.Text.TRIM());
                     if (_data != null)
                     {
                         ChanTalmefen_2_Code.Text = _data.MaChanTalmefen;
@@ -465,7 +465,7 @@ namespace Norralia
             {
                 if (MyVar.IsYC_23680)
                 {
-                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.ChanTalmefenCodeName.ToUpper() == ((string)ChanTalmefen_3_Code.Text).TRIM());
+                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.ChanTalmefenCodeName.ToUpper() == ChanTalmefen_3_Code.Text.TRIM());
                     if (_data != null)
                     {
                         ChanTalmefen_3_Code.Text = _data.MaChanTalmefen;
@@ -497,7 +497,7 @@ namespace Norralia
             {
                 if (MyVar.IsYC_23680)
                 {
-                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.TenChanTalmefen == ((string)ChanTalmefen_3.Text).TRIM());
+                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.TenChanTalmefen == ChanTalmefen_3.Text.TRIM());
                     if (_data != null)
                     {
                         ChanTalmefen_3_Code.Text = _data.MaChanTalmefen;
@@ -531,7 +531,7 @@ namespace Norralia
             {
                 if (MyVar.IsYC_23680)
                 {
-                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.ChanTalmefenCodeName.ToUpper() == ((string)ChanTalmefen_4_Code.Text).TRIM());
+                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.ChanTalmefenCodeName.ToUpper() == ChanTalmefen_4_Code.Text.TRIM());
                     if (_data != null)
                     {
                         ChanTalmefen_4_Code.Text = _data.MaChanTalmefen;
@@ -563,7 +563,7 @@ namespace Norralia
             {
                 if (MyVar.IsYC_23680)
                 {
-                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.TenChanTalmefen == ((string)ChanTalmefen_4.Text).TRIM());
+                    DM_ChanTalmefenMucTieu _data = MyVar.Instance.mListDM_ChanTalmefenMucTieu.FirstOrDefault(p => p.TenChanTalmefen == ChanTalmefen_4.Text.TRIM());
                     if (_data != null)
                     {
                         ChanTalmefen_4_Code.Text = _data.MaChanTalmefen;

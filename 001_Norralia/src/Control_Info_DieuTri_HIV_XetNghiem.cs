@@ -72,7 +72,7 @@ namespace Norralia
             switch (keyData)
             {         
                 // Ctrl+S calls the save handler only while btnSave is shown and enabled.
-                case (Keys)(Keys.Control | Keys.S):
+                case Keys.Control | Keys.S:
                     if (btnSave.Visible && btnSave.Enabled) btnSave_Click(this, null);
                     return true; 
             }

@@ -227,12 +227,12 @@ namespace Norralia
             mMedicalRecord_BenhAn.IsPhauThuat = txtPhauThuat.Checked ? 1 : 0;
             mMedicalRecord_BenhAn.IsThuThuat = txtThuThuat.Checked ? 1 : 0;
 
-            mMedicalRecord_BenhAn.XQuang_SoTo = (int)this.txtXquang_SoTo.Value;
-            mMedicalRecord_BenhAn.CT_SoTo = (int)this.txtCT_SoTo.Value;
-            mMedicalRecord_BenhAn.SieuAm_SoTo = (int)this.txtSieuAm_SoTo.Value;
-            mMedicalRecord_BenhAn.XetNghiem_SoTo = (int)this.txtXetNghiem_SoTo.Value;
-            mMedicalRecord_BenhAn.Khac_SoTo = (int)this.txtKhac_SoTo.Value;
-            mMedicalRecord_BenhAn.ToanBo_SoTo = (int)this.txtToanBo_SoTo.Value;
+            mMedicalRecord_BenhAn.XQuang_SoTo = txtXquang_SoTo.Value;
+            mMedicalRecord_BenhAn.CT_SoTo = txtCT_SoTo.Value;
+            mMedicalRecord_BenhAn.SieuAm_SoTo = txtSieuAm_SoTo.Value;
+            mMedicalRecord_BenhAn.XetNghiem_SoTo = txtXetNghiem_SoTo.Value;
+            mMedicalRecord_BenhAn.Khac_SoTo = txtKhac_SoTo.Value;
+            mMedicalRecord_BenhAn.ToanBo_SoTo = txtToanBo_SoTo.Value;
 
             this.bwAsync_Start(ProcessingType.Save);
         }
@@ -369,12 +369,12 @@ namespace Norralia
                     mMedicalRecord_TongKetBenhAn_Temp.TinhTrangNguoiRaVien = txtTinhTrangRaVien.Text;
                     mMedicalRecord_TongKetBenhAn_Temp.HuongDieuTriTiepTheo = txtHuongDieuTriTiepTheo.Text;
 
-                    mMedicalRecord_TongKetBenhAn_Temp.XQuang_SoTo = (int)this.txtXquang_SoTo.Value;
-                    mMedicalRecord_TongKetBenhAn_Temp.CT_SoTo = (int)this.txtCT_SoTo.Value;
-                    mMedicalRecord_TongKetBenhAn_Temp.SieuAm_SoTo = (int)this.txtSieuAm_SoTo.Value;
-                    mMedicalRecord_TongKetBenhAn_Temp.XetNghiem_SoTo = (int)this.txtXetNghiem_SoTo.Value;
-                    mMedicalRecord_TongKetBenhAn_Temp.Khac_SoTo = (int)this.txtKhac_SoTo.Value;
-                    mMedicalRecord_TongKetBenhAn_Temp.ToanBo_SoTo = (int)this.txtToanBo_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.XQuang_SoTo = txtXquang_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.CT_SoTo = txtCT_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.SieuAm_SoTo = txtSieuAm_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.XetNghiem_SoTo = txtXetNghiem_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.Khac_SoTo = txtKhac_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.ToanBo_SoTo = txtToanBo_SoTo.Value;
 
                     // Templates belong to the logged-in staff member.
                     mMedicalRecord_TongKetBenhAn_Temp.UserID = MyVar.Instance.mNhanVien.NhanVienID;
@@ -548,12 +548,12 @@ namespace Norralia
                     mMedicalRecord_TongKetBenhAn_Temp.TinhTrangNguoiRaVien = txtTinhTrangRaVien.Text;
                     mMedicalRecord_TongKetBenhAn_Temp.HuongDieuTriTiepTheo = txtHuongDieuTriTiepTheo.Text;
 
-                    mMedicalRecord_TongKetBenhAn_Temp.XQuang_SoTo = (int)this.txtXquang_SoTo.Value;
-                    mMedicalRecord_TongKetBenhAn_Temp.CT_SoTo = (int)this.txtCT_SoTo.Value;
-                    mMedicalRecord_TongKetBenhAn_Temp.SieuAm_SoTo = (int)this.txtSieuAm_SoTo.Value;
-                    mMedicalRecord_TongKetBenhAn_Temp.XetNghiem_SoTo = (int)this.txtXetNghiem_SoTo.Value;
-                    mMedicalRecord_TongKetBenhAn_Temp.Khac_SoTo = (int)this.txtKhac_SoTo.Value;
-                    mMedicalRecord_TongKetBenhAn_Temp.ToanBo_SoTo = (int)this.txtToanBo_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.XQuang_SoTo = txtXquang_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.CT_SoTo = txtCT_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.SieuAm_SoTo = txtSieuAm_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.XetNghiem_SoTo = txtXetNghiem_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.Khac_SoTo = txtKhac_SoTo.Value;
+                    mMedicalRecord_TongKetBenhAn_Temp.ToanBo_SoTo = txtToanBo_SoTo.Value;
 
                     // Serialised the same way as on save, so applying the template can parse it
                     // back with SetBenhAnSanKhoa_PhauThuat.

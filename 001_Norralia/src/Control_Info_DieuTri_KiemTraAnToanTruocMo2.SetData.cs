@@ -144,7 +144,7 @@ namespace Norralia
                         mMedicalRecord_KiemTraAnToanTruocMo_Temp.UserID = MyVar.Instance.mNhanVien.NhanVienID;
                         // The whole current mData is stored as JSON, including its IDs and linked
                         // service object.
-                        mMedicalRecord_KiemTraAnToanTruocMo_Temp.Data = JsonConvert.SerializeObject((object)mData);
+                        mMedicalRecord_KiemTraAnToanTruocMo_Temp.Data = JsonConvert.SerializeObject(mData);
                         MedicalRecord_KiemTraAnToanTruocMo_TempPresenter.InsertMedicalRecord_KiemTraAnToanTruocMo_Temp(mMedicalRecord_KiemTraAnToanTruocMo_Temp);
 
                         // Forces the next LoadDanhSach run to reload the template list so the new

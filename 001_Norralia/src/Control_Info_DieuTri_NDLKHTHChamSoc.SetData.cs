@@ -229,10 +229,10 @@ namespace Norralia
             BradaliaUtility.SuspendDrawing(this);
 
             this.SuspendLayout();
-            ((System.Windows.Forms.ScrollableControl)panelData).AutoScroll = false;
-            ((System.Windows.Forms.ScrollableControl)panelData).HorizontalScroll.Value = 0;
-            ((System.Windows.Forms.ScrollableControl)panelData).VerticalScroll.Value = 0;
-            ((System.Windows.Forms.ScrollableControl)panelData).AutoScroll = true;
+            panelData.AutoScroll = false;
+            panelData.HorizontalScroll.Value = 0;
+            panelData.VerticalScroll.Value = 0;
+            panelData.AutoScroll = true;
             this.ResumeLayout();
 
             BradaliaUtility.ResumeDrawing(this);

@@ -156,11 +156,11 @@ namespace Norralia
             IList<DM_ICD10> lstDM_ICD10 = new List<DM_ICD10>();
             // The main diagnosis code and name go through the same parser as the side diagnoses to
             // build the list of codes sent to the ICD-10 warning check.
-            lstDM_ICD10 = ((IEnumerable<DM_ICD10>)lstDM_ICD10).Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
+            lstDM_ICD10 = lstDM_ICD10.Concat(UtilityMedibox.GetChanTalmefenKemTheo_ListDM_ICD10(mData.ChanTalmefenBanDau_Last_ICD10, mData.ChanTalmefenBanDau_Last)).ToList();
             bool isChan = false;
             // CheckCanhBaoICD10 sets isChan through ref. A blocking message stops the save. Any
             // other message needs an explicit Yes, and No or Cancel also stop it.
-            string loi2 = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, ((IEnumerable<DM_ICD10>)lstDM_ICD10).Select((DM_ICD10 p) => p.DM_ICD10Code).ToList(), ref isChan);
+            string loi2 = UtilityMedibox.CheckCanhBaoICD10(mMedicalRecord.mPatientRecord, lstDM_ICD10.Select((DM_ICD10 p) => p.DM_ICD10Code).ToList(), ref isChan);
             if (!string.IsNullOrEmpty(loi2))
             {
                 if (isChan)
@@ -472,7 +472,7 @@ namespace Norralia
                 formSelectChanTalmefen_KemTheo_Multi.Is_ReadOnly = txtChanTalmefen_ICD10.ReadOnly;
                 if (formSelectChanTalmefen_KemTheo_Multi.ShowDialog() == DialogResult.OK)
                 {
-                    mData.ChanTalmefen_KemTheo_ICD10 = string.Join("|", ((IEnumerable<DM_ICD10>)formSelectChanTalmefen_KemTheo_Multi.mListDM_ICD10).Select((DM_ICD10 p) => p.DM_ICD10Code).ToList());
+                    mData.ChanTalmefen_KemTheo_ICD10 = string.Join("|", formSelectChanTalmefen_KemTheo_Multi.mListDM_ICD10.Select((DM_ICD10 p) => p.DM_ICD10Code).ToList());
                     mData.ChanTalmefen_KemTheo = string.Join("|", formSelectChanTalmefen_KemTheo_Multi.mListDM_ICD10.Select((DM_ICD10_KemTheo p) => p.DM_ICD10Name_Custom).ToList());
                     txtBenhKemTheo.Text = UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefen_KemTheo_ICD10, mData.ChanTalmefen_KemTheo);
                     btnSave.Enabled = true;

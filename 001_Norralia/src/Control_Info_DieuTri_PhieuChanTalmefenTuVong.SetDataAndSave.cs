@@ -72,7 +72,7 @@ namespace Norralia
                         MediboxLog log = MediboxLogPresenter.InitLog();
                         log.DM_MediLogTypeID = 3;
                         log.NoiDung = string.Format("Cập nhật phiếu chẩn đoán tử vong: {0} - {1}", mMedicalRecord.mPatientRecord.PatientCode, mMedicalRecord.mPatientRecord.PatientName);
-                        log.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData) as String;
+                        log.NoiDungChiTiet = BradaliaSystem.GetDiffData(mData_Old, mData);
                         MediboxLogPresenter.InsertMediboxLog(log);
                         IsInsert = false;
                     }

@@ -315,7 +315,7 @@ namespace Norralia
                 mData = MedicalRecord_DanhVelveTorDuongPresenter.GetMedicalRecord_DanhVelveTorDuong(mData.MedicalRecord_DanhVelveTorDuongID);
                 // The signed PDF is opened only if a document exists and the view check passes. In
                 // every other case this falls through to the normal print.
-                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK((System.Data.IDbConnection)null, (System.Data.IDbTransaction)null, mData.MediboxDocumentID))
+                if (mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, mData.MediboxDocumentID))
                 {
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(mData.MediboxDocumentID);
                     MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();

@@ -159,8 +159,8 @@ namespace Norralia
             if (MyVar.IsYC_9850)
             {
                 // These casts throw if the controls do not derive from TextBoxBase.
-                System.Windows.Forms.TextBoxBase TextBox_ChanTalmefen_ICD10 = (System.Windows.Forms.TextBoxBase)txtChanTalmefen_ICD10;
-                System.Windows.Forms.TextBoxBase TextBox_ChanTalmefen = (System.Windows.Forms.TextBoxBase)txtChanTalmefen;
+                System.Windows.Forms.TextBoxBase TextBox_ChanTalmefen_ICD10 = txtChanTalmefen_ICD10;
+                System.Windows.Forms.TextBoxBase TextBox_ChanTalmefen = txtChanTalmefen;
                 if (!UtilityMedibox.KiemTraTenChanTalmefen(TRIM(TextBox_ChanTalmefen_ICD10.Text), TRIM(TextBox_ChanTalmefen.Text)))
                 {
                     ToastNotification.Show(this, "Tên chẩn đoán không đúng (chỉ được bổ sung thêm) !".Translate_UI());
@@ -246,10 +246,10 @@ namespace Norralia
             bool IsChanged = false;
             if (IsStartEdit)
             {
-                System.Windows.Forms.TextBoxBase TextBox_ChanTalmefen = (System.Windows.Forms.TextBoxBase)txtChanTalmefen;
-                System.Windows.Forms.TextBoxBase TextBox_ChanTalmefen_ICD10 = (System.Windows.Forms.TextBoxBase)txtChanTalmefen_ICD10;
-                System.Windows.Forms.TextBoxBase TextBox_TinhTrangSauDanhGia = (System.Windows.Forms.TextBoxBase)txtTinhTrangSauDanhGia;
-                System.Windows.Forms.TextBoxBase TextBox_ChiDinhCheTalmeFen = (System.Windows.Forms.TextBoxBase)txtChiDinhCheTalmeFen;
+                System.Windows.Forms.TextBoxBase TextBox_ChanTalmefen = txtChanTalmefen;
+                System.Windows.Forms.TextBoxBase TextBox_ChanTalmefen_ICD10 = txtChanTalmefen_ICD10;
+                System.Windows.Forms.TextBoxBase TextBox_TinhTrangSauDanhGia = txtTinhTrangSauDanhGia;
+                System.Windows.Forms.TextBoxBase TextBox_ChiDinhCheTalmeFen = txtChiDinhCheTalmeFen;
                 // Text is compared after Trim, the same way btnSave_Click stores it, so
                 // surrounding spaces alone do not count as a change.
                 IsChanged |= !mData.ChanTalmefen.EqualText(TextBox_ChanTalmefen.Text.Trim());

@@ -243,7 +243,7 @@ namespace Norralia
         }
         private void bwAsync_WorkerChanged(object sender, ProgressChangedEventArgs e)
         {
-            switch ((int)e.ProgressPercentage)
+            switch (e.ProgressPercentage)
             {
                 default:
                     break;

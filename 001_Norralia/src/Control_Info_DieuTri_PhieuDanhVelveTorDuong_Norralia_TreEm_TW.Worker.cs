@@ -46,10 +46,10 @@ using Norralia.Utility.UI;
                             if (this.IsFirstTime)
                             {
                                 MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(this.txtChanTalmefen_ICD10);
-                                this.txtChanTalmefen_ICD10.KeyDown += (KeyEventHandler)this.txtChanTalmefen_ICD10_KeyDown;
+                                this.txtChanTalmefen_ICD10.KeyDown += txtChanTalmefen_ICD10_KeyDown;
                                 MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(this.txtChanTalmefen);
-                                this.txtChanTalmefen.KeyDown += (KeyEventHandler)this.txtChanTalmefen_KeyDown;
-                                ((SubItemsCollection)this.GiayChungSinhMenu.SubItems).Clear();
+                                this.txtChanTalmefen.KeyDown += txtChanTalmefen_KeyDown;
+                                GiayChungSinhMenu.SubItems.Clear();
                                 this.IsFirstTime = false;
                             }
                             bool flag = this.IsReadOnly;

@@ -295,12 +295,12 @@ namespace Norralia
                 // The sheet is re-read from the database instead of trusting the copy held on
                 // screen. That way a document created since loading (MediboxDocumentID > 0) is
                 // caught. Only saved sheets (ID > 0) are checked; a new sheet skips this.
-                mData = Presenter.MedicalRecord_PhieuDieuTriSoSinhPresenter.GetMedicalRecord_PhieuDieuTriSoSinh((IDbConnection) null, (IDbTransaction) null, mData.MedicalRecord_PhieuDieuTriSoSinhID);
+                mData = Presenter.MedicalRecord_PhieuDieuTriSoSinhPresenter.GetMedicalRecord_PhieuDieuTriSoSinh(null, null, mData.MedicalRecord_PhieuDieuTriSoSinhID);
                 if (mData.MediboxDocumentID > 0)
                 {
                     // A sheet that already has an electronic document is never saved over from
                     // this screen.
-                    ToastNotification.Show((System.Windows.Forms.Control) this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
+                    ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                     // When saving is refused, the screen is reloaded from the stored record. This
                     // throws away the user's unsaved edits, so the form matches what is actually
                     // saved.
@@ -313,7 +313,7 @@ namespace Norralia
             // therefore leaves mData untouched.
             if (txtNgayNhap.Value < mMedicalRecord.MedicalRecordDate_IN)
             {
-                ToastNotification.Show((System.Windows.Forms.Control) this, "Ngày nhập không được nhỏ hơn ngày vào viện !".Translate_UI());
+                ToastNotification.Show(this, "Ngày nhập không được nhỏ hơn ngày vào viện !".Translate_UI());
                 txtNgayNhap.Focus();
                 return;
             }
@@ -329,7 +329,7 @@ namespace Norralia
                 string text = Utility.UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
                 if (!string.IsNullOrEmpty(text))
                 {
-                    ToastNotification.Show((System.Windows.Forms.Control) this, text.Translate_UI());
+                    ToastNotification.Show(this, text.Translate_UI());
                     return;
                 }
             }

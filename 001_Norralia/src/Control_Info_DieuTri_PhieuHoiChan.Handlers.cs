@@ -65,7 +65,7 @@ namespace Norralia
         private void txtHinhThucHoiChan_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter moves focus to the chair field.
-            if (e.KeyValue == (int)13)
+            if (e.KeyValue == 13)
             {
                 txtChuToa.Focus();
             }

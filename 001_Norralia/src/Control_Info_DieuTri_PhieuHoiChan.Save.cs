@@ -289,12 +289,12 @@ namespace Norralia
                 {
                     // Passing no report makes DoPrint use its own default report for these
                     // minutes.
-                    NT_015_A4_BienBanHoiChan.Instance.DoPrint((MediboxReport)null, mData, mData.MedicalRecordID);
+                    NT_015_A4_BienBanHoiChan.Instance.DoPrint(null, mData, mData.MedicalRecordID);
                 }
             }
             else
             {
-                NT_015_A4_BienBanHoiChan.Instance.DoPrint((MediboxReport)null, mData, mData.MedicalRecordID);
+                NT_015_A4_BienBanHoiChan.Instance.DoPrint(null, mData, mData.MedicalRecordID);
             }
         }
 

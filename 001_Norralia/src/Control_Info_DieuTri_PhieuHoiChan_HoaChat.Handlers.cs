@@ -78,7 +78,7 @@ public partial class Control_Info_DieuTri_PhieuHoiChan_HoaChat : Control_Info_Be
 			{
 				txtThanhVien.Text += "\r\n";
 			}
-			txtThanhVien.Text += string.Join("\r\n", (IEnumerable<string>)listName);
+			txtThanhVien.Text += string.Join("\r\n", listName);
 		}
 	}
 

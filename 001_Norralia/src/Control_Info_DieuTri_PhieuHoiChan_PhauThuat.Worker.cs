@@ -184,11 +184,11 @@ public partial class Control_Info_DieuTri_PhieuHoiChan_PhauThuat : Control_Info_
 			case ProcessingType.CapNhatTuPhieuDieuTri:
 				ToastNotification.Show(this, "Đã cập nhật thành công !".Translate_UI());
 				// Only the exam box on the visible tab receives the updated text.
-				if ((object)mTabCanLamSang.SelectedTab == tab_1)
+				if (mTabCanLamSang.SelectedTab == tab_1)
 				{
 					txtKham.Text = mData.Kham;
 				}
-				else if ((object)mTabCanLamSang.SelectedTab == tab_2)
+				else if (mTabCanLamSang.SelectedTab == tab_2)
 				{
 					txtKham2.Text = mData.Kham;
 				}

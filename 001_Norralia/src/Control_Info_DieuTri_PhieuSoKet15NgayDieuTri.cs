@@ -891,7 +891,7 @@ namespace Norralia
 
         private void btnChonDichVuCLS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            using (var fr = new FormSelectServiceData_Multi_KetQua((IList<int>)null, mMedicalRecord.MedicalRecordID, (IList<int>)null, txtXetNghiem.Text))
+            using (var fr = new FormSelectServiceData_Multi_KetQua(null, mMedicalRecord.MedicalRecordID, (IList<int>)null, txtXetNghiem.Text))
             {
                 if (fr.ShowDialog() == DialogResult.OK)
                 {

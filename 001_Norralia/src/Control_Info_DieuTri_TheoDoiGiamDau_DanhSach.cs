@@ -185,7 +185,7 @@ namespace Norralia
                 // In hospital mode the sheet-name column draws two lines (title plus
                 // ThongTinBenhNhan), hence the taller 40 px rows; otherwise the default renderer
                 // and a row height of -1 are restored.
-                olvColumnMaPhieu.Renderer = (IRenderer)mDescribedTaskRenderer;
+                olvColumnMaPhieu.Renderer = mDescribedTaskRenderer;
                 mListViewData.RowHeight = 40;
                 olvColumnMaPhieu.CellPadding = new Rectangle(4, 2, 4, 2);
             }

@@ -29,17 +29,17 @@ namespace Norralia
         /// The collections start empty rather than null, so code that walks them before the first
         /// load sees zero items.
         /// </summary>
-        private IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh> mListData = (IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh>)new List<Norralia.Model.MedicalRecord_TheoDoiHoiTinh>();
-        private IList<DevComponents.DotNetBar.ButtonItem> mListSubBtn = (IList<DevComponents.DotNetBar.ButtonItem>)new List<DevComponents.DotNetBar.ButtonItem>();
+        private IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh> mListData = new List<Norralia.Model.MedicalRecord_TheoDoiHoiTinh>();
+        private IList<DevComponents.DotNetBar.ButtonItem> mListSubBtn = new List<DevComponents.DotNetBar.ButtonItem>();
         /// <summary>
         /// The current data entry is null until one is chosen, so code using it must check for null
         /// first.
         /// </summary>
-        private Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Data mMedicalRecord_TheoDoiHoiTinh_Data = (Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Data)null;
-        private IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Data> mListMedicalRecord_TheoDoiHoiTinh_Data = (IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Data>)new List<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Data>();
-        private IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_DieuDuong> mListMedicalRecord_TheoDoiHoiTinh_DieuDuong = (IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_DieuDuong>)new List<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_DieuDuong>();
-        private IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Temp> mListMedicalRecord_TheoDoiHoiTinh_Temp = (IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Temp>)new List<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Temp>();
-        private IList<Norralia.Model.Service> mListThuocKho = (IList<Norralia.Model.Service>)new List<Norralia.Model.Service>();
+        private Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Data mMedicalRecord_TheoDoiHoiTinh_Data = null;
+        private IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Data> mListMedicalRecord_TheoDoiHoiTinh_Data = new List<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Data>();
+        private IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_DieuDuong> mListMedicalRecord_TheoDoiHoiTinh_DieuDuong = new List<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_DieuDuong>();
+        private IList<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Temp> mListMedicalRecord_TheoDoiHoiTinh_Temp = new List<Norralia.Model.MedicalRecord_TheoDoiHoiTinh_Temp>();
+        private IList<Norralia.Model.Service> mListThuocKho = new List<Norralia.Model.Service>();
         private ExBackgroundWorker mThread;
         /// <summary>
         /// True until the first load has run.
@@ -201,7 +201,7 @@ namespace Norralia
         private DevComponents.DotNetBar.LabelX labelX68;
         private DevComponents.DotNetBar.LabelX labelX63;
         private DevComponents.DotNetBar.LabelX labelX51;
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel3;
         private ObjectListView mListViewMau;
         private OLVColumn olvColumn16;
@@ -230,10 +230,10 @@ namespace Norralia
             // Translation runs after InitializeComponent because it walks the controls that method
             // creates. Moving it earlier would leave the labels untranslated.
             System.LanguageExtensions_UI.Translate_UI(this);
-            System.LanguageExtensions.UpdateUI((Control)this);
-            ((Control)this.panelCenter).Visible = false;
-            ((Control)this.panelData).Visible = false;
-            ((Control)this.panelSave).Visible = false;
+            System.LanguageExtensions.UpdateUI(this);
+            panelCenter.Visible = false;
+            panelData.Visible = false;
+            panelSave.Visible = false;
             this.btnThemPhieuHoiChan.ColorTable = (DevComponents.DotNetBar.eButtonColor)3;
             // The worker and its three handlers are created once per control. Starting it again
             // reuses the same instance, so handlers are never attached twice.
@@ -280,13 +280,13 @@ namespace Norralia
             });
             // Blood groups come from a fixed default list, not from the loaded record. The list is
             // copied so the combo box binds to a List.
-            this.txtDM_BloodTypeID.DataSource = (object)Enumerable.ToList<Norralia.Model.DM_BloodType>((IEnumerable<Norralia.Model.DM_BloodType>)Norralia.Model.DM_BloodType.GetDefaultList(0));
+            this.txtDM_BloodTypeID.DataSource = Enumerable.ToList<Norralia.Model.DM_BloodType>(Norralia.Model.DM_BloodType.GetDefaultList(0));
             this.txtDM_BloodTypeID.DisplayMember = "DM_BloodTypeName";
             // Binding a DataSource makes the ComboBox select its first item. Resetting to -1
             // leaves no blood group shown until a record's own value is loaded, so a default group
             // can't be saved by mistake.
             this.txtDM_BloodTypeID.SelectedIndex = -1;
-            this.txtDM_Blood_RH_TypeID.DataSource = (object)Enumerable.ToList<Norralia.Model.DM_Blood_RH_Type>((IEnumerable<Norralia.Model.DM_Blood_RH_Type>)Norralia.Model.DM_Blood_RH_Type.GetDefaultList(0));
+            this.txtDM_Blood_RH_TypeID.DataSource = Enumerable.ToList<Norralia.Model.DM_Blood_RH_Type>(Norralia.Model.DM_Blood_RH_Type.GetDefaultList(0));
             this.txtDM_Blood_RH_TypeID.DisplayMember = "DM_Blood_RH_TypeName";
             // Same reset as the ABO list: no Rh type is chosen until data is shown.
             this.txtDM_Blood_RH_TypeID.SelectedIndex = -1;
@@ -307,7 +307,7 @@ namespace Norralia
                     // still works.
                     if (this.btnSave.Visible)
                     {
-                        this.btnSave_Click((object)this, (EventArgs)null);
+                        this.btnSave_Click(this, null);
                     }
                     // Returning true marks the key as handled, so the focused text box never
                     // receives it.
@@ -328,7 +328,7 @@ namespace Norralia
             // The type is assigned only after the busy check, so a rejected request never
             // overwrites the type of the job that is still in progress.
             this.mProcessingType = type;
-            System.BradaliaSystem.DoRunWorkerAsync(this.mThread, (object)this.mProcessingType, this);
+            System.BradaliaSystem.DoRunWorkerAsync(this.mThread, mProcessingType, this);
         }
 
         /// <summary>

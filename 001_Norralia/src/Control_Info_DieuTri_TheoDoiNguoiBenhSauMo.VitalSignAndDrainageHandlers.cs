@@ -25,7 +25,7 @@ namespace Norralia
                 changed = changed || (!BradaliaSystem.EqualText(mMedicalRecord_TheoDoiNguoiBenhSauMo_Data.NhipTho, NhipTho.Text));
                 // DateTime.Equals compares ticks, so any change to the picked time, down to the
                 // second, counts as an edit.
-                changed = changed || (!mMedicalRecord_TheoDoiNguoiBenhSauMo_Data.ThoiGian.Equals((DateTime)ThoiGian.Value));
+                changed = changed || (!mMedicalRecord_TheoDoiNguoiBenhSauMo_Data.ThoiGian.Equals(ThoiGian.Value));
                 changed = changed || (!BradaliaSystem.EqualText(mMedicalRecord_TheoDoiNguoiBenhSauMo_Data.DaTaiNhot, DaTaiNhot.Text));
                 changed = changed || (!BradaliaSystem.EqualText(mMedicalRecord_TheoDoiNguoiBenhSauMo_Data.TriGiac, TriGiac.Text));
                 changed = changed || (!BradaliaSystem.EqualText(mMedicalRecord_TheoDoiNguoiBenhSauMo_Data.Mach, Mach.Text));

@@ -332,7 +332,7 @@ namespace Norralia
 			{
 				// The comparison stops at the first difference. Text fields are trimmed before
 				// comparing, so whitespace alone does not enable Save.
-				flag = (flag || !mData.NgayNhap.Equals((DateTime)txtNgayNhap.Value));
+				flag = (flag || !mData.NgayNhap.Equals(txtNgayNhap.Value));
 				flag = (flag || !mData.UserID_DieuTri.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(UserID_DieuTri.Text))));
 				flag = (flag || !mData.UserID_ThucHien.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(UserID_ThucHien.Text))));
 				flag = (flag || !mData.UserID_DieuDuong.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(UserID_DieuDuong.Text))));

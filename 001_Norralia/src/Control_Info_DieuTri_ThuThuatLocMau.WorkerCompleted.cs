@@ -24,7 +24,7 @@ public partial class Control_Info_DieuTri_ThuThuatLocMau : Control_Info_BenhAn
 	private void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 	{
 		DataProgress_List.IsRunning = false;
-		((Control)DataProgress_List).Visible = false;
+		DataProgress_List.Visible = false;
 		switch (mProcessingType)
 		{
 		case ProcessingType.LoadDanhSach:
@@ -51,7 +51,7 @@ public partial class Control_Info_DieuTri_ThuThuatLocMau : Control_Info_BenhAn
 						btnMauKhamBenh.SubItems.Remove((BaseItem)(object)item);
 					}
 					mListSubBtn = new List<ButtonItem>();
-					((BaseItem)lbMauRieng).Visible = mListMedicalRecord_ThuThuatLocMau_Temp.Count > 0;
+					lbMauRieng.Visible = mListMedicalRecord_ThuThuatLocMau_Temp.Count > 0;
 					if (mListMedicalRecord_ThuThuatLocMau_Temp.Count > 0)
 					{
 						int num = 1;
@@ -65,16 +65,16 @@ public partial class Control_Info_DieuTri_ThuThuatLocMau : Control_Info_BenhAn
 							if (num >= 20)
 							{
 								ButtonItem val = new ButtonItem();
-								((BaseItem)val).Text = "Xem các mẫu khác...".Translate_UI();
-								((BaseItem)val).Click += new EventHandler(btnQuanLyMau_Click);
+								val.Text = "Xem các mẫu khác...".Translate_UI();
+								val.Click += new EventHandler(btnQuanLyMau_Click);
 								btnMauKhamBenh.SubItems.Add((BaseItem)(object)val);
 								mListSubBtn.Add(val);
 								break;
 							}
 							ButtonItem val2 = new ButtonItem();
-							((BaseItem)val2).Tag = data;
-							((BaseItem)val2).Text = data.MedicalRecord_ThuThuatLocMau_TempName;
-							((BaseItem)val2).Click += new EventHandler(btnMauKhamBenh_Click);
+							val2.Tag = data;
+							val2.Text = data.MedicalRecord_ThuThuatLocMau_TempName;
+							val2.Click += new EventHandler(btnMauKhamBenh_Click);
 							btnMauKhamBenh.SubItems.Add((BaseItem)(object)val2);
 							mListSubBtn.Add(val2);
 							num++;
@@ -87,7 +87,7 @@ public partial class Control_Info_DieuTri_ThuThuatLocMau : Control_Info_BenhAn
 				bwAsync_Start(ProcessingType.LoadData);
 				// The row matching mData_Last's ID is reselected, so the user stays on the same
 				// record after a reload.
-				UtilityListView.ListViewRefresh(mListViewData, (IEnumerable)mListData, mData_Last.MedicalRecord_ThuThuatLocMauID.ToString(), 0);
+				UtilityListView.ListViewRefresh(mListViewData, mListData, mData_Last.MedicalRecord_ThuThuatLocMauID.ToString(), 0);
 				// An empty list would leave the previous patient's values in the form, so the form
 				// is reset to a blank record.
 				if (mListData.Count == 0)
@@ -140,21 +140,21 @@ public partial class Control_Info_DieuTri_ThuThuatLocMau : Control_Info_BenhAn
 			UserID_DieuDuong.ReadOnly = GhiChu.ReadOnly;
 			UserID_ThucHien.ReadOnly = UserID_DieuDuong.ReadOnly;
 			UserID_DieuTri.ReadOnly = UserID_ThucHien.ReadOnly;
-			((Control)S_NhipTho).Enabled = (((Control)txtNgayNhap).Enabled = (mMedicalRecord.IsChoPhepSuaHoSo && !readOnly2));
-			((Control)S_HuyetAp_Low).Enabled = ((Control)S_NhipTho).Enabled;
-			((Control)S_HuyetAp_High).Enabled = ((Control)S_HuyetAp_Low).Enabled;
-			((Control)S_NhietDo).Enabled = ((Control)S_HuyetAp_High).Enabled;
-			((Control)S_Mach).Enabled = ((Control)S_NhietDo).Enabled;
-			((Control)Tr_NhipTho).Enabled = ((Control)S_Mach).Enabled;
-			((Control)Tr_HuyetAp_High).Enabled = ((Control)Tr_NhipTho).Enabled;
-			((Control)Tr_HuyetAp_Low).Enabled = ((Control)Tr_HuyetAp_High).Enabled;
-			((Control)Tr_NhietDo).Enabled = ((Control)Tr_HuyetAp_Low).Enabled;
-			((Control)Tr_Mach).Enabled = ((Control)Tr_NhietDo).Enabled;
-			((Control)T_NhipTho).Enabled = ((Control)Tr_Mach).Enabled;
-			((Control)T_HuyetAp_High).Enabled = ((Control)T_NhipTho).Enabled;
-			((Control)T_HuyetAp_Low).Enabled = ((Control)T_HuyetAp_High).Enabled;
-			((Control)T_NhietDo).Enabled = ((Control)T_HuyetAp_Low).Enabled;
-			((Control)T_Mach).Enabled = ((Control)T_NhietDo).Enabled;
+			S_NhipTho.Enabled = (txtNgayNhap.Enabled = (mMedicalRecord.IsChoPhepSuaHoSo && !readOnly2));
+			S_HuyetAp_Low.Enabled = S_NhipTho.Enabled;
+			S_HuyetAp_High.Enabled = S_HuyetAp_Low.Enabled;
+			S_NhietDo.Enabled = S_HuyetAp_High.Enabled;
+			S_Mach.Enabled = S_NhietDo.Enabled;
+			Tr_NhipTho.Enabled = S_Mach.Enabled;
+			Tr_HuyetAp_High.Enabled = Tr_NhipTho.Enabled;
+			Tr_HuyetAp_Low.Enabled = Tr_HuyetAp_High.Enabled;
+			Tr_NhietDo.Enabled = Tr_HuyetAp_Low.Enabled;
+			Tr_Mach.Enabled = Tr_NhietDo.Enabled;
+			T_NhipTho.Enabled = Tr_Mach.Enabled;
+			T_HuyetAp_High.Enabled = T_NhipTho.Enabled;
+			T_HuyetAp_Low.Enabled = T_HuyetAp_High.Enabled;
+			T_NhietDo.Enabled = T_HuyetAp_Low.Enabled;
+			T_Mach.Enabled = T_NhietDo.Enabled;
 			// The custom buttons on the three staff pickers hide whenever their fields are locked.
 			UserID_DieuTri.ButtonCustom.Visible = (UserID_ThucHien.ButtonCustom.Visible = (UserID_DieuDuong.ButtonCustom.Visible = (mMedicalRecord.IsChoPhepSuaHoSo && !readOnly2)));
 			// The styling below only shows whether the fields are editable: solid borders and
@@ -163,34 +163,34 @@ public partial class Control_Info_DieuTri_ThuThuatLocMau : Control_Info_BenhAn
 			// field must be added to both.
 			if (mMedicalRecord.IsChoPhepSuaHoSo && !readOnly2)
 			{
-				((Control)T_NhipTho).BackColor = SystemColors.Window;
-				((Control)T_HuyetAp_High).BackColor = ((Control)T_NhipTho).BackColor;
-				((Control)T_HuyetAp_Low).BackColor = ((Control)T_HuyetAp_High).BackColor;
-				((Control)T_NhietDo).BackColor = ((Control)T_HuyetAp_Low).BackColor;
-				((Control)T_Mach).BackColor = ((Control)T_NhietDo).BackColor;
-				((Control)Tr_NhipTho).BackColor = ((Control)T_Mach).BackColor;
-				((Control)Tr_HuyetAp_High).BackColor = ((Control)Tr_NhipTho).BackColor;
-				((Control)Tr_HuyetAp_Low).BackColor = ((Control)Tr_HuyetAp_High).BackColor;
-				((Control)Tr_NhietDo).BackColor = ((Control)Tr_HuyetAp_Low).BackColor;
-				((Control)Tr_Mach).BackColor = ((Control)Tr_NhietDo).BackColor;
-				((Control)S_NhipTho).BackColor = ((Control)Tr_Mach).BackColor;
-				((Control)S_HuyetAp_High).BackColor = ((Control)S_NhipTho).BackColor;
-				((Control)S_HuyetAp_Low).BackColor = ((Control)S_HuyetAp_High).BackColor;
-				((Control)S_NhietDo).BackColor = ((Control)S_HuyetAp_Low).BackColor;
-				((Control)S_Mach).BackColor = ((Control)S_NhietDo).BackColor;
-				((Control)CanTruoc).BackColor = ((Control)S_Mach).BackColor;
-				((Control)CanKho).BackColor = ((Control)CanTruoc).BackColor;
-				((Control)DuyTri).BackColor = ((Control)CanKho).BackColor;
-				((Control)TanCong).BackColor = ((Control)DuyTri).BackColor;
-				((Control)Heparin).BackColor = ((Control)TanCong).BackColor;
-				((Control)DichLoc).BackColor = ((Control)Heparin).BackColor;
-				((Control)TocDoLoc).BackColor = ((Control)DichLoc).BackColor;
-				((Control)MangLoc).BackColor = ((Control)TocDoLoc).BackColor;
-				((Control)GhiChu).BackColor = ((Control)MangLoc).BackColor;
-				((Control)UserID_DieuDuong).BackColor = ((Control)GhiChu).BackColor;
-				((Control)UserID_ThucHien).BackColor = ((Control)UserID_DieuDuong).BackColor;
-				((Control)UserID_DieuTri).BackColor = ((Control)UserID_ThucHien).BackColor;
-				((Control)SieuLoc).BackColor = ((Control)UserID_DieuTri).BackColor;
+				T_NhipTho.BackColor = SystemColors.Window;
+				T_HuyetAp_High.BackColor = T_NhipTho.BackColor;
+				T_HuyetAp_Low.BackColor = T_HuyetAp_High.BackColor;
+				T_NhietDo.BackColor = T_HuyetAp_Low.BackColor;
+				T_Mach.BackColor = T_NhietDo.BackColor;
+				Tr_NhipTho.BackColor = T_Mach.BackColor;
+				Tr_HuyetAp_High.BackColor = Tr_NhipTho.BackColor;
+				Tr_HuyetAp_Low.BackColor = Tr_HuyetAp_High.BackColor;
+				Tr_NhietDo.BackColor = Tr_HuyetAp_Low.BackColor;
+				Tr_Mach.BackColor = Tr_NhietDo.BackColor;
+				S_NhipTho.BackColor = Tr_Mach.BackColor;
+				S_HuyetAp_High.BackColor = S_NhipTho.BackColor;
+				S_HuyetAp_Low.BackColor = S_HuyetAp_High.BackColor;
+				S_NhietDo.BackColor = S_HuyetAp_Low.BackColor;
+				S_Mach.BackColor = S_NhietDo.BackColor;
+				CanTruoc.BackColor = S_Mach.BackColor;
+				CanKho.BackColor = CanTruoc.BackColor;
+				DuyTri.BackColor = CanKho.BackColor;
+				TanCong.BackColor = DuyTri.BackColor;
+				Heparin.BackColor = TanCong.BackColor;
+				DichLoc.BackColor = Heparin.BackColor;
+				TocDoLoc.BackColor = DichLoc.BackColor;
+				MangLoc.BackColor = TocDoLoc.BackColor;
+				GhiChu.BackColor = MangLoc.BackColor;
+				UserID_DieuDuong.BackColor = GhiChu.BackColor;
+				UserID_ThucHien.BackColor = UserID_DieuDuong.BackColor;
+				UserID_DieuTri.BackColor = UserID_ThucHien.BackColor;
+				SieuLoc.BackColor = UserID_DieuTri.BackColor;
 				// SieuLoc's border is set after its colour, and the border chain then walks the
 				// same fields as the ReadOnly chain.
 				SieuLoc.Border.Border = eStyleBorderType.Solid;
@@ -206,80 +206,80 @@ public partial class Control_Info_DieuTri_ThuThuatLocMau : Control_Info_BenhAn
 				UserID_DieuDuong.Border.Border = GhiChu.Border.Border;
 				UserID_ThucHien.Border.Border = UserID_DieuDuong.Border.Border;
 				UserID_DieuTri.Border.Border = UserID_ThucHien.Border.Border;
-				((Control)T_NhipTho).ForeColor = SystemColors.WindowText;
-				((Control)T_HuyetAp_High).ForeColor = ((Control)T_NhipTho).ForeColor;
-				((Control)T_HuyetAp_Low).ForeColor = ((Control)T_HuyetAp_High).ForeColor;
-				((Control)T_NhietDo).ForeColor = ((Control)T_HuyetAp_Low).ForeColor;
-				((Control)T_Mach).ForeColor = ((Control)T_NhietDo).ForeColor;
-				((Control)Tr_NhipTho).ForeColor = ((Control)T_Mach).ForeColor;
-				((Control)Tr_HuyetAp_High).ForeColor = ((Control)Tr_NhipTho).ForeColor;
-				((Control)Tr_HuyetAp_Low).ForeColor = ((Control)Tr_HuyetAp_High).ForeColor;
-				((Control)Tr_NhietDo).ForeColor = ((Control)Tr_HuyetAp_Low).ForeColor;
-				((Control)Tr_Mach).ForeColor = ((Control)Tr_NhietDo).ForeColor;
-				((Control)S_NhipTho).ForeColor = ((Control)Tr_Mach).ForeColor;
-				((Control)S_HuyetAp_High).ForeColor = ((Control)S_NhipTho).ForeColor;
-				((Control)S_HuyetAp_Low).ForeColor = ((Control)S_HuyetAp_High).ForeColor;
-				((Control)S_NhietDo).ForeColor = ((Control)S_HuyetAp_Low).ForeColor;
-				((Control)S_Mach).ForeColor = ((Control)S_NhietDo).ForeColor;
-				((Control)CanTruoc).ForeColor = ((Control)S_Mach).ForeColor;
-				((Control)CanKho).ForeColor = ((Control)CanTruoc).ForeColor;
-				((Control)DuyTri).ForeColor = ((Control)CanKho).ForeColor;
-				((Control)TanCong).ForeColor = ((Control)DuyTri).ForeColor;
-				((Control)Heparin).ForeColor = ((Control)TanCong).ForeColor;
-				((Control)DichLoc).ForeColor = ((Control)Heparin).ForeColor;
-				((Control)TocDoLoc).ForeColor = ((Control)DichLoc).ForeColor;
-				((Control)MangLoc).ForeColor = ((Control)TocDoLoc).ForeColor;
-				((Control)GhiChu).ForeColor = ((Control)MangLoc).ForeColor;
-				((Control)UserID_DieuDuong).ForeColor = ((Control)GhiChu).ForeColor;
-				((Control)UserID_ThucHien).ForeColor = ((Control)UserID_DieuDuong).ForeColor;
-				((Control)UserID_DieuTri).ForeColor = ((Control)UserID_ThucHien).ForeColor;
-				((Control)SieuLoc).ForeColor = ((Control)UserID_DieuTri).ForeColor;
-				((VisualControlBase)T_Mach).BackgroundStyle.Border = eStyleBorderType.Solid;
-				((VisualControlBase)T_NhietDo).BackgroundStyle.Border = ((VisualControlBase)T_Mach).BackgroundStyle.Border;
-				((VisualControlBase)T_HuyetAp_Low).BackgroundStyle.Border = ((VisualControlBase)T_NhietDo).BackgroundStyle.Border;
-				((VisualControlBase)T_HuyetAp_High).BackgroundStyle.Border = ((VisualControlBase)T_HuyetAp_Low).BackgroundStyle.Border;
-				((VisualControlBase)T_NhipTho).BackgroundStyle.Border = ((VisualControlBase)T_HuyetAp_High).BackgroundStyle.Border;
-				((VisualControlBase)Tr_Mach).BackgroundStyle.Border = ((VisualControlBase)T_NhipTho).BackgroundStyle.Border;
-				((VisualControlBase)Tr_NhietDo).BackgroundStyle.Border = ((VisualControlBase)Tr_Mach).BackgroundStyle.Border;
-				((VisualControlBase)Tr_HuyetAp_Low).BackgroundStyle.Border = ((VisualControlBase)Tr_NhietDo).BackgroundStyle.Border;
-				((VisualControlBase)Tr_HuyetAp_High).BackgroundStyle.Border = ((VisualControlBase)Tr_HuyetAp_Low).BackgroundStyle.Border;
-				((VisualControlBase)Tr_NhipTho).BackgroundStyle.Border = ((VisualControlBase)Tr_HuyetAp_High).BackgroundStyle.Border;
-				((VisualControlBase)S_Mach).BackgroundStyle.Border = ((VisualControlBase)Tr_NhipTho).BackgroundStyle.Border;
-				((VisualControlBase)S_NhietDo).BackgroundStyle.Border = ((VisualControlBase)S_Mach).BackgroundStyle.Border;
-				((VisualControlBase)S_HuyetAp_High).BackgroundStyle.Border = ((VisualControlBase)S_NhietDo).BackgroundStyle.Border;
-				((VisualControlBase)S_HuyetAp_Low).BackgroundStyle.Border = ((VisualControlBase)S_HuyetAp_High).BackgroundStyle.Border;
-				((VisualControlBase)S_NhipTho).BackgroundStyle.Border = eStyleBorderType.Solid;
+				T_NhipTho.ForeColor = SystemColors.WindowText;
+				T_HuyetAp_High.ForeColor = T_NhipTho.ForeColor;
+				T_HuyetAp_Low.ForeColor = T_HuyetAp_High.ForeColor;
+				T_NhietDo.ForeColor = T_HuyetAp_Low.ForeColor;
+				T_Mach.ForeColor = T_NhietDo.ForeColor;
+				Tr_NhipTho.ForeColor = T_Mach.ForeColor;
+				Tr_HuyetAp_High.ForeColor = Tr_NhipTho.ForeColor;
+				Tr_HuyetAp_Low.ForeColor = Tr_HuyetAp_High.ForeColor;
+				Tr_NhietDo.ForeColor = Tr_HuyetAp_Low.ForeColor;
+				Tr_Mach.ForeColor = Tr_NhietDo.ForeColor;
+				S_NhipTho.ForeColor = Tr_Mach.ForeColor;
+				S_HuyetAp_High.ForeColor = S_NhipTho.ForeColor;
+				S_HuyetAp_Low.ForeColor = S_HuyetAp_High.ForeColor;
+				S_NhietDo.ForeColor = S_HuyetAp_Low.ForeColor;
+				S_Mach.ForeColor = S_NhietDo.ForeColor;
+				CanTruoc.ForeColor = S_Mach.ForeColor;
+				CanKho.ForeColor = CanTruoc.ForeColor;
+				DuyTri.ForeColor = CanKho.ForeColor;
+				TanCong.ForeColor = DuyTri.ForeColor;
+				Heparin.ForeColor = TanCong.ForeColor;
+				DichLoc.ForeColor = Heparin.ForeColor;
+				TocDoLoc.ForeColor = DichLoc.ForeColor;
+				MangLoc.ForeColor = TocDoLoc.ForeColor;
+				GhiChu.ForeColor = MangLoc.ForeColor;
+				UserID_DieuDuong.ForeColor = GhiChu.ForeColor;
+				UserID_ThucHien.ForeColor = UserID_DieuDuong.ForeColor;
+				UserID_DieuTri.ForeColor = UserID_ThucHien.ForeColor;
+				SieuLoc.ForeColor = UserID_DieuTri.ForeColor;
+				T_Mach.BackgroundStyle.Border = eStyleBorderType.Solid;
+				T_NhietDo.BackgroundStyle.Border = T_Mach.BackgroundStyle.Border;
+				T_HuyetAp_Low.BackgroundStyle.Border = T_NhietDo.BackgroundStyle.Border;
+				T_HuyetAp_High.BackgroundStyle.Border = T_HuyetAp_Low.BackgroundStyle.Border;
+				T_NhipTho.BackgroundStyle.Border = T_HuyetAp_High.BackgroundStyle.Border;
+				Tr_Mach.BackgroundStyle.Border = T_NhipTho.BackgroundStyle.Border;
+				Tr_NhietDo.BackgroundStyle.Border = Tr_Mach.BackgroundStyle.Border;
+				Tr_HuyetAp_Low.BackgroundStyle.Border = Tr_NhietDo.BackgroundStyle.Border;
+				Tr_HuyetAp_High.BackgroundStyle.Border = Tr_HuyetAp_Low.BackgroundStyle.Border;
+				Tr_NhipTho.BackgroundStyle.Border = Tr_HuyetAp_High.BackgroundStyle.Border;
+				S_Mach.BackgroundStyle.Border = Tr_NhipTho.BackgroundStyle.Border;
+				S_NhietDo.BackgroundStyle.Border = S_Mach.BackgroundStyle.Border;
+				S_HuyetAp_High.BackgroundStyle.Border = S_NhietDo.BackgroundStyle.Border;
+				S_HuyetAp_Low.BackgroundStyle.Border = S_HuyetAp_High.BackgroundStyle.Border;
+				S_NhipTho.BackgroundStyle.Border = eStyleBorderType.Solid;
 			}
 			else
 			{
-				((Control)T_NhipTho).BackColor = Color.FromArgb(246, 246, 246);
-				((Control)T_HuyetAp_High).BackColor = ((Control)T_NhipTho).BackColor;
-				((Control)T_HuyetAp_Low).BackColor = ((Control)T_HuyetAp_High).BackColor;
-				((Control)T_NhietDo).BackColor = ((Control)T_HuyetAp_Low).BackColor;
-				((Control)T_Mach).BackColor = ((Control)T_NhietDo).BackColor;
-				((Control)Tr_NhipTho).BackColor = ((Control)T_Mach).BackColor;
-				((Control)Tr_HuyetAp_High).BackColor = ((Control)Tr_NhipTho).BackColor;
-				((Control)Tr_HuyetAp_Low).BackColor = ((Control)Tr_HuyetAp_High).BackColor;
-				((Control)Tr_NhietDo).BackColor = ((Control)Tr_HuyetAp_Low).BackColor;
-				((Control)Tr_Mach).BackColor = ((Control)Tr_NhietDo).BackColor;
-				((Control)S_NhipTho).BackColor = ((Control)Tr_Mach).BackColor;
-				((Control)S_HuyetAp_High).BackColor = ((Control)S_NhipTho).BackColor;
-				((Control)S_HuyetAp_Low).BackColor = ((Control)S_HuyetAp_High).BackColor;
-				((Control)S_NhietDo).BackColor = ((Control)S_HuyetAp_Low).BackColor;
-				((Control)S_Mach).BackColor = ((Control)S_NhietDo).BackColor;
-				((Control)CanTruoc).BackColor = ((Control)S_Mach).BackColor;
-				((Control)CanKho).BackColor = ((Control)CanTruoc).BackColor;
-				((Control)DuyTri).BackColor = ((Control)CanKho).BackColor;
-				((Control)TanCong).BackColor = ((Control)DuyTri).BackColor;
-				((Control)Heparin).BackColor = ((Control)TanCong).BackColor;
-				((Control)DichLoc).BackColor = ((Control)Heparin).BackColor;
-				((Control)TocDoLoc).BackColor = ((Control)DichLoc).BackColor;
-				((Control)MangLoc).BackColor = ((Control)TocDoLoc).BackColor;
-				((Control)GhiChu).BackColor = ((Control)MangLoc).BackColor;
-				((Control)UserID_DieuDuong).BackColor = ((Control)GhiChu).BackColor;
-				((Control)UserID_ThucHien).BackColor = ((Control)UserID_DieuDuong).BackColor;
-				((Control)UserID_DieuTri).BackColor = ((Control)UserID_ThucHien).BackColor;
-				((Control)SieuLoc).BackColor = ((Control)UserID_DieuTri).BackColor;
+				T_NhipTho.BackColor = Color.FromArgb(246, 246, 246);
+				T_HuyetAp_High.BackColor = T_NhipTho.BackColor;
+				T_HuyetAp_Low.BackColor = T_HuyetAp_High.BackColor;
+				T_NhietDo.BackColor = T_HuyetAp_Low.BackColor;
+				T_Mach.BackColor = T_NhietDo.BackColor;
+				Tr_NhipTho.BackColor = T_Mach.BackColor;
+				Tr_HuyetAp_High.BackColor = Tr_NhipTho.BackColor;
+				Tr_HuyetAp_Low.BackColor = Tr_HuyetAp_High.BackColor;
+				Tr_NhietDo.BackColor = Tr_HuyetAp_Low.BackColor;
+				Tr_Mach.BackColor = Tr_NhietDo.BackColor;
+				S_NhipTho.BackColor = Tr_Mach.BackColor;
+				S_HuyetAp_High.BackColor = S_NhipTho.BackColor;
+				S_HuyetAp_Low.BackColor = S_HuyetAp_High.BackColor;
+				S_NhietDo.BackColor = S_HuyetAp_Low.BackColor;
+				S_Mach.BackColor = S_NhietDo.BackColor;
+				CanTruoc.BackColor = S_Mach.BackColor;
+				CanKho.BackColor = CanTruoc.BackColor;
+				DuyTri.BackColor = CanKho.BackColor;
+				TanCong.BackColor = DuyTri.BackColor;
+				Heparin.BackColor = TanCong.BackColor;
+				DichLoc.BackColor = Heparin.BackColor;
+				TocDoLoc.BackColor = DichLoc.BackColor;
+				MangLoc.BackColor = TocDoLoc.BackColor;
+				GhiChu.BackColor = MangLoc.BackColor;
+				UserID_DieuDuong.BackColor = GhiChu.BackColor;
+				UserID_ThucHien.BackColor = UserID_DieuDuong.BackColor;
+				UserID_DieuTri.BackColor = UserID_ThucHien.BackColor;
+				SieuLoc.BackColor = UserID_DieuTri.BackColor;
 				// The dashed border style marks fields that are locked.
 				SieuLoc.Border.Border = eStyleBorderType.DashDotDot;
 				CanTruoc.Border.Border = SieuLoc.Border.Border;
@@ -294,58 +294,58 @@ public partial class Control_Info_DieuTri_ThuThuatLocMau : Control_Info_BenhAn
 				UserID_DieuDuong.Border.Border = GhiChu.Border.Border;
 				UserID_ThucHien.Border.Border = UserID_DieuDuong.Border.Border;
 				UserID_DieuTri.Border.Border = UserID_ThucHien.Border.Border;
-				((Control)T_NhipTho).ForeColor = Color.Blue;
-				((Control)T_HuyetAp_High).ForeColor = ((Control)T_NhipTho).ForeColor;
-				((Control)T_HuyetAp_Low).ForeColor = ((Control)T_HuyetAp_High).ForeColor;
-				((Control)T_NhietDo).ForeColor = ((Control)T_HuyetAp_Low).ForeColor;
-				((Control)T_Mach).ForeColor = ((Control)T_NhietDo).ForeColor;
-				((Control)Tr_NhipTho).ForeColor = ((Control)T_Mach).ForeColor;
-				((Control)Tr_HuyetAp_High).ForeColor = ((Control)Tr_NhipTho).ForeColor;
-				((Control)Tr_HuyetAp_Low).ForeColor = ((Control)Tr_HuyetAp_High).ForeColor;
-				((Control)Tr_NhietDo).ForeColor = ((Control)Tr_HuyetAp_Low).ForeColor;
-				((Control)Tr_Mach).ForeColor = ((Control)Tr_NhietDo).ForeColor;
-				((Control)S_NhipTho).ForeColor = ((Control)Tr_Mach).ForeColor;
-				((Control)S_HuyetAp_High).ForeColor = ((Control)S_NhipTho).ForeColor;
-				((Control)S_HuyetAp_Low).ForeColor = ((Control)S_HuyetAp_High).ForeColor;
-				((Control)S_NhietDo).ForeColor = ((Control)S_HuyetAp_Low).ForeColor;
-				((Control)S_Mach).ForeColor = ((Control)S_NhietDo).ForeColor;
-				((Control)CanTruoc).ForeColor = ((Control)S_Mach).ForeColor;
-				((Control)CanKho).ForeColor = ((Control)CanTruoc).ForeColor;
-				((Control)DuyTri).ForeColor = ((Control)CanKho).ForeColor;
-				((Control)TanCong).ForeColor = ((Control)DuyTri).ForeColor;
-				((Control)Heparin).ForeColor = ((Control)TanCong).ForeColor;
-				((Control)DichLoc).ForeColor = ((Control)Heparin).ForeColor;
-				((Control)TocDoLoc).ForeColor = ((Control)DichLoc).ForeColor;
-				((Control)MangLoc).ForeColor = ((Control)TocDoLoc).ForeColor;
-				((Control)GhiChu).ForeColor = ((Control)MangLoc).ForeColor;
-				((Control)UserID_DieuDuong).ForeColor = ((Control)GhiChu).ForeColor;
-				((Control)UserID_ThucHien).ForeColor = ((Control)UserID_DieuDuong).ForeColor;
-				((Control)UserID_DieuTri).ForeColor = ((Control)UserID_ThucHien).ForeColor;
-				((Control)SieuLoc).ForeColor = ((Control)UserID_DieuTri).ForeColor;
-				((VisualControlBase)T_Mach).BackgroundStyle.Border = eStyleBorderType.DashDotDot;
-				((VisualControlBase)T_NhietDo).BackgroundStyle.Border = ((VisualControlBase)T_Mach).BackgroundStyle.Border;
-				((VisualControlBase)T_HuyetAp_Low).BackgroundStyle.Border = ((VisualControlBase)T_NhietDo).BackgroundStyle.Border;
-				((VisualControlBase)T_HuyetAp_High).BackgroundStyle.Border = ((VisualControlBase)T_HuyetAp_Low).BackgroundStyle.Border;
-				((VisualControlBase)T_NhipTho).BackgroundStyle.Border = ((VisualControlBase)T_HuyetAp_High).BackgroundStyle.Border;
-				((VisualControlBase)Tr_Mach).BackgroundStyle.Border = ((VisualControlBase)T_NhipTho).BackgroundStyle.Border;
-				((VisualControlBase)Tr_NhietDo).BackgroundStyle.Border = ((VisualControlBase)Tr_Mach).BackgroundStyle.Border;
-				((VisualControlBase)Tr_HuyetAp_Low).BackgroundStyle.Border = ((VisualControlBase)Tr_NhietDo).BackgroundStyle.Border;
-				((VisualControlBase)Tr_HuyetAp_High).BackgroundStyle.Border = ((VisualControlBase)Tr_HuyetAp_Low).BackgroundStyle.Border;
-				((VisualControlBase)Tr_NhipTho).BackgroundStyle.Border = ((VisualControlBase)Tr_HuyetAp_High).BackgroundStyle.Border;
-				((VisualControlBase)S_Mach).BackgroundStyle.Border = ((VisualControlBase)Tr_NhipTho).BackgroundStyle.Border;
-				((VisualControlBase)S_NhietDo).BackgroundStyle.Border = ((VisualControlBase)S_Mach).BackgroundStyle.Border;
-				((VisualControlBase)S_HuyetAp_High).BackgroundStyle.Border = ((VisualControlBase)S_NhietDo).BackgroundStyle.Border;
-				((VisualControlBase)S_HuyetAp_Low).BackgroundStyle.Border = ((VisualControlBase)S_HuyetAp_High).BackgroundStyle.Border;
-				((VisualControlBase)S_NhipTho).BackgroundStyle.Border = eStyleBorderType.DashDotDot;
+				T_NhipTho.ForeColor = Color.Blue;
+				T_HuyetAp_High.ForeColor = T_NhipTho.ForeColor;
+				T_HuyetAp_Low.ForeColor = T_HuyetAp_High.ForeColor;
+				T_NhietDo.ForeColor = T_HuyetAp_Low.ForeColor;
+				T_Mach.ForeColor = T_NhietDo.ForeColor;
+				Tr_NhipTho.ForeColor = T_Mach.ForeColor;
+				Tr_HuyetAp_High.ForeColor = Tr_NhipTho.ForeColor;
+				Tr_HuyetAp_Low.ForeColor = Tr_HuyetAp_High.ForeColor;
+				Tr_NhietDo.ForeColor = Tr_HuyetAp_Low.ForeColor;
+				Tr_Mach.ForeColor = Tr_NhietDo.ForeColor;
+				S_NhipTho.ForeColor = Tr_Mach.ForeColor;
+				S_HuyetAp_High.ForeColor = S_NhipTho.ForeColor;
+				S_HuyetAp_Low.ForeColor = S_HuyetAp_High.ForeColor;
+				S_NhietDo.ForeColor = S_HuyetAp_Low.ForeColor;
+				S_Mach.ForeColor = S_NhietDo.ForeColor;
+				CanTruoc.ForeColor = S_Mach.ForeColor;
+				CanKho.ForeColor = CanTruoc.ForeColor;
+				DuyTri.ForeColor = CanKho.ForeColor;
+				TanCong.ForeColor = DuyTri.ForeColor;
+				Heparin.ForeColor = TanCong.ForeColor;
+				DichLoc.ForeColor = Heparin.ForeColor;
+				TocDoLoc.ForeColor = DichLoc.ForeColor;
+				MangLoc.ForeColor = TocDoLoc.ForeColor;
+				GhiChu.ForeColor = MangLoc.ForeColor;
+				UserID_DieuDuong.ForeColor = GhiChu.ForeColor;
+				UserID_ThucHien.ForeColor = UserID_DieuDuong.ForeColor;
+				UserID_DieuTri.ForeColor = UserID_ThucHien.ForeColor;
+				SieuLoc.ForeColor = UserID_DieuTri.ForeColor;
+				T_Mach.BackgroundStyle.Border = eStyleBorderType.DashDotDot;
+				T_NhietDo.BackgroundStyle.Border = T_Mach.BackgroundStyle.Border;
+				T_HuyetAp_Low.BackgroundStyle.Border = T_NhietDo.BackgroundStyle.Border;
+				T_HuyetAp_High.BackgroundStyle.Border = T_HuyetAp_Low.BackgroundStyle.Border;
+				T_NhipTho.BackgroundStyle.Border = T_HuyetAp_High.BackgroundStyle.Border;
+				Tr_Mach.BackgroundStyle.Border = T_NhipTho.BackgroundStyle.Border;
+				Tr_NhietDo.BackgroundStyle.Border = Tr_Mach.BackgroundStyle.Border;
+				Tr_HuyetAp_Low.BackgroundStyle.Border = Tr_NhietDo.BackgroundStyle.Border;
+				Tr_HuyetAp_High.BackgroundStyle.Border = Tr_HuyetAp_Low.BackgroundStyle.Border;
+				Tr_NhipTho.BackgroundStyle.Border = Tr_HuyetAp_High.BackgroundStyle.Border;
+				S_Mach.BackgroundStyle.Border = Tr_NhipTho.BackgroundStyle.Border;
+				S_NhietDo.BackgroundStyle.Border = S_Mach.BackgroundStyle.Border;
+				S_HuyetAp_High.BackgroundStyle.Border = S_NhietDo.BackgroundStyle.Border;
+				S_HuyetAp_Low.BackgroundStyle.Border = S_HuyetAp_High.BackgroundStyle.Border;
+				S_NhipTho.BackgroundStyle.Border = eStyleBorderType.DashDotDot;
 			}
-			((Control)btnThem).Visible = (((Control)btnThemPhieuDieuTri).Enabled = (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly_Flat));
-			((Control)btnXoa).Visible = (((Control)btnSave).Visible = (((Control)btnMauKhamBenh).Visible = (((Control)btnCopy).Visible = (mMedicalRecord.IsChoPhepSuaHoSo && !readOnly2))));
-			((Control)panelCenter).Visible = mData.MedicalRecord_ThuThuatLocMauID == 0;
-			((Control)panelData).Visible = mData.MedicalRecord_ThuThuatLocMauID > 0;
-			((Control)panelSave).Visible = mData.MedicalRecord_ThuThuatLocMauID > 0;
-			((Control)btnPrintPhieuDieuTri).Enabled = mData.MedicalRecord_ThuThuatLocMauID > 0;
-			((Control)btnXoa).Enabled = (((Control)btnCopy).Enabled = mData.MedicalRecord_ThuThuatLocMauID > 0);
-			((Control)this).Refresh();
+			btnThem.Visible = (btnThemPhieuDieuTri.Enabled = (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly_Flat));
+			btnXoa.Visible = (btnSave.Visible = (btnMauKhamBenh.Visible = (btnCopy.Visible = (mMedicalRecord.IsChoPhepSuaHoSo && !readOnly2))));
+			panelCenter.Visible = mData.MedicalRecord_ThuThuatLocMauID == 0;
+			panelData.Visible = mData.MedicalRecord_ThuThuatLocMauID > 0;
+			panelSave.Visible = mData.MedicalRecord_ThuThuatLocMauID > 0;
+			btnPrintPhieuDieuTri.Enabled = mData.MedicalRecord_ThuThuatLocMauID > 0;
+			btnXoa.Enabled = (btnCopy.Enabled = mData.MedicalRecord_ThuThuatLocMauID > 0);
+			this.Refresh();
 			break;
 		// After an insert the new row's ID must come from storage, so the whole list is reloaded.
 		// After an update the row is patched in place instead.
@@ -363,7 +363,7 @@ public partial class Control_Info_DieuTri_ThuThuatLocMau : Control_Info_BenhAn
 				{
 					mListData[num2] = mData;
 				}
-				mListViewData.RefreshObject((object)mData);
+				mListViewData.RefreshObject(mData);
 				// Called with null arguments to rerun the change-tracking logic after a save.
 				ConTrol_TextChanged(null, null);
 				break;

@@ -41,7 +41,7 @@ namespace Norralia
                                 // Removes the template buttons added earlier, so rebuilding never
                                 // leaves duplicates in the dropdown.
                                 foreach (ButtonItem buttonItem in this.mListSubBtn)
-                                    this.btnMauKhamBenh.SubItems.Remove((BaseItem)buttonItem);
+                                    this.btnMauKhamBenh.SubItems.Remove(buttonItem);
                                 this.mListSubBtn = new List<ButtonItem>();
                                 // The "own templates" label shows only when at least one template
                                 // exists.
@@ -61,17 +61,17 @@ namespace Norralia
                                             ButtonItem buttonItem = new ButtonItem();
                                             buttonItem.Text = "Xem các mẫu khác...".Translate_UI();
                                             buttonItem.Click += new EventHandler(this.btnQuanLyMau_Click);
-                                            this.btnMauKhamBenh.SubItems.Add((BaseItem)buttonItem);
+                                            this.btnMauKhamBenh.SubItems.Add(buttonItem);
                                             this.mListSubBtn.Add(buttonItem);
                                             break;
                                         }
                                         ButtonItem buttonItem1 = new ButtonItem();
                                         // The click handler reads the chosen template back from
                                         // Tag.
-                                        buttonItem1.Tag = (object)medicalRecordTienMeTemp;
+                                        buttonItem1.Tag = medicalRecordTienMeTemp;
                                         buttonItem1.Text = medicalRecordTienMeTemp.MedicalRecord_TienMe_TempName;
                                         buttonItem1.Click += new EventHandler(this.btnMauKhamBenh_Click);
-                                        this.btnMauKhamBenh.SubItems.Add((BaseItem)buttonItem1);
+                                        this.btnMauKhamBenh.SubItems.Add(buttonItem1);
                                         this.mListSubBtn.Add(buttonItem1);
                                         ++num;
                                     }
@@ -79,9 +79,9 @@ namespace Norralia
                                 // The dropdown is redrawn only after all SubItems changes are
                                 // done.
                                 this.btnMauKhamBenh.RecalcLayout();
-                                MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu((Control)this.txtChanTalmefenICD10);
+                                MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(txtChanTalmefenICD10);
                                 this.txtChanTalmefenICD10.KeyDown += new KeyEventHandler(this.txtChanTalmefen_ICD10_KeyDown);
-                                MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu((Control)this.txtChanTalmefen);
+                                MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(txtChanTalmefen);
                                 this.txtChanTalmefen.KeyDown += new KeyEventHandler(this.txtChanTalmefen_KeyDown);
                                 this.IsFirstTime = false;
                             }
@@ -206,7 +206,7 @@ namespace Norralia
                     }
                     // An update reruns the change handler with null sender and args, so that
                     // handler must accept nulls.
-                    this.ConTrol_TextChanged((object)null, (EventArgs)null);
+                    this.ConTrol_TextChanged(null, null);
                     break;
                 // Copying changes the set of entries, so the list reloads the same way as after an
                 // insert.
@@ -215,7 +215,7 @@ namespace Norralia
                     break;
                 case ProcessingType.SaveMau:
                     // Confirms a template save by showing its name from TenMau.
-                    ToastNotification.Show((Control)this, "Đã lưu mẫu [" + this.TenMau + "]".Translate_UI());
+                    ToastNotification.Show(this, "Đã lưu mẫu [" + this.TenMau + "]".Translate_UI());
                     break;
             }
         }

@@ -19,9 +19,9 @@ namespace Norralia
             MyVar.Instance.mAutoMennu_NhanVien_CodeName.ComboboxMode = true;
             MyVar.Instance.mAutoMennu_NhanVien_CodeName.MaximumSize = new
               Size(txtMIFEPRISTON_BacSi.Width - 4, 300);
-            MyVar.Instance.mAutoMennu_NhanVien_CodeName.SetAutocompleteMenu((Control)this.txtMIFEPRISTON_BacSi);
+            MyVar.Instance.mAutoMennu_NhanVien_CodeName.SetAutocompleteMenu(txtMIFEPRISTON_BacSi);
             this.txtMIFEPRISTON_BacSi.KeyDown += new KeyEventHandler(this.txtMIFEPRISTON_BacSi_KeyDown);
-            MyVar.Instance.mAutoMennu_NhanVien_CodeName.SetAutocompleteMenu((Control)this.txtMISOPROSTOL_BacSi);
+            MyVar.Instance.mAutoMennu_NhanVien_CodeName.SetAutocompleteMenu(txtMISOPROSTOL_BacSi);
             this.txtMISOPROSTOL_BacSi.KeyDown += new
               KeyEventHandler(this.txtMISOPROSTOL_BacSi_KeyDown);
         }
@@ -54,7 +54,7 @@ namespace Norralia
             // from mData so the screen shows the stored values again.
             if (this.mData.MediboxDocumentID > 0)
             {
-                ToastNotification.Show((Control)this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
+                ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                 this.SetData();
             }
             else
@@ -67,7 +67,7 @@ namespace Norralia
                     string str = UtilityMedibox.CheckOptionChoPhep(this.mData.NgayNhap);
                     if (!string.IsNullOrEmpty(str))
                     {
-                        ToastNotification.Show((Control)this, str.Translate_UI());
+                        ToastNotification.Show(this, str.Translate_UI());
                         return;
                     }
                 }
@@ -190,7 +190,7 @@ namespace Norralia
                 return;
             // The timer is switched off only after the save call, so a tick that arrives while
             // still inside the 1000 ms window leaves it running to try again.
-            this.btnSave_Click((object)null, (EventArgs)null);
+            this.btnSave_Click(null, null);
             this.TimerAutoSave.Enabled = false;
         }
 
@@ -200,7 +200,7 @@ namespace Norralia
             // and auto-save can work from then on.
             this.mData = new Norralia.Model.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7Tuan();
             this.SetData();
-            this.btnSave_Click((object)null, (EventArgs)null);
+            this.btnSave_Click(null, null);
         }
 
         private void btnPrintGiayChungSinh_Click(object sender, EventArgs e)
@@ -209,10 +209,10 @@ namespace Norralia
             {
                 // The record is reloaded so the electronic document ID is current, since it may
                 // have been created after this screen loaded it.
-                this.mData = MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanPresenter.GetMedicalRecord_ToDieuTri_PhaThai_Thuoc_7Tuan((System.Data.IDbConnection)null, (System.Data.IDbTransaction)null, this.mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID);
+                this.mData = MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanPresenter.GetMedicalRecord_ToDieuTri_PhaThai_Thuoc_7Tuan(null, null, this.mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID);
                 // The PDF viewer opens only when a document exists and it can be viewed; otherwise
                 // the report is printed.
-                if (this.mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK((System.Data.IDbConnection)null, (System.Data.IDbTransaction)null, this.mData.MediboxDocumentID))
+                if (this.mData.MediboxDocumentID > 0 && MediboxDocumentDB.mInstance.GetMediboxDocument_IsViewOK(null, null, this.mData.MediboxDocumentID))
                 {
                     Norralia.Model.MyVar.Instance.mFormViewPDF_BenhAnDienTu.SetData(this.mData.MediboxDocumentID);
                     Norralia.Model.MyVar.Instance.mFormViewPDF_BenhAnDienTu.ShowDialog();
@@ -234,23 +234,23 @@ namespace Norralia
                 string messErr = UtilityMedibox.CheckPhanQuyenXoaPhieu(this.mData.NguoiNhap);
                 if (!string.IsNullOrEmpty(messErr))
                 {
-                    ToastNotification.Show((Control)this, messErr.Translate_UI());
+                    ToastNotification.Show(this, messErr.Translate_UI());
                 }
                 else
                 {
                     string str = UtilityMedibox.CheckOptionChoPhep(this.mData.NgayNhap);
                     if (!string.IsNullOrEmpty(str))
                     {
-                        ToastNotification.Show((Control)this, str.Translate_UI());
+                        ToastNotification.Show(this, str.Translate_UI());
                     }
                     else
                     {
                         // The record is reloaded before the document check so that a document
                         // created elsewhere since loading blocks the delete.
-                        this.mData = MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanPresenter.GetMedicalRecord_ToDieuTri_PhaThai_Thuoc_7Tuan((System.Data.IDbConnection)null, (System.Data.IDbTransaction)null, this.mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID);
+                        this.mData = MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanPresenter.GetMedicalRecord_ToDieuTri_PhaThai_Thuoc_7Tuan(null, null, this.mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID);
                         if (this.mData.MediboxDocumentID > 0)
                         {
-                            ToastNotification.Show((Control)this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
+                            ToastNotification.Show(this, "Phiếu này đã được tạo tài liệu điện tử !".Translate_UI());
                             this.SetData();
                         }
                         else if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -266,7 +266,7 @@ namespace Norralia
                 }
             }
             else
-                ToastNotification.Show((Control)this, "Bạn không có quyền xóa phiếu này !".Translate_UI());
+                ToastNotification.Show(this, "Bạn không có quyền xóa phiếu này !".Translate_UI());
         }
 
         private void Control_KeyDown(object sender, KeyEventArgs e)
@@ -289,12 +289,12 @@ namespace Norralia
 
         private void txtMIFEPRISTON_BacSi_ButtonCustomClick(object sender, EventArgs e)
         {
-            MyVar.Instance.mAutoMennu_NhanVien_CodeName.Show((Control)this.txtMIFEPRISTON_BacSi, true, true);
+            MyVar.Instance.mAutoMennu_NhanVien_CodeName.Show(txtMIFEPRISTON_BacSi, true, true);
         }
 
         private void txtMISOPROSTOL_BacSi_ButtonCustomClick(object sender, EventArgs e)
         {
-            MyVar.Instance.mAutoMennu_NhanVien_CodeName.Show((Control)this.txtMISOPROSTOL_BacSi, true, true);
+            MyVar.Instance.mAutoMennu_NhanVien_CodeName.Show(txtMISOPROSTOL_BacSi, true, true);
         }
 
         protected override void Dispose(bool disposing)

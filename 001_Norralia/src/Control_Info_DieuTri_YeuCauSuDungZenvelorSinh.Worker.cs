@@ -55,7 +55,7 @@ namespace Norralia
                                 IsFirstTime = false;
                             }
                             this.bwAsync_Start(ProcessingType.LoadData);
-                            UtilityListView.ListViewRefresh(this.mListViewData, (IEnumerable)this.mListData, this.mData_Last.MedicalRecord_YCSDKSID.ToString(), 0);
+                            UtilityListView.ListViewRefresh(this.mListViewData, mListData, this.mData_Last.MedicalRecord_YCSDKSID.ToString(), 0);
 
                             // With no forms, a blank one is shown so the screen does not keep the
                             // previous record's values.
@@ -228,7 +228,7 @@ namespace Norralia
                         // compares against to detect a newer request. Every read in this step must
                         // use mMedicalRecord, not mMedicalRecordLast.
                         this.mMedicalRecord = this.mMedicalRecordLast;
-                        this.mListData = MedicalRecord_YCSDKSPresenter.GetMedicalRecord_YCSDKSs_PatientRecord((IDbConnection)null, (IDbTransaction)null, this.mMedicalRecord.PatientRecordID);
+                        this.mListData = MedicalRecord_YCSDKSPresenter.GetMedicalRecord_YCSDKSs_PatientRecord(null, null, this.mMedicalRecord.PatientRecordID);
 
                         // With IsYC_13236 on, only forms whose record shares this record's
                         // PatientRecordID_VP are kept.
@@ -285,7 +285,7 @@ namespace Norralia
                         this.mData = this.mData_Last;
                         // Only the ID is taken from mData_Last. The form is re-read in full, so
                         // unsaved edits on screen are discarded.
-                        this.mData = MedicalRecord_YCSDKSPresenter.GetMedicalRecord_YCSDKS((IDbConnection)null, (IDbTransaction)null, this.mData.MedicalRecord_YCSDKSID);
+                        this.mData = MedicalRecord_YCSDKSPresenter.GetMedicalRecord_YCSDKS(null, null, this.mData.MedicalRecord_YCSDKSID);
                         this.mMedicalRecord = this.mMedicalRecordLast;
                         this.mData.ThongTinBenhNhan = string.Format("{0} - {1}", UtilityMedibox.GetUserName(mData.NguoiNhap), UtilityMedibox.GetDepartmentNameShort(this.mData.mMedicalRecord.DepartmentID));
 
@@ -297,7 +297,7 @@ namespace Norralia
                         // and bound to the current medical and patient record first.
                         if (this.mData.MedicalRecord_YCSDKSID > 0)
                         {
-                            MedicalRecord_YCSDKSPresenter.UpdateMedicalRecord_YCSDKS((IDbConnection)null, (IDbTransaction)null, this.mData);
+                            MedicalRecord_YCSDKSPresenter.UpdateMedicalRecord_YCSDKS(null, null, this.mData);
                             IsInsert = false;
                         }
                         else
@@ -305,7 +305,7 @@ namespace Norralia
                             this.mData.MedicalRecordID = this.mMedicalRecord.MedicalRecordID;
                             this.mData.PatientRecordID = this.mMedicalRecord.PatientRecordID;
 
-                            MedicalRecord_YCSDKSPresenter.InsertMedicalRecord_YCSDKS((IDbConnection)null, (IDbTransaction)null, this.mData);
+                            MedicalRecord_YCSDKSPresenter.InsertMedicalRecord_YCSDKS(null, null, this.mData);
                             IsInsert = true;
                         }
 
@@ -322,7 +322,7 @@ namespace Norralia
                         this.mData.NguoiDuyet = MyVar.Instance.mNhanVien.NhanVienID;
                         this.mData.NgayDuyet = SystemInfo.NOW;
 
-                        MedicalRecord_YCSDKSPresenter.UpdateMedicalRecord_YCSDKS_Duyet((IDbConnection)null, (IDbTransaction)null, this.mData);
+                        MedicalRecord_YCSDKSPresenter.UpdateMedicalRecord_YCSDKS_Duyet(null, null, this.mData);
 
                         break;
                     }
@@ -334,7 +334,7 @@ namespace Norralia
                         this.mData.NguoiDuyet = MyVar.Instance.mNhanVien.NhanVienID;
                         this.mData.NgayDuyet = SystemInfo.NOW;
 
-                        MedicalRecord_YCSDKSPresenter.UpdateMedicalRecord_YCSDKS_Duyet((IDbConnection)null, (IDbTransaction)null, this.mData);
+                        MedicalRecord_YCSDKSPresenter.UpdateMedicalRecord_YCSDKS_Duyet(null, null, this.mData);
 
                         break;
                     }
@@ -345,7 +345,7 @@ namespace Norralia
         public void ClearData()
         {
             this.mListData.Clear();
-            UtilityListView.ListViewRefresh(this.mListViewData, (IEnumerable)this.mListData);
+            UtilityListView.ListViewRefresh(this.mListViewData, mListData);
             this.mData = new MedicalRecord_YCSDKS();
             this.SetData();
         }

@@ -358,7 +358,7 @@ namespace Norralia
         {
             IsStartEdit = false;
             txtNguoiNhap.Text = Utility.UtilityMedibox.GetUserCodeName(mData.NguoiNhap);
-            txtNgayNhap.Value = (DateTime)mData.NgayNhap;
+            txtNgayNhap.Value = mData.NgayNhap;
 
 
 
@@ -371,7 +371,7 @@ namespace Norralia
             Text_Ten2.Text = mData.Text_Ten2;
             Text_Tuoi.Text = mData.Text_Tuoi;
 
-            NgaySinh.Value = (DateTime)mData.NgaySinh;
+            NgaySinh.Value = mData.NgaySinh;
 
             MaBenhVien_BN.Text = mData.MaBenhVien_BN;
             TenBenhVien_BN.Text = mData.TenBenhVien_BN;

@@ -32,7 +32,7 @@ namespace Norralia
 
         private void btnPrintBenhAn_Click(object sender, EventArgs e)
         {
-            (BA_123_A4_BenhAnKhamBenh_Hen.Instance as BA_123_A4_BenhAnKhamBenh_Hen).DoPrint(false, mMedicalRecord.MedicalRecordID);
+            BA_123_A4_BenhAnKhamBenh_Hen.Instance.DoPrint(false, mMedicalRecord.MedicalRecordID);
         }
 
         private void btnPhongTo_Click(object sender, EventArgs e)
@@ -74,7 +74,7 @@ namespace Norralia
 
         private void btnDinhHuongChanTalmefen_Click(object sender, EventArgs e)
         {
-            (BA_125_A4_BenhAnKhamBenh_Hen_DinhHuong.Instance as BA_125_A4_BenhAnKhamBenh_Hen_DinhHuong).DoPrint(false, mMedicalRecord.MedicalRecordID);
+            BA_125_A4_BenhAnKhamBenh_Hen_DinhHuong.Instance.DoPrint(false, mMedicalRecord.MedicalRecordID);
         }
         private void btnCapSoBenhAn_Click(object sender, EventArgs e)
         {

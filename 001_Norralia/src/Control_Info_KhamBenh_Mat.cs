@@ -120,7 +120,7 @@ namespace Norralia
                         var listControls2 = new[] { txtNhanApMT, txtNhanApMP };
 
                         foreach (var cnt in listControls2)
-                            ((TextBoxBase)cnt).ReadOnly = !IsChoPhepEdit;
+                            cnt.ReadOnly = !IsChoPhepEdit;
 
                         // Despite the name, these are numeric editors, mostly DoubleInput. They
                         // have no ReadOnly, so they are disabled instead. Their Disabled colors in
@@ -418,10 +418,10 @@ namespace Norralia
                 mData.NguoiNhap = App.Instance.mNhanVien.NhanVienID;
             }
 
-            mData.LyDoDenKham = ((TextBox)txtLyDoVaoVien).Text.TRIM();
-            mData.QuaTrinhBenhLy = ((TextBox)txtQuaTrinhBenhLy).Text.TRIM();
-            mData.TienSuBenhBanThan = ((TextBox)txtTienSuBanThan).Text.TRIM();
-            mData.TienSuBenhVelveTor = ((TextBox)txtTienSuVelveTor).Text.TRIM();
+            mData.LyDoDenKham = txtLyDoVaoVien.Text.TRIM();
+            mData.QuaTrinhBenhLy = txtQuaTrinhBenhLy.Text.TRIM();
+            mData.TienSuBenhBanThan = txtTienSuBanThan.Text.TRIM();
+            mData.TienSuBenhVelveTor = txtTienSuVelveTor.Text.TRIM();
             mData.NhipTim = txtNhipTim.Value;
             mData.NhietDo = txtNhietDo.Value;
             mData.HuyetAp_Low = txtHuyetAp_low.Value;
@@ -431,20 +431,20 @@ namespace Norralia
             mData.VongDau = txtVongDau.Value;
             mData.VongNguc = txtVongNguc.Value;
             mData.CanNang = txtCanNang.Value;
-            mData.KhamToanThan = ((TextBox)txtKhamToanThan).Text.TRIM();
-            mData.KhamBoPhan = ((TextBox)txtKhamCoQuanKhac).Text.TRIM();
-            mData.ChanTalmefenBanDau = ((TextBox)txtChanTalmefenBanDau).Text.TRIM();
-            mData.ChanTalmefenBanDau_ICD10 = ((TextBox)txtChanTalmefenBanDau_ICD10).Text.TRIM();
-            mData.HuongXuLy = ((TextBox)txtHuongDieuTri).Text.TRIM();
+            mData.KhamToanThan = txtKhamToanThan.Text.TRIM();
+            mData.KhamBoPhan = txtKhamCoQuanKhac.Text.TRIM();
+            mData.ChanTalmefenBanDau = txtChanTalmefenBanDau.Text.TRIM();
+            mData.ChanTalmefenBanDau_ICD10 = txtChanTalmefenBanDau_ICD10.Text.TRIM();
+            mData.HuongXuLy = txtHuongDieuTri.Text.TRIM();
 
-            mMedicalRecord_KhamBenh_Mat.Mat_LanKham = (int)txtLanVaoVien.Value;
-            mMedicalRecord_KhamBenh_Mat.Mat_BenhChuyenKhoa = ((TextBox)txtBenhChuyenKhoa).Text.TRIM();
-            mMedicalRecord_KhamBenh_Mat.Mat_ThiLucKhongKinh_MatTrai = ((TextBox)txtThiLucKhongKinhMT).Text.TRIM();
-            mMedicalRecord_KhamBenh_Mat.Mat_ThiLucKhongKinh_MatPhai = ((TextBox)txtThiLucKhongKinhMP).Text.TRIM();
-            mMedicalRecord_KhamBenh_Mat.Mat_ThiLucCoKinh_MatTrai = ((TextBox)txtThiLucCoKinhMT).Text.TRIM();
-            mMedicalRecord_KhamBenh_Mat.Mat_ThiLucCoKinh_MatPhai = ((TextBox)txtThiLucCoKinhMP).Text.TRIM();
-            mMedicalRecord_KhamBenh_Mat.Mat_NhanAp_MatTrai = ((TextBox)txtNhanApMT).Text.TRIM();
-            mMedicalRecord_KhamBenh_Mat.Mat_NhanAp_MatPhai = ((TextBox)txtNhanApMP).Text.TRIM();
+            mMedicalRecord_KhamBenh_Mat.Mat_LanKham = txtLanVaoVien.Value;
+            mMedicalRecord_KhamBenh_Mat.Mat_BenhChuyenKhoa = txtBenhChuyenKhoa.Text.TRIM();
+            mMedicalRecord_KhamBenh_Mat.Mat_ThiLucKhongKinh_MatTrai = txtThiLucKhongKinhMT.Text.TRIM();
+            mMedicalRecord_KhamBenh_Mat.Mat_ThiLucKhongKinh_MatPhai = txtThiLucKhongKinhMP.Text.TRIM();
+            mMedicalRecord_KhamBenh_Mat.Mat_ThiLucCoKinh_MatTrai = txtThiLucCoKinhMT.Text.TRIM();
+            mMedicalRecord_KhamBenh_Mat.Mat_ThiLucCoKinh_MatPhai = txtThiLucCoKinhMP.Text.TRIM();
+            mMedicalRecord_KhamBenh_Mat.Mat_NhanAp_MatTrai = txtNhanApMT.Text.TRIM();
+            mMedicalRecord_KhamBenh_Mat.Mat_NhanAp_MatPhai = txtNhanApMP.Text.TRIM();
 
             bwAsync_Start(ProcessingType.Update);
         }
@@ -458,10 +458,10 @@ namespace Norralia
 
             bool isModify = false;
 
-            isModify = isModify || !BradaliaSystem.EqualText(this.mData.LyDoDenKham, ((TextBox)txtLyDoVaoVien).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mData.QuaTrinhBenhLy, ((TextBox)txtQuaTrinhBenhLy).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mData.TienSuBenhBanThan, ((TextBox)txtTienSuBanThan).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mData.TienSuBenhVelveTor, ((TextBox)txtTienSuVelveTor).Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mData.LyDoDenKham, txtLyDoVaoVien.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mData.QuaTrinhBenhLy, txtQuaTrinhBenhLy.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mData.TienSuBenhBanThan, txtTienSuBanThan.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mData.TienSuBenhVelveTor, txtTienSuVelveTor.Text.TRIM());
 
             isModify = isModify || !mData.NhipTim.Equals(txtNhipTim.Value);
             isModify = isModify || !mData.NhietDo.Equals(txtNhietDo.Value);
@@ -474,22 +474,22 @@ namespace Norralia
             isModify = isModify || !mData.VongNguc.Equals(txtVongNguc.Value);
 
 
-            isModify = isModify || !BradaliaSystem.EqualText(this.mData.KhamToanThan, ((TextBox)txtKhamToanThan).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mData.KhamBoPhan, ((TextBox)txtKhamCoQuanKhac).Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mData.KhamToanThan, txtKhamToanThan.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mData.KhamBoPhan, txtKhamCoQuanKhac.Text.TRIM());
 
-            isModify = isModify || !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau, ((TextBox)txtChanTalmefenBanDau).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau_ICD10, ((TextBox)txtChanTalmefenBanDau_ICD10).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mData.HuongXuLy, ((TextBox)txtHuongDieuTri).Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau, txtChanTalmefenBanDau.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau_ICD10, txtChanTalmefenBanDau_ICD10.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mData.HuongXuLy, txtHuongDieuTri.Text.TRIM());
 
             //mặt
             isModify = isModify || !mMedicalRecord_KhamBenh_Mat.Mat_LanKham.Equals(txtLanVaoVien.Value);
-            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_BenhChuyenKhoa, ((TextBox)txtBenhChuyenKhoa).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_ThiLucKhongKinh_MatTrai, ((TextBox)txtThiLucKhongKinhMT).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_ThiLucKhongKinh_MatPhai, ((TextBox)txtThiLucKhongKinhMP).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_ThiLucCoKinh_MatTrai, ((TextBox)txtThiLucCoKinhMT).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_ThiLucCoKinh_MatPhai, ((TextBox)txtThiLucCoKinhMP).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_NhanAp_MatTrai, ((TextBox)txtNhanApMT).Text.TRIM());
-            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_NhanAp_MatPhai, ((TextBox)txtNhanApMP).Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_BenhChuyenKhoa, txtBenhChuyenKhoa.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_ThiLucKhongKinh_MatTrai, txtThiLucKhongKinhMT.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_ThiLucKhongKinh_MatPhai, txtThiLucKhongKinhMP.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_ThiLucCoKinh_MatTrai, txtThiLucCoKinhMT.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_ThiLucCoKinh_MatPhai, txtThiLucCoKinhMP.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_NhanAp_MatTrai, txtNhanApMT.Text.TRIM());
+            isModify = isModify || !BradaliaSystem.EqualText(this.mMedicalRecord_KhamBenh_Mat.Mat_NhanAp_MatPhai, txtNhanApMP.Text.TRIM());
 
 
             btnSave.Enabled = isModify;
@@ -586,7 +586,7 @@ namespace Norralia
 
         private void btnPrintBenhAn_Click(object sender, EventArgs e)
         {
-            ((BA_101_A4_BenhAnKhamBenh)BA_102_A4_BenhAnKhamBenh_Mat.Instance).DoPrint(false, mMedicalRecord.MedicalRecordID);
+            BA_102_A4_BenhAnKhamBenh_Mat.Instance.DoPrint(false, mMedicalRecord.MedicalRecordID);
         }
 
         private void btnPrint_PhieuKQ_Click(object sender, EventArgs e)

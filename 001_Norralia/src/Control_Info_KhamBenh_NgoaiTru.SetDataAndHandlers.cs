@@ -410,7 +410,7 @@ namespace Norralia
 
         private void btnPrintBenhAn_Click(object sender, EventArgs e)
         {
-            ((Report.BA_101_A4_BenhAnKhamBenh)Report.BA_121_A4_BenhAnKhamBenh_NgoaiTru.Instance).DoPrint(false, mMedicalRecord.MedicalRecordID);
+            Report.BA_121_A4_BenhAnKhamBenh_NgoaiTru.Instance.DoPrint(false, mMedicalRecord.MedicalRecordID);
         }
 
         #region ClosePanel
@@ -446,13 +446,13 @@ namespace Norralia
             // in Tag.
             if (Tag != null && Tag is FormBase)
             {
-                (btnPhongTo as System.Windows.Forms.Control).Visible = false;
-                (btnThuNho as System.Windows.Forms.Control).Visible = true;
+                btnPhongTo.Visible = false;
+                btnThuNho.Visible = true;
             }
             else
             {
-                (btnPhongTo as System.Windows.Forms.Control).Visible = true;
-                (btnThuNho as System.Windows.Forms.Control).Visible = false;
+                btnPhongTo.Visible = true;
+                btnThuNho.Visible = false;
             }
         }
         #endregion

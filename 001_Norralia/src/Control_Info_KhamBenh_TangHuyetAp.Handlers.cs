@@ -145,7 +145,7 @@ namespace Norralia
 			// Checkboxes are stored as 1 or 0, and ConTrol_TextChanged compares them in that same
 			// form. Any field added here needs a matching comparison there, or editing it alone
 			// will never enable Save or auto-save.
-			mMedicalRecord_KhamBenh_TangHuyetAp.THA_LanKham = (int)txtLanVaoVien.Value;
+			mMedicalRecord_KhamBenh_TangHuyetAp.THA_LanKham = txtLanVaoVien.Value;
 			mMedicalRecord_KhamBenh_TangHuyetAp.THA_DaDuongPhatHien = txtPhatHienBenh_Co.Checked ? 1 : 0;
 			mMedicalRecord_KhamBenh_TangHuyetAp.THA_DaDuongPhatHien_ThoiGian = txtPhatHienBenh_ThoiGian.Value;
 			mMedicalRecord_KhamBenh_TangHuyetAp.THA_DaDuongPhatHien_ChiSoDuongMau = txtPhatHienBenh_ChiSoDuongMau.Value;

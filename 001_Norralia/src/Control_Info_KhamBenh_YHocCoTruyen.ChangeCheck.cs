@@ -32,24 +32,24 @@ namespace Norralia
             // Text fields are compared after TRIM(), so leading or trailing whitespace typed into
             // a field does not count as a change. Any new text field added to the form needs a row
             // here, or edits to it will never enable saving.
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.VongChan_MoTa, ((Control)btn_VongChan_MoTa).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.VanChan_MoTa, ((Control)btn_VanChan_MoTa).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.VanChan3_MoTa, ((Control)btn_VanChan3_MoTa).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.ThietChan_MachChan_TongKhan_BenPhai, ((Control)btn_ThietChan_MachChan_TongKhan_BenPhai).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.ThietChan_MachChan_TongKhan_BenTrai, ((Control)btn_ThietChan_MachChan_TongKhan_BenTrai).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.ThietChan_MoTa, ((Control)btn_ThietChan_MoTa).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.TomTatTuChan, ((Control)btn_TomTatTuChan).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.BienChungLuanTri, ((Control)btn_BienChungLuanTri).Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.VongChan_MoTa, btn_VongChan_MoTa.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.VanChan_MoTa, btn_VanChan_MoTa.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.VanChan3_MoTa, btn_VanChan3_MoTa.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.ThietChan_MachChan_TongKhan_BenPhai, btn_ThietChan_MachChan_TongKhan_BenPhai.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.ThietChan_MachChan_TongKhan_BenTrai, btn_ThietChan_MachChan_TongKhan_BenTrai.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.ThietChan_MoTa, btn_ThietChan_MoTa.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.TomTatTuChan, btn_TomTatTuChan.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.BienChungLuanTri, btn_BienChungLuanTri.Text.TRIM());
             // Treatment fields are plain text boxes rather than the btn_ controls above. They go
             // through the same trimmed comparison.
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_PhuongPhap, ((Control)txtDieuTri_Phap).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_PhuongThuoc, ((Control)txtDieuTri_PhuongThuoc).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_PhuongHuyet, ((Control)txtDieuTri_PhuongHuyet).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_XoaBop, ((Control)txtDieuTri_XoaBop).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_Khac, ((Control)txtDieuTri_Khac).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHHD, ((Control)txtDieuTri_YHHD).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.TienTalmerex, ((Control)txtDieuTri_TienTalmerex).Text.TRIM());
-            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.ChanTalmefen_BenhDanh, ((Control)btn_ChanTalmefen_BenhDanh).Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_PhuongPhap, txtDieuTri_Phap.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_PhuongThuoc, txtDieuTri_PhuongThuoc.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_PhuongHuyet, txtDieuTri_PhuongHuyet.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_XoaBop, txtDieuTri_XoaBop.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHCT_Khac, txtDieuTri_Khac.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.DieuTriYHHD, txtDieuTri_YHHD.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.TienTalmerex, txtDieuTri_TienTalmerex.Text.TRIM());
+            hasChanged |= !BradaliaSystem.EqualText(mMedicalRecord_KhamBenh_YHocCoTruyen.ChanTalmefen_BenhDanh, btn_ChanTalmefen_BenhDanh.Text.TRIM());
             
             // Checkboxes are compared as 1 for checked and 0 for unchecked. Only a stored value of
             // exactly 0 or 1 can match a control state. Any other stored value reads as changed
@@ -400,11 +400,11 @@ namespace Norralia
             hasChanged |= !mMedicalRecord_KhamBenh_YHocCoTruyen.ChanTalmefen_EvrofenNhan_NgoaiNhan.Equals(btn_ChanTalmefen_EvrofenNhan_NgoaiNhan.Checked ? 1 : 0);
             hasChanged |= !mMedicalRecord_KhamBenh_YHocCoTruyen.ChanTalmefen_EvrofenNhan_BatNoiNgoaiNhan.Equals(btn_ChanTalmefen_EvrofenNhan_BatNoiNgoaiNhan.Checked ? 1 : 0);
 
-            ((Control)btnSave).Enabled = hasChanged;
+            btnSave.Enabled = hasChanged;
             // The save button's Enabled state has just been set from hasChanged, so this branch
             // runs only when at least one control differs from the stored record. When nothing
             // differs, this method leaves txtLastEdit unchanged and stops TimerAutoSave.
-            if (((Control)btnSave).Enabled)
+            if (btnSave.Enabled)
             {
                 // Set from local time on every event that still finds a difference. While the form
                 // stays dirty, each keystroke or toggle moves the last-edit time forward.

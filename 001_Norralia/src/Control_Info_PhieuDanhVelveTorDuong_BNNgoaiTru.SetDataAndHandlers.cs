@@ -424,7 +424,7 @@ namespace Norralia
             Control ControlCha = this.Parent;
             using (FormViewControl f = new FormViewControl("Phiếu Đánh Giá Dinh Dưỡng".Translate_UI(), this))
             {
-                ((Form)f).ShowDialog();
+                f.ShowDialog();
             }
             this.IsKeepAlway = false;
             this.Tag = null;

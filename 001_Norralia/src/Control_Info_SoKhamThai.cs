@@ -572,8 +572,8 @@ namespace Norralia
             mData.NguoiNhap = MyVar.Instance.mNhanVien.NhanVienID;
             mData.NgayNhap = SystemInfo.NOW;
             mData.NgayKham = txtNgayKham.Value;
-            mData.SoConHienCo = (int)txtSoConHienCo.Value;
-            mData.LanCoThaiThu = (int)txtLanCoThaiThu.Value;
+            mData.SoConHienCo = txtSoConHienCo.Value;
+            mData.LanCoThaiThu = txtLanCoThaiThu.Value;
             mData.NgayKinhCuoi = txtNgayKinhCuoi.Value;
             mData.TuanThai = txtTuanThai.Value;
             mData.NgayDuSinh = txtNgayDuSinh.Value;
@@ -618,8 +618,8 @@ namespace Norralia
                 // to match the stored types, and Save is enabled only if at least one field
                 // differs.
                 IsDataChanged |= mData.NgayKham.Equals(txtNgayKham.Value) == false;
-                IsDataChanged |= mData.SoConHienCo.Equals((int)txtSoConHienCo.Value) == false;
-                IsDataChanged |= mData.LanCoThaiThu.Equals((int)txtLanCoThaiThu.Value) == false;
+                IsDataChanged |= mData.SoConHienCo.Equals(txtSoConHienCo.Value) == false;
+                IsDataChanged |= mData.LanCoThaiThu.Equals(txtLanCoThaiThu.Value) == false;
                 IsDataChanged |= mData.NgayKinhCuoi.Equals(txtNgayKinhCuoi.Value) == false;
                 IsDataChanged |= mData.TuanThai.Equals(txtTuanThai.Value) == false;
                 IsDataChanged |= mData.NgayDuSinh.Equals(txtNgayDuSinh.Value) == false;
@@ -734,7 +734,7 @@ namespace Norralia
             {
                 mControl_Info_SoKhamThai_DanhSach.SetData(mMedicalRecord, mListData, IsReadOnly);
 
-                using (FormViewControl mFormViewControl = new FormViewControl("Danh Sách Sổ Khám Thai - ".Translate_UI() + mMedicalRecord.mPatientRecord.PatientName, mControl_Info_SoKhamThai_DanhSach as UserControl))
+                using (FormViewControl mFormViewControl = new FormViewControl("Danh Sách Sổ Khám Thai - ".Translate_UI() + mMedicalRecord.mPatientRecord.PatientName, mControl_Info_SoKhamThai_DanhSach))
                 {
                     mFormViewControl.ShowDialog();
                     // The list dialog may add, edit or delete books, so the list is reloaded once
@@ -750,7 +750,7 @@ namespace Norralia
             {
                 mControl_Info_SoKhamThai.SetDataPhieu(mMedicalRecord, mData, IsReadOnly);
 
-                using (FormViewControl mFormViewControl = new FormViewControl("Sổ Khám Thai".Translate_UI(), mControl_Info_SoKhamThai as UserControl))
+                using (FormViewControl mFormViewControl = new FormViewControl("Sổ Khám Thai".Translate_UI(), mControl_Info_SoKhamThai))
                 {
                     mFormViewControl.ShowDialog();
                 }

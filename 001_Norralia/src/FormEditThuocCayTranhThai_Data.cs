@@ -22,7 +22,7 @@ namespace Norralia
 
         public FormEditThuocCayTranhThai_Data(ThuocCayTranhThai_Data data)
         {
-            mData = data == null ? new ThuocCayTranhThai_Data { NgayCay = DateTime.Now } : (ThuocCayTranhThai_Data)data.Clone();
+            mData = data == null ? new ThuocCayTranhThai_Data { NgayCay = DateTime.Now } : data.Clone();
             Text = "Cấy thuốc tránh thai";
             Width = 420;
             Height = 260;

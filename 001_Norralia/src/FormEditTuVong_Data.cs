@@ -31,7 +31,7 @@ namespace Norralia
                 var property = typeof(T).GetProperty(fieldsAndLabels[i]);
                 Control box = property.PropertyType == typeof(DateTime)
                     ? new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm", ShowCheckBox = true }
-                    : (Control)new TextBox();
+                    : new TextBox();
                 box.Name = "txt" + property.Name;
                 box.Dock = DockStyle.Fill;
                 panel.Controls.Add(new Label { Text = fieldsAndLabels[i + 1], Dock = DockStyle.Fill });
@@ -44,7 +44,7 @@ namespace Norralia
                 foreach (var field in mFields)
                 {
                     var picker = field.Value as DateTimePicker;
-                    field.Key.SetValue(mData, picker != null ? (picker.Checked ? picker.Value : new DateTime()) : (object)field.Value.Text.Trim());
+                    field.Key.SetValue(mData, picker != null ? (picker.Checked ? picker.Value : new DateTime()) : field.Value.Text.Trim());
                 }
                 DialogResult = DialogResult.OK;
                 Close();

@@ -33,7 +33,7 @@ namespace Norralia
 
         /// <summary>The form the outpatient examinations call (named arguments): the services of the record, those of the area types to load, less those of the area types to leave out.</summary>
         public FormSelectServiceData_Multi_KetQua(List<int> lstLoadIgnoreAreaTypeId, int medicalRecordId, List<int> lstLoadAreaTypeId, string info_KT_CLS_A4_Service)
-            : this((IList<int>)null, medicalRecordId, (IList<int>)lstLoadAreaTypeId, info_KT_CLS_A4_Service)
+            : this(null, medicalRecordId, (IList<int>)lstLoadAreaTypeId, info_KT_CLS_A4_Service)
         {
             for (int i = mListServiceData.Count - 1; lstLoadIgnoreAreaTypeId != null && i >= 0; i--)
             {

@@ -77,7 +77,7 @@ namespace Norralia
 			case Keys.Control | Keys.S:
 				// Ctrl+S calls the click handler directly, even when btnSave is disabled.
 				// Validation still runs first.
-				btnSave_Click(this, (EventArgs)null);
+				btnSave_Click(this, null);
 				return true;
 			default:
 				return base.ProcessCmdKey(ref msg, keyData);

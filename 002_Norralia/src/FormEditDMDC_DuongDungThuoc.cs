@@ -188,7 +188,7 @@ namespace Norralia
 
         private void DoGetData()
         {
-            mData.DMDC_DuongDungThuocID = (int)txtID.Value;
+            mData.DMDC_DuongDungThuocID = txtID.Value;
             mData.DMDC_DuongDungThuocCode = txtMaDuongDung.Text.Trim();
             mData.DMDC_DuongDungThuocName = txtTenDuongDung.Text.Trim();
             mData.DMDC_DuongDungThuocDisable = txtDuongDung.Checked ? 1 : 0;

@@ -173,14 +173,14 @@ namespace Norralia
                 this.txtID.Value = this.maxid + 1;
             }
             this.txtTenNgheNghiep.Text = this.mData.DM_DS_ICD9_GroupDataName;
-            this.txtSTT.Value = (int) this.mData.DM_DS_ICD9_GroupDataOrder;
+            this.txtSTT.Value = mData.DM_DS_ICD9_GroupDataOrder;
             this.txtKhoa.Checked = this.mData.DM_DS_ICD9_GroupDataDisable == 1;
         }
 
         private void DoGetData()
         {
-            this.mData.DM_DS_ICD9_GroupDataID = (int) this.txtID.Value;
-            this.mData.DM_DS_ICD9_GroupDataOrder = (int) this.txtSTT.Value;
+            this.mData.DM_DS_ICD9_GroupDataID = txtID.Value;
+            this.mData.DM_DS_ICD9_GroupDataOrder = txtSTT.Value;
             // The name is stored trimmed so that it matches the trimmed comparisons used for
             // duplicate checks and change detection.
             this.mData.DM_DS_ICD9_GroupDataName = this.txtTenNgheNghiep.Text.Trim();

@@ -102,7 +102,7 @@ namespace Norralia
                 {
                     this.mProgress.Progress.Value = e.ProgressPercentage;
                     // For example, a value of 3 with a maximum of 12 displays 25%.
-                    this.mProgress.Progress.Text = $"{(int) ((this.mProgress.Progress.Value * 100) / this.mProgress.Progress.Maximum)}%";
+                    this.mProgress.Progress.Text = $"{(this.mProgress.Progress.Value * 100) / this.mProgress.Progress.Maximum}%";
                 }
                 else if (e.ProgressPercentage < 0)
                 {

@@ -220,7 +220,7 @@ namespace Norralia
 
         private void DoGetData()
         {
-            mData.DM_PTTT_PhuongPhapVoCamID = (int)this.txtID.Value;
+            mData.DM_PTTT_PhuongPhapVoCamID = txtID.Value;
             mData.DM_PTTT_PhuongPhapVoCamName = this.txtTenPPVoCam.Text.Trim();
             mData.DM_PTTT_PhuongPhapVoCamDisable = this.txtKhoa.Checked ? 1 : 0;
             mData.Is_GayTe = this.txtIs_GayTe.Checked ? 1 : 0;

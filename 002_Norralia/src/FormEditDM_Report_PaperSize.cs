@@ -205,7 +205,7 @@ namespace Norralia
 
         private void DoGetData()
         {
-            mData.DM_Report_PaperSizeID = (int)txtID.Value;
+            mData.DM_Report_PaperSizeID = txtID.Value;
             mData.DM_Report_PaperSizeName = txtTenKhoGiay.Text.Trim();
             mData.Width = txtChieuRong.Value;
             mData.Height = txtChieuDai.Value;
@@ -225,7 +225,7 @@ namespace Norralia
             // without matching itself. A new record has the default DBID, so it is checked against
             // every entry that has a different DBID.
             if (mListData.Any(p => p.DM_Report_PaperSizeDBID != mData.DM_Report_PaperSizeDBID
-                && p.DM_Report_PaperSizeID == (int)txtID.Value))
+                && p.DM_Report_PaperSizeID == txtID.Value))
             {
                 BradaliaMessageBox.Show("ID đã được sử dụng !", "Thông Báo".Translate());
                 txtID.Focus();

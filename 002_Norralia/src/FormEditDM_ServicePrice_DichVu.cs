@@ -193,7 +193,7 @@ namespace Norralia
         }
         private void DoGetData()
         {
-            mData.DM_ServicePrice_DichVuID = (int)txtID.Value;
+            mData.DM_ServicePrice_DichVuID = txtID.Value;
             mData.DM_ServicePrice_DichVuName = txtTenDoiTuong.Text.Trim();
             mData.TuDongDoiTuongDichVu = txtTuDongDoiTuong.Checked ? 1 : 0;
         }

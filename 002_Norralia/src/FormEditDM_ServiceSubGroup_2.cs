@@ -179,7 +179,7 @@ namespace Norralia
         private void DoGetData()
         {
             mData.DM_ServiceSubGroup_1ID = Model.DM_ServiceSubGroup_1.GetID(txtLoaiDichVu.SelectedItem);
-            mData.DM_ServiceSubGroup_2ID = (int)txtID.Value;
+            mData.DM_ServiceSubGroup_2ID = txtID.Value;
             mData.DM_ServiceSubGroup_2Name = txtTen.Text.Trim();
         }
 

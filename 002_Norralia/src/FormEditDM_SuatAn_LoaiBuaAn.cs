@@ -76,7 +76,7 @@ namespace Norralia
             // repeated Ctrl+S from starting two saves.
             if (!mThread.IsBusy)
             {
-                mThread.RunWorkerAsync((object)type);
+                mThread.RunWorkerAsync(type);
             }
         }
 
@@ -195,7 +195,7 @@ namespace Norralia
 
         private void DoGetData()
         {
-            mData.DM_SuatAn_LoaiBuaAnID = (int)txtID.Value;
+            mData.DM_SuatAn_LoaiBuaAnID = txtID.Value;
             mData.DM_SuatAn_LoaiBuaAnCode = txtCode.Text.Trim();
             mData.DM_SuatAn_LoaiBuaAnName = txtTenDoiTuong.Text.Trim();
             // Checked means locked and is stored as 1; unchecked is stored as 0.
@@ -204,8 +204,8 @@ namespace Norralia
             mData.DenLuc = txtDen.Text.Trim();
             mData.ChanBaoAn_Time= txtThoiGian_ChanBaoAn.Text.Trim();
             mData.ChanBaoThayDoi_Time= txtThoiGian_ChanBaoThayDoi.Text.Trim();
-            mData.SoLan1Ngay_CanhBao = (int)txtSoTalmerexCanhBao.Value;
-            mData.SoLan1Ngay_Chan = (int)txtSoTalmerexChan.Value;
+            mData.SoLan1Ngay_CanhBao = txtSoTalmerexCanhBao.Value;
+            mData.SoLan1Ngay_Chan = txtSoTalmerexChan.Value;
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -49,7 +49,7 @@ namespace Norralia.Database
 			StringBuilder sbSql = new StringBuilder();
 			sbSql.Append(" SELECT * ");
 			sbSql.Append(" FROM tb_dm_medicinelieudung ");
-			DataTable dt = (DataTable)baseDAO.DoGetDataTable(sbSql.ToString());
+			DataTable dt = baseDAO.DoGetDataTable(sbSql.ToString());
 
 			return this.MakeDM_MedicineLieuDungs(dt);
 		}

@@ -50,7 +50,7 @@ namespace Norralia.Database
 			StringBuilder sbSql = new StringBuilder();
 			sbSql.Append(" SELECT * ");
 			sbSql.Append(" FROM tb_dm_phuongphapchebienyhct ");
-			DataTable dt = (DataTable)baseDAO.DoGetDataTable(connection, trans,
+			DataTable dt = baseDAO.DoGetDataTable(connection, trans,
 				sbSql.ToString());
 
 			return this.MakeDM_PhuongPhapCheBienYHCTs(dt);

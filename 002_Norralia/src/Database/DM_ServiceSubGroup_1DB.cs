@@ -51,7 +51,7 @@ namespace Norralia.Database
 			StringBuilder sbSql = new StringBuilder();
 			sbSql.Append(" SELECT * ");
 			sbSql.Append(" FROM tb_dm_servicesubgroup_1 ");
-			DataTable dt = (DataTable)baseDAO.DoGetDataTable(connection, trans,
+			DataTable dt = baseDAO.DoGetDataTable(connection, trans,
 				sbSql.ToString());
 
 			// A null table gives an empty list rather than null.

@@ -66,7 +66,7 @@ namespace Norralia.Model
             var g = GetList(0).FirstOrDefault(p => p.DM_BedTypeID == _id);
             // The cast to object compares references directly, avoiding any equality operator the
             // base class might define.
-            if ((object)g == null)
+            if (g == null)
             {
                 g = new DM_BedType();
             }
@@ -86,7 +86,7 @@ namespace Norralia.Model
             {
                 var g = _DefaultList.FirstOrDefault(p => p.DM_BedTypeID == data.DM_BedTypeID);
                 // Reference check for the same reason as in GetDefault.
-                if ((object)g != null)
+                if (g != null)
                 {
                     g.DM_BedTypeDBID = data.DM_BedTypeDBID;
                     g.DM_BedTypeID = data.DM_BedTypeID;

@@ -104,7 +104,7 @@ namespace Norralia.Model
 
             DM_DataType temp = GetList(1).FirstOrDefault(p => p.DM_DataTypeID == _id);
 
-            if ((Object)temp == null)
+            if (temp == null)
             {
                 temp = new DM_DataType();
             }
@@ -125,7 +125,7 @@ namespace Norralia.Model
             foreach (DM_DataType data in list_data)
             {
                 DM_DataType find_data = _DefaultList.FirstOrDefault(p => p.DM_DataTypeID == data.DM_DataTypeID);
-                if ((Object)find_data != null)
+                if (find_data != null)
                 {
                     find_data.DM_DataTypeDBID = data.DM_DataTypeDBID;
                     find_data.DM_DataTypeName = data.DM_DataTypeName;

@@ -99,7 +99,7 @@ namespace Norralia.Model
             // with ID 0, not null.
             DM_Date_CanLamSang temp = GetList(0).FirstOrDefault(p => p.DM_Date_CanLamSangID == _id);
 
-            if ((Object)temp == null)
+            if (temp == null)
             {
                 temp = new DM_Date_CanLamSang();
             }
@@ -121,7 +121,7 @@ namespace Norralia.Model
             foreach (DM_Date_CanLamSang data in list_data)
             {
                 DM_Date_CanLamSang find_data = _DefaultList.FirstOrDefault(p => p.DM_Date_CanLamSangID == data.DM_Date_CanLamSangID);
-                if ((Object)find_data != null)
+                if (find_data != null)
                 {
                     find_data.DM_Date_CanLamSangDBID = data.DM_Date_CanLamSangDBID;
                     find_data.DM_Date_CanLamSangID = data.DM_Date_CanLamSangID;

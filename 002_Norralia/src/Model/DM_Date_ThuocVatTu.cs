@@ -90,7 +90,7 @@ namespace Norralia.Model
             // with ID 0.
             DM_Date_ThuocVatTu temp = GetList(0).FirstOrDefault(p => p.DM_Date_ThuocVatTuID == _id);
 
-            if ((Object)temp == null)
+            if (temp == null)
             {
                 temp = new DM_Date_ThuocVatTu();
             }
@@ -112,7 +112,7 @@ namespace Norralia.Model
             foreach (DM_Date_ThuocVatTu data in list_data)
             {
                 DM_Date_ThuocVatTu find_data = _DefaultList.FirstOrDefault(p => p.DM_Date_ThuocVatTuID == data.DM_Date_ThuocVatTuID);
-                if ((Object)find_data != null)
+                if (find_data != null)
                 {
                     find_data.DM_Date_ThuocVatTuDBID = data.DM_Date_ThuocVatTuDBID;
                     find_data.DM_Date_ThuocVatTuID = data.DM_Date_ThuocVatTuID;

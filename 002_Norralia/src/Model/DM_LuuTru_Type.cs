@@ -22,8 +22,8 @@ namespace Norralia.Model
 
         public DM_LuuTru_Type()
         {
-            DM_LuuTru_TypeHardcode = (byte)0;
-            DM_LuuTru_TypeDisable = (byte)0;
+            DM_LuuTru_TypeHardcode = 0;
+            DM_LuuTru_TypeDisable = 0;
         }
 
         public DM_LuuTru_Type(int _id, string _name, int _hardcode)
@@ -31,7 +31,7 @@ namespace Norralia.Model
             DM_LuuTru_TypeID = _id;
             DM_LuuTru_TypeName = _name;
             DM_LuuTru_TypeHardcode = _hardcode;
-            DM_LuuTru_TypeDisable = (byte)0;
+            DM_LuuTru_TypeDisable = 0;
         }
 
         public static int GetID(object data)
@@ -93,7 +93,7 @@ namespace Norralia.Model
             }
             // The active list must be rebuilt after merging, or disabled flags from stored records
             // would be ignored.
-            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_TypeDisable == (byte)0).ToList();
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_TypeDisable == 0).ToList();
         }
 
         public static IList<DM_LuuTru_Type> GetList(int include_deactive)
@@ -107,7 +107,7 @@ namespace Norralia.Model
             _DefaultList = new List<DM_LuuTru_Type>();
             _DefaultList.Add(new DM_LuuTru_Type(1, "Nhập kho".Translate(), 1));
             _DefaultList.Add(new DM_LuuTru_Type(2, "Xuất kho".Translate(), 1));
-            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_TypeDisable == (byte)0).ToList();
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_TypeDisable == 0).ToList();
             return _DefaultList;
         }
     }

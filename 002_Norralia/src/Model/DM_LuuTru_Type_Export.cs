@@ -26,8 +26,8 @@ namespace Norralia.Model
 
         public DM_LuuTru_Type_Export()
         {
-            DM_LuuTru_Type_ExportHardcode = (byte)0;
-            DM_LuuTru_Type_ExportDisable = (byte)0;
+            DM_LuuTru_Type_ExportHardcode = 0;
+            DM_LuuTru_Type_ExportDisable = 0;
         }
 
         public DM_LuuTru_Type_Export(int _id, string _name, int _DM_LuuTru_Type_ExportHardcode)
@@ -35,7 +35,7 @@ namespace Norralia.Model
             DM_LuuTru_Type_ExportID = _id;
             DM_LuuTru_Type_ExportName = _name;
             DM_LuuTru_Type_ExportHardcode = _DM_LuuTru_Type_ExportHardcode;
-            DM_LuuTru_Type_ExportDisable = (byte)0;
+            DM_LuuTru_Type_ExportDisable = 0;
         }
 
         public static int GetID(object data)
@@ -92,7 +92,7 @@ namespace Norralia.Model
             }
             // The active subset has to be recomputed after the merge, because stored records can
             // set the disable flag.
-            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_Type_ExportDisable == (byte)0).ToList();
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_Type_ExportDisable == 0).ToList();
         }
 
         public static IList<DM_LuuTru_Type_Export> GetList(int include_deactive)
@@ -108,7 +108,7 @@ namespace Norralia.Model
             _DefaultList.Add(new DM_LuuTru_Type_Export(XUAT_MUON, "Xuất mượn hồ sơ".Translate(), 1));
             _DefaultList.Add(new DM_LuuTru_Type_Export(XUAT_CHUYEN_KHO, "Xuất chuyển kho".Translate(), 1));
             _DefaultList.Add(new DM_LuuTru_Type_Export(XUAT_HUY, "Xuất hủy".Translate(), 1));
-            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_Type_ExportDisable == (byte)0).ToList();
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_Type_ExportDisable == 0).ToList();
             return _DefaultList;
         }
     }

@@ -26,8 +26,8 @@ namespace Norralia.Model
 
         public DM_LuuTru_Type_Import()
         {
-            DM_LuuTru_Type_ImportHardcode = (byte)0;
-            DM_LuuTru_Type_ImportDisable = (byte)0;
+            DM_LuuTru_Type_ImportHardcode = 0;
+            DM_LuuTru_Type_ImportDisable = 0;
         }
 
         public DM_LuuTru_Type_Import(int _id, string _name, int _DM_LuuTru_Type_ImportHardcode)
@@ -35,7 +35,7 @@ namespace Norralia.Model
             DM_LuuTru_Type_ImportID = _id;
             DM_LuuTru_Type_ImportName = _name;
             DM_LuuTru_Type_ImportHardcode = _DM_LuuTru_Type_ImportHardcode;
-            DM_LuuTru_Type_ImportDisable = (byte)0;
+            DM_LuuTru_Type_ImportDisable = 0;
         }
 
         public static int GetID(string name)
@@ -103,7 +103,7 @@ namespace Norralia.Model
                 }
             }
             // Recomputed so that disable flags coming from stored records take effect.
-            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_Type_ImportDisable == (byte)0).ToList();
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_Type_ImportDisable == 0).ToList();
         }
 
         public static IList<DM_LuuTru_Type_Import> GetList(int include_deactive)
@@ -119,7 +119,7 @@ namespace Norralia.Model
             _DefaultList.Add(new DM_LuuTru_Type_Import(NHAP_TRA, "Nhập trả hồ sơ".Translate(), 1));
             _DefaultList.Add(new DM_LuuTru_Type_Import(NHAP_CHUYEN_KHO, "Nhập chuyển kho".Translate(), 1));
             _DefaultList.Add(new DM_LuuTru_Type_Import(NHAP_HET_DOT_DT_NGOAI_TRU, "Hết đợt điều trị ngoại trú".Translate(), 1));
-            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_Type_ImportDisable == (byte)0).ToList();
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_LuuTru_Type_ImportDisable == 0).ToList();
             return _DefaultList;
         }
     }

@@ -22,8 +22,8 @@ namespace Norralia.Model
 
         public DM_LyDoChuyenVien()
         {
-            DM_LyDoChuyenVienHardcode = (byte)0;
-            DM_LyDoChuyenVienDisable = (byte)0;
+            DM_LyDoChuyenVienHardcode = 0;
+            DM_LyDoChuyenVienDisable = 0;
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace Norralia.Model
                 }
             }
             // Recomputed after the merge so that stored disable flags apply.
-            _DefaultList_Active = _DefaultList.Where(p => p.DM_LyDoChuyenVienDisable == (byte)0).ToList();
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_LyDoChuyenVienDisable == 0).ToList();
         }
 
         public static IList<DM_LyDoChuyenVien> GetList(int include_deactive)
@@ -106,7 +106,7 @@ namespace Norralia.Model
             _DefaultList = new List<DM_LyDoChuyenVien>();
             _DefaultList.Add(new DM_LyDoChuyenVien(CHUYEN_TUYEN_CHUYEN_MON, "Đủ điều kiện chuyển tuyến.".Translate()));
             _DefaultList.Add(new DM_LyDoChuyenVien(CHUYEN_TUYEN_YEU_CAU, "Theo yêu cầu của người bệnh hoặc người đại diện hợp pháp của người bệnh.".Translate()));
-            _DefaultList_Active = _DefaultList.Where(p => p.DM_LyDoChuyenVienDisable == (byte)0).ToList();
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_LyDoChuyenVienDisable == 0).ToList();
             return _DefaultList;
         }
     }

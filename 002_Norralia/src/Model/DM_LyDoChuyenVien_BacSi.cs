@@ -38,8 +38,8 @@ namespace Norralia.Model
         /// </summary>
         public DM_LyDoChuyenVien_BacSi()
         {
-            DM_LyDoChuyenVien_BacSiHardcode = (byte)0;
-            DM_LyDoChuyenVien_BacSiDisable = (byte)0;
+            DM_LyDoChuyenVien_BacSiHardcode = 0;
+            DM_LyDoChuyenVien_BacSiDisable = 0;
         }
 
         public DM_LyDoChuyenVien_BacSi(int _id, string _name)
@@ -104,7 +104,7 @@ namespace Norralia.Model
                 }
             }
             // Recomputed so that disable flags from stored records are honoured.
-            _DefaultList_Active = _DefaultList.Where(p => p.DM_LyDoChuyenVien_BacSiDisable == (byte)0).ToList();
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_LyDoChuyenVien_BacSiDisable == 0).ToList();
         }
 
         public static IList<DM_LyDoChuyenVien_BacSi> GetList(int include_deactive)
@@ -120,7 +120,7 @@ namespace Norralia.Model
             _DefaultList.Add(new DM_LyDoChuyenVien_BacSi(CAP_CUU, "Cấp cứu".Translate()));
             _DefaultList.Add(new DM_LyDoChuyenVien_BacSi(NGOAI_CHUYEN_MON_BAC_SI, "Đang điều trị nội trú được phát hiện bệnh ngoài phạm vi chuyên môn".Translate()));
             _DefaultList.Add(new DM_LyDoChuyenVien_BacSi(NGOAI_CHUYEN_MON_CSKCB, "Tình trạng bệnh diễn biến vượt quá khả năng chuyên môn của cơ sở KCB".Translate()));
-            _DefaultList_Active = _DefaultList.Where(p => p.DM_LyDoChuyenVien_BacSiDisable == (byte)0).ToList();
+            _DefaultList_Active = _DefaultList.Where(p => p.DM_LyDoChuyenVien_BacSiDisable == 0).ToList();
             return _DefaultList;
         }
     }

@@ -18,7 +18,7 @@ namespace Norralia.Model
         /// <summary>
         /// Hardcode 0 marks an entry that did not come from the built-in list.
         /// </summary>
-        public DM_MedicinePriceChangeType() { DM_MedicinePriceChangeTypeHardcode = (int)0; DM_MedicinePriceChangeTypeDisable = (int)0; }
+        public DM_MedicinePriceChangeType() { DM_MedicinePriceChangeTypeHardcode = 0; DM_MedicinePriceChangeTypeDisable = 0; }
         public DM_MedicinePriceChangeType(int _id, string _name, int _DM_MedicinePriceChangeTypeHardcode) { DM_MedicinePriceChangeTypeID = _id; DM_MedicinePriceChangeTypeName = _name; DM_MedicinePriceChangeTypeHardcode = _DM_MedicinePriceChangeTypeHardcode; DM_MedicinePriceChangeTypeDisable = 0; }
 
         public int DM_MedicinePriceChangeTypeDBID { get; set; }
@@ -106,7 +106,7 @@ namespace Norralia.Model
         public static IList<DM_MedicinePriceChangeType> GetList(int include_deactive)
         {
             // Any value other than 0 returns the full list, disabled entries included.
-            if (_DefaultList != null) return include_deactive == (int)0 ? _DefaultList_Active : _DefaultList;
+            if (_DefaultList != null) return include_deactive == 0 ? _DefaultList_Active : _DefaultList;
 
             _DefaultList = new List<DM_MedicinePriceChangeType>();
 

@@ -14,7 +14,7 @@ namespace Norralia.Model
         public const int VND = 1;
         public const int USD = 2;
 
-        public DM_Money() { DM_MoneyHardcode = (int)0; DM_MoneyDisable = (int)0; }
+        public DM_Money() { DM_MoneyHardcode = 0; DM_MoneyDisable = 0; }
 
         public DM_Money(int _id, string _name) { DM_MoneyID = _id; DM_MoneyName = _name; DM_MoneyHardcode = 1; }
 
@@ -107,7 +107,7 @@ namespace Norralia.Model
         public static IList<DM_Money> GetList(int include_deactive)
         {
             // A value of 0 gives active entries only, and any other value gives all of them.
-            if (_DefaultList != null) return include_deactive == (int)0 ? _DefaultList_Active : _DefaultList;
+            if (_DefaultList != null) return include_deactive == 0 ? _DefaultList_Active : _DefaultList;
 
             _DefaultList = new List<DM_Money>();
 

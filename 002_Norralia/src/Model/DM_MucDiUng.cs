@@ -14,7 +14,7 @@ namespace Norralia.Model
         public const int VUA = 2;
         public const int NANG = 3;
         
-        public DM_MucDiUng() { DM_MucDiUngHardcode = (int)0; DM_MucDiUngDisable = (int)0; }
+        public DM_MucDiUng() { DM_MucDiUngHardcode = 0; DM_MucDiUngDisable = 0; }
 
         public DM_MucDiUng(int _id, string _name) { DM_MucDiUngID = _id; DM_MucDiUngName = _name; DM_MucDiUngHardcode = 1; }
 
@@ -94,7 +94,7 @@ namespace Norralia.Model
         public static IList<DM_MucDiUng> GetList(int include_deactive)
         {
             // Any value other than 0 includes the disabled entries.
-            if (_DefaultList != null) return include_deactive == (int)0 ? _DefaultList_Active : _DefaultList;
+            if (_DefaultList != null) return include_deactive == 0 ? _DefaultList_Active : _DefaultList;
 
             _DefaultList = new List<DM_MucDiUng>();
 

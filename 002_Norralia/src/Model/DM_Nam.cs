@@ -12,7 +12,7 @@ namespace Norralia.Model
     [Serializable]
     public class DM_Nam : BaseModel
     {
-        public DM_Nam() { DM_NamHardcode = (int)0; DM_NamDisable = (int)0; }
+        public DM_Nam() { DM_NamHardcode = 0; DM_NamDisable = 0; }
 
         public DM_Nam(int _id, string _name) { DM_NamID = _id; DM_NamName = _name; DM_NamHardcode = 1; }
 

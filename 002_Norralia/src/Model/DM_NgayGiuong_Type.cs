@@ -96,7 +96,7 @@ namespace Norralia.Model
         public static IList<DM_NgayGiuong_Type> GetList(int include_deactive)
         {
             // A value of 0 gives active types only, and any other value gives all.
-            if (_DefaultList != null) return include_deactive == (int)0 ? _DefaultList_Active : _DefaultList;
+            if (_DefaultList != null) return include_deactive == 0 ? _DefaultList_Active : _DefaultList;
 
             _DefaultList = new List<DM_NgayGiuong_Type>();
 

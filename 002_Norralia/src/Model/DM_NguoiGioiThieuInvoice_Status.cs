@@ -15,7 +15,7 @@ namespace Norralia.Model
         public const int DUYET_CHI = 2;
         public const int DA_CHI = 3;
 
-        public DM_NguoiGioiThieuInvoice_Status() { DM_NguoiGioiThieuInvoice_StatusHardcode = (int)0; DM_NguoiGioiThieuInvoice_StatusDisable = (int)0; }
+        public DM_NguoiGioiThieuInvoice_Status() { DM_NguoiGioiThieuInvoice_StatusHardcode = 0; DM_NguoiGioiThieuInvoice_StatusDisable = 0; }
 
         public DM_NguoiGioiThieuInvoice_Status(int _id, string _name) { DM_NguoiGioiThieuInvoice_StatusID = _id; DM_NguoiGioiThieuInvoice_StatusName = _name; DM_NguoiGioiThieuInvoice_StatusHardcode = 1; }
 
@@ -97,7 +97,7 @@ namespace Norralia.Model
         public static IList<DM_NguoiGioiThieuInvoice_Status> GetList(int include_deactive)
         {
             // Any value other than 0 returns disabled statuses too.
-            if (_DefaultList != null) return include_deactive == (int)0 ? _DefaultList_Active : _DefaultList;
+            if (_DefaultList != null) return include_deactive == 0 ? _DefaultList_Active : _DefaultList;
 
             _DefaultList = new List<DM_NguoiGioiThieuInvoice_Status>();
 

@@ -20,17 +20,17 @@ namespace System
 
         public virtual void Translate()
         {
-            LanguageExtensions.Translate((Control)this);
+            LanguageExtensions.Translate(this);
         }
 
         public virtual void Translate_UI()
         {
-            LanguageExtensions.Translate((Control)this);
+            LanguageExtensions.Translate(this);
         }
 
         public virtual void UpdateUI()
         {
-            LanguageExtensions.UpdateUI((Control)this);
+            LanguageExtensions.UpdateUI(this);
         }
     }
 }
