@@ -15,7 +15,7 @@ namespace Norralia
             // mapped back to an ID through GetID_Name, so only the resulting ID matters and not
             // the exact wording on screen. The other entries here are the reason-for-admission
             // text and the surgery and procedure flags, compared with their stored values.
-            bool flag = (mMedicalRecord_BenhAn.DM_BloodTypeID != Norralia.Model.DM_BloodType.GetID_Name(txtNhomMau.Value))
+            bool isModified = (mMedicalRecord_BenhAn.DM_BloodTypeID != Norralia.Model.DM_BloodType.GetID_Name(txtNhomMau.Value))
                         || (mMedicalRecord_BenhAn.DM_Blood_RH_TypeID != Norralia.Model.DM_Blood_RH_Type.GetID_Name(txtRH.Value))
                         || !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.LyDoVaoVien, txtLyDoVaoVien.Value)
                         || (mMedicalRecord_BenhAn.IsPhauThuat != txtPhauThuat.Value)
@@ -29,7 +29,7 @@ namespace Norralia
                 // on-screen list. An entry whose content changes while the count stays the same
                 // does not set the flag here. For example, a stored string that parses to 2
                 // entries against a list of 2 rows leaves the flag unchanged.
-                flag |= (
+                isModified |= (
                                     System.Linq.Enumerable.Count(Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT))
 
                         != System.Linq.Enumerable.Count(mListBenhAnSanKhoa_PhauThuat));
@@ -38,7 +38,7 @@ namespace Norralia
             {
                 // There are no stored surgeries, so adding even one row to the list counts as a
                 // change. An empty list matches the empty stored value.
-                flag |= (System.Linq.Enumerable.Count(mListBenhAnSanKhoa_PhauThuat) > 0);
+                isModified |= (System.Linq.Enumerable.Count(mListBenhAnSanKhoa_PhauThuat) > 0);
             }
             // This expression uses || and stops at the first difference it finds. Because it is
             // applied with |=, it is still evaluated even when flag is already true. The last term
@@ -47,7 +47,7 @@ namespace Norralia
             // checked button in that order decides the value, so NghiNgo checked with nothing else
             // gives 2. A stored DM_GiaiPhauBenhID of 0 matches a screen where no button is
             // checked.
-            flag |= (mMedicalRecord_BenhAn.NhipTim != txtMach.Value)
+            isModified |= (mMedicalRecord_BenhAn.NhipTim != txtMach.Value)
                                 || (mMedicalRecord_BenhAn.NhietDo != txtNhietDo.Value)
                                 || (mMedicalRecord_BenhAn.HuyetAp_High != txtHuyetAp_H.Value)
                                 || (mMedicalRecord_BenhAn.HuyetAp_Low != txtHuyetAp_L.Value)
@@ -274,7 +274,7 @@ namespace Norralia
                                 || (mMedicalRecord_BenhAn.DM_GiaiPhauBenhID != (txtGiaiPhau_LanhTinh.Checked ? 1 : (txtGiaiPhau_NghiNgo.Checked ? 2 : (txtGiaiPhau_AcTinh.Checked ? 3 : 0))));
             // Save tracks the result of this comparison, not the event itself. An edit that puts a
             // field back to its stored value disables Save again.
-            btnSave.Enabled = flag;
+            btnSave.Enabled = isModified;
         }
     }
 }

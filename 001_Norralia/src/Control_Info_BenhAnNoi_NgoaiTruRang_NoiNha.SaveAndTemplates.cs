@@ -130,60 +130,60 @@ namespace Norralia
         {
             // Every comparison is OR-ed into one flag, so a single differing field is enough to
             // enable Save. Save is disabled again only when every field matches the loaded record.
-            bool flag = false;
-            flag |= !this.mMedicalRecord_BenhAn.DM_BloodTypeID.Equals(DM_BloodType.GetID_Name(this.txtNhomMau.Value));
-            flag |= !this.mMedicalRecord_BenhAn.DM_Blood_RH_TypeID.Equals(DM_Blood_RH_Type.GetID_Name(this.txtRH.Value));
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.LyDoVaoVien, this.txtLyDoVaoVien.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.QuaTrinhBenhLy, this.txtQuaTrinhBenhLy.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.TienSuBenhBanThan, this.txtTS_BanThan.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.TienSuBenhVelveTor, this.txtTS_VelveTor.Value);
+            bool isModified = false;
+            isModified |= !this.mMedicalRecord_BenhAn.DM_BloodTypeID.Equals(DM_BloodType.GetID_Name(this.txtNhomMau.Value));
+            isModified |= !this.mMedicalRecord_BenhAn.DM_Blood_RH_TypeID.Equals(DM_Blood_RH_Type.GetID_Name(this.txtRH.Value));
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.LyDoVaoVien, this.txtLyDoVaoVien.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.QuaTrinhBenhLy, this.txtQuaTrinhBenhLy.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.TienSuBenhBanThan, this.txtTS_BanThan.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.TienSuBenhVelveTor, this.txtTS_VelveTor.Value);
             //-------------------------------------------------------------------------------
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_NgoaiMieng, Text_NgoaiMieng.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Khac, Text_TrongMieng_Khac.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_BenhLyKhac, Text_TrongMieng_BenhLyKhac.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_CanLamSang, Text_CanLamSang.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefen_Khac, Text_ChanTalmefen_Khac.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_KeHoachDieuTri, Text_KeHoachDieuTri.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenICD10, Text_ChanTalmefenICD10.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefen, Text_ChanTalmefen.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_SoNgayDieuTri, Text_SoNgayDieuTri.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, UtilityMedibox.SetListString_Data(Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value, Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value, Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value));
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, UtilityMedibox.SetListString_Data(Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value, Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value, Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value));
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_NgoaiMieng, Text_NgoaiMieng.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Khac, Text_TrongMieng_Khac.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_BenhLyKhac, Text_TrongMieng_BenhLyKhac.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_CanLamSang, Text_CanLamSang.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefen_Khac, Text_ChanTalmefen_Khac.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_KeHoachDieuTri, Text_KeHoachDieuTri.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefenICD10, Text_ChanTalmefenICD10.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_ChanTalmefen, Text_ChanTalmefen.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_SoNgayDieuTri, Text_SoNgayDieuTri.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Tren, UtilityMedibox.SetListString_Data(Text_TrongMieng_Tren_1.Value, Text_TrongMieng_Tren_2.Value, Text_TrongMieng_Tren_3.Value, Text_TrongMieng_Tren_4.Value, Text_TrongMieng_Tren_5.Value, Text_TrongMieng_Tren_6.Value, Text_TrongMieng_Tren_7.Value, Text_TrongMieng_Tren_8.Value, Text_TrongMieng_Tren_9.Value, Text_TrongMieng_Tren_10.Value, Text_TrongMieng_Tren_11.Value, Text_TrongMieng_Tren_12.Value, Text_TrongMieng_Tren_13.Value, Text_TrongMieng_Tren_14.Value));
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn_Rang_NoiNha.Text_TrongMieng_Duoi, UtilityMedibox.SetListString_Data(Text_TrongMieng_Duoi_1.Value, Text_TrongMieng_Duoi_2.Value, Text_TrongMieng_Duoi_3.Value, Text_TrongMieng_Duoi_4.Value, Text_TrongMieng_Duoi_5.Value, Text_TrongMieng_Duoi_6.Value, Text_TrongMieng_Duoi_7.Value, Text_TrongMieng_Duoi_8.Value, Text_TrongMieng_Duoi_9.Value, Text_TrongMieng_Duoi_10.Value, Text_TrongMieng_Duoi_11.Value, Text_TrongMieng_Duoi_12.Value, Text_TrongMieng_Duoi_13.Value, Text_TrongMieng_Duoi_14.Value));
             // The two detail lists are compared by their JSON text against the _Plat snapshots, so
             // any change to an item's serialized properties enables Save, even when the list count
             // stays the same.
-            flag |= !BradaliaSystem.EqualText(JsonConvert.SerializeObject(mDetail_Rang_NanChinh), JsonConvert.SerializeObject(mDetail_Rang_NanChinh_Plat));
-            flag |= !BradaliaSystem.EqualText(JsonConvert.SerializeObject(mDetail_Rang_OngTuy), JsonConvert.SerializeObject(mDetail_Rang_OngTuy_Plat));
+            isModified |= !BradaliaSystem.EqualText(JsonConvert.SerializeObject(mDetail_Rang_NanChinh), JsonConvert.SerializeObject(mDetail_Rang_NanChinh_Plat));
+            isModified |= !BradaliaSystem.EqualText(JsonConvert.SerializeObject(mDetail_Rang_OngTuy), JsonConvert.SerializeObject(mDetail_Rang_OngTuy_Plat));
             //--------------------------------------------------------------------------------
-            flag |= !this.mMedicalRecord_BenhAn.NhipTim.Equals(this.txtMach.Value);
-            flag |= !this.mMedicalRecord_BenhAn.NhietDo.Equals(this.txtNhietDo.Value);
-            flag |= !this.mMedicalRecord_BenhAn.HuyetAp_High.Equals(this.txtHuyetAp_H.Value);
-            flag |= !this.mMedicalRecord_BenhAn.HuyetAp_Low.Equals(this.txtHuyetAp_L.Value);
-            flag |= !this.mMedicalRecord_BenhAn.NhipTho.Equals(this.txtNhipTho.Value);
-            flag |= !this.mMedicalRecord_BenhAn.CanNang.Equals(this.txtCanNang.Value);
-            flag |= !this.mMedicalRecord_BenhAn.ChieuCao.Equals(this.txtChieuCao.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.KhamToanThan, this.txtToanThan.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.DieuTri_Tu, this.txtDieuTri_Tu.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.DieuTri_Den, this.txtDieuTri_Den.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.ChanTalmefenRaVien_ICD10, this.txtB_CDRaVien_Code.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.ChanTalmefenRaVien, this.txtB_CDRaVien_Name.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang, this.txtQuaTrinhBenhLyVaQuariMexCLS.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.TomTatKetQuaCLS, this.txtTomTatCLSCoGiaTri.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.PhuongPhapDieuTri, this.txtPhuongPhapDieuTri.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.TinhTrangNguoiRaVien, this.txtTinhTrangBenhNhanRaVien.Value);
-            flag |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.HuongDieuTriTiepTheo, this.txtHuongDieuTriTiepTheo.Value);
-            flag |= !this.mMedicalRecord_BenhAn.XQuang_SoTo.Equals(this.txtSoTo_XQuang.Value);
-            flag |= !this.mMedicalRecord_BenhAn.CT_SoTo.Equals(this.txtSoTo_CTScan.Value);
-            flag |= !this.mMedicalRecord_BenhAn.SieuAm_SoTo.Equals(this.txtSoTo_SieuAm.Value);
-            flag |= !this.mMedicalRecord_BenhAn.XetNghiem_SoTo.Equals(this.txtSoTo_XetNghiem.Value);
-            flag |= !this.mMedicalRecord_BenhAn.Khac_SoTo.Equals(this.txtSoTo_Khac.Value);
-            flag |= !this.mMedicalRecord_BenhAn.ToanBo_SoTo.Equals(this.txtSoTo_ToanBo.Value);
-            flag |= !this.mMedicalRecord_BenhAn.UserID_GiaoHoSo.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM((this.txtNguoiGiaoHoSo).Text)));
-            flag |= !this.mMedicalRecord_BenhAn.UserID_NhanHoSo.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM((this.txtNguoiNhanHoSo).Text)));
-            flag |= !this.mMedicalRecord_BenhAn.UserID_BacSiDieuTri.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM((this.txtBacSiDieuTri).Text)));
-            flag |= !this.mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM((this.txtBacSiLamBenhAn).Text)));
-            flag |= !this.mMedicalRecord_BenhAn.NgayTongketBenhAn.Equals(this.txtNgayTongKetBenhAn.Value);
-            this.btnSave.Enabled = flag;
+            isModified |= !this.mMedicalRecord_BenhAn.NhipTim.Equals(this.txtMach.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.NhietDo.Equals(this.txtNhietDo.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.HuyetAp_High.Equals(this.txtHuyetAp_H.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.HuyetAp_Low.Equals(this.txtHuyetAp_L.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.NhipTho.Equals(this.txtNhipTho.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.CanNang.Equals(this.txtCanNang.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.ChieuCao.Equals(this.txtChieuCao.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.KhamToanThan, this.txtToanThan.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.DieuTri_Tu, this.txtDieuTri_Tu.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.DieuTri_Den, this.txtDieuTri_Den.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.ChanTalmefenRaVien_ICD10, this.txtB_CDRaVien_Code.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.ChanTalmefenRaVien, this.txtB_CDRaVien_Name.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang, this.txtQuaTrinhBenhLyVaQuariMexCLS.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.TomTatKetQuaCLS, this.txtTomTatCLSCoGiaTri.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.PhuongPhapDieuTri, this.txtPhuongPhapDieuTri.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.TinhTrangNguoiRaVien, this.txtTinhTrangBenhNhanRaVien.Value);
+            isModified |= !BradaliaSystem.EqualText(this.mMedicalRecord_BenhAn.HuongDieuTriTiepTheo, this.txtHuongDieuTriTiepTheo.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.XQuang_SoTo.Equals(this.txtSoTo_XQuang.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.CT_SoTo.Equals(this.txtSoTo_CTScan.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.SieuAm_SoTo.Equals(this.txtSoTo_SieuAm.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.XetNghiem_SoTo.Equals(this.txtSoTo_XetNghiem.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.Khac_SoTo.Equals(this.txtSoTo_Khac.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.ToanBo_SoTo.Equals(this.txtSoTo_ToanBo.Value);
+            isModified |= !this.mMedicalRecord_BenhAn.UserID_GiaoHoSo.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM((this.txtNguoiGiaoHoSo).Text)));
+            isModified |= !this.mMedicalRecord_BenhAn.UserID_NhanHoSo.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM((this.txtNguoiNhanHoSo).Text)));
+            isModified |= !this.mMedicalRecord_BenhAn.UserID_BacSiDieuTri.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM((this.txtBacSiDieuTri).Text)));
+            isModified |= !this.mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM((this.txtBacSiLamBenhAn).Text)));
+            isModified |= !this.mMedicalRecord_BenhAn.NgayTongketBenhAn.Equals(this.txtNgayTongKetBenhAn.Value);
+            this.btnSave.Enabled = isModified;
         }
 
         //LÀ HÀM GET THÔNG TIN GIÀNH CHO RIÊNG FROM BỆNH ÁN VÀ TỔNG KẾT

@@ -202,7 +202,7 @@ namespace Norralia
         /// </summary>
         private void ConTrol_TextChanged(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool isModified = false;
             //Giai phau benh
             int giaiPhau = txtGiaiPhau_LanhTinh.Checked ? 1 : txtGiaiPhau_NghiNgo.Checked ? 2 : txtGiaiPhau_AcTinh.Checked ? 3 : 0;
 
@@ -225,102 +225,102 @@ namespace Norralia
             // Every comparison is OR-ed into flag, so one differing field is enough to enable
             // save. Each line must mirror the matching assignment in btnSave_Click, or an edit
             // could leave save disabled or enable it with nothing changed.
-            flag |= !mMedicalRecord_BenhAn.VaoNgayThuCuaBenh.Equals(vaoNgayThu);
-            flag |= !mMedicalRecord_BenhAn.DM_GiaiPhauBenhID.Equals(giaiPhau);
+            isModified |= !mMedicalRecord_BenhAn.VaoNgayThuCuaBenh.Equals(vaoNgayThu);
+            isModified |= !mMedicalRecord_BenhAn.DM_GiaiPhauBenhID.Equals(giaiPhau);
             // Text fields are compared with EqualText and not with Equals. The other fields use
             // Equals on the stored value, so their types must match what the controls return.
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.LyDoVaoVien, txtLyDoVaoVien.Value);
-            flag |= !mMedicalRecord_BenhAn.DM_BloodTypeID.Equals(DM_BloodType.GetID_Name(txtNhomMau.Value));
-            flag |= !mMedicalRecord_BenhAn.DM_Blood_RH_TypeID.Equals(DM_Blood_RH_Type.GetID_Name(txtRH.Value));
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.QuaTrinhBenhLy, txtQuaTrinhBenhLy.Value);
-            flag |= !mMedicalRecord_BenhAn.VaoVienDoBenhLanThu.Equals(txtVaoVienDoBenhLan.Value);
-            flag |= !mMedicalRecord_BenhAn.Nhi_ConThuMay.Equals(txtConThuMay.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_TienThai_S1_Text, txtNhi_TienThai_S1_Text.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_TienThai_S2_Text, txtNhi_TienThai_S2_Text.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_TienThai_S3_Text, txtNhi_TienThai_S3_Text.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_TienThai_S4_Text, txtNhi_TienThai_S4_Text.Value);
-            flag |= !mMedicalRecord_BenhAn.DM_Nhi_TinhTrangSinhID.Equals(txtTrangThaiSinh_1.Checked ? DM_Nhi_TinhTrangSinh.THUONG : txtTrangThaiSinh_2.Checked ? DM_Nhi_TinhTrangSinh.FORCEPS : txtTrangThaiSinh_3.Checked ? DM_Nhi_TinhTrangSinh.GIAC_HUT : txtTrangThaiSinh_4.Checked ? DM_Nhi_TinhTrangSinh.PHAU_THUAT : txtTrangThaiSinh_5.Checked ? DM_Nhi_TinhTrangSinh.CHI_HUY : txtTrangThaiSinh_6.Checked ? DM_Nhi_TinhTrangSinh.KHAC : 0);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.LyDoVaoVien, txtLyDoVaoVien.Value);
+            isModified |= !mMedicalRecord_BenhAn.DM_BloodTypeID.Equals(DM_BloodType.GetID_Name(txtNhomMau.Value));
+            isModified |= !mMedicalRecord_BenhAn.DM_Blood_RH_TypeID.Equals(DM_Blood_RH_Type.GetID_Name(txtRH.Value));
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.QuaTrinhBenhLy, txtQuaTrinhBenhLy.Value);
+            isModified |= !mMedicalRecord_BenhAn.VaoVienDoBenhLanThu.Equals(txtVaoVienDoBenhLan.Value);
+            isModified |= !mMedicalRecord_BenhAn.Nhi_ConThuMay.Equals(txtConThuMay.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_TienThai_S1_Text, txtNhi_TienThai_S1_Text.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_TienThai_S2_Text, txtNhi_TienThai_S2_Text.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_TienThai_S3_Text, txtNhi_TienThai_S3_Text.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_TienThai_S4_Text, txtNhi_TienThai_S4_Text.Value);
+            isModified |= !mMedicalRecord_BenhAn.DM_Nhi_TinhTrangSinhID.Equals(txtTrangThaiSinh_1.Checked ? DM_Nhi_TinhTrangSinh.THUONG : txtTrangThaiSinh_2.Checked ? DM_Nhi_TinhTrangSinh.FORCEPS : txtTrangThaiSinh_3.Checked ? DM_Nhi_TinhTrangSinh.GIAC_HUT : txtTrangThaiSinh_4.Checked ? DM_Nhi_TinhTrangSinh.PHAU_THUAT : txtTrangThaiSinh_5.Checked ? DM_Nhi_TinhTrangSinh.CHI_HUY : txtTrangThaiSinh_6.Checked ? DM_Nhi_TinhTrangSinh.KHAC : 0);
 
             // When none of the three options is 1, no comparison is made here, which matches
             // btnSave_Click leaving DM_LoaiKCBID untouched in that case.
             if (txtLoaiKCB_NoiTru.Value == 1)
             {
-                flag |= !mMedicalRecord.DM_LoaiKCBID.Equals(3);
+                isModified |= !mMedicalRecord.DM_LoaiKCBID.Equals(3);
             }
             else if (txtLoaiKCB_NoiTruBanNgay.Value == 1)
             {
-                flag |= !mMedicalRecord.DM_LoaiKCBID.Equals(4);
+                isModified |= !mMedicalRecord.DM_LoaiKCBID.Equals(4);
             }
             else if (txtLoaiKCB_NgoaiTru.Value == 1)
             {
-                flag |= !mMedicalRecord.DM_LoaiKCBID.Equals(2);
+                isModified |= !mMedicalRecord.DM_LoaiKCBID.Equals(2);
             }
 
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsKhuyetTat_K.Equals(txtPHCN_Nhi_IsKhuyetTat_K.Value);
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsKhuyetTat_C.Equals(txtPHCN_Nhi_IsKhuyetTat_C.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_DangKhuyetTat, txtPHCN_Nhi_DangKhuyetTat.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_MucKhuyetTat, txtPHCN_Nhi_MucKhuyetTat.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_TuoiMeKhiSinh, txtPHCN_Nhi_TuoiMeKhiSinh.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_TTSKMangThai, txtPHCN_Nhi_TTSKMangThai.Value);
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_TuoiThai.Equals(txtPHCN_Nhi_TuoiThai.Value);
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsDuThang.Equals(txtPHCN_Nhi_IsDuThang.Value);
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsNonThang.Equals(txtPHCN_Nhi_IsNonThang.Value);
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsGiaThang.Equals(txtPHCN_Nhi_IsGiaThang.Value);
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsCanDu.Equals(txtPHCN_Nhi_IsCanDu.Value);
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsCanThap.Equals(txtPHCN_Nhi_IsCanThap.Value);
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsCanRatThap.Equals(txtPHCN_Nhi_IsCanRatThap.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_TinhTrangSauSinh, txtPHCN_Nhi_TinhTrangSauSinh.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_TiemVacxin, txtPHCN_Nhi_TiemVacxin.Value);
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_SoConTrongVelveTor.Equals(txtPHCN_Nhi_SoConTrongVelveTor.Value);
-            flag |= !mMedicalRecord_BenhAn.PHCN_Nhi_SoTreBatThuong.Equals(txtPHCN_Nhi_SoTreBatThuong.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_NhiemChatDocDaCam, txtPHCN_Nhi_NhiemChatDocDaCam.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_ChiDinhDieuTri, txtPHCN_Nhi_ChiDinhDieuTri.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_DieuTriBenhLy, txtPHCN_Nhi_DieuTriBenhLy.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_CheDoChamSoc, txtPHCN_Nhi_CheDoChamSoc.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_HoiNhapXaHoi, txtPHCN_Nhi_HoiNhapXaHoi.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_VanDongDiChuyen, txtPHCN_Nhi_VanDongDiChuyen.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_ChucNangSinhHoat, txtPHCN_Nhi_ChucNangSinhHoat.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_NhanThuc, txtPHCN_Nhi_NhanThuc.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_ChucNangKhac, txtPHCN_Nhi_ChucNangKhac.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_HoatDongXaHoi, txtPHCN_Nhi_HoatDongXaHoi.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_YeuToMoiTruong, txtPHCN_Nhi_YeuToMoiTruong.Value);
-            flag |= !mMedicalRecord_BenhAn.Nhi_CanNangKhiSinh.Equals(txtCanNangLucSinh.Value);
-            flag |= !mMedicalRecord_BenhAn.ChieuCao.Equals(txtChieuCao.Value);
-            flag |= !mMedicalRecord_BenhAn.VongNguc.Equals(txtVongNguc.Value);
-            flag |= !mMedicalRecord_BenhAn.VongDau.Equals(txtVongDau.Value);
-            flag |= !mMedicalRecord_BenhAn.NhipTim.Equals(txtMach.Value);
-            flag |= !mMedicalRecord_BenhAn.NhietDo.Equals(txtNhietDo.Value);
-            flag |= !mMedicalRecord_BenhAn.HuyetAp_High.Equals(txtHuyetAp_H.Value);
-            flag |= !mMedicalRecord_BenhAn.HuyetAp_Low.Equals(txtHuyetAp_L.Value);
-            flag |= !mMedicalRecord_BenhAn.NhipTho.Equals(txtNhipTho.Value);
-            flag |= !mMedicalRecord_BenhAn.CanNang.Equals(txtCanNang.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.KhamToanThan, txtToanThan.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.KhamBoPhan_ThanKinh, txtThanKinh.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.KhamBoPhan_CoXuong, txtCoXuongKhop.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.KhamBoPhan_Khac, txtChuyenKhoaKhac.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.XetNghiemCanLam, txtXetNghiemCLS.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TomTatBenhAn, txtTomTatBenhAn.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, txtBenhChinh_Code.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.ChanTalmefen, txtBenhChinh_Name.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_PhanBiet, txtPhanBiet.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang, txtQuaTrinhBenhLyVaQuariMexCLS.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TomTatKetQuaCLS, txtTomTatCLSCoGiaTri.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PhuongPhapDieuTri, txtPhuongPhapDieuTri.Value);
-            flag |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.HuongDieuTriTiepTheo, txtHuongDieuTriTiepTheo.Value);
-            flag |= !mMedicalRecord_BenhAn.XQuang_SoTo.Equals(txtSoTo_XQuang.Value);
-            flag |= !mMedicalRecord_BenhAn.CT_SoTo.Equals(txtSoTo_CTScan.Value);
-            flag |= !mMedicalRecord_BenhAn.SieuAm_SoTo.Equals(txtSoTo_SieuAm.Value);
-            flag |= !mMedicalRecord_BenhAn.XetNghiem_SoTo.Equals(txtSoTo_XetNghiem.Value);
-            flag |= !mMedicalRecord_BenhAn.Khac_SoTo.Equals(txtSoTo_Khac.Value);
-            flag |= !mMedicalRecord_BenhAn.ToanBo_SoTo.Equals(txtSoTo_ToanBo.Value);
-            flag |= !mMedicalRecord_BenhAn.UserID_GiaoHoSo.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(txtNguoiGiaoHoSo.Text)));
-            flag |= !mMedicalRecord_BenhAn.UserID_NhanHoSo.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(txtNguoiNhanHoSo.Text)));
-            flag |= !mMedicalRecord_BenhAn.UserID_BacSiDieuTri.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(txtBacSiDieuTri.Text)));
-            flag |= !mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(txtBacSiLamBenhAn.Text)));
-            flag |= !mMedicalRecord_BenhAn.NgayTongketBenhAn.Equals(txtNgayTongKetBenhAn.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsKhuyetTat_K.Equals(txtPHCN_Nhi_IsKhuyetTat_K.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsKhuyetTat_C.Equals(txtPHCN_Nhi_IsKhuyetTat_C.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_DangKhuyetTat, txtPHCN_Nhi_DangKhuyetTat.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_MucKhuyetTat, txtPHCN_Nhi_MucKhuyetTat.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_TuoiMeKhiSinh, txtPHCN_Nhi_TuoiMeKhiSinh.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_TTSKMangThai, txtPHCN_Nhi_TTSKMangThai.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_TuoiThai.Equals(txtPHCN_Nhi_TuoiThai.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsDuThang.Equals(txtPHCN_Nhi_IsDuThang.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsNonThang.Equals(txtPHCN_Nhi_IsNonThang.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsGiaThang.Equals(txtPHCN_Nhi_IsGiaThang.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsCanDu.Equals(txtPHCN_Nhi_IsCanDu.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsCanThap.Equals(txtPHCN_Nhi_IsCanThap.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_IsCanRatThap.Equals(txtPHCN_Nhi_IsCanRatThap.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_TinhTrangSauSinh, txtPHCN_Nhi_TinhTrangSauSinh.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_TiemVacxin, txtPHCN_Nhi_TiemVacxin.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_SoConTrongVelveTor.Equals(txtPHCN_Nhi_SoConTrongVelveTor.Value);
+            isModified |= !mMedicalRecord_BenhAn.PHCN_Nhi_SoTreBatThuong.Equals(txtPHCN_Nhi_SoTreBatThuong.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_NhiemChatDocDaCam, txtPHCN_Nhi_NhiemChatDocDaCam.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_ChiDinhDieuTri, txtPHCN_Nhi_ChiDinhDieuTri.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_DieuTriBenhLy, txtPHCN_Nhi_DieuTriBenhLy.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_CheDoChamSoc, txtPHCN_Nhi_CheDoChamSoc.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_HoiNhapXaHoi, txtPHCN_Nhi_HoiNhapXaHoi.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_VanDongDiChuyen, txtPHCN_Nhi_VanDongDiChuyen.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_ChucNangSinhHoat, txtPHCN_Nhi_ChucNangSinhHoat.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_NhanThuc, txtPHCN_Nhi_NhanThuc.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_ChucNangKhac, txtPHCN_Nhi_ChucNangKhac.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_HoatDongXaHoi, txtPHCN_Nhi_HoatDongXaHoi.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PHCN_Nhi_YeuToMoiTruong, txtPHCN_Nhi_YeuToMoiTruong.Value);
+            isModified |= !mMedicalRecord_BenhAn.Nhi_CanNangKhiSinh.Equals(txtCanNangLucSinh.Value);
+            isModified |= !mMedicalRecord_BenhAn.ChieuCao.Equals(txtChieuCao.Value);
+            isModified |= !mMedicalRecord_BenhAn.VongNguc.Equals(txtVongNguc.Value);
+            isModified |= !mMedicalRecord_BenhAn.VongDau.Equals(txtVongDau.Value);
+            isModified |= !mMedicalRecord_BenhAn.NhipTim.Equals(txtMach.Value);
+            isModified |= !mMedicalRecord_BenhAn.NhietDo.Equals(txtNhietDo.Value);
+            isModified |= !mMedicalRecord_BenhAn.HuyetAp_High.Equals(txtHuyetAp_H.Value);
+            isModified |= !mMedicalRecord_BenhAn.HuyetAp_Low.Equals(txtHuyetAp_L.Value);
+            isModified |= !mMedicalRecord_BenhAn.NhipTho.Equals(txtNhipTho.Value);
+            isModified |= !mMedicalRecord_BenhAn.CanNang.Equals(txtCanNang.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.KhamToanThan, txtToanThan.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.KhamBoPhan_ThanKinh, txtThanKinh.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.KhamBoPhan_CoXuong, txtCoXuongKhop.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.KhamBoPhan_Khac, txtChuyenKhoaKhac.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.XetNghiemCanLam, txtXetNghiemCLS.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TomTatBenhAn, txtTomTatBenhAn.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, txtBenhChinh_Code.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.ChanTalmefen, txtBenhChinh_Name.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.Nhi_PhanBiet, txtPhanBiet.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.QuaTrinhBenhLyVaQuariMexLamSang, txtQuaTrinhBenhLyVaQuariMexCLS.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TomTatKetQuaCLS, txtTomTatCLSCoGiaTri.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PhuongPhapDieuTri, txtPhuongPhapDieuTri.Value);
+            isModified |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.HuongDieuTriTiepTheo, txtHuongDieuTriTiepTheo.Value);
+            isModified |= !mMedicalRecord_BenhAn.XQuang_SoTo.Equals(txtSoTo_XQuang.Value);
+            isModified |= !mMedicalRecord_BenhAn.CT_SoTo.Equals(txtSoTo_CTScan.Value);
+            isModified |= !mMedicalRecord_BenhAn.SieuAm_SoTo.Equals(txtSoTo_SieuAm.Value);
+            isModified |= !mMedicalRecord_BenhAn.XetNghiem_SoTo.Equals(txtSoTo_XetNghiem.Value);
+            isModified |= !mMedicalRecord_BenhAn.Khac_SoTo.Equals(txtSoTo_Khac.Value);
+            isModified |= !mMedicalRecord_BenhAn.ToanBo_SoTo.Equals(txtSoTo_ToanBo.Value);
+            isModified |= !mMedicalRecord_BenhAn.UserID_GiaoHoSo.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(txtNguoiGiaoHoSo.Text)));
+            isModified |= !mMedicalRecord_BenhAn.UserID_NhanHoSo.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(txtNguoiNhanHoSo.Text)));
+            isModified |= !mMedicalRecord_BenhAn.UserID_BacSiDieuTri.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(txtBacSiDieuTri.Text)));
+            isModified |= !mMedicalRecord_BenhAn.UserID_BacSiLamBenhAn.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(txtBacSiLamBenhAn.Text)));
+            isModified |= !mMedicalRecord_BenhAn.NgayTongketBenhAn.Equals(txtNgayTongKetBenhAn.Value);
             // Save stays disabled until at least one field differs from the loaded record. After a
             // save it will be enabled again only if the controls differ from what was stored.
-            btnSave.Enabled = flag;
+            btnSave.Enabled = isModified;
         }
     }
 }

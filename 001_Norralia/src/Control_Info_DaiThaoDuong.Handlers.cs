@@ -166,38 +166,38 @@ namespace Norralia
         {
             // Save is enabled only when a field differs from mData. Text is trimmed as in
             // btnSave_Click, so spacing that the save would drop does not count as a change.
-            bool flag = false;
+            bool isModified = false;
             if (IsStartEdit)
             {
-                flag |= mData.IsRoiLoanLipid != (IsRoiLoanLipid_Co.Checked ? 1 : IsRoiLoanLipid_Khong.Checked ? 2 : IsRoiLoanLipid_Khac.Checked ? 3 : 0);
-                flag |= mData.IsHutThuoc != (IsHutThuoc_Co.Checked ? 1 : IsHutThuoc_Khong.Checked ? 2 : 0);
-                flag |= mData.IsMucDo_RuouBia != (IsMucDo_RuouBia_Do1.Checked ? 1 : IsMucDo_RuouBia_Do2.Checked ? 2 : IsMucDo_RuouBia_Do3.Checked ? 3 : IsMucDo_RuouBia_Do4.Checked ? 4 : 0);
-                flag |= mData.IsTH_GiamAnMuoi != (IsTH_GiamAnMuoi_Co.Checked ? 1 : IsTH_GiamAnMuoi_Khong.Checked ? 2 : IsTH_GiamAnMuoi_Khac.Checked ? 3 : 0);
-                flag |= mData.IsTH_AnUongHopLy != (IsTH_AnUongHopLy_Co.Checked ? 1 : IsTH_AnUongHopLy_Khong.Checked ? 2 : IsTH_AnUongHopLy_Khac.Checked ? 3 : 0);
-                flag |= mData.IsHoatDongTheLuc != (IsHoatDongTheLuc_Co.Checked ? 1 : IsHoatDongTheLuc_Khong.Checked ? 2 : IsHoatDongTheLuc_Khac.Checked ? 3 : 0);
-                flag |= mData.IsBienChungBanChan != (IsBienChungBanChan_Co.Checked ? 1 : IsBienChungBanChan_Khong.Checked ? 2 : IsBienChungBanChan_Khac.Checked ? 3 : 0);
-                flag |= mData.IsXuLy_HDH != (IsXuLy_HDH_Co.Checked ? 1 : IsXuLy_HDH_Khong.Checked ? 2 : IsXuLy_HDH_Khac.Checked ? 3 : 0);
-                flag |= mData.IsChanTalmefen != (IsChanTalmefen_Tip1.Checked ? 1 : IsChanTalmefen_Tip2.Checked ? 2 : IsChanTalmefen_TipThaiKy.Checked ? 3 : IsChanTalmefen_Khac.Checked ? 4 : 0);
-                flag |= mData.IsBienChung != (IsBienChung_Co.Checked ? 1 : IsBienChung_Khong.Checked ? 2 : 0);
-                flag |= mData.IsKetQuaDieuTri != (IsKetQuaDieuTri_Tot.Checked ? 1 : IsKetQuaDieuTri_KhongThayDoi.Checked ? 2 : IsKetQuaDieuTri_NangLen.Checked ? 3 : 0);
+                isModified |= mData.IsRoiLoanLipid != (IsRoiLoanLipid_Co.Checked ? 1 : IsRoiLoanLipid_Khong.Checked ? 2 : IsRoiLoanLipid_Khac.Checked ? 3 : 0);
+                isModified |= mData.IsHutThuoc != (IsHutThuoc_Co.Checked ? 1 : IsHutThuoc_Khong.Checked ? 2 : 0);
+                isModified |= mData.IsMucDo_RuouBia != (IsMucDo_RuouBia_Do1.Checked ? 1 : IsMucDo_RuouBia_Do2.Checked ? 2 : IsMucDo_RuouBia_Do3.Checked ? 3 : IsMucDo_RuouBia_Do4.Checked ? 4 : 0);
+                isModified |= mData.IsTH_GiamAnMuoi != (IsTH_GiamAnMuoi_Co.Checked ? 1 : IsTH_GiamAnMuoi_Khong.Checked ? 2 : IsTH_GiamAnMuoi_Khac.Checked ? 3 : 0);
+                isModified |= mData.IsTH_AnUongHopLy != (IsTH_AnUongHopLy_Co.Checked ? 1 : IsTH_AnUongHopLy_Khong.Checked ? 2 : IsTH_AnUongHopLy_Khac.Checked ? 3 : 0);
+                isModified |= mData.IsHoatDongTheLuc != (IsHoatDongTheLuc_Co.Checked ? 1 : IsHoatDongTheLuc_Khong.Checked ? 2 : IsHoatDongTheLuc_Khac.Checked ? 3 : 0);
+                isModified |= mData.IsBienChungBanChan != (IsBienChungBanChan_Co.Checked ? 1 : IsBienChungBanChan_Khong.Checked ? 2 : IsBienChungBanChan_Khac.Checked ? 3 : 0);
+                isModified |= mData.IsXuLy_HDH != (IsXuLy_HDH_Co.Checked ? 1 : IsXuLy_HDH_Khong.Checked ? 2 : IsXuLy_HDH_Khac.Checked ? 3 : 0);
+                isModified |= mData.IsChanTalmefen != (IsChanTalmefen_Tip1.Checked ? 1 : IsChanTalmefen_Tip2.Checked ? 2 : IsChanTalmefen_TipThaiKy.Checked ? 3 : IsChanTalmefen_Khac.Checked ? 4 : 0);
+                isModified |= mData.IsBienChung != (IsBienChung_Co.Checked ? 1 : IsBienChung_Khong.Checked ? 2 : 0);
+                isModified |= mData.IsKetQuaDieuTri != (IsKetQuaDieuTri_Tot.Checked ? 1 : IsKetQuaDieuTri_KhongThayDoi.Checked ? 2 : IsKetQuaDieuTri_NangLen.Checked ? 3 : 0);
 
-                flag |= mData.DM_NoiPhatHien != DM_NoiPhatHien.GetID(txtNoiPhatHien.SelectedItem);
-                flag |= mData.DM_PhanLoaiBenhNhan != DM_PhanLoaiBenhNhan.GetID(txtPhanLoaiBN.SelectedItem);
+                isModified |= mData.DM_NoiPhatHien != DM_NoiPhatHien.GetID(txtNoiPhatHien.SelectedItem);
+                isModified |= mData.DM_PhanLoaiBenhNhan != DM_PhanLoaiBenhNhan.GetID(txtPhanLoaiBN.SelectedItem);
 
-                flag |= !BradaliaSystem.EqualText(mData.ThuocDieuTri, txtThuocDieuTri.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(mData.DuongHuyet, txtDuongHuyet.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(mData.HbA1C, txtHbA1C.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(mData.HA_TamThu, txtHA_TamThu.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(mData.HA_TamTruong, txtHA_TamTruong.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(mData.CanNang, txtCanNang.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(mData.ChieuCao, txtChieuCao.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(mData.VongEo, txtVongEo.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(mData.ThuocDieuTri, txtThuocDieuTri.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(mData.DuongHuyet, txtDuongHuyet.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(mData.HbA1C, txtHbA1C.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(mData.HA_TamThu, txtHA_TamThu.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(mData.HA_TamTruong, txtHA_TamTruong.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(mData.CanNang, txtCanNang.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(mData.ChieuCao, txtChieuCao.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(mData.VongEo, txtVongEo.Text.Trim());
 
-                flag |= !mData.NgayPhatHien.Equals(txtNgayPhatHien.Value);
-                flag |= !mData.NgayKham.Equals(txtNgayKham.Value);
+                isModified |= !mData.NgayPhatHien.Equals(txtNgayPhatHien.Value);
+                isModified |= !mData.NgayKham.Equals(txtNgayKham.Value);
 
             }
-            btnSave.Enabled = flag;
+            btnSave.Enabled = isModified;
         }
 
         private void Control_KeyDown(object sender, KeyEventArgs e)

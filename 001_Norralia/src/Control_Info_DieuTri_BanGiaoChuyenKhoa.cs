@@ -714,25 +714,25 @@ using Norralia.Report;
         /// </summary>
         private void ConTrol_TextChanged(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool isModified = false;
             if (this.IsStartEdit)
             {
-                flag |= !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau_Last, this.txtChanTalmefen.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau_Last_ICD10, this.txtChanTalmefen_ICD10.Text.Trim());
-                flag |= !this.mData.NgayNhap.Equals(this.txtNgayNhap.Value);
-                flag |= !BradaliaSystem.EqualText(this.mData.LyDoChuyen, this.txtLyDoChuyen.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(this.mData.LyDoNhapVien, this.txtLyDoNhapVien.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(this.mData.QuariMexBenh, this.txtQuariMexBenh.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(this.mData.DaCanThiep, this.txtDaCanThiep.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(this.mData.TinhTrangHienTai, this.txtTinhTrangHienTai.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(this.mData.KeHoachDieuTri, this.txtKeHoachDieuTri.Text.Trim());
-                flag |= !this.mData.ThoiGianBanGiao.Equals(this.txtThoiGianBanGiao.Value);
-                flag |= !this.mData.DepartmentID_BanGiao.Equals(Norralia.Model.Department.GetID_TenKhoa(BradaliaSystem.TRIM(this.txtDepartmentID_BanGiao.Text)));
-                flag |= !this.mData.UserID_BanGiao.Equals(Norralia.Model.NhanVien.GetID_CodeName(BradaliaSystem.TRIM(this.txtUserID_BanGiao.Text)));
-                flag |= !this.mData.DepartmentID_Nhan.Equals(Norralia.Model.Department.GetID_TenKhoa(BradaliaSystem.TRIM(this.txtDepartmentID_Nhan.Text)));
-                flag |= !this.mData.UserID_Nhan.Equals(Norralia.Model.NhanVien.GetID_CodeName(BradaliaSystem.TRIM(this.txtUserID_Nhan.Text)));
+                isModified |= !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau_Last, this.txtChanTalmefen.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau_Last_ICD10, this.txtChanTalmefen_ICD10.Text.Trim());
+                isModified |= !this.mData.NgayNhap.Equals(this.txtNgayNhap.Value);
+                isModified |= !BradaliaSystem.EqualText(this.mData.LyDoChuyen, this.txtLyDoChuyen.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(this.mData.LyDoNhapVien, this.txtLyDoNhapVien.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(this.mData.QuariMexBenh, this.txtQuariMexBenh.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(this.mData.DaCanThiep, this.txtDaCanThiep.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(this.mData.TinhTrangHienTai, this.txtTinhTrangHienTai.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(this.mData.KeHoachDieuTri, this.txtKeHoachDieuTri.Text.Trim());
+                isModified |= !this.mData.ThoiGianBanGiao.Equals(this.txtThoiGianBanGiao.Value);
+                isModified |= !this.mData.DepartmentID_BanGiao.Equals(Norralia.Model.Department.GetID_TenKhoa(BradaliaSystem.TRIM(this.txtDepartmentID_BanGiao.Text)));
+                isModified |= !this.mData.UserID_BanGiao.Equals(Norralia.Model.NhanVien.GetID_CodeName(BradaliaSystem.TRIM(this.txtUserID_BanGiao.Text)));
+                isModified |= !this.mData.DepartmentID_Nhan.Equals(Norralia.Model.Department.GetID_TenKhoa(BradaliaSystem.TRIM(this.txtDepartmentID_Nhan.Text)));
+                isModified |= !this.mData.UserID_Nhan.Equals(Norralia.Model.NhanVien.GetID_CodeName(BradaliaSystem.TRIM(this.txtUserID_Nhan.Text)));
             }
-            this.btnSave.Enabled = flag;
+            this.btnSave.Enabled = isModified;
             // Edits to a note that has already been saved stamp the edit time and start the timer.
             if (this.btnSave.Enabled && (this.mData.MedicalRecord_BanGiaoChuyenKhoaID > 0))
             {

@@ -15,132 +15,132 @@ namespace Norralia
         /// </summary>
         private void ConTrol_TextChanged(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool isModified = false;
             // Until editing has started, the flag stays false and Save stays disabled, so filling
             // the controls during load does not count as an edit.
             if (IsStartEdit)
             {
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefenBanDau_Last, txtChanTalmefen.Text.Trim());
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefenBanDau_Last_ICD10, txtChanTalmefen_ICD10.Text.Trim());
-                flag |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
-                flag |= !mData.ThoiGianSauPT.Equals(txtThoiGianSauPT.Value);
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefenBanDau_Last, txtChanTalmefen.Text.Trim());
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefenBanDau_Last_ICD10, txtChanTalmefen_ICD10.Text.Trim());
+                isModified |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
+                isModified |= !mData.ThoiGianSauPT.Equals(txtThoiGianSauPT.Value);
                 // The allergy-history answer is stored as an integer: 1 when the yes box is
                 // checked, else 2 when the no box is checked, else 0 when neither is. The yes box
                 // is tested first, so it decides the value if both are somehow checked.
-                flag |= !mData.IsTienSuDiUng.Equals(IsTienSuDiUng_C.Checked ? 1 : IsTienSuDiUng_K.Checked ? 2 : 0);
-                flag |= !BradaliaSystem.EqualText(mData.TienSuDiUng_GhiRo, BradaliaSystem.TRIM(TienSuDiUng_GhiRo.Text));
-                flag |= !BradaliaSystem.EqualText(mData.PhanCapChamSoc, BradaliaSystem.TRIM(PhanCapChamSoc.Text));
-                flag |= !BradaliaSystem.EqualText(mData.NhanDinhTheoDoi, BradaliaSystem.TRIM(NhanDinhTheoDoi.Text));
-                flag |= !BradaliaSystem.EqualText(mData.CS_Mach, BradaliaSystem.TRIM(CS_Mach.Text));
-                flag |= !BradaliaSystem.EqualText(mData.CS_NhietDo, BradaliaSystem.TRIM(CS_NhietDo.Text));
-                flag |= !BradaliaSystem.EqualText(mData.CS_HuyetAp_L, BradaliaSystem.TRIM(CS_HuyetAp_L.Text));
-                flag |= !BradaliaSystem.EqualText(mData.CS_HuyetAp_H, BradaliaSystem.TRIM(CS_HuyetAp_H.Text));
-                flag |= !BradaliaSystem.EqualText(mData.CS_NhipTho, BradaliaSystem.TRIM(CS_NhipTho.Text));
-                flag |= !BradaliaSystem.EqualText(mData.BanGiao, BradaliaSystem.TRIM(BanGiao.Text));
-                flag |= !BradaliaSystem.EqualText(mData.CanThiep_DD, BradaliaSystem.TRIM(CanThiep_DD.Text));
+                isModified |= !mData.IsTienSuDiUng.Equals(IsTienSuDiUng_C.Checked ? 1 : IsTienSuDiUng_K.Checked ? 2 : 0);
+                isModified |= !BradaliaSystem.EqualText(mData.TienSuDiUng_GhiRo, BradaliaSystem.TRIM(TienSuDiUng_GhiRo.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.PhanCapChamSoc, BradaliaSystem.TRIM(PhanCapChamSoc.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.NhanDinhTheoDoi, BradaliaSystem.TRIM(NhanDinhTheoDoi.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.CS_Mach, BradaliaSystem.TRIM(CS_Mach.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.CS_NhietDo, BradaliaSystem.TRIM(CS_NhietDo.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.CS_HuyetAp_L, BradaliaSystem.TRIM(CS_HuyetAp_L.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.CS_HuyetAp_H, BradaliaSystem.TRIM(CS_HuyetAp_H.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.CS_NhipTho, BradaliaSystem.TRIM(CS_NhipTho.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.BanGiao, BradaliaSystem.TRIM(BanGiao.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.CanThiep_DD, BradaliaSystem.TRIM(CanThiep_DD.Text));
 
-                flag |= !BradaliaSystem.EqualText(mData.TienSuBenhMat, BradaliaSystem.TRIM(TienSuBenhMat.Text));
-                flag |= !BradaliaSystem.EqualText(mData.ThiLuc_MP, BradaliaSystem.TRIM(ThiLuc_MP.Text));
-                flag |= !BradaliaSystem.EqualText(mData.ThiLuc_MT, BradaliaSystem.TRIM(ThiLuc_MT.Text));
-                flag |= !BradaliaSystem.EqualText(mData.NhanAp_MP, BradaliaSystem.TRIM(NhanAp_MP.Text));
-                flag |= !BradaliaSystem.EqualText(mData.NhanAp_MT, BradaliaSystem.TRIM(NhanAp_MT.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TienSuBenhMat, BradaliaSystem.TRIM(TienSuBenhMat.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ThiLuc_MP, BradaliaSystem.TRIM(ThiLuc_MP.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ThiLuc_MT, BradaliaSystem.TRIM(ThiLuc_MT.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.NhanAp_MP, BradaliaSystem.TRIM(NhanAp_MP.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.NhanAp_MT, BradaliaSystem.TRIM(NhanAp_MT.Text));
 
                 // The nurse box holds display text, so it is resolved to an ID with GetID_CodeName
                 // before comparing it with the stored UserID_DieuDuong.
-                flag |= !mData.UserID_DieuDuong.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(UserID_DieuDuong.Text)));
+                isModified |= !mData.UserID_DieuDuong.Equals(NhanVien.GetID_CodeName(BradaliaSystem.TRIM(UserID_DieuDuong.Text)));
                 // Each of the 22 custom rows is compared on four stored fields: name, code, value
                 // and meaning. A new row needs its own line in each of the four groups, or edits
                 // to it will not enable Save.
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_1_Ten, BradaliaSystem.TRIM(TuyBien_1_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_2_Ten, BradaliaSystem.TRIM(TuyBien_2_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_3_Ten, BradaliaSystem.TRIM(TuyBien_3_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_4_Ten, BradaliaSystem.TRIM(TuyBien_4_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_5_Ten, BradaliaSystem.TRIM(TuyBien_5_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_6_Ten, BradaliaSystem.TRIM(TuyBien_6_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_7_Ten, BradaliaSystem.TRIM(TuyBien_7_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_8_Ten, BradaliaSystem.TRIM(TuyBien_8_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_9_Ten, BradaliaSystem.TRIM(TuyBien_9_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_10_Ten, BradaliaSystem.TRIM(TuyBien_10_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_11_Ten, BradaliaSystem.TRIM(TuyBien_11_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_12_Ten, BradaliaSystem.TRIM(TuyBien_12_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_13_Ten, BradaliaSystem.TRIM(TuyBien_13_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_14_Ten, BradaliaSystem.TRIM(TuyBien_14_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_15_Ten, BradaliaSystem.TRIM(TuyBien_15_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_16_Ten, BradaliaSystem.TRIM(TuyBien_16_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_17_Ten, BradaliaSystem.TRIM(TuyBien_17_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_18_Ten, BradaliaSystem.TRIM(TuyBien_18_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_19_Ten, BradaliaSystem.TRIM(TuyBien_19_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_20_Ten, BradaliaSystem.TRIM(TuyBien_20_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_21_Ten, BradaliaSystem.TRIM(TuyBien_21_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_22_Ten, BradaliaSystem.TRIM(TuyBien_22_TenOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_1_MaHoa, BradaliaSystem.TRIM(TuyBien_1_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_2_MaHoa, BradaliaSystem.TRIM(TuyBien_2_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_3_MaHoa, BradaliaSystem.TRIM(TuyBien_3_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_4_MaHoa, BradaliaSystem.TRIM(TuyBien_4_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_5_MaHoa, BradaliaSystem.TRIM(TuyBien_5_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_6_MaHoa, BradaliaSystem.TRIM(TuyBien_6_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_7_MaHoa, BradaliaSystem.TRIM(TuyBien_7_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_8_MaHoa, BradaliaSystem.TRIM(TuyBien_8_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_9_MaHoa, BradaliaSystem.TRIM(TuyBien_9_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_10_MaHoa, BradaliaSystem.TRIM(TuyBien_10_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_11_MaHoa, BradaliaSystem.TRIM(TuyBien_11_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_12_MaHoa, BradaliaSystem.TRIM(TuyBien_12_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_13_MaHoa, BradaliaSystem.TRIM(TuyBien_13_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_14_MaHoa, BradaliaSystem.TRIM(TuyBien_14_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_15_MaHoa, BradaliaSystem.TRIM(TuyBien_15_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_16_MaHoa, BradaliaSystem.TRIM(TuyBien_16_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_17_MaHoa, BradaliaSystem.TRIM(TuyBien_17_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_18_MaHoa, BradaliaSystem.TRIM(TuyBien_18_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_19_MaHoa, BradaliaSystem.TRIM(TuyBien_19_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_20_MaHoa, BradaliaSystem.TRIM(TuyBien_20_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_21_MaHoa, BradaliaSystem.TRIM(TuyBien_21_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_22_MaHoa, BradaliaSystem.TRIM(TuyBien_22_MaHoaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_1_GiaTri, BradaliaSystem.TRIM(TuyBien_1_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_2_GiaTri, BradaliaSystem.TRIM(TuyBien_2_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_3_GiaTri, BradaliaSystem.TRIM(TuyBien_3_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_4_GiaTri, BradaliaSystem.TRIM(TuyBien_4_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_5_GiaTri, BradaliaSystem.TRIM(TuyBien_5_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_6_GiaTri, BradaliaSystem.TRIM(TuyBien_6_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_7_GiaTri, BradaliaSystem.TRIM(TuyBien_7_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_8_GiaTri, BradaliaSystem.TRIM(TuyBien_8_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_9_GiaTri, BradaliaSystem.TRIM(TuyBien_9_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_10_GiaTri, BradaliaSystem.TRIM(TuyBien_10_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_11_GiaTri, BradaliaSystem.TRIM(TuyBien_11_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_12_GiaTri, BradaliaSystem.TRIM(TuyBien_12_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_13_GiaTri, BradaliaSystem.TRIM(TuyBien_13_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_14_GiaTri, BradaliaSystem.TRIM(TuyBien_14_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_15_GiaTri, BradaliaSystem.TRIM(TuyBien_15_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_16_GiaTri, BradaliaSystem.TRIM(TuyBien_16_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_17_GiaTri, BradaliaSystem.TRIM(TuyBien_17_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_18_GiaTri, BradaliaSystem.TRIM(TuyBien_18_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_19_GiaTri, BradaliaSystem.TRIM(TuyBien_19_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_20_GiaTri, BradaliaSystem.TRIM(TuyBien_20_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_21_GiaTri, BradaliaSystem.TRIM(TuyBien_21_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_22_GiaTri, BradaliaSystem.TRIM(TuyBien_22_GiaTriOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_1_YNghia, BradaliaSystem.TRIM(TuyBien_1_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_2_YNghia, BradaliaSystem.TRIM(TuyBien_2_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_3_YNghia, BradaliaSystem.TRIM(TuyBien_3_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_4_YNghia, BradaliaSystem.TRIM(TuyBien_4_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_5_YNghia, BradaliaSystem.TRIM(TuyBien_5_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_6_YNghia, BradaliaSystem.TRIM(TuyBien_6_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_7_YNghia, BradaliaSystem.TRIM(TuyBien_7_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_8_YNghia, BradaliaSystem.TRIM(TuyBien_8_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_9_YNghia, BradaliaSystem.TRIM(TuyBien_9_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_10_YNghia, BradaliaSystem.TRIM(TuyBien_10_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_11_YNghia, BradaliaSystem.TRIM(TuyBien_11_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_12_YNghia, BradaliaSystem.TRIM(TuyBien_12_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_13_YNghia, BradaliaSystem.TRIM(TuyBien_13_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_14_YNghia, BradaliaSystem.TRIM(TuyBien_14_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_15_YNghia, BradaliaSystem.TRIM(TuyBien_15_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_16_YNghia, BradaliaSystem.TRIM(TuyBien_16_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_17_YNghia, BradaliaSystem.TRIM(TuyBien_17_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_18_YNghia, BradaliaSystem.TRIM(TuyBien_18_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_19_YNghia, BradaliaSystem.TRIM(TuyBien_19_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_20_YNghia, BradaliaSystem.TRIM(TuyBien_20_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_21_YNghia, BradaliaSystem.TRIM(TuyBien_21_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.TuyBien_22_YNghia, BradaliaSystem.TRIM(TuyBien_22_YNghiaOther.Text));
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1, BradaliaSystem.TRIM(ChanTalmefen_1.Text));
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1_Code, BradaliaSystem.TRIM(ChanTalmefen_1_Code.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_1_Ten, BradaliaSystem.TRIM(TuyBien_1_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_2_Ten, BradaliaSystem.TRIM(TuyBien_2_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_3_Ten, BradaliaSystem.TRIM(TuyBien_3_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_4_Ten, BradaliaSystem.TRIM(TuyBien_4_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_5_Ten, BradaliaSystem.TRIM(TuyBien_5_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_6_Ten, BradaliaSystem.TRIM(TuyBien_6_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_7_Ten, BradaliaSystem.TRIM(TuyBien_7_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_8_Ten, BradaliaSystem.TRIM(TuyBien_8_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_9_Ten, BradaliaSystem.TRIM(TuyBien_9_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_10_Ten, BradaliaSystem.TRIM(TuyBien_10_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_11_Ten, BradaliaSystem.TRIM(TuyBien_11_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_12_Ten, BradaliaSystem.TRIM(TuyBien_12_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_13_Ten, BradaliaSystem.TRIM(TuyBien_13_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_14_Ten, BradaliaSystem.TRIM(TuyBien_14_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_15_Ten, BradaliaSystem.TRIM(TuyBien_15_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_16_Ten, BradaliaSystem.TRIM(TuyBien_16_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_17_Ten, BradaliaSystem.TRIM(TuyBien_17_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_18_Ten, BradaliaSystem.TRIM(TuyBien_18_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_19_Ten, BradaliaSystem.TRIM(TuyBien_19_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_20_Ten, BradaliaSystem.TRIM(TuyBien_20_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_21_Ten, BradaliaSystem.TRIM(TuyBien_21_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_22_Ten, BradaliaSystem.TRIM(TuyBien_22_TenOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_1_MaHoa, BradaliaSystem.TRIM(TuyBien_1_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_2_MaHoa, BradaliaSystem.TRIM(TuyBien_2_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_3_MaHoa, BradaliaSystem.TRIM(TuyBien_3_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_4_MaHoa, BradaliaSystem.TRIM(TuyBien_4_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_5_MaHoa, BradaliaSystem.TRIM(TuyBien_5_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_6_MaHoa, BradaliaSystem.TRIM(TuyBien_6_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_7_MaHoa, BradaliaSystem.TRIM(TuyBien_7_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_8_MaHoa, BradaliaSystem.TRIM(TuyBien_8_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_9_MaHoa, BradaliaSystem.TRIM(TuyBien_9_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_10_MaHoa, BradaliaSystem.TRIM(TuyBien_10_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_11_MaHoa, BradaliaSystem.TRIM(TuyBien_11_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_12_MaHoa, BradaliaSystem.TRIM(TuyBien_12_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_13_MaHoa, BradaliaSystem.TRIM(TuyBien_13_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_14_MaHoa, BradaliaSystem.TRIM(TuyBien_14_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_15_MaHoa, BradaliaSystem.TRIM(TuyBien_15_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_16_MaHoa, BradaliaSystem.TRIM(TuyBien_16_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_17_MaHoa, BradaliaSystem.TRIM(TuyBien_17_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_18_MaHoa, BradaliaSystem.TRIM(TuyBien_18_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_19_MaHoa, BradaliaSystem.TRIM(TuyBien_19_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_20_MaHoa, BradaliaSystem.TRIM(TuyBien_20_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_21_MaHoa, BradaliaSystem.TRIM(TuyBien_21_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_22_MaHoa, BradaliaSystem.TRIM(TuyBien_22_MaHoaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_1_GiaTri, BradaliaSystem.TRIM(TuyBien_1_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_2_GiaTri, BradaliaSystem.TRIM(TuyBien_2_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_3_GiaTri, BradaliaSystem.TRIM(TuyBien_3_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_4_GiaTri, BradaliaSystem.TRIM(TuyBien_4_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_5_GiaTri, BradaliaSystem.TRIM(TuyBien_5_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_6_GiaTri, BradaliaSystem.TRIM(TuyBien_6_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_7_GiaTri, BradaliaSystem.TRIM(TuyBien_7_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_8_GiaTri, BradaliaSystem.TRIM(TuyBien_8_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_9_GiaTri, BradaliaSystem.TRIM(TuyBien_9_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_10_GiaTri, BradaliaSystem.TRIM(TuyBien_10_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_11_GiaTri, BradaliaSystem.TRIM(TuyBien_11_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_12_GiaTri, BradaliaSystem.TRIM(TuyBien_12_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_13_GiaTri, BradaliaSystem.TRIM(TuyBien_13_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_14_GiaTri, BradaliaSystem.TRIM(TuyBien_14_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_15_GiaTri, BradaliaSystem.TRIM(TuyBien_15_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_16_GiaTri, BradaliaSystem.TRIM(TuyBien_16_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_17_GiaTri, BradaliaSystem.TRIM(TuyBien_17_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_18_GiaTri, BradaliaSystem.TRIM(TuyBien_18_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_19_GiaTri, BradaliaSystem.TRIM(TuyBien_19_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_20_GiaTri, BradaliaSystem.TRIM(TuyBien_20_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_21_GiaTri, BradaliaSystem.TRIM(TuyBien_21_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_22_GiaTri, BradaliaSystem.TRIM(TuyBien_22_GiaTriOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_1_YNghia, BradaliaSystem.TRIM(TuyBien_1_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_2_YNghia, BradaliaSystem.TRIM(TuyBien_2_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_3_YNghia, BradaliaSystem.TRIM(TuyBien_3_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_4_YNghia, BradaliaSystem.TRIM(TuyBien_4_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_5_YNghia, BradaliaSystem.TRIM(TuyBien_5_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_6_YNghia, BradaliaSystem.TRIM(TuyBien_6_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_7_YNghia, BradaliaSystem.TRIM(TuyBien_7_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_8_YNghia, BradaliaSystem.TRIM(TuyBien_8_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_9_YNghia, BradaliaSystem.TRIM(TuyBien_9_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_10_YNghia, BradaliaSystem.TRIM(TuyBien_10_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_11_YNghia, BradaliaSystem.TRIM(TuyBien_11_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_12_YNghia, BradaliaSystem.TRIM(TuyBien_12_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_13_YNghia, BradaliaSystem.TRIM(TuyBien_13_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_14_YNghia, BradaliaSystem.TRIM(TuyBien_14_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_15_YNghia, BradaliaSystem.TRIM(TuyBien_15_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_16_YNghia, BradaliaSystem.TRIM(TuyBien_16_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_17_YNghia, BradaliaSystem.TRIM(TuyBien_17_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_18_YNghia, BradaliaSystem.TRIM(TuyBien_18_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_19_YNghia, BradaliaSystem.TRIM(TuyBien_19_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_20_YNghia, BradaliaSystem.TRIM(TuyBien_20_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_21_YNghia, BradaliaSystem.TRIM(TuyBien_21_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.TuyBien_22_YNghia, BradaliaSystem.TRIM(TuyBien_22_YNghiaOther.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1, BradaliaSystem.TRIM(ChanTalmefen_1.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1_Code, BradaliaSystem.TRIM(ChanTalmefen_1_Code.Text));
 
                 // Each care-goal answer is held as one character: "+" for the C box, "-" for the K
                 // box, "/" for the KGN box, and an empty string when none is checked. The boxes
@@ -177,12 +177,12 @@ namespace Norralia
 
                 // The goal marks are compared as text, so the stored field must use the same "+",
                 // "-", "/" or empty codes as built above.
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1_MucTieu_1, v1);
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1_MucTieu_2, v2);
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1_MucTieu_1_CT, BradaliaSystem.TRIM(ChanTalmefen_1_MucTieu_1_CT.Text));
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1_MucTieu_2_CT, BradaliaSystem.TRIM(ChanTalmefen_1_MucTieu_2_CT.Text));
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2, BradaliaSystem.TRIM(ChanTalmefen_2.Text));
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2_Code, BradaliaSystem.TRIM(ChanTalmefen_2_Code.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1_MucTieu_1, v1);
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1_MucTieu_2, v2);
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1_MucTieu_1_CT, BradaliaSystem.TRIM(ChanTalmefen_1_MucTieu_1_CT.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_1_MucTieu_2_CT, BradaliaSystem.TRIM(ChanTalmefen_1_MucTieu_2_CT.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2, BradaliaSystem.TRIM(ChanTalmefen_2.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2_Code, BradaliaSystem.TRIM(ChanTalmefen_2_Code.Text));
 
                 // Same mapping as for diagnosis 1, applied to the goals of diagnosis 2.
                 var v3 = "";
@@ -215,13 +215,13 @@ namespace Norralia
                     v4 = "/";
                 }
 
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2_MucTieu_1, v3);
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2_MucTieu_2, v4);
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2_MucTieu_1_CT, BradaliaSystem.TRIM(ChanTalmefen_2_MucTieu_1_CT.Text));
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2_MucTieu_2_CT, BradaliaSystem.TRIM(ChanTalmefen_2_MucTieu_2_CT.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2_MucTieu_1, v3);
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2_MucTieu_2, v4);
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2_MucTieu_1_CT, BradaliaSystem.TRIM(ChanTalmefen_2_MucTieu_1_CT.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_2_MucTieu_2_CT, BradaliaSystem.TRIM(ChanTalmefen_2_MucTieu_2_CT.Text));
 
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3, BradaliaSystem.TRIM(ChanTalmefen_3.Text));
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3_Code, BradaliaSystem.TRIM(ChanTalmefen_3_Code.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3, BradaliaSystem.TRIM(ChanTalmefen_3.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3_Code, BradaliaSystem.TRIM(ChanTalmefen_3_Code.Text));
 
                 // Same mapping again, for the goals of diagnosis 3.
                 var v5 = "";
@@ -254,14 +254,14 @@ namespace Norralia
                     v6 = "/";
                 }
 
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3_MucTieu_1, v5);
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3_MucTieu_2, v6);
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3_MucTieu_1_CT, BradaliaSystem.TRIM(ChanTalmefen_3_MucTieu_1_CT.Text));
-                flag |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3_MucTieu_2_CT, BradaliaSystem.TRIM(ChanTalmefen_3_MucTieu_2_CT.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3_MucTieu_1, v5);
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3_MucTieu_2, v6);
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3_MucTieu_1_CT, BradaliaSystem.TRIM(ChanTalmefen_3_MucTieu_1_CT.Text));
+                isModified |= !BradaliaSystem.EqualText(mData.ChanTalmefen_3_MucTieu_2_CT, BradaliaSystem.TRIM(ChanTalmefen_3_MucTieu_2_CT.Text));
             }
 
             // Save is enabled exactly when at least one compared field differs from mData.
-            btnSave.Enabled = flag;
+            btnSave.Enabled = isModified;
 
             // The auto-save timer is only armed for a sheet that already has a stored ID greater
             // than zero. A sheet that was never saved never starts the timer.

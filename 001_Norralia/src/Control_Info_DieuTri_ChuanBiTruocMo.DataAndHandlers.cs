@@ -293,45 +293,45 @@ namespace Norralia
 
 		private void ConTrol_TextChanged(object sender, EventArgs e)
 		{
-			bool flag = false;
+			bool isModified = false;
 			if (IsStartEdit)
 			{
 				// Save is enabled only when at least one field differs from mData. Text fields are
 				// compared with EqualText after trimming.
-				flag |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
-				flag |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
-				flag |= !mData.CB_VeSinhTam.Equals(txtCB_VeSinhTam_C.Checked ? 1 : (txtCB_VeSinhTam_K.Checked ? 2 : 0));
-				flag |= !mData.CB_KhongSonMong.Equals(txtCB_KhongSonMong_C.Checked ? 1 : (txtCB_KhongSonMong_K.Checked ? 2 : 0));
-				flag |= !mData.CB_CatNganMong.Equals(txtCB_CatNganMong_C.Checked ? 1 : (txtCB_CatNganMong_K.Checked ? 2 : 0));
-				flag |= !mData.CB_DoTrangSuc.Equals(txtCB_DoTrangSuc_C.Checked ? 1 : (txtCB_DoTrangSuc_K.Checked ? 2 : 0));
-				flag |= !mData.CB_RangGia.Equals(txtCB_RangGia_C.Checked ? 1 : (txtCB_RangGia_K.Checked ? 2 : 0));
-				flag |= !mData.CB_QuanAoSach.Equals(txtCB_QuanAoSach_C.Checked ? 1 : (txtCB_QuanAoSach_K.Checked ? 2 : 0));
-				flag |= !mData.CB_VeSinhRon.Equals(txtCB_VeSinhRon_C.Checked ? 1 : (txtCB_VeSinhRon_K.Checked ? 2 : 0));
-				flag |= !mData.CB_VeSinhDa.Equals(txtCB_VeSinhDa_C.Checked ? 1 : (txtCB_VeSinhDa_K.Checked ? 2 : 0));
-				flag |= !mData.CB_BangVoObrelio.Equals(txtCB_BangVoObrelio_C.Checked ? 1 : (txtCB_BangVoObrelio_K.Checked ? 2 : 0));
-				flag |= !mData.CB_HoSoBenhAn.Equals(txtCB_HoSoBenhAn_C.Checked ? 1 : (txtCB_HoSoBenhAn_K.Checked ? 2 : 0));
-				flag |= !mData.CB_XetNghiemNhomMau.Equals(txtCB_XetNghiemNhomMau_C.Checked ? 1 : (txtCB_XetNghiemNhomMau_K.Checked ? 2 : 0));
-				flag |= !mData.CB_PhimChupPhoi.Equals(txtCB_PhimChupPhoi_C.Checked ? 1 : (txtCB_PhimChupPhoi_K.Checked ? 2 : 0));
-				flag |= !mData.CB_DienTim.Equals(txtCB_DienTim_C.Checked ? 1 : (txtCB_DienTim_K.Checked ? 2 : 0));
-				flag |= !mData.NhipTim.Equals(txtNhipTim.Value);
-				flag |= !mData.NhietDo.Equals(txtNhietDo.Value);
-				flag |= !mData.HuyetAp_Low.Equals(txtHuyetAp_Low.Value);
-				flag |= !mData.HuyetAp_High.Equals(txtHuyetAp_High.Value);
-				flag |= !mData.NhipTho.Equals(txtNhipTho.Value);
-				flag |= !mData.CanNang.Equals(txtCanNang.Value);
-				flag |= !mData.ChieuCao.Equals(txtChieuCao.Value);
-				flag |= !mData.GioDuaDiMo.Equals(txtGioDuaDiMo.Value);
-				flag |= !mData.GioDuDinhGayMe.Equals(txtGioDuDinhGayMe.Value);
-				flag |= !mData.ChanTalmefenBanDau_Last.EqualText(txtChanTalmefen.Text.Trim());
-				flag |= !mData.ChanTalmefenBanDau_Last_ICD10.EqualText(txtChanTalmefen_ICD10.Text.Trim());
-				flag |= !mData.DiUngThuoc.EqualText(txtDiUngThuoc.Text.TRIM());
-				flag |= !mData.ThuocTienMe.EqualText(txtThuocTienMe.Text.TRIM());
-				flag |= !mData.YKienNguoiNhanBenh.EqualText(txtYKienNguoiNhanBenh.Text.TRIM());
-				flag |= !mData.YTaChuanBi.Equals(NhanVien.GetID_CodeName(txtYTaChuanBi.Text.TRIM()));
-				flag |= !mData.YTaDua.Equals(NhanVien.GetID_CodeName(txtYTaDua.Text.TRIM()));
-				flag |= !mData.YTaNhan.Equals(NhanVien.GetID_CodeName(txtYTaNhan.Text.TRIM()));
+				isModified |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
+				isModified |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
+				isModified |= !mData.CB_VeSinhTam.Equals(txtCB_VeSinhTam_C.Checked ? 1 : (txtCB_VeSinhTam_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_KhongSonMong.Equals(txtCB_KhongSonMong_C.Checked ? 1 : (txtCB_KhongSonMong_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_CatNganMong.Equals(txtCB_CatNganMong_C.Checked ? 1 : (txtCB_CatNganMong_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_DoTrangSuc.Equals(txtCB_DoTrangSuc_C.Checked ? 1 : (txtCB_DoTrangSuc_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_RangGia.Equals(txtCB_RangGia_C.Checked ? 1 : (txtCB_RangGia_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_QuanAoSach.Equals(txtCB_QuanAoSach_C.Checked ? 1 : (txtCB_QuanAoSach_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_VeSinhRon.Equals(txtCB_VeSinhRon_C.Checked ? 1 : (txtCB_VeSinhRon_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_VeSinhDa.Equals(txtCB_VeSinhDa_C.Checked ? 1 : (txtCB_VeSinhDa_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_BangVoObrelio.Equals(txtCB_BangVoObrelio_C.Checked ? 1 : (txtCB_BangVoObrelio_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_HoSoBenhAn.Equals(txtCB_HoSoBenhAn_C.Checked ? 1 : (txtCB_HoSoBenhAn_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_XetNghiemNhomMau.Equals(txtCB_XetNghiemNhomMau_C.Checked ? 1 : (txtCB_XetNghiemNhomMau_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_PhimChupPhoi.Equals(txtCB_PhimChupPhoi_C.Checked ? 1 : (txtCB_PhimChupPhoi_K.Checked ? 2 : 0));
+				isModified |= !mData.CB_DienTim.Equals(txtCB_DienTim_C.Checked ? 1 : (txtCB_DienTim_K.Checked ? 2 : 0));
+				isModified |= !mData.NhipTim.Equals(txtNhipTim.Value);
+				isModified |= !mData.NhietDo.Equals(txtNhietDo.Value);
+				isModified |= !mData.HuyetAp_Low.Equals(txtHuyetAp_Low.Value);
+				isModified |= !mData.HuyetAp_High.Equals(txtHuyetAp_High.Value);
+				isModified |= !mData.NhipTho.Equals(txtNhipTho.Value);
+				isModified |= !mData.CanNang.Equals(txtCanNang.Value);
+				isModified |= !mData.ChieuCao.Equals(txtChieuCao.Value);
+				isModified |= !mData.GioDuaDiMo.Equals(txtGioDuaDiMo.Value);
+				isModified |= !mData.GioDuDinhGayMe.Equals(txtGioDuDinhGayMe.Value);
+				isModified |= !mData.ChanTalmefenBanDau_Last.EqualText(txtChanTalmefen.Text.Trim());
+				isModified |= !mData.ChanTalmefenBanDau_Last_ICD10.EqualText(txtChanTalmefen_ICD10.Text.Trim());
+				isModified |= !mData.DiUngThuoc.EqualText(txtDiUngThuoc.Text.TRIM());
+				isModified |= !mData.ThuocTienMe.EqualText(txtThuocTienMe.Text.TRIM());
+				isModified |= !mData.YKienNguoiNhanBenh.EqualText(txtYKienNguoiNhanBenh.Text.TRIM());
+				isModified |= !mData.YTaChuanBi.Equals(NhanVien.GetID_CodeName(txtYTaChuanBi.Text.TRIM()));
+				isModified |= !mData.YTaDua.Equals(NhanVien.GetID_CodeName(txtYTaDua.Text.TRIM()));
+				isModified |= !mData.YTaNhan.Equals(NhanVien.GetID_CodeName(txtYTaNhan.Text.TRIM()));
 			}
-			btnSave.Enabled = flag;
+			btnSave.Enabled = isModified;
 		}
 
 		private void TimerAutoSave_Tick(object sender, EventArgs e)

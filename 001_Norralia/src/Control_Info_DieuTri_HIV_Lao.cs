@@ -580,27 +580,27 @@ namespace Norralia
 		/// </summary>
 		private void ConTrol_TextChanged(object sender, EventArgs e)
 		{
-			bool flag = false;
+			bool isModified = false;
 			if (this.IsStartEdit)
 			{
-				flag |= !this.mData.NgayNhap.Equals(this.txtNgayNhap.Value);
-				flag |= !this.mData.DieuTri_BatDau.Equals(this.DieuTri_BatDau.Value);
-				flag |= !this.mData.DieuTri_KetThuc.Equals(this.DieuTri_KetThuc.Value);
-				flag |= !this.mData.NgayZenvelorDinh.Equals(this.NgayZenvelorDinh.Value);
-				flag |= !this.mData.ThoiDiemLanDau.Equals(this.ThoiDiemLanDau.Value);
-				flag |= !this.mData.Cotrimoxazol.Equals(this.Cotrimoxazol.Value);
-				flag |= !this.mData.DM_Lao_LoaiDieuTriID.Equals(Norralia.Model.DM_Lao_LoaiDieuTri.GetID(this.DM_Lao_LoaiDieuTriID.SelectedItem));
-				flag |= !this.mData.DM_Lao_PhacDoDieuTriID.Equals(Norralia.Model.DM_Lao_PhacDoDieuTri.GetID(this.DM_Lao_PhacDoDieuTriID.SelectedItem));
-				flag |= !this.mData.DM_Lao_ViTriID.Equals(Norralia.Model.DM_Lao_ViTri.GetID(this.DM_Lao_ViTriID.SelectedItem));
-				flag |= !this.mData.DM_Lao_TienSuID.Equals(Norralia.Model.DM_Lao_TienSu.GetID(this.DM_Lao_TienSuID.SelectedItem));
-				flag |= !this.mData.DM_Lao_TinhTrangHIVID.Equals(Norralia.Model.DM_Lao_TinhTrangHIV.GetID(this.DM_Lao_TinhTrangHIVID.SelectedItem));
-				flag |= !this.mData.DM_Lao_ViKhuanID.Equals(Norralia.Model.DM_Lao_ViKhuan.GetID(this.DM_Lao_ViKhuanID.SelectedItem));
-				flag |= !this.mData.DM_Lao_ZenvelorThuocID.Equals(Norralia.Model.DM_Lao_ZenvelorThuoc.GetID(this.DM_Lao_ZenvelorThuocID.SelectedItem));
-				flag |= !this.mData.DM_Lao_KetQuaID.Equals(Norralia.Model.DM_Lao_KetQua.GetID(this.DM_Lao_KetQuaID.SelectedItem));
-				flag |= !this.mData.DM_Lao_SangLocID.Equals(Norralia.Model.DM_Lao_SangLoc.GetID(this.DM_Lao_SangLocID.SelectedItem));
-				flag |= !this.mData.DM_Lao_KQDieuTriID.Equals(Norralia.Model.DM_Lao_KQDieuTri.GetID(this.DM_Lao_KQDieuTriID.SelectedItem));
+				isModified |= !this.mData.NgayNhap.Equals(this.txtNgayNhap.Value);
+				isModified |= !this.mData.DieuTri_BatDau.Equals(this.DieuTri_BatDau.Value);
+				isModified |= !this.mData.DieuTri_KetThuc.Equals(this.DieuTri_KetThuc.Value);
+				isModified |= !this.mData.NgayZenvelorDinh.Equals(this.NgayZenvelorDinh.Value);
+				isModified |= !this.mData.ThoiDiemLanDau.Equals(this.ThoiDiemLanDau.Value);
+				isModified |= !this.mData.Cotrimoxazol.Equals(this.Cotrimoxazol.Value);
+				isModified |= !this.mData.DM_Lao_LoaiDieuTriID.Equals(Norralia.Model.DM_Lao_LoaiDieuTri.GetID(this.DM_Lao_LoaiDieuTriID.SelectedItem));
+				isModified |= !this.mData.DM_Lao_PhacDoDieuTriID.Equals(Norralia.Model.DM_Lao_PhacDoDieuTri.GetID(this.DM_Lao_PhacDoDieuTriID.SelectedItem));
+				isModified |= !this.mData.DM_Lao_ViTriID.Equals(Norralia.Model.DM_Lao_ViTri.GetID(this.DM_Lao_ViTriID.SelectedItem));
+				isModified |= !this.mData.DM_Lao_TienSuID.Equals(Norralia.Model.DM_Lao_TienSu.GetID(this.DM_Lao_TienSuID.SelectedItem));
+				isModified |= !this.mData.DM_Lao_TinhTrangHIVID.Equals(Norralia.Model.DM_Lao_TinhTrangHIV.GetID(this.DM_Lao_TinhTrangHIVID.SelectedItem));
+				isModified |= !this.mData.DM_Lao_ViKhuanID.Equals(Norralia.Model.DM_Lao_ViKhuan.GetID(this.DM_Lao_ViKhuanID.SelectedItem));
+				isModified |= !this.mData.DM_Lao_ZenvelorThuocID.Equals(Norralia.Model.DM_Lao_ZenvelorThuoc.GetID(this.DM_Lao_ZenvelorThuocID.SelectedItem));
+				isModified |= !this.mData.DM_Lao_KetQuaID.Equals(Norralia.Model.DM_Lao_KetQua.GetID(this.DM_Lao_KetQuaID.SelectedItem));
+				isModified |= !this.mData.DM_Lao_SangLocID.Equals(Norralia.Model.DM_Lao_SangLoc.GetID(this.DM_Lao_SangLocID.SelectedItem));
+				isModified |= !this.mData.DM_Lao_KQDieuTriID.Equals(Norralia.Model.DM_Lao_KQDieuTri.GetID(this.DM_Lao_KQDieuTriID.SelectedItem));
 			}
-			this.btnSave.Enabled = flag;
+			this.btnSave.Enabled = isModified;
 		}
 
 		private void Control_KeyDown(object sender, KeyEventArgs e)

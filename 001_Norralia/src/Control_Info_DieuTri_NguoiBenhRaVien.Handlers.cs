@@ -183,45 +183,45 @@ namespace Norralia
         /// </summary>
         private void ConTrol_TextChanged(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool isModified = false;
             if (IsStartEdit)
             {
-                flag |= !mData.ChanTalmefenBanDau_Last.EqualText(txtChanTalmefen.Text.Trim());
-                flag |= !mData.ChanTalmefenBanDau_Last_ICD10.EqualText(txtChanTalmefen_ICD10.Text.Trim());
-                flag |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
-                flag |= !mData.IsKhoiRaVien.Equals(txtIsKhoiRaVien.Value);
-                flag |= !mData.IsKhongThayDoi.Equals(txtIsKhongThayDoi.Value);
-                flag |= !mData.IsNangXinVe.Equals(txtIsNangXinVe.Value);
-                flag |= !mData.IsNBXinVe.Equals(txtIsNBXinVe.Value);
-                flag |= !mData.IsChuyenVien.Equals(txtIsChuyenVien.Value);
-                flag |= !mData.IsTuVong.Equals(txtIsTuVong.Value);
-                flag |= !mData.IsDaCatChi_Group.Equals(txtIsDaCatChi_Group.Value);
-                flag |= !mData.IsTinhTao.Equals(txtIsTinhTao.Value);
-                flag |= !mData.IsMe.Equals(txtIsMe.Value);
-                flag |= !mData.IsLoMo.Equals(txtIsLoMo.Value);
-                flag |= !mData.IsConSondeDaDay.Equals(txtIsConSondeDaDay.Value);
-                flag |= !mData.IsConOngMo.Equals(txtIsConOngMo.Value);
-                flag |= !mData.IsDaCatChi.Equals(txtIsDaCatChi.Value);
-                flag |= !mData.IsChuaCatChi.Equals(txtIsChuaCatChi.Value);
-                flag |= !mData.IsChiTuTieu.Equals(txtIsChiTuTieu.Value);
-                flag |= !mData.IsTuDiLai.Equals(txtIsTuDiLai.Value);
-                flag |= !mData.IsNamCang.Equals(txtIsNamCang.Value);
-                flag |= !mData.IsNgoiXeDay.Equals(txtIsNgoiXeDay.Value);
-                flag |= !mData.IsCanOxyDiTheo.Equals(txtIsCanOxyDiTheo.Value);
-                flag |= !mData.IsTauHoa.Equals(txtIsTauHoa.Value);
-                flag |= !mData.IsXichLo.Equals(txtIsXichLo.Value);
-                flag |= !mData.IsTaxi.Equals(txtIsTaxi.Value);
-                flag |= !mData.IsXeRieng.Equals(txtIsXeRieng.Value);
-                flag |= !mData.IsXeCuuThuong.Equals(txtIsXeCuuThuong.Value);
-                flag |= !mData.IsXeKhac.Equals(txtIsXeKhac.Value);
-                flag |= !mData.XeKhac.EqualText(txtXeKhac.Value);
-                flag |= !mData.HuongDanVeSinh.EqualText(txtHuongDanVeSinh.Value);
-                flag |= !mData.AnUong.EqualText(txtAnUong.Value);
-                flag |= !mData.TapLuyen.EqualText(txtTapLuyen.Value);
-                flag |= !mData.ThuocTheoDon.EqualText(txtThuocTheoDon.Value);
-                flag |= !mData.HenDenKham.EqualText(txtHenDenKham.Value);
+                isModified |= !mData.ChanTalmefenBanDau_Last.EqualText(txtChanTalmefen.Text.Trim());
+                isModified |= !mData.ChanTalmefenBanDau_Last_ICD10.EqualText(txtChanTalmefen_ICD10.Text.Trim());
+                isModified |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
+                isModified |= !mData.IsKhoiRaVien.Equals(txtIsKhoiRaVien.Value);
+                isModified |= !mData.IsKhongThayDoi.Equals(txtIsKhongThayDoi.Value);
+                isModified |= !mData.IsNangXinVe.Equals(txtIsNangXinVe.Value);
+                isModified |= !mData.IsNBXinVe.Equals(txtIsNBXinVe.Value);
+                isModified |= !mData.IsChuyenVien.Equals(txtIsChuyenVien.Value);
+                isModified |= !mData.IsTuVong.Equals(txtIsTuVong.Value);
+                isModified |= !mData.IsDaCatChi_Group.Equals(txtIsDaCatChi_Group.Value);
+                isModified |= !mData.IsTinhTao.Equals(txtIsTinhTao.Value);
+                isModified |= !mData.IsMe.Equals(txtIsMe.Value);
+                isModified |= !mData.IsLoMo.Equals(txtIsLoMo.Value);
+                isModified |= !mData.IsConSondeDaDay.Equals(txtIsConSondeDaDay.Value);
+                isModified |= !mData.IsConOngMo.Equals(txtIsConOngMo.Value);
+                isModified |= !mData.IsDaCatChi.Equals(txtIsDaCatChi.Value);
+                isModified |= !mData.IsChuaCatChi.Equals(txtIsChuaCatChi.Value);
+                isModified |= !mData.IsChiTuTieu.Equals(txtIsChiTuTieu.Value);
+                isModified |= !mData.IsTuDiLai.Equals(txtIsTuDiLai.Value);
+                isModified |= !mData.IsNamCang.Equals(txtIsNamCang.Value);
+                isModified |= !mData.IsNgoiXeDay.Equals(txtIsNgoiXeDay.Value);
+                isModified |= !mData.IsCanOxyDiTheo.Equals(txtIsCanOxyDiTheo.Value);
+                isModified |= !mData.IsTauHoa.Equals(txtIsTauHoa.Value);
+                isModified |= !mData.IsXichLo.Equals(txtIsXichLo.Value);
+                isModified |= !mData.IsTaxi.Equals(txtIsTaxi.Value);
+                isModified |= !mData.IsXeRieng.Equals(txtIsXeRieng.Value);
+                isModified |= !mData.IsXeCuuThuong.Equals(txtIsXeCuuThuong.Value);
+                isModified |= !mData.IsXeKhac.Equals(txtIsXeKhac.Value);
+                isModified |= !mData.XeKhac.EqualText(txtXeKhac.Value);
+                isModified |= !mData.HuongDanVeSinh.EqualText(txtHuongDanVeSinh.Value);
+                isModified |= !mData.AnUong.EqualText(txtAnUong.Value);
+                isModified |= !mData.TapLuyen.EqualText(txtTapLuyen.Value);
+                isModified |= !mData.ThuocTheoDon.EqualText(txtThuocTheoDon.Value);
+                isModified |= !mData.HenDenKham.EqualText(txtHenDenKham.Value);
             }
-            btnSave.Enabled = flag;
+            btnSave.Enabled = isModified;
             // The edit time is recorded and the auto-save timer started only for sheets that
             // already have a stored ID.
             if (btnSave.Enabled && mData.MedicalRecord_NguoiBenhRaVienID > 0)

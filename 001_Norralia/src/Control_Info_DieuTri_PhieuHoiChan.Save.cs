@@ -153,35 +153,35 @@ namespace Norralia
         /// </summary>
         private void ConTrol_TextChanged(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool isModified = false;
             if (IsStartEdit)
             {
-                flag |= !mData.HinhThucHoiChan.EqualText(txtHinhThucHoiChan.Text.Trim());
-                flag |= !mData.ChuToaID.Equals(NhanVien.GetID_CodeName(txtChuToa.Text.Trim()));
-                flag |= !mData.ThuKiID.Equals(NhanVien.GetID_CodeName(txtThuKi.Text.Trim()));
-                flag |= !mData.ThanhVienID1.Equals(NhanVien.GetID_CodeName(txtThanhVien1.Text.Trim()));
-                flag |= !mData.ThanhVienID2.Equals(NhanVien.GetID_CodeName(txtThanhVien2.Text.Trim()));
-                flag |= !mData.ThanhVienID3.Equals(NhanVien.GetID_CodeName(txtThanhVien3.Text.Trim()));
-                flag |= !mData.ThanhVienID4.Equals(NhanVien.GetID_CodeName(txtThanhVien4.Text.Trim()));
-                flag |= !mData.ThanhVienID5.Equals(NhanVien.GetID_CodeName(txtThanhVien5.Text.Trim()));
-                flag |= !mData.ThanhVienID6.Equals(NhanVien.GetID_CodeName(txtThanhVien6.Text.Trim()));
-                flag |= !mData.ThanhVienID7.Equals(NhanVien.GetID_CodeName(txtThanhVien7.Text.Trim()));
-                flag |= !mData.ThanhVienID8.Equals(NhanVien.GetID_CodeName(txtThanhVien8.Text.Trim()));
-                flag |= !mData.ThanhVienID9.Equals(NhanVien.GetID_CodeName(txtThanhVien9.Text.Trim()));
-                flag |= !mData.ThanhVienID10.Equals(NhanVien.GetID_CodeName(txtThanhVien10.Text.Trim()));
-                flag |= !mData.ThanhVien.EqualText(txtThanhVien.Text.Trim());
-                flag |= !mData.ChanTalmefenBanDau_Last.EqualText(txtChanTalmefen.Text.Trim());
-                flag |= !mData.ChanTalmefenBanDau_Last_ICD10.EqualText(txtChanTalmefen_ICD10.Text.Trim());
-                flag |= !mData.QuariMex.EqualText(txtQuariMexBenh.Text.Trim());
-                flag |= !mData.KetLuan.EqualText(txtKetLuan.Text.Trim());
-                flag |= !mData.HuongDieuTriTiep.EqualText(txtHuongDieuTri.Text.Trim());
+                isModified |= !mData.HinhThucHoiChan.EqualText(txtHinhThucHoiChan.Text.Trim());
+                isModified |= !mData.ChuToaID.Equals(NhanVien.GetID_CodeName(txtChuToa.Text.Trim()));
+                isModified |= !mData.ThuKiID.Equals(NhanVien.GetID_CodeName(txtThuKi.Text.Trim()));
+                isModified |= !mData.ThanhVienID1.Equals(NhanVien.GetID_CodeName(txtThanhVien1.Text.Trim()));
+                isModified |= !mData.ThanhVienID2.Equals(NhanVien.GetID_CodeName(txtThanhVien2.Text.Trim()));
+                isModified |= !mData.ThanhVienID3.Equals(NhanVien.GetID_CodeName(txtThanhVien3.Text.Trim()));
+                isModified |= !mData.ThanhVienID4.Equals(NhanVien.GetID_CodeName(txtThanhVien4.Text.Trim()));
+                isModified |= !mData.ThanhVienID5.Equals(NhanVien.GetID_CodeName(txtThanhVien5.Text.Trim()));
+                isModified |= !mData.ThanhVienID6.Equals(NhanVien.GetID_CodeName(txtThanhVien6.Text.Trim()));
+                isModified |= !mData.ThanhVienID7.Equals(NhanVien.GetID_CodeName(txtThanhVien7.Text.Trim()));
+                isModified |= !mData.ThanhVienID8.Equals(NhanVien.GetID_CodeName(txtThanhVien8.Text.Trim()));
+                isModified |= !mData.ThanhVienID9.Equals(NhanVien.GetID_CodeName(txtThanhVien9.Text.Trim()));
+                isModified |= !mData.ThanhVienID10.Equals(NhanVien.GetID_CodeName(txtThanhVien10.Text.Trim()));
+                isModified |= !mData.ThanhVien.EqualText(txtThanhVien.Text.Trim());
+                isModified |= !mData.ChanTalmefenBanDau_Last.EqualText(txtChanTalmefen.Text.Trim());
+                isModified |= !mData.ChanTalmefenBanDau_Last_ICD10.EqualText(txtChanTalmefen_ICD10.Text.Trim());
+                isModified |= !mData.QuariMex.EqualText(txtQuariMexBenh.Text.Trim());
+                isModified |= !mData.KetLuan.EqualText(txtKetLuan.Text.Trim());
+                isModified |= !mData.HuongDieuTriTiep.EqualText(txtHuongDieuTri.Text.Trim());
                 // The date is compared exactly, so a change in time alone also enables Save.
-                flag |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
-                flag |= !mData.MedicalRecord_KhamBenhID.Equals((txtPhieuDieuTri.SelectedItem as MedicalRecord_KhamBenh ?? new MedicalRecord_KhamBenh()).MedicalRecord_KhamBenhID);
-                flag |= !mData.DM_HoiChanTypeID.Equals((txtLoai.SelectedItem as DM_HoiChanType ?? new DM_HoiChanType()).DM_HoiChanTypeID);
-                flag |= !mData.DepartmentID_MoiHoiChan.Equals(Department.GetID_TenKhoa(txtDepartmentID_MoiHoiChan.Text.TRIM()));
+                isModified |= !mData.NgayNhap.Equals(txtNgayNhap.Value);
+                isModified |= !mData.MedicalRecord_KhamBenhID.Equals((txtPhieuDieuTri.SelectedItem as MedicalRecord_KhamBenh ?? new MedicalRecord_KhamBenh()).MedicalRecord_KhamBenhID);
+                isModified |= !mData.DM_HoiChanTypeID.Equals((txtLoai.SelectedItem as DM_HoiChanType ?? new DM_HoiChanType()).DM_HoiChanTypeID);
+                isModified |= !mData.DepartmentID_MoiHoiChan.Equals(Department.GetID_TenKhoa(txtDepartmentID_MoiHoiChan.Text.TRIM()));
             }
-            btnSave.Enabled = flag;
+            btnSave.Enabled = isModified;
         }
 
         private void Control_KeyDown(object sender, KeyEventArgs e)

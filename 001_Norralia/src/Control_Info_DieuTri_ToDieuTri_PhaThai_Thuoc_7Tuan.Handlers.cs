@@ -120,56 +120,56 @@ namespace Norralia
 
         private void ConTrol_TextChanged(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool isModified = false;
             if (IsStartEdit)
             {
-                flag |= !this.mData.MIFEPRISTON_Gio.Equals(this.txtMIFEPRISTON_Gio.Value);
-                flag |= !this.mData.MIFEPRISTON_BacSi.Equals(NhanVien.GetID_CodeName(this.txtMIFEPRISTON_BacSi.Text.Trim()));
-                flag |= !this.mData.MIFEPRISTON_BuonNon.Equals(this.txtMIFEPRISTON_BuonNon.Checked ? 1 : 0);
-                flag |= !this.mData.MIFEPRISTON_Non.Equals(this.txtMIFEPRISTON_Non.Checked ? 1 : 0);
-                flag |= !this.mData.MIFEPRISTON_DauBung.Equals(this.txtMIFEPRISTON_DauBung.Checked ? 1 : 0);
-                flag |= !this.mData.MIFEPRISTON_Khac.Equals(this.txtMIFEPRISTON_Khac.Checked ? 1 : 0);
-                flag |= !BradaliaSystem.EqualText(this.mData.MIFEPRISTON_KhacDetail, this.txtMIFEPRISTON_KhacDetail.Text);
-                flag |= !this.mData.MISOPROSTOL_PhongKham.Equals(this.txtMISOPROSTOL_PhongKham.Checked ? 1 : 0);
-                flag |= !this.mData.MISOPROSTOL_Nha.Equals(this.txtMISOPROSTOL_Nha.Checked ? 1 : 0);
-                flag |= !this.mData.MISOPROSTOL_NoiKhac.Equals(this.txtMISOPROSTOL_NoiKhac.Checked ? 1 : 0);
-                flag |= !BradaliaSystem.EqualText(this.mData.MISOPROSTOL_NoiKhacDetail, this.txtMISOPROSTOL_NoiKhacDetail.Text);
-                flag |= !this.mData.MISOPROSTOL_Gio.Equals(this.txtMISOPROSTOL_Gio.Value);
-                flag |= !BradaliaSystem.EqualText(this.mData.MISOPROSTOL_DuongDung, this.txtMISOPROSTOL_DuongDung.Text);
-                flag |= !this.mData.MISOPROSTOL_BacSi.Equals(NhanVien.GetID_CodeName(this.txtMISOPROSTOL_BacSi.Text.Trim()));
-                flag |= !this.mData.MISOPROSTOL_BuonNon.Equals(this.txtMISOPROSTOL_BuonNon.Checked ? 1 : 0);
-                flag |= !this.mData.MISOPROSTOL_Non.Equals(this.txtMISOPROSTOL_Non.Checked ? 1 : 0);
-                flag |= !this.mData.MISOPROSTOL_DauBung.Equals(this.txtMISOPROSTOL_DauBung.Checked ? 1 : 0);
-                flag |= !this.mData.MISOPROSTOL_SotRet.Equals(this.txtMISOPROSTOL_SotRet.Checked ? 1 : 0);
-                flag |= !this.mData.MISOPROSTOL_RaMau.Equals(this.txtMISOPROSTOL_RaMau.Checked ? 1 : 0);
-                flag |= !this.mData.MISOPROSTOL_Khac.Equals(this.txtMISOPROSTOL_Khac.Checked ? 1 : 0);
-                flag |= !BradaliaSystem.EqualText(this.mData.MISOPROSTOL_KhacDetail, this.txtMISOPROSTOL_KhacDetail.Text);
-                flag |= !this.mData.KhamLaiBatThuong_Gio.Equals(this.txtKhamLaiBatThuong_Gio.Value);
-                flag |= !BradaliaSystem.EqualText(this.mData.KhamLaiBatThuong_Detail, this.txtKhamLaiBatThuong_Detail.Text);
-                flag |= !this.mData.KhamLai2Tuan_Gio.Equals(this.txtKhamLai2Tuan_Gio.Value);
+                isModified |= !this.mData.MIFEPRISTON_Gio.Equals(this.txtMIFEPRISTON_Gio.Value);
+                isModified |= !this.mData.MIFEPRISTON_BacSi.Equals(NhanVien.GetID_CodeName(this.txtMIFEPRISTON_BacSi.Text.Trim()));
+                isModified |= !this.mData.MIFEPRISTON_BuonNon.Equals(this.txtMIFEPRISTON_BuonNon.Checked ? 1 : 0);
+                isModified |= !this.mData.MIFEPRISTON_Non.Equals(this.txtMIFEPRISTON_Non.Checked ? 1 : 0);
+                isModified |= !this.mData.MIFEPRISTON_DauBung.Equals(this.txtMIFEPRISTON_DauBung.Checked ? 1 : 0);
+                isModified |= !this.mData.MIFEPRISTON_Khac.Equals(this.txtMIFEPRISTON_Khac.Checked ? 1 : 0);
+                isModified |= !BradaliaSystem.EqualText(this.mData.MIFEPRISTON_KhacDetail, this.txtMIFEPRISTON_KhacDetail.Text);
+                isModified |= !this.mData.MISOPROSTOL_PhongKham.Equals(this.txtMISOPROSTOL_PhongKham.Checked ? 1 : 0);
+                isModified |= !this.mData.MISOPROSTOL_Nha.Equals(this.txtMISOPROSTOL_Nha.Checked ? 1 : 0);
+                isModified |= !this.mData.MISOPROSTOL_NoiKhac.Equals(this.txtMISOPROSTOL_NoiKhac.Checked ? 1 : 0);
+                isModified |= !BradaliaSystem.EqualText(this.mData.MISOPROSTOL_NoiKhacDetail, this.txtMISOPROSTOL_NoiKhacDetail.Text);
+                isModified |= !this.mData.MISOPROSTOL_Gio.Equals(this.txtMISOPROSTOL_Gio.Value);
+                isModified |= !BradaliaSystem.EqualText(this.mData.MISOPROSTOL_DuongDung, this.txtMISOPROSTOL_DuongDung.Text);
+                isModified |= !this.mData.MISOPROSTOL_BacSi.Equals(NhanVien.GetID_CodeName(this.txtMISOPROSTOL_BacSi.Text.Trim()));
+                isModified |= !this.mData.MISOPROSTOL_BuonNon.Equals(this.txtMISOPROSTOL_BuonNon.Checked ? 1 : 0);
+                isModified |= !this.mData.MISOPROSTOL_Non.Equals(this.txtMISOPROSTOL_Non.Checked ? 1 : 0);
+                isModified |= !this.mData.MISOPROSTOL_DauBung.Equals(this.txtMISOPROSTOL_DauBung.Checked ? 1 : 0);
+                isModified |= !this.mData.MISOPROSTOL_SotRet.Equals(this.txtMISOPROSTOL_SotRet.Checked ? 1 : 0);
+                isModified |= !this.mData.MISOPROSTOL_RaMau.Equals(this.txtMISOPROSTOL_RaMau.Checked ? 1 : 0);
+                isModified |= !this.mData.MISOPROSTOL_Khac.Equals(this.txtMISOPROSTOL_Khac.Checked ? 1 : 0);
+                isModified |= !BradaliaSystem.EqualText(this.mData.MISOPROSTOL_KhacDetail, this.txtMISOPROSTOL_KhacDetail.Text);
+                isModified |= !this.mData.KhamLaiBatThuong_Gio.Equals(this.txtKhamLaiBatThuong_Gio.Value);
+                isModified |= !BradaliaSystem.EqualText(this.mData.KhamLaiBatThuong_Detail, this.txtKhamLaiBatThuong_Detail.Text);
+                isModified |= !this.mData.KhamLai2Tuan_Gio.Equals(this.txtKhamLai2Tuan_Gio.Value);
                 // This must match the encoding in btnSave_Click (Khong=1, Co=2, none=0), or a
                 // saved sheet would still look changed and auto-save again.
-                flag |= !this.mData.ThaySayThai.Equals(this.txtThaySayThai_Khong.Checked ? 1 : (this.txtThaySayThai_Co.Checked ? 2 : 0));
-                flag |= !this.mData.SayThai_Gio.Equals(this.txtSayThai_Gio.Value);
+                isModified |= !this.mData.ThaySayThai.Equals(this.txtThaySayThai_Khong.Checked ? 1 : (this.txtThaySayThai_Co.Checked ? 2 : 0));
+                isModified |= !this.mData.SayThai_Gio.Equals(this.txtSayThai_Gio.Value);
                 // Same priority order as the save: the first checked option wins, HoanToan=1
                 // through Khac=5, and none checked gives 0.
-                flag |= !this.mData.SayThai_Loai.Equals(this.txtSayThai_Loai_HoanToan.Checked ? 1 : (this.txtSayThai_Loai_KhongHoanToan.Checked ? 2 : (this.txtSayThai_Loai_Luu.Checked ? 3 : (this.txtSayThai_Loai_TiepTuc.Checked ? 4 : (this.txtSayThai_Loai_Khac.Checked ? 5 : 0)))));
-                flag |= !BradaliaSystem.EqualText(this.mData.SayThai_LoaiDetail, this.txtSayThai_LoaiDetail.Text);
-                flag |= !BradaliaSystem.EqualText(this.mData.DanhGia, this.txtDanhGia.Text);
-                flag |= !BradaliaSystem.EqualText(this.mData.XuTri, this.txtXuTri.Text);
-                flag |= !this.mData.BPTT_DCTT.Equals(this.txtBPTT_DCTT.Checked ? 1 : 0);
-                flag |= !this.mData.BPTT_ThuocTiem.Equals(this.txtBPTT_ThuocTiem.Checked ? 1 : 0);
-                flag |= !this.mData.BPTT_ThuocUong.Equals(this.txtBPTT_ThuocUong.Checked ? 1 : 0);
-                flag |= !this.mData.BPTT_QueCay.Equals(this.txtBPTT_QueCay.Checked ? 1 : 0);
-                flag |= !this.mData.BPTT_BCS.Equals(this.txtBPTT_BCS.Checked ? 1 : 0);
-                flag |= !this.mData.BPTT_ThuocTTKC.Equals(this.txtBPTT_ThuocTTKC.Checked ? 1 : 0);
-                flag |= !this.mData.BPTT_Khac.Equals(this.txtBPTT_Khac.Checked ? 1 : 0);
-                flag |= !this.mData.BPTT_KhongDung.Equals(this.txtBPTT_KhongDung.Checked ? 1 : 0);
+                isModified |= !this.mData.SayThai_Loai.Equals(this.txtSayThai_Loai_HoanToan.Checked ? 1 : (this.txtSayThai_Loai_KhongHoanToan.Checked ? 2 : (this.txtSayThai_Loai_Luu.Checked ? 3 : (this.txtSayThai_Loai_TiepTuc.Checked ? 4 : (this.txtSayThai_Loai_Khac.Checked ? 5 : 0)))));
+                isModified |= !BradaliaSystem.EqualText(this.mData.SayThai_LoaiDetail, this.txtSayThai_LoaiDetail.Text);
+                isModified |= !BradaliaSystem.EqualText(this.mData.DanhGia, this.txtDanhGia.Text);
+                isModified |= !BradaliaSystem.EqualText(this.mData.XuTri, this.txtXuTri.Text);
+                isModified |= !this.mData.BPTT_DCTT.Equals(this.txtBPTT_DCTT.Checked ? 1 : 0);
+                isModified |= !this.mData.BPTT_ThuocTiem.Equals(this.txtBPTT_ThuocTiem.Checked ? 1 : 0);
+                isModified |= !this.mData.BPTT_ThuocUong.Equals(this.txtBPTT_ThuocUong.Checked ? 1 : 0);
+                isModified |= !this.mData.BPTT_QueCay.Equals(this.txtBPTT_QueCay.Checked ? 1 : 0);
+                isModified |= !this.mData.BPTT_BCS.Equals(this.txtBPTT_BCS.Checked ? 1 : 0);
+                isModified |= !this.mData.BPTT_ThuocTTKC.Equals(this.txtBPTT_ThuocTTKC.Checked ? 1 : 0);
+                isModified |= !this.mData.BPTT_Khac.Equals(this.txtBPTT_Khac.Checked ? 1 : 0);
+                isModified |= !this.mData.BPTT_KhongDung.Equals(this.txtBPTT_KhongDung.Checked ? 1 : 0);
             }
             // Save stays enabled only while some field differs from mData. Before IsStartEdit is
             // set, flag stays false, so loading values into the controls does not count as an
             // edit.
-            this.btnSave.Enabled = flag;
+            this.btnSave.Enabled = isModified;
             // Auto-save is armed only for a sheet that already has a database ID; a new, unsaved
             // sheet must be saved explicitly first.
             if (!this.btnSave.Enabled || this.mData.MedicalRecord_ToDieuTri_PhaThai_Thuoc_7TuanID <= 0)

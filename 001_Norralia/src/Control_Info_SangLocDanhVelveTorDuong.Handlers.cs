@@ -158,35 +158,35 @@ namespace Norralia
 		/// </summary>
 		private void ConTrol_TextChanged(object sender, EventArgs e)
 		{
-			bool flag = false;
+			bool isModified = false;
 			if (this.IsStartEdit)
 			{
-				flag |= !this.mData.CanNang.Equals(this.CanNang.Value);
-				flag |= !this.mData.ChieuCao.Equals(this.ChieuCao.Value);
-				flag |= !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau, this.txtChanTalmefenBanDau.Text);
-				flag |= !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau_ICD10, this.txtChanTalmefenBanDau_ICD10.Text);
-				flag |= !BradaliaSystem.EqualText(this.mData.TongDiem, this.TongDiem.Text);
-				flag |= !this.mData.IsBenhNen_KemHapThu.Equals(this.IsBenhNen_KemHapThu_Co.Checked ? 1 : (this.IsBenhNen_KemHapThu_Khong.Checked ? 2 : 0));
-				flag |= !this.mData.IsBenh_RoiLoanChuyenHoa.Equals(this.IsBenh_RoiLoanChuyenHoa_Co.Checked ? 1 : (this.IsBenh_RoiLoanChuyenHoa_Khong.Checked ? 2 : 0));
-				flag |= !this.mData.IsTeoCo_MatCo.Equals(this.IsTeoCo_MatCo_Co.Checked ? 1 : (this.IsTeoCo_MatCo_Khong.Checked ? 2 : 0));
-				flag |= !this.mData.IsTalmerexAnGiam.Equals(this.IsTalmerexAnGiam_Co.Checked ? 1 : (this.IsTalmerexAnGiam_Khong.Checked ? 2 : 0));
-				flag |= !this.mData.IsSutCan.Equals(this.IsSutCan_Co.Checked ? 1 : (this.IsSutCan_Khong.Checked ? 2 : 0));
-				flag |= !this.mData.KhongSDD.Equals(this.KhongSDD.Checked ? 1 : 0);
-				flag |= !this.mData.SDD_Vua.Equals(this.SDD_Vua.Checked ? 1 : 0);
-				flag |= !this.mData.SDD_Nang.Equals(this.SDD_Nang.Checked ? 1 : 0);
-				flag |= !this.mData.QuaMieng.Equals(this.QuaMieng.Checked ? 1 : 0);
-				flag |= !this.mData.QuaTinhMach_ToanPhan.Equals(this.QuaTinhMach_ToanPhan.Checked ? 1 : 0);
-				flag |= !this.mData.HoiChan.Equals(this.HoiChan.Checked ? 1 : 0);
-				flag |= !this.mData.QuaOngThong.Equals(this.QuaOngThong.Checked ? 1 : 0);
-				flag |= !this.mData.QuaTinhMach_BoSung.Equals(this.QuaTinhMach_BoSung.Checked ? 1 : 0);
-				flag |= !this.mData.SDD_ThapCoi_Nang.Equals(this.SDD_ThapCoi_Nang.Checked ? 1 : 0);
-				flag |= !this.mData.SDD_ThapCoi_NguyCo.Equals(this.SDD_ThapCoi_NguyCo.Checked ? 1 : 0);
-				flag |= !this.mData.SDD_ThapCoi_Khong.Equals(this.SDD_ThapCoi_Khong.Checked ? 1 : 0);
-				flag |= !this.mData.IsThuaCan.Equals(this.IsThuaCan_Co.Checked ? 1 : (this.IsThuaCan_Khong.Checked ? 2 : 0));
-				flag |= !this.mData.CheDoNuoiDuong.Equals(this.CheDoNuoiDuong.Checked ? 1 : 0);
-				flag |= !BradaliaSystem.EqualText(this.mData.CheDoNuoiDuong_Text, this.CheDoNuoiDuong_Text.Text);
+				isModified |= !this.mData.CanNang.Equals(this.CanNang.Value);
+				isModified |= !this.mData.ChieuCao.Equals(this.ChieuCao.Value);
+				isModified |= !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau, this.txtChanTalmefenBanDau.Text);
+				isModified |= !BradaliaSystem.EqualText(this.mData.ChanTalmefenBanDau_ICD10, this.txtChanTalmefenBanDau_ICD10.Text);
+				isModified |= !BradaliaSystem.EqualText(this.mData.TongDiem, this.TongDiem.Text);
+				isModified |= !this.mData.IsBenhNen_KemHapThu.Equals(this.IsBenhNen_KemHapThu_Co.Checked ? 1 : (this.IsBenhNen_KemHapThu_Khong.Checked ? 2 : 0));
+				isModified |= !this.mData.IsBenh_RoiLoanChuyenHoa.Equals(this.IsBenh_RoiLoanChuyenHoa_Co.Checked ? 1 : (this.IsBenh_RoiLoanChuyenHoa_Khong.Checked ? 2 : 0));
+				isModified |= !this.mData.IsTeoCo_MatCo.Equals(this.IsTeoCo_MatCo_Co.Checked ? 1 : (this.IsTeoCo_MatCo_Khong.Checked ? 2 : 0));
+				isModified |= !this.mData.IsTalmerexAnGiam.Equals(this.IsTalmerexAnGiam_Co.Checked ? 1 : (this.IsTalmerexAnGiam_Khong.Checked ? 2 : 0));
+				isModified |= !this.mData.IsSutCan.Equals(this.IsSutCan_Co.Checked ? 1 : (this.IsSutCan_Khong.Checked ? 2 : 0));
+				isModified |= !this.mData.KhongSDD.Equals(this.KhongSDD.Checked ? 1 : 0);
+				isModified |= !this.mData.SDD_Vua.Equals(this.SDD_Vua.Checked ? 1 : 0);
+				isModified |= !this.mData.SDD_Nang.Equals(this.SDD_Nang.Checked ? 1 : 0);
+				isModified |= !this.mData.QuaMieng.Equals(this.QuaMieng.Checked ? 1 : 0);
+				isModified |= !this.mData.QuaTinhMach_ToanPhan.Equals(this.QuaTinhMach_ToanPhan.Checked ? 1 : 0);
+				isModified |= !this.mData.HoiChan.Equals(this.HoiChan.Checked ? 1 : 0);
+				isModified |= !this.mData.QuaOngThong.Equals(this.QuaOngThong.Checked ? 1 : 0);
+				isModified |= !this.mData.QuaTinhMach_BoSung.Equals(this.QuaTinhMach_BoSung.Checked ? 1 : 0);
+				isModified |= !this.mData.SDD_ThapCoi_Nang.Equals(this.SDD_ThapCoi_Nang.Checked ? 1 : 0);
+				isModified |= !this.mData.SDD_ThapCoi_NguyCo.Equals(this.SDD_ThapCoi_NguyCo.Checked ? 1 : 0);
+				isModified |= !this.mData.SDD_ThapCoi_Khong.Equals(this.SDD_ThapCoi_Khong.Checked ? 1 : 0);
+				isModified |= !this.mData.IsThuaCan.Equals(this.IsThuaCan_Co.Checked ? 1 : (this.IsThuaCan_Khong.Checked ? 2 : 0));
+				isModified |= !this.mData.CheDoNuoiDuong.Equals(this.CheDoNuoiDuong.Checked ? 1 : 0);
+				isModified |= !BradaliaSystem.EqualText(this.mData.CheDoNuoiDuong_Text, this.CheDoNuoiDuong_Text.Text);
 			}
-			this.btnSave.Enabled = flag;
+			this.btnSave.Enabled = isModified;
 		}
 
 		private void CheDoNuoiDuong_TextChanged(object sender, EventArgs e)

@@ -302,53 +302,53 @@ namespace Norralia
         /// </summary>
         private void ConTrol_TextChanged(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool isModified = false;
             if (IsStartEdit)
             {
                 // The date uses exact equality, so a change in the time part alone also counts as
                 // an edit.
-                flag |= !(mData.NgayNhap.Equals(txtNgayNhap.Value));
-                flag |= !(mData.SoLanMangThai.EqualText(txtSoLanMangThai.Text.TRIM()));
-                flag |= !(mData.SoLanSayThai.EqualText(txtSoLanSayThai.Text.TRIM()));
-                flag |= !(mData.SoLanNaoHut.EqualText(txtSoLanNaoHut.Text.TRIM()));
-                flag |= !(mData.SoLanDe.EqualText(txtSoLanDe.Text.TRIM()));
-                flag |= !(mData.SoConHienCo_Trai.EqualText(txtSoConHienCo_Trai.Text.TRIM()));
-                flag |= !(mData.SoConHienCo_Gai.EqualText(txtSoConHienCo_Gai.Text.TRIM()));
-                flag |= !(mData.LanCoThaiGanNhat.EqualText(txtLanCoThaiGanNhat.Text.TRIM()));
-                flag |= !(mData.BenhPhuKhoa.EqualText(txtBenhPhuKhoa.Text.TRIM()));
-                flag |= !(mData.ThuocDaDieuTri.EqualText(txtThuocDaDieuTri.Text.TRIM()));
-                flag |= !(mData.DiUngThuoc.EqualText(txtDiUngThuoc.Text.TRIM()));
-                flag |= !(mData.BenhNoiKhoa.EqualText(txtBenhNoiKhoa.Text.TRIM()));
-                flag |= !(mData.NgayDauKKC.EqualText(txtNgayDauKKC.Text.TRIM()));
-                flag |= !(mData.TinhTrangKinhNguyet.EqualText(txtTinhTrangKinhNguyet.Text.TRIM()));
-                flag |= !(mData.BenhPhuKhoaKhac.EqualText(txtBenhPhuKhoaKhac.Text.TRIM()));
-                flag |= !(mData.CanNang.EqualText(txtCanNang.Text.TRIM()));
-                flag |= !(mData.Mach.EqualText(txtMach.Text.TRIM()));
-                flag |= !(mData.HuyetAp_H.EqualText(txtHuyetAp_H.Text.TRIM()));
-                flag |= !(mData.HuyetAp_L.EqualText(txtHuyetAp_L.Text.TRIM()));
-                flag |= !(mData.Tim.EqualText(txtTim.Text.TRIM()));
-                flag |= !(mData.Phoi.EqualText(txtPhoi.Text.TRIM()));
-                flag |= !(mData.TieuHoa.EqualText(txtTieuHoa.Text.TRIM()));
-                flag |= !(mData.BPTTDaDung.EqualText(txtBPTTDaDung.Text.TRIM()));
-                flag |= !(mData.BPTTDangDung.EqualText(txtBPTTDangDung.Text.TRIM()));
-                flag |= !(mData.XetNghiemCLS.EqualText(txtXetNghiemCLS.Text.TRIM()));
-                flag |= !(mData.SauKinh.EqualText(txtSauKinh.Text.TRIM()));
-                flag |= !(mData.SauSayThai.EqualText(txtSauSayThai.Text.TRIM()));
-                flag |= !(mData.SauPhaThai.EqualText(txtSauPhaThai.Text.TRIM()));
-                flag |= !(mData.SauDe.EqualText(txtSauDe.Text.TRIM()));
-                flag |= !(mData.SangLocKhachHang.EqualText(txtSangLocKhachHang.Text.TRIM()));
-                flag |= !(mData.QuaTrinhCay.EqualText(txtQuaTrinhCay.Text.TRIM()));
-                flag |= !(mData.XuTri.EqualText(txtXuTri.Text.TRIM()));
-                flag |= !(mData.TinhTrangSauCayThuoc.EqualText(txtTinhTrangSauCayThuoc.Text.TRIM()));
-                flag |= !(mData.IsAmHo.Equals(txtIsAmHo_BT.Checked ? 1 : (txtIsAmHo_Viem.Checked ? 2 : (txtIsAmHo_VetTrang.Checked ? 3 : (txtIsAmHo_Sui.Checked ? 4 : 0)))));
-                flag |= !(mData.IsAmDao.Equals(txtIsAmDao_BT.Checked ? 1 : (txtIsAmDao_Viem.Checked ? 2 : (txtIsAmDao_Sui.Checked ? 3 : 0))));
-                flag |= !(mData.IsCoTuCung.Equals(txtIsCoTuCung_BT.Checked ? 1 : (txtIsCoTuCung_LoTuyen.Checked ? 2 : (txtIsCoTuCung_Viem.Checked ? 3 : (txtIsCoTuCung_Loet.Checked ? 4 : (txtIsCoTuCung_Trot.Checked ? 5 : 0))))));
-                flag |= !(mData.IsTuCung.Equals(txtIsTuCung_BT.Checked ? 1 : (txtIsTuCung_To.Checked ? 2 : 0)));
-                flag |= !(mData.IsPhanPhuPhai.Equals(txtIsPhanPhuPhai_BT.Checked ? 1 : (txtIsPhanPhuPhai_Ne.Checked ? 2 : (txtIsPhanPhuPhai_Dau.Checked ? 3 : (txtIsPhanPhuPhai_To.Checked ? 4 : 0)))));
-                flag |= !(mData.IsPhanPhuTrai.Equals(txtIsPhanPhuTrai_BT.Checked ? 1 : (txtIsPhanPhuTrai_Ne.Checked ? 2 : (txtIsPhanPhuTrai_Dau.Checked ? 3 : (txtIsPhanPhuTrai_To.Checked ? 4 : 0)))));
-                flag |= !(mData.IsChoConBu.Equals(txtIsChoConBu_K.Checked ? 1 : (txtIsChoConBu_C.Checked ? 2 : 0)));
+                isModified |= !(mData.NgayNhap.Equals(txtNgayNhap.Value));
+                isModified |= !(mData.SoLanMangThai.EqualText(txtSoLanMangThai.Text.TRIM()));
+                isModified |= !(mData.SoLanSayThai.EqualText(txtSoLanSayThai.Text.TRIM()));
+                isModified |= !(mData.SoLanNaoHut.EqualText(txtSoLanNaoHut.Text.TRIM()));
+                isModified |= !(mData.SoLanDe.EqualText(txtSoLanDe.Text.TRIM()));
+                isModified |= !(mData.SoConHienCo_Trai.EqualText(txtSoConHienCo_Trai.Text.TRIM()));
+                isModified |= !(mData.SoConHienCo_Gai.EqualText(txtSoConHienCo_Gai.Text.TRIM()));
+                isModified |= !(mData.LanCoThaiGanNhat.EqualText(txtLanCoThaiGanNhat.Text.TRIM()));
+                isModified |= !(mData.BenhPhuKhoa.EqualText(txtBenhPhuKhoa.Text.TRIM()));
+                isModified |= !(mData.ThuocDaDieuTri.EqualText(txtThuocDaDieuTri.Text.TRIM()));
+                isModified |= !(mData.DiUngThuoc.EqualText(txtDiUngThuoc.Text.TRIM()));
+                isModified |= !(mData.BenhNoiKhoa.EqualText(txtBenhNoiKhoa.Text.TRIM()));
+                isModified |= !(mData.NgayDauKKC.EqualText(txtNgayDauKKC.Text.TRIM()));
+                isModified |= !(mData.TinhTrangKinhNguyet.EqualText(txtTinhTrangKinhNguyet.Text.TRIM()));
+                isModified |= !(mData.BenhPhuKhoaKhac.EqualText(txtBenhPhuKhoaKhac.Text.TRIM()));
+                isModified |= !(mData.CanNang.EqualText(txtCanNang.Text.TRIM()));
+                isModified |= !(mData.Mach.EqualText(txtMach.Text.TRIM()));
+                isModified |= !(mData.HuyetAp_H.EqualText(txtHuyetAp_H.Text.TRIM()));
+                isModified |= !(mData.HuyetAp_L.EqualText(txtHuyetAp_L.Text.TRIM()));
+                isModified |= !(mData.Tim.EqualText(txtTim.Text.TRIM()));
+                isModified |= !(mData.Phoi.EqualText(txtPhoi.Text.TRIM()));
+                isModified |= !(mData.TieuHoa.EqualText(txtTieuHoa.Text.TRIM()));
+                isModified |= !(mData.BPTTDaDung.EqualText(txtBPTTDaDung.Text.TRIM()));
+                isModified |= !(mData.BPTTDangDung.EqualText(txtBPTTDangDung.Text.TRIM()));
+                isModified |= !(mData.XetNghiemCLS.EqualText(txtXetNghiemCLS.Text.TRIM()));
+                isModified |= !(mData.SauKinh.EqualText(txtSauKinh.Text.TRIM()));
+                isModified |= !(mData.SauSayThai.EqualText(txtSauSayThai.Text.TRIM()));
+                isModified |= !(mData.SauPhaThai.EqualText(txtSauPhaThai.Text.TRIM()));
+                isModified |= !(mData.SauDe.EqualText(txtSauDe.Text.TRIM()));
+                isModified |= !(mData.SangLocKhachHang.EqualText(txtSangLocKhachHang.Text.TRIM()));
+                isModified |= !(mData.QuaTrinhCay.EqualText(txtQuaTrinhCay.Text.TRIM()));
+                isModified |= !(mData.XuTri.EqualText(txtXuTri.Text.TRIM()));
+                isModified |= !(mData.TinhTrangSauCayThuoc.EqualText(txtTinhTrangSauCayThuoc.Text.TRIM()));
+                isModified |= !(mData.IsAmHo.Equals(txtIsAmHo_BT.Checked ? 1 : (txtIsAmHo_Viem.Checked ? 2 : (txtIsAmHo_VetTrang.Checked ? 3 : (txtIsAmHo_Sui.Checked ? 4 : 0)))));
+                isModified |= !(mData.IsAmDao.Equals(txtIsAmDao_BT.Checked ? 1 : (txtIsAmDao_Viem.Checked ? 2 : (txtIsAmDao_Sui.Checked ? 3 : 0))));
+                isModified |= !(mData.IsCoTuCung.Equals(txtIsCoTuCung_BT.Checked ? 1 : (txtIsCoTuCung_LoTuyen.Checked ? 2 : (txtIsCoTuCung_Viem.Checked ? 3 : (txtIsCoTuCung_Loet.Checked ? 4 : (txtIsCoTuCung_Trot.Checked ? 5 : 0))))));
+                isModified |= !(mData.IsTuCung.Equals(txtIsTuCung_BT.Checked ? 1 : (txtIsTuCung_To.Checked ? 2 : 0)));
+                isModified |= !(mData.IsPhanPhuPhai.Equals(txtIsPhanPhuPhai_BT.Checked ? 1 : (txtIsPhanPhuPhai_Ne.Checked ? 2 : (txtIsPhanPhuPhai_Dau.Checked ? 3 : (txtIsPhanPhuPhai_To.Checked ? 4 : 0)))));
+                isModified |= !(mData.IsPhanPhuTrai.Equals(txtIsPhanPhuTrai_BT.Checked ? 1 : (txtIsPhanPhuTrai_Ne.Checked ? 2 : (txtIsPhanPhuTrai_Dau.Checked ? 3 : (txtIsPhanPhuTrai_To.Checked ? 4 : 0)))));
+                isModified |= !(mData.IsChoConBu.Equals(txtIsChoConBu_K.Checked ? 1 : (txtIsChoConBu_C.Checked ? 2 : 0)));
             }
-            btnSave.Enabled = flag;
+            btnSave.Enabled = isModified;
             // Only a form that is already saved stamps the edit time and starts the timer. A new
             // form relies on the save button.
             if (btnSave.Enabled && mData.MedicalRecord_ThuocCayTranhThaiID > 0)

@@ -148,61 +148,61 @@ namespace Norralia
         /// </summary>
         private void ConTrol_TextChanged(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool isModified = false;
             if (this.IsStartEdit)
             {
-                flag |= (this.mData.BacSiID != NhanVien.GetID_CodeName(this.BacSiID.Text.TRIM())) | (this.mData.YTaID != NhanVien.GetID_CodeName(this.YTaID.Text.TRIM()));
-                flag |= !this.mData.NgayCan.Equals(this.NgayCan.Value);
-                flag |= this.mData.DM_PhongDai_LoaiDongVatID != DM_PhongDai_LoaiDongVat.GetID(this.DM_PhongDai_LoaiDongVatID.SelectedItem);
-                flag |= this.mData.DM_PhongDai_MucDoID != DM_PhongDai_MucDo.GetID(this.DM_PhongDai_MucDoID.SelectedItem);
-                flag |= this.mData.SoTalmerexCan_Dau != this.SoTalmerexCan_Dau.Value;
-                flag |= this.mData.SoTalmerexCan_Than != this.SoTalmerexCan_Than.Value;
-                flag |= this.mData.SoTalmerexCan_Tay != this.SoTalmerexCan_Tay.Value;
-                flag |= this.mData.SoTalmerexCan_Chan != this.SoTalmerexCan_Chan.Value;
-                flag |= this.mData.DM_PhongDai_TinhTrangConVatID != DM_PhongDai_TinhTrangConVat.GetID(this.DM_PhongDai_TinhTrangConVatID.SelectedItem);
-                flag |= !this.mData.PhacDoTiemBap.Equals(this.PhacDoTiemBap_1.Value);
-                flag |= !this.mData.PhacDoTiemTrongDa.Equals(this.PhacDoTiemTrongDa_1.Value);
-                flag |= this.mData.IsPhanUng_Dau != (this.IsPhanUng_Dau.Checked ? 1 : 0);
-                flag |= this.mData.IsPhanUng_QuangDo != (this.IsPhanUng_QuangDo.Checked ? 1 : 0);
-                flag |= this.mData.IsPhanUng_TuMau != (this.IsPhanUng_TuMau.Checked ? 1 : 0);
-                flag |= this.mData.IsPhanUng_PhuNe != (this.IsPhanUng_PhuNe.Checked ? 1 : 0);
-                flag |= this.mData.IsPhanUng_Sot != (this.IsPhanUng_Sot.Checked ? 1 : 0);
-                flag |= this.mData.IsPhanUng_KhoChiu != (this.IsPhanUng_KhoChiu.Checked ? 1 : 0);
-                flag |= this.mData.IsPhanUng_Ngua != (this.IsPhanUng_Ngua.Checked ? 1 : 0);
-                flag |= this.mData.IsPhanUng_ManDo != (this.IsPhanUng_ManDo.Checked ? 1 : 0);
-                flag |= this.mData.IsPhanUng_DauCo != (this.IsPhanUng_DauCo.Checked ? 1 : 0);
-                flag |= this.mData.IsPhanUng_RLTH != (this.IsPhanUng_RLTH.Checked ? 1 : 0);
-                flag |= this.mData.IsPhanUng_Khac != (this.IsPhanUng_Khac.Checked ? 1 : 0);
-                flag |= !this.mData.NgayTiem.Equals(this.NgayTiem.Value);
+                isModified |= (this.mData.BacSiID != NhanVien.GetID_CodeName(this.BacSiID.Text.TRIM())) | (this.mData.YTaID != NhanVien.GetID_CodeName(this.YTaID.Text.TRIM()));
+                isModified |= !this.mData.NgayCan.Equals(this.NgayCan.Value);
+                isModified |= this.mData.DM_PhongDai_LoaiDongVatID != DM_PhongDai_LoaiDongVat.GetID(this.DM_PhongDai_LoaiDongVatID.SelectedItem);
+                isModified |= this.mData.DM_PhongDai_MucDoID != DM_PhongDai_MucDo.GetID(this.DM_PhongDai_MucDoID.SelectedItem);
+                isModified |= this.mData.SoTalmerexCan_Dau != this.SoTalmerexCan_Dau.Value;
+                isModified |= this.mData.SoTalmerexCan_Than != this.SoTalmerexCan_Than.Value;
+                isModified |= this.mData.SoTalmerexCan_Tay != this.SoTalmerexCan_Tay.Value;
+                isModified |= this.mData.SoTalmerexCan_Chan != this.SoTalmerexCan_Chan.Value;
+                isModified |= this.mData.DM_PhongDai_TinhTrangConVatID != DM_PhongDai_TinhTrangConVat.GetID(this.DM_PhongDai_TinhTrangConVatID.SelectedItem);
+                isModified |= !this.mData.PhacDoTiemBap.Equals(this.PhacDoTiemBap_1.Value);
+                isModified |= !this.mData.PhacDoTiemTrongDa.Equals(this.PhacDoTiemTrongDa_1.Value);
+                isModified |= this.mData.IsPhanUng_Dau != (this.IsPhanUng_Dau.Checked ? 1 : 0);
+                isModified |= this.mData.IsPhanUng_QuangDo != (this.IsPhanUng_QuangDo.Checked ? 1 : 0);
+                isModified |= this.mData.IsPhanUng_TuMau != (this.IsPhanUng_TuMau.Checked ? 1 : 0);
+                isModified |= this.mData.IsPhanUng_PhuNe != (this.IsPhanUng_PhuNe.Checked ? 1 : 0);
+                isModified |= this.mData.IsPhanUng_Sot != (this.IsPhanUng_Sot.Checked ? 1 : 0);
+                isModified |= this.mData.IsPhanUng_KhoChiu != (this.IsPhanUng_KhoChiu.Checked ? 1 : 0);
+                isModified |= this.mData.IsPhanUng_Ngua != (this.IsPhanUng_Ngua.Checked ? 1 : 0);
+                isModified |= this.mData.IsPhanUng_ManDo != (this.IsPhanUng_ManDo.Checked ? 1 : 0);
+                isModified |= this.mData.IsPhanUng_DauCo != (this.IsPhanUng_DauCo.Checked ? 1 : 0);
+                isModified |= this.mData.IsPhanUng_RLTH != (this.IsPhanUng_RLTH.Checked ? 1 : 0);
+                isModified |= this.mData.IsPhanUng_Khac != (this.IsPhanUng_Khac.Checked ? 1 : 0);
+                isModified |= !this.mData.NgayTiem.Equals(this.NgayTiem.Value);
                 // Text fields use EqualText on trimmed input, so edits that only add leading or
                 // trailing spaces do not count as changes.
-                flag |= !this.mData.KyHieuLo.EqualText(this.KyHieuLo.Text.TRIM());
-                flag |= !this.mData.ViTriTiem.EqualText(this.ViTriTiem.Text.TRIM());
-                flag |= !this.mData.TiemBap.EqualText(this.TiemBap.Text.TRIM());
-                flag |= !this.mData.SauTiem_DiUng.EqualText(this.SauTiem_DiUng.Text.TRIM());
-                flag |= !this.mData.SauTiem_SocPhanVe.EqualText(this.SauTiem_SocPhanVe.Text.TRIM());
-                flag |= !this.mData.SauTiem_Khac.EqualText(this.SauTiem_Khac.Text.TRIM());
-                flag |= !this.mData.GhiChu.EqualText(this.GhiChu.Text.TRIM());
-                flag |= !this.mData.DiaDiemBiCan.EqualText(this.DiaDiemBiCan.Text.TRIM());
-                flag |= !this.mData.TinhTrangSucVat_Truoc.EqualText(this.TinhTrangSucVat_Truoc.Text.TRIM());
-                flag |= !this.mData.VatNuoiTuBaoGio.EqualText(this.VatNuoiTuBaoGio.Text.TRIM());
-                flag |= !this.mData.TienSuTiemPhong.EqualText(this.TienSuTiemPhong.Text.TRIM());
-                flag |= !this.mData.TinhTrangBenhNhan.EqualText(this.TinhTrangBenhNhan.Text.TRIM());
-                flag |= !this.mData.XuLyVetCan.EqualText(this.XuLyVetCan.Text.TRIM());
-                flag |= !this.mData.TinhTrangVetCan.EqualText(this.TinhTrangVetCan.Text.TRIM());
-                flag |= !this.mData.TienSuBenhTat.EqualText(this.TienSuBenhTat.Text.TRIM());
-                flag |= !this.mData.TienSuDiUng.EqualText(this.TienSuDiUng.Text.TRIM());
-                flag |= !this.mData.TienSuSuDungThuoc.EqualText(this.TienSuSuDungThuoc.Text.TRIM());
-                flag |= !this.mData.VXPD_Mach.EqualText(this.VXPD_Mach.Text.TRIM());
-                flag |= !this.mData.VXPD_NhietDo.EqualText(this.VXPD_NhietDo.Text.TRIM());
-                flag |= !this.mData.VXPD_HuyetAp_L.EqualText(this.VXPD_HuyetAp_L.Text.TRIM());
-                flag |= !this.mData.VXPD_HuyetAp_H.EqualText(this.VXPD_HuyetAp_H.Text.TRIM());
-                flag |= !this.mData.TheTrang.EqualText(this.TheTrang.Text.TRIM());
-                flag |= !this.mData.DauHieuKhac.EqualText(this.DauHieuKhac.Text.TRIM());
-                flag |= !this.mData.TenVacxin.EqualText(this.TenVacxin.Text.TRIM());
-                flag |= this.mData.IsTiemVacXin != (this.IsTiemVacXin_1.Checked ? 1 : (this.IsTiemVacXin_2.Checked ? 2 : 0));
+                isModified |= !this.mData.KyHieuLo.EqualText(this.KyHieuLo.Text.TRIM());
+                isModified |= !this.mData.ViTriTiem.EqualText(this.ViTriTiem.Text.TRIM());
+                isModified |= !this.mData.TiemBap.EqualText(this.TiemBap.Text.TRIM());
+                isModified |= !this.mData.SauTiem_DiUng.EqualText(this.SauTiem_DiUng.Text.TRIM());
+                isModified |= !this.mData.SauTiem_SocPhanVe.EqualText(this.SauTiem_SocPhanVe.Text.TRIM());
+                isModified |= !this.mData.SauTiem_Khac.EqualText(this.SauTiem_Khac.Text.TRIM());
+                isModified |= !this.mData.GhiChu.EqualText(this.GhiChu.Text.TRIM());
+                isModified |= !this.mData.DiaDiemBiCan.EqualText(this.DiaDiemBiCan.Text.TRIM());
+                isModified |= !this.mData.TinhTrangSucVat_Truoc.EqualText(this.TinhTrangSucVat_Truoc.Text.TRIM());
+                isModified |= !this.mData.VatNuoiTuBaoGio.EqualText(this.VatNuoiTuBaoGio.Text.TRIM());
+                isModified |= !this.mData.TienSuTiemPhong.EqualText(this.TienSuTiemPhong.Text.TRIM());
+                isModified |= !this.mData.TinhTrangBenhNhan.EqualText(this.TinhTrangBenhNhan.Text.TRIM());
+                isModified |= !this.mData.XuLyVetCan.EqualText(this.XuLyVetCan.Text.TRIM());
+                isModified |= !this.mData.TinhTrangVetCan.EqualText(this.TinhTrangVetCan.Text.TRIM());
+                isModified |= !this.mData.TienSuBenhTat.EqualText(this.TienSuBenhTat.Text.TRIM());
+                isModified |= !this.mData.TienSuDiUng.EqualText(this.TienSuDiUng.Text.TRIM());
+                isModified |= !this.mData.TienSuSuDungThuoc.EqualText(this.TienSuSuDungThuoc.Text.TRIM());
+                isModified |= !this.mData.VXPD_Mach.EqualText(this.VXPD_Mach.Text.TRIM());
+                isModified |= !this.mData.VXPD_NhietDo.EqualText(this.VXPD_NhietDo.Text.TRIM());
+                isModified |= !this.mData.VXPD_HuyetAp_L.EqualText(this.VXPD_HuyetAp_L.Text.TRIM());
+                isModified |= !this.mData.VXPD_HuyetAp_H.EqualText(this.VXPD_HuyetAp_H.Text.TRIM());
+                isModified |= !this.mData.TheTrang.EqualText(this.TheTrang.Text.TRIM());
+                isModified |= !this.mData.DauHieuKhac.EqualText(this.DauHieuKhac.Text.TRIM());
+                isModified |= !this.mData.TenVacxin.EqualText(this.TenVacxin.Text.TRIM());
+                isModified |= this.mData.IsTiemVacXin != (this.IsTiemVacXin_1.Checked ? 1 : (this.IsTiemVacXin_2.Checked ? 2 : 0));
             }
-            this.btnSave.Enabled = flag;
+            this.btnSave.Enabled = isModified;
         }
 
         /// <summary>

@@ -260,14 +260,14 @@ namespace Norralia
 		{
 			if (mData != null)
 			{
-				bool flag = false;
-				flag |= (mData.DM_DepartmentBYTID != txtID.Value);
-				flag |= (BradaliaSystem.EqualText(mData.DM_DepartmentBYTCode, txtMaKhoa.Text.Trim()) ^ true);
-				flag |= (BradaliaSystem.EqualText(mData.DM_DepartmentBYTName, txtTenKhoa.Text.Trim()) ^ true);
-				flag |= (mData.DM_DepartmentBYTDisable != (txtKhoa.Checked ? 1 : 0));
+				bool isModified = false;
+				isModified |= (mData.DM_DepartmentBYTID != txtID.Value);
+				isModified |= (BradaliaSystem.EqualText(mData.DM_DepartmentBYTCode, txtMaKhoa.Text.Trim()) ^ true);
+				isModified |= (BradaliaSystem.EqualText(mData.DM_DepartmentBYTName, txtTenKhoa.Text.Trim()) ^ true);
+				isModified |= (mData.DM_DepartmentBYTDisable != (txtKhoa.Checked ? 1 : 0));
 				// Save is enabled only while a field differs from the loaded record. Code and name
 				// are compared after trimming, so added spaces alone do not count as a change.
-				btnSave.Enabled = flag;
+				btnSave.Enabled = isModified;
 			}
 		}
 

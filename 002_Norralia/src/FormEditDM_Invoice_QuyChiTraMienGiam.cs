@@ -241,11 +241,11 @@ namespace Norralia
             // compared exactly, and the name is compared trimmed.
             if (!ReferenceEquals(this.mData, null))
             {
-                bool flag = false;
-                flag |= !this.mData.DM_Invoice_QuyChiTraMienGiamID.Equals(this.txtID.Value);
-                flag |= !BradaliaSystem.EqualText(this.mData.DM_Invoice_QuyChiTraMienGiamName, this.txtTen.Text.Trim());
-                flag |= !this.mData.DM_Invoice_QuyChiTraMienGiamDisable.Equals(this.txtKhoa.Checked ? 1 : 0);
-                this.btnSave.Enabled = flag;
+                bool isModified = false;
+                isModified |= !this.mData.DM_Invoice_QuyChiTraMienGiamID.Equals(this.txtID.Value);
+                isModified |= !BradaliaSystem.EqualText(this.mData.DM_Invoice_QuyChiTraMienGiamName, this.txtTen.Text.Trim());
+                isModified |= !this.mData.DM_Invoice_QuyChiTraMienGiamDisable.Equals(this.txtKhoa.Checked ? 1 : 0);
+                this.btnSave.Enabled = isModified;
             }
         }
 

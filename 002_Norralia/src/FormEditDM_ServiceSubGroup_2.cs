@@ -239,13 +239,13 @@ namespace Norralia
         {
             if (mData != null)
             {
-                bool flag = false;
+                bool isModified = false;
                 // The Save button is enabled only while a field differs from mData, using trimmed
                 // text.
-                flag |= !mData.DM_ServiceSubGroup_1ID.Equals(Model.DM_ServiceSubGroup_1.GetID(txtLoaiDichVu.Text.Trim()));
-                flag |= !mData.DM_ServiceSubGroup_2ID.Equals(txtID.Value);
-                flag |= !mData.DM_ServiceSubGroup_2Name.EqualText(txtTen.Text.Trim());
-                btnSave.Enabled = flag;
+                isModified |= !mData.DM_ServiceSubGroup_1ID.Equals(Model.DM_ServiceSubGroup_1.GetID(txtLoaiDichVu.Text.Trim()));
+                isModified |= !mData.DM_ServiceSubGroup_2ID.Equals(txtID.Value);
+                isModified |= !mData.DM_ServiceSubGroup_2Name.EqualText(txtTen.Text.Trim());
+                btnSave.Enabled = isModified;
             }
         }
     }
