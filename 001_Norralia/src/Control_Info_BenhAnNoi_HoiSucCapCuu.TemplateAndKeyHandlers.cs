@@ -329,7 +329,7 @@ namespace Norralia
             // Printing from here happens only when electronic records are off.
             if (!MyVar.Instance.IsApDungBenhAnDienTu)
             {
-                Report.BA_137_A4_BenhAnHoiSucCapCuu.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
+                Norralia.Report.BA_137_A4_BenhAnHoiSucCapCuu.Instance.DoPrint(false, 0, mMedicalRecord.MedicalRecordID, IsBenhAnMoRong ? mMedicalRecord_BenhAn.MedicalRecord_BenhAnID : 0);
             }
         }
         #endregion

@@ -306,7 +306,7 @@ namespace Norralia
 
         private void btnPrintBenhAn_Click(object sender, EventArgs e)
         {
-            Report.BA_108_A4_BenhAnKhamBenh_TangHuyetAp_LanTiepTheo.Instance.DoPrint(false, mMedicalRecord.MedicalRecordID);
+            Norralia.Report.BA_108_A4_BenhAnKhamBenh_TangHuyetAp_LanTiepTheo.Instance.DoPrint(false, mMedicalRecord.MedicalRecordID);
         }
 
         private void txtThiLucGam_Co_CheckedChanged(object sender, EventArgs e)

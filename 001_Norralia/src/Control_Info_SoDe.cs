@@ -330,7 +330,7 @@ namespace Norralia
                         // The cast to object forces a plain reference null check, which ignores
                         // any == overload on the model type.
                         p.mMedicalRecord = MedicalRecord ?? new Model.MedicalRecord();
-                        if (MedicalRecord != null)
+                        if (MedicalRecord!=null)
                         {
                             p.ThongTinBenhNhan = $"{MedicalRecord.DepartmentName}";
 

@@ -983,7 +983,7 @@ namespace Norralia {
             this.panelSave.Padding = new Padding(1);
             this.panelSave.Size = new Size(900, 39);
             this.panelSave.Style.Alignment = StringAlignment.Center;
-            this.panelSave.Style.BorderSide = (eBorderSide.Left | eBorderSide.Top);
+            this.panelSave.Style.BorderSide = ((eBorderSide)((eBorderSide.Left | eBorderSide.Top)));
             this.panelSave.Style.ForeColor.ColorSchemePart = eColorSchemePart.PanelText;
             this.panelSave.Style.GradientAngle = 90;
             this.panelSave.TabIndex = 212;
