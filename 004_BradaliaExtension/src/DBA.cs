@@ -45,18 +45,17 @@ namespace Bradalia.Extension
                     return false;
                 }
 
-                // The login depends only on the configured server name. Any other server uses the
-                // second account.
+                // The account depends only on the configured server name. Any other server uses the
+                // second account. Its password is the Password setting.
                 if (Server == "test.hospital.example")
                 {
                     UserID = "postgres";
-                    Password = "<test-db-password>";
                 }
                 else
                 {
                     UserID = "cdss_user";
-                    Password = "<db-password>";
                 }
+                Password = ConfigurationManager.AppSettings["Password"];
             }
             catch (ConfigurationErrorsException ex)
             {
