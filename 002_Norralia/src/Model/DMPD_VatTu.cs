@@ -78,10 +78,9 @@ namespace Norralia.Model
 		/// </summary>
 		public String MA_NHOM_TUONG_DUONG { get { if (!String.IsNullOrEmpty(MA_NHOM_AX)) { return MA_NHOM_AX; } else return MA_NHOM_VTYT; } }
 		/// <summary>
-		/// Unlike the code, the equivalent name never uses TEN_NHOM_AX or TEN_NHOM_VTYT and always
-		/// returns the hospital item name.
+		/// Like the code, a non-empty TEN_NHOM_AX overrides TEN_NHOM_VTYT.
 		/// </summary>
-		public String TEN_NHOM_TUONG_DUONG { get { return TEN_VTYT_BV; } }
+		public String TEN_NHOM_TUONG_DUONG { get { if (!String.IsNullOrEmpty(TEN_NHOM_AX)) { return TEN_NHOM_AX; } else return TEN_NHOM_VTYT; } }
 
 		/// <summary>
 		/// Protobuf skips this constructor on deserialize because SkipConstructor is set.
