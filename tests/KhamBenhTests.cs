@@ -284,6 +284,27 @@ namespace Tests
             }
         }
 
+        /// <summary>The diabetes examination shows the stored kidney-disease history, not the personal-history answer.</summary>
+        [Fact]
+        public void DiabetesExaminationShowsItsKidneyHistory()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var type = typeof(Control_Info_KhamBenh_DaiThaoDuong);
+            var sheet = MedicalRecord_KhamBenh_DaiThaoDuongPresenter.GetMedicalRecord_KhamBenh_DaiThaoDuong_MedicalRecord(null, null, record.MedicalRecordID);
+            sheet.PatientRecordID = record.PatientRecordID;
+            sheet.DTD_TienSuBanThan = 1;
+            sheet.DTD_TienSu_BenhNhan = 0;
+            Assert.True(MedicalRecord_KhamBenh_DaiThaoDuongPresenter.UpdateMedicalRecord_KhamBenh_DaiThaoDuong(sheet) > 0);
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, record))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && Find<DevComponents.DotNetBar.Controls.CheckBoxX>(screen, "txtNamNu_Co").Checked));
+                Assert.True(Find<DevComponents.DotNetBar.Controls.CheckBoxX>(screen, "txtTSBenhThan_Khong").Checked);
+                Assert.False(Find<DevComponents.DotNetBar.Controls.CheckBoxX>(screen, "txtTSBenhThan_Co").Checked);
+            }
+        }
+
         /// <summary>The emergency call's sheet: the examination on the scene and a ticked cause are saved, printed and shown again.</summary>
         [Fact]
         public void EmergencyCallSheetIsSavedReopenedAndPrinted()

@@ -310,8 +310,8 @@ namespace Norralia
                     txtTSAnMan_Khong.Checked = mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_TienSu_AnMan == 0;
                     txtTSTangHuyetAp_Co.Checked = mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_TienSu_TangHuyetAp == 1;
                     txtTSTangHuyetAp_Khong.Checked = mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_TienSu_TangHuyetAp == 0;
-                    txtTSBenhThan_Co.Checked = mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_TienSuBanThan == 1;
-                    txtTSBenhThan_Khong.Checked = mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_TienSuBanThan == 0;
+                    txtTSBenhThan_Co.Checked = mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_TienSu_BenhNhan == 1;
+                    txtTSBenhThan_Khong.Checked = mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_TienSu_BenhNhan == 0;
                     txtTSRoiLoanMoMau_Co.Checked = mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_TienSu_MoMau == 1;
                     txtTSRoiLoanMoMau_Khong.Checked = mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_TienSu_MoMau == 0;
                     txtTSVelveTorDTD_Co.Checked = mMedicalRecord_KhamBenh_DaiThaoDuong.DTD_TienSu_VelveTor_DaiThaoDuong == 1;
