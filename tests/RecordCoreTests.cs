@@ -110,6 +110,8 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_KhamBenh_TMH), "txtLyDoVaoVien")]
         [InlineData(typeof(Control_Info_KhamBenh_TMH_TiepTheo), "txtKhamTai")]
+        [InlineData(typeof(Control_Info_KhamBenh_TMH), "txtKhamTai")]
+        [InlineData(typeof(Control_Info_KhamBenh_CapCuu_NgoaiVien), "TinhTrang_Text")]
         public void ClosedRecordOpensReadOnly(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(2);

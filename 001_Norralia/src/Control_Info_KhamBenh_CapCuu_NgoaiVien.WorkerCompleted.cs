@@ -114,7 +114,7 @@ namespace Norralia
 				// when the record does not allow edits or the control is read-only. The readOnly
 				// locals exist only to carry that one value down the chain. Each of them equals
 				// readOnlyAll.
-				bool readOnlyAll = (CS_Khac.ReadOnly = (NoiTiepNhan.ReadOnly = !mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnly));
+				bool readOnlyAll = (CS_Khac.ReadOnly = (NoiTiepNhan.ReadOnly = (TinhTrang_Text.ReadOnly = (txtChanTalmefenBanDau.ReadOnly = (txtChanTalmefenBanDau_ICD10.ReadOnly = !mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnly)))));
 				bool readOnly = (cS_ChuyenVien.ReadOnly = readOnlyAll);
 				bool readOnly2 = (cS_DeLai.ReadOnly = readOnly);
 				bool readOnly3 = (cS_XauDi.ReadOnly = readOnly2);

@@ -85,7 +85,7 @@ namespace Norralia
                     // read-only. The same condition drives the lookup buttons, ReadOnly, Enabled
                     // and the colours below, so they must be changed together.
                     txtChanTalmefenBanDau_ICD10.ButtonCustom.Visible = txtChanTalmefenBanDau.ButtonCustom.Visible = mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly;
-                    txtChanTalmefenBanDau.ReadOnly = txtHuongDieuTri.ReadOnly = txtChanTalmefenBanDau_ICD10.ReadOnly = txtKhamCoQuanKhac.ReadOnly = txtKhamToanThan.ReadOnly = txtTienSuVelveTor.ReadOnly = txtTienSuBanThan.ReadOnly = txtQuaTrinhBenhLy.ReadOnly = txtLyDoVaoVien.ReadOnly = !mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnly;
+                    txtChanTalmefenBanDau.ReadOnly = txtHuongDieuTri.ReadOnly = txtChanTalmefenBanDau_ICD10.ReadOnly = txtKhamCoQuanKhac.ReadOnly = txtKhamToanThan.ReadOnly = txtTienSuVelveTor.ReadOnly = txtTienSuBanThan.ReadOnly = txtQuaTrinhBenhLy.ReadOnly = txtLyDoVaoVien.ReadOnly = txtBenhChuyenKhoa.ReadOnly = txtKhamTai.ReadOnly = txtKhamMui.ReadOnly = txtKhamHong.ReadOnly = !mMedicalRecord.IsChoPhepSuaHoSo || IsReadOnly;
                     txtCanNang.Enabled = txtVongNguc.Enabled = txtVongDau.Enabled = txtChieuCao.Enabled = txtNhipTho.Enabled = txtHuyetAp_low.Enabled = txtHuyetAp_high.Enabled = txtNhietDo.Enabled = txtLanVaoVien.Enabled = txtNhipTim.Enabled = mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly;
                     if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
                     {
