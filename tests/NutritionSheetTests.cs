@@ -147,6 +147,39 @@ namespace Tests
         }
 
         /// <summary>
+        /// Secondary diagnoses picked with their dialog on a stored nutrition sheet are saved:
+        /// opened again, the sheet shows them.
+        /// </summary>
+        [Fact]
+        public void PickedSecondaryDiagnosesAreSaved()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            var type = typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong);
+            string code = DM_ICD10.GetDefaultList().First().DM_ICD10Code;
+            UserControl list;
+            Control sheet;
+            using (OpenWithNewest(type, typeof(MedicalRecord_DanhVelveTorDuong), record, out list, out sheet))
+            {
+                ModalDialogs.Run(() => Find<Button>(sheet, "btnNhapBenhKemTheo").PerformClick(), DialogResult.OK, f =>
+                {
+                    var catalogue = f.Controls.OfType<ListBox>().First();
+                    catalogue.SelectedIndex = 0;
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(catalogue, new object[] { EventArgs.Empty });
+                });
+                var save = Find<Button>(sheet, "btnSave");
+                ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+                WaitIdle(list);
+            }
+
+            list = (UserControl)MainWindow.CreateRecordScreen(typeof(Control_Info_DieuTri_PhieuDanhVelveTorDuong_ALL), record);
+            using (Show(list))
+            {
+                Assert.True(ModalDialogs.WaitFor(() => Shown(list, type) != null && Find<Control>(Shown(list, type), "txtBenhKemTheo").Text.Contains(code)));
+            }
+        }
+
+        /// <summary>
         /// A sheet added by the signed-in user is his: stored and shown with him as "Người nhập",
         /// and he may delete it (the question to delete comes, no refusal).
         /// </summary>

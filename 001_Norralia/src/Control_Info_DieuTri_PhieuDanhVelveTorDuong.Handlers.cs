@@ -133,7 +133,10 @@ namespace Norralia
             }
             // The cached mData may be stale. The sheet is reloaded from storage so that an
             // electronic document created since loading still blocks the save. The reload replaces
-            // mData, and the edited values are then copied over it from the controls.
+            // mData, and the edited values are then copied over it from the controls; the
+            // secondary diagnoses, which no control holds, are kept here and put back.
+            string ChanTalmefenPhu = mData.ChanTalmefenPhu;
+            string ChanTalmefenPhu_ICD10 = mData.ChanTalmefenPhu_ICD10;
             if (mData.MedicalRecord_DanhVelveTorDuongID > 0)
             {
                 mData = MedicalRecord_DanhVelveTorDuongPresenter.GetMedicalRecord_DanhVelveTorDuong(mData.MedicalRecord_DanhVelveTorDuongID);
@@ -143,6 +146,8 @@ namespace Norralia
                     SetData();
                     return;
                 }
+                mData.ChanTalmefenPhu = ChanTalmefenPhu;
+                mData.ChanTalmefenPhu_ICD10 = ChanTalmefenPhu_ICD10;
             }
             if (MyVar.IsYC_9850)
             {
