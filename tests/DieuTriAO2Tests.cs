@@ -309,6 +309,51 @@ namespace Tests
         }
 
         /// <summary>
+        /// With a limit on the days a sheet may be changed, a sent-test sheet whose date is moved
+        /// back past the limit is refused with the notice.
+        /// </summary>
+        [Fact]
+        public void SentTestSheetMovedPastTheChangeLimitIsRefused()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            Setting("SoNgayChoPhepSuaPhieu", "30");
+            try
+            {
+                using (var frm = Open(typeof(Control_Info_DieuTri_ChuyenDichVuCLS_ALL), record, out screen))
+                {
+                    AddSheet(screen);
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => s.Controls.Find("txtNgayNhap", true).Length > 0));
+                    WaitIdle(screen);
+                    Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtNgayNhap").Value = DateTime.Now.AddDays(-60);
+                    var save = Find<Button>(screen, "btnSave");
+                    Assert.True(save.Enabled);
+                    save.PerformClick();
+                    Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("Đã quá 30 ngày"));
+                    Assert.True(save.Enabled);
+                }
+            }
+            finally
+            {
+                Setting("SoNgayChoPhepSuaPhieu", null);
+            }
+        }
+
+        /// <summary>Sets a setting of the program's config (null removes it), as the settings file would.</summary>
+        private static void Setting(string name, string value)
+        {
+            // Mono makes the settings anew from its loaded configuration at each read.
+            var system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            var loaded = (System.Configuration.Configuration)system.GetType().GetField("cfg", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(system);
+            loaded.AppSettings.Settings.Remove(name);
+            if (value != null)
+            {
+                loaded.AppSettings.Settings.Add(name, value);
+            }
+        }
+
+        /// <summary>
         /// The HIV sheets refuse a saved sheet whose end date is before its start (the XML 130
         /// table-6 rules): the notice names the rule and the stored sheet keeps its dates.
         /// </summary>

@@ -305,11 +305,11 @@ namespace Norralia {
 				SetData();
 				return;
 			}
-			// The allowed-period check runs only for dates after the year 2000. It uses the stored
-			// date in mData, not the value currently shown in the picker.
+			// The allowed-period check runs only for dates after the year 2000. It uses the date
+			// now shown in the picker, which is the one to be saved.
 			if (this.txtNgayNhap.Value.Year > 2000)
 			{
-				string str = Norralia.Utility.UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
+				string str = Norralia.Utility.UtilityMedibox.CheckOptionChoPhep(this.txtNgayNhap.Value);
 				if (!string.IsNullOrEmpty(str))
 				{
 					DevComponents.DotNetBar.ToastNotification.Show(this, str.Translate_UI());

@@ -357,10 +357,10 @@ namespace Norralia
                 }
 
                 // The date-lock check is skipped for dates in year 2000 or earlier. It checks the
-                // stored date, not the one in the field.
+                // date in the field, the one to be saved.
                 if (txtNgayNhap.Value.Year > 2000)
                 {
-                    String ErrorIsUpdateDBNay = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
+                    String ErrorIsUpdateDBNay = UtilityMedibox.CheckOptionChoPhep(txtNgayNhap.Value);
                     if (!String.IsNullOrEmpty(ErrorIsUpdateDBNay))
                     {
                         DevComponents.DotNetBar.ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI(ErrorIsUpdateDBNay));

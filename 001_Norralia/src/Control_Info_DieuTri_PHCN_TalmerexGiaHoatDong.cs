@@ -393,10 +393,10 @@ namespace Norralia
             }
 
             // The permission check is skipped when the date field holds a year of 2000 or earlier.
-            // The check is made against the stored date, not the date being entered.
+            // The check is made against the date being entered, the one to be saved.
             if (txtNgayNhap.Value.Year>2000)
             {
-                string mess = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
+                string mess = UtilityMedibox.CheckOptionChoPhep(txtNgayNhap.Value);
                 if (!string.IsNullOrEmpty(mess)) // k cho phép mở sửa
                 {
                     ToastNotification.Show(this, mess.Translate_UI());

@@ -408,7 +408,7 @@ namespace Norralia
                 // after 2000, so an empty or default date skips it.
                 if (txtNgayNhap.Value.Year > 2000)
                 {
-                    string mReturn = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
+                    string mReturn = UtilityMedibox.CheckOptionChoPhep(txtNgayNhap.Value);
                     if (!string.IsNullOrEmpty(mReturn))
                     {
                         ToastNotification.Show(this, mReturn.Translate_UI());

@@ -354,10 +354,10 @@ namespace Norralia
             else
             {
                 // The permission check runs only for a picker year after 2000, and it checks the
-                // stored date in mData.NgayNhap, not the new picker value.
+                // new picker value, the date to be saved.
                 if (txtNgayNhap.Value.Year > 2000)
                 {
-                    string zMessage = UtilityMedibox.CheckOptionChoPhep(mData.NgayNhap);
+                    string zMessage = UtilityMedibox.CheckOptionChoPhep(txtNgayNhap.Value);
                     if (!string.IsNullOrEmpty(zMessage))
                     {
                         ToastNotification.Show(this, LanguageExtensions_UI.Translate_UI(zMessage));
