@@ -340,6 +340,38 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// With signed checklists locked (IsYC_21790), a signed safety checklist opens with its
+        /// fields locked, and once unsigned the same screen opens it editable again.
+        /// </summary>
+        [Fact]
+        public void SignedSafetyChecklistIsLockedAndUnsignedIsNot()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(2);
+            UserControl screen;
+            Setting("IsYC_21790", "1");
+            try
+            {
+                Norralia.Database.RecordDB<ServiceData>.Insert(new ServiceData { PatientRecordID = record.PatientRecordID, MedicalRecordID = record.MedicalRecordID, ServiceName = "Cắt ruột thừa", DM_PTTT_LoaiID = 1, ServiceDataUseDate = DateTime.Now });
+                using (Open(typeof(Control_Info_DieuTri_KiemTraAnToanTruocMo2), record, out screen))
+                {
+                    AddSheet(screen);
+                    var box = Find<TextBox>(screen, "txtVanDeDungCuGhiRo");
+                    SetDocument<MedicalRecord_KiemTraAnToanTruocMo>(record.PatientRecordID, 1);
+                    ((Control_Info_BenhAn)screen).SetData(record, false);
+                    Assert.True(ModalDialogs.WaitFor(() => box.ReadOnly));
+                    SetDocument<MedicalRecord_KiemTraAnToanTruocMo>(record.PatientRecordID, 0);
+                    ((Control_Info_BenhAn)screen).SetData(record, false);
+                    Assert.True(ModalDialogs.WaitFor(() => !box.ReadOnly));
+                }
+            }
+            finally
+            {
+                SetDocument<MedicalRecord_KiemTraAnToanTruocMo>(record.PatientRecordID, 0);
+                Setting("IsYC_21790", null);
+            }
+        }
+
         /// <summary>Sets a setting of the program's config (null removes it), as the settings file would.</summary>
         private static void Setting(string name, string value)
         {

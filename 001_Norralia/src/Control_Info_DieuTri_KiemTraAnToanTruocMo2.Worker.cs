@@ -122,10 +122,9 @@ namespace Norralia
                         //
                         if (MyVar.IsYC_21790 && !IsReadOnly && mData.MediboxDocumentID > 0)
                         {
-                            // isReadOnly was copied before this line, so the permission flags
-                            // below still use the earlier value. This assignment changes only
-                            // IsReadOnly itself.
-                            IsReadOnly = true;
+                            // Only the local copy is locked, so IsReadOnly keeps the screen's
+                            // own setting for the next checklist loaded.
+                            isReadOnly = true;
                         }
                         //
                         bool canSuaTruocGayMe = mMedicalRecord.IsChoPhepSuaHoSo
