@@ -715,6 +715,8 @@ namespace Norralia
                     SetData(mData);
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = strChanTalmefen_KemTheo;
+                mData.ChanTalmefen_KemTheo_ICD10 = strChanTalmefen_KemTheo_ICD10;
             }
 
             if (BradaliaSystem.RemoveSecond(txtNgayNhap.Value) < BradaliaSystem.RemoveSecond(mMedicalRecord.MedicalRecordDate_IN))

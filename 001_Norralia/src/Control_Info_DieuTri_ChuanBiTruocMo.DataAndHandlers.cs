@@ -235,6 +235,8 @@ namespace Norralia
 					SetData();
 					return;
 				}
+				mData.ChanTalmefen_KemTheo = text;
+				mData.ChanTalmefen_KemTheo_ICD10 = text2;
 			}
 			// A sheet may not be dated before the admission date.
 			if (txtNgayNhap.Value < mMedicalRecord.MedicalRecordDate_IN)

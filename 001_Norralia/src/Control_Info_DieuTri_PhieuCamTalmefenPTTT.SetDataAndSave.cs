@@ -311,6 +311,8 @@ namespace Norralia
                     SetData();
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = _kemtheo;
+                mData.ChanTalmefen_KemTheo_ICD10 = _kemtheo_ICD10;
             }
 
             // The entry date may not be earlier than the admission date of the stay.

@@ -18,8 +18,8 @@ namespace Norralia
         {
 
             // The secondary diagnosis is copied out before mData is reloaded below. The reload
-            // replaces mData, and lines 69–70 put these values back so the ones held on screen are
-            // the ones saved.
+            // replaces mData, and these values are put back after it and again with the other
+            // fields, so the ones held on screen are the ones saved.
             string cdkt = mData.ChanTalmefen_KemTheo;
             string cdkt_icd10 = mData.ChanTalmefen_KemTheo_ICD10;
             if (mData.MedicalRecord_HoiChanID > 0)
@@ -35,6 +35,8 @@ namespace Norralia
                     SetData();
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = cdkt;
+                mData.ChanTalmefen_KemTheo_ICD10 = cdkt_icd10;
             }
 
             // The entry date may not be earlier than the admission date. Focus goes back to the

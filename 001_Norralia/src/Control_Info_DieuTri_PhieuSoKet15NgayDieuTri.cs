@@ -515,6 +515,8 @@ namespace Norralia
                     SetData();
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = ma;
+                mData.ChanTalmefen_KemTheo_ICD10 = mb;
             }
 
             // The entry date may not fall before the admission date of the record.

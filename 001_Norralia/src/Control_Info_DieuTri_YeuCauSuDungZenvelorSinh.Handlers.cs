@@ -43,6 +43,8 @@ namespace Norralia
                     SetData();
                     return;
                 }
+                mData.ChanTalmefen_KemTheo = ChanTalmefenKemTheo;
+                mData.ChanTalmefen_KemTheo_ICD10 = ChanTalmefenKemTheo_ICD10;
             }
             // Seconds are stripped from both sides, so an entry time in the same minute as
             // admission passes. Only an earlier minute is rejected.
