@@ -286,6 +286,45 @@ namespace Tests
         }
 
         /// <summary>
+        /// The QD1996 serious-illness sheet has no ICU-days box: a relative's name typed and saved
+        /// leaves the stored ICU days as they were, and the sheet reopens with nothing to save.
+        /// </summary>
+        [Fact]
+        public void SeriousIllnessSheetKeepsIcuDaysWhenRelativeIsSaved()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var type = typeof(Control_Info_DieuTri_PhieuBenhNangXinVe_QD1996);
+            string text = "Người thân " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var sheet = (MedicalRecord_PhieuBenhNangXinVe)type.GetField("mData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen);
+                sheet = MedicalRecord_PhieuBenhNangXinVePresenter.GetMedicalRecord_PhieuBenhNangXinVe(null, null, sheet.MedicalRecord_PhieuBenhNangXinVeID);
+                sheet.SoNgayNamICU = "5";
+                MedicalRecord_PhieuBenhNangXinVePresenter.UpdateMedicalRecord_PhieuBenhNangXinVe(sheet);
+            }
+
+            using (Open(type, record, out screen))
+            {
+                AddSheet(screen);
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, "txtHoTenNguoiThan").Text = text;
+                ModalDialogs.Run(() => save.PerformClick(), DialogResult.Yes);
+                Assert.True(ModalDialogs.WaitFor(() => !save.Enabled));
+            }
+
+            using (Open(type, record, out screen))
+            {
+                var s = screen;
+                Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "txtHoTenNguoiThan").Text == text));
+                Assert.False(Find<Button>(s, "btnSave").Enabled);
+                var sheet = (MedicalRecord_PhieuBenhNangXinVe)type.GetField("mData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(s);
+                Assert.Equal("5", MedicalRecord_PhieuBenhNangXinVePresenter.GetMedicalRecord_PhieuBenhNangXinVe(null, null, sheet.MedicalRecord_PhieuBenhNangXinVeID).SoNgayNamICU);
+            }
+        }
+
+        /// <summary>
         /// An adverse-reaction report that the signing service has made a document of is locked:
         /// its save is refused with the message and the stored report stays as it was.
         /// </summary>

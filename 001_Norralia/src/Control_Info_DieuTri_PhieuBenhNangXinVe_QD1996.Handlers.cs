@@ -63,7 +63,6 @@ namespace Norralia
 
 				isOK |= !mData.ChanTalmefenICD.EqualText(txtChanTalmefenICD.Text);
                 isOK |= !mData.ChanTalmefen.EqualText(txtChanTalmefen.Text);
-				isOK |= !mData.SoNgayNamICU.EqualText(txtHoTenNguoiThan.Text);
 
 				isOK |= !mData.CCCD.EqualText(txtCCCD.Text);
 

@@ -292,7 +292,6 @@ namespace Norralia
             txtSoTuanMangThai.Value = mData.SoTuanMangThai;
             txtTuoiCuaMe.Value = mData.TuoiCuaMe;
 
-            txtHoTenNguoiThan.Text = mData.SoNgayNamICU;
             txtCCCD.Text = mData.CCCD;
             txtNoiGhiNhanCaBenh.Text = mData.NoiGhiNhan;
             txtHoTenNguoiThan.Text = mData.HoTenNguoiThan;
@@ -410,7 +409,6 @@ namespace Norralia
             mData.SoTuanMangThai = txtSoTuanMangThai.Value;
             mData.TuoiCuaMe = txtTuoiCuaMe.Value;
 
-            mData.SoNgayNamICU = txtHoTenNguoiThan.Text;
             mData.CCCD = txtCCCD.Text;
             mData.NoiGhiNhan = txtNoiGhiNhanCaBenh.Text;
             mData.HoTenNguoiThan = txtHoTenNguoiThan.Text;
