@@ -121,16 +121,21 @@ namespace Tests
         }
 
         /// <summary>
-        /// On a closed record without the sheet, Ctrl+S stores no sheet (the screen shows no Save).
+        /// On a closed record without the sheet, Ctrl+S stores no sheet (the screen shows no Save);
+        /// nor does it on an open record while only the add button is shown.
         /// </summary>
         [Theory]
-        [InlineData(typeof(Control_Info_DieuTri_XacNhanKhongDuSucKhoeChamCon), typeof(MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon))]
-        [InlineData(typeof(Control_Info_DieuTri_XacNhanNamVien), typeof(MedicalRecord_XacNhanNamVien))]
-        [InlineData(typeof(Control_Info_DieuTri_XinNamGiuongYeuCau), typeof(MedicalRecord_XinNamGiuongYeuCau))]
-        public void CtrlSOnClosedRecordStoresNoSheet(Type type, Type sheetType)
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanKhongDuSucKhoeChamCon), typeof(MedicalRecord_GiayXacNhan_KhongDuSucKhoeChamCon), true)]
+        [InlineData(typeof(Control_Info_DieuTri_XacNhanNamVien), typeof(MedicalRecord_XacNhanNamVien), true)]
+        [InlineData(typeof(Control_Info_DieuTri_XinNamGiuongYeuCau), typeof(MedicalRecord_XinNamGiuongYeuCau), true)]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_HoaChat), typeof(MedicalRecord_HoiChan_HoaChat), true)]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_HCLienKhoa), typeof(MedicalRecord_HoiChan_LienKhoa), false)]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_PhauThuat), typeof(MedicalRecord_HoiChan_PhauThuat), false)]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuHoiChan_HoaChat), typeof(MedicalRecord_HoiChan_HoaChat), false)]
+        public void CtrlSWithoutSaveShownStoresNoSheet(Type type, Type sheetType, bool closed)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(2);
-            record.DM_MedicalRecordStatusID = DM_MedicalRecordStatus.CLOSE;
+            if (closed) record.DM_MedicalRecordStatusID = DM_MedicalRecordStatus.CLOSE;
             var sheets = typeof(SheetPresenter<>).MakeGenericType(sheetType);
             Func<System.Collections.IList> stored = () => (System.Collections.IList)sheets.GetMethod("List").Invoke(null, new object[] { null, null, "PatientRecordID", record.PatientRecordID });
             foreach (var sheet in stored()) sheets.GetMethod("Delete").Invoke(null, new[] { null, null, sheet });

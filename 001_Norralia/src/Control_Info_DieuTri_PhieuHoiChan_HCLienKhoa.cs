@@ -144,11 +144,11 @@ namespace Norralia
         {
             switch (keyData)
             {
-                // Ctrl+S saves from anywhere in the control, where editing is allowed (Save
-                // shown), and is consumed here.
+                // Ctrl+S saves from anywhere in the control, where Save is shown and enabled,
+                // and is consumed here.
                 case Keys.Control | Keys.S:
 
-                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    if (btnSave.Visible && btnSave.Enabled)
                     {
                         btnSave_Click(this, null);
                     }

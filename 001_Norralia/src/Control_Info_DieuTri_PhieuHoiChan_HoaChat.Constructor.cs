@@ -55,12 +55,15 @@ namespace Norralia
             mThread.DoWork += new DoWorkEventHandler(bwAsync_Worker);
         }
 
-        /// <summary>Ctrl+S saves from anywhere in the control, with the Save button's checks.</summary>
+        /// <summary>Ctrl+S saves from anywhere in the control, where Save is shown and enabled.</summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (keyData == (Keys.Control | Keys.S))
             {
-                btnSave_Click(this, null);
+                if (btnSave.Visible && btnSave.Enabled)
+                {
+                    btnSave_Click(this, null);
+                }
                 return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -22,8 +22,8 @@ namespace Norralia
             {
                 case Keys.Control | Keys.S:
                     // The click handler is called with null event args, so it must not read them.
-                    // Nothing is saved where editing is not allowed (Save hidden).
-                    if (mMedicalRecord.IsChoPhepSuaHoSo && !IsReadOnly)
+                    // Nothing is saved where Save is hidden or disabled.
+                    if (btnSave.Visible && btnSave.Enabled)
                     {
                         btnSave_Click(this, null);
                     }
