@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Norralia;
 using Norralia.Model;
 using Norralia.Presenter;
+using Norralia.Report;
 using Xunit;
 
 namespace Tests
@@ -90,6 +91,39 @@ namespace Tests
                 Assert.StartsWith("Danh Sách", title);
                 Assert.StartsWith(type.Name, listType.Name);
                 Assert.NotEmpty(listed);
+            }
+        }
+
+        /// <summary>
+        /// A saved sheet with no document yet, chosen in its list and signed automatically, is made
+        /// into a document by the sheet's own report.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuDuyetMoPTTT_Mat), "NT_137_A4_PhieuDuyetMoPTTT_")]
+        [InlineData(typeof(Control_Info_DieuTri_PhieuTomTatHSBA), "BA_138_A4_TomTatBenhAn_")]
+        public void ListAutoSignPrintsTheSheetsOwnReport(Type type, string report)
+        {
+            var screen = MainWindow.CreateRecordScreen(type, MedicalRecordPresenter.GetMedicalRecord(1));
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => (Find<Control>(screen, "panelCenter").Visible || Find<Control>(screen, "panelData").Visible) && !Busy(screen), 30000));
+                if (!Find<Control>(screen, "panelData").Visible)
+                {
+                    ModalDialogs.Run(() => Find<Control>(screen, "panelCenter").Controls.OfType<Button>().First().PerformClick());
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(screen, "panelData").Visible && !Busy(screen), 30000));
+                }
+                ReportFile.LastFile = null;
+                ModalDialogs.Run(() => Find<Button>(screen, "btnDanhSach").PerformClick(), DialogResult.OK, f =>
+                {
+                    var list = f as FormViewControl;
+                    if (list == null || ReportFile.LastFile != null) return;
+                    var view = (Bradalia.Utility.UI.ObjectListView)list.mControl.GetType().GetField("mListViewData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list.mControl);
+                    ModalDialogs.WaitFor(() => view.Objects.Cast<object>().Any(), 10000);
+                    view.SelectedObjects = view.Objects.Cast<object>().Where(p => (int)p.GetType().GetProperty("MediboxDocumentID").GetValue(p) == 0).Take(1).ToList();
+                    list.mControl.GetType().GetMethod("btnKyTheo769_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list.mControl, new object[] { null, EventArgs.Empty });
+                });
+                Assert.StartsWith(report, System.IO.Path.GetFileName(ReportFile.LastFile));
             }
         }
 

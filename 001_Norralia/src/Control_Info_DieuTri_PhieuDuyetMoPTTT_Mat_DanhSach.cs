@@ -338,7 +338,7 @@ namespace Norralia
                                 // id when called.
                                 Action mActionPrintErrorCallback = () =>
                                 {
-                                    NT_015_A4_BienBanHoiChan.Instance.DoPrint(item.MedicalRecord_PhieuDuyetMoPTTTID);
+                                    NT_137_A4_PhieuDuyetMoPTTT.Instance.DoPrint(null, item, item.MedicalRecordID);
                                 };
                                 try
                                 {

@@ -339,7 +339,7 @@ namespace Norralia
                             {
                                 Action fun_get_byte = () =>
                                 {
-                                    Report.NT_018_A4_SoKet15NgayDieuTri.Instance.DoPrint(data.MedicalRecord_TomTatHSBAID);
+                                    Report.BA_138_A4_TomTatBenhAn.Instance.DoPrint(false, 0, data.MedicalRecordID, 0);
                                 };
 
                                 try
