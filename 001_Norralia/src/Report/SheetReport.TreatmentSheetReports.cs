@@ -45,12 +45,12 @@ namespace Norralia.Report
     public class NT_015_A4_BienBanHoiChan : ReportBase<NT_015_A4_BienBanHoiChan>
     {
         public string DoPrint(object report, object data, int medicalRecordID) { return Print("Bien Ban Hoi Chan", medicalRecordID, data); }
-        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_PhieuDuyetMoPTTT>.Get(id); return Print("Bien Ban Hoi Chan", data?.MedicalRecordID ?? 0, data); }
+        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_HoiChan>.Get(id); return Print("Bien Ban Hoi Chan", data?.MedicalRecordID ?? 0, data); }
     }
 
     public class NT_018_A4_SoKet15NgayDieuTri : ReportBase<NT_018_A4_SoKet15NgayDieuTri>
     {
-        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_TomTatHSBA>.Get(id); return Print("So Ket15Ngay Dieu Tri", data?.MedicalRecordID ?? 0, data); }
+        public string DoPrint(int id) { var data = RecordDB<MedicalRecord_SoKet15NgayDieuTri>.Get(id); return Print("So Ket15Ngay Dieu Tri", data?.MedicalRecordID ?? 0, data); }
         public string DoPrint(object data, int medicalRecordID) { return Print("So Ket15Ngay Dieu Tri", medicalRecordID, data); }
     }
 
