@@ -189,12 +189,6 @@ namespace Norralia
                             txtChanTalmefen.KeyDown +=
                                 new KeyEventHandler(txtChanTalmefen_KeyDown);
 
-                            MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(txtChanTalmefen_ICD10);
-                            txtChanTalmefen_ICD10.KeyDown += new KeyEventHandler(txtChanTalmefen_ICD10_KeyDown);
-                            MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(txtChanTalmefen);
-                            txtChanTalmefen.KeyDown +=
-                                new KeyEventHandler(txtChanTalmefen_KeyDown);
-
                             IsFirstTime = false;
                         }
 

@@ -54,27 +54,10 @@ namespace Norralia
                             {
 
                                 MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(ChanTalmefenVaoVien_ICD10);
-                                ChanTalmefenVaoVien_ICD10.KeyDown += new System.Windows.Forms.KeyEventHandler(ChanTalmefenVaoVien_ICD10_KeyDown);
                                 MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(ChanTalmefenVaoVien);
-                                ChanTalmefenVaoVien.KeyDown += new System.Windows.Forms.KeyEventHandler(ChanTalmefenVaoVien_KeyDown);
-
-
-                                // This repeats the attachment above, so each diagnosis box gets
-                                // its KeyDown handler twice and every key press runs it twice.
-                                MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(ChanTalmefenVaoVien_ICD10);
-                                ChanTalmefenVaoVien_ICD10.KeyDown += new System.Windows.Forms.KeyEventHandler(ChanTalmefenVaoVien_ICD10_KeyDown);
-                                MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(ChanTalmefenVaoVien);
-                                ChanTalmefenVaoVien.KeyDown += new System.Windows.Forms.KeyEventHandler(ChanTalmefenVaoVien_KeyDown);
 
                                 MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(ChanTalmefenRaVien_ICD10);
-                                ChanTalmefenRaVien_ICD10.KeyDown += new System.Windows.Forms.KeyEventHandler(ChanTalmefenRaVien_ICD10_KeyDown);
                                 MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(ChanTalmefenRaVien);
-                                ChanTalmefenRaVien.KeyDown += new System.Windows.Forms.KeyEventHandler(ChanTalmefenRaVien_KeyDown);
-
-                                MyVar.Instance.mAutoMennu_ICD10_Code.SetAutocompleteMenu(ChanTalmefenRaVien_ICD10);
-                                ChanTalmefenRaVien_ICD10.KeyDown += new System.Windows.Forms.KeyEventHandler(ChanTalmefenRaVien_ICD10_KeyDown);
-                                MyVar.Instance.mAutoMennu_ICD10_Name.SetAutocompleteMenu(ChanTalmefenRaVien);
-                                ChanTalmefenRaVien.KeyDown += new System.Windows.Forms.KeyEventHandler(ChanTalmefenRaVien_KeyDown);
 
                                 //auto complete
                                 mAutoMennu_User.SetAutocompleteItems(MyVar.Instance.mListNhanVien.Where(p => p.NhanVienDisable == 0).Select(p => new AutoData(p.NhanVienCodeName, p.NhanVienCode)).ToList());
