@@ -227,6 +227,58 @@ namespace Tests
             }
         }
 
+        /// <summary>An operation of the list replaced by another (one removed, one added) turns Save on and is saved.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_BanPhanTruoc))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_PTKhucXa))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru_Mat))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_TheThuyTinh))]
+        public void OperationReplacedInListIsSaved(Type type)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                FormViewControl frm;
+                using (var screen = Open(type, record, out frm))
+                using (frm)
+                {
+                    var save = Field<Button>(screen, "btnSave");
+                    var list = Field<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewData_PT");
+                    Control page = list;
+                    while (!(page is DevComponents.DotNetBar.SuperTabControlPanel))
+                    {
+                        page = page.Parent;
+                    }
+                    ((DevComponents.DotNetBar.SuperTabControl)page.Parent).SelectedTab = ((DevComponents.DotNetBar.SuperTabControlPanel)page).TabItem;
+                    // The add and remove commands are called as their clicks call them.
+                    Action<string> click = name => screen.GetType().GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, EventArgs.Empty });
+                    Action<string> add = name => ModalDialogs.Run(() => click("btnThemPTTT_Click"), DialogResult.OK, form =>
+                    {
+                        form.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<TextBox>().First().Text = name;
+                        form.Controls.OfType<Button>().Single().PerformClick();
+                    });
+                    add("Cắt bè củng giác mạc");
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+
+                    list.SelectedObject = list.Objects.Cast<object>().Single();
+                    click("btnXoaPTTT_Click");
+                    Assert.Empty(list.Objects.Cast<object>());
+                    add("Phaco đặt thể thủy tinh");
+                    Assert.True(save.Enabled, "save disabled");
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                }
+                Assert.Contains("Phaco đặt thể thủy tinh", Stored(record).PTTT);
+                Assert.DoesNotContain("Cắt bè củng giác mạc", Stored(record).PTTT);
+            }
+            finally
+            {
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
         [Fact]
         public void TooLongCourseOfIllnessIsNotSaved()
         {

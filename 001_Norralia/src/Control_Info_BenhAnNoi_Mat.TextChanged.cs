@@ -45,12 +45,10 @@ namespace Norralia
             //Thông tin phẫu thuật, thủ thuật
             IsYes |= mMedicalRecord_BenhAn.IsPhauThuat != txtPhauThuat.Value; //được phẫu thuật => true
             IsYes |= mMedicalRecord_BenhAn.IsThuThuat != txtThuThuat.Value; //được thủ thuật => true
-            // The stored procedure list is compared by entry count only. The stored PTTT string is
-            // parsed and its entry count is matched against the on-screen list. Editing or
-            // reordering an entry while keeping the same count does not enable Save through this
-            // check.
+            // The stored PTTT string is matched against the on-screen list packed the same way,
+            // so adding, removing, replacing or editing an entry enables Save through this check.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
-                IsYes |= UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count() != mListBenhAnSanKhoa_PhauThuat.Count();
+                IsYes |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PTTT, UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat));
             else IsYes |= mListBenhAnSanKhoa_PhauThuat.Count() > 0;
 
             // These complication flags are compared one by one, so each checkbox toggles the dirty

@@ -41,12 +41,10 @@ namespace Norralia
             }
             else
             {
-                // Only the number of surgery entries is compared. The stored PTTT text is turned
-                // into a list and its Count is matched against the current list's Count. Editing
-                // an entry while keeping the count the same is not seen here. Adding or removing
-                // one is seen.
+                // The stored PTTT text is matched against the current list packed the same way,
+                // so adding, removing, replacing or editing an entry is seen.
                 isChangeData = isChangeData
-                           || UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count()).Negative()
+                           || EqualText(mMedicalRecord_BenhAn.PTTT, UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat)).Negative()
                            ;
             }
 

@@ -35,11 +35,10 @@ namespace Norralia {
 
             IsChange = IsChange || !(mMedicalRecord_BenhAn.IsPhauThuat.Equals(txtPhauThuat.Value));
             IsChange = IsChange || !(mMedicalRecord_BenhAn.IsThuThuat.Equals(txtThuThuat.Value));
-            // Only the number of surgery entries is compared, not their content: parsing the
-            // stored PTTT string and counting its items against the in-memory list. Editing an
-            // entry without adding or removing one leaves this check false, e.g. stored "A;B" and
-            // list [A, C] both count 2.
-            if (!String.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT)) IsChange = IsChange || !(Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count()));
+            // The surgery entries are compared by content: the stored PTTT string is matched
+            // against the in-memory list packed the same way, so an entry replaced without adding
+            // or removing one also counts as a change.
+            if (!String.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT)) IsChange = IsChange || !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PTTT, Norralia.Utility.UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat));
             else IsChange = IsChange || (mListBenhAnSanKhoa_PhauThuat.Count() > 0);
 
             IsChange = IsChange || !(mMedicalRecord_BenhAn.IsPT_TaiBien.Equals(txtTaiBien.Value));

@@ -45,12 +45,11 @@ namespace Norralia
             // values.
             isEdit |= (mMedicalRecord_BenhAn.IsPhauThuat != txtPhauThuat.Value);
             isEdit |= (mMedicalRecord_BenhAn.IsThuThuat != txtThuThuat.Value);
-            // The stored surgery list is a serialized string in PTTT; when present it is parsed
-            // and only the item counts are compared. Editing an existing row without adding or
-            // removing one leaves the counts equal and does not mark the record as changed by this
-            // check.
+            // The stored surgery list is a serialized string in PTTT; when present it is matched
+            // against the on-screen list serialized the same way, so replacing or editing a row
+            // marks the record as changed as well as adding or removing one.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
-                isEdit |= (UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).ToArray().Count() != mListBenhAnSanKhoa_PhauThuat.ToArray().Count());
+                isEdit |= (!EqualText(mMedicalRecord_BenhAn.PTTT, UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat)));
             else
                 isEdit |= mListBenhAnSanKhoa_PhauThuat.ToArray().Count() > 0;
             isEdit |= (mMedicalRecord_BenhAn.IsPT_TaiBien != txtTaiBien.Value);

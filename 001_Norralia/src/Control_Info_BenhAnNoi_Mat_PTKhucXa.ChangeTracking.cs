@@ -38,14 +38,14 @@ namespace Norralia
             bResult |= mMedicalRecord_BenhAn.IsPhauThuat != txtPhauThuat.Value;
             bResult |= mMedicalRecord_BenhAn.IsThuThuat != txtThuThuat.Value;
 
-            // The stored procedure list is kept as a single PTTT value and is parsed only to count
-            // its entries. This check therefore catches added or removed procedures. Editing an
-            // entry while keeping the same count is not detected here.
+            // The stored procedure list is kept as a single PTTT value and is matched against the
+            // on-screen list packed the same way. This check therefore catches added, removed,
+            // replaced or edited procedures.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
             {
-                // Example: a stored PTTT that parses into 2 entries, while the on-screen list
-                // holds 3, counts as a change.
-                bResult |= UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count() != mListBenhAnSanKhoa_PhauThuat.Count();
+                // Example: a stored PTTT of 2 entries, while the on-screen list holds 2 with one
+                // of them replaced, counts as a change.
+                bResult |= !mMedicalRecord_BenhAn.PTTT.EqualText(UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat));
             }
             else
             {

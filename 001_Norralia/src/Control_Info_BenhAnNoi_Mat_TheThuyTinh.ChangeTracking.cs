@@ -25,14 +25,11 @@ namespace Norralia
             // which is handled in the else branch.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
             {
-                // Only the number of parsed surgery entries is compared with the number in the
-                // on-screen list. An entry whose content changes while the count stays the same
-                // does not set the flag here. For example, a stored string that parses to 2
-                // entries against a list of 2 rows leaves the flag unchanged.
-                isModified |= (
-                                    System.Linq.Enumerable.Count(Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT))
-
-                        != System.Linq.Enumerable.Count(mListBenhAnSanKhoa_PhauThuat));
+                // The stored string is compared with the on-screen list packed the same way. An
+                // entry whose content changes while the count stays the same sets the flag too.
+                // For example, a stored string of 2 entries against a list of 2 rows, one of them
+                // replaced, sets the flag.
+                isModified |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PTTT, Norralia.Utility.UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat));
             }
             else
             {

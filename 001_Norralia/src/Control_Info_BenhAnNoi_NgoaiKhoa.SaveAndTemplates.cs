@@ -211,11 +211,11 @@ namespace Norralia
             isChanged |= mMedicalRecord_BenhAn.IsPhauThuat != txtPhauThuat.Value;
             isChanged |= mMedicalRecord_BenhAn.IsThuThuat != txtThuThuat.Value;
 
-            // The surgery list is compared only by count, so editing an entry in place without
-            // adding or removing one does not by itself mark the record as changed.
+            // The surgery list is compared by content, packed as PTTT keeps it, so replacing an
+            // entry without adding or removing one also marks the record as changed.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
             {
-                isChanged |= UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count() != mListBenhAnSanKhoa_PhauThuat.Count();
+                isChanged |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PTTT, UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat));
             }
             else
             {

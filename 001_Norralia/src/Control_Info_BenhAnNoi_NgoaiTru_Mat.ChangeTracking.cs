@@ -39,11 +39,10 @@ namespace Norralia
             // to the parser.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
             {
-                // A stored PTTT string is parsed into a list and only its entry count is checked
-                // against mListBenhAnSanKhoa_PhauThuat. For example, two stored entries against
-                // two on screen count as unchanged even if one entry differs; two against three
-                // enables save.
-                bEnableSave |= !Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count());
+                // A stored PTTT string is matched against mListBenhAnSanKhoa_PhauThuat packed the
+                // same way. For example, two stored entries against two on screen with one entry
+                // different enables save, as does two against three.
+                bEnableSave |= !System.BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PTTT, Norralia.Utility.UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat));
             }
             else
             {

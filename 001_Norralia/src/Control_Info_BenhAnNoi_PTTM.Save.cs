@@ -76,8 +76,8 @@ namespace Norralia
             mMedicalRecord_BenhAn.TienSuBenhVelveTor = txtTienSuBenh_VelveTor.Value;
             mMedicalRecord_BenhAn.NgoaiKhoa_Benh = txtBenhNgoaiKhoa.Value;
 
-            // Serialises the surgery list into the PTTT string. ConTrol_TextChanged parses it back
-            // with SetBenhAnSanKhoa_PhauThuat.
+            // Serialises the surgery list into the PTTT string. ConTrol_TextChanged compares it
+            // with the list serialised the same way.
             mMedicalRecord_BenhAn.PTTT = UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat);
             mMedicalRecord_BenhAn.IsPhauThuat = txtPhauThuat.Value;
             mMedicalRecord_BenhAn.IsThuThuat = txtThuThuat.Value;
@@ -226,11 +226,11 @@ namespace Norralia
             IsModify |= !mMedicalRecord_BenhAn.IsPhauThuat.Equals(txtPhauThuat.Value);
             IsModify |= !mMedicalRecord_BenhAn.IsThuThuat.Equals(txtThuThuat.Value);
 
-            // For the surgery list only the entry count is compared. An edit that keeps the same
-            // number of entries does not enable Save by itself.
+            // The surgery list is compared by content, packed as PTTT keeps it. An edit that keeps
+            // the same number of entries enables Save too.
             if (!String.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
             {
-                IsModify |= !UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count());
+                IsModify |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PTTT, UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat));
             }
             else
             {

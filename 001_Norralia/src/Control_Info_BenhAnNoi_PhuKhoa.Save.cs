@@ -70,8 +70,8 @@ namespace Norralia
             mMedicalRecord_BenhAn.VaoVienDoBenhLanThu           = txtVaoVienDoBenhLan.Value;
             mMedicalRecord_BenhAn.TienSuBenhBanThan             = txtTienSuBenh_BanThan.Value;
             mMedicalRecord_BenhAn.TienSuBenhVelveTor             = txtTienSuBenh_VelveTor.Value;
-            // The surgery list is stored as one serialized value. ConTrol_TextChanged reads it
-            // back with SetBenhAnSanKhoa_PhauThuat to compare it against the list.
+            // The surgery list is stored as one serialized value. ConTrol_TextChanged compares it
+            // against the list serialized the same way.
             mMedicalRecord_BenhAn.PTTT                          = mListBenhAnSanKhoa_PhauThuat.GetBenhAnSanKhoa_PhauThuat();
             mMedicalRecord_BenhAn.IsPhauThuat                   = txtPhauThuat.Value;
             mMedicalRecord_BenhAn.IsThuThuat                    = txtThuThuat.Value;
@@ -220,12 +220,12 @@ namespace Norralia
             Enabled |= !mMedicalRecord_BenhAn.TienSuBenhVelveTor.EqualText(txtTienSuBenh_VelveTor.Value);
             Enabled |= mMedicalRecord_BenhAn.IsPhauThuat != txtPhauThuat.Value;
             Enabled |= mMedicalRecord_BenhAn.IsThuThuat != txtThuThuat.Value;
-            // The stored surgery list is compared by item count only. For example, 2 stored rows
-            // against 2 rows on screen counts as unchanged, even if one row was edited. Only
-            // adding or removing a row flags a change from this line.
+            // The stored surgery list is compared with the rows on screen packed the same way. For
+            // example, 2 stored rows against 2 rows on screen, one of them replaced, flags a
+            // change, as does adding or removing a row.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
             {
-                Enabled |= mMedicalRecord_BenhAn.PTTT.SetBenhAnSanKhoa_PhauThuat().Count() != mListBenhAnSanKhoa_PhauThuat.Count();
+                Enabled |= !mMedicalRecord_BenhAn.PTTT.EqualText(mListBenhAnSanKhoa_PhauThuat.GetBenhAnSanKhoa_PhauThuat());
             }
             else
             {

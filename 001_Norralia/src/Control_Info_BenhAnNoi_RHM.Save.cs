@@ -69,8 +69,8 @@ namespace Norralia
             mMedicalRecord_BenhAn.TienSuBenhVelveTor = txtTienSuBenh_VelveTor.Value;
             mMedicalRecord_BenhAn.RHM_BenhChuyenKhoa = txtBenhChuyenKhoa.Value;
             // The surgery/procedure list is packed into one string by GetBenhAnSanKhoa_PhauThuat.
-            // SetBenhAnSanKhoa_PhauThuat unpacks it again in ConTrol_TextChanged, so the two must
-            // stay matched.
+            // ConTrol_TextChanged packs the list the same way to compare it with the stored
+            // string.
             mMedicalRecord_BenhAn.PTTT = UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat);
             mMedicalRecord_BenhAn.IsPhauThuat = txtPhauThuat.Value;
             mMedicalRecord_BenhAn.IsThuThuat = txtThuThuat.Value;
@@ -199,12 +199,11 @@ namespace Norralia
             isEdited |= !mMedicalRecord_BenhAn.RHM_BenhChuyenKhoa.EqualText(txtBenhChuyenKhoa.Value);
             isEdited |= !mMedicalRecord_BenhAn.IsPhauThuat.Equals(txtPhauThuat.Value);
             isEdited |= !mMedicalRecord_BenhAn.IsThuThuat.Equals(txtThuThuat.Value);
-            // For the surgery list only the number of entries is compared. Editing an entry
-            // without changing the count does not enable Save. For example, with 2 entries stored
-            // and 2 on screen, this counts as unchanged.
+            // The surgery list is compared by content, packed as PTTT keeps it. For example, with
+            // 2 entries stored and 2 on screen, one of them replaced, Save is enabled.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
             {
-                isEdited |= !UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count());
+                isEdited |= !mMedicalRecord_BenhAn.PTTT.EqualText(UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat));
             }
             else
             {

@@ -217,11 +217,11 @@ namespace Norralia
 
             mHasChanges |= !mMedicalRecord_BenhAn.IsPhauThuat.Equals(txtPhauThuat.Value);
             mHasChanges |= !mMedicalRecord_BenhAn.IsThuThuat.Equals(txtThuThuat.Value);
-            // Stored operations are compared to the current list by count only. An edit that keeps
-            // the number of entries the same does not mark the form as changed.
+            // Stored operations are compared to the current list packed the same way. An edit
+            // that keeps the number of entries the same marks the form as changed too.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
             {
-                mHasChanges |= !UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count());
+                mHasChanges |= !mMedicalRecord_BenhAn.PTTT.EqualText(UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat));
             }
             else
             {

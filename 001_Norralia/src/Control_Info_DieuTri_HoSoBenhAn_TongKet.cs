@@ -262,11 +262,11 @@ namespace Norralia
             HasChange |= mMedicalRecord_BenhAn.Khac_SoTo != this.txtKhac_SoTo.Value;
             HasChange |= mMedicalRecord_BenhAn.ToanBo_SoTo != this.txtToanBo_SoTo.Value;
 
-            // The surgery list is compared by entry count only. Editing an entry while keeping the
-            // same count does not enable Save.
+            // The surgery list is compared by content, packed as PTTT keeps it. Replacing an entry
+            // while keeping the same count enables Save too.
             if (!string.IsNullOrEmpty(mMedicalRecord_BenhAn.PTTT))
             {
-                HasChange |= UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT).Count().Equals(mListBenhAnSanKhoa_PhauThuat.Count()) == false;
+                HasChange |= !mMedicalRecord_BenhAn.PTTT.EqualText(UtilityMedibox.GetBenhAnSanKhoa_PhauThuat(mListBenhAnSanKhoa_PhauThuat));
             }
             else
             {
