@@ -419,9 +419,9 @@ namespace Norralia
 
             if (MyVar.IsYC_12235)
             {
-                // The catalogue check reads the codes already held in the record, not the codes
-                // currently typed in the diagnosis boxes. It runs only when the flag is set.
-                var xMsg = Norralia.Utility.UtilityMedibox.CheckChanTalmefen_DanhMuc(mMedicalRecord_BenhAn.ChanTalmefen_ICD10, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
+                // The catalogue check reads the main code currently typed in its box, with the
+                // secondary codes the record holds. It runs only when the flag is set.
+                var xMsg = Norralia.Utility.UtilityMedibox.CheckChanTalmefen_DanhMuc(txtBenhChinh_Code.Value, mMedicalRecord_BenhAn.ChanTalmefen_KemTheo_ICD10);
                 // A non-empty message means at least one code was not found in the catalogue.
                 if (string.IsNullOrEmpty(xMsg) == false)
                 {
