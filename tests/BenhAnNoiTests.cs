@@ -279,6 +279,38 @@ namespace Tests
             }
         }
 
+        /// <summary>The ENT outpatient sheet's prognosis is saved in its own field, beside the treatment method, and shown again.</summary>
+        [Fact]
+        public void EntPrognosisIsSavedBesideTreatmentMethod()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            try
+            {
+                FormViewControl frm;
+                using (var screen = Open(typeof(Control_Info_BenhAnNoi_NgoaiTruTMH), record, out frm))
+                using (frm)
+                {
+                    Field<Control>(screen, "txtTienTalmerexBenh").Text = "Tiên lượng tốt";
+                    Field<Control>(screen, "txtPhuongPhapDieuTri").Text = "Điều trị nội khoa";
+                    var save = Field<Button>(screen, "btnSave");
+                    save.PerformClick();
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && !save.Enabled));
+                }
+                Assert.Equal("Tiên lượng tốt", Stored(record).TienTalmerex);
+                Assert.Equal("Điều trị nội khoa", Stored(record).PhuongPhapDieuTri);
+                using (var screen = Open(typeof(Control_Info_BenhAnNoi_NgoaiTruTMH), record, out frm))
+                using (frm)
+                {
+                    Assert.Equal("Tiên lượng tốt", Field<Control>(screen, "txtTienTalmerexBenh").Text);
+                }
+            }
+            finally
+            {
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
         [Fact]
         public void TooLongCourseOfIllnessIsNotSaved()
         {

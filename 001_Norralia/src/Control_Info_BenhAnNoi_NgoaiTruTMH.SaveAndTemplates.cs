@@ -75,7 +75,7 @@ namespace Norralia
             mMedicalRecord_BenhAn.ChanTalmefenRaVien = txtB_CDRaVien_Name.Value;
             mMedicalRecord_BenhAn.NgoaiTruTMH_TinhTrangToanThan = txtTinhTrangToanThan.Value;
             mMedicalRecord_BenhAn.NgoaiTruTMH_TaiCho = txtTaiCho.Value;
-            mMedicalRecord_BenhAn.PhuongPhapDieuTri = txtTienTalmerexBenh.Value;
+            mMedicalRecord_BenhAn.TienTalmerex = txtTienTalmerexBenh.Value;
             mMedicalRecord_BenhAn.HuongDieuTriTiepTheo = txtHuongDieuTriTiepTheo.Value;
             mMedicalRecord_BenhAn.XQuang_SoTo = txtSoTo_XQuang.Value;
             mMedicalRecord_BenhAn.CT_SoTo = txtSoTo_CTScan.Value;
@@ -154,7 +154,7 @@ namespace Norralia
             mIsChange |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.ChanTalmefenRaVien, txtB_CDRaVien_Name.Value);
             mIsChange |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.NgoaiTruTMH_TinhTrangToanThan, txtTinhTrangToanThan.Value);
             mIsChange |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.NgoaiTruTMH_TaiCho, txtTaiCho.Value);
-            mIsChange |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.PhuongPhapDieuTri, txtTienTalmerexBenh.Value);
+            mIsChange |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.TienTalmerex, txtTienTalmerexBenh.Value);
             mIsChange |= !BradaliaSystem.EqualText(mMedicalRecord_BenhAn.HuongDieuTriTiepTheo, txtHuongDieuTriTiepTheo.Value);
             mIsChange |= !mMedicalRecord_BenhAn.XQuang_SoTo.Equals(txtSoTo_XQuang.Value);
             mIsChange |= !mMedicalRecord_BenhAn.CT_SoTo.Equals(txtSoTo_CTScan.Value);

@@ -172,7 +172,7 @@ namespace Norralia
       txtB_CDRaVien_KemTheo.Value = Utility.UtilityMedibox.GetChanTalmefenKemTheo_Text(mData.ChanTalmefenRaVien_KemTheo_ICD10, mData.ChanTalmefenRaVien_KemTheo);
       txtTinhTrangToanThan.Value = mData.NgoaiTruTMH_TinhTrangToanThan;
       txtTaiCho.Value = mData.NgoaiTruTMH_TaiCho;
-      txtTienTalmerexBenh.Value = mData.PhuongPhapDieuTri;
+      txtTienTalmerexBenh.Value = mData.TienTalmerex;
 
       txtHuongDieuTriTiepTheo.Value = mData.HuongDieuTriTiepTheo;
 
