@@ -4,6 +4,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
 using Norralia;
+using Norralia.Database;
 using Norralia.Model;
 using Norralia.Presenter;
 using Norralia.Report;
@@ -143,6 +144,37 @@ namespace Tests
             });
             Open(typeof(Control_Info_BenhAnNoi_Mat_Glocom), record, screen =>
                 Assert.Equal(before + 1, Field<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewData_Thuoc").Objects.Cast<object>().Count()));
+        }
+
+        /// <summary>On a record that may no longer be changed, the treatment period boxes are locked with the rest.</summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_PhauThuat))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_NoiNha))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_TreEm))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_YeuCau))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_Implant))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_NhaChu))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_RHM_TreEm))]
+        public void TreatmentPeriodIsLockedOnClosedRecord(Type type)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            int status = record.DM_MedicalRecordStatusID;
+            record.DM_MedicalRecordStatusID = DM_MedicalRecordStatus.CLOSE;
+            Assert.Equal(1, RecordDB<MedicalRecord>.Update(record));
+            try
+            {
+                Open(type, record, screen =>
+                {
+                    Assert.True(Field<TextBoxBase>(screen, "txtLyDoVaoVien").ReadOnly);
+                    Assert.True(Field<TextBoxBase>(screen, "txtDieuTri_Tu").ReadOnly);
+                    Assert.True(Field<TextBoxBase>(screen, "txtDieuTri_Den").ReadOnly);
+                });
+            }
+            finally
+            {
+                record.DM_MedicalRecordStatusID = status;
+                RecordDB<MedicalRecord>.Update(record);
+            }
         }
 
         /// <summary>A course of illness over 2000 characters as the XML export counts them is refused, and nothing is saved.</summary>

@@ -1062,7 +1062,7 @@ Text_DieuTri_VatLieu_Khac  ,
                 txtNhomMau, txtRH,
 
                 txtB_CDRaVien_Code, txtB_CDRaVien_Name, txtLyDoVaoVien, txtQuaTrinhBenhLy, txtTS_BanThan, txtTS_VelveTor, 
-                txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao, txtToanThan, 
+                txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao, txtToanThan, txtDieuTri_Tu, txtDieuTri_Den, 
                 txtQuaTrinhBenhLyVaQuariMexCLS, txtTomTatCLSCoGiaTri, txtPhuongPhapDieuTri, txtTinhTrangBenhNhanRaVien, txtHuongDieuTriTiepTheo, 
                 txtSoTo_XQuang, txtSoTo_CTScan, txtSoTo_SieuAm, txtSoTo_XetNghiem, txtSoTo_Khac, txtSoTo_ToanBo, 
                 txtNguoiGiaoHoSo, txtNguoiNhanHoSo, txtBacSiTongKet, txtBacSiLamBenhAn

@@ -1169,7 +1169,7 @@ namespace Norralia
 
             // Only controls in this array have their editability set here. An input that is not
             // listed keeps whatever state it already had. This applies to the cover and
-            // administrative boxes, txtDieuTri_Tu, txtDieuTri_Den, Text_ChanTalmefenKemTheo,
+            // administrative boxes, Text_ChanTalmefenKemTheo,
             // txtB_CDRaVien_KemTheo, txtBacSiDieuTri and txtNgayTongKetBenhAn. A new editable box
             // on this form must be added here to follow the record's edit right. The chart rows
             // are listed in the same order in which they are filled above, jaw by jaw and row by
@@ -1212,7 +1212,7 @@ namespace Norralia
                 , Text_HD_MT_MatBamDinh_48_1, Text_HD_MT_MatBamDinh_48_2, Text_HD_MT_MatBamDinh_48_3, Text_HD_MT_MatBamDinh_47_1, Text_HD_MT_MatBamDinh_47_2, Text_HD_MT_MatBamDinh_47_3, Text_HD_MT_MatBamDinh_46_1, Text_HD_MT_MatBamDinh_46_2, Text_HD_MT_MatBamDinh_46_3, Text_HD_MT_MatBamDinh_45_1, Text_HD_MT_MatBamDinh_45_2, Text_HD_MT_MatBamDinh_45_3, Text_HD_MT_MatBamDinh_44_1, Text_HD_MT_MatBamDinh_44_2, Text_HD_MT_MatBamDinh_44_3, Text_HD_MT_MatBamDinh_43_1, Text_HD_MT_MatBamDinh_43_2, Text_HD_MT_MatBamDinh_43_3, Text_HD_MT_MatBamDinh_42_1, Text_HD_MT_MatBamDinh_42_2, Text_HD_MT_MatBamDinh_42_3, Text_HD_MT_MatBamDinh_41_1, Text_HD_MT_MatBamDinh_41_2, Text_HD_MT_MatBamDinh_41_3, Text_HD_MT_MatBamDinh_31_1, Text_HD_MT_MatBamDinh_31_2, Text_HD_MT_MatBamDinh_31_3, Text_HD_MT_MatBamDinh_32_1, Text_HD_MT_MatBamDinh_32_2, Text_HD_MT_MatBamDinh_32_3, Text_HD_MT_MatBamDinh_33_1, Text_HD_MT_MatBamDinh_33_2, Text_HD_MT_MatBamDinh_33_3, Text_HD_MT_MatBamDinh_34_1, Text_HD_MT_MatBamDinh_34_2, Text_HD_MT_MatBamDinh_34_3, Text_HD_MT_MatBamDinh_35_1, Text_HD_MT_MatBamDinh_35_2, Text_HD_MT_MatBamDinh_35_3, Text_HD_MT_MatBamDinh_36_1, Text_HD_MT_MatBamDinh_36_2, Text_HD_MT_MatBamDinh_36_3, Text_HD_MT_MatBamDinh_37_1, Text_HD_MT_MatBamDinh_37_2, Text_HD_MT_MatBamDinh_37_3, Text_HD_MT_MatBamDinh_38_1, Text_HD_MT_MatBamDinh_38_2, Text_HD_MT_MatBamDinh_38_3
                 , Text_TrieuChungKemTheo, Text_CLS_XNHuyetHoc, Text_CLS_XNSinhHoa, Text_CLS_Xquang, Text_CLS_Panorama, Text_CLS_CanChop, Text_CLS_CBCT, Text_TomTatBenhAn
                 , Text_ChanTalmefenICD10, Text_ChanTalmefen, Text_DieuTriTruoc, Text_DieuTri, Text_SoNgayDieuTri, txtNhomMau, txtRH, txtB_CDRaVien_Code, txtB_CDRaVien_Name, txtLyDoVaoVien, txtQuaTrinhBenhLy, txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L
-                , txtNhipTho, txtCanNang, txtChieuCao, txtToanThan, txtQuaTrinhBenhLyVaQuariMexCLS, txtTomTatCLSCoGiaTri, txtPhuongPhapDieuTri, txtTinhTrangBenhNhanRaVien, txtHuongDieuTriTiepTheo, txtSoTo_XQuang, txtSoTo_CTScan, txtSoTo_SieuAm, txtSoTo_XetNghiem
+                , txtNhipTho, txtCanNang, txtChieuCao, txtToanThan, txtDieuTri_Tu, txtDieuTri_Den, txtQuaTrinhBenhLyVaQuariMexCLS, txtTomTatCLSCoGiaTri, txtPhuongPhapDieuTri, txtTinhTrangBenhNhanRaVien, txtHuongDieuTriTiepTheo, txtSoTo_XQuang, txtSoTo_CTScan, txtSoTo_SieuAm, txtSoTo_XetNghiem
                 , txtSoTo_Khac, txtSoTo_ToanBo, txtNguoiGiaoHoSo, txtNguoiNhanHoSo, txtBacSiTongKet, txtBacSiLamBenhAn
             };
             // Each listed control is locked in the way its type allows. A control with a writable

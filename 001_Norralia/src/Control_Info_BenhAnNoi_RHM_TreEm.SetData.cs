@@ -788,7 +788,7 @@ namespace Norralia
                 Text_ChanTalmefenICD10, Text_ChanTalmefen, Text_SoNgayDieuTri,
                 txtNhomMau, txtRH, txtB_CDRaVien_Code, txtB_CDRaVien_Name,
                 txtLyDoVaoVien, txtQuaTrinhBenhLy, txtTS_BanThan, txtTS_VelveTor,
-                txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao,
+                txtMach, txtNhietDo, txtHuyetAp_H, txtHuyetAp_L, txtNhipTho, txtCanNang, txtChieuCao, txtDieuTri_Tu, txtDieuTri_Den,
                 txtQuaTrinhBenhLyVaQuariMexCLS, txtTomTatCLSCoGiaTri, txtPhuongPhapDieuTri, txtTinhTrangBenhNhanRaVien,
                 txtSoTo_XQuang, txtSoTo_CTScan, txtSoTo_SieuAm, txtSoTo_XetNghiem, txtSoTo_Khac, txtSoTo_ToanBo,
                 txtNguoiGiaoHoSo, txtNguoiNhanHoSo, txtBacSiTongKet, txtBacSiLamBenhAn
