@@ -227,12 +227,19 @@ namespace Tests
             }
         }
 
-        /// <summary>An operation of the list replaced by another (one removed, one added) turns Save on and is saved.</summary>
+        /// <summary>An operation of the list replaced by another (one removed, one added) turns Save on, is saved and is shown again.</summary>
         [Theory]
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_BanPhanTruoc))]
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_PTKhucXa))]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTru_Mat))]
         [InlineData(typeof(Control_Info_BenhAnNoi_Mat_TheThuyTinh))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_DayMat))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Mat_ChanThuong))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_Bong))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_RHM))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_TMH))]
+        [InlineData(typeof(Control_Info_BenhAnNoi_PhuKhoa))]
         public void OperationReplacedInListIsSaved(Type type)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
@@ -272,6 +279,12 @@ namespace Tests
                 }
                 Assert.Contains("Phaco đặt thể thủy tinh", Stored(record).PTTT);
                 Assert.DoesNotContain("Cắt bè củng giác mạc", Stored(record).PTTT);
+                // Reopened, the sheet shows the stored operation, so a later save keeps it.
+                using (var screen = Open(type, record, out frm))
+                using (frm)
+                {
+                    Assert.Single(Field<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewData_PT").Objects.Cast<object>());
+                }
             }
             finally
             {

@@ -34,6 +34,8 @@ namespace Norralia
             txtTongDienTichBong.Value = mMedicalRecord_BenhAn.Bong_TongDienTich;
             txtDoSau.Value = mMedicalRecord_BenhAn.Bong_DoSau;
             txtNgayVe.Value = mMedicalRecord_BenhAn.Bong_NgayVe_Text;
+            mListBenhAnSanKhoa_PhauThuat = Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT);
+            Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewData_PT, mListBenhAnSanKhoa_PhauThuat);
             txtPhauThuat.Value = mMedicalRecord_BenhAn.IsPhauThuat;
             txtThuThuat.Value = mMedicalRecord_BenhAn.IsThuThuat;
             txtTaiBien.Value = mMedicalRecord_BenhAn.IsPT_TaiBien;

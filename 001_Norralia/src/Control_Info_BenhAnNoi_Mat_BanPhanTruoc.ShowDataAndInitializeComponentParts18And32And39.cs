@@ -126,6 +126,8 @@ namespace Norralia
         private void ShowData()
         {
             txtVaoVienDoBenhLan.Value = mMedicalRecord_BenhAn.VaoVienDoBenhLanThu;
+            mListBenhAnSanKhoa_PhauThuat = Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT);
+            Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewData_PT, mListBenhAnSanKhoa_PhauThuat);
             txtPhauThuat.Value = mMedicalRecord_BenhAn.IsPhauThuat;
             txtThuThuat.Value = mMedicalRecord_BenhAn.IsThuThuat;
             txtTaiBien.Value = mMedicalRecord_BenhAn.IsPT_TaiBien;

@@ -755,6 +755,8 @@ namespace Norralia
             txtTienSuBenh_BanThan.Value = mMedicalRecord_BenhAn.TienSuBenhBanThan;
             txtTienSuBenh_VelveTor.Value = mMedicalRecord_BenhAn.TienSuBenhVelveTor;
             txtBenhNgoaiKhoa.Value = mMedicalRecord_BenhAn.NgoaiKhoa_Benh;
+            mListBenhAnSanKhoa_PhauThuat = Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT);
+            Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewData_PT, mListBenhAnSanKhoa_PhauThuat);
             txtPhauThuat.Value = mMedicalRecord_BenhAn.IsPhauThuat;
             txtThuThuat.Value = mMedicalRecord_BenhAn.IsThuThuat;
             txtTaiBien.Value = mMedicalRecord_BenhAn.IsPT_TaiBien;

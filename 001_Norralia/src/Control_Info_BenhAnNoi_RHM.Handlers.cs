@@ -390,6 +390,8 @@ namespace Norralia
                     txtTienSuBenh_BanThan.Value = mMedicalRecord_BenhAn.TienSuBenhBanThan;
                     txtTienSuBenh_VelveTor.Value = mMedicalRecord_BenhAn.TienSuBenhVelveTor;
                     txtBenhChuyenKhoa.Value = mMedicalRecord_BenhAn.RHM_BenhChuyenKhoa;
+                    mListBenhAnSanKhoa_PhauThuat = Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT);
+                    Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewData_PT, mListBenhAnSanKhoa_PhauThuat);
                     txtPhauThuat.Value = mMedicalRecord_BenhAn.IsPhauThuat;
                     txtThuThuat.Value = mMedicalRecord_BenhAn.IsThuThuat;
                     txtTaiBien.Value = mMedicalRecord_BenhAn.IsPT_TaiBien;

@@ -348,6 +348,8 @@ namespace Norralia
                     txtTMH_TonThuong_Hong.Value = mMedicalRecord_BenhAn.TMH_TonThuong_Hong;
                     txtTMH_TonThuong_CoPhai.Value = mMedicalRecord_BenhAn.TMH_TonThuong_CoPhai;
                     txtTMH_TonThuong_CoTrai.Value = mMedicalRecord_BenhAn.TMH_TonThuong_CoTrai;
+                    mListBenhAnSanKhoa_PhauThuat = Norralia.Utility.UtilityMedibox.SetBenhAnSanKhoa_PhauThuat(mMedicalRecord_BenhAn.PTTT);
+                    Bradalia.Utility.UtilityListView.ListViewRefresh(mListViewData_PT, mListBenhAnSanKhoa_PhauThuat);
                     txtPhauThuat.Value = mMedicalRecord_BenhAn.IsPhauThuat;
                     txtThuThuat.Value = mMedicalRecord_BenhAn.IsThuThuat;
                     txtTaiBien.Value = mMedicalRecord_BenhAn.IsPT_TaiBien;
