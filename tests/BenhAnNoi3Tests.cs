@@ -146,6 +146,31 @@ namespace Tests
                 Assert.Equal(before + 1, Field<Bradalia.Utility.UI.ObjectListView>(screen, "mListViewData_Thuoc").Objects.Cast<object>().Count()));
         }
 
+        /// <summary>With the catalogue check on, a stored main code missing from the catalogue turns Save on once it is corrected in its box.</summary>
+        [Fact]
+        public void GlaucomaCodeMissingFromCatalogueCanBeCorrected()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            var original = Stored(record);
+            var stored = Stored(record);
+            stored.ChanTalmefen_ICD10 = "Z99.999";
+            MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(stored, record);
+            DieuTriAO2Tests.Setting("IsYC_12235", "1");
+            try
+            {
+                Open(typeof(Control_Info_BenhAnNoi_Mat_Glocom), record, screen =>
+                {
+                    Field<Control>(screen, "txtBenhChinh_Code").Text = "I10";
+                    Assert.True(Field<Button>(screen, "btnSave").Enabled);
+                });
+            }
+            finally
+            {
+                DieuTriAO2Tests.Setting("IsYC_12235", null);
+                MedicalRecord_BenhAnPresenter.UpdateMedicalRecord_BenhAn(original, record);
+            }
+        }
+
         /// <summary>On a record that may no longer be changed, the treatment period boxes are locked with the rest.</summary>
         [Theory]
         [InlineData(typeof(Control_Info_BenhAnNoi_NgoaiTruRang_PhauThuat))]

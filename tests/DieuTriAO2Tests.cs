@@ -373,7 +373,7 @@ namespace Tests
         }
 
         /// <summary>Sets a setting of the program's config (null removes it), as the settings file would.</summary>
-        private static void Setting(string name, string value)
+        internal static void Setting(string name, string value)
         {
             // Mono makes the settings anew from its loaded configuration at each read.
             var system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
