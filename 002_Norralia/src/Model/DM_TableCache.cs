@@ -118,8 +118,9 @@ namespace Norralia.Model
         static IList<DM_TableSTT> _DefaultList = null;
         /// <summary>
         /// Built once and then shared by every caller. The order is not numeric: for example,
-        /// MEDICALRECORD_STT_VAOVIEN_NGOAITRU (25) and MEDICALRECORD_STT_BENHAN (23) come straight
-        /// after ID 8, and KSK_LAI_XE_STT (26) is the last entry added.
+        /// MEDICALRECORD_STT_VAOVIEN_NGOAITRU (25), MEDICALRECORD_STT_BENHAN (23) and
+        /// STT_KHAMBENH_NGOAITRU (24) come straight after ID 8, and GIAYHENKHAM_STT (27) is the last
+        /// entry added.
         /// </summary>
         public static IList<DM_TableSTT> GetDefaultList()
         {
@@ -137,6 +138,7 @@ namespace Norralia.Model
             _DefaultList.Add(new DM_TableSTT(MEDICALRECORD_STT_VAOVIEN));
             _DefaultList.Add(new DM_TableSTT(MEDICALRECORD_STT_VAOVIEN_NGOAITRU));
             _DefaultList.Add(new DM_TableSTT(MEDICALRECORD_STT_BENHAN));
+            _DefaultList.Add(new DM_TableSTT(STT_KHAMBENH_NGOAITRU));
             _DefaultList.Add(new DM_TableSTT(MEDICINEBILL_STT_DEPARTMENT));
             _DefaultList.Add(new DM_TableSTT(TREATMENT_BARCODE_STT));
             _DefaultList.Add(new DM_TableSTT(TREATMENT_STT_THUCHIEN));
@@ -152,6 +154,7 @@ namespace Norralia.Model
             _DefaultList.Add(new DM_TableSTT(MEDICALRECORD_STT_ROOMHENKHAM));
             _DefaultList.Add(new DM_TableSTT(LICENSE_DNS));
             _DefaultList.Add(new DM_TableSTT(KSK_LAI_XE_STT));
+            _DefaultList.Add(new DM_TableSTT(GIAYHENKHAM_STT));
 
             return _DefaultList;
         }

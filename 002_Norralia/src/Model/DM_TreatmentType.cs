@@ -152,6 +152,7 @@ namespace Norralia.Model
             _DefaultList.Add(new DM_TreatmentType(THUC_HIEN_CDHA, "TH_HA", "Thực hiện chẩn đoán hình ảnh".Translate()));
             _DefaultList.Add(new DM_TreatmentType(THUC_HIEN_CHUYENKHOA, "TH_CK", "Thực hiện chuyên khoa".Translate()));
             _DefaultList.Add(new DM_TreatmentType(THUC_HIEN_PHAU_THUAT, "TH_PT", "Thực hiện phẫu thuật".Translate()));
+            _DefaultList.Add(new DM_TreatmentType(THUC_HIEN_TIEM_CHUNG, "TH_TC", "Thực hiện tiêm chủng".Translate()));
             _DefaultList.Add(new DM_TreatmentType(THUC_HIEN_SUAT_AN, "TH_SA", "Tổng hợp suất ăn".Translate()));
             _DefaultList.Add(new DM_TreatmentType(THUC_HIEN_THUOC, "TH_TH", "Thực hiện thuốc".Translate()));
             _DefaultList.Add(new DM_TreatmentType(THUC_HIEN_LA_BO, "TH_LB", "Thực hiện labo".Translate()));
