@@ -483,7 +483,7 @@ namespace Norralia
             this.txtVaoNgayThu.Size = new System.Drawing.Size(95, 27);
             this.txtVaoNgayThu.TabIndex = 389;
             this.txtVaoNgayThu.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtVaoNgayThu.Value = 0;
+            this.txtVaoNgayThu.Value = "0";
             this.txtVaoNgayThu.TextChanged += new System.EventHandler(this.ConTrol_TextChanged);
             this.txtVaoNgayThu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtVaoNgayThu_KeyDown);
             // 
