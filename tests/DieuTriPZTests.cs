@@ -506,6 +506,39 @@ namespace Tests
         }
 
         /// <summary>
+        /// The inter-department consultation lists the user's template in its template menu; applied
+        /// to a sheet it fills the text but keeps the sheet's own date and author; the sheet saved
+        /// as a template is stored.
+        /// </summary>
+        [Fact]
+        public void ConsultationTemplateIsListedAppliedOnTheSheetsDateAndSaved()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            int user = MyVar.Instance.mNhanVien.NhanVienID;
+            string name = "Mẫu " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            SheetPresenter<MedicalRecord_HoiChan_LienKhoa_Temp>.DeleteWhere(null, null, "UserID", user);
+            SheetPresenter<MedicalRecord_HoiChan_LienKhoa_Temp>.Save(null, null, new MedicalRecord_HoiChan_LienKhoa_Temp { MedicalRecord_HoiChan_LienKhoa_TempName = name, UserID = user, Data = "{\"NgayNhap\":\"2001-02-03T00:00:00\",\"NguoiNhap\":" + (user + 1) + ",\"KetLuan\":\"" + name + "\"}" });
+            UserControl screen;
+            using (Open(typeof(Control_Info_DieuTri_PhieuHoiChan_HCLienKhoa), record, out screen))
+            {
+                AddSheet(screen);
+                var date = Find<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "txtNgayNhap");
+                DateTime day = date.Value;
+                string author = Find<Control>(screen, "txtNguoiNhap").Text;
+                var menu = Find<DevComponents.DotNetBar.ButtonX>(screen, "btnMauKhamBenh").SubItems.OfType<DevComponents.DotNetBar.ButtonItem>().ToList();
+                Action<DevComponents.DotNetBar.BaseItem> click = item => typeof(DevComponents.DotNetBar.BaseItem).GetMethod("RaiseClick", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(item, null);
+                click(menu.Single(p => p.Text == name));
+                Assert.Equal(name, Find<Control>(screen, "txtKetLuan").Text);
+                Assert.Equal(day, date.Value);
+                Assert.Equal(author, Find<Control>(screen, "txtNguoiNhap").Text);
+
+                string saved = "Mẫu lưu " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                ModalDialogs.Run(() => click(menu.Single(p => p.Name == "btnLuuThanhMau")), DialogResult.OK, f => { f.Controls.OfType<TextBox>().Single().Text = saved; ((Button)f.AcceptButton).PerformClick(); });
+                Assert.True(ModalDialogs.WaitFor(() => SheetPresenter<MedicalRecord_HoiChan_LienKhoa_Temp>.List(null, null, "UserID", user).Any(p => p.MedicalRecord_HoiChan_LienKhoa_TempName == saved)));
+            }
+        }
+
+        /// <summary>
         /// The record's case-sheet host makes an extended case sheet of the kind chosen (fracture
         /// and trauma, with its part), shows it in that kind's screen, and deletes it with its part.
         /// </summary>

@@ -344,6 +344,7 @@ namespace Norralia
                     break;
 
                 case ProcessingType.SaveMau:
+                    if (e.Error != null) { ToastNotification.Show(this, e.Error.Message); break; }
                     ToastNotification.Show(this, "Đã lưu mẫu [" + mTenMau + LanguageExtensions_UI.Translate_UI("]"));
                     break;
                 case ProcessingType.CapNhatTuPhieuDieuTri:
@@ -356,6 +357,10 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.LoadDanhSach:
+                    if (IsFirstTime)
+                    {
+                        mListMedicalRecord_HoiChan_LienKhoa_Temp = MedicalRecord_HoiChan_LienKhoa_TempPresenter.GetMedicalRecord_HoiChan_LienKhoa_Temps_UserID_Simple(null, null, MyVar.Instance.mNhanVien.NhanVienID).OrderBy(p => p.MedicalRecord_HoiChan_LienKhoa_TempName).ToList();
+                    }
                     // Take the record the UI last asked for; the completion handler compares the
                     // two to see whether the request changed mid-load.
                     mMedicalRecord = mMedicalRecordLast;
@@ -427,6 +432,7 @@ namespace Norralia
                     break;
 
                 case ProcessingType.SaveMau:
+                    MedicalRecord_HoiChan_LienKhoa_TempPresenter.InsertMedicalRecord_HoiChan_LienKhoa_Temp(null, null, mMedicalRecord_HoiChan_LienKhoa_Temp);
                     IsFirstTime = true;
                     break;
                 case ProcessingType.CapNhatTuPhieuDieuTri:
@@ -1023,6 +1029,8 @@ namespace Norralia
                     MedicalRecord_HoiChan_LienKhoa aga = new MedicalRecord_HoiChan_LienKhoa();
                     aga = System.BradaliaUtility.DeserializerObject_JSON<MedicalRecord_HoiChan_LienKhoa>(mData.Data);
                     aga = aga ?? new MedicalRecord_HoiChan_LienKhoa();
+                    aga.NgayNhap = this.mData.NgayNhap;
+                    aga.NguoiNhap = this.mData.NguoiNhap;
                     SetData(aga);
                 }
             }
@@ -1041,6 +1049,8 @@ namespace Norralia
                     MedicalRecord_HoiChan_LienKhoa aga = new MedicalRecord_HoiChan_LienKhoa();
                     aga = System.BradaliaUtility.DeserializerObject_JSON<MedicalRecord_HoiChan_LienKhoa>(mData.Data);
                     aga = aga ?? new MedicalRecord_HoiChan_LienKhoa();
+                    aga.NgayNhap = this.mData.NgayNhap;
+                    aga.NguoiNhap = this.mData.NguoiNhap;
                     SetData(aga);
                 }
             }

@@ -9,6 +9,7 @@ namespace Norralia.Model
         public int MediboxDocumentID { get; set; }
         public int MediboxDocumentID_Phan_1 { get; set; }
         public int MediboxDocumentID_Phan_2 { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
         public MedicalRecord mMedicalRecord { get; set; }
         public int MedicalRecordID { get; set; }
         public int PatientRecordID { get; set; }
