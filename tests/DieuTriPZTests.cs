@@ -539,6 +539,33 @@ namespace Tests
         }
 
         /// <summary>
+        /// With the part-by-part print option on (IsYC_19184) but electronic records off, the
+        /// consultation's print button, which then has no menu, prints the sheet.
+        /// </summary>
+        [Fact]
+        public void ConsultationPrintsWithPartOptionAndNoElectronicRecords()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            DieuTriAO2Tests.Setting("IsYC_19184", "1");
+            try
+            {
+                using (Open(typeof(Control_Info_DieuTri_PhieuHoiChan_HCLienKhoa), record, out screen))
+                {
+                    AddSheet(screen);
+                    ReportFile.LastFile = null;
+                    var s = screen;
+                    ModalDialogs.Run(() => Find<Button>(s, "btnPrintPhieuHoiChan").PerformClick());
+                    Assert.NotNull(ReportFile.LastFile);
+                }
+            }
+            finally
+            {
+                DieuTriAO2Tests.Setting("IsYC_19184", null);
+            }
+        }
+
+        /// <summary>
         /// The record's case-sheet host makes an extended case sheet of the kind chosen (fracture
         /// and trauma, with its part), shows it in that kind's screen, and deletes it with its part.
         /// </summary>

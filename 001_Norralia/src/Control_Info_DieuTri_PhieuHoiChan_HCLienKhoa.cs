@@ -720,13 +720,14 @@ namespace Norralia
         }
 
         /// <summary>
-        /// Under this option printing goes through the sub-menu items instead, so the button click
-        /// does nothing. A viewable signed document is shown in place of a fresh print.
+        /// Where this option shows the sub-menu (electronic records on), printing goes through its
+        /// items instead, so the button click does nothing. A viewable signed document is shown in
+        /// place of a fresh print.
         /// </summary>
         private void btnPrintPhieuHoiChan_Click(object sender, EventArgs e)
         {
             ///Tắt function này nếu hội chẩn liên khoa triển khai ký điện tử
-            if (MyVar.IsYC_19184)
+            if (MyVar.Instance.IsApDungBenhAnDienTu && MyVar.IsYC_19184)
             {
                 return;
             }
