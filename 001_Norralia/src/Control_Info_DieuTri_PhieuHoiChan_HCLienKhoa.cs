@@ -687,8 +687,8 @@ namespace Norralia
         {
             if ((DateTime.Now - txtLastEdit).TotalMilliseconds > 1000)
             {
-                btnSave_Click(null, null);
                 TimerAutoSave.Enabled = false;
+                btnSave_Click(null, null);
             }
         }
 
