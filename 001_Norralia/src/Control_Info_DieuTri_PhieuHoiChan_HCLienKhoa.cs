@@ -327,6 +327,7 @@ namespace Norralia
                     break;
 
                 case ProcessingType.SaveData:
+                    if (e.Error != null) { ToastNotification.Show(this, e.Error.Message); break; }
                     if (IsInsert)
                     {
                         bwAsync_Start(ProcessingType.LoadDanhSach);
