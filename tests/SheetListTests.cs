@@ -101,6 +101,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Control_Info_DieuTri_PhieuDuyetMoPTTT_Mat), "NT_137_A4_PhieuDuyetMoPTTT_")]
         [InlineData(typeof(Control_Info_DieuTri_PhieuTomTatHSBA), "BA_138_A4_TomTatBenhAn_")]
+        [InlineData(typeof(Control_Info_BangKiemTiemChung_Tren1ThangTuoi), "NT_141_BangKiemTiemTreTren1Tuoi_")]
         public void ListAutoSignPrintsTheSheetsOwnReport(Type type, string report)
         {
             var screen = MainWindow.CreateRecordScreen(type, MedicalRecordPresenter.GetMedicalRecord(1));

@@ -310,7 +310,7 @@ namespace Norralia
 					try
 					{
 						// Checklists that already have a document reuse it by id; the others start
-						// from no document and pass an empty completion action.
+						// from no document and make it by printing the checklist.
 						if (data.MediboxDocumentID > 0)
 						{
 							mListFunction.Add(delegate ()
@@ -334,6 +334,7 @@ namespace Norralia
 							{
 								Action action = delegate ()
 								{
+									Report.NT_141_BangKiemTiemTreTren1Tuoi.Instance.DoPrint(data, mMedicalRecord.MedicalRecordID);
 								};
 
 								try
