@@ -22,6 +22,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.LoadData:
+                    // A failed load leaves the fields as they were instead of filling them from
+                    // the previous record's data.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // The worker loads using mMedicalRecordLast's ID, so a mismatch means another
                     // record was selected while loading. In that case a new load starts instead of
                     // binding stale data. An ID of 0 skips the reload and binds whatever is held.
@@ -140,6 +147,13 @@ namespace Norralia
                     break;
 
                 case ProcessingType.UpdateData:
+                    // A failed save keeps Save on, so the edits can be saved again.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        btnSave.Enabled = true;
+                        break;
+                    }
                     // Refreshes the dependent state after a save. The save may have assigned a new
                     // examination ID, so the print button is re-evaluated as well.
                     ConTrol_TextChanged(null, null);
@@ -148,7 +162,13 @@ namespace Norralia
 
                 case ProcessingType.CapSoBenhAn:
                     // For this job the worker replaces the default result with the presenter's
-                    // return value.
+                    // return value. Reading e.Result after a failed job would throw, so the
+                    // error is shown instead.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     if (e.Result != null)
                     {
                         int rs = (int)e.Result;
@@ -196,8 +216,8 @@ namespace Norralia
             switch (mCode)
             {
                 case ProcessingType.LoadData:
-                    // Load failures are only logged. The completion handler then binds whatever
-                    // the fields still hold.
+                    // Load failures are logged and passed on, so the completion handler shows the
+                    // error and binds nothing.
                     try
                     {
                         using (IDbConnection dbIN = SoftUpdatePresenter.GetConnection())
@@ -238,6 +258,7 @@ namespace Norralia
                     catch (Exception ex)
                     {
                         BradaliaLog.e(TAG, ex);
+                        throw;
                     }
                     break;
 
