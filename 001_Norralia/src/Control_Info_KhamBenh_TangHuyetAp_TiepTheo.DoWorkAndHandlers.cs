@@ -63,9 +63,10 @@ namespace Norralia
                     }
                     catch (Exception ex)
                     {
-                        // A failure while loading is only logged. e.Result still reports GetData,
-                        // and the fields keep whatever was loaded before the error.
+                        // A failure while loading is logged and passed on, so the completion
+                        // handler shows it and fills no field from a partial load.
                         Bradalia.Utility.Logger.BradaliaLog.e(TAG, ex);
+                        throw;
                     }
                     break;
                 case ProcessingType.SaveData:

@@ -18,6 +18,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.GetData_v2:
+                    // A failed load leaves the fields as they were instead of filling them from
+                    // stale or partly loaded records.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // Fill the screen only when the loaded record is the one now selected. If the
                     // IDs differ and the current ID is positive, the load is started again and
                     // nothing below runs. An ID of 0 or less skips the reload and fills the screen
@@ -152,13 +159,26 @@ namespace Norralia
                     ConTrol_TextChanged(null, null);
                     break;
                 case ProcessingType.SaveData:
+                    // A failed save keeps Save on, so the edits can be saved again.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        this.btnSave.Enabled = true;
+                        break;
+                    }
                     ConTrol_TextChanged(null, null);
                     // The print button is re-checked after a save, so it turns on as soon as the
                     // save yields a positive ID.
                     this.btnPrintBenhAn.Enabled = mData.MedicalRecord_KhamBenhID > 0;
                     break;
                 case ProcessingType.CapSoBenhAn:
-                    // A null result shows no message at all, neither success nor error.
+                    // Reading e.Result after a failed job would throw, so the error is shown
+                    // instead. A null result shows no message at all, neither success nor error.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     if (e.Result != null)
                     {
                         int KetQua = Conversion.Int(e.Result);
