@@ -84,6 +84,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.GetData:
+                    // A failed load leaves the fields as they were instead of filling them from
+                    // stale or missing record data.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // If the record to show changed while the load was running, load again instead
                     // of painting stale data. The loop ends once both IDs match, or when the new
                     // ID is 0 or less.
@@ -187,9 +194,9 @@ namespace Norralia
                         // in the worker and never stored.
                         btnPrintBenhAn.Enabled = mData.MedicalRecord_KhamBenhID > 0;
 
-                        // Filling controls fires ConTrol_TextChanged many times while mData and
-                        // the Mat record already hold these same values. Each field then compares
-                        // equal, so no intermediate state looks modified.
+                        // Filling controls fires ConTrol_TextChanged after each field, so a
+                        // half-filled form can look modified and arm the autosave timer. The call
+                        // after the last field compares the whole form again and turns both off.
                         txtLyDoVaoVien.Text = mData.LyDoDenKham;
                         txtQuaTrinhBenhLy.Text = mData.QuaTrinhBenhLy;
                         txtTienSuBanThan.Text = mData.TienSuBenhBanThan;
@@ -229,6 +236,13 @@ namespace Norralia
                     }
                     break;
                 case ProcessingType.Update:
+                    // A failed save keeps Save on, so the edits can be saved again.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        btnSave.Enabled = true;
+                        break;
+                    }
                     // Recompute the dirty flag against the values just saved. With nothing else
                     // changed, this turns Save off and stops further autosave.
                     ConTrol_TextChanged(null, null);
@@ -236,6 +250,13 @@ namespace Norralia
                     break;
 
                 case ProcessingType.CapNhatSoBenhAn:
+                    // Reading e.Result after a failed job would throw, so the error is shown
+                    // instead.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     if (e.Result != null)
                     {
                         // e.Result is the int returned by the presenter here, not the
@@ -327,6 +348,7 @@ namespace Norralia
                     catch (Exception ex)
                     {
                         BradaliaLog.e(TAG, ex);
+                        throw;
                     }
                     break;
 
