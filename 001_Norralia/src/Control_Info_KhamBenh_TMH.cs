@@ -66,6 +66,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.LoadInfo:
+                    // A failed load leaves the fields as they were instead of filling them from
+                    // stale or partly loaded records.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // The record to show can change while a load is still running. If the loaded
                     // record no longer matches the requested one, another load starts and nothing
                     // is shown, so the fields never display a stale record.
@@ -145,12 +152,25 @@ namespace Norralia
                     ConTrol_TextChanged(null, null);
                     break;
                 case ProcessingType.Action:
+                    // A failed save keeps Save on, so the edits can be saved again.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        btnSave.Enabled = true;
+                        break;
+                    }
                     ConTrol_TextChanged(null, null);
                     btnPrintBenhAn.Enabled = mData.MedicalRecord_KhamBenhID > 0;
                     break;
                 case ProcessingType.CapSoBenhAn:
                     // A result of 1 means success. The reload that follows brings the new number
-                    // into the label and disables the assign button.
+                    // into the label and disables the assign button. Reading e.Result after a
+                    // failed job would throw, so the error is shown instead.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     if (e.Result != null)
                     {
                         int result = (int)e.Result;
@@ -228,6 +248,7 @@ namespace Norralia
                     catch (Exception ex)
                     {
                         Logger.BradaliaLog.e(TAG, ex);
+                        throw;
                     }
                     break;
                 case ProcessingType.Action:
