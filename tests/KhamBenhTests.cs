@@ -284,6 +284,38 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// An examination that cannot read the next record it is given, the database refusing the
+        /// connection, says so and stops, instead of loading again and again or filling its fields
+        /// from what it held.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_KhamBenh_Mat))]
+        [InlineData(typeof(Control_Info_KhamBenh_TMH))]
+        [InlineData(typeof(Control_Info_KhamBenh_BA_PhaThai))]
+        [InlineData(typeof(Control_Info_KhamBenh_TangHuyetAp_TiepTheo))]
+        public void ExaminationWhoseLoadFailsSaysSo(Type type)
+        {
+            var next = MedicalRecordPresenter.GetMedicalRecord(2);
+            var connection = Bradalia.Extension.DBA.conn;
+            using (var screen = (Control_Info_DieuTri_HoSoBenhAn_Base)MainWindow.CreateRecordScreen(type, MedicalRecordPresenter.GetMedicalRecord(1)))
+            using (var frm = new FormViewControl(type.Name, screen))
+            {
+                frm.Show();
+                Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && frm.Controls.Find("ToastNotification", true).Length == 0));
+                try
+                {
+                    Bradalia.Extension.DBA.conn = new Npgsql.NpgsqlConnection("Host=localhost;Port=1;Database=none;Username=none");
+                    screen.SetData(next, false);
+                    Assert.True(ModalDialogs.WaitFor(() => !screen.IsBusy && frm.Controls.Find("ToastNotification", true).Length > 0, 5000));
+                }
+                finally
+                {
+                    Bradalia.Extension.DBA.conn = connection;
+                }
+            }
+        }
+
         /// <summary>The diabetes examination shows the stored kidney-disease history, not the personal-history answer.</summary>
         [Fact]
         public void DiabetesExaminationShowsItsKidneyHistory()
