@@ -294,6 +294,14 @@ namespace Tests
         [InlineData(typeof(Control_Info_KhamBenh_TMH))]
         [InlineData(typeof(Control_Info_KhamBenh_BA_PhaThai))]
         [InlineData(typeof(Control_Info_KhamBenh_TangHuyetAp_TiepTheo))]
+        [InlineData(typeof(Control_Info_KhamBenh_BanChan))]
+        [InlineData(typeof(Control_Info_KhamBenh_BenhVien_TongKet))]
+        [InlineData(typeof(Control_Info_KhamBenh_CapCuu_NgoaiVien))]
+        [InlineData(typeof(Control_Info_KhamBenh_DaiThaoDuong))]
+        [InlineData(typeof(Control_Info_KhamBenh_DaiThaoDuong_TiepTheo))]
+        [InlineData(typeof(Control_Info_KhamBenh_NgoaiTru))]
+        [InlineData(typeof(Control_Info_KhamBenh_RHM_TiepTheo))]
+        [InlineData(typeof(Control_Info_KhamBenh_TangHuyetAp))]
         public void ExaminationWhoseLoadFailsSaysSo(Type type)
         {
             var next = MedicalRecordPresenter.GetMedicalRecord(2);

@@ -1,3 +1,4 @@
+using DevComponents.DotNetBar;
 using System.ComponentModel;
 using Norralia.Model;
 
@@ -11,6 +12,13 @@ namespace Norralia
     {
         protected override void bwAsync_WorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A failed load leaves the fields as they were instead of filling them from stale or
+            // partly loaded records, and starts no new load.
+            if (mProcessingType == ProcessingType.GetData && e.Error != null)
+            {
+                ToastNotification.Show(this, e.Error.Message);
+                return;
+            }
             base.bwAsync_WorkerCompleted(sender, e);
             switch (mProcessingType)
             {

@@ -63,9 +63,10 @@ namespace Norralia
                     }
                     catch (Exception ex)
                     {
-                        // Load failures are only logged; the fields may then be left unset or
-                        // partly filled.
+                        // Load failures are logged and passed on, so the completion handler
+                        // shows them and fills nothing.
                         Bradalia.Utility.Logger.BradaliaLog.e(TAG,ex);
+                        throw;
                     }
 
                     break;

@@ -65,7 +65,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.GetData:
-
+                    // A failed load leaves the fields as they were instead of filling them from
+                    // stale or partly loaded records.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // A load was requested for a different record while this one ran, so it is
                     // restarted for the newer record instead of showing stale data; a record id of
                     // 0 never triggers the reload.
@@ -258,9 +264,10 @@ namespace Norralia
                     }
                     catch (Exception ex)
                     {
-                        // A failed load is only logged; the completed handler still runs with
-                        // whatever mMedicalRecord and mData held before.
+                        // A failed load is logged and passed on, so the completed handler shows
+                        // it and fills nothing.
                         BradaliaLog.e(TAG, ex);
+                        throw;
                     }
                     break;
 

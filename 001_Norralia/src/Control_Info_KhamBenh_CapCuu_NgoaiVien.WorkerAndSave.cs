@@ -79,10 +79,10 @@ namespace Norralia
                     }
                     catch (Exception ex)
                     {
-                        // The error is logged and swallowed. Fields assigned before the failure
-                        // keep their new values, and fields after it keep whatever they held
-                        // before.
+                        // The error is logged and passed on, so the completed handler shows it
+                        // and fills nothing.
                         BradaliaLog.e(TAG, ex);
+                        throw;
                     }
                     break;
                 // This branch has no try/catch. An exception reaches the BackgroundWorker and

@@ -25,6 +25,13 @@ namespace Norralia
 			switch (mProcessingType)
 			{
 			case ProcessingType.LayDuLieu:
+				// A failed load leaves the fields as they were instead of filling them from
+				// stale or partly loaded records.
+				if (e.Error != null)
+				{
+					ToastNotification.Show(this, e.Error.Message);
+					break;
+				}
 				// If the current record changed while the load was running, the loaded data
 				// belongs to the previous record. The load is started again for the new ID, and
 				// break skips filling the controls with those older values. When the current ID is

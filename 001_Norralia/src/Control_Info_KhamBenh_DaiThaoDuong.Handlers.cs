@@ -66,9 +66,10 @@ namespace Norralia
                     }
                     catch (Exception ex)
                     {
-                        // Loading errors are logged and swallowed. Fields assigned before the
-                        // failure keep their new values and the rest keep the old ones.
+                        // Loading errors are logged and passed on, so the completed handler shows
+                        // them and fills nothing.
                         Bradalia.Utility.Logger.BradaliaLog.e(TAG, ex);
+                        throw;
                     }
                     break;
                 // This case has no try block, so a failing save leaves the method with the

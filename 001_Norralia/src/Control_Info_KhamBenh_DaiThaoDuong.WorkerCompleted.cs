@@ -21,6 +21,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.LoadData:
+                    // A failed load leaves the fields as they were instead of filling them from
+                    // stale or partly loaded records.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // When the ID in mMedicalRecordLast differs from the current record's ID and
                     // the current ID is positive, the load starts again. The method then returns
                     // before touching any control, so nothing from the mismatched load is shown.

@@ -66,6 +66,7 @@ namespace Norralia
                     catch (Exception exc)
                     {
                         BradaliaLog.e(TAG, exc);
+                        throw;
                     }
                     break;
                 case ProcessingType.Save:

@@ -23,6 +23,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.DangTaiDuLieuThongThuong:
+                    // A failed load leaves the fields as they were instead of filling them from
+                    // stale or partly loaded records.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // The record may have been switched while the background load was running. If
                     // the current record differs from the one just loaded and has a positive ID,
                     // the load is restarted instead of painting data that belongs to the old

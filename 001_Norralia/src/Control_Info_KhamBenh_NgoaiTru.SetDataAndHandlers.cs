@@ -52,6 +52,7 @@ namespace Norralia
                         catch (Exception ex)
                         {
                             BradaliaLog.e(TAG, ex);
+                            throw;
                         }
                         break;
                     }

@@ -20,6 +20,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.LoadData:
+                    // A failed load leaves the fields as they were instead of filling them from
+                    // stale or partly loaded records.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // If the selected record changed while the load was running, the data just
                     // loaded belongs to the old record. The load is restarted instead of showing
                     // stale fields. A record ID of 0 or less never triggers a reload.

@@ -53,6 +53,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.LoadData:
+                    // A failed load leaves the fields as they were instead of filling them from
+                    // stale or partly loaded records.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // A different record may have been chosen while this load was running. If so,
                     // load again for that record so the screen never shows one record's data under
                     // another record's selection.
@@ -289,7 +296,7 @@ namespace Norralia
                             BradaliaSystem.DoClose(myConnection, TAG);
                         }
                     }
-                    catch (Exception ex) { BradaliaLog.e(TAG, ex); }
+                    catch (Exception ex) { BradaliaLog.e(TAG, ex); throw; }
                     break;
                 case ProcessingType.Save:
                     Norralia.Presenter.MedicalRecord_KhamBenhPresenter.UpdateMedicalRecord_KhamBenh(mData, mMedicalRecord);

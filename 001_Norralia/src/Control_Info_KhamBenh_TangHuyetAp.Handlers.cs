@@ -23,8 +23,8 @@ namespace Norralia
 			switch (loadtype)
 			{
 				case ProcessingType.GetData:
-					// Load errors are only logged. The fields then keep whatever they held before
-					// the call, and the completion handler still receives GetData.
+					// Load errors are logged and passed on, so the completion handler shows them
+					// and fills nothing.
 					try
 					{
 						using (IDbConnection cnn = SoftUpdatePresenter.GetConnection())
@@ -62,6 +62,7 @@ namespace Norralia
 					catch (Exception ex)
 					{
 						BradaliaLog.e(TAG, ex);
+						throw;
 					}
 					break;
 				case ProcessingType.Save:

@@ -25,6 +25,13 @@ namespace Norralia
             switch (mProcessingType)
             {
                 case ProcessingType.GetData:
+                    // A failed load leaves the fields as they were instead of filling them from
+                    // stale or partly loaded records.
+                    if (e.Error != null)
+                    {
+                        ToastNotification.Show(this, e.Error.Message);
+                        break;
+                    }
                     // The form is filled only when the record just loaded is the one now selected,
                     // or when the selected ID is zero or below. If the selection moved on during
                     // the load, for example last ID 12 and current ID 15, another load is started
