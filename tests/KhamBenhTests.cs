@@ -154,6 +154,38 @@ namespace Tests
         }
 
         /// <summary>
+        /// Saving again while the last save still runs is refused with a notice, and Save stays on
+        /// for the newer edit instead of turning off as if it were stored.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Control_Info_GiayCamKet_RaVienKhongTheoChiDinh), "Text_DiaChi", "btnThemPhieuHoiChan")]
+        [InlineData(typeof(Control_Info_SoThucHienTranhThai), "txtGhiChu", "btnThemPhieuHoiChan")]
+        public void SaveWhileTheLastSaveRunsIsRefusedAndKeptUnsaved(Type type, string field, string addButton)
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            UserControl screen;
+            using (var frm = Open(type, record, out screen))
+            {
+                var worker = (System.ComponentModel.BackgroundWorker)type.GetField("mThread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen);
+                if (!Find<Control>(screen, "panelData").Visible)
+                {
+                    Find<Button>(screen, addButton).PerformClick();
+                    var s = screen;
+                    Assert.True(ModalDialogs.WaitFor(() => Find<Control>(s, "panelData").Visible && !worker.IsBusy));
+                }
+                var save = Find<Button>(screen, "btnSave");
+                Find<Control>(screen, field).Text = text;
+                save.PerformClick();
+                Find<Control>(screen, field).Text = text + " sửa";
+                save.PerformClick();
+                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("Đang xử lý dữ liệu"));
+                Assert.True(ModalDialogs.WaitFor(() => !worker.IsBusy));
+                Assert.True(save.Enabled);
+            }
+        }
+
+        /// <summary>
         /// A register opened read-only writes nothing: neither Ctrl+S nor its add button stores an
         /// entry or changes the one shown.
         /// </summary>

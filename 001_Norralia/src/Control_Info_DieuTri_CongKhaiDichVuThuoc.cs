@@ -501,6 +501,13 @@ namespace Norralia
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            // A save asked for while a load or save still runs would be dropped by bwAsync_Start,
+            // so the user is told instead, and mData is left untouched so the edits do not look saved.
+            if (mThread.IsBusy)
+            {
+                ToastNotification.Show(this, "Đang xử lý dữ liệu, vui lòng thử lại sau !".Translate_UI());
+                return;
+            }
             // The sheet is re-read before saving, because an electronic document may have been
             // created for it elsewhere. Once it has one (MediboxDocumentID > 0), it may not be
             // edited.
@@ -731,6 +738,13 @@ namespace Norralia
                         {
                             if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa phiếu này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
+                                // The delete runs in the worker, so one confirmed while a job still
+                                // runs would be dropped; the user is told instead.
+                                if (mThread.IsBusy)
+                                {
+                                    ToastNotification.Show(this, "Đang xử lý dữ liệu, vui lòng thử lại sau !".Translate_UI());
+                                    return;
+                                }
                                 bwAsync_Start(ProcessingType.XoaPhieu);
                             }
                         }

@@ -350,6 +350,13 @@ namespace Norralia
         }
         private void btnSave_Click(object sender, EventArgs e)
         {
+            // A save asked for while a load or save still runs would be dropped by bwAsync_Start,
+            // so the user is told instead, and mData is left untouched so the edits do not look saved.
+            if (mThread.IsBusy)
+            {
+                DevComponents.DotNetBar.ToastNotification.Show(this, "Đang xử lý dữ liệu, vui lòng thử lại sau !".Translate_UI());
+                return;
+            }
             //====================
             if (mData.MedicalRecord_GiayDeNghi_GiamDinhYKhoaID > 0)
             {

@@ -383,6 +383,14 @@ namespace Norralia
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            // A save asked for while a load or save still runs would be dropped by bwAsync_Start,
+            // so the user is told instead, and mData is left untouched so the edits do not look saved.
+            if (mThread.IsBusy)
+            {
+                ToastNotification.Show(this, "Đang xử lý dữ liệu, vui lòng thử lại sau !".Translate_UI());
+                return;
+            }
+
             // The edit-period rule is checked against the stored input date. It must run before
             // NgayNhap is overwritten below. Dates with year 2000 or earlier, such as an unset
             // DateTime (year 1), skip the check.
@@ -489,6 +497,13 @@ namespace Norralia
 
                 if (BradaliaMessageBox.Show("Bạn có chắc chắn muốn xóa sổ thực hiện biện pháp tránh thai này không ?".Translate_UI(), "Thông Báo".Translate_UI(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    // The delete runs in the worker, so one confirmed while a job still runs would
+                    // be dropped; the user is told instead.
+                    if (mThread.IsBusy)
+                    {
+                        ToastNotification.Show(this, "Đang xử lý dữ liệu, vui lòng thử lại sau !".Translate_UI());
+                        return;
+                    }
                     bwAsync_Start(ProcessingType.HuyGiayNghiOm);
                 }
             }
