@@ -226,6 +226,29 @@ namespace Tests
         }
 
         /// <summary>
+        /// The add-services button pressed on a new sheet that is still being saved (it has no ID
+        /// yet) opens the picker once the sheet is stored.
+        /// </summary>
+        [Fact]
+        public void AddServicesOnASheetNotYetStoredOpensThePicker()
+        {
+            var record = MedicalRecordPresenter.GetMedicalRecord(1);
+            UserControl screen;
+            using (Open(typeof(Control_Info_DieuTri_CongKhaiDichVuThuoc), record, out screen))
+            {
+                AddSheet(screen);
+                bool picked = false;
+                WithDialog<FormSelectServiceData_CongKhaiDichVuThuoc>(() =>
+                {
+                    Find<Button>(screen, "btnThem").PerformClick();
+                    Find<Button>(screen, "btnAdd").PerformClick();
+                    WaitIdle(screen);
+                }, f => { picked = true; f.Close(); });
+                Assert.True(picked);
+            }
+        }
+
+        /// <summary>
         /// The surgical safety checklist is added for a surgery picked from the stay's services; the
         /// typed field is saved, shown on reopening and printed.
         /// </summary>

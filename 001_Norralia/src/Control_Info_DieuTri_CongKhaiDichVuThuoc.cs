@@ -53,6 +53,9 @@ namespace Norralia
         private Boolean IsStartEdit = false;
         private Boolean IsInsert = false;
         private Boolean IsReadOnly = false;
+        // Set when the add-item button had to create the sheet first; the picker then opens once
+        // the new sheet is loaded with its ID.
+        private Boolean IsThemThuoc = false;
         #endregion
 
         public Control_Info_DieuTri_CongKhaiDichVuThuoc()
@@ -153,6 +156,7 @@ namespace Norralia
             {
                 BradaliaLog.e(TAG, e.Error);
                 ToastNotification.Show(this, e.Error.Message);
+                IsThemThuoc = false;
                 return;
             }
             switch (mProcessingType)
@@ -249,6 +253,11 @@ namespace Norralia
                             btnPrintPhieuTruyenDich.Enabled = mData.MedicalRecord_CongKhaiDichVuThuocID > 0;
                             btnXoa.Enabled = mData.MedicalRecord_CongKhaiDichVuThuocID > 0;
                             btnAdd.Enabled = mMedicalRecord.IsChoPhepSuaHoSo && !_IsReadOnly && mData.DM_MediboxDocumentStatusID == 0;
+                            if (IsThemThuoc)
+                            {
+                                IsThemThuoc = false;
+                                btnThemDichTruyen_Click(null, null);
+                            }
                         }
 
                         break;
@@ -637,6 +646,10 @@ namespace Norralia
                 if (mData.MedicalRecord_CongKhaiDichVuThuocID <= 0)
                 {
                     this.btnThem_Click(null, null);
+                    // The new sheet is saved in the background (or a job still running is let
+                    // finish first), so its ID is still 0 here; the picker is opened once the
+                    // worker has loaded the sheet.
+                    IsThemThuoc = mThread.IsBusy;
                 }
 
                 // The item picker is opened only for a sheet that already has an ID, because the
