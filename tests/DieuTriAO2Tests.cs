@@ -202,30 +202,6 @@ namespace Tests
         }
 
         /// <summary>
-        /// Saving the disclosure sheet again while its last save still runs is refused with a
-        /// notice, and Save stays on for the newer edit instead of turning off as if it were stored.
-        /// </summary>
-        [Fact]
-        public void DisclosureSaveWhileTheLastSaveRunsIsRefusedAndKeptUnsaved()
-        {
-            var record = MedicalRecordPresenter.GetMedicalRecord(1);
-            string text = "Chẩn đoán " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            UserControl screen;
-            using (var frm = Open(typeof(Control_Info_DieuTri_CongKhaiDichVuThuoc), record, out screen))
-            {
-                AddSheet(screen);
-                var save = Find<Button>(screen, "btnSave");
-                Find<Control>(screen, "txtChanTalmefen").Text = text;
-                save.PerformClick();
-                Find<Control>(screen, "txtChanTalmefen").Text = text + " sửa";
-                save.PerformClick();
-                Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("Đang xử lý dữ liệu"));
-                WaitIdle(screen);
-                Assert.True(save.Enabled);
-            }
-        }
-
-        /// <summary>
         /// The add-services button pressed on a new sheet that is still being saved (it has no ID
         /// yet) opens the picker once the sheet is stored.
         /// </summary>

@@ -210,19 +210,21 @@ namespace Tests
         /// Saving again while the last save still runs is refused with a notice, and Save stays on
         /// for the newer edit instead of turning off as if it were stored.
         /// </summary>
-        [Fact]
-        public void SaveWhileTheLastSaveRunsIsRefusedAndKeptUnsaved()
+        [Theory]
+        [InlineData(typeof(Control_Info_DieuTri_GiayDeNghi_GiamDinhYKhoa), "txtDoiTuong")]
+        [InlineData(typeof(Control_Info_DieuTri_CongKhaiDichVuThuoc), "txtChanTalmefen")]
+        public void SaveWhileTheLastSaveRunsIsRefusedAndKeptUnsaved(Type type, string field)
         {
             var record = MedicalRecordPresenter.GetMedicalRecord(1);
             string text = "Nội dung " + Guid.NewGuid().ToString("N").Substring(0, 6);
             UserControl screen;
-            using (var frm = Open(typeof(Control_Info_DieuTri_GiayDeNghi_GiamDinhYKhoa), record, out screen))
+            using (var frm = Open(type, record, out screen))
             {
                 AddSheet(screen);
                 var save = Find<Button>(screen, "btnSave");
-                Find<Control>(screen, "txtDoiTuong").Text = text;
+                Find<Control>(screen, field).Text = text;
                 save.PerformClick();
-                Find<Control>(screen, "txtDoiTuong").Text = text + " sửa";
+                Find<Control>(screen, field).Text = text + " sửa";
                 save.PerformClick();
                 Assert.Contains(frm.Controls.Find("ToastNotification", true), p => p.Text.Contains("Đang xử lý dữ liệu"));
                 Assert.True(ModalDialogs.WaitFor(() => Idle(screen), 30000));
